@@ -1,0 +1,504 @@
+using DataObjectBase = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
+public partial class DatasetOnlineMenuContainer : ProfibusOnlineSessionBase {
+
+/// <summary>
+/// Every field in this class is built the same way: a new data object around an AttributesProvider
+/// made from the member of the same name plus "_Attrs". C# field initializers cannot read instance
+/// members, so each _Attrs member must be static or const. Each container instance therefore gets
+/// its own data objects, while all instances draw on one shared attribute source per field. No
+/// initializer here reads another field, so the declarations can be reordered without changing what
+/// any of them receives. Renaming a field does not rename its _Attrs member; this initializer is
+/// the only link between the two.
+/// </summary>
+public EDDImageDataObject Root_Image = new EDDImageDataObject(new DataObjectBase.AttributesProvider(Root_Image_Attrs));
+public EDDImageDataObject AreaMenuImageLeft_Device_Image = new EDDImageDataObject(new DataObjectBase.AttributesProvider(AreaMenuImageLeft_Device_Image_Attrs));
+public EDDImageDataObject AreaMenuImageRight_Logo_Image = new EDDImageDataObject(new DataObjectBase.AttributesProvider(AreaMenuImageRight_Logo_Image_Attrs));
+/// <summary>
+/// OnlineIdentificationAreaMenu and OnlineIdentificationAreaParameters are two separate menu
+/// objects, each with its own _Attrs member. Changing one does not change the other.
+/// </summary>
+public EDDMenuDataObject OnlineIdentificationAreaMenu = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OnlineIdentificationAreaMenu_Attrs));
+public EDDMenuDataObject OnlineIdentificationAreaParameters = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OnlineIdentificationAreaParameters_Attrs));
+/// <summary>
+/// IdentificationAreaMenuImageLeft and IdentificationAreaMenuImageRight are declared as
+/// EDDMenuDataObject, not EDDImageDataObject. The image objects are AreaMenuImageLeft_Device_Image
+/// and AreaMenuImageRight_Logo_Image above, so changing one kind does not change the other.
+/// </summary>
+public EDDMenuDataObject IdentificationAreaMenuImageLeft = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(IdentificationAreaMenuImageLeft_Attrs));
+public EDDMenuDataObject IdentificationAreaMenuImageRight = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(IdentificationAreaMenuImageRight_Attrs));
+/// <summary>
+/// These five images carry the same status suffixes as the diagnostic pages below: Ok, Failure,
+/// Maintenance, Check and Out_Of_Specification. NE107_header_DiagnosticImage is a separate sixth
+/// image and has no matching page.
+/// </summary>
+public EDDImageDataObject FMCS_Ok_DiagnosticImage = new EDDImageDataObject(new DataObjectBase.AttributesProvider(FMCS_Ok_DiagnosticImage_Attrs));
+public EDDImageDataObject FMCS_Failure_DiagnosticImage = new EDDImageDataObject(new DataObjectBase.AttributesProvider(FMCS_Failure_DiagnosticImage_Attrs));
+public EDDImageDataObject FMCS_Maintenance_DiagnosticImage = new EDDImageDataObject(new DataObjectBase.AttributesProvider(FMCS_Maintenance_DiagnosticImage_Attrs));
+public EDDImageDataObject FMCS_Check_DiagnosticImage = new EDDImageDataObject(new DataObjectBase.AttributesProvider(FMCS_Check_DiagnosticImage_Attrs));
+public EDDImageDataObject FMCS_Out_Of_Specification_DiagnosticImage = new EDDImageDataObject(new DataObjectBase.AttributesProvider(FMCS_Out_Of_Specification_DiagnosticImage_Attrs));
+public EDDImageDataObject NE107_header_DiagnosticImage = new EDDImageDataObject(new DataObjectBase.AttributesProvider(NE107_header_DiagnosticImage_Attrs));
+/// <summary>
+/// Root_DiagnosticPage has one Root_DiagnosticPageContent_ menu for each non-Ok status: Failure,
+/// Maintenance, Check and OutOfSpec. The Ok status uses Root_DiagnosticPageOk instead. A new status
+/// that follows this pattern needs an image field, a page field and a static _Attrs member for
+/// each.
+/// </summary>
+public EDDMenuDataObject Root_DiagnosticPage = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Root_DiagnosticPage_Attrs));
+public EDDMenuDataObject Root_DiagnosticPageContent_Failure = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Root_DiagnosticPageContent_Failure_Attrs));
+public EDDMenuDataObject Root_DiagnosticPageContent_Maintenance = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Root_DiagnosticPageContent_Maintenance_Attrs));
+public EDDMenuDataObject Root_DiagnosticPageContent_Check = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Root_DiagnosticPageContent_Check_Attrs));
+public EDDMenuDataObject Root_DiagnosticPageContent_OutOfSpec = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Root_DiagnosticPageContent_OutOfSpec_Attrs));
+public EDDMenuDataObject Root_DiagnosticPageOk = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Root_DiagnosticPageOk_Attrs));
+public EDDMenuDataObject RootPageWithDeviceImage = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(RootPageWithDeviceImage_Attrs));
+/// <summary>
+/// The numbered block pages follow one rule by name. Each of ai01–ai16 and di01–di08 has an
+/// "output" page, and each of ao01–ao04 and do01–do08 has an "input" page. Declarations are not
+/// sorted, so check the whole class before assuming a page is absent.
+/// </summary>
+public EDDMenuDataObject online_pb_onlineao01input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao01input_Attrs));
+/// <summary>
+/// Function block menus exist for every block number used elsewhere: ai 01–16, ao 01–04, di 01–08
+/// and do 01–08, 36 in all. Their names repeat the index in two forms, for example do_04do04. A
+/// rename must keep both copies in step with the _Attrs member.
+/// </summary>
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_04do04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_04do04_Attrs));
+public EDDMenuDataObject online_pb_onlinedo06batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo06batch_information_Attrs));
+/// <summary>
+/// The meas_ise pages are numbered from 0, as ise_0 to ise_3, while blocks and sensors count from
+/// 1. Each of meas_ise01 to meas_ise08 has exactly these four, 32 fields in all. A fifth page would
+/// be ise_4, not ise_5.
+/// </summary>
+public EDDMenuDataObject online_pb_onlinemeas_ise01ise_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise01ise_1_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise01ise_0 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise01ise_0_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise01ise_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise01ise_3_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise01ise_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise01ise_2_Attrs));
+public EDDMenuDataObject online_pb_onlineai05batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai05batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_10ai10 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_10ai10_Attrs));
+public EDDMenuDataObject online_pb_onlineai01output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai01output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai16process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai16process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai06batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai06batch_information_Attrs));
+/// <summary>
+/// There are eight sensor menus, online_pbb_onlinesensor_1 to _8, and each has nine process-value
+/// menus: ph, cond, sac, oxygen, chlor, nitrate, turbidity, uis and ise. That makes 72 fields. The
+/// sensor number appears without padding in "sensor_2" but as two digits in "cond02", so searching
+/// for "sensor_2" finds this field while searching for "02" also finds block pages such as ai02.
+/// </summary>
+public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_cond02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_cond02_Attrs));
+public EDDMenuDataObject online_pb_onlineao02process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao02process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlinedi05simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi05simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineao01simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao01simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai08output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai08output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlinedi01batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi01batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_uis06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_uis06_Attrs));
+/// <summary>
+/// online_pbb_onlinefunction_blocks is a menu in its own right. Its name is also the leading part
+/// of every function block menu name, such as online_pbb_onlinefunction_blockspbb_onlineai_01ai01,
+/// so a text search for it also matches all 36 of those.
+/// </summary>
+public EDDMenuDataObject online_pbb_onlinefunction_blocks = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blocks_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_sac01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_sac01_Attrs));
+/// <summary>
+/// Mapping menus split the same way as the input and output pages. There is iofrom_ for the ao and
+/// do blocks (ao_01–ao_04, do_01–do_08) and ioto_ for the ai and di blocks (ai_01–ai_16,
+/// di_01–di_08), one per block number. The index here has an underscore before it, unlike the
+/// ai01-style names, so a search for one form will not find the other.
+/// </summary>
+public EDDMenuDataObject online_pb_onlineiofrom_ao_03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_ao_03_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_ao_02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_ao_02_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_ao_01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_ao_01_Attrs));
+public EDDMenuDataObject online_pb_onlineai07output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai07output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_ao_04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_ao_04_Attrs));
+public EDDMenuDataObject online_pb_onlineai04simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai04simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai01process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai01process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai07output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai07output_Attrs));
+public EDDMenuDataObject online_pb_onlineao03process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao03process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai02simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai02simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai13batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai13batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai16output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai16output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlineai02output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai02output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai05output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai05output_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_12ai12 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_12ai12_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_chlor06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_chlor06_Attrs));
+public EDDMenuDataObject online_pb_onlineai04batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai04batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_03do03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_03do03_Attrs));
+public EDDMenuDataObject online_pb_onlinedi08batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi08batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlinedo02batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo02batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai09output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai09output_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_oxygen01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_oxygen01_Attrs));
+public EDDMenuDataObject online_pb_onlineao04process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao04process_value_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_sac02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_sac02_Attrs));
+public EDDMenuDataObject online_pb_onlineao03simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao03simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_03di03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_03di03_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_09ai09 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_09ai09_Attrs));
+public EDDMenuDataObject online_pb_onlinedi04simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi04simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_ph05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_ph05_Attrs));
+public EDDMenuDataObject online_pb_onlinedi03simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi03simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai11process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai11process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineao04input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao04input_Attrs));
+public EDDMenuDataObject online_pb_onlinedo07input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo07input_Attrs));
+public EDDMenuDataObject online_pb_onlinedi02output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi02output_Attrs));
+public EDDMenuDataObject online_pb_onlineao02simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao02simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineao04batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao04batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai01fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai01fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise05ise_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise05ise_1_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise05ise_0 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise05ise_0_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise05ise_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise05ise_3_Attrs));
+public EDDMenuDataObject online_pb_onlineai04output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai04output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai03fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai03fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_oxygen04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_oxygen04_Attrs));
+public EDDMenuDataObject online_pb_onlineao03input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao03input_Attrs));
+public EDDMenuDataObject online_pb_onlineai11simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai11simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai10fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai10fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_turbidity08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_turbidity08_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_02do02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_02do02_Attrs));
+public EDDMenuDataObject online_pb_onlinedi03output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi03output_Attrs));
+public EDDMenuDataObject online_pb_onlineai02output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai02output_Attrs));
+public EDDMenuDataObject online_pb_onlineai14fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai14fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlinedi05batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi05batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineao01output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao01output_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_sac08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_sac08_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineao_03ao03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineao_03ao03_Attrs));
+public EDDMenuDataObject online_pb_onlineai12output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai12output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai12process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai12process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai16simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai16simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai05output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai05output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlineai14simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai14simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai06process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai06process_value_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_05do05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_05do05_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_08ai08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_08ai08_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_04di04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_04di04_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_02di02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_02di02_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_do_06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_do_06_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_do_07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_do_07_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_do_04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_do_04_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_do_05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_do_05_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_do_02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_do_02_Attrs));
+public EDDMenuDataObject online_pb_onlineai02fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai02fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_do_01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_do_01_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_cond03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_cond03_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_cond01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_cond01_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_ph07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_ph07_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_07di07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_07di07_Attrs));
+public EDDMenuDataObject online_pb_onlineai08process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai08process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai09output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai09output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlineai03output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai03output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai09fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai09fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_uis01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_uis01_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_chlor01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_chlor01_Attrs));
+public EDDMenuDataObject online_pb_onlinedi02batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi02batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_oxygen07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_oxygen07_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_chlor07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_chlor07_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_nitrate03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_nitrate03_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineao_01ao01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineao_01ao01_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_uis07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_uis07_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_sac03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_sac03_Attrs));
+public EDDMenuDataObject online_pb_onlineai15process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai15process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai04process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai04process_value_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_turbidity05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_turbidity05_Attrs));
+public EDDMenuDataObject online_pb_onlineai04output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai04output_limits_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_sac06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_sac06_Attrs));
+public EDDMenuDataObject online_pb_onlineao03fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao03fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_ph04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_ph04_Attrs));
+public EDDMenuDataObject online_pb_onlinedi04fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi04fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_ise04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_ise04_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_03ai03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_03ai03_Attrs));
+public EDDMenuDataObject online_pb_onlinedi01output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi01output_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_turbidity06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_turbidity06_Attrs));
+public EDDMenuDataObject online_pb_onlinedi04batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi04batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai15output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai15output_Attrs));
+public EDDMenuDataObject online_pb_onlineao04output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao04output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai01batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai01batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlinedi08output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi08output_Attrs));
+public EDDMenuDataObject online_pb_onlinedo04simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo04simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_ph03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_ph03_Attrs));
+public EDDMenuDataObject online_pb_onlinedi02fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi02fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlinedo02input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo02input_Attrs));
+public EDDMenuDataObject online_pb_onlineao02output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao02output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai03simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai03simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai01simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai01simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_11ai11 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_11ai11_Attrs));
+public EDDMenuDataObject online_pb_onlineai12simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai12simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinedo02simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo02simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_turbidity03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_turbidity03_Attrs));
+public EDDMenuDataObject online_pb_onlineai05process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai05process_value_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_ise07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_ise07_Attrs));
+public EDDMenuDataObject online_pb_onlineai10output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai10output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlinedo03fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo03fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineao02batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao02batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai16output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai16output_Attrs));
+public EDDMenuDataObject online_pb_onlineai09batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai09batch_information_Attrs));
+/// <summary>
+/// The sensor menus are not declared in numeric order; online_pbb_onlinesensor_5 appears much
+/// further down. Check all eight when adding or removing a sensor.
+/// </summary>
+public EDDMenuDataObject online_pbb_onlinesensor_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1_Attrs));
+public EDDMenuDataObject online_pb_onlinedi01fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi01fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6_Attrs));
+public EDDMenuDataObject online_pb_onlinedo04fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo04fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_05di05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_05di05_Attrs));
+public EDDMenuDataObject online_pb_onlinedo05fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo05fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_sac05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_sac05_Attrs));
+public EDDMenuDataObject online_pb_onlineai15output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai15output_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_chlor05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_chlor05_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_chlor08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_chlor08_Attrs));
+public EDDMenuDataObject online_pb_onlinedi02simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi02simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineao01batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao01batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlinedo07fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo07fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai02process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai02process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlinedo01batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo01batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_cond06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_cond06_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_do_08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_do_08_Attrs));
+public EDDMenuDataObject online_pb_onlinepbdevice_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinepbdevice_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_ph01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_ph01_Attrs));
+public EDDMenuDataObject online_pb_onlinedi07output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi07output_Attrs));
+public EDDMenuDataObject online_pb_onlineai11output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai11output_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5_Attrs));
+public EDDMenuDataObject online_pb_onlineiofrom_do_03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineiofrom_do_03_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_oxygen02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_oxygen02_Attrs));
+public EDDMenuDataObject online_pb_onlineai13simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai13simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinedo04batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo04batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_cond04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_cond04_Attrs));
+public EDDMenuDataObject online_pb_onlinedo05input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo05input_Attrs));
+public EDDMenuDataObject online_pb_onlineai08output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai08output_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_07do07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_07do07_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_ise05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_ise05_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_nitrate04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_nitrate04_Attrs));
+public EDDMenuDataObject online_pb_onlineai07fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai07fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_01di01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_01di01_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_sac04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_sac04_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_05ai05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_05ai05_Attrs));
+public EDDMenuDataObject online_pb_onlineai08fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai08fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai14output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai14output_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_nitrate06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_nitrate06_Attrs));
+public EDDMenuDataObject online_pb_onlineai06fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai06fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai01output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai01output_limits_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_cond05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_cond05_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_cond08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_cond08_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_ph02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_ph02_Attrs));
+public EDDMenuDataObject online_pb_onlinedo07batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo07batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_08do08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_08do08_Attrs));
+public EDDMenuDataObject online_pb_onlinedi06output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi06output_Attrs));
+public EDDMenuDataObject online_pb_onlineai16batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai16batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_chlor02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_chlor02_Attrs));
+public EDDMenuDataObject online_pb_onlinedi06batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi06batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai03process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai03process_value_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_01do01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_01do01_Attrs));
+public EDDMenuDataObject online_pb_onlineai09process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai09process_value_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinedevice = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinedevice_Attrs));
+public EDDMenuDataObject online_pb_onlinedi04output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi04output_Attrs));
+public EDDMenuDataObject online_pb_onlineai10output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai10output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai15simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai15simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinedi01simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi01simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinedo05batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo05batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai12fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai12fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai10simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai10simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_sac07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_sac07_Attrs));
+public EDDMenuDataObject online_pb_onlineai14output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai14output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlinedo06fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo06fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_oxygen06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_oxygen06_Attrs));
+public EDDMenuDataObject online_pb_onlineai07output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai07output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlinedi03fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi03fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlinedo08simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo08simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinedi07simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi07simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai15output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai15output_limits_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_cond07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_cond07_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise07ise_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise07ise_3_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise07ise_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise07ise_2_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise07ise_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise07ise_1_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise07ise_0 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise07ise_0_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_ise02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_ise02_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_15ai15 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_15ai15_Attrs));
+public EDDMenuDataObject online_pb_onlineai13output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai13output_limits_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_turbidity07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_turbidity07_Attrs));
+public EDDMenuDataObject online_pb_onlinedi05fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi05fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlinedi08fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi08fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai12output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai12output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlineai16fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai16fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai11batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai11batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai05fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai05fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlinedo06simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo06simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_16ai16 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_16ai16_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_ise01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_ise01_Attrs));
+public EDDMenuDataObject online_pb_onlineai15batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai15batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineao04fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao04fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_16 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_16_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_15 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_15_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_14 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_14_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_13 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_13_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_12 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_12_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_11 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_11_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_10 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_10_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise04ise_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise04ise_2_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise04ise_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise04ise_3_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise04ise_0 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise04ise_0_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise04ise_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise04ise_1_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise08ise_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise08ise_2_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise08ise_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise08ise_3_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise08ise_0 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise08ise_0_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise08ise_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise08ise_1_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineao_04ao04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineao_04ao04_Attrs));
+public EDDMenuDataObject online_pb_onlinedi06fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi06fail_safe_mode_Attrs));
+public EDDMenuDataObject OnlineDeviceMenu = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(OnlineDeviceMenu_Attrs));
+public EDDMenuDataObject online_pb_onlinedi05output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi05output_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_04ai04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_04ai04_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_nitrate07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_nitrate07_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_uis04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_uis04_Attrs));
+public EDDMenuDataObject online_pb_onlinedo07simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo07simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai07process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai07process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai03output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai03output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlinedo08fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo08fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_turbidity02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_turbidity02_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise03ise_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise03ise_3_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_uis08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_uis08_Attrs));
+public EDDMenuDataObject online_pb_onlineai02output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai02output_limits_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_ise03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_ise03_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_turbidity01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_turbidity01_Attrs));
+public EDDMenuDataObject online_pb_onlineai13process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai13process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineao03batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao03batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineao01process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao01process_value_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineao_02ao02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineao_02ao02_Attrs));
+public EDDMenuDataObject online_pb_onlinedi06simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi06simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_ise08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_ise08_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_08di08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_08di08_Attrs));
+public EDDMenuDataObject online_pb_onlinedi08simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi08simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinesampler = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesampler_Attrs));
+public EDDMenuDataObject online_pb_onlinedo04input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo04input_Attrs));
+public EDDMenuDataObject online_pb_onlineai05simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai05simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinepbprofibus_configuration = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinepbprofibus_configuration_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_uis03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_uis03_Attrs));
+public EDDMenuDataObject online_pb_onlineao04simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao04simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_turbidity04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_turbidity04_Attrs));
+public EDDMenuDataObject online_pb_onlineai11output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai11output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlineai07batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai07batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlinedo01fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo01fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_chlor04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_4pbb_onlineprocess_valuesmeas_chlor04_Attrs));
+public EDDMenuDataObject online_pb_onlinepbprofibus_info = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinepbprofibus_info_Attrs));
+public EDDMenuDataObject online_pb_onlineai07simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai07simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinedo01simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo01simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineao01fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao01fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai09output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai09output_Attrs));
+public EDDMenuDataObject online_pb_onlinedo02fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo02fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_uis05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_uis05_Attrs));
+public EDDMenuDataObject online_pb_onlineai03batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai03batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai13output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai13output_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedi_06di06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedi_06di06_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_chlor03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_chlor03_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise06ise_0 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise06ise_0_Attrs));
+public EDDMenuDataObject online_pb_onlineai06output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai06output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai10batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai10batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise06ise_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise06ise_3_Attrs));
+public EDDMenuDataObject online_pb_onlinedi07fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi07fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai13fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai13fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_06ai06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_06ai06_Attrs));
+public EDDMenuDataObject online_pb_onlineao02fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao02fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai04fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai04fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_ise06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_ise06_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlinedo_06do06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlinedo_06do06_Attrs));
+public EDDMenuDataObject online_pb_onlineai13output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai13output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai11fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai11fail_safe_mode_Attrs));
+public EDDMenuDataObject online_pb_onlineai12output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai12output_Attrs));
+public EDDMenuDataObject online_pb_onlineai08simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai08simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinedo06input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo06input_Attrs));
+public EDDMenuDataObject online_pb_onlineai12batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai12batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai15fail_safe_mode = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai15fail_safe_mode_Attrs));
+/// <summary>
+/// online_pbb_onlinetransducer, online_pbb_onlinesampler and online_pbb_onlinedevice are single
+/// menus with no numbered variants in this class.
+/// </summary>
+public EDDMenuDataObject online_pbb_onlinetransducer = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinetransducer_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_di_02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_di_02_Attrs));
+public EDDMenuDataObject online_pb_onlineai04output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai04output_Attrs));
+public EDDMenuDataObject online_pb_onlineao03output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao03output_scale_Attrs));
+public EDDMenuDataObject online_pb_onlinedo03simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo03simulation_Attrs));
+public EDDMenuDataObject online_pb_onlineai02batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai02batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlinedo05simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo05simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinedo03batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo03batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_nitrate08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_nitrate08_Attrs));
+public EDDMenuDataObject online_pb_onlineai14batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai14batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai08batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai08batch_information_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_uis02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_uis02_Attrs));
+public EDDMenuDataObject online_pb_onlineai01output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai01output_Attrs));
+public EDDMenuDataObject online_pb_onlineai05output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai05output_Attrs));
+public EDDMenuDataObject online_pb_onlineai08output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai08output_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_01ai01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_01ai01_Attrs));
+public EDDMenuDataObject online_pb_onlineai16output_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai16output_scale_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_13ai13 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_13ai13_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_ph08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_ph08_Attrs));
+public EDDMenuDataObject online_pb_onlineai03output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai03output_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise06ise_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise06ise_1_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise06ise_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise06ise_2_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_nitrate01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_nitrate01_Attrs));
+public EDDMenuDataObject online_pb_onlineao02input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineao02input_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_oxygen08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_8pbb_onlineprocess_valuesmeas_oxygen08_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_nitrate02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_2pbb_onlineprocess_valuesmeas_nitrate02_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_oxygen05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_oxygen05_Attrs));
+public EDDMenuDataObject online_pb_onlinedi07batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi07batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai10process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai10process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai10output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai10output_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_04_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_05_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_06_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_07_Attrs));
+public EDDMenuDataObject online_pb_onlineai06output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai06output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_01_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_02_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_03_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_08_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_ai_09 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_ai_09_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise02ise_0 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise02ise_0_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise02ise_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise02ise_1_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise02ise_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise02ise_2_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise02ise_3 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise02ise_3_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_nitrate05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_5pbb_onlineprocess_valuesmeas_nitrate05_Attrs));
+public EDDMenuDataObject online_pb_onlineai14output_limits = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai14output_limits_Attrs));
+public EDDMenuDataObject online_pb_onlineai11output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai11output_Attrs));
+public EDDMenuDataObject online_pb_onlinedo01input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo01input_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_14ai14 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_14ai14_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise03ise_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise03ise_2_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise03ise_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise03ise_1_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise03ise_0 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise03ise_0_Attrs));
+public EDDMenuDataObject online_pb_onlinemeas_ise05ise_2 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinemeas_ise05ise_2_Attrs));
+public EDDMenuDataObject online_pb_onlineai09simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai09simulation_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_02ai02 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_02ai02_Attrs));
+/// <summary>
+/// This name begins with the full name of online_pb_onlinepbdevice_information. Renaming that field
+/// does not rename this one or its _Attrs member.
+/// </summary>
+public EDDMenuDataObject online_pb_onlinepbdevice_informationpb_onlinepbserial_numbers = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinepbdevice_informationpb_onlinepbserial_numbers_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_di_08 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_di_08_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_di_05 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_di_05_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_di_04 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_di_04_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_di_07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_di_07_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_di_06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_di_06_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_di_01 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_di_01_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_oxygen03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_oxygen03_Attrs));
+public EDDMenuDataObject online_pb_onlineioto_di_03 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineioto_di_03_Attrs));
+public EDDMenuDataObject online_pb_onlinedi03batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedi03batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai06simulation = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai06simulation_Attrs));
+public EDDMenuDataObject online_pb_onlinedo08batch_information = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo08batch_information_Attrs));
+public EDDMenuDataObject online_pb_onlineai14process_value_scale = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai14process_value_scale_Attrs));
+public EDDMenuDataObject online_pb_onlineai06output = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlineai06output_Attrs));
+public EDDMenuDataObject online_pb_onlinedo03input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo03input_Attrs));
+public EDDMenuDataObject online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_ph06 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinesensor_6pbb_onlineprocess_valuesmeas_ph06_Attrs));
+public EDDMenuDataObject online_pbb_onlinefunction_blockspbb_onlineai_07ai07 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pbb_onlinefunction_blockspbb_onlineai_07ai07_Attrs));
+public EDDMenuDataObject online_pb_onlinedo08input = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(online_pb_onlinedo08input_Attrs));
+public EDDMenuDataObject Upload_Root = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Upload_Root_Attrs));
+/// <summary>
+/// The constructor body stays empty because all setup happens in the field initializers above. C#
+/// runs those initializers before the base() call, so every menu and image object already exists
+/// while the ProfibusOnlineSessionBase constructor runs. Creating them in this body instead would
+/// leave them null for the whole of that base constructor.
+/// </summary>
+public DatasetOnlineMenuContainer()
+  : base() {
+}
+} // class DatasetOnlineMenuContainer
+} // namespace

@@ -1,0 +1,477 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    #region references
+    using System;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    #endregion
+    
+    // ReSharper disable InconsistentNaming
+    /// <summary>
+    /// Parameters.
+    /// </summary>
+
+    public partial class DatasetParameterContainer: DataObjectContainerBase
+    {
+        public partial class ai16Container: DataObjectContainerBase
+        {
+            /// <summary>
+            /// Each field passes its matching static Attrs method to the data object as a method
+            /// group rather than calling it. The methods must stay static so that instance field
+            /// initializers can refer to them.
+            /// </summary>
+            public EDDRecordDataObject ai16_batch_record =
+                new EDDRecordDataObject(ai16_batch_record_Attrs);
+            public EDDRecordDataObject ai16_out_record =
+                new EDDRecordDataObject(ai16_out_record_Attrs);
+            public EDDRecordDataObject ai16_simulate_record =
+                new EDDRecordDataObject(ai16_simulate_record_Attrs);
+            public EDDRecordDataObject ai16_pv_scale_record =
+                new EDDRecordDataObject(ai16_pv_scale_record_Attrs);
+            public EDDRecordDataObject ai16_out_scale_record =
+                new EDDRecordDataObject(ai16_out_scale_record_Attrs);
+            public EDDFloatDataObject ai16_pv_ftime =
+                new EDDFloatDataObject(ai16_pv_ftime_Attrs);
+            public EDDStringASCIIDataObject ai16_tag_desc =
+                new EDDStringASCIIDataObject(ai16_tag_desc_Attrs);
+            public EDDU8DataObject ai16_out_scale_decimal_point =
+                new EDDU8DataObject(ai16_out_scale_decimal_point_Attrs);
+            public EDDEnumerated16DataObject ai16_out_scale_units_index =
+                new EDDEnumerated16DataObject(ai16_out_scale_units_index_Attrs);
+            public EDDU32DataObject ai16_batch_batch_id =
+                new EDDU32DataObject(ai16_batch_batch_id_Attrs);
+            public EDDFloatDataObject ai16_pv_scale_end_of_range =
+                new EDDFloatDataObject(ai16_pv_scale_end_of_range_Attrs);
+            public EDDFloatDataObject ai16_out_scale_eu_at_0 =
+                new EDDFloatDataObject(ai16_out_scale_eu_at_0_Attrs);
+            public EDDEnumerated8DataObject ai16_fsafe_type =
+                new EDDEnumerated8DataObject(ai16_fsafe_type_Attrs);
+            public EDDFloatDataObject ai16_out_value =
+                new EDDFloatDataObject(ai16_out_value_Attrs);
+            public EDDU8DataObject ai16_simulate_simulate_enabled =
+                new EDDU8DataObject(ai16_simulate_simulate_enabled_Attrs);
+            public EDDFloatDataObject ai16_hi_lim =
+                new EDDFloatDataObject(ai16_hi_lim_Attrs);
+            public EDDU16DataObject ai16_batch_phase =
+                new EDDU16DataObject(ai16_batch_phase_Attrs);
+            public EDDU16DataObject ai16_batch_operation =
+                new EDDU16DataObject(ai16_batch_operation_Attrs);
+            public EDDEnumerated8DataObject ai16_lin_type =
+                new EDDEnumerated8DataObject(ai16_lin_type_Attrs);
+            public EDDFloatDataObject ai16_fsafe_value =
+                new EDDFloatDataObject(ai16_fsafe_value_Attrs);
+            public EDDU16DataObject ai16_channel =
+                new EDDU16DataObject(ai16_channel_Attrs);
+            public EDDFloatDataObject ai16_lo_lim =
+                new EDDFloatDataObject(ai16_lo_lim_Attrs);
+            public EDDFloatDataObject ai16_out_scale_eu_at_100 =
+                new EDDFloatDataObject(ai16_out_scale_eu_at_100_Attrs);
+            public EDDU16DataObject ai16_st_rev =
+                new EDDU16DataObject(ai16_st_rev_Attrs);
+            public EDDEnumerated8DataObject ai16_out_status =
+                new EDDEnumerated8DataObject(ai16_out_status_Attrs);
+            public EDDFloatDataObject ai16_simulate_simulate_value =
+                new EDDFloatDataObject(ai16_simulate_simulate_value_Attrs);
+            public EDDU16DataObject ai16_batch_rup =
+                new EDDU16DataObject(ai16_batch_rup_Attrs);
+            public EDDFloatDataObject ai16_lo_lo_lim =
+                new EDDFloatDataObject(ai16_lo_lo_lim_Attrs);
+            public EDDFloatDataObject ai16_alarm_hys =
+                new EDDFloatDataObject(ai16_alarm_hys_Attrs);
+            public EDDFloatDataObject ai16_pv_scale_begin_of_range =
+                new EDDFloatDataObject(ai16_pv_scale_begin_of_range_Attrs);
+            public EDDU8DataObject ai16_simulate_simulate_status =
+                new EDDU8DataObject(ai16_simulate_simulate_status_Attrs);
+            public EDDFloatDataObject ai16_hi_hi_lim =
+                new EDDFloatDataObject(ai16_hi_hi_lim_Attrs);
+
+            /// <summary>
+            /// Static Revision No. is read-only. Reading it makes every parameter named below
+            /// refresh, because the device changes this number whenever static data are written.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ai16_st_rev_Attrs()
+            {
+                // Each call builds a new attribute array, so callers never share one array
+                // instance.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
+                        SLOT: 16,
+                        SINDEX: 17,
+                        IS_READ: true),
+                    new DeviceReadableWritableAttribute(
+                        read: true,
+                        write: false),
+                    new NoConstraintsAttribute(),
+                    new RefreshParametersAttribute(new[] { // subindex:17(0x00011)
+                        "ai16_pv_ftime",
+                        "ai16_tag_desc",
+                        "ai16_out_scale_decimal_point",
+                        "ai16_out_scale_units_index",
+                        "ai16_batch_batch_id",
+                        "ai16_pv_scale_end_of_range",
+                        "ai16_out_scale_eu_at_0",
+                        "ai16_fsafe_type",
+                        "ai16_out_value",
+                        "ai16_simulate_simulate_enabled",
+                        "ai16_hi_lim",
+                        "ai16_batch_phase",
+                        "ai16_batch_operation",
+                        "ai16_lin_type",
+                        "ai16_fsafe_value",
+                        "ai16_channel",
+                        "ai16_lo_lim",
+                        "ai16_out_scale_eu_at_100",
+                        "ai16_out_status",
+                        "ai16_simulate_simulate_value",
+                        "ai16_batch_rup",
+                        "ai16_lo_lo_lim",
+                        "ai16_alarm_hys",
+                        "ai16_pv_scale_begin_of_range",
+                        "ai16_simulate_simulate_status",
+                        "ai16_hi_hi_lim"
+                    }),
+                    new ConstantLabelAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "ai16_st_rev",
+                        stateId: "0ee9e406-c2b3-11e2-87c3-000c29ddfaa4",
+                        languageInvariantLabel: "Static Revision No.",
+                        rtfLabel: "Static Revision No."),
+                    new ConstantHelpAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "PA_ST_REV",
+                        stateId: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
+                        languageInvariantLabel: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
+                        rtfLabel: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+                };
+                return attrs;
+            }
+            /// <summary>
+            /// OUT.Status can only be read and uses READ_OCYCLIC mode. Its values are listed by
+            /// ai16_out_status_Enumerated8, and the default of 0 has to be a byte that fits that
+            /// list.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ai16_out_status_Attrs()
+            {
+                // Every attribute in this array is fixed at compile time. Only the order of the
+                // entries changes from one parameter to another.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
+                        SLOT: 16,
+                        SINDEX: 26,
+                        IS_READ: true,
+                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.READ_OCYCLIC),
+                    new DeviceReadableWritableAttribute(
+                        read: true,
+                        write: false),
+                    new NoConstraintsAttribute(),
+                    new ConstantU8DefaultAttribute(
+                        defaultValue: 0),
+                    new ConstantEDDEnumeratedListAttribute(
+                        typeof(ai16_out_status_Enumerated8)),
+                    new ConstantLabelAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "ai16_out_status",
+                        stateId: "faaf5cf9-c2b2-11e2-95ff-000c29ddfaa4",
+                        languageInvariantLabel: "OUT.Status",
+                        rtfLabel: "OUT.Status"),
+                    new ConstantHelpAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "PA_AI_OUT",
+                        stateId: "c7472dde-1656-4588-a7b4-18216525aa5d",
+                        languageInvariantLabel: "OUT contains the current measurement value.",
+                        rtfLabel: "OUT contains the current measurement value.")
+                };
+                return attrs;
+            }
+            /// <summary>
+            /// This has SLOT 16 and SINDEX 50, the same index as ai16_simulate_simulate_status.
+            /// Both are simulate members and use the PA_AI_SIMULATE help entry, so they show the
+            /// same help text.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ai16_simulate_simulate_value_Attrs()
+            {
+                // This has IS_READ false and READ_ACYCLIC mode, while the device allows both
+                // reading and writing.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
+                        SLOT: 16,
+                        SINDEX: 50,
+                        IS_READ: false,
+                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.READ_ACYCLIC),
+                    new DeviceReadableWritableAttribute(
+                        read: true,
+                        write: true),
+                    new NoConstraintsAttribute(),
+                    new ConstantFloatDefaultAttribute(
+                        defaultValue: 0),
+                    new ConstantLabelAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "ai16_simulate_simulate_value",
+                        stateId: "faa5e730-c2b2-11e2-896a-000c29ddfaa4",
+                        languageInvariantLabel: "Simulate.Simulate_Value",
+                        rtfLabel: "Simulate.Simulate_Value"),
+                    new ConstantHelpAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "PA_AI_SIMULATE",
+                        stateId: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
+                        languageInvariantLabel: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
+                        rtfLabel: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.")
+                };
+                return attrs;
+            }
+            /// <summary>
+            /// Batch.Rup is writable on the device but has IS_READ false. Unlike the read-only
+            /// parameters, its slot attribute does not mark it as read-only.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ai16_batch_rup_Attrs()
+            {
+                // The default is converted to UInt16 so that it matches the U16 data object type
+                // of this parameter.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
+                        SLOT: 16,
+                        SINDEX: 24,
+                        IS_READ: false,
+                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.READ_OCYCLIC),
+                    new DeviceReadableWritableAttribute(
+                        read: true,
+                        write: true),
+                    new NoConstraintsAttribute(),
+                    new ConstantU16DefaultAttribute(
+                        defaultValue: Convert.ToUInt16(0)),
+                    new ConstantLabelAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "ai16_batch_rup",
+                        stateId: "f9f0a0fd-c2b2-11e2-ae2a-000c29ddfaa4",
+                        languageInvariantLabel: "Batch.Rup",
+                        rtfLabel: "Batch.Rup"),
+                    new ConstantHelpAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "PA_AI_BATCH",
+                        stateId: "2ce64ae4-23fc-488a-835a-4de12bed22bd",
+                        languageInvariantLabel: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
+                        rtfLabel: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                };
+                return attrs;
+            }
+            /// <summary>
+            /// The default of -3.4e+38F lies near the bottom of the float range. Ordinary measured
+            /// values therefore stay above this lower limit until a real limit is configured.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ai16_lo_lo_lim_Attrs()
+            {
+                // Slot 16 and subindex 43 identify this limit on the fieldbus. Subindexes must not
+                // collide with those of other parameters in the block unless the parameters are
+                // meant to share one.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
+                        SLOT: 16,
+                        SINDEX: 43,
+                        IS_READ: false),
+                    new DeviceReadableWritableAttribute(
+                        read: true,
+                        write: true),
+                    new NoConstraintsAttribute(),
+                    new ConstantFloatDefaultAttribute(
+                        defaultValue: -3.4e+38F),
+                    new ConstantLabelAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "ai16_lo_lo_lim",
+                        stateId: "0eec5500-c2b3-11e2-b054-000c29ddfaa4",
+                        languageInvariantLabel: "Lo Lo Lim",
+                        rtfLabel: "Lo Lo Lim"),
+                    new ConstantHelpAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "PA_AI_LO_LO_LIM",
+                        stateId: "81d2994d-6a41-445e-a3e7-bad16be08179",
+                        languageInvariantLabel: "The setting for the lower alarm limit in engineering units.",
+                        rtfLabel: "The setting for the lower alarm limit in engineering units.")
+                };
+                return attrs;
+            }
+            /// <summary>
+            /// This is writable, and its default of 0 means no hysteresis margin by default. The
+            /// help text treats it as the sensitivity for triggering the limit alarms.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ai16_alarm_hys_Attrs()
+            {
+                // Subindex 35 addresses the hysteresis in the same slot 16 as the other ai16
+                // parameters.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
+                        SLOT: 16,
+                        SINDEX: 35,
+                        IS_READ: false),
+                    new DeviceReadableWritableAttribute(
+                        read: true,
+                        write: true),
+                    new NoConstraintsAttribute(),
+                    new ConstantFloatDefaultAttribute(
+                        defaultValue: 0),
+                    new ConstantLabelAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "ai16_alarm_hys",
+                        stateId: "0eec5501-c2b3-11e2-90c8-000c29ddfaa4",
+                        languageInvariantLabel: "Limit hysteresis",
+                        rtfLabel: "Limit hysteresis"),
+                    new ConstantHelpAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "PA_AI_ALARM_HYS",
+                        stateId: "578cee3d-022d-43b6-bc9a-8b1beddc101a",
+                        languageInvariantLabel: "The sensitivity of triggering of the alarm messages is adjustable.",
+                        rtfLabel: "The sensitivity of triggering of the alarm messages is adjustable.")
+                };
+                return attrs;
+            }
+            /// <summary>
+            /// MODE NONE is set here explicitly. The begin of range is one member of the PV scale
+            /// record and is not given a read mode of its own.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ai16_pv_scale_begin_of_range_Attrs()
+            {
+                // The help text describes PV scale as turning the process variable into percent
+                // between the low and high scale values. For example, with begin 0 and end 200, a
+                // value of 50 gives 25 percent.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
+                        SLOT: 16,
+                        SINDEX: 27,
+                        IS_READ: false,
+                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.NONE),
+                    new DeviceReadableWritableAttribute(
+                        read: true,
+                        write: true),
+                    new NoConstraintsAttribute(),
+                    new ConstantFloatDefaultAttribute(
+                        defaultValue: 0),
+                    new ConstantLabelAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "ai16_pv_scale_begin_of_range",
+                        stateId: "fa9c4a29-c2b2-11e2-a5b1-000c29ddfaa4",
+                        languageInvariantLabel: "PV scale.Begin_of_Range",
+                        rtfLabel: "PV scale.Begin_of_Range"),
+                    new ConstantHelpAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "PA_AI_PV_SCALE",
+                        stateId: "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082",
+                        languageInvariantLabel: "Conversion of the Process Variable into percent using the high and low scale values",
+                        rtfLabel: "Conversion of the Process Variable into percent using the high and low scale values")
+                };
+                return attrs;
+            }
+            /// <summary>
+            /// This shares SLOT 16 and SINDEX 50 with ai16_simulate_simulate_value, so both address
+            /// the same fieldbus index. Keep the two slot settings in step when changing either.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ai16_simulate_simulate_status_Attrs()
+            {
+                // This is writable on the device, and its read mode is NONE.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
+                        SLOT: 16,
+                        SINDEX: 50,
+                        IS_READ: false,
+                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.NONE),
+                    new DeviceReadableWritableAttribute(
+                        read: true,
+                        write: true),
+                    new NoConstraintsAttribute(),
+                    new ConstantU8DefaultAttribute(
+                        defaultValue: Convert.ToByte(79)),
+                    new ConstantLabelAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "ai16_simulate_simulate_status",
+                        stateId: "faa5e72f-c2b2-11e2-ba1c-000c29ddfaa4",
+                        languageInvariantLabel: "Simulate.Simulate_Status",
+                        rtfLabel: "Simulate.Simulate_Status"),
+                    new ConstantHelpAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "PA_AI_SIMULATE",
+                        stateId: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
+                        languageInvariantLabel: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
+                        rtfLabel: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.")
+                };
+                return attrs;
+            }
+            /// <summary>
+            /// The default of 3.4e+38F lies near the top of the float range. Ordinary measured
+            /// values therefore stay below this upper limit until a real limit is configured.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ai16_hi_hi_lim_Attrs()
+            {
+                // Subindex 37 addresses this upper limit. The lower limit is at 43.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
+                        SLOT: 16,
+                        SINDEX: 37,
+                        IS_READ: false),
+                    new DeviceReadableWritableAttribute(
+                        read: true,
+                        write: true),
+                    new NoConstraintsAttribute(),
+                    new ConstantFloatDefaultAttribute(
+                        defaultValue: 3.4e+38F),
+                    new ConstantLabelAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "ai16_hi_hi_lim",
+                        stateId: "0eec5502-c2b3-11e2-86a0-000c29ddfaa4",
+                        languageInvariantLabel: "Hi Hi Lim",
+                        rtfLabel: "Hi Hi Lim"),
+                    new ConstantHelpAttribute(
+                        assemblyName: "DeviceModelResources",
+                        objectId: "PA_AI_HI_HI_LIM",
+                        stateId: "5bb0fb65-3de9-4e4d-8a22-9634929bb41d",
+                        languageInvariantLabel: "The setting for the upper alarm limit in engineering units.",
+                        rtfLabel: "The setting for the upper alarm limit in engineering units.")
+                };
+                return attrs;
+            }
+        }
+        public partial class ao01Container: DataObjectContainerBase
+        {
+            /// <summary>
+            /// ao01container
+            /// </summary>
+            public EDDU8DataObject ao01_simulate_simulate_status;
+            /// <summary>
+            /// These fields are declared without initializers, so they keep their default null
+            /// value unless they are assigned.
+            /// </summary>
+            public EDDFloatDataObject ao01_simulate_simulate_value;
+            public EDDU8DataObject ao01_simulate_simulate_enabled;
+
+            /// <summary>
+            /// The member names in the record must match the ao01 simulate field names above
+            /// exactly.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] ao01_simulate_record_Attrs()
+            {
+                // This array holds only the record-member attribute, with no slot, label or help
+                // entries.
+                DataObjectDecoratorAttributeBase[] attrs =
+                {
+                    new EDDRecordMembersAttribute(new[] {
+                        "ao01_simulate_simulate_status",
+                        "ao01_simulate_simulate_value",
+                        "ao01_simulate_simulate_enabled"
+                    })
+                };
+                return attrs;
+            }
+        }
+    }
+}

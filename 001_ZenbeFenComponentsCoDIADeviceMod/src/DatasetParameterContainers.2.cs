@@ -1,0 +1,336 @@
+using System;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    public partial class DatasetParameterContainer : DataObjectContainerBase
+    {
+        public partial class di03Container : DataObjectContainerBase
+        {
+            /// <summary>
+            /// Member names of the simulate record, in record order. Each name must match a
+            /// parameter name in this container. Their subindices give the offsets within index 40;
+            /// simulate_value is at subindex 1.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_simulate_d_record_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( new string[] { "di03_simulate_d_simulate_status", "di03_simulate_d_simulate_value", "di03_simulate_d_simulate_enabled" })
+                };
+            }
+
+            /// <summary>
+            /// Member names of the alarm summary record at index 23, in record order. The
+            /// unacknowledged member is at subindex 2 and unreported at subindex 4, so each member
+            /// takes two bytes, matching their 16-bit defaults.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_alarm_sum_record_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( new string[] { "di03_alarm_sum_current", "di03_alarm_sum_unacknowledged", "di03_alarm_sum_unreported", "di03_alarm_sum_disabled" })
+                };
+            }
+
+            /// <summary>
+            /// Member names of OUT_D at index 26, in the order value then status, matching
+            /// subindices 0 and 1.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_out_d_record_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(	new string[] 
+																{	"di03_out_d_value", 
+																	"di03_out_d_status"
+																})
+                };
+            }
+
+            /// <summary>
+            /// Member names of the batch record at index 24. The subindices shown are batch_id 0,
+            /// rup 4 and phase 8. Batch_id is 32 bits, so rup starts 4 bytes later. Operation lies
+            /// between rup and phase. Reordering these names breaks that offset pattern.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_batch_record_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute( new string[] { "di03_batch_batch_id", "di03_batch_rup", "di03_batch_operation", "di03_batch_phase" })
+                };
+            }
+
+            /// <summary>
+            /// Target mode, slot 19, index 21, read/write. The default of 8 is an 8-bit bit field
+            /// whose bits are named by di03_target_mode_BitEnumerated8. It is not a single
+            /// enumerated value, so several bits may be set at once.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_target_mode_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 21, UsesSubindices: false),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new NoConstraintsAttribute(),
+				new ConstantU8DefaultAttribute(DefaultValue: 8),
+				new DynamicEDDBitEnumeratedListAttribute(typeof(di03_target_mode_BitEnumerated8)),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_target_mode", IDText: "0e8cf6f0-c2b3-11e2-8cb5-000c29ddfaa4", LabelText: "Target mode", Description: "Target mode"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_TARGET_MODE", IDText: "b18742f6-234a-4684-89f7-3e03c0bb1965", HelpText: "The TARGET_MODE parameter indicates which mode is desired for the block.", Description: "The TARGET_MODE parameter indicates which mode is desired for the block.")
+                };
+            }
+
+            /// <summary>
+            /// Alarm summary unacknowledged bits, subindex 2 of index 23. The device sets these, so
+            /// the parameter is read-only. Default 0 means no bits are set.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_alarm_sum_unacknowledged_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 23, UsesSubindices: false, Subindex: 2),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new NoConstraintsAttribute(),
+				new ConstantU16DefaultAttribute(DefaultValue: 0),
+				new DynamicEDDBitEnumeratedListAttribute(typeof(di03_alarm_sum_unacknowledged_BitEnumerated16)),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_alarm_sum_unacknowledged", IDText: "fa7b068b-c2b2-11e2-8052-000c29ddfaa4", LabelText: "Alarm summary.Unacknowledged", Description: "Alarm summary.Unacknowledged")
+                };
+            }
+
+            /// <summary>
+            /// Batch phase, subindex 8 of index 24, 16-bit, read/write, default 0.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_batch_phase_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 24, UsesSubindices: false, Subindex: 8),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new NoConstraintsAttribute(),
+				new ConstantU16DefaultAttribute(DefaultValue: System.Convert.ToUInt16(0)),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_batch_phase", IDText: "fa3f5d1d-c2b2-11e2-a02c-000c29ddfaa4", LabelText: "Batch.Phase", Description: "Batch.Phase"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_BATCH", IDText: "18d847e2-d8f1-4f36-8a81-998ece35d40b", HelpText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", Description: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                };
+            }
+
+            /// <summary>
+            /// OUT_D status, subindex 1 of index 26, read-only. It uses a constant enumerated list,
+            /// not the dynamic list used by mode and fail-safe type, so its labels do not change at
+            /// run time.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_out_d_status_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 26, UsesSubindices: true, Subindex: 1),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new NoConstraintsAttribute(),
+				new ConstantEDDEnumeratedListAttribute(typeof(di03_out_d_status_Enumerated8)),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_out_d_status", IDText: "faa85805-c2b2-11e2-9df7-000c29ddfaa4", LabelText: "Out.Status", Description: "Out.Status"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_OUT_D", IDText: "8836307c-677f-4b47-a225-dc640575a9e2", HelpText: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.", Description: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.")
+                };
+            }
+
+            /// <summary>
+            /// OUT_D value, subindex 0 of index 26. Unlike the batch, alarm and simulate members,
+            /// OUT_D sets UsesSubindices to true, so value and status are addressed as parts of one
+            /// object. Value (0) and status (1) must keep the same order as in
+            /// di03_out_d_record_Attrs.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_out_d_value_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 26, UsesSubindices: true, Subindex: 0),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new NoConstraintsAttribute(),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_out_d_value", IDText: "faa85804-c2b2-11e2-a66f-000c29ddfaa4", LabelText: "Out.Value", Description: "Out.Value"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_OUT_D", IDText: "8836307c-677f-4b47-a225-dc640575a9e2", HelpText: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.", Description: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.")
+                };
+            }
+
+            /// <summary>
+            /// Fail-safe value for OUT_D, slot 19, index 37, read/write, default 0. The
+            /// DependencyAttribute ties it to "$.Parameters.di03.di03_fsafe_type" through
+            /// di03_fsafe_value_d_global_dep. A change to the fail-safe type therefore re-evaluates
+            /// this parameter. The help text says the value is only used when FSAFE_TYPE is 0. The
+            /// path string must match the container and member names exactly, because it is
+            /// resolved by name.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_fsafe_value_d_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 37, UsesSubindices: false),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new NoConstraintsAttribute(),
+				new ConstantU8DefaultAttribute(DefaultValue: System.Convert.ToByte(0)),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(di03_fsafe_value_d_global_dep), new string[] { "$.Parameters.di03.di03_fsafe_type" }),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_fsafe_value_d", IDText: "0e8cf6f1-c2b3-11e2-b647-000c29ddfaa4", LabelText: "Fail safe value", Description: "Fail safe value"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DO_FSAFE_VAL_D", IDText: "5e17c940-bc87-4df6-af0f-631a3730c75b", HelpText: "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.", Description: "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.")
+                };
+            }
+
+            /// <summary>
+            /// Batch ID, subindex 0 of index 24. It is a 32-bit value, which is why the next member
+            /// begins at subindex 4.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_batch_batch_id_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 24, UsesSubindices: false, Subindex: 0),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new NoConstraintsAttribute(),
+				new ConstantU32DefaultAttribute(DefaultValue: 0),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_batch_batch_id", IDText: "fa3f5d1a-c2b2-11e2-9373-000c29ddfaa4", LabelText: "Batch.Batch_ID", Description: "Batch.Batch_ID"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_BATCH", IDText: "18d847e2-d8f1-4f36-8a81-998ece35d40b", HelpText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", Description: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                };
+            }
+
+            /// <summary>
+            /// Strategy, index 19, read/write. It has no default attribute, so no initial value is
+            /// set here.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_strategy_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 19, UsesSubindices: false),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new NoConstraintsAttribute(),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_strategy", IDText: "0e8cf6f2-c2b3-11e2-a56e-000c29ddfaa4", LabelText: "Strategy", Description: "Strategy"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_STRATEGY", IDText: "a8a04ca5-cdeb-4089-b99c-ce6148435584", HelpText: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", Description: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.")
+                };
+            }
+
+            /// <summary>
+            /// Batch recipe unit procedure, subindex 4 of index 24, 16-bit, read/write.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_batch_rup_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 24, UsesSubindices: false, Subindex: 4),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new NoConstraintsAttribute(),
+				new ConstantU16DefaultAttribute(DefaultValue: System.Convert.ToUInt16(0)),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_batch_rup", IDText: "fa3f5d1b-c2b2-11e2-bd3e-000c29ddfaa4", LabelText: "Batch.Rup", Description: "Batch.Rup"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_BATCH", IDText: "18d847e2-d8f1-4f36-8a81-998ece35d40b", HelpText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", Description: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                };
+            }
+
+            /// <summary>
+            /// Alert key, index 20, read/write, 8-bit, default 0.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_alert_key_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 20, UsesSubindices: false),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new NoConstraintsAttribute(),
+				new ConstantU8DefaultAttribute(DefaultValue: System.Convert.ToByte(0)),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_alert_key", IDText: "0e8f40e1-c2b3-11e2-8bf7-000c29ddfaa4", LabelText: "Alert key", Description: "Alert key"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_ALERT_KEY", IDText: "1a197633-f3eb-4203-a8b4-a4aaae328866", HelpText: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", Description: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
+                };
+            }
+
+            /// <summary>
+            /// Alarm summary unreported bits, subindex 4 of index 23, read-only, 16-bit bit field.
+            /// Default 0 means no bits are set.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_alarm_sum_unreported_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 23, UsesSubindices: false, Subindex: 4),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new NoConstraintsAttribute(),
+				new ConstantU16DefaultAttribute(DefaultValue: 0),
+				new DynamicEDDBitEnumeratedListAttribute(typeof(di03_alarm_sum_unreported_BitEnumerated16)),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_alarm_sum_unreported", IDText: "fa7b068c-c2b2-11e2-98bb-000c29ddfaa4", LabelText: "Alarm summary.Unreported", Description: "Alarm summary.Unreported")
+                };
+            }
+
+            /// <summary>
+            /// Simulate value, subindex 1 of index 40, read/write. The help text states that it
+            /// replaces the transducer input while simulation is used for commissioning and tests.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_simulate_d_simulate_value_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 40, UsesSubindices: false, Subindex: 1),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new NoConstraintsAttribute(),
+				new ConstantU8DefaultAttribute(DefaultValue: System.Convert.ToByte(0)),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_simulate_d_simulate_value", IDText: "fa0fc1a1-c2b2-11e2-a85b-000c29ddfaa4", LabelText: "Simulate.Simulate_Value", Description: "Simulate.Simulate_Value"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_SIMULATE_D", IDText: "ec29cffe-a212-44fd-835f-bbcff8eb2c54", HelpText: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", Description: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.")
+                };
+            }
+
+            /// <summary>
+            /// Fail-safe type, slot 19, index 36, read/write. Its default is 1, which is not the 0
+            /// that the help text of di03_fsafe_value_d names. So by default the fail-safe value is
+            /// not what OUT_D transfers. The allowed values come from di03_fsafe_type_Enumerated8
+            /// through a dynamic list. The dependency on di03_fsafe_value_d points at this member
+            /// by name.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_fsafe_type_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 36, UsesSubindices: false),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new NoConstraintsAttribute(),
+				new ConstantU8DefaultAttribute(DefaultValue: 1),
+				new DynamicEDDEnumeratedListAttribute(typeof(di03_fsafe_type_Enumerated8)),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_fsafe_type", IDText: "0e8f40e2-c2b3-11e2-b10d-000c29ddfaa4", LabelText: "Fail safe type", Description: "Fail safe type"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_FSAFE_TYPE", IDText: "0fb87849-2db6-49e0-8662-314daf51a66f", HelpText: "Defines reaction of the device, if a fault is detected.", Description: "Defines reaction of the device, if a fault is detected.")
+                };
+            }
+
+            /// <summary>
+            /// Channel, index 30, read-only here. It refers to the transducer block that feeds this
+            /// function block, and it has no default attribute.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_channel_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 30, UsesSubindices: false),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new NoConstraintsAttribute(),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_channel", IDText: "0e8f40e3-c2b3-11e2-8798-000c29ddfaa4", LabelText: "Channel", Description: "Channel"), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_CHANNEL", IDText: "ea8e28e2-98f9-491a-a160-bc49edf57438", HelpText: "Reference to the active Transducer Block which provides the measurement value to the Function Block.", Description: "Reference to the active Transducer Block which provides the measurement value to the Function Block.")
+                };
+            }
+
+            /// <summary>
+            /// Static-revision parameter, read-only at slot 19, index 17. Its
+            /// RefreshParametersAttribute lists every other di03 parameter, so that a change in the
+            /// revision number makes the tool read them all again. The device changes this number
+            /// each time static data are written. A parameter added to this block must also be
+            /// added to that list, or its value can go stale after the device changes it.
+            /// </summary>
+            private static DataObjectDecoratorAttributeBase[] di03_st_rev_Attrs()
+            {
+				return new DataObjectDecoratorAttributeBase[]
+                {
+				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 17, UsesSubindices: true),
+				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new NoConstraintsAttribute(),
+				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {"di03_target_mode", "di03_alarm_sum_unacknowledged", "di03_batch_phase", "di03_out_d_status", "di03_out_d_value", "di03_fsafe_value_d", "di03_batch_batch_id", "di03_strategy", "di03_batch_rup", "di03_alert_key", "di03_alarm_sum_unreported", "di03_simulate_d_simulate_value", "di03_fsafe_type", "di03_channel", "di03_alarm_sum_disabled", "di03_alarm_sum_current", "di03_simulate_d_simulate_enabled", "di03_batch_operation", "di03_tag_desc", "di03_simulate_d_simulate_status"}),
+				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_st_rev", IDText: "0e8f40e4-c2b3-11e2-a001-000c29ddfaa4", LabelText: "Static Revision No.", Description: "Static Revision No."), 
+				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_ST_REV", IDText: "5b396bbe-a300-47b5-b533-8f8a6a5153aa", HelpText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", Description: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+                };
+            }
+        }
+    }
+}

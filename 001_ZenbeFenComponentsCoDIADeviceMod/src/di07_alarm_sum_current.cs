@@ -1,0 +1,23 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN{using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;using CoDIA.Extension.EDDDataTypes.List;using CoDIA.Extension.EDDDataTypes.ListItem;using CoDIA.Infrastructure.Localization;
+/// <summary>
+/// Supplies the six alarm-summary flags of a 16-bit bit-enumerated value; each entry's mask must
+/// equal the matching member of the nested enum below.
+/// </summary>
+public class di07_alarm_sum_current_BitEnumerated16: IEDDBitEnumerationListProvider
+ {public BitEnumItemsList GetList() {
+// Masks are single bits 8 to 12 and bit 15 (256 to 32768); bits 13 and 14 carry no entry. Indices
+// 0 to 5 follow mask order.
+var list=new BitEnumItemsList(new IBitEnumListItem[] {new BitEnumListItem(0, 256, new LocalizedString("DeviceModelResources", "alarmSummaryDiscreteAlarm", "fa7b06ac-c2b2-11e2-b2c7-000c29ddfaa4", "Discrete alarm (LSB)", "Discrete alarm (LSB)")), new BitEnumListItem(1, 512, new LocalizedString("DeviceModelResources", "alarmSummaryHIHIAlarm", "fa7b06ad-c2b2-11e2-911f-000c29ddfaa4", "HI HI Alarm", "HI HI Alarm")), new BitEnumListItem(2, 1024, new LocalizedString("DeviceModelResources", "alarmSummaryHIAlarm", "fa7b06ae-c2b2-11e2-84aa-000c29ddfaa4", "HI Alarm", "HI Alarm")), new BitEnumListItem(3, 2048, new LocalizedString("DeviceModelResources", "alarmSummaryLOLOAlarm", "fa7b06af-c2b2-11e2-8c52-000c29ddfaa4", "LO LO Alarm", "LO LO Alarm")), new BitEnumListItem(4, 4096, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", "fa7b06b0-c2b2-11e2-9ae1-000c29ddfaa4", "LO Alarm", "LO Alarm")), new BitEnumListItem(5, 32768, new LocalizedString("DeviceModelResources", "alarmSummaryUpdateEvent", "fa7b06b1-c2b2-11e2-9b3c-000c29ddfaa4", "Update Event", "Update Event"))});return list;
+}
+/// <summary>
+/// Values mirror the masks in GetList; changing one without the other splits the two views of a
+/// flag.
+/// </summary>
+public enum di07_alarm_sum_current_BitEnumerated16_List:uint {alarmSummaryDiscreteAlarm=256,
+alarmSummaryHIHIAlarm=512,
+alarmSummaryHIAlarm=1024,
+alarmSummaryLOLOAlarm=2048,
+alarmSummaryLOAlarm=4096,
+alarmSummaryUpdateEvent=32768}
+}
+}

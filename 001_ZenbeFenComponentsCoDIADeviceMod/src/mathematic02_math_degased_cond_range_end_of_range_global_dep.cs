@@ -1,0 +1,89 @@
+using CoDIA.Frameworks.DataInterface;
+using CoDIA.Frameworks.ProcessDataInterface.ServiceResults;
+using CoDIA.Frameworks.Common;
+using CoDIA.Frameworks.ServiceInterface.ServiceExecutionStatement;
+using CoDIA.Frameworks.ServiceInterface.ActionResults;
+using CoDIA.Frameworks.ServiceInterface.Services;
+using CoDIA.Frameworks.ServiceInterface.Actions;
+using CoDIA.Frameworks.ServiceInterface.ServiceParameters;
+using CoDIA.Frameworks.ServiceInterface.MathematicExpressions;
+using CoDIA.Frameworks.ServiceInterface.StatusnumberTypes;
+using CoDIA.Frameworks.ServiceInterface.ServiceStatusTypes;
+using CoDIA.Frameworks.ServiceInterface.MethodParameters;
+using CoDIA.Frameworks.ServiceInterface.ServiceInvokingProcedures;
+using CoDIA.Frameworks.UninstanciatedModuleInterface.ModuleSchema;
+using CoDIA.Frameworks.UninstanciatedModuleInterface.StatusnumberTypes;
+using CoDIA.Frameworks.UninstanciatedModuleInterface.ModuleParameters;
+using CoDIA.Frameworks.UninstanciatedModuleInterface.ModuleMethod;
+using CoDIA.Frameworks.UninstanciatedModuleInterface.SubModuleRelations;
+using CoDIA.Frameworks.UninstanciatedModuleInterface.ModuleEntrypoint;
+using CoDIA.Frameworks.ModuleSchemaInterface.ModuleParameters;
+using CoDIA.Frameworks.ModuleSchemaInterface.ModuleMethodWithReturnValue;
+using CoDIA.Frameworks.ModuleSchemaInterface.ModuleSchema;
+using CoDIA.Frameworks.ModuleSchemaInterface.DynamicVariables;
+using CoDIA.Frameworks.ModuleSchemaInterface.SubModuleRelations;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+	/// <summary>
+	/// Zusammenfassung für mathematic02_math_degased_cond_range_end_of_range_global_dep.
+	/// </summary>
+	public class mathematic02_math_degased_cond_range_end_of_range_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	{
+		#region <members>
+
+
+		#endregion </members>
+		
+		#region <ctors>
+
+
+		/// <summary>
+		/// Attribute dependency for this float value. It depends only on the calculation mode.
+		/// </summary>
+		public mathematic02_math_degased_cond_range_end_of_range_global_dep()
+		{
+		}
+
+		#endregion </ctors>
+
+		#region <properties>
+
+
+		#endregion </properties>
+
+		#region <methods>
+		
+		override public void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			//DDO
+			EDDFloatDataObject ddo = this.DataObject as EDDFloatDataObject;
+		
+			// The single argument at index 0 must be the calculation mode enumeration.
+			EDDEnumerated8DataObject ddoCalculationMode = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(ddoCalculationMode);
+		
+			// Only the degased conductivity mode shows and prints the value. Every other mode
+			// hides it from both the display and the printout.
+			if (ddoCalculationMode.Value == (int)EnumerationCalculationMode.EnumerationCalculationMode_Degased_Cond)
+			{
+					ddo.IsVisible = true;
+					ddo.IsPrintable = true;
+			}
+			else
+			{
+					ddo.IsVisible = false;
+					ddo.IsPrintable = false;
+			
+			}
+		
+			// Validity is reported after either branch, so the framework sees the change whatever
+			// the mode.
+			calcInfo.CheckAttribute(ddo, "Validity");
+		}
+
+		#endregion </methods>
+	}
+}

@@ -1,0 +1,316 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Infrastructure.Localization;
+    /// <summary>
+	/// enumerated16
+	/// </summary>
+	public class meas_ise01_ise_concentration_damped_unit_3_Enumerated16 : IEDDEnumerationListProvider
+	    {
+        /// <summary>
+        /// Each member's numeric value is the unit code exchanged with the device, so renaming a
+        /// member is harmless, but changing a number changes what is written to the device. The
+        /// underlying type is uint so GetList can cast each member straight into the item value.
+        /// </summary>
+        public enum meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List : uint
+		{
+			/// <summary>
+			/// The codes fall into two bands: 1000 to 1998, and 34000 upward. The first entry,
+			/// Kelvins = 1000, becomes list item index 0 with value 1000.
+			/// </summary>
+			E_PA_UNIT_1000_Kelvins = 1000,
+			E_PA_UNIT_1001_Celsius = 1001,
+			E_PA_UNIT_1002_Fahrenheit = 1002,
+			E_PA_UNIT_1005_Degree = 1005,
+			E_PA_UNIT_1010_Meters = 1010,
+			E_PA_UNIT_1038_Liters = 1038,
+			E_PA_UNIT_1040_Milliliters = 1040,
+			E_PA_UNIT_1054_Seconds = 1054,
+			E_PA_UNIT_1056_Milliseconds = 1056,
+			E_PA_UNIT_1057_Microseconds = 1057,
+			E_PA_UNIT_1058_Minutes = 1058,
+			E_PA_UNIT_1059_Hours = 1059,
+			E_PA_UNIT_1060_Days = 1060,
+			E_PA_UNIT_1061_MetersPerSecond = 1061,
+			E_PA_UNIT_1062_MillimetersPerSecond = 1062,
+			E_PA_UNIT_1063_MetersPerHour = 1063,
+			E_PA_UNIT_1066_InchPerSecond = 1066,
+			E_PA_UNIT_1067_FootPerSecond = 1067,
+			E_PA_UNIT_1069_InchPerMinute = 1069,
+			E_PA_UNIT_1072_InchPerHour = 1072,
+			E_PA_UNIT_1077_Hertz = 1077,
+			E_PA_UNIT_1097_kgPerCubicMeter = 1097,
+			E_PA_UNIT_1103_kgPerLiter = 1103,
+			E_PA_UNIT_1104_GramsPerMilliliter = 1104,
+			E_PA_UNIT_1105_GramsPerLiter = 1105,
+			E_PA_UNIT_1130_Pascals = 1130,
+			E_PA_UNIT_1136_Hectopascals = 1136,
+			E_PA_UNIT_1138_Millibars = 1138,
+			E_PA_UNIT_1209_Amperes = 1209,
+			E_PA_UNIT_1211_Milliamperes = 1211,
+			E_PA_UNIT_1212_Microamperes = 1212,
+			E_PA_UNIT_1213_Nanoamperes = 1213,
+			E_PA_UNIT_1214_Picoamperes = 1214,
+			E_PA_UNIT_1221_Amperehour = 1221,
+			E_PA_UNIT_1240_Volts = 1240,
+			E_PA_UNIT_1243_Millivolts = 1243,
+			E_PA_UNIT_1244_Microvolts = 1244,
+			E_PA_UNIT_1281_Ohms = 1281,
+			E_PA_UNIT_1282_Gigaohms = 1282,
+			E_PA_UNIT_1283_Megaohms = 1283,
+			E_PA_UNIT_1284_Kiloohms = 1284,
+			E_PA_UNIT_1285_Milliohms = 1285,
+			E_PA_UNIT_1287_Siemens = 1287,
+			E_PA_UNIT_1289_Millisiemens = 1289,
+			E_PA_UNIT_1290_Microsiemens = 1290,
+			E_PA_UNIT_1291_Ohmmeters = 1291,
+			E_PA_UNIT_1292_Gigaohmmeters = 1292,
+			E_PA_UNIT_1293_Megaohmmeters = 1293,
+			E_PA_UNIT_1294_Kiloohmmeters = 1294,
+			E_PA_UNIT_1295_Ohmcentimeters = 1295,
+			E_PA_UNIT_1296_Milliohmmeters = 1296,
+			E_PA_UNIT_1297_Microohmmeters = 1297,
+			E_PA_UNIT_1298_Nanoohmmeters = 1298,
+			E_PA_UNIT_1299_SiemensPerMeter = 1299,
+			E_PA_UNIT_1300_MegasiemensPerMeter = 1300,
+			E_PA_UNIT_1301_KilosiemensPerMeter = 1301,
+			E_PA_UNIT_1302_MillisiemensPerCentimeter = 1302,
+			E_PA_UNIT_1303_MicrosiemensPerMillimeter = 1303,
+			/// <summary>
+			/// 1342 is a plain percentage. The later percent-based codes 1560 and 1562 are separate
+			/// units with their own labels (%SAT, %Vol).
+			/// </summary>
+			E_PA_UNIT_1342_Percent = 1342,
+			E_PA_UNIT_1347_CubicmeterPerSecond = 1347,
+			E_PA_UNIT_1348_CubicmeterPerMinute = 1348,
+			E_PA_UNIT_1349_CubicmeterPerHour = 1349,
+			E_PA_UNIT_1350_CubicmeterPerDay = 1350,
+			E_PA_UNIT_1351_LitersPerSecond = 1351,
+			E_PA_UNIT_1352_LitersPerMinute = 1352,
+			E_PA_UNIT_1353_LitersPerHour = 1353,
+			E_PA_UNIT_1354_LitersPerDay = 1354,
+			E_PA_UNIT_1356_CubicFeetPerSecond = 1356,
+			E_PA_UNIT_1357_CubicFeetPerMinute = 1357,
+			E_PA_UNIT_1358_CubicFeetPerHour = 1358,
+			E_PA_UNIT_1359_CubicFeetPerDay = 1359,
+			E_PA_UNIT_1362_GallonsPerSecond = 1362,
+			E_PA_UNIT_1363_GallonsPerMinute = 1363,
+			E_PA_UNIT_1364_GallonsPerHour = 1364,
+			E_PA_UNIT_1365_GallonsPerDay = 1365,
+			E_PA_UNIT_1366_MegaGallonsPerDay = 1366,
+			E_PA_UNIT_1397_MolPerCubicMeter = 1397,
+			E_PA_UNIT_1399_MolPerLiter = 1399,
+			E_PA_UNIT_1422_pH = 1422,
+			E_PA_UNIT_1551_SiemensPerCentimeter = 1551,
+			E_PA_UNIT_1552_MicroSiemensPerCentimeter = 1552,
+			E_PA_UNIT_1553_MilliSiemensPerMeter = 1553,
+			E_PA_UNIT_1554_MicroSiemensPerMeter = 1554,
+			E_PA_UNIT_1562_PercentVolume = 1562,
+			/// <summary>
+			/// 1995 marks a unit given as free text rather than a fixed symbol; its label describes
+			/// that choice instead of naming a unit.
+			/// </summary>
+			E_PA_UNIT_1995_TextualUnitDefinition = 1995,
+			/// <summary>
+			/// 1997 (None) and 1998 (Unknown) are selectable entries in their own right, so an
+			/// unset unit still round-trips as a real code and is not treated as a missing value.
+			/// </summary>
+			E_PA_UNIT_1997_None = 1997,
+			E_PA_UNIT_1998_Unknown = 1998,
+			/// <summary>
+			/// The delta temperature units show the same symbols as the absolute ones (K, °C, °F).
+			/// Only the code (34000 against 1000, and so on) tells them apart, so any matching or
+			/// selection must use the value and never the display text.
+			/// </summary>
+			E_PA_UNIT_34000_DeltaKelvins = 34000,
+			E_PA_UNIT_34001_DeltaDegreesCelsius = 34001,
+			E_PA_UNIT_34002_DeltaDegreesFahrenheit = 34002,
+			E_PA_UNIT_34003_PercentPerKelvin = 34003,
+			E_PA_UNIT_34004_PerKelvin = 34004,
+			E_PA_UNIT_34005_PerMeter = 34005,
+			E_PA_UNIT_34006_VoltsPerpH = 34006,
+			E_PA_UNIT_34007_PercentPerVolt = 34007,
+			E_PA_UNIT_34008_VoltsPerPercent = 34008,
+			E_PA_UNIT_34009_PascalsPerAmpere = 34009,
+			E_PA_UNIT_34010_AmperesPerPascal = 34010,
+			E_PA_UNIT_34011_Month = 34011,
+			E_PA_UNIT_34012_AmperesPerkgPerCubicmeter = 34012,
+			E_PA_UNIT_34013_FormazineNephelometricUnits = 34013,
+			E_PA_UNIT_34014_rH = 34014,
+			E_PA_UNIT_34015_GramsPerkg = 34015,
+			E_PA_UNIT_34016_PersonalSalinityUnit = 34016,
+			E_PA_UNIT_34017__Kilobytes = 34017,
+			/// <summary>
+			/// From here on, members were appended after 34017 instead of being inserted in numeric
+			/// order, and GetList keeps that order. The codes are therefore not ascending across
+			/// the enum or the list, and any lookup must not assume sorted codes or stop at the
+			/// first code larger than the one it wants.
+			/// </summary>
+			E_PA_UNIT_1034_CubicMeter = 1034,
+            E_PA_UNIT_1011_Kilometer = 1011,
+            E_PA_UNIT_1012_Centimeter = 1012,
+            E_PA_UNIT_1012_Millimeter = 1013,
+            E_PA_UNIT_1018_Foot = 1018,
+            E_PA_UNIT_1019_Inch = 1019,
+            E_PA_UNIT_1020_Yard = 1020,
+            E_PA_UNIT_1021_Mile = 1021,
+            E_PA_UNIT_1062_MillimeterPerSecond = 1062,
+            E_PA_UNIT_1083_PerMinute = 1083,
+            /// <summary>
+            /// The ppm label here is also used by another entry with a different code further down.
+            /// As with the delta temperatures, the two can only be told apart by value.
+            /// </summary>
+            E_PA_UNIT_1423_ppm = 1423,
+            E_PA_UNIT_1424_ppb = 1424,
+            E_PA_UNIT_1558_MilligramPerLiter = 1558,
+            E_PA_UNIT_1159_MicroGramPerLiter = 1559,
+            E_PA_UNIT_1560_PercentSaturation = 1560,
+            E_PA_UNIT_340018_CondTDSppm = 34018,
+        }
+	        /// <summary>
+	        /// Builds a new list on every call, so callers may keep or change the result without
+	        /// affecting later calls. Each item pairs a zero-based position (index) with a device
+	        /// code (value) and a localized label. For example, the item at index 78 carries value
+	        /// 1422 and the label pH. The index follows the order of this array, 0 through 120 with
+	        /// no gaps, not the numeric code, so inserting an entry in the middle shifts every
+	        /// later index.
+	        /// </summary>
+	        public EnumItemsList GetList()
+	        {
+	            // Each label is a LocalizedString built from the DeviceModelResources resource
+	            // set, a per-unit key of the form PA_UNIT_<code>, an identifier, and the same
+	            // symbol given twice as fallback text. An empty argument array is passed because
+	            // no unit symbol has format placeholders. Entries that reuse a key and identifier
+	            // resolve to the same localized text.
+	            var result = new EnumItemsList(new IEnumListItem[]
+	                                           {
+	                     	new EnumListItem(index: 0, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1000_Kelvins, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K", new object[]{})),
+	                     	new EnumListItem(index: 1, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1001_Celsius, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1001", "d0cb60b2-d2ad-4b7e-a839-8261d64243f7", "°C", "°C", new object[]{})),
+	                     	new EnumListItem(index: 2, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1002_Fahrenheit, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1002", "de33171e-69a0-473e-bbd9-28b214fe85f6", "°F", "°F", new object[]{})),
+	                     	new EnumListItem(index: 3, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1005_Degree, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1005", "78409bc4-c579-4201-a4e9-6f4481004ead", "°", "°", new object[]{})),
+	                     	new EnumListItem(index: 4, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1010_Meters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1010", "13de9e4a-b3d1-438d-955d-68e72699850a", "m", "m", new object[]{})),
+	                     	new EnumListItem(index: 5, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1038_Liters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1038", "a7582c2b-1a65-4196-aaa7-3f0a1ca6d033", "l", "l", new object[]{})),
+	                     	new EnumListItem(index: 6, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1040_Milliliters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1040", "8f39be31-5f74-4ca6-846c-6e328d679bd2", "ml", "ml", new object[]{})),
+	                     	new EnumListItem(index: 7, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1054_Seconds, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1054", "bc72b2a8-3882-48d5-83ec-7c2ebe55a751", "s", "s", new object[]{})),
+	                     	new EnumListItem(index: 8, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1056_Milliseconds, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1056", "a7c588df-c7dd-4ae0-a7ff-6da316b299e1", "ms", "ms", new object[]{})),
+	                     	new EnumListItem(index: 9, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1057_Microseconds, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1057", "763f7fe1-8f9f-41bd-bc46-55bb6c6f0872", "µs", "µs", new object[]{})),
+	                     	new EnumListItem(index: 10, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1058_Minutes, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1058", "a9ab5f91-e289-4b7c-bea5-b2fbccd669a0", "min", "min", new object[]{})),
+	                     	new EnumListItem(index: 11, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1059_Hours, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1059", "cdee1561-8522-4f58-9ef8-2cdb637a5600", "h", "h", new object[]{})),
+	                     	new EnumListItem(index: 12, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1060_Days, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1060", "a70a0d77-35cd-4d96-9950-21d7f97e713b", "d", "d", new object[]{})),
+	                     	new EnumListItem(index: 13, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1061_MetersPerSecond, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1061", "ec039e8d-079a-452b-a321-19fcd521310e", "m/s", "m/s", new object[]{})),
+	                     	new EnumListItem(index: 14, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1062_MillimetersPerSecond, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s", new object[]{})),
+	                     	new EnumListItem(index: 15, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1063_MetersPerHour, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1063", "10f1e803-7551-4220-a745-749ed734189d", "m/h", "m/h", new object[]{})),
+	                     	new EnumListItem(index: 16, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1066_InchPerSecond, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1066", "5c84e80f-d2c2-40ec-9ea8-e24a31211563", "in/s", "in/s", new object[]{})),
+	                     	new EnumListItem(index: 17, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1067_FootPerSecond, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1067", "7e682df7-fa27-4a92-8196-a3edde150377", "ft/s", "ft/s", new object[]{})),
+	                     	new EnumListItem(index: 18, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1069_InchPerMinute, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1069", "5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7", "in/min", "in/min", new object[]{})),
+	                     	new EnumListItem(index: 19, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1072_InchPerHour, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1072", "b9988307-73d8-4ddc-986c-2b4c032e40b6", "in/h", "in/h", new object[]{})),
+	                     	new EnumListItem(index: 20, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1077_Hertz, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1077", "89bc8bca-a73d-4482-9425-b0a00f7c21c7", "Hz", "Hz", new object[]{})),
+	                     	new EnumListItem(index: 21, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1097_kgPerCubicMeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1097", "c259cc03-30a0-4a44-a798-dd2c62540157", "kg/m3", "kg/m3", new object[]{})),
+	                     	new EnumListItem(index: 22, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1103_kgPerLiter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1103", "ee33da76-1c8a-4b92-881c-05ce813d2ffb", "kg/l", "kg/l", new object[]{})),
+	                     	new EnumListItem(index: 23, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1104_GramsPerMilliliter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1104", "c3ff095e-1dd9-4748-8955-eab28690d1c4", "g/ml", "g/ml", new object[]{})),
+	                     	new EnumListItem(index: 24, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1105_GramsPerLiter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1105", "c3a862aa-9599-462f-9e69-576886a63651", "g/l", "g/l", new object[]{})),
+	                     	new EnumListItem(index: 25, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1130_Pascals, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1130", "bd833776-34be-423a-879f-00656f5ae8fe", "Pa", "Pa", new object[]{})),
+	                     	new EnumListItem(index: 26, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1136_Hectopascals, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1136", "26304ba9-849a-4e9f-94bb-c9036a0cf884", "hPa", "hPa", new object[]{})),
+	                     	new EnumListItem(index: 27, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1138_Millibars, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1138", "51259ed5-de6a-4ba8-949e-3801e3383f35", "mbar", "mbar", new object[]{})),
+	                     	new EnumListItem(index: 28, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1209_Amperes, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1209", "537bc7b6-ef47-4e02-bf18-11534dba5b84", "A", "A", new object[]{})),
+	                     	new EnumListItem(index: 29, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1211_Milliamperes, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1211", "606db91d-e7be-4fe7-a810-bf2f92038307", "mA", "mA", new object[]{})),
+	                     	new EnumListItem(index: 30, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1212_Microamperes, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1212", "a3b1905c-6ebf-48fa-9318-cebf682ec723", "µA", "µA", new object[]{})),
+	                     	new EnumListItem(index: 31, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1213_Nanoamperes, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1213", "d4b419da-deb0-4e4f-9b20-b3ddba2f3c37", "nA", "nA", new object[]{})),
+	                     	new EnumListItem(index: 32, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1214_Picoamperes, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1214", "dee0506f-3477-426c-b34b-2d5b4cf7ff70", "pA", "pA", new object[]{})),
+	                     	new EnumListItem(index: 33, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1221_Amperehour, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1221", "fe2977cb-8b6b-4380-80bd-7dfaa912a6a7", "Ah", "Ah", new object[]{})),
+	                     	new EnumListItem(index: 34, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1240_Volts, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1240", "7a25310a-bb67-4f0c-a04a-f5bef95cb992", "V", "V", new object[]{})),
+	                     	new EnumListItem(index: 35, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1243_Millivolts, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1243", "b98ee680-1076-43b1-83ff-8a2c3722ca09", "mV", "mV", new object[]{})),
+	                     	new EnumListItem(index: 36, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1244_Microvolts, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1244", "f14feb38-6899-4476-91be-159eef105381", "µV", "µV", new object[]{})),
+	                     	new EnumListItem(index: 37, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1281_Ohms, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1281", "93023d75-acd9-438a-8a34-cf6589d3f3a5", "Ω", "Ω", new object[]{})),
+	                     	new EnumListItem(index: 38, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1282_Gigaohms, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1282", "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", "Ωm", "Ωm", new object[]{})),
+	                     	new EnumListItem(index: 39, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1283_Megaohms, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1283", "17b74c11-ab00-45f9-b371-6239fa870b64", "MΩ", "MΩ", new object[]{})),
+	                     	new EnumListItem(index: 40, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1284_Kiloohms, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1284", "bd1122e4-c0a0-4aed-a530-f17dbdc52b4a", "kΩ", "kΩ", new object[]{})),
+	                     	new EnumListItem(index: 41, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1285_Milliohms, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1285", "4cde914c-e9ff-4db3-b200-65eeb72458fb", "mΩ", "mΩ", new object[]{})),
+	                     	new EnumListItem(index: 42, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1287_Siemens, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1287", "7a045e02-c2e1-431f-91e7-bb69af907eaa", "S", "S", new object[]{})),
+	                     	new EnumListItem(index: 43, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1289_Millisiemens, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1289", "5f5e722f-4082-4b1e-9ecb-4b3fc9022d97", "mS", "mS", new object[]{})),
+	                     	new EnumListItem(index: 44, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1290_Microsiemens, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1290", "b1cf666c-bd32-4dd7-a413-9bfad8dbf198", "µS", "µS", new object[]{})),
+	                     	new EnumListItem(index: 45, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1291_Ohmmeters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1291", "d7699754-f4e8-4577-94a6-17b2814cb0ba", "Ωm", "Ωm", new object[]{})),
+	                     	new EnumListItem(index: 46, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1292_Gigaohmmeters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1292", "f4922f20-7a43-4c27-9ea5-034a637f0f59", "GΩm", "GΩm", new object[]{})),
+	                     	new EnumListItem(index: 47, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1293_Megaohmmeters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1293", "26509200-7234-413a-b875-9be8b09fae5e", "MΩm", "MΩm", new object[]{})),
+	                     	new EnumListItem(index: 48, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1294_Kiloohmmeters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1294", "8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3", "kΩm", "kΩm", new object[]{})),
+	                     	new EnumListItem(index: 49, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1295_Ohmcentimeters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1295", "ed79411a-dbc6-43fa-811c-40f03bf1bf6e", "Ωcm", "Ωcm", new object[]{})),
+	                     	new EnumListItem(index: 50, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1296_Milliohmmeters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1296", "53bcf10f-a5de-40c6-8ec8-81bca050719f", "mΩm", "mΩm", new object[]{})),
+	                     	new EnumListItem(index: 51, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1297_Microohmmeters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1297", "efebd06d-cf36-440d-91b2-23beb66daf00", "µΩm", "µΩm", new object[]{})),
+	                     	new EnumListItem(index: 52, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1298_Nanoohmmeters, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1298", "09df85cc-08a6-491e-afdf-452afe6d78f9", "nΩm", "nΩm", new object[]{})),
+	                     	new EnumListItem(index: 53, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1299_SiemensPerMeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1299", "36d324c7-07ec-4527-afbd-bb57e858c409", "S/m", "S/m", new object[]{})),
+	                     	new EnumListItem(index: 54, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1300_MegasiemensPerMeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1300", "0215a56d-6f2a-4969-b474-33d69a6f94ac", "MS/m", "MS/m", new object[]{})),
+	                     	new EnumListItem(index: 55, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1301_KilosiemensPerMeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1301", "972ce333-b82e-4880-bdc1-fd08117f4334", "kS/m", "kS/m", new object[]{})),
+	                     	new EnumListItem(index: 56, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1302_MillisiemensPerCentimeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1302", "076d6d7b-bff2-4bb3-a1cf-02e81dbe5999", "mS/cm", "mS/cm", new object[]{})),
+	                     	new EnumListItem(index: 57, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1303_MicrosiemensPerMillimeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1303", "7baaf3eb-a8c1-4139-99a1-ee69b9f56feb", "µS/mm", "µS/mm", new object[]{})),
+	                     	new EnumListItem(index: 58, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1342_Percent, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1342", "f1d35af4-c592-4cac-9bab-f64bef714217", "%", "%", new object[]{})),
+	                     	new EnumListItem(index: 59, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1347_CubicmeterPerSecond, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1347", "07d50f09-fe49-49dd-9309-7b953b57d498", "m3/s", "m3/s", new object[]{})),
+	                     	new EnumListItem(index: 60, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1348_CubicmeterPerMinute, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1348", "215a18e9-4196-48f0-af55-93124c4b1a7c", "m3/min", "m3/min", new object[]{})),
+	                     	new EnumListItem(index: 61, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1349_CubicmeterPerHour, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1349", "53ce8a62-d470-4b14-9c06-ce8af39114dc", "m3/h", "m3/h", new object[]{})),
+	                     	new EnumListItem(index: 62, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1350_CubicmeterPerDay, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1350", "37797d31-edd9-4027-a8dd-751eec20b660", "m3/d", "m3/d", new object[]{})),
+	                     	new EnumListItem(index: 63, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1351_LitersPerSecond, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1351", "7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f", "l/s", "l/s", new object[]{})),
+	                     	new EnumListItem(index: 64, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1352_LitersPerMinute, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1352", "ff94c35b-aa93-4b29-86e3-5707d81fef9a", "l/min", "l/min", new object[]{})),
+	                     	new EnumListItem(index: 65, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1353_LitersPerHour, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1353", "3a163bbd-0e3d-4a53-879f-f96a040bb7a3", "l/h", "l/h", new object[]{})),
+	                     	new EnumListItem(index: 66, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1354_LitersPerDay, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1354", "8b2c5a1e-5721-4816-be46-6a4d63429cd3", "l/d", "l/d", new object[]{})),
+	                     	new EnumListItem(index: 67, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1356_CubicFeetPerSecond, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1356", "b6851b95-db9b-4a21-b688-a1c806df8974", "(cu ft)/s", "(cu ft)/s", new object[]{})),
+	                     	new EnumListItem(index: 68, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1357_CubicFeetPerMinute, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1357", "0277b135-3c21-46e1-9981-28ce974be955", "(cu ft)/min", "(cu ft)/min", new object[]{})),
+	                     	new EnumListItem(index: 69, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1358_CubicFeetPerHour, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1358", "833e9158-2642-4f53-93f0-cd5ff9b0250a", "(cu ft)/h", "(cu ft)/h", new object[]{})),
+	                     	new EnumListItem(index: 70, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1359_CubicFeetPerDay, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1359", "e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689", "(cu ft)/d", "(cu ft)/d", new object[]{})),
+	                     	new EnumListItem(index: 71, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1362_GallonsPerSecond, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1362", "17f30f24-c493-4f6f-b432-84d3cbbd2cc3", "gal/s", "gal/s", new object[]{})),
+	                     	new EnumListItem(index: 72, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1363_GallonsPerMinute, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1363", "1463a1f8-edce-4ef7-8265-5567cfabfccf", "gal/min", "gal/min", new object[]{})),
+	                     	new EnumListItem(index: 73, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1364_GallonsPerHour, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1364", "ea020f6c-d563-4125-9a27-a21b11facb20", "gal/h", "gal/h", new object[]{})),
+	                     	new EnumListItem(index: 74, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1365_GallonsPerDay, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1365", "c2418ee9-78de-48b5-8f77-a6a6686e9dde", "gal/d", "gal/d", new object[]{})),
+	                     	new EnumListItem(index: 75, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1366_MegaGallonsPerDay, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1366", "7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1", "Mgal/d", "Mgal/d", new object[]{})),
+	                     	new EnumListItem(index: 76, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1397_MolPerCubicMeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1397", "fd489fe3-9359-41d1-90d3-c6e1c978e816", "mol/m3", "mol/m3", new object[]{})),
+	                     	new EnumListItem(index: 77, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1399_MolPerLiter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1399", "7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd", "mol/l", "mol/l", new object[]{})),
+	                     	new EnumListItem(index: 78, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1422_pH, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1422", "45394fe2-ec66-46ed-876f-56c45e4273cd", "pH", "pH", new object[]{})),
+	                     	new EnumListItem(index: 79, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1551_SiemensPerCentimeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1551", "5811aac9-2a91-4d64-95f2-edcbe23e833e", "S/cm", "S/cm", new object[]{})),
+	                     	new EnumListItem(index: 80, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1552_MicroSiemensPerCentimeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1552", "1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6", "µS/cm", "µS/cm", new object[]{})),
+	                     	new EnumListItem(index: 81, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1553_MilliSiemensPerMeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1553", "f2f3f0f3-3b44-4873-aadd-2826f3b48173", "mS/m", "mS/m", new object[]{})),
+	                     	new EnumListItem(index: 82, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1554_MicroSiemensPerMeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1554", "8c3999aa-5db2-4ebb-8064-da0a43e74173", "µS/m", "µS/m", new object[]{})),
+	                     	new EnumListItem(index: 83, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1562_PercentVolume, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1562", "a9a73480-eaaf-4765-914e-5a3b875c8bfb", "%Vol", "%Vol", new object[]{})),
+	                     	new EnumListItem(index: 84, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1995_TextualUnitDefinition, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1995", "1cd6871d-1518-4f77-9ddb-4ba270d77b20", "Textual unit definition", "Textual unit definition", new object[]{})),
+	                     	new EnumListItem(index: 85, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1997_None, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1997", "bf1183d6-a349-4e1d-b45c-3cbf846b0cf0", "None", "None", new object[]{})),
+	                     	new EnumListItem(index: 86, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1998_Unknown, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1998", "892b003c-08e1-4d0c-ae24-3266151d54e3", "Unknown (no value selected)", "Unknown (no value selected)", new object[]{})),
+	                     	new EnumListItem(index: 87, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34000_DeltaKelvins, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34000", "41255483-bb6f-4824-8283-72575c8b842c", "K", "K", new object[]{})),
+	                     	new EnumListItem(index: 88, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34001_DeltaDegreesCelsius, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34001", "da7a304a-8a56-431d-9562-59d0aa1f24c2", "°C", "°C", new object[]{})),
+	                     	new EnumListItem(index: 89, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34002_DeltaDegreesFahrenheit, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34002", "61c73dd4-d571-4bcf-aefb-f1b7021ccdd0", "°F", "°F", new object[]{})),
+	                     	new EnumListItem(index: 90, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34003_PercentPerKelvin, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34003", "815db442-9c66-4b4c-897f-9599267fc905", "%/K", "%/K", new object[]{})),
+	                     	new EnumListItem(index: 91, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34004_PerKelvin, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34004", "bd0b2d73-e7f5-40c4-a736-628e7e24ce7b", "1/K", "1/K", new object[]{})),
+	                     	new EnumListItem(index: 92, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34005_PerMeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34005", "b1d41fae-c5cc-4f94-b75e-9a6e5f56b702", "1/m", "1/m", new object[]{})),
+	                     	new EnumListItem(index: 93, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34006_VoltsPerpH, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34006", "49a3ec5e-7836-4c57-bbe1-082c5d1bd472", "V/pH", "V/pH", new object[]{})),
+	                     	new EnumListItem(index: 94, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34007_PercentPerVolt, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34007", "23bdb8e2-bc12-4354-a062-f5d8ebed1f9c", "%/V", "%/V", new object[]{})),
+	                     	new EnumListItem(index: 95, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34008_VoltsPerPercent, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34008", "a3713e29-3940-42dd-bde5-c78b34867af0", "V/%", "V/%", new object[]{})),
+	                     	new EnumListItem(index: 96, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34009_PascalsPerAmpere, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34009", "768e9ec8-7077-4641-ba68-cde3b88c56c6", "Pa/A", "Pa/A", new object[]{})),
+	                     	new EnumListItem(index: 97, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34010_AmperesPerPascal, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34010", "7ffc1078-12e5-44b6-b075-98f63637cd2c", "A/Pa", "A/Pa", new object[]{})),
+	                     	new EnumListItem(index: 98, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34011_Month, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34011", "6597380f-4405-47d5-a4b0-07b0a644947b", "month", "month", new object[]{})),
+	                     	new EnumListItem(index: 99, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34012_AmperesPerkgPerCubicmeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34012", "49f3b7bd-017c-491a-9271-3818cf39be9d", "A/(kg/m3)", "A/(kg/m3)", new object[]{})),
+	                     	new EnumListItem(index: 100, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34013_FormazineNephelometricUnits, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34013", "755d808c-a52b-425f-9c4e-4de5f1894cd4", "FNU", "FNU", new object[]{})),
+	                     	new EnumListItem(index: 101, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34014_rH, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34014", "0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39", "rH", "rH", new object[]{})),
+	                     	new EnumListItem(index: 102, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34015_GramsPerkg, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34015", "d724fd08-c61e-48a9-b157-96f8006ecb12", "g/kg", "g/kg", new object[]{})),
+	                     	new EnumListItem(index: 103, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34016_PersonalSalinityUnit, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34016", "2cd4314a-cac2-491e-8bca-6d805ae7319a", "psu", "psu", new object[]{})),
+	                     	new EnumListItem(index: 104, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_34017__Kilobytes, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34017", "45cce1d4-54fb-48c3-a8ed-5268753775aa", "kB", "kB", new object[]{})),
+	                     	new EnumListItem(index: 105, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1034_CubicMeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3", new object[]{})),
+	                     	new EnumListItem(index: 106, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1011_Kilometer, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km", new object[]{})),
+	                     	new EnumListItem(index: 107, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1012_Centimeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[]{})),
+	                     	new EnumListItem(index: 108, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1012_Millimeter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[]{})),
+	                     	new EnumListItem(index: 109, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1018_Foot, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft", new object[]{})),
+	                     	new EnumListItem(index: 110, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1019_Inch, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in", new object[]{})),
+	                     	new EnumListItem(index: 111, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1020_Yard, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887", "yd", "yd", new object[]{})),
+	                     	new EnumListItem(index: 112, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1021_Mile, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1021", "354c14be-6c04-40ce-bf2d-40e720195351", "mile", "mile", new object[]{})),
+	                     	new EnumListItem(index: 113, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1062_MillimeterPerSecond, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s", new object[]{})),
+	                     	new EnumListItem(index: 114, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1083_PerMinute, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1083", "98b43e7e-e3d7-44e9-b32b-3a824df0440b", "1/min", "1/min", new object[]{})),
+	                     	new EnumListItem(index: 115, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1423_ppm, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1423", "4a28e030-e54a-4900-94a2-7ce811a080e8", "ppm", "ppm", new object[]{})),
+	                     	new EnumListItem(index: 116, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1424_ppb, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1424", "e7913443-444c-413f-b6b1-56108147cd7f", "ppb", "ppb", new object[]{})),
+	                     	new EnumListItem(index: 117, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1558_MilligramPerLiter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1558", "3e3c4915-48d1-4d1f-b701-08d91f3ba4f8", "mg/l", "mg/l", new object[]{})),
+	                     	new EnumListItem(index: 118, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1159_MicroGramPerLiter, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1559", "d9da50cb-9cfd-4326-8527-d80303865052", "µg/l", "µg/l", new object[]{})),
+	                     	new EnumListItem(index: 119, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_1560_PercentSaturation, description: new LocalizedString("DeviceModelResources", "PA_UNIT_1560", "f6408a13-fa05-4272-b399-1ba8a736e92b", "%SAT", "%SAT", new object[]{})),
+	                     	new EnumListItem(index: 120, value: (uint)meas_ise01_ise_concentration_damped_unit_3_Enumerated16_List.E_PA_UNIT_340018_CondTDSppm, description: new LocalizedString("DeviceModelResources", "PA_UNIT_34018", "c0788f48-0807-4b5f-b4e3-7584ee68b1ea", "ppm", "ppm", new object[]{})),
+	                                           });
+	            // The list is returned without any filtering, so every member listed above is
+	            // offered as a choice.
+	            return result;
+	        }   
+    }
+}

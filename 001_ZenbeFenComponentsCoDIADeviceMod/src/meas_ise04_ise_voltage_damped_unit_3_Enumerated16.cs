@@ -1,0 +1,691 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+  /// <summary>
+  /// Supplies the unit choices for a damped ion-selective voltage reading. The enum below and the
+  /// items built in GetList describe the same entries, so any unit added, removed or renumbered has
+  /// to change in both places and keep the same position.
+  /// </summary>
+  public class meas_ise04_ise_voltage_damped_unit_3_Enumerated16 : IEDDEnumerationListProvider
+  {
+    /// <summary>
+    /// Enumerated16::List
+    /// </summary>
+    public enum meas_ise04_ise_voltage_damped_unit_3_Enumerated16_List : uint
+    {
+      /// <summary>
+      /// entry with index 0
+      /// </summary>
+      E_PA_UNIT_1000_Kelvins = 1000,
+      /// <summary>
+      /// entry with index 1
+      /// </summary>
+      E_PA_UNIT_1001_Celsius = 1001,
+      /// <summary>
+      /// entry with index 2
+      /// </summary>
+      E_PA_UNIT_1002_Fahrenheit = 1002,
+      /// <summary>
+      /// entry with index 3
+      /// </summary>
+      E_PA_UNIT_1005_Degree = 1005,
+      /// <summary>
+      /// entry with index 4
+      /// </summary>
+      E_PA_UNIT_1010_Meters = 1010,
+      /// <summary>
+      /// entry with index 5
+      /// </summary>
+      E_PA_UNIT_1038_Liters = 1038,
+      /// <summary>
+      /// entry with index 6
+      /// </summary>
+      E_PA_UNIT_1040_Milliliters = 1040,
+      /// <summary>
+      /// entry with index 7
+      /// </summary>
+      E_PA_UNIT_1054_Seconds = 1054,
+      /// <summary>
+      /// entry with index 8
+      /// </summary>
+      E_PA_UNIT_1056_Milliseconds = 1056,
+      /// <summary>
+      /// entry with index 9
+      /// </summary>
+      E_PA_UNIT_1057_Microseconds = 1057,
+      /// <summary>
+      /// entry with index 10
+      /// </summary>
+      E_PA_UNIT_1058_Minutes = 1058,
+      /// <summary>
+      /// entry with index 11
+      /// </summary>
+      E_PA_UNIT_1059_Hours = 1059,
+      /// <summary>
+      /// entry with index 12
+      /// </summary>
+      E_PA_UNIT_1060_Days = 1060,
+      /// <summary>
+      /// entry with index 13
+      /// </summary>
+      E_PA_UNIT_1061_MetersPerSecond = 1061,
+      /// <summary>
+      /// entry with index 14
+      /// </summary>
+      E_PA_UNIT_1062_MillimetersPerSecond = 1062,
+      /// <summary>
+      /// entry with index 15
+      /// </summary>
+      E_PA_UNIT_1063_MetersPerHour = 1063,
+      /// <summary>
+      /// entry with index 16
+      /// </summary>
+      E_PA_UNIT_1066_InchPerSecond = 1066,
+      /// <summary>
+      /// entry with index 17
+      /// </summary>
+      E_PA_UNIT_1067_FootPerSecond = 1067,
+      /// <summary>
+      /// entry with index 18
+      /// </summary>
+      E_PA_UNIT_1069_InchPerMinute = 1069,
+      /// <summary>
+      /// entry with index 19
+      /// </summary>
+      E_PA_UNIT_1072_InchPerHour = 1072,
+      /// <summary>
+      /// entry with index 20
+      /// </summary>
+      E_PA_UNIT_1077_Hertz = 1077,
+      /// <summary>
+      /// entry with index 21
+      /// </summary>
+      E_PA_UNIT_1097_kgPerCubicMeter = 1097,
+      /// <summary>
+      /// entry with index 22
+      /// </summary>
+      E_PA_UNIT_1103_kgPerLiter = 1103,
+      /// <summary>
+      /// entry with index 23
+      /// </summary>
+      E_PA_UNIT_1104_GramsPerMilliliter = 1104,
+      /// <summary>
+      /// entry with index 24
+      /// </summary>
+      E_PA_UNIT_1105_GramsPerLiter = 1105,
+      /// <summary>
+      /// entry with index 25
+      /// </summary>
+      E_PA_UNIT_1130_Pascals = 1130,
+      /// <summary>
+      /// entry with index 26
+      /// </summary>
+      E_PA_UNIT_1136_Hectopascals = 1136,
+      /// <summary>
+      /// entry with index 27
+      /// </summary>
+      E_PA_UNIT_1138_Millibars = 1138,
+      /// <summary>
+      /// entry with index 28
+      /// </summary>
+      E_PA_UNIT_1209_Amperes = 1209,
+      /// <summary>
+      /// entry with index 29
+      /// </summary>
+      E_PA_UNIT_1211_Milliamperes = 1211,
+      /// <summary>
+      /// entry with index 30
+      /// </summary>
+      E_PA_UNIT_1212_Microamperes = 1212,
+      /// <summary>
+      /// entry with index 31
+      /// </summary>
+      E_PA_UNIT_1213_Nanoamperes = 1213,
+      /// <summary>
+      /// entry with index 32
+      /// </summary>
+      E_PA_UNIT_1214_Picoamperes = 1214,
+      /// <summary>
+      /// entry with index 33
+      /// </summary>
+      E_PA_UNIT_1221_Amperehour = 1221,
+      /// <summary>
+      /// entry with index 34
+      /// </summary>
+      E_PA_UNIT_1240_Volts = 1240,
+      /// <summary>
+      /// entry with index 35
+      /// </summary>
+      E_PA_UNIT_1243_Millivolts = 1243,
+      /// <summary>
+      /// entry with index 36
+      /// </summary>
+      E_PA_UNIT_1244_Microvolts = 1244,
+      /// <summary>
+      /// entry with index 37
+      /// </summary>
+      E_PA_UNIT_1281_Ohms = 1281,
+      /// <summary>
+      /// entry with index 38
+      /// </summary>
+      E_PA_UNIT_1282_Gigaohms = 1282,
+      /// <summary>
+      /// entry with index 39
+      /// </summary>
+      E_PA_UNIT_1283_Megaohms = 1283,
+      /// <summary>
+      /// entry with index 40
+      /// </summary>
+      E_PA_UNIT_1284_Kiloohms = 1284,
+      /// <summary>
+      /// entry with index 41
+      /// </summary>
+      E_PA_UNIT_1285_Milliohms = 1285,
+      /// <summary>
+      /// entry with index 42
+      /// </summary>
+      E_PA_UNIT_1287_Siemens = 1287,
+      /// <summary>
+      /// entry with index 43
+      /// </summary>
+      E_PA_UNIT_1289_Millisiemens = 1289,
+      /// <summary>
+      /// entry with index 44
+      /// </summary>
+      E_PA_UNIT_1290_Microsiemens = 1290,
+      /// <summary>
+      /// entry with index 45
+      /// </summary>
+      E_PA_UNIT_1291_Ohmmeters = 1291,
+      /// <summary>
+      /// entry with index 46
+      /// </summary>
+      E_PA_UNIT_1292_Gigaohmmeters = 1292,
+      /// <summary>
+      /// entry with index 47
+      /// </summary>
+      E_PA_UNIT_1293_Megaohmmeters = 1293,
+      /// <summary>
+      /// entry with index 48
+      /// </summary>
+      E_PA_UNIT_1294_Kiloohmmeters = 1294,
+      /// <summary>
+      /// entry with index 49
+      /// </summary>
+      E_PA_UNIT_1295_Ohmcentimeters = 1295,
+      /// <summary>
+      /// entry with index 50
+      /// </summary>
+      E_PA_UNIT_1296_Milliohmmeters = 1296,
+      /// <summary>
+      /// entry with index 51
+      /// </summary>
+      E_PA_UNIT_1297_Microohmmeters = 1297,
+      /// <summary>
+      /// entry with index 52
+      /// </summary>
+      E_PA_UNIT_1298_Nanoohmmeters = 1298,
+      /// <summary>
+      /// entry with index 53
+      /// </summary>
+      E_PA_UNIT_1299_SiemensPerMeter = 1299,
+      /// <summary>
+      /// entry with index 54
+      /// </summary>
+      E_PA_UNIT_1300_MegasiemensPerMeter = 1300,
+      /// <summary>
+      /// entry with index 55
+      /// </summary>
+      E_PA_UNIT_1301_KilosiemensPerMeter = 1301,
+      /// <summary>
+      /// entry with index 56
+      /// </summary>
+      E_PA_UNIT_1302_MillisiemensPerCentimeter = 1302,
+      /// <summary>
+      /// entry with index 57
+      /// </summary>
+      E_PA_UNIT_1303_MicrosiemensPerMillimeter = 1303,
+      /// <summary>
+      /// entry with index 58
+      /// </summary>
+      E_PA_UNIT_1342_Percent = 1342,
+      /// <summary>
+      /// entry with index 59
+      /// </summary>
+      E_PA_UNIT_1347_CubicmeterPerSecond = 1347,
+      /// <summary>
+      /// entry with index 60
+      /// </summary>
+      E_PA_UNIT_1348_CubicmeterPerMinute = 1348,
+      /// <summary>
+      /// entry with index 61
+      /// </summary>
+      E_PA_UNIT_1349_CubicmeterPerHour = 1349,
+      /// <summary>
+      /// entry with index 62
+      /// </summary>
+      E_PA_UNIT_1350_CubicmeterPerDay = 1350,
+      /// <summary>
+      /// entry with index 63
+      /// </summary>
+      E_PA_UNIT_1351_LitersPerSecond = 1351,
+      /// <summary>
+      /// entry with index 64
+      /// </summary>
+      E_PA_UNIT_1352_LitersPerMinute = 1352,
+      /// <summary>
+      /// entry with index 65
+      /// </summary>
+      E_PA_UNIT_1353_LitersPerHour = 1353,
+      /// <summary>
+      /// entry with index 66
+      /// </summary>
+      E_PA_UNIT_1354_LitersPerDay = 1354,
+      /// <summary>
+      /// entry with index 67
+      /// </summary>
+      E_PA_UNIT_1356_CubicFeetPerSecond = 1356,
+      /// <summary>
+      /// entry with index 68
+      /// </summary>
+      E_PA_UNIT_1357_CubicFeetPerMinute = 1357,
+      /// <summary>
+      /// entry with index 69
+      /// </summary>
+      E_PA_UNIT_1358_CubicFeetPerHour = 1358,
+      /// <summary>
+      /// entry with index 70
+      /// </summary>
+      E_PA_UNIT_1359_CubicFeetPerDay = 1359,
+      /// <summary>
+      /// entry with index 71
+      /// </summary>
+      E_PA_UNIT_1362_GallonsPerSecond = 1362,
+      /// <summary>
+      /// entry with index 72
+      /// </summary>
+      E_PA_UNIT_1363_GallonsPerMinute = 1363,
+      /// <summary>
+      /// entry with index 73
+      /// </summary>
+      E_PA_UNIT_1364_GallonsPerHour = 1364,
+      /// <summary>
+      /// entry with index 74
+      /// </summary>
+      E_PA_UNIT_1365_GallonsPerDay = 1365,
+      /// <summary>
+      /// entry with index 75
+      /// </summary>
+      E_PA_UNIT_1366_MegaGallonsPerDay = 1366,
+      /// <summary>
+      /// entry with index 76
+      /// </summary>
+      E_PA_UNIT_1397_MolPerCubicMeter = 1397,
+      /// <summary>
+      /// entry with index 77
+      /// </summary>
+      E_PA_UNIT_1399_MolPerLiter = 1399,
+      /// <summary>
+      /// entry with index 78
+      /// </summary>
+      E_PA_UNIT_1422_pH = 1422,
+      /// <summary>
+      /// entry with index 79
+      /// </summary>
+      E_PA_UNIT_1551_SiemensPerCentimeter = 1551,
+      /// <summary>
+      /// entry with index 80
+      /// </summary>
+      E_PA_UNIT_1552_MicroSiemensPerCentimeter = 1552,
+      /// <summary>
+      /// entry with index 81
+      /// </summary>
+      E_PA_UNIT_1553_MilliSiemensPerMeter = 1553,
+      /// <summary>
+      /// entry with index 82
+      /// </summary>
+      E_PA_UNIT_1554_MicroSiemensPerMeter = 1554,
+      /// <summary>
+      /// entry with index 83
+      /// </summary>
+      E_PA_UNIT_1562_PercentVolume = 1562,
+      /// <summary>
+      /// entry with index 84
+      /// </summary>
+      E_PA_UNIT_1995_TextualUnitDefinition = 1995,
+      /// <summary>
+      /// entry with index 85
+      /// </summary>
+      E_PA_UNIT_1997_None = 1997,
+      /// <summary>
+      /// entry with index 86
+      /// </summary>
+      E_PA_UNIT_1998_Unknown = 1998,
+      /// <summary>
+      /// entry with index 87
+      /// </summary>
+      E_PA_UNIT_34000_DeltaKelvins = 34000,
+      /// <summary>
+      /// entry with index 88
+      /// </summary>
+      E_PA_UNIT_34001_DeltaDegreesCelsius = 34001,
+      /// <summary>
+      /// entry with index 89
+      /// </summary>
+      E_PA_UNIT_34002_DeltaDegreesFahrenheit = 34002,
+      /// <summary>
+      /// entry with index 90
+      /// </summary>
+      E_PA_UNIT_34003_PercentPerKelvin = 34003,
+      /// <summary>
+      /// entry with index 91
+      /// </summary>
+      E_PA_UNIT_34004_PerKelvin = 34004,
+      /// <summary>
+      /// entry with index 92
+      /// </summary>
+      E_PA_UNIT_34005_PerMeter = 34005,
+      /// <summary>
+      /// entry with index 93
+      /// </summary>
+      E_PA_UNIT_34006_VoltsPerpH = 34006,
+      /// <summary>
+      /// entry with index 94
+      /// </summary>
+      E_PA_UNIT_34007_PercentPerVolt = 34007,
+      /// <summary>
+      /// entry with index 95
+      /// </summary>
+      E_PA_UNIT_34008_VoltsPerPercent = 34008,
+      /// <summary>
+      /// entry with index 96
+      /// </summary>
+      E_PA_UNIT_34009_PascalsPerAmpere = 34009,
+      /// <summary>
+      /// entry with index 97
+      /// </summary>
+      E_PA_UNIT_34010_AmperesPerPascal = 34010,
+      /// <summary>
+      /// entry with index 98
+      /// </summary>
+      E_PA_UNIT_34011_Month = 34011,
+      /// <summary>
+      /// entry with index 99
+      /// </summary>
+      E_PA_UNIT_34012_AmperesPerkgPerCubicmeter = 34012,
+      /// <summary>
+      /// entry with index 100
+      /// </summary>
+      E_PA_UNIT_34013_FormazineNephelometricUnits = 34013,
+      /// <summary>
+      /// entry with index 101
+      /// </summary>
+      E_PA_UNIT_34014_rH = 34014,
+      /// <summary>
+      /// entry with index 102
+      /// </summary>
+      E_PA_UNIT_34015_GramsPerkg = 34015,
+      /// <summary>
+      /// entry with index 103
+      /// </summary>
+      E_PA_UNIT_34016_PersonalSalinityUnit = 34016,
+      /// <summary>
+      /// entry with index 104
+      /// </summary>
+      E_PA_UNIT_34017__Kilobytes = 34017,
+      /// <summary>
+      /// entry with index 105
+      /// </summary>
+      E_PA_UNIT_1034_CubicMeter = 1034,
+      /// <summary>
+      /// entry with index 106
+      /// </summary>
+      E_PA_UNIT_1011_Kilometer = 1011,
+      /// <summary>
+      /// entry with index 107
+      /// </summary>
+      E_PA_UNIT_1012_Centimeter = 1012,
+      /// <summary>
+      /// entry with index 108
+      /// </summary>
+      E_PA_UNIT_1012_Millimeter = 1013,
+      /// <summary>
+      /// entry with index 109
+      /// </summary>
+      E_PA_UNIT_1018_Foot = 1018,
+      /// <summary>
+      /// entry with index 110
+      /// </summary>
+      E_PA_UNIT_1019_Inch = 1019,
+      /// <summary>
+      /// entry with index 111
+      /// </summary>
+      E_PA_UNIT_1020_Yard = 1020,
+      /// <summary>
+      /// entry with index 112
+      /// </summary>
+      E_PA_UNIT_1021_Mile = 1021,
+      /// <summary>
+      /// entry with index 113
+      /// </summary>
+      E_PA_UNIT_1062_MillimeterPerSecond = 1062,
+      /// <summary>
+      /// entry with index 114
+      /// </summary>
+      E_PA_UNIT_1083_PerMinute = 1083,
+      /// <summary>
+      /// entry with index 115
+      /// </summary>
+      E_PA_UNIT_1423_ppm = 1423,
+      /// <summary>
+      /// entry with index 116
+      /// </summary>
+      E_PA_UNIT_1424_ppb = 1424,
+      /// <summary>
+      /// entry with index 117
+      /// </summary>
+      E_PA_UNIT_1558_MilligramPerLiter = 1558,
+      /// <summary>
+      /// entry with index 118
+      /// </summary>
+      E_PA_UNIT_1159_MicroGramPerLiter = 1559,
+      /// <summary>
+      /// entry with index 119
+      /// </summary>
+      E_PA_UNIT_1560_PercentSaturation = 1560,
+      /// <summary>
+      /// entry with index 120
+      /// </summary>
+      E_PA_UNIT_340018_CondTDSppm = 34018
+    }
+
+  /// <summary>
+  /// Returns the list of valid entries, containing 121 list items.
+  /// </summary>
+  public EnumItemsList GetList()
+  {
+    // A new list is built on every call, so callers never share item instances between two calls.
+    EnumItemsList EnumList;
+            // The array length has to equal the number of items assigned below, which is 121. If
+            // it is made larger, the unassigned slots stay null and are passed on as null. If it
+            // is made smaller, the first assignment past the end throws IndexOutOfRangeException.
+            IEnumListItem[] ListItems = new IEnumListItem[121];
+            // Each item takes its array position first, then the numeric unit code, which is the
+            // same number as the matching enum member. The label is read from the
+            // "DeviceModelResources" set by the key shown, and the two trailing strings hold the
+            // same text, here "K". Position and array slot have to match, so item 0 goes into slot
+            // 0.
+            ListItems[0] = new EnumListItem(0, 1000, new LocalizedString("DeviceModelResources", "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K"));
+            ListItems[1] = new EnumListItem(1, 1001, new LocalizedString("DeviceModelResources", "PA_UNIT_1001", "d0cb60b2-d2ad-4b7e-a839-8261d64243f7", "°C", "°C"));
+            ListItems[2] = new EnumListItem(2, 1002, new LocalizedString("DeviceModelResources", "PA_UNIT_1002", "de33171e-69a0-473e-bbd9-28b214fe85f6", "°F", "°F"));
+            ListItems[3] = new EnumListItem(3, 1005, new LocalizedString("DeviceModelResources", "PA_UNIT_1005", "78409bc4-c579-4201-a4e9-6f4481004ead", "°", "°"));
+            ListItems[4] = new EnumListItem(4, 1010, new LocalizedString("DeviceModelResources", "PA_UNIT_1010", "13de9e4a-b3d1-438d-955d-68e72699850a", "m", "m"));
+            ListItems[5] = new EnumListItem(5, 1038, new LocalizedString("DeviceModelResources", "PA_UNIT_1038", "a7582c2b-1a65-4196-aaa7-3f0a1ca6d033", "l", "l"));
+            ListItems[6] = new EnumListItem(6, 1040, new LocalizedString("DeviceModelResources", "PA_UNIT_1040", "8f39be31-5f74-4ca6-846c-6e328d679bd2", "ml", "ml"));
+            ListItems[7] = new EnumListItem(7, 1054, new LocalizedString("DeviceModelResources", "PA_UNIT_1054", "bc72b2a8-3882-48d5-83ec-7c2ebe55a751", "s", "s"));
+            ListItems[8] = new EnumListItem(8, 1056, new LocalizedString("DeviceModelResources", "PA_UNIT_1056", "a7c588df-c7dd-4ae0-a7ff-6da316b299e1", "ms", "ms"));
+            ListItems[9] = new EnumListItem(9, 1057, new LocalizedString("DeviceModelResources", "PA_UNIT_1057", "763f7fe1-8f9f-41bd-bc46-55bb6c6f0872", "µs", "µs"));
+            ListItems[10] = new EnumListItem(10, 1058, new LocalizedString("DeviceModelResources", "PA_UNIT_1058", "a9ab5f91-e289-4b7c-bea5-b2fbccd669a0", "min", "min"));
+            ListItems[11] = new EnumListItem(11, 1059, new LocalizedString("DeviceModelResources", "PA_UNIT_1059", "cdee1561-8522-4f58-9ef8-2cdb637a5600", "h", "h"));
+            ListItems[12] = new EnumListItem(12, 1060, new LocalizedString("DeviceModelResources", "PA_UNIT_1060", "a70a0d77-35cd-4d96-9950-21d7f97e713b", "d", "d"));
+            ListItems[13] = new EnumListItem(13, 1061, new LocalizedString("DeviceModelResources", "PA_UNIT_1061", "ec039e8d-079a-452b-a321-19fcd521310e", "m/s", "m/s"));
+            ListItems[14] = new EnumListItem(14, 1062, new LocalizedString("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s"));
+            ListItems[15] = new EnumListItem(15, 1063, new LocalizedString("DeviceModelResources", "PA_UNIT_1063", "10f1e803-7551-4220-a745-749ed734189d", "m/h", "m/h"));
+            ListItems[16] = new EnumListItem(16, 1066, new LocalizedString("DeviceModelResources", "PA_UNIT_1066", "5c84e80f-d2c2-40ec-9ea8-e24a31211563", "in/s", "in/s"));
+            ListItems[17] = new EnumListItem(17, 1067, new LocalizedString("DeviceModelResources", "PA_UNIT_1067", "7e682df7-fa27-4a92-8196-a3edde150377", "ft/s", "ft/s"));
+            ListItems[18] = new EnumListItem(18, 1069, new LocalizedString("DeviceModelResources", "PA_UNIT_1069", "5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7", "in/min", "in/min"));
+            ListItems[19] = new EnumListItem(19, 1072, new LocalizedString("DeviceModelResources", "PA_UNIT_1072", "b9988307-73d8-4ddc-986c-2b4c032e40b6", "in/h", "in/h"));
+            // Hertz (code 1077) is the only frequency unit among the rate and time entries.
+            // Reciprocal minutes appears separately further down, as code 1083 with the label
+            // "1/min".
+            ListItems[20] = new EnumListItem(20, 1077, new LocalizedString("DeviceModelResources", "PA_UNIT_1077", "89bc8bca-a73d-4482-9425-b0a00f7c21c7", "Hz", "Hz"));
+            ListItems[21] = new EnumListItem(21, 1097, new LocalizedString("DeviceModelResources", "PA_UNIT_1097", "c259cc03-30a0-4a44-a798-dd2c62540157", "kg/m3", "kg/m3"));
+            ListItems[22] = new EnumListItem(22, 1103, new LocalizedString("DeviceModelResources", "PA_UNIT_1103", "ee33da76-1c8a-4b92-881c-05ce813d2ffb", "kg/l", "kg/l"));
+            ListItems[23] = new EnumListItem(23, 1104, new LocalizedString("DeviceModelResources", "PA_UNIT_1104", "c3ff095e-1dd9-4748-8955-eab28690d1c4", "g/ml", "g/ml"));
+            ListItems[24] = new EnumListItem(24, 1105, new LocalizedString("DeviceModelResources", "PA_UNIT_1105", "c3a862aa-9599-462f-9e69-576886a63651", "g/l", "g/l"));
+            ListItems[25] = new EnumListItem(25, 1130, new LocalizedString("DeviceModelResources", "PA_UNIT_1130", "bd833776-34be-423a-879f-00656f5ae8fe", "Pa", "Pa"));
+            ListItems[26] = new EnumListItem(26, 1136, new LocalizedString("DeviceModelResources", "PA_UNIT_1136", "26304ba9-849a-4e9f-94bb-c9036a0cf884", "hPa", "hPa"));
+            ListItems[27] = new EnumListItem(27, 1138, new LocalizedString("DeviceModelResources", "PA_UNIT_1138", "51259ed5-de6a-4ba8-949e-3801e3383f35", "mbar", "mbar"));
+            ListItems[28] = new EnumListItem(28, 1209, new LocalizedString("DeviceModelResources", "PA_UNIT_1209", "537bc7b6-ef47-4e02-bf18-11534dba5b84", "A", "A"));
+            ListItems[29] = new EnumListItem(29, 1211, new LocalizedString("DeviceModelResources", "PA_UNIT_1211", "606db91d-e7be-4fe7-a810-bf2f92038307", "mA", "mA"));
+            ListItems[30] = new EnumListItem(30, 1212, new LocalizedString("DeviceModelResources", "PA_UNIT_1212", "a3b1905c-6ebf-48fa-9318-cebf682ec723", "µA", "µA"));
+            ListItems[31] = new EnumListItem(31, 1213, new LocalizedString("DeviceModelResources", "PA_UNIT_1213", "d4b419da-deb0-4e4f-9b20-b3ddba2f3c37", "nA", "nA"));
+            ListItems[32] = new EnumListItem(32, 1214, new LocalizedString("DeviceModelResources", "PA_UNIT_1214", "dee0506f-3477-426c-b34b-2d5b4cf7ff70", "pA", "pA"));
+            ListItems[33] = new EnumListItem(33, 1221, new LocalizedString("DeviceModelResources", "PA_UNIT_1221", "fe2977cb-8b6b-4380-80bd-7dfaa912a6a7", "Ah", "Ah"));
+            ListItems[34] = new EnumListItem(34, 1240, new LocalizedString("DeviceModelResources", "PA_UNIT_1240", "7a25310a-bb67-4f0c-a04a-f5bef95cb992", "V", "V"));
+            ListItems[35] = new EnumListItem(35, 1243, new LocalizedString("DeviceModelResources", "PA_UNIT_1243", "b98ee680-1076-43b1-83ff-8a2c3722ca09", "mV", "mV"));
+            ListItems[36] = new EnumListItem(36, 1244, new LocalizedString("DeviceModelResources", "PA_UNIT_1244", "f14feb38-6899-4476-91be-159eef105381", "µV", "µV"));
+            ListItems[37] = new EnumListItem(37, 1281, new LocalizedString("DeviceModelResources", "PA_UNIT_1281", "93023d75-acd9-438a-8a34-cf6589d3f3a5", "Ω", "Ω"));
+            ListItems[38] = new EnumListItem(38, 1282, new LocalizedString("DeviceModelResources", "PA_UNIT_1282", "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", "Ωm", "Ωm"));
+            ListItems[39] = new EnumListItem(39, 1283, new LocalizedString("DeviceModelResources", "PA_UNIT_1283", "17b74c11-ab00-45f9-b371-6239fa870b64", "MΩ", "MΩ"));
+            ListItems[40] = new EnumListItem(40, 1284, new LocalizedString("DeviceModelResources", "PA_UNIT_1284", "bd1122e4-c0a0-4aed-a530-f17dbdc52b4a", "kΩ", "kΩ"));
+            ListItems[41] = new EnumListItem(41, 1285, new LocalizedString("DeviceModelResources", "PA_UNIT_1285", "4cde914c-e9ff-4db3-b200-65eeb72458fb", "mΩ", "mΩ"));
+            ListItems[42] = new EnumListItem(42, 1287, new LocalizedString("DeviceModelResources", "PA_UNIT_1287", "7a045e02-c2e1-431f-91e7-bb69af907eaa", "S", "S"));
+            ListItems[43] = new EnumListItem(43, 1289, new LocalizedString("DeviceModelResources", "PA_UNIT_1289", "5f5e722f-4082-4b1e-9ecb-4b3fc9022d97", "mS", "mS"));
+            ListItems[44] = new EnumListItem(44, 1290, new LocalizedString("DeviceModelResources", "PA_UNIT_1290", "b1cf666c-bd32-4dd7-a413-9bfad8dbf198", "µS", "µS"));
+            ListItems[45] = new EnumListItem(45, 1291, new LocalizedString("DeviceModelResources", "PA_UNIT_1291", "d7699754-f4e8-4577-94a6-17b2814cb0ba", "Ωm", "Ωm"));
+            ListItems[46] = new EnumListItem(46, 1292, new LocalizedString("DeviceModelResources", "PA_UNIT_1292", "f4922f20-7a43-4c27-9ea5-034a637f0f59", "GΩm", "GΩm"));
+            ListItems[47] = new EnumListItem(47, 1293, new LocalizedString("DeviceModelResources", "PA_UNIT_1293", "26509200-7234-413a-b875-9be8b09fae5e", "MΩm", "MΩm"));
+            ListItems[48] = new EnumListItem(48, 1294, new LocalizedString("DeviceModelResources", "PA_UNIT_1294", "8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3", "kΩm", "kΩm"));
+            ListItems[49] = new EnumListItem(49, 1295, new LocalizedString("DeviceModelResources", "PA_UNIT_1295", "ed79411a-dbc6-43fa-811c-40f03bf1bf6e", "Ωcm", "Ωcm"));
+            ListItems[50] = new EnumListItem(50, 1296, new LocalizedString("DeviceModelResources", "PA_UNIT_1296", "53bcf10f-a5de-40c6-8ec8-81bca050719f", "mΩm", "mΩm"));
+            ListItems[51] = new EnumListItem(51, 1297, new LocalizedString("DeviceModelResources", "PA_UNIT_1297", "efebd06d-cf36-440d-91b2-23beb66daf00", "µΩm", "µΩm"));
+            ListItems[52] = new EnumListItem(52, 1298, new LocalizedString("DeviceModelResources", "PA_UNIT_1298", "09df85cc-08a6-491e-afdf-452afe6d78f9", "nΩm", "nΩm"));
+            ListItems[53] = new EnumListItem(53, 1299, new LocalizedString("DeviceModelResources", "PA_UNIT_1299", "36d324c7-07ec-4527-afbd-bb57e858c409", "S/m", "S/m"));
+            ListItems[54] = new EnumListItem(54, 1300, new LocalizedString("DeviceModelResources", "PA_UNIT_1300", "0215a56d-6f2a-4969-b474-33d69a6f94ac", "MS/m", "MS/m"));
+            ListItems[55] = new EnumListItem(55, 1301, new LocalizedString("DeviceModelResources", "PA_UNIT_1301", "972ce333-b82e-4880-bdc1-fd08117f4334", "kS/m", "kS/m"));
+            ListItems[56] = new EnumListItem(56, 1302, new LocalizedString("DeviceModelResources", "PA_UNIT_1302", "076d6d7b-bff2-4bb3-a1cf-02e81dbe5999", "mS/cm", "mS/cm"));
+            ListItems[57] = new EnumListItem(57, 1303, new LocalizedString("DeviceModelResources", "PA_UNIT_1303", "7baaf3eb-a8c1-4139-99a1-ee69b9f56feb", "µS/mm", "µS/mm"));
+            // Plain percent (1342), volume percent (1562, "%Vol") and saturation percent (1560,
+            // "%SAT") are separate codes. A selection therefore has to be told apart by its code,
+            // because the leading "%" in the label is not enough.
+            ListItems[58] = new EnumListItem(58, 1342, new LocalizedString("DeviceModelResources", "PA_UNIT_1342", "f1d35af4-c592-4cac-9bab-f64bef714217", "%", "%"));
+            ListItems[59] = new EnumListItem(59, 1347, new LocalizedString("DeviceModelResources", "PA_UNIT_1347", "07d50f09-fe49-49dd-9309-7b953b57d498", "m3/s", "m3/s"));
+            ListItems[60] = new EnumListItem(60, 1348, new LocalizedString("DeviceModelResources", "PA_UNIT_1348", "215a18e9-4196-48f0-af55-93124c4b1a7c", "m3/min", "m3/min"));
+            ListItems[61] = new EnumListItem(61, 1349, new LocalizedString("DeviceModelResources", "PA_UNIT_1349", "53ce8a62-d470-4b14-9c06-ce8af39114dc", "m3/h", "m3/h"));
+            ListItems[62] = new EnumListItem(62, 1350, new LocalizedString("DeviceModelResources", "PA_UNIT_1350", "37797d31-edd9-4027-a8dd-751eec20b660", "m3/d", "m3/d"));
+            ListItems[63] = new EnumListItem(63, 1351, new LocalizedString("DeviceModelResources", "PA_UNIT_1351", "7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f", "l/s", "l/s"));
+            ListItems[64] = new EnumListItem(64, 1352, new LocalizedString("DeviceModelResources", "PA_UNIT_1352", "ff94c35b-aa93-4b29-86e3-5707d81fef9a", "l/min", "l/min"));
+            ListItems[65] = new EnumListItem(65, 1353, new LocalizedString("DeviceModelResources", "PA_UNIT_1353", "3a163bbd-0e3d-4a53-879f-f96a040bb7a3", "l/h", "l/h"));
+            ListItems[66] = new EnumListItem(66, 1354, new LocalizedString("DeviceModelResources", "PA_UNIT_1354", "8b2c5a1e-5721-4816-be46-6a4d63429cd3", "l/d", "l/d"));
+            ListItems[67] = new EnumListItem(67, 1356, new LocalizedString("DeviceModelResources", "PA_UNIT_1356", "b6851b95-db9b-4a21-b688-a1c806df8974", "(cu ft)/s", "(cu ft)/s"));
+            ListItems[68] = new EnumListItem(68, 1357, new LocalizedString("DeviceModelResources", "PA_UNIT_1357", "0277b135-3c21-46e1-9981-28ce974be955", "(cu ft)/min", "(cu ft)/min"));
+            ListItems[69] = new EnumListItem(69, 1358, new LocalizedString("DeviceModelResources", "PA_UNIT_1358", "833e9158-2642-4f53-93f0-cd5ff9b0250a", "(cu ft)/h", "(cu ft)/h"));
+            ListItems[70] = new EnumListItem(70, 1359, new LocalizedString("DeviceModelResources", "PA_UNIT_1359", "e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689", "(cu ft)/d", "(cu ft)/d"));
+            ListItems[71] = new EnumListItem(71, 1362, new LocalizedString("DeviceModelResources", "PA_UNIT_1362", "17f30f24-c493-4f6f-b432-84d3cbbd2cc3", "gal/s", "gal/s"));
+            ListItems[72] = new EnumListItem(72, 1363, new LocalizedString("DeviceModelResources", "PA_UNIT_1363", "1463a1f8-edce-4ef7-8265-5567cfabfccf", "gal/min", "gal/min"));
+            ListItems[73] = new EnumListItem(73, 1364, new LocalizedString("DeviceModelResources", "PA_UNIT_1364", "ea020f6c-d563-4125-9a27-a21b11facb20", "gal/h", "gal/h"));
+            ListItems[74] = new EnumListItem(74, 1365, new LocalizedString("DeviceModelResources", "PA_UNIT_1365", "c2418ee9-78de-48b5-8f77-a6a6686e9dde", "gal/d", "gal/d"));
+            ListItems[75] = new EnumListItem(75, 1366, new LocalizedString("DeviceModelResources", "PA_UNIT_1366", "7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1", "Mgal/d", "Mgal/d"));
+            ListItems[76] = new EnumListItem(76, 1397, new LocalizedString("DeviceModelResources", "PA_UNIT_1397", "fd489fe3-9359-41d1-90d3-c6e1c978e816", "mol/m3", "mol/m3"));
+            ListItems[77] = new EnumListItem(77, 1399, new LocalizedString("DeviceModelResources", "PA_UNIT_1399", "7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd", "mol/l", "mol/l"));
+            ListItems[78] = new EnumListItem(78, 1422, new LocalizedString("DeviceModelResources", "PA_UNIT_1422", "45394fe2-ec66-46ed-876f-56c45e4273cd", "pH", "pH"));
+            ListItems[79] = new EnumListItem(79, 1551, new LocalizedString("DeviceModelResources", "PA_UNIT_1551", "5811aac9-2a91-4d64-95f2-edcbe23e833e", "S/cm", "S/cm"));
+            ListItems[80] = new EnumListItem(80, 1552, new LocalizedString("DeviceModelResources", "PA_UNIT_1552", "1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6", "µS/cm", "µS/cm"));
+            ListItems[81] = new EnumListItem(81, 1553, new LocalizedString("DeviceModelResources", "PA_UNIT_1553", "f2f3f0f3-3b44-4873-aadd-2826f3b48173", "mS/m", "mS/m"));
+            ListItems[82] = new EnumListItem(82, 1554, new LocalizedString("DeviceModelResources", "PA_UNIT_1554", "8c3999aa-5db2-4ebb-8064-da0a43e74173", "µS/m", "µS/m"));
+            ListItems[83] = new EnumListItem(83, 1562, new LocalizedString("DeviceModelResources", "PA_UNIT_1562", "a9a73480-eaaf-4765-914e-5a3b875c8bfb", "%Vol", "%Vol"));
+            // Codes 1995, 1997 and 1998 do not describe a physical quantity. Code that converts or
+            // formats a value by its unit has to handle them as special cases rather than as a
+            // scale.
+            ListItems[84] = new EnumListItem(84, 1995, new LocalizedString("DeviceModelResources", "PA_UNIT_1995", "1cd6871d-1518-4f77-9ddb-4ba270d77b20", "Textual unit definition", "Textual unit definition"));
+            ListItems[85] = new EnumListItem(85, 1997, new LocalizedString("DeviceModelResources", "PA_UNIT_1997", "bf1183d6-a349-4e1d-b45c-3cbf846b0cf0", "None", "None"));
+            // Code 1998 has the label "Unknown (no value selected)". It is a listed choice like
+            // the others and is not the absence of a value.
+            ListItems[86] = new EnumListItem(86, 1998, new LocalizedString("DeviceModelResources", "PA_UNIT_1998", "892b003c-08e1-4d0c-ae24-3266151d54e3", "Unknown (no value selected)", "Unknown (no value selected)"));
+            // Codes 34000 to 34002 reuse the labels "K", "°C" and "°F" that codes 1000 to 1002
+            // already show. For a temperature difference, the code is the only thing that
+            // separates it from an absolute temperature, so a lookup by label alone cannot tell
+            // the two apart.
+            ListItems[87] = new EnumListItem(87, 34000, new LocalizedString("DeviceModelResources", "PA_UNIT_34000", "41255483-bb6f-4824-8283-72575c8b842c", "K", "K"));
+            ListItems[88] = new EnumListItem(88, 34001, new LocalizedString("DeviceModelResources", "PA_UNIT_34001", "da7a304a-8a56-431d-9562-59d0aa1f24c2", "°C", "°C"));
+            ListItems[89] = new EnumListItem(89, 34002, new LocalizedString("DeviceModelResources", "PA_UNIT_34002", "61c73dd4-d571-4bcf-aefb-f1b7021ccdd0", "°F", "°F"));
+            ListItems[90] = new EnumListItem(90, 34003, new LocalizedString("DeviceModelResources", "PA_UNIT_34003", "815db442-9c66-4b4c-897f-9599267fc905", "%/K", "%/K"));
+            // "1/K" (34004) and "%/K" (34003) are both per-kelvin coefficients with different
+            // scales. A value of 0.02 in 1/K corresponds to 2 in %/K.
+            ListItems[91] = new EnumListItem(91, 34004, new LocalizedString("DeviceModelResources", "PA_UNIT_34004", "bd0b2d73-e7f5-40c4-a736-628e7e24ce7b", "1/K", "1/K"));
+            ListItems[92] = new EnumListItem(92, 34005, new LocalizedString("DeviceModelResources", "PA_UNIT_34005", "b1d41fae-c5cc-4f94-b75e-9a6e5f56b702", "1/m", "1/m"));
+            // The codes in the 34000 range are above 1998, and all codes still fit the uint
+            // underlying type of the enum.
+            ListItems[93] = new EnumListItem(93, 34006, new LocalizedString("DeviceModelResources", "PA_UNIT_34006", "49a3ec5e-7836-4c57-bbe1-082c5d1bd472", "V/pH", "V/pH"));
+            ListItems[94] = new EnumListItem(94, 34007, new LocalizedString("DeviceModelResources", "PA_UNIT_34007", "23bdb8e2-bc12-4354-a062-f5d8ebed1f9c", "%/V", "%/V"));
+            ListItems[95] = new EnumListItem(95, 34008, new LocalizedString("DeviceModelResources", "PA_UNIT_34008", "a3713e29-3940-42dd-bde5-c78b34867af0", "V/%", "V/%"));
+            ListItems[96] = new EnumListItem(96, 34009, new LocalizedString("DeviceModelResources", "PA_UNIT_34009", "768e9ec8-7077-4641-ba68-cde3b88c56c6", "Pa/A", "Pa/A"));
+            ListItems[97] = new EnumListItem(97, 34010, new LocalizedString("DeviceModelResources", "PA_UNIT_34010", "7ffc1078-12e5-44b6-b075-98f63637cd2c", "A/Pa", "A/Pa"));
+            // Code 34011 uses the spelled-out label "month". The shorter time units earlier in the
+            // list use symbols such as "d" and "h".
+            ListItems[98] = new EnumListItem(98, 34011, new LocalizedString("DeviceModelResources", "PA_UNIT_34011", "6597380f-4405-47d5-a4b0-07b0a644947b", "month", "month"));
+            ListItems[99] = new EnumListItem(99, 34012, new LocalizedString("DeviceModelResources", "PA_UNIT_34012", "49f3b7bd-017c-491a-9271-3818cf39be9d", "A/(kg/m3)", "A/(kg/m3)"));
+            // From here on, the labels "FNU", "rH" and "psu" are shown exactly as given. The
+            // fallback text is the same in both trailing arguments.
+            ListItems[100] = new EnumListItem(100, 34013, new LocalizedString("DeviceModelResources", "PA_UNIT_34013", "755d808c-a52b-425f-9c4e-4de5f1894cd4", "FNU", "FNU"));
+            ListItems[101] = new EnumListItem(101, 34014, new LocalizedString("DeviceModelResources", "PA_UNIT_34014", "0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39", "rH", "rH"));
+            ListItems[102] = new EnumListItem(102, 34015, new LocalizedString("DeviceModelResources", "PA_UNIT_34015", "d724fd08-c61e-48a9-b157-96f8006ecb12", "g/kg", "g/kg"));
+            ListItems[103] = new EnumListItem(103, 34016, new LocalizedString("DeviceModelResources", "PA_UNIT_34016", "2cd4314a-cac2-491e-8bca-6d805ae7319a", "psu", "psu"));
+            ListItems[104] = new EnumListItem(104, 34017, new LocalizedString("DeviceModelResources", "PA_UNIT_34017", "45cce1d4-54fb-48c3-a8ed-5268753775aa", "kB", "kB"));
+            // From position 105 onward, the codes no longer rise with the position: 1034 comes
+            // after 34017. The order of the list is set by the array index, not by the code, so
+            // code that needs sorting by code has to sort for itself.
+            ListItems[105] = new EnumListItem(105, 1034, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3"));
+            // Positions 106 to 112 add length units whose codes lie between 1010 (position 4) and
+            // 1038 (position 5). Consumers should not assume that neighbouring positions have
+            // neighbouring codes.
+            ListItems[106] = new EnumListItem(106, 1011, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km"));
+            ListItems[107] = new EnumListItem(107, 1012, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
+            ListItems[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
+            ListItems[109] = new EnumListItem(109, 1018, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft"));
+            ListItems[110] = new EnumListItem(110, 1019, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in"));
+            ListItems[111] = new EnumListItem(111, 1020, new LocalizedString("DeviceModelResources", "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887", "yd", "yd"));
+            ListItems[112] = new EnumListItem(112, 1021, new LocalizedString("DeviceModelResources", "PA_UNIT_1021", "354c14be-6c04-40ce-bf2d-40e720195351", "mile", "mile"));
+            ListItems[113] = new EnumListItem(113, 1062, new LocalizedString("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s"));
+            // The enum member for this entry is E_PA_UNIT_1083_PerMinute, so it has to stay at
+            // position 114 to line up with that member's index comment.
+            ListItems[114] = new EnumListItem(114, 1083, new LocalizedString("DeviceModelResources", "PA_UNIT_1083", "98b43e7e-e3d7-44e9-b32b-3a824df0440b", "1/min", "1/min"));
+            // "ppm" appears twice in the list: here with code 1423, and at position 120 with code
+            // 34018. A selection made by the label text cannot single out one of the two entries.
+            ListItems[115] = new EnumListItem(115, 1423, new LocalizedString("DeviceModelResources", "PA_UNIT_1423", "4a28e030-e54a-4900-94a2-7ce811a080e8", "ppm", "ppm"));
+            ListItems[116] = new EnumListItem(116, 1424, new LocalizedString("DeviceModelResources", "PA_UNIT_1424", "e7913443-444c-413f-b6b1-56108147cd7f", "ppb", "ppb"));
+            ListItems[117] = new EnumListItem(117, 1558, new LocalizedString("DeviceModelResources", "PA_UNIT_1558", "3e3c4915-48d1-4d1f-b701-08d91f3ba4f8", "mg/l", "mg/l"));
+            // The code here is 1559, the same value the enum member at index 118 carries, even
+            // though that member's name holds a different number. Matching is done by the value,
+            // not by the name.
+            ListItems[118] = new EnumListItem(118, 1559, new LocalizedString("DeviceModelResources", "PA_UNIT_1559", "d9da50cb-9cfd-4326-8527-d80303865052", "µg/l", "µg/l"));
+            ListItems[119] = new EnumListItem(119, 1560, new LocalizedString("DeviceModelResources", "PA_UNIT_1560", "f6408a13-fa05-4272-b399-1ba8a736e92b", "%SAT", "%SAT"));
+            // This is the last slot, 120. It fills the array of 121, so adding another entry means
+            // raising both the array length and the count in the summary.
+            ListItems[120] = new EnumListItem(120, 34018, new LocalizedString("DeviceModelResources", "PA_UNIT_34018", "c0788f48-0807-4b5f-b4e3-7584ee68b1ea", "ppm", "ppm"));
+
+            // The list is created from the filled array after every slot has been assigned, so it
+            // sees all 121 items in their index order.
+            EnumList = new EnumItemsList(ListItems);
+            
+            // Each call returns a freshly built list. Changing the items a caller received does
+            // not affect later calls.
+            return EnumList;
+        }
+  }
+}

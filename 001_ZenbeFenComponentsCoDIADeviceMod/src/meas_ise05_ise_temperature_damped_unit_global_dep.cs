@@ -1,0 +1,76 @@
+using System.ComponentModel;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.Constants;
+using CoDIA.Extension.Frameworks.BackgroundActions;
+using CoDIA.Extension.Frameworks.Conversion;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DeviceArchitecture;
+using CoDIA.Extension.Frameworks.DeviceArchitecture.Framework;
+using CoDIA.Extension.Frameworks.DeviceArchitecture.Interfaces;
+using CoDIA.Extension.Frameworks.DeviceArchitecture.ResourceManager;
+using CoDIA.Extension.Frameworks.DeviceArchitecture.UI.IEC;
+using CoDIA.Extension.Frameworks.DeviceArchitecture.UI;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.MethodAndVariableService.CommAcc;
+using CoDIA.Extension.Frameworks.MethodAndVariableService.Framework;
+using CoDIA.Extension.Frameworks.MethodAndVariableService.Service;
+using CoDIA.Extension.Frameworks.MethodAndVariableService;
+using CoDIA.Extension.Frameworks.Miscellaneous;
+using CoDIA.Extension.Interfaces.AccessServices;
+using CoDIA.Extension.Interfaces.DataObjects;
+using CoDIA.Extension.Interfaces.Utilities;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Infrastructure;
+using CoDIA.Services.Event;
+using CoDIA.Services.Exceptions;
+using CoDIA.Services.Request;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+/// <summary>
+/// Controls whether the unit entry of the damped temperature is shown. Only its visibility changes
+/// here, not the unit it holds.
+/// </summary>
+public class  meas_ise05_ise_temperature_damped_unit_global_dep: AttributeDependency
+{
+    #region Method
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {   
+                        // get the current data object
+	    EDDEnumerated16DataObject		theVisible	= this.DataObject as EDDEnumerated16DataObject;
+
+	    // The measuring type is the only input to this rule.
+	    EDDEnumerated8DataObject		theMeasType	= _arguments[0] as EDDEnumerated8DataObject;
+
+	    calcInfo.CheckArgument(theMeasType);
+	
+	// Only type 11 shows this entry, which matches the begin-of-range rule for the same value.
+	if ((theMeasType.Value == 11 ))
+	    {
+	        // Visibility and printability are set together.
+	        theVisible.IsVisible = true;
+	        theVisible.IsPrintable = true;
+	    }
+	    else
+	    {
+	        theVisible.IsVisible = false;
+	        theVisible.IsPrintable = false;
+	    }
+
+	        // Reports the change to Validity so that the display is refreshed.
+	        calcInfo.CheckAttribute(theVisible, "Validity");
+
+        }
+
+    #endregion	
+}
+}

@@ -1,0 +1,311 @@
+using System;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    /// <summary>
+    /// Supplies the unit choices through IEDDEnumerationListProvider. The enum and the list built
+    /// in GetList describe the same codes, so a unit added to or removed from one must be changed
+    /// in the other too.
+    /// </summary>
+    public class meas_nitrate01_nitrate_no3_n_damped_unit_Enumerated16: IEDDEnumerationListProvider
+    {
+        /// <summary>
+        /// Backed by uint so that each member converts directly to the UInt32 code that GetList
+        /// passes as the second argument of EnumListItem.
+        /// </summary>
+        public enum meas_nitrate01_nitrate_no3_n_damped_unit_Enumerated16_List : uint
+        {
+            /// <summary>
+            /// Member values are the unit codes themselves, not positions. List position 0 carries
+            /// code 1000, position 1 carries code 1001, and so on.
+            /// </summary>
+            E_PA_UNIT_1000_Kelvins = 1000,
+            E_PA_UNIT_1001_Celsius = 1001,
+            E_PA_UNIT_1002_Fahrenheit = 1002,
+            E_PA_UNIT_1005_Degree = 1005,
+            E_PA_UNIT_1010_Meters = 1010,
+            E_PA_UNIT_1038_Liters = 1038,
+            E_PA_UNIT_1040_Milliliters = 1040,
+            E_PA_UNIT_1054_Seconds = 1054,
+            E_PA_UNIT_1056_Milliseconds = 1056,
+            E_PA_UNIT_1057_Microseconds = 1057,
+            E_PA_UNIT_1058_Minutes = 1058,
+            E_PA_UNIT_1059_Hours = 1059,
+            E_PA_UNIT_1060_Days = 1060,
+            E_PA_UNIT_1061_MetersPerSecond = 1061,
+            E_PA_UNIT_1062_MillimetersPerSecond = 1062,
+            E_PA_UNIT_1063_MetersPerHour = 1063,
+            E_PA_UNIT_1066_InchPerSecond = 1066,
+            E_PA_UNIT_1067_FootPerSecond = 1067,
+            E_PA_UNIT_1069_InchPerMinute = 1069,
+            E_PA_UNIT_1072_InchPerHour = 1072,
+            E_PA_UNIT_1077_Hertz = 1077,
+            E_PA_UNIT_1097_kgPerCubicMeter = 1097,
+            E_PA_UNIT_1103_kgPerLiter = 1103,
+            E_PA_UNIT_1104_GramsPerMilliliter = 1104,
+            E_PA_UNIT_1105_GramsPerLiter = 1105,
+            E_PA_UNIT_1130_Pascals = 1130,
+            E_PA_UNIT_1136_Hectopascals = 1136,
+            E_PA_UNIT_1138_Millibars = 1138,
+            E_PA_UNIT_1209_Amperes = 1209,
+            E_PA_UNIT_1211_Milliamperes = 1211,
+            E_PA_UNIT_1212_Microamperes = 1212,
+            E_PA_UNIT_1213_Nanoamperes = 1213,
+            E_PA_UNIT_1214_Picoamperes = 1214,
+            E_PA_UNIT_1221_Amperehour = 1221,
+            E_PA_UNIT_1240_Volts = 1240,
+            E_PA_UNIT_1243_Millivolts = 1243,
+            E_PA_UNIT_1244_Microvolts = 1244,
+            E_PA_UNIT_1281_Ohms = 1281,
+            E_PA_UNIT_1282_Gigaohms = 1282,
+            E_PA_UNIT_1283_Megaohms = 1283,
+            E_PA_UNIT_1284_Kiloohms = 1284,
+            E_PA_UNIT_1285_Milliohms = 1285,
+            E_PA_UNIT_1287_Siemens = 1287,
+            E_PA_UNIT_1289_Millisiemens = 1289,
+            E_PA_UNIT_1290_Microsiemens = 1290,
+            E_PA_UNIT_1291_Ohmmeters = 1291,
+            E_PA_UNIT_1292_Gigaohmmeters = 1292,
+            E_PA_UNIT_1293_Megaohmmeters = 1293,
+            E_PA_UNIT_1294_Kiloohmmeters = 1294,
+            E_PA_UNIT_1295_Ohmcentimeters = 1295,
+            E_PA_UNIT_1296_Milliohmmeters = 1296,
+            E_PA_UNIT_1297_Microohmmeters = 1297,
+            E_PA_UNIT_1298_Nanoohmmeters = 1298,
+            E_PA_UNIT_1299_SiemensPerMeter = 1299,
+            E_PA_UNIT_1300_MegasiemensPerMeter = 1300,
+            E_PA_UNIT_1301_KilosiemensPerMeter = 1301,
+            E_PA_UNIT_1302_MillisiemensPerCentimeter = 1302,
+            E_PA_UNIT_1303_MicrosiemensPerMillimeter = 1303,
+            E_PA_UNIT_1342_Percent = 1342,
+            E_PA_UNIT_1347_CubicmeterPerSecond = 1347,
+            E_PA_UNIT_1348_CubicmeterPerMinute = 1348,
+            E_PA_UNIT_1349_CubicmeterPerHour = 1349,
+            E_PA_UNIT_1350_CubicmeterPerDay = 1350,
+            E_PA_UNIT_1351_LitersPerSecond = 1351,
+            E_PA_UNIT_1352_LitersPerMinute = 1352,
+            E_PA_UNIT_1353_LitersPerHour = 1353,
+            E_PA_UNIT_1354_LitersPerDay = 1354,
+            E_PA_UNIT_1356_CubicFeetPerSecond = 1356,
+            E_PA_UNIT_1357_CubicFeetPerMinute = 1357,
+            E_PA_UNIT_1358_CubicFeetPerHour = 1358,
+            E_PA_UNIT_1359_CubicFeetPerDay = 1359,
+            E_PA_UNIT_1362_GallonsPerSecond = 1362,
+            E_PA_UNIT_1363_GallonsPerMinute = 1363,
+            E_PA_UNIT_1364_GallonsPerHour = 1364,
+            E_PA_UNIT_1365_GallonsPerDay = 1365,
+            E_PA_UNIT_1366_MegaGallonsPerDay = 1366,
+            E_PA_UNIT_1397_MolPerCubicMeter = 1397,
+            E_PA_UNIT_1399_MolPerLiter = 1399,
+            E_PA_UNIT_1422_pH = 1422,
+            E_PA_UNIT_1551_SiemensPerCentimeter = 1551,
+            E_PA_UNIT_1552_MicroSiemensPerCentimeter = 1552,
+            E_PA_UNIT_1553_MilliSiemensPerMeter = 1553,
+            E_PA_UNIT_1554_MicroSiemensPerMeter = 1554,
+            E_PA_UNIT_1562_PercentVolume = 1562,
+            E_PA_UNIT_1995_TextualUnitDefinition = 1995,
+            E_PA_UNIT_1997_None = 1997,
+            E_PA_UNIT_1998_Unknown = 1998,
+            /// <summary>
+            /// Codes from 34000 upward form a separate block after the 1000-range codes. They are
+            /// not contiguous with it, so ranges cannot be assumed between the two blocks.
+            /// </summary>
+            E_PA_UNIT_34000_DeltaKelvins = 34000,
+            /// <summary>
+            /// Shows the same text as E_PA_UNIT_1001_Celsius, just as 34000 and 34002 repeat the
+            /// texts of 1000 and 1002. Only the code tells a delta temperature from an absolute
+            /// one.
+            /// </summary>
+            E_PA_UNIT_34001_DeltaDegreesCelsius = 34001,
+            E_PA_UNIT_34002_DeltaDegreesFahrenheit = 34002,
+            E_PA_UNIT_34003_PercentPerKelvin = 34003,
+            E_PA_UNIT_34004_PerKelvin = 34004,
+            E_PA_UNIT_34005_PerMeter = 34005,
+            E_PA_UNIT_34006_VoltsPerpH = 34006,
+            E_PA_UNIT_34007_PercentPerVolt = 34007,
+            E_PA_UNIT_34008_VoltsPerPercent = 34008,
+            E_PA_UNIT_34009_PascalsPerAmpere = 34009,
+            E_PA_UNIT_34010_AmperesPerPascal = 34010,
+            E_PA_UNIT_34011_Month = 34011,
+            E_PA_UNIT_34012_AmperesPerkgPerCubicmeter = 34012,
+            E_PA_UNIT_34013_FormazineNephelometricUnits = 34013,
+            E_PA_UNIT_34014_rH = 34014,
+            E_PA_UNIT_34015_GramsPerkg = 34015,
+            E_PA_UNIT_34016_PersonalSalinityUnit = 34016,
+            E_PA_UNIT_34017__Kilobytes = 34017,
+            /// <summary>
+            /// Members from here on are listed after the 34000 block even though their codes are
+            /// lower. The enum is not sorted by value, and the list in GetList follows this
+            /// declaration order.
+            /// </summary>
+            E_PA_UNIT_1034_CubicMeter = 1034,
+            E_PA_UNIT_1011_Kilometer = 1011,
+            E_PA_UNIT_1012_Centimeter = 1012,
+            E_PA_UNIT_1012_Millimeter = 1013,
+            E_PA_UNIT_1018_Foot = 1018,
+            E_PA_UNIT_1019_Inch = 1019,
+            E_PA_UNIT_1020_Yard = 1020,
+            E_PA_UNIT_1021_Mile = 1021,
+            /// <summary>
+            /// Has the same value, 1062, as E_PA_UNIT_1062_MillimetersPerSecond. The two names
+            /// compare equal, and converting 1062 back to a name may yield either one.
+            /// </summary>
+            E_PA_UNIT_1062_MillimeterPerSecond = 1062,
+            E_PA_UNIT_1083_PerMinute = 1083,
+            E_PA_UNIT_1423_ppm = 1423,
+            E_PA_UNIT_1424_ppb = 1424,
+            E_PA_UNIT_1558_MilligramPerLiter = 1558,
+            E_PA_UNIT_1159_MicroGramPerLiter = 1559,
+            E_PA_UNIT_1560_PercentSaturation = 1560,
+            /// <summary>
+            /// Its display text is "ppm", the same as E_PA_UNIT_1423_ppm. Only the code separates
+            /// the two in the list.
+            /// </summary>
+            E_PA_UNIT_340018_CondTDSppm = 34018
+        };
+        #region IEnumerationListProvider Members
+
+        /// <summary>
+        /// Builds a new EnumItemsList on every call, so callers never share one instance. The list
+        /// holds 121 entries, with indices 0 to 120.
+        /// </summary>
+        public EnumItemsList GetList()
+        {
+            // Each EnumListItem takes a running index, then the unit code, then its localized text
+            // from the DeviceModelResources set under a PA_UNIT_ key. Indices must stay
+            // consecutive in the order written. Inserting an entry anywhere but the end means
+            // renumbering every entry after it. Code 1062 appears twice, at indices 14 and 113,
+            // with the same key and text. A lookup by code therefore matches two entries, while a
+            // lookup by index matches one.
+            EnumItemsList objItems = new EnumItemsList(new IEnumListItem[]{new EnumListItem((UInt32)0,(UInt32)1000, /* K */  new  LocalizedString("DeviceModelResources", /* K */ "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K" )), 
+new EnumListItem((UInt32)1,(UInt32)1001, /* °C */  new  LocalizedString("DeviceModelResources", /* °C */ "PA_UNIT_1001", "d0cb60b2-d2ad-4b7e-a839-8261d64243f7", "°C", "°C" )), 
+new EnumListItem((UInt32)2,(UInt32)1002, /* °F */  new  LocalizedString("DeviceModelResources", /* °F */ "PA_UNIT_1002", "de33171e-69a0-473e-bbd9-28b214fe85f6", "°F", "°F" )), 
+new EnumListItem((UInt32)3,(UInt32)1005, /* ° */  new  LocalizedString("DeviceModelResources", /* ° */ "PA_UNIT_1005", "78409bc4-c579-4201-a4e9-6f4481004ead", "°", "°" )), 
+new EnumListItem((UInt32)4,(UInt32)1010, /* m */  new  LocalizedString("DeviceModelResources", /* m */ "PA_UNIT_1010", "13de9e4a-b3d1-438d-955d-68e72699850a", "m", "m" )), 
+new EnumListItem((UInt32)5,(UInt32)1038, /* l */  new  LocalizedString("DeviceModelResources", /* l */ "PA_UNIT_1038", "a7582c2b-1a65-4196-aaa7-3f0a1ca6d033", "l", "l" )), 
+new EnumListItem((UInt32)6,(UInt32)1040, /* ml */  new  LocalizedString("DeviceModelResources", /* ml */ "PA_UNIT_1040", "8f39be31-5f74-4ca6-846c-6e328d679bd2", "ml", "ml" )), 
+new EnumListItem((UInt32)7,(UInt32)1054, /* s */  new  LocalizedString("DeviceModelResources", /* s */ "PA_UNIT_1054", "bc72b2a8-3882-48d5-83ec-7c2ebe55a751", "s", "s" )), 
+new EnumListItem((UInt32)8,(UInt32)1056, /* ms */  new  LocalizedString("DeviceModelResources", /* ms */ "PA_UNIT_1056", "a7c588df-c7dd-4ae0-a7ff-6da316b299e1", "ms", "ms" )), 
+new EnumListItem((UInt32)9,(UInt32)1057, /* µs */  new  LocalizedString("DeviceModelResources", /* µs */ "PA_UNIT_1057", "763f7fe1-8f9f-41bd-bc46-55bb6c6f0872", "µs", "µs" )), 
+new EnumListItem((UInt32)10,(UInt32)1058, /* min */  new  LocalizedString("DeviceModelResources", /* min */ "PA_UNIT_1058", "a9ab5f91-e289-4b7c-bea5-b2fbccd669a0", "min", "min" )), 
+new EnumListItem((UInt32)11,(UInt32)1059, /* h */  new  LocalizedString("DeviceModelResources", /* h */ "PA_UNIT_1059", "cdee1561-8522-4f58-9ef8-2cdb637a5600", "h", "h" )), 
+new EnumListItem((UInt32)12,(UInt32)1060, /* d */  new  LocalizedString("DeviceModelResources", /* d */ "PA_UNIT_1060", "a70a0d77-35cd-4d96-9950-21d7f97e713b", "d", "d" )), 
+new EnumListItem((UInt32)13,(UInt32)1061, /* m/s */  new  LocalizedString("DeviceModelResources", /* m/s */ "PA_UNIT_1061", "ec039e8d-079a-452b-a321-19fcd521310e", "m/s", "m/s" )), 
+new EnumListItem((UInt32)14,(UInt32)1062, /* mm/s */  new  LocalizedString("DeviceModelResources", /* mm/s */ "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s" )), 
+new EnumListItem((UInt32)15,(UInt32)1063, /* m/h */  new  LocalizedString("DeviceModelResources", /* m/h */ "PA_UNIT_1063", "10f1e803-7551-4220-a745-749ed734189d", "m/h", "m/h" )), 
+new EnumListItem((UInt32)16,(UInt32)1066, /* in/s */  new  LocalizedString("DeviceModelResources", /* in/s */ "PA_UNIT_1066", "5c84e80f-d2c2-40ec-9ea8-e24a31211563", "in/s", "in/s" )), 
+new EnumListItem((UInt32)17,(UInt32)1067, /* ft/s */  new  LocalizedString("DeviceModelResources", /* ft/s */ "PA_UNIT_1067", "7e682df7-fa27-4a92-8196-a3edde150377", "ft/s", "ft/s" )), 
+new EnumListItem((UInt32)18,(UInt32)1069, /* in/min */  new  LocalizedString("DeviceModelResources", /* in/min */ "PA_UNIT_1069", "5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7", "in/min", "in/min" )), 
+new EnumListItem((UInt32)19,(UInt32)1072, /* in/h */  new  LocalizedString("DeviceModelResources", /* in/h */ "PA_UNIT_1072", "b9988307-73d8-4ddc-986c-2b4c032e40b6", "in/h", "in/h" )), 
+new EnumListItem((UInt32)20,(UInt32)1077, /* Hz */  new  LocalizedString("DeviceModelResources", /* Hz */ "PA_UNIT_1077", "89bc8bca-a73d-4482-9425-b0a00f7c21c7", "Hz", "Hz" )), 
+new EnumListItem((UInt32)21,(UInt32)1097, /* kg/m3 */  new  LocalizedString("DeviceModelResources", /* kg/m3 */ "PA_UNIT_1097", "c259cc03-30a0-4a44-a798-dd2c62540157", "kg/m3", "kg/m3" )), 
+new EnumListItem((UInt32)22,(UInt32)1103, /* kg/l */  new  LocalizedString("DeviceModelResources", /* kg/l */ "PA_UNIT_1103", "ee33da76-1c8a-4b92-881c-05ce813d2ffb", "kg/l", "kg/l" )), 
+new EnumListItem((UInt32)23,(UInt32)1104, /* g/ml */  new  LocalizedString("DeviceModelResources", /* g/ml */ "PA_UNIT_1104", "c3ff095e-1dd9-4748-8955-eab28690d1c4", "g/ml", "g/ml" )), 
+new EnumListItem((UInt32)24,(UInt32)1105, /* g/l */  new  LocalizedString("DeviceModelResources", /* g/l */ "PA_UNIT_1105", "c3a862aa-9599-462f-9e69-576886a63651", "g/l", "g/l" )), 
+new EnumListItem((UInt32)25,(UInt32)1130, /* Pa */  new  LocalizedString("DeviceModelResources", /* Pa */ "PA_UNIT_1130", "bd833776-34be-423a-879f-00656f5ae8fe", "Pa", "Pa" )), 
+new EnumListItem((UInt32)26,(UInt32)1136, /* hPa */  new  LocalizedString("DeviceModelResources", /* hPa */ "PA_UNIT_1136", "26304ba9-849a-4e9f-94bb-c9036a0cf884", "hPa", "hPa" )), 
+new EnumListItem((UInt32)27,(UInt32)1138, /* mbar */  new  LocalizedString("DeviceModelResources", /* mbar */ "PA_UNIT_1138", "51259ed5-de6a-4ba8-949e-3801e3383f35", "mbar", "mbar" )), 
+new EnumListItem((UInt32)28,(UInt32)1209, /* A */  new  LocalizedString("DeviceModelResources", /* A */ "PA_UNIT_1209", "537bc7b6-ef47-4e02-bf18-11534dba5b84", "A", "A" )), 
+new EnumListItem((UInt32)29,(UInt32)1211, /* mA */  new  LocalizedString("DeviceModelResources", /* mA */ "PA_UNIT_1211", "606db91d-e7be-4fe7-a810-bf2f92038307", "mA", "mA" )), 
+new EnumListItem((UInt32)30,(UInt32)1212, /* µA */  new  LocalizedString("DeviceModelResources", /* µA */ "PA_UNIT_1212", "a3b1905c-6ebf-48fa-9318-cebf682ec723", "µA", "µA" )), 
+new EnumListItem((UInt32)31,(UInt32)1213, /* nA */  new  LocalizedString("DeviceModelResources", /* nA */ "PA_UNIT_1213", "d4b419da-deb0-4e4f-9b20-b3ddba2f3c37", "nA", "nA" )), 
+new EnumListItem((UInt32)32,(UInt32)1214, /* pA */  new  LocalizedString("DeviceModelResources", /* pA */ "PA_UNIT_1214", "dee0506f-3477-426c-b34b-2d5b4cf7ff70", "pA", "pA" )), 
+new EnumListItem((UInt32)33,(UInt32)1221, /* Ah */  new  LocalizedString("DeviceModelResources", /* Ah */ "PA_UNIT_1221", "fe2977cb-8b6b-4380-80bd-7dfaa912a6a7", "Ah", "Ah" )), 
+new EnumListItem((UInt32)34,(UInt32)1240, /* V */  new  LocalizedString("DeviceModelResources", /* V */ "PA_UNIT_1240", "7a25310a-bb67-4f0c-a04a-f5bef95cb992", "V", "V" )), 
+new EnumListItem((UInt32)35,(UInt32)1243, /* mV */  new  LocalizedString("DeviceModelResources", /* mV */ "PA_UNIT_1243", "b98ee680-1076-43b1-83ff-8a2c3722ca09", "mV", "mV" )), 
+new EnumListItem((UInt32)36,(UInt32)1244, /* µV */  new  LocalizedString("DeviceModelResources", /* µV */ "PA_UNIT_1244", "f14feb38-6899-4476-91be-159eef105381", "µV", "µV" )), 
+new EnumListItem((UInt32)37,(UInt32)1281, /* Ω */  new  LocalizedString("DeviceModelResources", /* Ω */ "PA_UNIT_1281", "93023d75-acd9-438a-8a34-cf6589d3f3a5", "Ω", "Ω" )), 
+new EnumListItem((UInt32)38,(UInt32)1282, /* Ωm */  new  LocalizedString("DeviceModelResources", /* Ωm */ "PA_UNIT_1282", "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", "Ωm", "Ωm" )), 
+new EnumListItem((UInt32)39,(UInt32)1283, /* MΩ */  new  LocalizedString("DeviceModelResources", /* MΩ */ "PA_UNIT_1283", "17b74c11-ab00-45f9-b371-6239fa870b64", "MΩ", "MΩ" )), 
+new EnumListItem((UInt32)40,(UInt32)1284, /* kΩ */  new  LocalizedString("DeviceModelResources", /* kΩ */ "PA_UNIT_1284", "bd1122e4-c0a0-4aed-a530-f17dbdc52b4a", "kΩ", "kΩ" )), 
+new EnumListItem((UInt32)41,(UInt32)1285, /* mΩ */  new  LocalizedString("DeviceModelResources", /* mΩ */ "PA_UNIT_1285", "4cde914c-e9ff-4db3-b200-65eeb72458fb", "mΩ", "mΩ" )), 
+new EnumListItem((UInt32)42,(UInt32)1287, /* S */  new  LocalizedString("DeviceModelResources", /* S */ "PA_UNIT_1287", "7a045e02-c2e1-431f-91e7-bb69af907eaa", "S", "S" )), 
+new EnumListItem((UInt32)43,(UInt32)1289, /* mS */  new  LocalizedString("DeviceModelResources", /* mS */ "PA_UNIT_1289", "5f5e722f-4082-4b1e-9ecb-4b3fc9022d97", "mS", "mS" )), 
+new EnumListItem((UInt32)44,(UInt32)1290, /* µS */  new  LocalizedString("DeviceModelResources", /* µS */ "PA_UNIT_1290", "b1cf666c-bd32-4dd7-a413-9bfad8dbf198", "µS", "µS" )), 
+new EnumListItem((UInt32)45,(UInt32)1291, /* Ωm */  new  LocalizedString("DeviceModelResources", /* Ωm */ "PA_UNIT_1291", "d7699754-f4e8-4577-94a6-17b2814cb0ba", "Ωm", "Ωm" )), 
+new EnumListItem((UInt32)46,(UInt32)1292, /* GΩm */  new  LocalizedString("DeviceModelResources", /* GΩm */ "PA_UNIT_1292", "f4922f20-7a43-4c27-9ea5-034a637f0f59", "GΩm", "GΩm" )), 
+new EnumListItem((UInt32)47,(UInt32)1293, /* MΩm */  new  LocalizedString("DeviceModelResources", /* MΩm */ "PA_UNIT_1293", "26509200-7234-413a-b875-9be8b09fae5e", "MΩm", "MΩm" )), 
+new EnumListItem((UInt32)48,(UInt32)1294, /* kΩm */  new  LocalizedString("DeviceModelResources", /* kΩm */ "PA_UNIT_1294", "8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3", "kΩm", "kΩm" )), 
+new EnumListItem((UInt32)49,(UInt32)1295, /* Ωcm */  new  LocalizedString("DeviceModelResources", /* Ωcm */ "PA_UNIT_1295", "ed79411a-dbc6-43fa-811c-40f03bf1bf6e", "Ωcm", "Ωcm" )), 
+new EnumListItem((UInt32)50,(UInt32)1296, /* mΩm */  new  LocalizedString("DeviceModelResources", /* mΩm */ "PA_UNIT_1296", "53bcf10f-a5de-40c6-8ec8-81bca050719f", "mΩm", "mΩm" )), 
+new EnumListItem((UInt32)51,(UInt32)1297, /* µΩm */  new  LocalizedString("DeviceModelResources", /* µΩm */ "PA_UNIT_1297", "efebd06d-cf36-440d-91b2-23beb66daf00", "µΩm", "µΩm" )), 
+new EnumListItem((UInt32)52,(UInt32)1298, /* nΩm */  new  LocalizedString("DeviceModelResources", /* nΩm */ "PA_UNIT_1298", "09df85cc-08a6-491e-afdf-452afe6d78f9", "nΩm", "nΩm" )), 
+new EnumListItem((UInt32)53,(UInt32)1299, /* S/m */  new  LocalizedString("DeviceModelResources", /* S/m */ "PA_UNIT_1299", "36d324c7-07ec-4527-afbd-bb57e858c409", "S/m", "S/m" )), 
+new EnumListItem((UInt32)54,(UInt32)1300, /* MS/m */  new  LocalizedString("DeviceModelResources", /* MS/m */ "PA_UNIT_1300", "0215a56d-6f2a-4969-b474-33d69a6f94ac", "MS/m", "MS/m" )), 
+new EnumListItem((UInt32)55,(UInt32)1301, /* kS/m */  new  LocalizedString("DeviceModelResources", /* kS/m */ "PA_UNIT_1301", "972ce333-b82e-4880-bdc1-fd08117f4334", "kS/m", "kS/m" )), 
+new EnumListItem((UInt32)56,(UInt32)1302, /* mS/cm */  new  LocalizedString("DeviceModelResources", /* mS/cm */ "PA_UNIT_1302", "076d6d7b-bff2-4bb3-a1cf-02e81dbe5999", "mS/cm", "mS/cm" )), 
+new EnumListItem((UInt32)57,(UInt32)1303, /* µS/mm */  new  LocalizedString("DeviceModelResources", /* µS/mm */ "PA_UNIT_1303", "7baaf3eb-a8c1-4139-99a1-ee69b9f56feb", "µS/mm", "µS/mm" )), 
+new EnumListItem((UInt32)58,(UInt32)1342, /* % */  new  LocalizedString("DeviceModelResources", /* % */ "PA_UNIT_1342", "f1d35af4-c592-4cac-9bab-f64bef714217", "%", "%" )), 
+new EnumListItem((UInt32)59,(UInt32)1347, /* m3/s */  new  LocalizedString("DeviceModelResources", /* m3/s */ "PA_UNIT_1347", "07d50f09-fe49-49dd-9309-7b953b57d498", "m3/s", "m3/s" )), 
+new EnumListItem((UInt32)60,(UInt32)1348, /* m3/min */  new  LocalizedString("DeviceModelResources", /* m3/min */ "PA_UNIT_1348", "215a18e9-4196-48f0-af55-93124c4b1a7c", "m3/min", "m3/min" )), 
+new EnumListItem((UInt32)61,(UInt32)1349, /* m3/h */  new  LocalizedString("DeviceModelResources", /* m3/h */ "PA_UNIT_1349", "53ce8a62-d470-4b14-9c06-ce8af39114dc", "m3/h", "m3/h" )), 
+new EnumListItem((UInt32)62,(UInt32)1350, /* m3/d */  new  LocalizedString("DeviceModelResources", /* m3/d */ "PA_UNIT_1350", "37797d31-edd9-4027-a8dd-751eec20b660", "m3/d", "m3/d" )), 
+new EnumListItem((UInt32)63,(UInt32)1351, /* l/s */  new  LocalizedString("DeviceModelResources", /* l/s */ "PA_UNIT_1351", "7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f", "l/s", "l/s" )), 
+new EnumListItem((UInt32)64,(UInt32)1352, /* l/min */  new  LocalizedString("DeviceModelResources", /* l/min */ "PA_UNIT_1352", "ff94c35b-aa93-4b29-86e3-5707d81fef9a", "l/min", "l/min" )), 
+new EnumListItem((UInt32)65,(UInt32)1353, /* l/h */  new  LocalizedString("DeviceModelResources", /* l/h */ "PA_UNIT_1353", "3a163bbd-0e3d-4a53-879f-f96a040bb7a3", "l/h", "l/h" )), 
+new EnumListItem((UInt32)66,(UInt32)1354, /* l/d */  new  LocalizedString("DeviceModelResources", /* l/d */ "PA_UNIT_1354", "8b2c5a1e-5721-4816-be46-6a4d63429cd3", "l/d", "l/d" )), 
+new EnumListItem((UInt32)67,(UInt32)1356, /* (cu ft)/s */  new  LocalizedString("DeviceModelResources", /* (cu ft)/s */ "PA_UNIT_1356", "b6851b95-db9b-4a21-b688-a1c806df8974", "(cu ft)/s", "(cu ft)/s" )), 
+new EnumListItem((UInt32)68,(UInt32)1357, /* (cu ft)/min */  new  LocalizedString("DeviceModelResources", /* (cu ft)/min */ "PA_UNIT_1357", "0277b135-3c21-46e1-9981-28ce974be955", "(cu ft)/min", "(cu ft)/min" )), 
+new EnumListItem((UInt32)69,(UInt32)1358, /* (cu ft)/h */  new  LocalizedString("DeviceModelResources", /* (cu ft)/h */ "PA_UNIT_1358", "833e9158-2642-4f53-93f0-cd5ff9b0250a", "(cu ft)/h", "(cu ft)/h" )), 
+new EnumListItem((UInt32)70,(UInt32)1359, /* (cu ft)/d */  new  LocalizedString("DeviceModelResources", /* (cu ft)/d */ "PA_UNIT_1359", "e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689", "(cu ft)/d", "(cu ft)/d" )), 
+new EnumListItem((UInt32)71,(UInt32)1362, /* gal/s */  new  LocalizedString("DeviceModelResources", /* gal/s */ "PA_UNIT_1362", "17f30f24-c493-4f6f-b432-84d3cbbd2cc3", "gal/s", "gal/s" )), 
+new EnumListItem((UInt32)72,(UInt32)1363, /* gal/min */  new  LocalizedString("DeviceModelResources", /* gal/min */ "PA_UNIT_1363", "1463a1f8-edce-4ef7-8265-5567cfabfccf", "gal/min", "gal/min" )), 
+new EnumListItem((UInt32)73,(UInt32)1364, /* gal/h */  new  LocalizedString("DeviceModelResources", /* gal/h */ "PA_UNIT_1364", "ea020f6c-d563-4125-9a27-a21b11facb20", "gal/h", "gal/h" )), 
+new EnumListItem((UInt32)74,(UInt32)1365, /* gal/d */  new  LocalizedString("DeviceModelResources", /* gal/d */ "PA_UNIT_1365", "c2418ee9-78de-48b5-8f77-a6a6686e9dde", "gal/d", "gal/d" )), 
+new EnumListItem((UInt32)75,(UInt32)1366, /* Mgal/d */  new  LocalizedString("DeviceModelResources", /* Mgal/d */ "PA_UNIT_1366", "7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1", "Mgal/d", "Mgal/d" )), 
+new EnumListItem((UInt32)76,(UInt32)1397, /* mol/m3 */  new  LocalizedString("DeviceModelResources", /* mol/m3 */ "PA_UNIT_1397", "fd489fe3-9359-41d1-90d3-c6e1c978e816", "mol/m3", "mol/m3" )), 
+new EnumListItem((UInt32)77,(UInt32)1399, /* mol/l */  new  LocalizedString("DeviceModelResources", /* mol/l */ "PA_UNIT_1399", "7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd", "mol/l", "mol/l" )), 
+new EnumListItem((UInt32)78,(UInt32)1422, /* pH */  new  LocalizedString("DeviceModelResources", /* pH */ "PA_UNIT_1422", "45394fe2-ec66-46ed-876f-56c45e4273cd", "pH", "pH" )), 
+new EnumListItem((UInt32)79,(UInt32)1551, /* S/cm */  new  LocalizedString("DeviceModelResources", /* S/cm */ "PA_UNIT_1551", "5811aac9-2a91-4d64-95f2-edcbe23e833e", "S/cm", "S/cm" )), 
+new EnumListItem((UInt32)80,(UInt32)1552, /* µS/cm */  new  LocalizedString("DeviceModelResources", /* µS/cm */ "PA_UNIT_1552", "1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6", "µS/cm", "µS/cm" )), 
+new EnumListItem((UInt32)81,(UInt32)1553, /* mS/m */  new  LocalizedString("DeviceModelResources", /* mS/m */ "PA_UNIT_1553", "f2f3f0f3-3b44-4873-aadd-2826f3b48173", "mS/m", "mS/m" )), 
+new EnumListItem((UInt32)82,(UInt32)1554, /* µS/m */  new  LocalizedString("DeviceModelResources", /* µS/m */ "PA_UNIT_1554", "8c3999aa-5db2-4ebb-8064-da0a43e74173", "µS/m", "µS/m" )), 
+new EnumListItem((UInt32)83,(UInt32)1562, /* %Vol */  new  LocalizedString("DeviceModelResources", /* %Vol */ "PA_UNIT_1562", "a9a73480-eaaf-4765-914e-5a3b875c8bfb", "%Vol", "%Vol" )), 
+new EnumListItem((UInt32)84,(UInt32)1995, /* Textual unit definition */  new  LocalizedString("DeviceModelResources", /* Textual unit definition */ "PA_UNIT_1995", "1cd6871d-1518-4f77-9ddb-4ba270d77b20", "Textual unit definition", "Textual unit definition" )), 
+new EnumListItem((UInt32)85,(UInt32)1997, /* None */  new  LocalizedString("DeviceModelResources", /* None */ "PA_UNIT_1997", "bf1183d6-a349-4e1d-b45c-3cbf846b0cf0", "None", "None" )), 
+new EnumListItem((UInt32)86,(UInt32)1998, /* Unknown (no value selected) */  new  LocalizedString("DeviceModelResources", /* Unknown (no value selected) */ "PA_UNIT_1998", "892b003c-08e1-4d0c-ae24-3266151d54e3", "Unknown (no value selected)", "Unknown (no value selected)" )), 
+new EnumListItem((UInt32)87,(UInt32)34000, /* K */  new  LocalizedString("DeviceModelResources", /* K */ "PA_UNIT_34000", "41255483-bb6f-4824-8283-72575c8b842c", "K", "K" )), 
+new EnumListItem((UInt32)88,(UInt32)34001, /* °C */  new  LocalizedString("DeviceModelResources", /* °C */ "PA_UNIT_34001", "da7a304a-8a56-431d-9562-59d0aa1f24c2", "°C", "°C" )), 
+new EnumListItem((UInt32)89,(UInt32)34002, /* °F */  new  LocalizedString("DeviceModelResources", /* °F */ "PA_UNIT_34002", "61c73dd4-d571-4bcf-aefb-f1b7021ccdd0", "°F", "°F" )), 
+new EnumListItem((UInt32)90,(UInt32)34003, /* %/K */  new  LocalizedString("DeviceModelResources", /* %/K */ "PA_UNIT_34003", "815db442-9c66-4b4c-897f-9599267fc905", "%/K", "%/K" )), 
+new EnumListItem((UInt32)91,(UInt32)34004, /* 1/K */  new  LocalizedString("DeviceModelResources", /* 1/K */ "PA_UNIT_34004", "bd0b2d73-e7f5-40c4-a736-628e7e24ce7b", "1/K", "1/K" )), 
+new EnumListItem((UInt32)92,(UInt32)34005, /* 1/m */  new  LocalizedString("DeviceModelResources", /* 1/m */ "PA_UNIT_34005", "b1d41fae-c5cc-4f94-b75e-9a6e5f56b702", "1/m", "1/m" )), 
+new EnumListItem((UInt32)93,(UInt32)34006, /* V/pH */  new  LocalizedString("DeviceModelResources", /* V/pH */ "PA_UNIT_34006", "49a3ec5e-7836-4c57-bbe1-082c5d1bd472", "V/pH", "V/pH" )), 
+new EnumListItem((UInt32)94,(UInt32)34007, /* %/V */  new  LocalizedString("DeviceModelResources", /* %/V */ "PA_UNIT_34007", "23bdb8e2-bc12-4354-a062-f5d8ebed1f9c", "%/V", "%/V" )), 
+new EnumListItem((UInt32)95,(UInt32)34008, /* V/% */  new  LocalizedString("DeviceModelResources", /* V/% */ "PA_UNIT_34008", "a3713e29-3940-42dd-bde5-c78b34867af0", "V/%", "V/%" )), 
+new EnumListItem((UInt32)96,(UInt32)34009, /* Pa/A */  new  LocalizedString("DeviceModelResources", /* Pa/A */ "PA_UNIT_34009", "768e9ec8-7077-4641-ba68-cde3b88c56c6", "Pa/A", "Pa/A" )), 
+new EnumListItem((UInt32)97,(UInt32)34010, /* A/Pa */  new  LocalizedString("DeviceModelResources", /* A/Pa */ "PA_UNIT_34010", "7ffc1078-12e5-44b6-b075-98f63637cd2c", "A/Pa", "A/Pa" )), 
+new EnumListItem((UInt32)98,(UInt32)34011, /* month */  new  LocalizedString("DeviceModelResources", /* month */ "PA_UNIT_34011", "6597380f-4405-47d5-a4b0-07b0a644947b", "month", "month" )), 
+new EnumListItem((UInt32)99,(UInt32)34012, /* A/(kg/m3) */  new  LocalizedString("DeviceModelResources", /* A/(kg/m3) */ "PA_UNIT_34012", "49f3b7bd-017c-491a-9271-3818cf39be9d", "A/(kg/m3)", "A/(kg/m3)" )), 
+new EnumListItem((UInt32)100,(UInt32)34013, /* FNU */  new  LocalizedString("DeviceModelResources", /* FNU */ "PA_UNIT_34013", "755d808c-a52b-425f-9c4e-4de5f1894cd4", "FNU", "FNU" )), 
+new EnumListItem((UInt32)101,(UInt32)34014, /* rH */  new  LocalizedString("DeviceModelResources", /* rH */ "PA_UNIT_34014", "0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39", "rH", "rH" )), 
+new EnumListItem((UInt32)102,(UInt32)34015, /* g/kg */  new  LocalizedString("DeviceModelResources", /* g/kg */ "PA_UNIT_34015", "d724fd08-c61e-48a9-b157-96f8006ecb12", "g/kg", "g/kg" )), 
+new EnumListItem((UInt32)103,(UInt32)34016, /* psu */  new  LocalizedString("DeviceModelResources", /* psu */ "PA_UNIT_34016", "2cd4314a-cac2-491e-8bca-6d805ae7319a", "psu", "psu" )), 
+new EnumListItem((UInt32)104,(UInt32)34017, /* kB */  new  LocalizedString("DeviceModelResources", /* kB */ "PA_UNIT_34017", "45cce1d4-54fb-48c3-a8ed-5268753775aa", "kB", "kB" )), 
+new EnumListItem((UInt32)105,(UInt32)1034, /* m3 */  new  LocalizedString("DeviceModelResources", /* m3 */ "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3" )), 
+new EnumListItem((UInt32)106,(UInt32)1011, /* km */  new  LocalizedString("DeviceModelResources", /* km */ "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km" )), 
+new EnumListItem((UInt32)107,(UInt32)1012, /* cm */  new  LocalizedString("DeviceModelResources", /* cm */ "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm" )), 
+new EnumListItem((UInt32)108,(UInt32)1013, /* mm */  new  LocalizedString("DeviceModelResources", /* mm */ "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm" )), 
+new EnumListItem((UInt32)109,(UInt32)1018, /* ft */  new  LocalizedString("DeviceModelResources", /* ft */ "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft" )), 
+new EnumListItem((UInt32)110,(UInt32)1019, /* in */  new  LocalizedString("DeviceModelResources", /* in */ "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in" )), 
+new EnumListItem((UInt32)111,(UInt32)1020, /* yd */  new  LocalizedString("DeviceModelResources", /* yd */ "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887", "yd", "yd" )), 
+new EnumListItem((UInt32)112,(UInt32)1021, /* mile */  new  LocalizedString("DeviceModelResources", /* mile */ "PA_UNIT_1021", "354c14be-6c04-40ce-bf2d-40e720195351", "mile", "mile" )), 
+new EnumListItem((UInt32)113,(UInt32)1062, /* mm/s */  new  LocalizedString("DeviceModelResources", /* mm/s */ "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s" )), 
+new EnumListItem((UInt32)114,(UInt32)1083, /* 1/min */  new  LocalizedString("DeviceModelResources", /* 1/min */ "PA_UNIT_1083", "98b43e7e-e3d7-44e9-b32b-3a824df0440b", "1/min", "1/min" )), 
+new EnumListItem((UInt32)115,(UInt32)1423, /* ppm */  new  LocalizedString("DeviceModelResources", /* ppm */ "PA_UNIT_1423", "4a28e030-e54a-4900-94a2-7ce811a080e8", "ppm", "ppm" )), 
+new EnumListItem((UInt32)116,(UInt32)1424, /* ppb */  new  LocalizedString("DeviceModelResources", /* ppb */ "PA_UNIT_1424", "e7913443-444c-413f-b6b1-56108147cd7f", "ppb", "ppb" )), 
+new EnumListItem((UInt32)117,(UInt32)1558, /* mg/l */  new  LocalizedString("DeviceModelResources", /* mg/l */ "PA_UNIT_1558", "3e3c4915-48d1-4d1f-b701-08d91f3ba4f8", "mg/l", "mg/l" )), 
+new EnumListItem((UInt32)118,(UInt32)1559, /* µg/l */  new  LocalizedString("DeviceModelResources", /* µg/l */ "PA_UNIT_1559", "d9da50cb-9cfd-4326-8527-d80303865052", "µg/l", "µg/l" )), 
+new EnumListItem((UInt32)119,(UInt32)1560, /* %SAT */  new  LocalizedString("DeviceModelResources", /* %SAT */ "PA_UNIT_1560", "f6408a13-fa05-4272-b399-1ba8a736e92b", "%SAT", "%SAT" )), 
+new EnumListItem((UInt32)120,(UInt32)34018, /* ppm */  new  LocalizedString("DeviceModelResources", /* ppm */ "PA_UNIT_34018", "c0788f48-0807-4b5f-b4e3-7584ee68b1ea", "ppm", "ppm" ))});
+            // The list is never empty and never null. Its contents are fixed at compile time and
+            // do not depend on device state.
+            return objItems;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,40 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    /// <summary>
+    /// Shown only for the argument values 1 and 2; everything else, including 0, hides it.
+    /// </summary>
+    public class meas_oxygen05_oxygen_partial_pressure_range_begin_of_range_global_dep : AttributeDependency
+    {
+         public override void  DoCalculate(CalcInfo calcInfo )
+        {
+            EDDFloatDataObject doWithDependency = DataObject as EDDFloatDataObject;
+            EDDEnumerated8DataObject argument1 = this._arguments[0] as EDDEnumerated8DataObject;
+
+            calcInfo.CheckArgument(argument1); 
+
+            if (argument1.Value == 1 || argument1.Value == 2)
+            {
+ 
+                doWithDependency.IsVisible = true;
+
+                doWithDependency.IsPrintable = true;
+
+            }
+            else
+            {
+ 
+                doWithDependency.IsVisible = false;
+
+                doWithDependency.IsPrintable = false;
+
+            }
+
+            calcInfo.CheckAttribute(doWithDependency, "Validity");
+
+        }
+
+    }
+}

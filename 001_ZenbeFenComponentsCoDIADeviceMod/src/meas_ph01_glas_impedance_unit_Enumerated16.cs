@@ -1,0 +1,333 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Localization;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    /// <summary>
+    /// Supplies the unit choices for this parameter through IEDDEnumerationListProvider. The class
+    /// holds no state, so every call gives the same content.
+    /// </summary>
+    public class meas_ph01_glas_impedance_unit_Enumerated16 : IEDDEnumerationListProvider
+    {
+        /// <summary>
+        /// Builds a new list on every call, with 121 entries at positions 0 through 120. In each
+        /// EnumListItem the first argument is the list position and the second is the unit code.
+        /// Entries appear in the order of their positions.
+        /// </summary>
+        public EnumItemsList GetList()
+        {
+            // Each LocalizedString takes a resource set name, a resource key and an identifier,
+            // followed by two literal texts. The empty object array means the label has no format
+            // arguments. Positions run without gaps from 0 upward. Unit codes rise through
+            // position 104, and a further group starts after that, so neither position nor code
+            // can be worked out from the other. Adding a unit at the end with position 121 leaves
+            // every existing position as it is. Inserting one in the middle would shift every
+            // later position.
+            EnumItemsList names = new EnumItemsList(new IEnumListItem[]
+            {
+                new EnumListItem(0u, 1000u, new LocalizedString("DeviceModelResources", "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K", new object[0])),
+                new EnumListItem(1u, 1001u, new LocalizedString("DeviceModelResources", "PA_UNIT_1001", "d0cb60b2-d2ad-4b7e-a839-8261d64243f7", "°C", "°C", new object[0])),
+                new EnumListItem(2u, 1002u, new LocalizedString("DeviceModelResources", "PA_UNIT_1002", "de33171e-69a0-473e-bbd9-28b214fe85f6", "°F", "°F", new object[0])),
+                new EnumListItem(3u, 1005u, new LocalizedString("DeviceModelResources", "PA_UNIT_1005", "78409bc4-c579-4201-a4e9-6f4481004ead", "°", "°", new object[0])),
+                new EnumListItem(4u, 1010u, new LocalizedString("DeviceModelResources", "PA_UNIT_1010", "13de9e4a-b3d1-438d-955d-68e72699850a", "m", "m", new object[0])),
+                new EnumListItem(5u, 1038u, new LocalizedString("DeviceModelResources", "PA_UNIT_1038", "a7582c2b-1a65-4196-aaa7-3f0a1ca6d033", "l", "l", new object[0])),
+                new EnumListItem(6u, 1040u, new LocalizedString("DeviceModelResources", "PA_UNIT_1040", "8f39be31-5f74-4ca6-846c-6e328d679bd2", "ml", "ml", new object[0])),
+                new EnumListItem(7u, 1054u, new LocalizedString("DeviceModelResources", "PA_UNIT_1054", "bc72b2a8-3882-48d5-83ec-7c2ebe55a751", "s", "s", new object[0])),
+                new EnumListItem(8u, 1056u, new LocalizedString("DeviceModelResources", "PA_UNIT_1056", "a7c588df-c7dd-4ae0-a7ff-6da316b299e1", "ms", "ms", new object[0])),
+                new EnumListItem(9u, 1057u, new LocalizedString("DeviceModelResources", "PA_UNIT_1057", "763f7fe1-8f9f-41bd-bc46-55bb6c6f0872", "µs", "µs", new object[0])),
+                new EnumListItem(10u, 1058u, new LocalizedString("DeviceModelResources", "PA_UNIT_1058", "a9ab5f91-e289-4b7c-bea5-b2fbccd669a0", "min", "min", new object[0])),
+                new EnumListItem(11u, 1059u, new LocalizedString("DeviceModelResources", "PA_UNIT_1059", "cdee1561-8522-4f58-9ef8-2cdb637a5600", "h", "h", new object[0])),
+                new EnumListItem(12u, 1060u, new LocalizedString("DeviceModelResources", "PA_UNIT_1060", "a70a0d77-35cd-4d96-9950-21d7f97e713b", "d", "d", new object[0])),
+                new EnumListItem(13u, 1061u, new LocalizedString("DeviceModelResources", "PA_UNIT_1061", "ec039e8d-079a-452b-a321-19fcd521310e", "m/s", "m/s", new object[0])),
+                new EnumListItem(14u, 1062u, new LocalizedString("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s", new object[0])),
+                new EnumListItem(15u, 1063u, new LocalizedString("DeviceModelResources", "PA_UNIT_1063", "10f1e803-7551-4220-a745-749ed734189d", "m/h", "m/h", new object[0])),
+                new EnumListItem(16u, 1066u, new LocalizedString("DeviceModelResources", "PA_UNIT_1066", "5c84e80f-d2c2-40ec-9ea8-e24a31211563", "in/s", "in/s", new object[0])),
+                new EnumListItem(17u, 1067u, new LocalizedString("DeviceModelResources", "PA_UNIT_1067", "7e682df7-fa27-4a92-8196-a3edde150377", "ft/s", "ft/s", new object[0])),
+                new EnumListItem(18u, 1069u, new LocalizedString("DeviceModelResources", "PA_UNIT_1069", "5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7", "in/min", "in/min", new object[0])),
+                new EnumListItem(19u, 1072u, new LocalizedString("DeviceModelResources", "PA_UNIT_1072", "b9988307-73d8-4ddc-986c-2b4c032e40b6", "in/h", "in/h", new object[0])),
+                new EnumListItem(20u, 1077u, new LocalizedString("DeviceModelResources", "PA_UNIT_1077", "89bc8bca-a73d-4482-9425-b0a00f7c21c7", "Hz", "Hz", new object[0])),
+                new EnumListItem(21u, 1097u, new LocalizedString("DeviceModelResources", "PA_UNIT_1097", "c259cc03-30a0-4a44-a798-dd2c62540157", "kg/m3", "kg/m3", new object[0])),
+                new EnumListItem(22u, 1103u, new LocalizedString("DeviceModelResources", "PA_UNIT_1103", "ee33da76-1c8a-4b92-881c-05ce813d2ffb", "kg/l", "kg/l", new object[0])),
+                new EnumListItem(23u, 1104u, new LocalizedString("DeviceModelResources", "PA_UNIT_1104", "c3ff095e-1dd9-4748-8955-eab28690d1c4", "g/ml", "g/ml", new object[0])),
+                new EnumListItem(24u, 1105u, new LocalizedString("DeviceModelResources", "PA_UNIT_1105", "c3a862aa-9599-462f-9e69-576886a63651", "g/l", "g/l", new object[0])),
+                new EnumListItem(25u, 1130u, new LocalizedString("DeviceModelResources", "PA_UNIT_1130", "bd833776-34be-423a-879f-00656f5ae8fe", "Pa", "Pa", new object[0])),
+                new EnumListItem(26u, 1136u, new LocalizedString("DeviceModelResources", "PA_UNIT_1136", "26304ba9-849a-4e9f-94bb-c9036a0cf884", "hPa", "hPa", new object[0])),
+                new EnumListItem(27u, 1138u, new LocalizedString("DeviceModelResources", "PA_UNIT_1138", "51259ed5-de6a-4ba8-949e-3801e3383f35", "mbar", "mbar", new object[0])),
+                new EnumListItem(28u, 1209u, new LocalizedString("DeviceModelResources", "PA_UNIT_1209", "537bc7b6-ef47-4e02-bf18-11534dba5b84", "A", "A", new object[0])),
+                new EnumListItem(29u, 1211u, new LocalizedString("DeviceModelResources", "PA_UNIT_1211", "606db91d-e7be-4fe7-a810-bf2f92038307", "mA", "mA", new object[0])),
+                new EnumListItem(30u, 1212u, new LocalizedString("DeviceModelResources", "PA_UNIT_1212", "a3b1905c-6ebf-48fa-9318-cebf682ec723", "µA", "µA", new object[0])),
+                new EnumListItem(31u, 1213u, new LocalizedString("DeviceModelResources", "PA_UNIT_1213", "d4b419da-deb0-4e4f-9b20-b3ddba2f3c37", "nA", "nA", new object[0])),
+                new EnumListItem(32u, 1214u, new LocalizedString("DeviceModelResources", "PA_UNIT_1214", "dee0506f-3477-426c-b34b-2d5b4cf7ff70", "pA", "pA", new object[0])),
+                new EnumListItem(33u, 1221u, new LocalizedString("DeviceModelResources", "PA_UNIT_1221", "fe2977cb-8b6b-4380-80bd-7dfaa912a6a7", "Ah", "Ah", new object[0])),
+                new EnumListItem(34u, 1240u, new LocalizedString("DeviceModelResources", "PA_UNIT_1240", "7a25310a-bb67-4f0c-a04a-f5bef95cb992", "V", "V", new object[0])),
+                new EnumListItem(35u, 1243u, new LocalizedString("DeviceModelResources", "PA_UNIT_1243", "b98ee680-1076-43b1-83ff-8a2c3722ca09", "mV", "mV", new object[0])),
+                new EnumListItem(36u, 1244u, new LocalizedString("DeviceModelResources", "PA_UNIT_1244", "f14feb38-6899-4476-91be-159eef105381", "µV", "µV", new object[0])),
+                new EnumListItem(37u, 1281u, new LocalizedString("DeviceModelResources", "PA_UNIT_1281", "93023d75-acd9-438a-8a34-cf6589d3f3a5", "Ω", "Ω", new object[0])),
+                new EnumListItem(38u, 1282u, new LocalizedString("DeviceModelResources", "PA_UNIT_1282", "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", "Ωm", "Ωm", new object[0])),
+                new EnumListItem(39u, 1283u, new LocalizedString("DeviceModelResources", "PA_UNIT_1283", "17b74c11-ab00-45f9-b371-6239fa870b64", "MΩ", "MΩ", new object[0])),
+                new EnumListItem(40u, 1284u, new LocalizedString("DeviceModelResources", "PA_UNIT_1284", "bd1122e4-c0a0-4aed-a530-f17dbdc52b4a", "kΩ", "kΩ", new object[0])),
+                new EnumListItem(41u, 1285u, new LocalizedString("DeviceModelResources", "PA_UNIT_1285", "4cde914c-e9ff-4db3-b200-65eeb72458fb", "mΩ", "mΩ", new object[0])),
+                new EnumListItem(42u, 1287u, new LocalizedString("DeviceModelResources", "PA_UNIT_1287", "7a045e02-c2e1-431f-91e7-bb69af907eaa", "S", "S", new object[0])),
+                new EnumListItem(43u, 1289u, new LocalizedString("DeviceModelResources", "PA_UNIT_1289", "5f5e722f-4082-4b1e-9ecb-4b3fc9022d97", "mS", "mS", new object[0])),
+                new EnumListItem(44u, 1290u, new LocalizedString("DeviceModelResources", "PA_UNIT_1290", "b1cf666c-bd32-4dd7-a413-9bfad8dbf198", "µS", "µS", new object[0])),
+                new EnumListItem(45u, 1291u, new LocalizedString("DeviceModelResources", "PA_UNIT_1291", "d7699754-f4e8-4577-94a6-17b2814cb0ba", "Ωm", "Ωm", new object[0])),
+                new EnumListItem(46u, 1292u, new LocalizedString("DeviceModelResources", "PA_UNIT_1292", "f4922f20-7a43-4c27-9ea5-034a637f0f59", "GΩm", "GΩm", new object[0])),
+                new EnumListItem(47u, 1293u, new LocalizedString("DeviceModelResources", "PA_UNIT_1293", "26509200-7234-413a-b875-9be8b09fae5e", "MΩm", "MΩm", new object[0])),
+                new EnumListItem(48u, 1294u, new LocalizedString("DeviceModelResources", "PA_UNIT_1294", "8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3", "kΩm", "kΩm", new object[0])),
+                new EnumListItem(49u, 1295u, new LocalizedString("DeviceModelResources", "PA_UNIT_1295", "ed79411a-dbc6-43fa-811c-40f03bf1bf6e", "Ωcm", "Ωcm", new object[0])),
+                new EnumListItem(50u, 1296u, new LocalizedString("DeviceModelResources", "PA_UNIT_1296", "53bcf10f-a5de-40c6-8ec8-81bca050719f", "mΩm", "mΩm", new object[0])),
+                new EnumListItem(51u, 1297u, new LocalizedString("DeviceModelResources", "PA_UNIT_1297", "efebd06d-cf36-440d-91b2-23beb66daf00", "µΩm", "µΩm", new object[0])),
+                new EnumListItem(52u, 1298u, new LocalizedString("DeviceModelResources", "PA_UNIT_1298", "09df85cc-08a6-491e-afdf-452afe6d78f9", "nΩm", "nΩm", new object[0])),
+                new EnumListItem(53u, 1299u, new LocalizedString("DeviceModelResources", "PA_UNIT_1299", "36d324c7-07ec-4527-afbd-bb57e858c409", "S/m", "S/m", new object[0])),
+                new EnumListItem(54u, 1300u, new LocalizedString("DeviceModelResources", "PA_UNIT_1300", "0215a56d-6f2a-4969-b474-33d69a6f94ac", "MS/m", "MS/m", new object[0])),
+                new EnumListItem(55u, 1301u, new LocalizedString("DeviceModelResources", "PA_UNIT_1301", "972ce333-b82e-4880-bdc1-fd08117f4334", "kS/m", "kS/m", new object[0])),
+                new EnumListItem(56u, 1302u, new LocalizedString("DeviceModelResources", "PA_UNIT_1302", "076d6d7b-bff2-4bb3-a1cf-02e81dbe5999", "mS/cm", "mS/cm", new object[0])),
+                new EnumListItem(57u, 1303u, new LocalizedString("DeviceModelResources", "PA_UNIT_1303", "7baaf3eb-a8c1-4139-99a1-ee69b9f56feb", "µS/mm", "µS/mm", new object[0])),
+                new EnumListItem(58u, 1342u, new LocalizedString("DeviceModelResources", "PA_UNIT_1342", "f1d35af4-c592-4cac-9bab-f64bef714217", "%", "%", new object[0])),
+                new EnumListItem(59u, 1347u, new LocalizedString("DeviceModelResources", "PA_UNIT_1347", "07d50f09-fe49-49dd-9309-7b953b57d498", "m3/s", "m3/s", new object[0])),
+                new EnumListItem(60u, 1348u, new LocalizedString("DeviceModelResources", "PA_UNIT_1348", "215a18e9-4196-48f0-af55-93124c4b1a7c", "m3/min", "m3/min", new object[0])),
+                new EnumListItem(61u, 1349u, new LocalizedString("DeviceModelResources", "PA_UNIT_1349", "53ce8a62-d470-4b14-9c06-ce8af39114dc", "m3/h", "m3/h", new object[0])),
+                new EnumListItem(62u, 1350u, new LocalizedString("DeviceModelResources", "PA_UNIT_1350", "37797d31-edd9-4027-a8dd-751eec20b660", "m3/d", "m3/d", new object[0])),
+                new EnumListItem(63u, 1351u, new LocalizedString("DeviceModelResources", "PA_UNIT_1351", "7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f", "l/s", "l/s", new object[0])),
+                new EnumListItem(64u, 1352u, new LocalizedString("DeviceModelResources", "PA_UNIT_1352", "ff94c35b-aa93-4b29-86e3-5707d81fef9a", "l/min", "l/min", new object[0])),
+                new EnumListItem(65u, 1353u, new LocalizedString("DeviceModelResources", "PA_UNIT_1353", "3a163bbd-0e3d-4a53-879f-f96a040bb7a3", "l/h", "l/h", new object[0])),
+                new EnumListItem(66u, 1354u, new LocalizedString("DeviceModelResources", "PA_UNIT_1354", "8b2c5a1e-5721-4816-be46-6a4d63429cd3", "l/d", "l/d", new object[0])),
+                new EnumListItem(67u, 1356u, new LocalizedString("DeviceModelResources", "PA_UNIT_1356", "b6851b95-db9b-4a21-b688-a1c806df8974", "(cu ft)/s", "(cu ft)/s", new object[0])),
+                new EnumListItem(68u, 1357u, new LocalizedString("DeviceModelResources", "PA_UNIT_1357", "0277b135-3c21-46e1-9981-28ce974be955", "(cu ft)/min", "(cu ft)/min", new object[0])),
+                new EnumListItem(69u, 1358u, new LocalizedString("DeviceModelResources", "PA_UNIT_1358", "833e9158-2642-4f53-93f0-cd5ff9b0250a", "(cu ft)/h", "(cu ft)/h", new object[0])),
+                new EnumListItem(70u, 1359u, new LocalizedString("DeviceModelResources", "PA_UNIT_1359", "e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689", "(cu ft)/d", "(cu ft)/d", new object[0])),
+                new EnumListItem(71u, 1362u, new LocalizedString("DeviceModelResources", "PA_UNIT_1362", "17f30f24-c493-4f6f-b432-84d3cbbd2cc3", "gal/s", "gal/s", new object[0])),
+                new EnumListItem(72u, 1363u, new LocalizedString("DeviceModelResources", "PA_UNIT_1363", "1463a1f8-edce-4ef7-8265-5567cfabfccf", "gal/min", "gal/min", new object[0])),
+                new EnumListItem(73u, 1364u, new LocalizedString("DeviceModelResources", "PA_UNIT_1364", "ea020f6c-d563-4125-9a27-a21b11facb20", "gal/h", "gal/h", new object[0])),
+                new EnumListItem(74u, 1365u, new LocalizedString("DeviceModelResources", "PA_UNIT_1365", "c2418ee9-78de-48b5-8f77-a6a6686e9dde", "gal/d", "gal/d", new object[0])),
+                new EnumListItem(75u, 1366u, new LocalizedString("DeviceModelResources", "PA_UNIT_1366", "7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1", "Mgal/d", "Mgal/d", new object[0])),
+                new EnumListItem(76u, 1397u, new LocalizedString("DeviceModelResources", "PA_UNIT_1397", "fd489fe3-9359-41d1-90d3-c6e1c978e816", "mol/m3", "mol/m3", new object[0])),
+                new EnumListItem(77u, 1399u, new LocalizedString("DeviceModelResources", "PA_UNIT_1399", "7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd", "mol/l", "mol/l", new object[0])),
+                new EnumListItem(78u, 1422u, new LocalizedString("DeviceModelResources", "PA_UNIT_1422", "45394fe2-ec66-46ed-876f-56c45e4273cd", "pH", "pH", new object[0])),
+                new EnumListItem(79u, 1551u, new LocalizedString("DeviceModelResources", "PA_UNIT_1551", "5811aac9-2a91-4d64-95f2-edcbe23e833e", "S/cm", "S/cm", new object[0])),
+                new EnumListItem(80u, 1552u, new LocalizedString("DeviceModelResources", "PA_UNIT_1552", "1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6", "µS/cm", "µS/cm", new object[0])),
+                new EnumListItem(81u, 1553u, new LocalizedString("DeviceModelResources", "PA_UNIT_1553", "f2f3f0f3-3b44-4873-aadd-2826f3b48173", "mS/m", "mS/m", new object[0])),
+                new EnumListItem(82u, 1554u, new LocalizedString("DeviceModelResources", "PA_UNIT_1554", "8c3999aa-5db2-4ebb-8064-da0a43e74173", "µS/m", "µS/m", new object[0])),
+                new EnumListItem(83u, 1562u, new LocalizedString("DeviceModelResources", "PA_UNIT_1562", "a9a73480-eaaf-4765-914e-5a3b875c8bfb", "%Vol", "%Vol", new object[0])),
+                new EnumListItem(84u, 1995u, new LocalizedString("DeviceModelResources", "PA_UNIT_1995", "1cd6871d-1518-4f77-9ddb-4ba270d77b20", "Textual unit definition", "Textual unit definition", new object[0])),
+                new EnumListItem(85u, 1997u, new LocalizedString("DeviceModelResources", "PA_UNIT_1997", "bf1183d6-a349-4e1d-b45c-3cbf846b0cf0", "None", "None", new object[0])),
+                new EnumListItem(86u, 1998u, new LocalizedString("DeviceModelResources", "PA_UNIT_1998", "892b003c-08e1-4d0c-ae24-3266151d54e3", "Unknown (no value selected)", "Unknown (no value selected)", new object[0])),
+                new EnumListItem(87u, 34000u, new LocalizedString("DeviceModelResources", "PA_UNIT_34000", "41255483-bb6f-4824-8283-72575c8b842c", "K", "K", new object[0])),
+                new EnumListItem(88u, 34001u, new LocalizedString("DeviceModelResources", "PA_UNIT_34001", "da7a304a-8a56-431d-9562-59d0aa1f24c2", "°C", "°C", new object[0])),
+                new EnumListItem(89u, 34002u, new LocalizedString("DeviceModelResources", "PA_UNIT_34002", "61c73dd4-d571-4bcf-aefb-f1b7021ccdd0", "°F", "°F", new object[0])),
+                new EnumListItem(90u, 34003u, new LocalizedString("DeviceModelResources", "PA_UNIT_34003", "815db442-9c66-4b4c-897f-9599267fc905", "%/K", "%/K", new object[0])),
+                new EnumListItem(91u, 34004u, new LocalizedString("DeviceModelResources", "PA_UNIT_34004", "bd0b2d73-e7f5-40c4-a736-628e7e24ce7b", "1/K", "1/K", new object[0])),
+                new EnumListItem(92u, 34005u, new LocalizedString("DeviceModelResources", "PA_UNIT_34005", "b1d41fae-c5cc-4f94-b75e-9a6e5f56b702", "1/m", "1/m", new object[0])),
+                new EnumListItem(93u, 34006u, new LocalizedString("DeviceModelResources", "PA_UNIT_34006", "49a3ec5e-7836-4c57-bbe1-082c5d1bd472", "V/pH", "V/pH", new object[0])),
+                new EnumListItem(94u, 34007u, new LocalizedString("DeviceModelResources", "PA_UNIT_34007", "23bdb8e2-bc12-4354-a062-f5d8ebed1f9c", "%/V", "%/V", new object[0])),
+                new EnumListItem(95u, 34008u, new LocalizedString("DeviceModelResources", "PA_UNIT_34008", "a3713e29-3940-42dd-bde5-c78b34867af0", "V/%", "V/%", new object[0])),
+                new EnumListItem(96u, 34009u, new LocalizedString("DeviceModelResources", "PA_UNIT_34009", "768e9ec8-7077-4641-ba68-cde3b88c56c6", "Pa/A", "Pa/A", new object[0])),
+                new EnumListItem(97u, 34010u, new LocalizedString("DeviceModelResources", "PA_UNIT_34010", "7ffc1078-12e5-44b6-b075-98f63637cd2c", "A/Pa", "A/Pa", new object[0])),
+                new EnumListItem(98u, 34011u, new LocalizedString("DeviceModelResources", "PA_UNIT_34011", "6597380f-4405-47d5-a4b0-07b0a644947b", "month", "month", new object[0])),
+                new EnumListItem(99u, 34012u, new LocalizedString("DeviceModelResources", "PA_UNIT_34012", "49f3b7bd-017c-491a-9271-3818cf39be9d", "A/(kg/m3)", "A/(kg/m3)", new object[0])),
+                new EnumListItem(100u, 34013u, new LocalizedString("DeviceModelResources", "PA_UNIT_34013", "755d808c-a52b-425f-9c4e-4de5f1894cd4", "FNU", "FNU", new object[0])),
+                new EnumListItem(101u, 34014u, new LocalizedString("DeviceModelResources", "PA_UNIT_34014", "0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39", "rH", "rH", new object[0])),
+                new EnumListItem(102u, 34015u, new LocalizedString("DeviceModelResources", "PA_UNIT_34015", "d724fd08-c61e-48a9-b157-96f8006ecb12", "g/kg", "g/kg", new object[0])),
+                new EnumListItem(103u, 34016u, new LocalizedString("DeviceModelResources", "PA_UNIT_34016", "2cd4314a-cac2-491e-8bca-6d805ae7319a", "psu", "psu", new object[0])),
+                new EnumListItem(104u, 34017u, new LocalizedString("DeviceModelResources", "PA_UNIT_34017", "45cce1d4-54fb-48c3-a8ed-5268753775aa", "kB", "kB", new object[0])),
+                new EnumListItem(105u, 1034u, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3", new object[0])),
+                new EnumListItem(106u, 1011u, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km", new object[0])),
+                new EnumListItem(107u, 1012u, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0])),
+                new EnumListItem(108u, 1013u, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0])),
+                new EnumListItem(109u, 1018u, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft", new object[0])),
+                new EnumListItem(110u, 1019u, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in", new object[0])),
+                new EnumListItem(111u, 1020u, new LocalizedString("DeviceModelResources", "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887", "yd", "yd", new object[0])),
+                new EnumListItem(112u, 1021u, new LocalizedString("DeviceModelResources", "PA_UNIT_1021", "354c14be-6c04-40ce-bf2d-40e720195351", "mile", "mile", new object[0])),
+                new EnumListItem(113u, 1062u, new LocalizedString("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s", new object[0])),
+                new EnumListItem(114u, 1083u, new LocalizedString("DeviceModelResources", "PA_UNIT_1083", "98b43e7e-e3d7-44e9-b32b-3a824df0440b", "1/min", "1/min", new object[0])),
+                new EnumListItem(115u, 1423u, new LocalizedString("DeviceModelResources", "PA_UNIT_1423", "4a28e030-e54a-4900-94a2-7ce811a080e8", "ppm", "ppm", new object[0])),
+                new EnumListItem(116u, 1424u, new LocalizedString("DeviceModelResources", "PA_UNIT_1424", "e7913443-444c-413f-b6b1-56108147cd7f", "ppb", "ppb", new object[0])),
+                new EnumListItem(117u, 1558u, new LocalizedString("DeviceModelResources", "PA_UNIT_1558", "3e3c4915-48d1-4d1f-b701-08d91f3ba4f8", "mg/l", "mg/l", new object[0])),
+                new EnumListItem(118u, 1559u, new LocalizedString("DeviceModelResources", "PA_UNIT_1559", "d9da50cb-9cfd-4326-8527-d80303865052", "µg/l", "µg/l", new object[0])),
+                new EnumListItem(119u, 1560u, new LocalizedString("DeviceModelResources", "PA_UNIT_1560", "f6408a13-fa05-4272-b399-1ba8a736e92b", "%SAT", "%SAT", new object[0])),
+                new EnumListItem(120u, 34018u, new LocalizedString("DeviceModelResources", "PA_UNIT_34018", "c0788f48-0807-4b5f-b4e3-7584ee68b1ea", "ppm", "ppm", new object[0])),
+            });
+
+            // The list is created inside this method, so each caller gets its own instance.
+            return names;
+            
+        }
+
+        /// <summary>
+        /// The member values are the unit codes, not the list positions. For example, Celsius is
+        /// 1001 here but sits at position 1 in the list. The underlying type is uint, the same as
+        /// the uint literals given to EnumListItem, so a member can be cast and compared with an
+        /// item's code directly.
+        /// </summary>
+        public enum meas_ph01_glas_impedance_unit_Enumerated16_List : uint
+        {
+            /// <summary>
+            /// This first block follows the list from position 0 to 104 in the same order. Its
+            /// codes fall in the 1000 to 1998 range.
+            /// </summary>
+            E_PA_UNIT_1000_Kelvins = 1000u,
+            E_PA_UNIT_1001_Celsius = 1001u,
+            E_PA_UNIT_1002_Fahrenheit = 1002u,
+            E_PA_UNIT_1005_Degree = 1005u,
+            E_PA_UNIT_1010_Meters = 1010u,
+            E_PA_UNIT_1038_Liters = 1038u,
+            E_PA_UNIT_1040_Milliliters = 1040u,
+            E_PA_UNIT_1054_Seconds = 1054u,
+            E_PA_UNIT_1056_Milliseconds = 1056u,
+            E_PA_UNIT_1057_Microseconds = 1057u,
+            E_PA_UNIT_1058_Minutes = 1058u,
+            E_PA_UNIT_1059_Hours = 1059u,
+            E_PA_UNIT_1060_Days = 1060u,
+            E_PA_UNIT_1061_MetersPerSecond = 1061u,
+            E_PA_UNIT_1062_MillimetersPerSecond = 1062u,
+            E_PA_UNIT_1063_MetersPerHour = 1063u,
+            E_PA_UNIT_1066_InchPerSecond = 1066u,
+            E_PA_UNIT_1067_FootPerSecond = 1067u,
+            E_PA_UNIT_1069_InchPerMinute = 1069u,
+            E_PA_UNIT_1072_InchPerHour = 1072u,
+            E_PA_UNIT_1077_Hertz = 1077u,
+            E_PA_UNIT_1097_kgPerCubicMeter = 1097u,
+            E_PA_UNIT_1103_kgPerLiter = 1103u,
+            E_PA_UNIT_1104_GramsPerMilliliter = 1104u,
+            E_PA_UNIT_1105_GramsPerLiter = 1105u,
+            E_PA_UNIT_1130_Pascals = 1130u,
+            E_PA_UNIT_1136_Hectopascals = 1136u,
+            E_PA_UNIT_1138_Millibars = 1138u,
+            E_PA_UNIT_1209_Amperes = 1209u,
+            E_PA_UNIT_1211_Milliamperes = 1211u,
+            E_PA_UNIT_1212_Microamperes = 1212u,
+            E_PA_UNIT_1213_Nanoamperes = 1213u,
+            E_PA_UNIT_1214_Picoamperes = 1214u,
+            E_PA_UNIT_1221_Amperehour = 1221u,
+            E_PA_UNIT_1240_Volts = 1240u,
+            E_PA_UNIT_1243_Millivolts = 1243u,
+            E_PA_UNIT_1244_Microvolts = 1244u,
+            /// <summary>
+            /// The resistance codes 1281 to 1285 are used for the impedance value that this unit
+            /// qualifies.
+            /// </summary>
+            E_PA_UNIT_1281_Ohms = 1281u,
+            E_PA_UNIT_1282_Gigaohms = 1282u,
+            E_PA_UNIT_1283_Megaohms = 1283u,
+            E_PA_UNIT_1284_Kiloohms = 1284u,
+            E_PA_UNIT_1285_Milliohms = 1285u,
+            E_PA_UNIT_1287_Siemens = 1287u,
+            E_PA_UNIT_1289_Millisiemens = 1289u,
+            E_PA_UNIT_1290_Microsiemens = 1290u,
+            E_PA_UNIT_1291_Ohmmeters = 1291u,
+            E_PA_UNIT_1292_Gigaohmmeters = 1292u,
+            E_PA_UNIT_1293_Megaohmmeters = 1293u,
+            E_PA_UNIT_1294_Kiloohmmeters = 1294u,
+            E_PA_UNIT_1295_Ohmcentimeters = 1295u,
+            E_PA_UNIT_1296_Milliohmmeters = 1296u,
+            E_PA_UNIT_1297_Microohmmeters = 1297u,
+            E_PA_UNIT_1298_Nanoohmmeters = 1298u,
+            E_PA_UNIT_1299_SiemensPerMeter = 1299u,
+            E_PA_UNIT_1300_MegasiemensPerMeter = 1300u,
+            E_PA_UNIT_1301_KilosiemensPerMeter = 1301u,
+            E_PA_UNIT_1302_MillisiemensPerCentimeter = 1302u,
+            E_PA_UNIT_1303_MicrosiemensPerMillimeter = 1303u,
+            E_PA_UNIT_1342_Percent = 1342u,
+            E_PA_UNIT_1347_CubicmeterPerSecond = 1347u,
+            E_PA_UNIT_1348_CubicmeterPerMinute = 1348u,
+            E_PA_UNIT_1349_CubicmeterPerHour = 1349u,
+            E_PA_UNIT_1350_CubicmeterPerDay = 1350u,
+            E_PA_UNIT_1351_LitersPerSecond = 1351u,
+            E_PA_UNIT_1352_LitersPerMinute = 1352u,
+            E_PA_UNIT_1353_LitersPerHour = 1353u,
+            E_PA_UNIT_1354_LitersPerDay = 1354u,
+            E_PA_UNIT_1356_CubicFeetPerSecond = 1356u,
+            E_PA_UNIT_1357_CubicFeetPerMinute = 1357u,
+            E_PA_UNIT_1358_CubicFeetPerHour = 1358u,
+            E_PA_UNIT_1359_CubicFeetPerDay = 1359u,
+            E_PA_UNIT_1362_GallonsPerSecond = 1362u,
+            E_PA_UNIT_1363_GallonsPerMinute = 1363u,
+            E_PA_UNIT_1364_GallonsPerHour = 1364u,
+            E_PA_UNIT_1365_GallonsPerDay = 1365u,
+            E_PA_UNIT_1366_MegaGallonsPerDay = 1366u,
+            E_PA_UNIT_1397_MolPerCubicMeter = 1397u,
+            E_PA_UNIT_1399_MolPerLiter = 1399u,
+            /// <summary>
+            /// The pH unit appears as a selectable unit here, next to the physical units.
+            /// </summary>
+            E_PA_UNIT_1422_pH = 1422u,
+            E_PA_UNIT_1551_SiemensPerCentimeter = 1551u,
+            E_PA_UNIT_1552_MicroSiemensPerCentimeter = 1552u,
+            E_PA_UNIT_1553_MilliSiemensPerMeter = 1553u,
+            E_PA_UNIT_1554_MicroSiemensPerMeter = 1554u,
+            E_PA_UNIT_1562_PercentVolume = 1562u,
+            /// <summary>
+            /// Codes 1995, 1997 and 1998 are not measurement units. Their labels describe a textual
+            /// definition, no unit and no selection.
+            /// </summary>
+            E_PA_UNIT_1995_TextualUnitDefinition = 1995u,
+            E_PA_UNIT_1997_None = 1997u,
+            /// <summary>
+            /// Code 1998 carries the label for no value selected, so it is the entry that stands
+            /// for an empty choice.
+            /// </summary>
+            E_PA_UNIT_1998_Unknown = 1998u,
+            /// <summary>
+            /// Codes from 34000 upward form their own range. The labels for 34000 to 34002 are the
+            /// same literal texts as those for 1000 to 1002 (K, °C, °F). The text alone cannot tell
+            /// the two sets apart, so compare codes instead.
+            /// </summary>
+            E_PA_UNIT_34000_DeltaKelvins = 34000u,
+            E_PA_UNIT_34001_DeltaDegreesCelsius = 34001u,
+            E_PA_UNIT_34002_DeltaDegreesFahrenheit = 34002u,
+            E_PA_UNIT_34003_PercentPerKelvin = 34003u,
+            E_PA_UNIT_34004_PerKelvin = 34004u,
+            E_PA_UNIT_34005_PerMeter = 34005u,
+            E_PA_UNIT_34006_VoltsPerpH = 34006u,
+            E_PA_UNIT_34007_PercentPerVolt = 34007u,
+            E_PA_UNIT_34008_VoltsPerPercent = 34008u,
+            E_PA_UNIT_34009_PascalsPerAmpere = 34009u,
+            E_PA_UNIT_34010_AmperesPerPascal = 34010u,
+            /// <summary>
+            /// A month is represented by its own code, 34011, which lies outside the time unit
+            /// codes 1054 to 1060.
+            /// </summary>
+            E_PA_UNIT_34011_Month = 34011u,
+            E_PA_UNIT_34012_AmperesPerkgPerCubicmeter = 34012u,
+            E_PA_UNIT_34013_FormazineNephelometricUnits = 34013u,
+            E_PA_UNIT_34014_rH = 34014u,
+            E_PA_UNIT_34015_GramsPerkg = 34015u,
+            E_PA_UNIT_34016_PersonalSalinityUnit = 34016u,
+            /// <summary>
+            /// This ends the range that matches list positions 87 to 104. The blank line marks
+            /// where the later, unsorted group begins.
+            /// </summary>
+            E_PA_UNIT_34017__Kilobytes = 34017u,
+
+            /// <summary>
+            /// This group matches list positions 105 to 120 in order. Its codes are not in numeric
+            /// order, because each one was appended rather than placed by its value.
+            /// </summary>
+            E_PA_UNIT_1034_CubicMeter = 1034u,
+            E_PA_UNIT_1011_Kilometer = 1011u,
+            E_PA_UNIT_1012_Centimeter = 1012u,
+            E_PA_UNIT_1012_Millimeter = 1013u,
+            E_PA_UNIT_1018_Foot = 1018u,
+            E_PA_UNIT_1019_Inch = 1019u,
+            E_PA_UNIT_1020_Yard = 1020u,
+            E_PA_UNIT_1021_Mile = 1021u,
+            E_PA_UNIT_1062_MillimeterPerSecond = 1062u,
+            E_PA_UNIT_1083_PerMinute = 1083u,
+            /// <summary>
+            /// Codes 1423 and 34018 both carry the same ppm label text. Only the code tells which
+            /// of the two was chosen.
+            /// </summary>
+            E_PA_UNIT_1423_ppm = 1423u,
+            E_PA_UNIT_1424_ppb = 1424u,
+            E_PA_UNIT_1558_MilligramPerLiter = 1558u,
+            E_PA_UNIT_1159_MicroGramPerLiter = 1559u,
+            E_PA_UNIT_1560_PercentSaturation = 1560u,
+            /// <summary>
+            /// The highest code in the list. It sits at position 120, the last position.
+            /// </summary>
+            E_PA_UNIT_340018_CondTDSppm = 34018u
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    using CoDIA.Extension.Frameworks.DataObjects;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+
+    /// <summary>
+    /// Shows this float for measurement status 3, 4, 5, 8 or 18 and hides it otherwise.
+    /// </summary>
+    public class meas_ph06_zero_point_global_dep : AttributeDependency
+    {       
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject thisDataObject = this.DataObject as EDDFloatDataObject;
+            EDDEnumerated8DataObject measurementStatus = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(measurementStatus);          
+            
+            // The same five status values also gate item 5 of the menu in
+            // online_pbb_obsersensor_5_global_dep, so a change to one set usually belongs in both.
+            if (measurementStatus.Value == 3 || measurementStatus.Value == 4 || measurementStatus.Value == 5 || measurementStatus.Value == 8 || measurementStatus.Value == 18)
+            {
+                thisDataObject.IsVisible = true;
+                thisDataObject.IsPrintable = true;
+            }
+            else
+            {
+                thisDataObject.IsVisible = false;
+                thisDataObject.IsPrintable = false;
+            }
+
+            calcInfo.CheckAttribute(thisDataObject, "Validity");
+        }
+
+
+    }
+}

@@ -1,0 +1,324 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    using CoDIA.Extension.EDDDataTypes.List;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using CoDIA.Infrastructure.Localization;
+    
+    
+    /// <summary>
+    /// Supplies the fixed list of engineering units that can be chosen for the damped measured
+    /// value. Each entry pairs a position in the list with the numeric unit code and a localized
+    /// display text. A configuration tool gets the whole set through IEDDEnumerationListProvider,
+    /// so any unit added here becomes selectable and any unit removed here disappears from the
+    /// choice.
+    /// </summary>
+    public class meas_sac05_sac_sac_damped_unit_Enumerated16 : IEDDEnumerationListProvider
+    {
+        /// <summary>
+        /// Gives a symbolic name to every unit code. The enum is backed by uint so its values match
+        /// the uint codes that GetList passes to EnumListItem. Members are declared in the same
+        /// sequence as the list entries, so keep both in step when a unit is added or moved.
+        /// </summary>
+        public enum meas_sac05_sac_sac_damped_unit_Enumerated16_List : uint
+        {
+            /// <summary>
+            /// The codes fall into two numeric bands: 1000 to 1998 and 34000 upward. Entries are
+            /// not sorted by code across the whole enum. The members from E_PA_UNIT_1034_CubicMeter
+            /// onward carry codes lower than several earlier ones, so nothing here may rely on
+            /// ascending order.
+            /// </summary>
+            E_PA_UNIT_1000_Kelvins = 1000u,
+            E_PA_UNIT_1001_Celsius = 1001u,
+            E_PA_UNIT_1002_Fahrenheit = 1002u,
+            E_PA_UNIT_1005_Degree = 1005u,
+            E_PA_UNIT_1010_Meters = 1010u,
+            E_PA_UNIT_1038_Liters = 1038u,
+            E_PA_UNIT_1040_Milliliters = 1040u,
+            E_PA_UNIT_1054_Seconds = 1054u,
+            E_PA_UNIT_1056_Milliseconds = 1056u,
+            E_PA_UNIT_1057_Microseconds = 1057u,
+            E_PA_UNIT_1058_Minutes = 1058u,
+            E_PA_UNIT_1059_Hours = 1059u,
+            E_PA_UNIT_1060_Days = 1060u,
+            E_PA_UNIT_1061_MetersPerSecond = 1061u,
+            E_PA_UNIT_1062_MillimetersPerSecond = 1062u,
+            E_PA_UNIT_1063_MetersPerHour = 1063u,
+            E_PA_UNIT_1066_InchPerSecond = 1066u,
+            E_PA_UNIT_1067_FootPerSecond = 1067u,
+            E_PA_UNIT_1069_InchPerMinute = 1069u,
+            E_PA_UNIT_1072_InchPerHour = 1072u,
+            E_PA_UNIT_1077_Hertz = 1077u,
+            E_PA_UNIT_1097_kgPerCubicMeter = 1097u,
+            E_PA_UNIT_1103_kgPerLiter = 1103u,
+            E_PA_UNIT_1104_GramsPerMilliliter = 1104u,
+            E_PA_UNIT_1105_GramsPerLiter = 1105u,
+            E_PA_UNIT_1130_Pascals = 1130u,
+            E_PA_UNIT_1136_Hectopascals = 1136u,
+            E_PA_UNIT_1138_Millibars = 1138u,
+            E_PA_UNIT_1209_Amperes = 1209u,
+            E_PA_UNIT_1211_Milliamperes = 1211u,
+            E_PA_UNIT_1212_Microamperes = 1212u,
+            E_PA_UNIT_1213_Nanoamperes = 1213u,
+            E_PA_UNIT_1214_Picoamperes = 1214u,
+            E_PA_UNIT_1221_Amperehour = 1221u,
+            E_PA_UNIT_1240_Volts = 1240u,
+            E_PA_UNIT_1243_Millivolts = 1243u,
+            E_PA_UNIT_1244_Microvolts = 1244u,
+            E_PA_UNIT_1281_Ohms = 1281u,
+            E_PA_UNIT_1282_Gigaohms = 1282u,
+            E_PA_UNIT_1283_Megaohms = 1283u,
+            E_PA_UNIT_1284_Kiloohms = 1284u,
+            E_PA_UNIT_1285_Milliohms = 1285u,
+            E_PA_UNIT_1287_Siemens = 1287u,
+            E_PA_UNIT_1289_Millisiemens = 1289u,
+            E_PA_UNIT_1290_Microsiemens = 1290u,
+            E_PA_UNIT_1291_Ohmmeters = 1291u,
+            E_PA_UNIT_1292_Gigaohmmeters = 1292u,
+            E_PA_UNIT_1293_Megaohmmeters = 1293u,
+            E_PA_UNIT_1294_Kiloohmmeters = 1294u,
+            E_PA_UNIT_1295_Ohmcentimeters = 1295u,
+            E_PA_UNIT_1296_Milliohmmeters = 1296u,
+            E_PA_UNIT_1297_Microohmmeters = 1297u,
+            E_PA_UNIT_1298_Nanoohmmeters = 1298u,
+            E_PA_UNIT_1299_SiemensPerMeter = 1299u,
+            E_PA_UNIT_1300_MegasiemensPerMeter = 1300u,
+            E_PA_UNIT_1301_KilosiemensPerMeter = 1301u,
+            E_PA_UNIT_1302_MillisiemensPerCentimeter = 1302u,
+            E_PA_UNIT_1303_MicrosiemensPerMillimeter = 1303u,
+            E_PA_UNIT_1342_Percent = 1342u,
+            E_PA_UNIT_1347_CubicmeterPerSecond = 1347u,
+            E_PA_UNIT_1348_CubicmeterPerMinute = 1348u,
+            E_PA_UNIT_1349_CubicmeterPerHour = 1349u,
+            E_PA_UNIT_1350_CubicmeterPerDay = 1350u,
+            E_PA_UNIT_1351_LitersPerSecond = 1351u,
+            E_PA_UNIT_1352_LitersPerMinute = 1352u,
+            E_PA_UNIT_1353_LitersPerHour = 1353u,
+            E_PA_UNIT_1354_LitersPerDay = 1354u,
+            E_PA_UNIT_1356_CubicFeetPerSecond = 1356u,
+            E_PA_UNIT_1357_CubicFeetPerMinute = 1357u,
+            E_PA_UNIT_1358_CubicFeetPerHour = 1358u,
+            E_PA_UNIT_1359_CubicFeetPerDay = 1359u,
+            E_PA_UNIT_1362_GallonsPerSecond = 1362u,
+            E_PA_UNIT_1363_GallonsPerMinute = 1363u,
+            E_PA_UNIT_1364_GallonsPerHour = 1364u,
+            E_PA_UNIT_1365_GallonsPerDay = 1365u,
+            E_PA_UNIT_1366_MegaGallonsPerDay = 1366u,
+            E_PA_UNIT_1397_MolPerCubicMeter = 1397u,
+            E_PA_UNIT_1399_MolPerLiter = 1399u,
+            E_PA_UNIT_1422_pH = 1422u,
+            E_PA_UNIT_1551_SiemensPerCentimeter = 1551u,
+            E_PA_UNIT_1552_MicroSiemensPerCentimeter = 1552u,
+            E_PA_UNIT_1553_MilliSiemensPerMeter = 1553u,
+            E_PA_UNIT_1554_MicroSiemensPerMeter = 1554u,
+            E_PA_UNIT_1562_PercentVolume = 1562u,
+            /// <summary>
+            /// The three codes 1995, 1997 and 1998 are listed as ordinary choices, in the same way
+            /// as the physical units.
+            /// </summary>
+            E_PA_UNIT_1995_TextualUnitDefinition = 1995u,
+            E_PA_UNIT_1997_None = 1997u,
+            E_PA_UNIT_1998_Unknown = 1998u,
+            /// <summary>
+            /// The codes from 34000 onward form the second band. Some of them show the same symbol
+            /// as a unit in the first band, such as K for both 1000 and 34000. The numeric code,
+            /// not the text, tells them apart.
+            /// </summary>
+            E_PA_UNIT_34000_DeltaKelvins = 34000u,
+            E_PA_UNIT_34001_DeltaDegreesCelsius = 34001u,
+            E_PA_UNIT_34002_DeltaDegreesFahrenheit = 34002u,
+            E_PA_UNIT_34003_PercentPerKelvin = 34003u,
+            E_PA_UNIT_34004_PerKelvin = 34004u,
+            E_PA_UNIT_34005_PerMeter = 34005u,
+            E_PA_UNIT_34006_VoltsPerpH = 34006u,
+            E_PA_UNIT_34007_PercentPerVolt = 34007u,
+            E_PA_UNIT_34008_VoltsPerPercent = 34008u,
+            E_PA_UNIT_34009_PascalsPerAmpere = 34009u,
+            E_PA_UNIT_34010_AmperesPerPascal = 34010u,
+            E_PA_UNIT_34011_Month = 34011u,
+            E_PA_UNIT_34012_AmperesPerkgPerCubicmeter = 34012u,
+            E_PA_UNIT_34013_FormazineNephelometricUnits = 34013u,
+            E_PA_UNIT_34014_rH = 34014u,
+            E_PA_UNIT_34015_GramsPerkg = 34015u,
+            E_PA_UNIT_34016_PersonalSalinityUnit = 34016u,
+            E_PA_UNIT_34017__Kilobytes = 34017u,
+            E_PA_UNIT_1034_CubicMeter = 1034u,
+            E_PA_UNIT_1011_Kilometer = 1011u,
+            E_PA_UNIT_1012_Centimeter = 1012u,
+            E_PA_UNIT_1012_Millimeter = 1013u,
+            E_PA_UNIT_1018_Foot = 1018u,
+            E_PA_UNIT_1019_Inch = 1019u,
+            E_PA_UNIT_1020_Yard = 1020u,
+            E_PA_UNIT_1021_Mile = 1021u,
+            E_PA_UNIT_1062_MillimeterPerSecond = 1062u,
+            E_PA_UNIT_1083_PerMinute = 1083u,
+            E_PA_UNIT_1423_ppm = 1423u,
+            E_PA_UNIT_1424_ppb = 1424u,
+            E_PA_UNIT_1558_MilligramPerLiter = 1558u,
+            E_PA_UNIT_1159_MicroGramPerLiter = 1559u,
+            E_PA_UNIT_1560_PercentSaturation = 1560u,
+            E_PA_UNIT_340018_CondTDSppm = 34018u,
+        }
+        
+        /// <summary>
+        /// Builds a new EnumItemsList on every call from a freshly filled array. Nothing is cached,
+        /// so each caller gets its own item objects.
+        /// </summary>
+        public EnumItemsList GetList()
+        {
+            EnumItemsList enumItemsList;
+            // The array length must equal the number of entries filled below. The indexes run from
+            // 0 to 120, which gives 121 slots. A slot left unassigned stays null inside the list.
+            // An assignment past index 120 throws IndexOutOfRangeException at run time. To add a
+            // unit, raise the length to 122, fill index 121, and pass 121 as the first
+            // EnumListItem argument.
+            IEnumListItem[] listItems = new IEnumListItem[121];
+            // EnumListItem arguments: the first is the entry's position and always equals its
+            // array index here. The second is the unit code written to or read from the device.
+            // The LocalizedString names the resource set "DeviceModelResources", a resource key of
+            // the form PA_UNIT_<code>, an identifier, and two texts. For units, both texts are the
+            // plain symbol. The position and the code are independent: here position 0 carries
+            // code 1000.
+            listItems[0] = new EnumListItem(0, 1000U, new LocalizedString("DeviceModelResources", "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K"));
+            listItems[1] = new EnumListItem(1, 1001U, new LocalizedString("DeviceModelResources", "PA_UNIT_1001", "d0cb60b2-d2ad-4b7e-a839-8261d64243f7", "°C", "°C"));
+            listItems[2] = new EnumListItem(2, 1002U, new LocalizedString("DeviceModelResources", "PA_UNIT_1002", "de33171e-69a0-473e-bbd9-28b214fe85f6", "°F", "°F"));
+            listItems[3] = new EnumListItem(3, 1005U, new LocalizedString("DeviceModelResources", "PA_UNIT_1005", "78409bc4-c579-4201-a4e9-6f4481004ead", "°", "°"));
+            listItems[4] = new EnumListItem(4, 1010U, new LocalizedString("DeviceModelResources", "PA_UNIT_1010", "13de9e4a-b3d1-438d-955d-68e72699850a", "m", "m"));
+            listItems[5] = new EnumListItem(5, 1038U, new LocalizedString("DeviceModelResources", "PA_UNIT_1038", "a7582c2b-1a65-4196-aaa7-3f0a1ca6d033", "l", "l"));
+            listItems[6] = new EnumListItem(6, 1040U, new LocalizedString("DeviceModelResources", "PA_UNIT_1040", "8f39be31-5f74-4ca6-846c-6e328d679bd2", "ml", "ml"));
+            listItems[7] = new EnumListItem(7, 1054U, new LocalizedString("DeviceModelResources", "PA_UNIT_1054", "bc72b2a8-3882-48d5-83ec-7c2ebe55a751", "s", "s"));
+            listItems[8] = new EnumListItem(8, 1056U, new LocalizedString("DeviceModelResources", "PA_UNIT_1056", "a7c588df-c7dd-4ae0-a7ff-6da316b299e1", "ms", "ms"));
+            listItems[9] = new EnumListItem(9, 1057U, new LocalizedString("DeviceModelResources", "PA_UNIT_1057", "763f7fe1-8f9f-41bd-bc46-55bb6c6f0872", "µs", "µs"));
+            listItems[10] = new EnumListItem(10, 1058U, new LocalizedString("DeviceModelResources", "PA_UNIT_1058", "a9ab5f91-e289-4b7c-bea5-b2fbccd669a0", "min", "min"));
+            listItems[11] = new EnumListItem(11, 1059U, new LocalizedString("DeviceModelResources", "PA_UNIT_1059", "cdee1561-8522-4f58-9ef8-2cdb637a5600", "h", "h"));
+            listItems[12] = new EnumListItem(12, 1060U, new LocalizedString("DeviceModelResources", "PA_UNIT_1060", "a70a0d77-35cd-4d96-9950-21d7f97e713b", "d", "d"));
+            listItems[13] = new EnumListItem(13, 1061U, new LocalizedString("DeviceModelResources", "PA_UNIT_1061", "ec039e8d-079a-452b-a321-19fcd521310e", "m/s", "m/s"));
+            listItems[14] = new EnumListItem(14, 1062U, new LocalizedString("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s"));
+            listItems[15] = new EnumListItem(15, 1063U, new LocalizedString("DeviceModelResources", "PA_UNIT_1063", "10f1e803-7551-4220-a745-749ed734189d", "m/h", "m/h"));
+            listItems[16] = new EnumListItem(16, 1066U, new LocalizedString("DeviceModelResources", "PA_UNIT_1066", "5c84e80f-d2c2-40ec-9ea8-e24a31211563", "in/s", "in/s"));
+            listItems[17] = new EnumListItem(17, 1067U, new LocalizedString("DeviceModelResources", "PA_UNIT_1067", "7e682df7-fa27-4a92-8196-a3edde150377", "ft/s", "ft/s"));
+            listItems[18] = new EnumListItem(18, 1069U, new LocalizedString("DeviceModelResources", "PA_UNIT_1069", "5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7", "in/min", "in/min"));
+            listItems[19] = new EnumListItem(19, 1072U, new LocalizedString("DeviceModelResources", "PA_UNIT_1072", "b9988307-73d8-4ddc-986c-2b4c032e40b6", "in/h", "in/h"));
+            listItems[20] = new EnumListItem(20, 1077U, new LocalizedString("DeviceModelResources", "PA_UNIT_1077", "89bc8bca-a73d-4482-9425-b0a00f7c21c7", "Hz", "Hz"));
+            listItems[21] = new EnumListItem(21, 1097U, new LocalizedString("DeviceModelResources", "PA_UNIT_1097", "c259cc03-30a0-4a44-a798-dd2c62540157", "kg/m3", "kg/m3"));
+            listItems[22] = new EnumListItem(22, 1103U, new LocalizedString("DeviceModelResources", "PA_UNIT_1103", "ee33da76-1c8a-4b92-881c-05ce813d2ffb", "kg/l", "kg/l"));
+            listItems[23] = new EnumListItem(23, 1104U, new LocalizedString("DeviceModelResources", "PA_UNIT_1104", "c3ff095e-1dd9-4748-8955-eab28690d1c4", "g/ml", "g/ml"));
+            listItems[24] = new EnumListItem(24, 1105U, new LocalizedString("DeviceModelResources", "PA_UNIT_1105", "c3a862aa-9599-462f-9e69-576886a63651", "g/l", "g/l"));
+            listItems[25] = new EnumListItem(25, 1130U, new LocalizedString("DeviceModelResources", "PA_UNIT_1130", "bd833776-34be-423a-879f-00656f5ae8fe", "Pa", "Pa"));
+            listItems[26] = new EnumListItem(26, 1136U, new LocalizedString("DeviceModelResources", "PA_UNIT_1136", "26304ba9-849a-4e9f-94bb-c9036a0cf884", "hPa", "hPa"));
+            listItems[27] = new EnumListItem(27, 1138U, new LocalizedString("DeviceModelResources", "PA_UNIT_1138", "51259ed5-de6a-4ba8-949e-3801e3383f35", "mbar", "mbar"));
+            listItems[28] = new EnumListItem(28, 1209U, new LocalizedString("DeviceModelResources", "PA_UNIT_1209", "537bc7b6-ef47-4e02-bf18-11534dba5b84", "A", "A"));
+            listItems[29] = new EnumListItem(29, 1211U, new LocalizedString("DeviceModelResources", "PA_UNIT_1211", "606db91d-e7be-4fe7-a810-bf2f92038307", "mA", "mA"));
+            listItems[30] = new EnumListItem(30, 1212U, new LocalizedString("DeviceModelResources", "PA_UNIT_1212", "a3b1905c-6ebf-48fa-9318-cebf682ec723", "µA", "µA"));
+            listItems[31] = new EnumListItem(31, 1213U, new LocalizedString("DeviceModelResources", "PA_UNIT_1213", "d4b419da-deb0-4e4f-9b20-b3ddba2f3c37", "nA", "nA"));
+            listItems[32] = new EnumListItem(32, 1214U, new LocalizedString("DeviceModelResources", "PA_UNIT_1214", "dee0506f-3477-426c-b34b-2d5b4cf7ff70", "pA", "pA"));
+            listItems[33] = new EnumListItem(33, 1221U, new LocalizedString("DeviceModelResources", "PA_UNIT_1221", "fe2977cb-8b6b-4380-80bd-7dfaa912a6a7", "Ah", "Ah"));
+            listItems[34] = new EnumListItem(34, 1240U, new LocalizedString("DeviceModelResources", "PA_UNIT_1240", "7a25310a-bb67-4f0c-a04a-f5bef95cb992", "V", "V"));
+            listItems[35] = new EnumListItem(35, 1243U, new LocalizedString("DeviceModelResources", "PA_UNIT_1243", "b98ee680-1076-43b1-83ff-8a2c3722ca09", "mV", "mV"));
+            listItems[36] = new EnumListItem(36, 1244U, new LocalizedString("DeviceModelResources", "PA_UNIT_1244", "f14feb38-6899-4476-91be-159eef105381", "µV", "µV"));
+            listItems[37] = new EnumListItem(37, 1281U, new LocalizedString("DeviceModelResources", "PA_UNIT_1281", "93023d75-acd9-438a-8a34-cf6589d3f3a5", "Ω", "Ω"));
+            listItems[38] = new EnumListItem(38, 1282U, new LocalizedString("DeviceModelResources", "PA_UNIT_1282", "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", "Ωm", "Ωm"));
+            listItems[39] = new EnumListItem(39, 1283U, new LocalizedString("DeviceModelResources", "PA_UNIT_1283", "17b74c11-ab00-45f9-b371-6239fa870b64", "MΩ", "MΩ"));
+            listItems[40] = new EnumListItem(40, 1284U, new LocalizedString("DeviceModelResources", "PA_UNIT_1284", "bd1122e4-c0a0-4aed-a530-f17dbdc52b4a", "kΩ", "kΩ"));
+            listItems[41] = new EnumListItem(41, 1285U, new LocalizedString("DeviceModelResources", "PA_UNIT_1285", "4cde914c-e9ff-4db3-b200-65eeb72458fb", "mΩ", "mΩ"));
+            listItems[42] = new EnumListItem(42, 1287U, new LocalizedString("DeviceModelResources", "PA_UNIT_1287", "7a045e02-c2e1-431f-91e7-bb69af907eaa", "S", "S"));
+            listItems[43] = new EnumListItem(43, 1289U, new LocalizedString("DeviceModelResources", "PA_UNIT_1289", "5f5e722f-4082-4b1e-9ecb-4b3fc9022d97", "mS", "mS"));
+            listItems[44] = new EnumListItem(44, 1290U, new LocalizedString("DeviceModelResources", "PA_UNIT_1290", "b1cf666c-bd32-4dd7-a413-9bfad8dbf198", "µS", "µS"));
+            listItems[45] = new EnumListItem(45, 1291U, new LocalizedString("DeviceModelResources", "PA_UNIT_1291", "d7699754-f4e8-4577-94a6-17b2814cb0ba", "Ωm", "Ωm"));
+            listItems[46] = new EnumListItem(46, 1292U, new LocalizedString("DeviceModelResources", "PA_UNIT_1292", "f4922f20-7a43-4c27-9ea5-034a637f0f59", "GΩm", "GΩm"));
+            listItems[47] = new EnumListItem(47, 1293U, new LocalizedString("DeviceModelResources", "PA_UNIT_1293", "26509200-7234-413a-b875-9be8b09fae5e", "MΩm", "MΩm"));
+            listItems[48] = new EnumListItem(48, 1294U, new LocalizedString("DeviceModelResources", "PA_UNIT_1294", "8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3", "kΩm", "kΩm"));
+            listItems[49] = new EnumListItem(49, 1295U, new LocalizedString("DeviceModelResources", "PA_UNIT_1295", "ed79411a-dbc6-43fa-811c-40f03bf1bf6e", "Ωcm", "Ωcm"));
+            listItems[50] = new EnumListItem(50, 1296U, new LocalizedString("DeviceModelResources", "PA_UNIT_1296", "53bcf10f-a5de-40c6-8ec8-81bca050719f", "mΩm", "mΩm"));
+            listItems[51] = new EnumListItem(51, 1297U, new LocalizedString("DeviceModelResources", "PA_UNIT_1297", "efebd06d-cf36-440d-91b2-23beb66daf00", "µΩm", "µΩm"));
+            listItems[52] = new EnumListItem(52, 1298U, new LocalizedString("DeviceModelResources", "PA_UNIT_1298", "09df85cc-08a6-491e-afdf-452afe6d78f9", "nΩm", "nΩm"));
+            listItems[53] = new EnumListItem(53, 1299U, new LocalizedString("DeviceModelResources", "PA_UNIT_1299", "36d324c7-07ec-4527-afbd-bb57e858c409", "S/m", "S/m"));
+            listItems[54] = new EnumListItem(54, 1300U, new LocalizedString("DeviceModelResources", "PA_UNIT_1300", "0215a56d-6f2a-4969-b474-33d69a6f94ac", "MS/m", "MS/m"));
+            listItems[55] = new EnumListItem(55, 1301U, new LocalizedString("DeviceModelResources", "PA_UNIT_1301", "972ce333-b82e-4880-bdc1-fd08117f4334", "kS/m", "kS/m"));
+            listItems[56] = new EnumListItem(56, 1302U, new LocalizedString("DeviceModelResources", "PA_UNIT_1302", "076d6d7b-bff2-4bb3-a1cf-02e81dbe5999", "mS/cm", "mS/cm"));
+            listItems[57] = new EnumListItem(57, 1303U, new LocalizedString("DeviceModelResources", "PA_UNIT_1303", "7baaf3eb-a8c1-4139-99a1-ee69b9f56feb", "µS/mm", "µS/mm"));
+            listItems[58] = new EnumListItem(58, 1342U, new LocalizedString("DeviceModelResources", "PA_UNIT_1342", "f1d35af4-c592-4cac-9bab-f64bef714217", "%", "%"));
+            listItems[59] = new EnumListItem(59, 1347U, new LocalizedString("DeviceModelResources", "PA_UNIT_1347", "07d50f09-fe49-49dd-9309-7b953b57d498", "m3/s", "m3/s"));
+            listItems[60] = new EnumListItem(60, 1348U, new LocalizedString("DeviceModelResources", "PA_UNIT_1348", "215a18e9-4196-48f0-af55-93124c4b1a7c", "m3/min", "m3/min"));
+            listItems[61] = new EnumListItem(61, 1349U, new LocalizedString("DeviceModelResources", "PA_UNIT_1349", "53ce8a62-d470-4b14-9c06-ce8af39114dc", "m3/h", "m3/h"));
+            listItems[62] = new EnumListItem(62, 1350U, new LocalizedString("DeviceModelResources", "PA_UNIT_1350", "37797d31-edd9-4027-a8dd-751eec20b660", "m3/d", "m3/d"));
+            listItems[63] = new EnumListItem(63, 1351U, new LocalizedString("DeviceModelResources", "PA_UNIT_1351", "7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f", "l/s", "l/s"));
+            listItems[64] = new EnumListItem(64, 1352U, new LocalizedString("DeviceModelResources", "PA_UNIT_1352", "ff94c35b-aa93-4b29-86e3-5707d81fef9a", "l/min", "l/min"));
+            listItems[65] = new EnumListItem(65, 1353U, new LocalizedString("DeviceModelResources", "PA_UNIT_1353", "3a163bbd-0e3d-4a53-879f-f96a040bb7a3", "l/h", "l/h"));
+            listItems[66] = new EnumListItem(66, 1354U, new LocalizedString("DeviceModelResources", "PA_UNIT_1354", "8b2c5a1e-5721-4816-be46-6a4d63429cd3", "l/d", "l/d"));
+            listItems[67] = new EnumListItem(67, 1356U, new LocalizedString("DeviceModelResources", "PA_UNIT_1356", "b6851b95-db9b-4a21-b688-a1c806df8974", "(cu ft)/s", "(cu ft)/s"));
+            listItems[68] = new EnumListItem(68, 1357U, new LocalizedString("DeviceModelResources", "PA_UNIT_1357", "0277b135-3c21-46e1-9981-28ce974be955", "(cu ft)/min", "(cu ft)/min"));
+            listItems[69] = new EnumListItem(69, 1358U, new LocalizedString("DeviceModelResources", "PA_UNIT_1358", "833e9158-2642-4f53-93f0-cd5ff9b0250a", "(cu ft)/h", "(cu ft)/h"));
+            listItems[70] = new EnumListItem(70, 1359U, new LocalizedString("DeviceModelResources", "PA_UNIT_1359", "e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689", "(cu ft)/d", "(cu ft)/d"));
+            listItems[71] = new EnumListItem(71, 1362U, new LocalizedString("DeviceModelResources", "PA_UNIT_1362", "17f30f24-c493-4f6f-b432-84d3cbbd2cc3", "gal/s", "gal/s"));
+            listItems[72] = new EnumListItem(72, 1363U, new LocalizedString("DeviceModelResources", "PA_UNIT_1363", "1463a1f8-edce-4ef7-8265-5567cfabfccf", "gal/min", "gal/min"));
+            listItems[73] = new EnumListItem(73, 1364U, new LocalizedString("DeviceModelResources", "PA_UNIT_1364", "ea020f6c-d563-4125-9a27-a21b11facb20", "gal/h", "gal/h"));
+            listItems[74] = new EnumListItem(74, 1365U, new LocalizedString("DeviceModelResources", "PA_UNIT_1365", "c2418ee9-78de-48b5-8f77-a6a6686e9dde", "gal/d", "gal/d"));
+            listItems[75] = new EnumListItem(75, 1366U, new LocalizedString("DeviceModelResources", "PA_UNIT_1366", "7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1", "Mgal/d", "Mgal/d"));
+            listItems[76] = new EnumListItem(76, 1397U, new LocalizedString("DeviceModelResources", "PA_UNIT_1397", "fd489fe3-9359-41d1-90d3-c6e1c978e816", "mol/m3", "mol/m3"));
+            listItems[77] = new EnumListItem(77, 1399U, new LocalizedString("DeviceModelResources", "PA_UNIT_1399", "7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd", "mol/l", "mol/l"));
+            listItems[78] = new EnumListItem(78, 1422U, new LocalizedString("DeviceModelResources", "PA_UNIT_1422", "45394fe2-ec66-46ed-876f-56c45e4273cd", "pH", "pH"));
+            listItems[79] = new EnumListItem(79, 1551U, new LocalizedString("DeviceModelResources", "PA_UNIT_1551", "5811aac9-2a91-4d64-95f2-edcbe23e833e", "S/cm", "S/cm"));
+            listItems[80] = new EnumListItem(80, 1552U, new LocalizedString("DeviceModelResources", "PA_UNIT_1552", "1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6", "µS/cm", "µS/cm"));
+            listItems[81] = new EnumListItem(81, 1553U, new LocalizedString("DeviceModelResources", "PA_UNIT_1553", "f2f3f0f3-3b44-4873-aadd-2826f3b48173", "mS/m", "mS/m"));
+            listItems[82] = new EnumListItem(82, 1554U, new LocalizedString("DeviceModelResources", "PA_UNIT_1554", "8c3999aa-5db2-4ebb-8064-da0a43e74173", "µS/m", "µS/m"));
+            listItems[83] = new EnumListItem(83, 1562U, new LocalizedString("DeviceModelResources", "PA_UNIT_1562", "a9a73480-eaaf-4765-914e-5a3b875c8bfb", "%Vol", "%Vol"));
+            // Unlike the other entries, 1995, 1997 and 1998 use descriptive words as their display
+            // text rather than a unit symbol. Any translation resource for these keys is the place
+            // to change that wording.
+            listItems[84] = new EnumListItem(84, 1995U, new LocalizedString("DeviceModelResources", "PA_UNIT_1995", "1cd6871d-1518-4f77-9ddb-4ba270d77b20", "Textual unit definition", "Textual unit definition"));
+            listItems[85] = new EnumListItem(85, 1997U, new LocalizedString("DeviceModelResources", "PA_UNIT_1997", "bf1183d6-a349-4e1d-b45c-3cbf846b0cf0", "None", "None"));
+            listItems[86] = new EnumListItem(86, 1998U, new LocalizedString("DeviceModelResources", "PA_UNIT_1998", "892b003c-08e1-4d0c-ae24-3266151d54e3", "Unknown (no value selected)", "Unknown (no value selected)"));
+            // From here to index 104 the codes come from the 34000 band. Positions keep counting
+            // on from 87 regardless of the jump in the code value.
+            listItems[87] = new EnumListItem(87, 34000U, new LocalizedString("DeviceModelResources", "PA_UNIT_34000", "41255483-bb6f-4824-8283-72575c8b842c", "K", "K"));
+            listItems[88] = new EnumListItem(88, 34001U, new LocalizedString("DeviceModelResources", "PA_UNIT_34001", "da7a304a-8a56-431d-9562-59d0aa1f24c2", "°C", "°C"));
+            listItems[89] = new EnumListItem(89, 34002U, new LocalizedString("DeviceModelResources", "PA_UNIT_34002", "61c73dd4-d571-4bcf-aefb-f1b7021ccdd0", "°F", "°F"));
+            listItems[90] = new EnumListItem(90, 34003U, new LocalizedString("DeviceModelResources", "PA_UNIT_34003", "815db442-9c66-4b4c-897f-9599267fc905", "%/K", "%/K"));
+            listItems[91] = new EnumListItem(91, 34004U, new LocalizedString("DeviceModelResources", "PA_UNIT_34004", "bd0b2d73-e7f5-40c4-a736-628e7e24ce7b", "1/K", "1/K"));
+            listItems[92] = new EnumListItem(92, 34005U, new LocalizedString("DeviceModelResources", "PA_UNIT_34005", "b1d41fae-c5cc-4f94-b75e-9a6e5f56b702", "1/m", "1/m"));
+            listItems[93] = new EnumListItem(93, 34006U, new LocalizedString("DeviceModelResources", "PA_UNIT_34006", "49a3ec5e-7836-4c57-bbe1-082c5d1bd472", "V/pH", "V/pH"));
+            listItems[94] = new EnumListItem(94, 34007U, new LocalizedString("DeviceModelResources", "PA_UNIT_34007", "23bdb8e2-bc12-4354-a062-f5d8ebed1f9c", "%/V", "%/V"));
+            listItems[95] = new EnumListItem(95, 34008U, new LocalizedString("DeviceModelResources", "PA_UNIT_34008", "a3713e29-3940-42dd-bde5-c78b34867af0", "V/%", "V/%"));
+            listItems[96] = new EnumListItem(96, 34009U, new LocalizedString("DeviceModelResources", "PA_UNIT_34009", "768e9ec8-7077-4641-ba68-cde3b88c56c6", "Pa/A", "Pa/A"));
+            listItems[97] = new EnumListItem(97, 34010U, new LocalizedString("DeviceModelResources", "PA_UNIT_34010", "7ffc1078-12e5-44b6-b075-98f63637cd2c", "A/Pa", "A/Pa"));
+            listItems[98] = new EnumListItem(98, 34011U, new LocalizedString("DeviceModelResources", "PA_UNIT_34011", "6597380f-4405-47d5-a4b0-07b0a644947b", "month", "month"));
+            listItems[99] = new EnumListItem(99, 34012U, new LocalizedString("DeviceModelResources", "PA_UNIT_34012", "49f3b7bd-017c-491a-9271-3818cf39be9d", "A/(kg/m3)", "A/(kg/m3)"));
+            listItems[100] = new EnumListItem(100, 34013U, new LocalizedString("DeviceModelResources", "PA_UNIT_34013", "755d808c-a52b-425f-9c4e-4de5f1894cd4", "FNU", "FNU"));
+            listItems[101] = new EnumListItem(101, 34014U, new LocalizedString("DeviceModelResources", "PA_UNIT_34014", "0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39", "rH", "rH"));
+            listItems[102] = new EnumListItem(102, 34015U, new LocalizedString("DeviceModelResources", "PA_UNIT_34015", "d724fd08-c61e-48a9-b157-96f8006ecb12", "g/kg", "g/kg"));
+            listItems[103] = new EnumListItem(103, 34016U, new LocalizedString("DeviceModelResources", "PA_UNIT_34016", "2cd4314a-cac2-491e-8bca-6d805ae7319a", "psu", "psu"));
+            listItems[104] = new EnumListItem(104, 34017U, new LocalizedString("DeviceModelResources", "PA_UNIT_34017", "45cce1d4-54fb-48c3-a8ed-5268753775aa", "kB", "kB"));
+            // From index 105 onward the codes drop back into the 1000 band: 1034, then 1011.
+            // Consumers therefore cannot find an entry by assuming positions follow code order.
+            // They have to match on the code itself.
+            listItems[105] = new EnumListItem(105, 1034U, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3"));
+            listItems[106] = new EnumListItem(106, 1011U, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km"));
+            listItems[107] = new EnumListItem(107, 1012U, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
+            // This entry's code is 1013, but it uses the resource key PA_UNIT_1012, the same
+            // identifier and the same text as index 107. A display lookup by key therefore returns
+            // the same text for both positions.
+            listItems[108] = new EnumListItem(108, 1013U, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
+            listItems[109] = new EnumListItem(109, 1018U, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft"));
+            listItems[110] = new EnumListItem(110, 1019U, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in"));
+            listItems[111] = new EnumListItem(111, 1020U, new LocalizedString("DeviceModelResources", "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887", "yd", "yd"));
+            listItems[112] = new EnumListItem(112, 1021U, new LocalizedString("DeviceModelResources", "PA_UNIT_1021", "354c14be-6c04-40ce-bf2d-40e720195351", "mile", "mile"));
+            // Code 1062 also appears at index 14, with the same key, identifier and text. The list
+            // holds two positions, 14 and 113, that carry this one code.
+            listItems[113] = new EnumListItem(113, 1062U, new LocalizedString("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s"));
+            listItems[114] = new EnumListItem(114, 1083U, new LocalizedString("DeviceModelResources", "PA_UNIT_1083", "98b43e7e-e3d7-44e9-b32b-3a824df0440b", "1/min", "1/min"));
+            listItems[115] = new EnumListItem(115, 1423U, new LocalizedString("DeviceModelResources", "PA_UNIT_1423", "4a28e030-e54a-4900-94a2-7ce811a080e8", "ppm", "ppm"));
+            listItems[116] = new EnumListItem(116, 1424U, new LocalizedString("DeviceModelResources", "PA_UNIT_1424", "e7913443-444c-413f-b6b1-56108147cd7f", "ppb", "ppb"));
+            listItems[117] = new EnumListItem(117, 1558U, new LocalizedString("DeviceModelResources", "PA_UNIT_1558", "3e3c4915-48d1-4d1f-b701-08d91f3ba4f8", "mg/l", "mg/l"));
+            listItems[118] = new EnumListItem(118, 1559U, new LocalizedString("DeviceModelResources", "PA_UNIT_1559", "d9da50cb-9cfd-4326-8527-d80303865052", "µg/l", "µg/l"));
+            listItems[119] = new EnumListItem(119, 1560U, new LocalizedString("DeviceModelResources", "PA_UNIT_1560", "f6408a13-fa05-4272-b399-1ba8a736e92b", "%SAT", "%SAT"));
+            // The text "ppm" also appears at index 115 with code 1423. Only the code, 34018 here,
+            // separates the two choices.
+            listItems[120] = new EnumListItem(120, 34018U, new LocalizedString("DeviceModelResources", "PA_UNIT_34018", "c0788f48-0807-4b5f-b4e3-7584ee68b1ea", "ppm", "ppm"));
+            // Wraps the filled array as the result. Every slot 0 to 120 has been assigned by this
+            // point, so the list holds 121 non-null items.
+            enumItemsList = new EnumItemsList(listItems);
+            return enumItemsList;
+        }
+    }
+}

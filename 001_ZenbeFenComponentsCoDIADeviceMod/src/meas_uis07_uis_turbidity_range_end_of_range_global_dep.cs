@@ -1,0 +1,48 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Framework.DataObjectsBuilder.Base.CodeGeneration;
+using CoDIA.Framework.DataObjectsBuilder.Base.CSharp.CodeGeneration;
+using CoDIA.Components.CoDIA.CoDIADataTypes;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.InformationManager;
+using CoDIA.Extension.DataObjects.GeneratedFromEddl.CoreModule.Types;
+using CoDIA.Extension.DataObjects.GeneratedFromEddl.Model.Types;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+   /// <summary>
+   /// Shows this float parameter only when both selectors match: the first must be 1 and the second
+   /// 13. Any other combination hides it and keeps it off printouts.
+   /// </summary>
+   public class meas_uis07_uis_turbidity_range_end_of_range_global_dep : AttributeDependency
+   {
+      public override void DoCalculate(CalcInfo calcInfo)
+      {
+        EDDFloatDataObject dataObject = DataObject as EDDFloatDataObject;
+        EDDEnumerated8DataObject arg0 = _arguments[0] as EDDEnumerated8DataObject;
+        calcInfo.CheckArgument(arg0);
+        EDDEnumerated8DataObject arg1 = _arguments[1] as EDDEnumerated8DataObject;
+        calcInfo.CheckArgument(arg1);
+
+        // Both conditions must hold. For example, the first at 1 with the second at 12 still hides
+        // the parameter.
+        if ( arg0.Value == 1 && arg1.Value == 13)
+        {
+          dataObject.IsVisible = true;
+          dataObject.IsPrintable = true;
+        }
+        else
+        {
+          dataObject.IsVisible = false;
+          dataObject.IsPrintable = false;
+        }
+
+        calcInfo.CheckAttribute(dataObject, "Validity");
+      }
+   }
+}

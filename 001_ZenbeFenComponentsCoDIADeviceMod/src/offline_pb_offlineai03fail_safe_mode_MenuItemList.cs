@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    /// <summary>
+    /// Provides the ai03 fail-safe menu items.
+    /// </summary>
+    internal class offline_pb_offlineai03fail_safe_mode_MenuItemList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            List<MenuListItem> list = new List<MenuListItem>();
+            // Uses pv_ftime for the time, as the other analog input fail-safe menus do.
+            list.Add(new ParameterMenuListItem("$.Parameters.ai03.ai03_pv_ftime"));
+            list.Add(new ParameterMenuListItem("$.Parameters.ai03.ai03_fsafe_type"));
+            list.Add(new ParameterMenuListItem("$.Parameters.ai03.ai03_fsafe_value"));
+
+            return list.ToArray();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    /// <summary>
+    /// Provides the ai03 output scale menu items.
+    /// </summary>
+    internal class offline_pb_offlineai03output_scale_MenuItemList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            List<MenuListItem> list = new List<MenuListItem>();
+            // Units index comes before the 0 and 100 percent values here, unlike the ai14 output
+            // scale menu.
+            list.Add(new ParameterMenuListItem("$.Parameters.ai03.ai03_out_scale_decimal_point"));
+            list.Add(new ParameterMenuListItem("$.Parameters.ai03.ai03_out_scale_units_index"));
+            list.Add(new ParameterMenuListItem("$.Parameters.ai03.ai03_out_scale_eu_at_0"));
+            list.Add(new ParameterMenuListItem("$.Parameters.ai03.ai03_out_scale_eu_at_100"));
+
+            return list.ToArray();
+        }
+    }
+}

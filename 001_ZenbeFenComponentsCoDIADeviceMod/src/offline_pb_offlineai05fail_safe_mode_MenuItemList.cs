@@ -1,0 +1,33 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypeSpecific.Limits;
+    using global::CoDIA.BasicDataTypes;
+
+    #region MenuItemList
+    /// <summary>
+    /// Lists the fail-safe parameters of the ai05 block: pv_ftime, type and value.
+    /// </summary>
+    internal class offline_pb_offlineai05fail_safe_mode_MenuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Provides a list of objects implementing <see cref="MenuListItem"/> to create
+        /// a Menu based on an existing class.
+        /// </summary>
+        /// <returns>List of <see cref="MenuListItem"/> attributes.</returns>
+        public MenuListItem[] GetList()
+        {
+            // Three slots, in menu display order. Resizing and adding entries have to happen
+            // together.
+            var retVal = new MenuListItem[3];
+            
+            //$.Parameters.ai05
+            retVal[0] = new ParameterMenuListItem("$.Parameters.ai05.ai05_pv_ftime");
+            retVal[1] = new ParameterMenuListItem("$.Parameters.ai05.ai05_fsafe_type");
+            retVal[2] = new ParameterMenuListItem("$.Parameters.ai05.ai05_fsafe_value");
+            return retVal;
+        }
+    }
+    #endregion MenuItemList
+}

@@ -1,0 +1,23 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ValueReferences;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+  /// <summary>
+  /// Offline fail-safe page; the first entry is the pv_ftime parameter, unlike the fsafe_time name
+  /// on the ao04 page.
+  /// </summary>
+  class offline_pb_offlineai12fail_safe_mode_MenuItemList : IEDDMenuItemsListProvider
+  {
+    #region IEDDMenuItemsListProvider Member
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[3] {
+new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.ai12.ai12_pv_ftime"),
+new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.ai12.ai12_fsafe_type"),
+new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.ai12.ai12_fsafe_value")
+};
+}
+#endregion
+}
+}

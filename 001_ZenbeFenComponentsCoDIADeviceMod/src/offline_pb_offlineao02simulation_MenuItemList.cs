@@ -1,0 +1,22 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ValueReferences;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+  /// <summary>
+  /// Offline simulation page listing enabled, status and value, in that order.
+  /// </summary>
+  class offline_pb_offlineao02simulation_MenuItemList : IEDDMenuItemsListProvider
+  {
+    #region IEDDMenuItemsListProvider Member
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[3] {
+new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.ao02.ao02_simulate_simulate_enabled"),
+new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.ao02.ao02_simulate_simulate_status"),
+new global::CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("$.Parameters.ao02.ao02_simulate_simulate_value")
+};
+}
+#endregion
+}
+}

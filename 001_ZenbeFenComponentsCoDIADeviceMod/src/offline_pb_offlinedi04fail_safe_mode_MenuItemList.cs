@@ -1,0 +1,19 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+	/// <summary>
+	/// Discrete input fail-safe page for di04, with two entries: the type and the discrete value.
+	/// </summary>
+	internal class offline_pb_offlinedi04fail_safe_mode_MenuItemList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			MenuListItem[] result = new MenuListItem[2];
+			result[0] = new ParameterMenuListItem("$.Parameters.di04.di04_fsafe_type");
+			result[1] = new ParameterMenuListItem("$.Parameters.di04.di04_fsafe_value_d");
+			return result;
+		}
+	}
+}

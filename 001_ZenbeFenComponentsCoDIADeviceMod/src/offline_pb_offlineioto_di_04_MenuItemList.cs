@@ -1,0 +1,27 @@
+using CoDIA.Extension.EDDDataTypes.Common.Attributes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.Common;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    /// <summary>
+    /// Offline menu for the discrete IO output mapped to di04; it shows only a description and no
+    /// unit parameter.
+    /// </summary>
+    class offline_pb_offlineioto_di_04_MenuItemList : IEDDMenuItemsListProvider
+    {
+
+        #region IEDDMenuItemsListProvider Members
+
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] item = new MenuListItem[1];
+            item[0] = new ParameterMenuListItem("$.Parameters.io.io_out_d_04_descr");
+            return item;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.ValueReferences;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+  /// <summary>
+  /// Offline menu page with no entries; GetList returns an empty array, never null, so callers can
+  /// iterate it without a check.
+  /// </summary>
+  class offline_pbb_offlinesensor_8pbb_offlineprocess_valuesmeas_sac08_MenuItemList : IEDDMenuItemsListProvider
+  {
+    #region IEDDMenuItemsListProvider Member
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+return new global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[0] {
+};
+}
+#endregion
+}
+}

@@ -1,0 +1,51 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.BasicDataTypes;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    #region the Dependency Class 
+
+    /// <summary>
+    /// Rule for this 8-bit unsigned parameter, driven by one enumerated input.
+    /// </summary>
+    public class sensor04_number_additional_diag_global_dep : AttributeDependency
+    {
+
+        #region Public Implementations
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // Types of the dependent or calculated data object
+            EDDU8DataObject _dependent = this.DataObject as EDDU8DataObject;
+
+            // Types of the independent data object
+
+            EDDEnumerated8DataObject _arg1 = _arguments[0] as EDDEnumerated8DataObject;
+            calcInfo.CheckArgument(_arg1);
+
+
+            #region <user modification allowed> Visibility | Printability | Validity
+
+// Any nonzero input shows the parameter; only 0 hides it.
+if (_arg1.Value > 0) {_dependent.IsVisible = true;_dependent.IsPrintable = true;}
+else {_dependent.IsVisible = false;_dependent.IsPrintable = false;}
+
+            // Make this available as a GUI item
+            calcInfo.CheckAttribute(_dependent, "Validity");
+
+
+
+            #endregion
+
+        }
+
+
+
+        #endregion
+
+    }
+    #endregion
+
+}

@@ -1,0 +1,19 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
+{
+	/// <summary>
+	/// Single-entry offline menu for one "meas_ise06" parameter.
+	/// </summary>
+	internal class offline_pb_offlinemeas_ise06ise_4_MenuItemList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+    {
+      // Length one must match the single assignment below.
+      MenuListItem[] Items = new MenuListItem[1];
+			Items[0] = new ParameterMenuListItem("$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_3");
+			return Items;
+		}
+  }
+}

@@ -1,0 +1,24 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
+{
+	/// <summary>
+	/// Last-diagnosis page for sensor01, with the same five fields as the sensor07 page.
+	/// </summary>
+	internal class offline_pb_offlinesensor01past_message_MenuItemList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// Five slots, 00 to 04, one for each last_diag field.
+			var items = new MenuListItem[5];
+			items[00] = new ParameterMenuListItem("$.Parameters.sensor01.sensor01_last_diag_sourcetype");
+			items[01] = new ParameterMenuListItem("$.Parameters.sensor01.sensor01_last_diag_modul");
+			items[02] = new ParameterMenuListItem("$.Parameters.sensor01.sensor01_last_diag_port");
+			items[03] = new ParameterMenuListItem("$.Parameters.sensor01.sensor01_last_diag_ne107_status");
+			items[04] = new ParameterMenuListItem("$.Parameters.sensor01.sensor01_last_diag_code");
+			return items;
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
+{
+	/// <summary>
+	/// Menu page for digital input block di07, with the same 22-entry layout as di04 and only the
+	/// di07 prefix changed.
+	/// </summary>
+	internal class offline_pbb_offlinefunction_blockspbb_offlinedi_07di07_MenuItemList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// The array size must equal the number of slots filled below; a mismatch either throws
+			// or leaves null entries at the end.
+			var items = new MenuListItem[22];
+			items[00] = new ParameterMenuListItem("$.Parameters.di07.di07_st_rev");
+			items[01] = new ParameterMenuListItem("$.Parameters.di07.di07_tag_desc");
+			items[02] = new ParameterMenuListItem("$.Parameters.di07.di07_strategy");
+			items[03] = new ParameterMenuListItem("$.Parameters.di07.di07_alert_key");
+			items[04] = new ParameterMenuListItem("$.Parameters.di07.di07_target_mode");
+			items[05] = new ParameterMenuListItem("$.Parameters.di07.di07_mode_blk_actual");
+			items[06] = new ParameterMenuListItem("$.Parameters.di07.di07_alarm_sum_current");
+			items[07] = new ParameterMenuListItem("$.Parameters.di07.di07_alarm_sum_disabled");
+			items[08] = new ParameterMenuListItem("$.Parameters.di07.di07_alarm_sum_unacknowledged");
+			items[09] = new ParameterMenuListItem("$.Parameters.di07.di07_alarm_sum_unreported");
+			items[10] = new ParameterMenuListItem("$.Parameters.di07.di07_batch_batch_id");
+			items[11] = new ParameterMenuListItem("$.Parameters.di07.di07_batch_operation");
+			items[12] = new ParameterMenuListItem("$.Parameters.di07.di07_batch_phase");
+			items[13] = new ParameterMenuListItem("$.Parameters.di07.di07_batch_rup");
+			items[14] = new ParameterMenuListItem("$.Parameters.di07.di07_out_d_status");
+			items[15] = new ParameterMenuListItem("$.Parameters.di07.di07_out_d_value");
+			items[16] = new ParameterMenuListItem("$.Parameters.di07.di07_invert");
+			items[17] = new ParameterMenuListItem("$.Parameters.di07.di07_fsafe_type");
+			items[18] = new ParameterMenuListItem("$.Parameters.di07.di07_fsafe_value_d");
+			items[19] = new ParameterMenuListItem("$.Parameters.di07.di07_simulate_d_simulate_enabled");
+			items[20] = new ParameterMenuListItem("$.Parameters.di07.di07_simulate_d_simulate_status");
+			items[21] = new ParameterMenuListItem("$.Parameters.di07.di07_simulate_d_simulate_value");
+			return items;
+		}
+	}
+}

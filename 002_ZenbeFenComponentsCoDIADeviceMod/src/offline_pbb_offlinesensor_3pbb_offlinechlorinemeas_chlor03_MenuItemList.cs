@@ -1,0 +1,20 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
+{
+	/// <summary>
+	/// Offline menu with slope and zero point under "meas_chlor03".
+	/// </summary>
+	internal class offline_pbb_offlinesensor_3pbb_offlinechlorinemeas_chlor03_MenuItemList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+    {
+      // Length two must match the assignments below, or a null slot is returned.
+      MenuListItem[] Items = new MenuListItem[2];
+			Items[0] = new ParameterMenuListItem("$.Parameters.meas_chlor03.meas_chlor03_chlor_slope");
+			Items[1] = new ParameterMenuListItem("$.Parameters.meas_chlor03.meas_chlor03_chlor_zero_point");
+			return Items;
+		}
+  }
+}

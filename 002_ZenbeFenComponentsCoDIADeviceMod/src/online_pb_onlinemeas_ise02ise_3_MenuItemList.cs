@@ -1,0 +1,30 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
+{ 
+	/// <summary>
+	/// Opens with the mode of electrode 2, then shows slope, zero point and type of electrode 3.
+	/// </summary>
+	internal class online_pb_onlinemeas_ise02ise_3_MenuItemList : IEDDMenuItemsListProvider
+	{ 
+		public MenuListItem[] GetList()
+		{ 
+			MenuListItem[] menuList = new MenuListItem[4];
+
+			/* ParameterMenuItem(identifier): */
+			menuList[0] = new ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_meas_mode_electrode_2");
+
+			/* ParameterMenuItem(identifier): */
+			menuList[1] = new ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_slope_3");
+
+			/* ParameterMenuItem(identifier): */
+			menuList[2] = new ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_zeropoint_3");
+
+			/* ParameterMenuItem(identifier): */
+			menuList[3] = new ParameterMenuListItem("$.Parameters.meas_ise02.meas_ise02_ise_meas_type_electrode_3");
+
+			return menuList;
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
+    /// <summary>
+    /// Supplies the online menu for binary output module 04, holding its binary value and its PFM
+    /// value, each as a status entry followed by a value entry.
+    /// </summary>
+    class online_pbb_obserbinary_outputpbb_obserchannel_4outputbinarymodule04_MenuItemList : IEDDMenuItemsListProvider {
+        public MenuListItem[] GetList() {
+            // Four slots hold two status and value pairs; the size must track the number of
+            // entries set below.
+            var menuitemlist = new MenuListItem[4];
+            menuitemlist[0] = new ParameterMenuListItem(0, MenuListItemAttribute.IsValid|MenuListItemAttribute.IsVisible|MenuListItemAttribute.IsEditAllowedAsText, "$.Parameters.outputbinarymodule04.outputbinarymodule04_binary_value_status");
+            menuitemlist[1] = new ParameterMenuListItem(1, MenuListItemAttribute.IsValid|MenuListItemAttribute.IsVisible|MenuListItemAttribute.IsEditAllowedAsText, "$.Parameters.outputbinarymodule04.outputbinarymodule04_binary_value_value");
+            // The PFM pair starts at index 2, and each first argument matches its array index.
+            menuitemlist[2] = new ParameterMenuListItem(2, MenuListItemAttribute.IsValid|MenuListItemAttribute.IsVisible|MenuListItemAttribute.IsEditAllowedAsText, "$.Parameters.outputbinarymodule04.outputbinarymodule04_pv_pfm_measurement_status");
+            menuitemlist[3] = new ParameterMenuListItem(3, MenuListItemAttribute.IsValid|MenuListItemAttribute.IsVisible|MenuListItemAttribute.IsEditAllowedAsText, "$.Parameters.outputbinarymodule04.outputbinarymodule04_pv_pfm_pv");
+            return menuitemlist;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.DataTypes.Interfaces;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Model;
+using CoDIA.Infrastructure;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
+{
+    /// <summary>
+    /// Online provider for the chlorine block under sensor_2.
+    /// </summary>
+    internal class online_pbb_onlinesensor_2pbb_onlinechlorinemeas_chlor02_MenuItemList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            // Only the chlorine slope and zero point appear here.
+            return new MenuListItem[]  { new ParameterMenuListItem("$.Parameters.meas_chlor02.meas_chlor02_chlor_slope"), new ParameterMenuListItem("$.Parameters.meas_chlor02.meas_chlor02_chlor_zero_point") };          
+        }   
+    }
+}

@@ -1,0 +1,21 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
+{ 
+	/// <summary>
+	/// One-entry menu with only the data-set switch of meas_turbidity02.
+	/// </summary>
+	internal class online_pbb_onlinesensor_2pbb_onlineturbiditymeas_turbidity02_MenuItemList : IEDDMenuItemsListProvider
+	{ 
+		public MenuListItem[] GetList()
+		{ 
+			MenuListItem[] menuList = new MenuListItem[1];
+
+			/* ParameterMenuItem(identifier): */
+			menuList[0] = new ParameterMenuListItem("$.Parameters.meas_turbidity02.meas_turbidity02_turbidity_switchdataset");
+
+			return menuList;
+		}
+	}
+}

@@ -1,0 +1,66 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.EDDDataObjects.EDD;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.BufferObjects;
+using CoDIA.Extension.Frameworks.DataObjects.ProbeLib;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+    /// <summary>
+    /// Decides whether AIPA_LoLoLim_6 may be written; it needs an online parameter and WriteMode
+    /// with bits 256, 512 and 1024 all clear.
+    /// </summary>
+    public class AIPA_LoLoLim_6_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            #region Initialization
+            EDDFloatDataObject pAIPA_LoLoLim_6 = (DataObject as EDDFloatDataObject);
+            EDDBitEnumerated16DataObject pWriteMode = (_arguments[0] as EDDBitEnumerated16DataObject);
+            // Offline always means not writable, and the online test inside the flag branch keeps
+            // it that way.
+            if (!calcInfo.IsParameterOnline(pAIPA_LoLoLim_6))
+            {
+                pAIPA_LoLoLim_6.IsDeviceWritable = false;
+            }
+
+            #endregion
+
+            #region Checks general
+            Log.Debug(this, "Parameter: AIPA_LoLoLim_6 start WriteProtection Dependency");
+            calcInfo.CheckArgument(pWriteMode);
+
+            #endregion
+
+            #region Checks for specific values
+            // UINT16 WriteMode == 256 (writeAccess:Flash)
+            // UINT16 WriteMode == 1024 (writeAccess:PreOp)
+            // UINT16 WriteMode == 512 (writeAccess:Restart) 
+            if (((pWriteMode.Value & 256) != 256) && ((pWriteMode.Value & 1024) != 1024) && ((pWriteMode.Value & 512) != 512))
+            {
+                if (!calcInfo.IsParameterOnline(pAIPA_LoLoLim_6))
+                {
+                    pAIPA_LoLoLim_6.IsDeviceWritable = false;
+                }
+                else
+                {
+                    pAIPA_LoLoLim_6.IsDeviceWritable = true;
+                }
+            }
+            else
+            {
+                pAIPA_LoLoLim_6.IsDeviceWritable = false;
+            }
+            #endregion
+
+            #region generic
+            // The "Handling" attribute is checked only after the writable flag is settled.
+            calcInfo.CheckAttribute(pAIPA_LoLoLim_6, "Handling");
+            #endregion
+
+        }
+
+    }
+}

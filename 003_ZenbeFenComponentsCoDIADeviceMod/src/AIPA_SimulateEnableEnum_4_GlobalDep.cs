@@ -1,0 +1,41 @@
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+	/// <summary>
+	/// Unlike the other simulation settings, this enumeration ignores the online state. Only the
+	/// write-protection bits decide its writability.
+	/// </summary>
+	public class AIPA_SimulateEnableEnum_4_GlobalDep : AttributeDependency
+	{
+
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			EDDEnumerated8DataObject eDDEnumerated8DataObject = DataObject as EDDEnumerated8DataObject;
+			EDDBitEnumerated16DataObject writeProtectionState = _arguments[0] as EDDBitEnumerated16DataObject;
+
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AIPA_SimulateEnableEnum_4 start WriteProtection Dependency" );
+
+			calcInfo.CheckArgument(writeProtectionState);
+
+			// Any one of bits 256, 512 or 1024 makes it read-only. For example, 0x0500 gives
+			// read-only, while 0x00F0 gives writable.
+			if (((writeProtectionState.Value & 256)  != 256) &&
+			    ((writeProtectionState.Value & 1024) != 1024) &&
+			    ((writeProtectionState.Value & 512)  != 512))
+			{
+				eDDEnumerated8DataObject.IsDeviceWritable = true;
+			}
+			else
+			{
+				eDDEnumerated8DataObject.IsDeviceWritable = false;
+			}
+
+			// Runs after writability is assigned, so the Handling check sees the new state.
+			calcInfo.CheckAttribute(eDDEnumerated8DataObject, "Handling");
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+	/// <summary>
+	/// Makes the target mode writable only while none of the write-protection bits in the first
+	/// argument is set.
+	/// </summary>
+	public class AIPA_TargetMode_5_GlobalDep : AttributeDependency
+	{
+
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		{
+			EDDEnumerated8DataObject eDDEnumerated8DataObject = DataObject as EDDEnumerated8DataObject;
+			EDDBitEnumerated16DataObject writeProtectionState = _arguments[0] as EDDBitEnumerated16DataObject;
+
+			global::CoDIA.Infrastructure.Logging.Log.Debug(this, "Parameter: AIPA_TargetMode_5 start WriteProtection Dependency" );
+
+			calcInfo.CheckArgument(writeProtectionState);
+
+			// Any one of bits 256, 512 or 1024 makes it read-only. For example, 0x0700 gives
+			// read-only, while 0x1000 gives writable because that bit is not tested.
+			if (((writeProtectionState.Value & 256)  != 256) &&
+			    ((writeProtectionState.Value & 1024) != 1024) &&
+			    ((writeProtectionState.Value & 512)  != 512))
+			{
+				eDDEnumerated8DataObject.IsDeviceWritable = true;
+			}
+			else
+			{
+				eDDEnumerated8DataObject.IsDeviceWritable = false;
+			}
+
+			// Runs after writability is assigned, so the Handling check sees the new state.
+			calcInfo.CheckAttribute(eDDEnumerated8DataObject, "Handling");
+		}
+	}
+}

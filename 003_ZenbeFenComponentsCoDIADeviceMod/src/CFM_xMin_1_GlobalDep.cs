@@ -1,0 +1,48 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.HelperClasses;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services;
+
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+    /// <summary>
+    /// Read-only when offline or locked by access bit 256, 512 or 1024.
+    /// </summary>
+    public class CFM_xMin_1_GlobalDep : AttributeDependency
+    {
+        #region Methods
+
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            EDDBitEnumerated16DataObject argXAttribHandlingHandlingAttributeDependency = this._arguments[0] as EDDBitEnumerated16DataObject;
+            if (!(calcInfo.IsParameterOnline(dataObject)))
+            dataObject.IsDeviceWritable = false;
+            Log.Debug(this, "Parameter: CFM_xMin_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(argXAttribHandlingHandlingAttributeDependency);
+            // For example handling 0x0500 sets bits 256 and 1024 and locks the parameter.
+            if (((argXAttribHandlingHandlingAttributeDependency.Value & 256) != 256) && ((argXAttribHandlingHandlingAttributeDependency.Value & 1024) != 1024) && ((argXAttribHandlingHandlingAttributeDependency.Value & 512) != 512))
+            {
+            	// Online is checked again because this branch overrides the earlier assignment.
+            	if (!(calcInfo.IsParameterOnline(dataObject)))
+	            dataObject.IsDeviceWritable = false;
+	            else
+	            dataObject.IsDeviceWritable = true;
+            }
+            else
+            {
+					dataObject.IsDeviceWritable = false;
+            }            
+            // Reports Handling after the update.
+            calcInfo.CheckAttribute(dataObject, "Handling");
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,34 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+ 
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+    /// <summary>
+    /// Sets whether DOPA_SimulateValueDigital_2 may be written, using only the write-protection
+    /// word and not the online state.
+    /// </summary>
+    public class DOPA_SimulateValueDigital_2_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDU8DataObject obj = DataObject as EDDU8DataObject;
+            Log.Debug(this, "Parameter: DOPA_SimulateValueDigital_2 start WriteProtection Dependency");
+            EDDBitEnumerated16DataObject objWriteProtection = _arguments[0] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(objWriteProtection);
+            // Any of bits 0x100, 0x200 or 0x400 makes the parameter read-only. For example 0x0200
+            // gives false and 0x0010 gives true.
+            if (((objWriteProtection.Value & 0x100) != 0x100) && ((objWriteProtection.Value & 0x400) != 0x400) && ((objWriteProtection.Value & 0x200) != 0x200)) //Writeable different then USER EXTERN
+            {
+                obj.IsDeviceWritable = true;
+            }
+            else
+            {
+                obj.IsDeviceWritable = false;
+            }
+            // Handling is checked after IsDeviceWritable has been assigned on both branches.
+            calcInfo.CheckAttribute(obj, "Handling");
+            }
+        }
+    }

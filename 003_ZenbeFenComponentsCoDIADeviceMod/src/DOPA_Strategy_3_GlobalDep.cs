@@ -1,0 +1,34 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+ 
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+    /// <summary>
+    /// Sets whether DOPA_Strategy_3 may be written, using only the write-protection word and not
+    /// the online state.
+    /// </summary>
+    public class DOPA_Strategy_3_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDU16DataObject obj = DataObject as EDDU16DataObject;
+            Log.Debug(this, "Parameter: DOPA_Strategy_3 start WriteProtection Dependency");
+            EDDBitEnumerated16DataObject objWriteProtection = _arguments[0] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArgument(objWriteProtection);
+            // Writable only when bits 0x100, 0x200 and 0x400 are all clear. For example 0x0600
+            // gives false.
+            if (((objWriteProtection.Value & 0x100) != 0x100) && ((objWriteProtection.Value & 0x400) != 0x400) && ((objWriteProtection.Value & 0x200) != 0x200)) //Writeable different then USER EXTERN
+            {
+                obj.IsDeviceWritable = true;
+            }
+            else
+            {
+                obj.IsDeviceWritable = false;
+            }
+            // Handling is checked after the writable flag is updated.
+            calcInfo.CheckAttribute(obj, "Handling");
+            }
+        }
+    }

@@ -1,0 +1,42 @@
+ using CoDIA.Infrastructure;
+ using CoDIA.Services;
+ using CoDIA.BasicDataTypes;
+ using CoDIA.Extension.FieldDeviceAccessAPI;
+ using CoDIA.Extension.Frameworks.DataObjects;
+ using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+ using CoDIA.Extension.EDDDataTypes;
+ using CoDIA.Extension.EDDDataTypes.ButtonHandler;
+ using CoDIA.Extension.EDDDataTypes.ListItem;
+ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+ using CoDIA.Extension.DataTypes;
+ 
+ 
+ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B 
+ {
+ 
+ 	/// <summary>
+ 	/// Holds a single link to the main electronics temperature page. The method returns a
+ 	/// one-element array, never an empty one.
+ 	/// </summary>
+ 	internal class Offline_MainElectronicTemperature_1377815273_882679735_1_MenuItemsList : IEDDMenuItemsListProvider
+        {
+        #region Public members
+ 
+            public MenuListItem[] GetList()
+            {
+                // Size 1 matches the single assignment below. A larger size would return null
+                // entries.
+                var result = new MenuListItem[1];
+ 
+         
+               result[0] = new MenuMenuListItem("Offline_MainElectronicTempPage_19910118_1377815273_1");
+ 
+ 
+                
+                return result;
+             }
+ 
+         #endregion
+       }
+ }

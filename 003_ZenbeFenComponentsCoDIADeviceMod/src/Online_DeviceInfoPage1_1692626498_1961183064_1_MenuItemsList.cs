@@ -1,0 +1,61 @@
+using System;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ResponseCodes;
+using CoDIA.Extension.EDDDataTypes.ActionRecovery;
+using CoDIA.Extension.EDDDataTypes.Condition;
+using CoDIA.Extension.EDDDataTypes.Diagnostic;
+using CoDIA.Extension.EDDDataTypes.Method;
+using CoDIA.Extension.EDDDataTypes.MethodLogic;
+using CoDIA.Extension.EDDDataTypes.UILogic;
+using CoDIA.Extension.EDDDataTypes.UserAuthorization;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Parameter;
+using CoDIA.Extension.EDDDataTypes.VariableLogic;
+using CoDIA.Extension.EDDDataTypes.WebUI;
+using CoDIA.Extension.Frameworks.VariableDataConnector;
+using CoDIA.Extension.Frameworks.VariableDataConnector.VariableContainers;
+using CoDIA.Extension.Frameworks.VariableDataConnector.BaseVariableTypes;
+using CoDIA.Infrastructure.Communication;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Security;
+using CoDIA.Services;
+using CoDIA.Services.SpecialFunctions;
+using CoDIA.Services.EDD;
+using CoDIA.Services.EDD.EDDModel;
+using CoDIA.Services.Entities;
+using CoDIA.Services.Entities.Identification;
+using CoDIA.Services.Frameworks;
+using CoDIA.Services.Frameworks.VariableDataConnector;
+using CoDIA.Services.Parameter;
+using CoDIA.Services.UI;
+using CoDIA.Services.UI.UIModelClasses;
+using CoDIA.Services.VariableLogic;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+	/// <summary>
+	/// Lists the device information parameters shown on the first info page.
+	/// </summary>
+	internal class Online_DeviceInfoPage1_1692626498_1961183064_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// The ten entries fill indices 0 to 9. Adding one means raising the array size as
+			// well.
+			MenuListItem[] list = new MenuListItem[10];
+			list[0] = new ParameterMenuListItem(new String[]{"STD_ENPDeviceTag_1"});
+			list[1] = new ParameterMenuListItem(new String[]{"STD_ENPDeviceSerialNumber_1"});
+			list[2] = new ParameterMenuListItem(new String[]{"STD_ENPDeviceFirmwareRevision_1"});
+			list[3] = new ParameterMenuListItem(new String[]{"STD_ENPDeviceName_1"});
+			list[4] = new ParameterMenuListItem(new String[]{"STD_ENPDeviceOrderIdent_1"});
+			list[5] = new ParameterMenuListItem(new String[]{"STD_ENPDeviceOrderCodeAPS1_1"});
+			list[6] = new ParameterMenuListItem(new String[]{"STD_ENPDeviceOrderCodeAPS2_1"});
+			list[7] = new ParameterMenuListItem(new String[]{"STD_ENPDeviceOrderCodeAPS3_1"});
+			list[8] = new ParameterMenuListItem(new String[]{"STD_ENPVersion_1"});
+			list[9] = new ParameterMenuListItem(new String[]{"STD_GeniXMLBuildNumber_1"});
+			return list;
+		}
+	}
+}

@@ -1,0 +1,56 @@
+using System;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ResponseCodes;
+using CoDIA.Extension.EDDDataTypes.ActionRecovery;
+using CoDIA.Extension.EDDDataTypes.Condition;
+using CoDIA.Extension.EDDDataTypes.Diagnostic;
+using CoDIA.Extension.EDDDataTypes.Method;
+using CoDIA.Extension.EDDDataTypes.MethodLogic;
+using CoDIA.Extension.EDDDataTypes.UILogic;
+using CoDIA.Extension.EDDDataTypes.UserAuthorization;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Parameter;
+using CoDIA.Extension.EDDDataTypes.VariableLogic;
+using CoDIA.Extension.EDDDataTypes.WebUI;
+using CoDIA.Extension.Frameworks.VariableDataConnector;
+using CoDIA.Extension.Frameworks.VariableDataConnector.VariableContainers;
+using CoDIA.Extension.Frameworks.VariableDataConnector.BaseVariableTypes;
+using CoDIA.Infrastructure.Communication;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Security;
+using CoDIA.Services;
+using CoDIA.Services.SpecialFunctions;
+using CoDIA.Services.EDD;
+using CoDIA.Services.EDD.EDDModel;
+using CoDIA.Services.Entities;
+using CoDIA.Services.Entities.Identification;
+using CoDIA.Services.Frameworks;
+using CoDIA.Services.Frameworks.VariableDataConnector;
+using CoDIA.Services.Parameter;
+using CoDIA.Services.UI;
+using CoDIA.Services.UI.UIModelClasses;
+using CoDIA.Services.VariableLogic;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+	/// <summary>
+	/// Lists the items of the process values page.
+	/// </summary>
+	internal class Online_ProcessValuesPage_1752801226_1135896965_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// The six measured values are shown in this order.
+			MenuListItem[] list = new MenuListItem[6];
+			list[0] = new ParameterMenuListItem(new String[]{"FLOW_MassFlow_1"});
+			list[1] = new ParameterMenuListItem(new String[]{"FLOW_VolumeFlow_1"});
+			list[2] = new ParameterMenuListItem(new String[]{"FLOW_CorrVolumeFlow_1"});
+			list[3] = new ParameterMenuListItem(new String[]{"FLOW_Density_1"});
+			list[4] = new ParameterMenuListItem(new String[]{"FLOW_RefDensity_1"});
+			list[5] = new ParameterMenuListItem(new String[]{"FLOW_Temperature_1"});
+			return list;
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.ResponseCodes;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+     /// <summary>
+    /// Global Dependency for sub item visibility of the menu Menu Items for menu "System".
+    /// has a local DD name of Online_System_1354255253_2144664700_1
+    /// It appears in the local DD at file location ../Online/Menu Items/System/Menu Items
+    /// Local extended name is Online_System_1354255253_2144664700_1_MenuItemsList
+    /// Global extended name is M_I_L_I_1_Online_System_1354255253_2144664700_1_MenuItemsList
+    ///  This is a global expression
+    ///   Global name M_I_L_I_1_Online_System_1354255253_2144664700_1_MenuItemsList
+    /// </summary>
+    public class Online_System_1354255253_2144664700_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        #region Public functions
+		/// <summary>
+		/// The DoCalculate() method gets the values passed to it by the binding mechanism and then applies them to the dependency equation in order
+		///  to compute the value of the dependent variable.
+		/// </summary>
+		/// <param name="calcInfo">  CalcInfo is an internal object used by the binding mechanism.</param>
+        public override void DoCalculate(CalcInfo calcInfo)
+		{
+			// The menu whose item list this dependency edits is taken from the bound data object.
+			EDDMenuDataObject widget = this.DataObject as EDDMenuDataObject;
+
+            // Only the value 1 counts as a display being present; any other value hides the item.
+            EDDU8DataObject IsDisplayAvailable = _arguments[0] as EDDU8DataObject;
+            calcInfo.CheckArgument(IsDisplayAvailable);
+            {
+//<ItemChanges>
+//<ItemValidity>
+{var to = 2;Log.Debug(this, "Dependency:IsDisplayAvailable started to change menu item visibility from Online_System_1354255253_2144664700_1");
+ // Only item 2 of this menu depends on the display; the other items keep whatever state they had.
+ if (IsDisplayAvailable.Value == 1)
+  {
+   widget.SetItemValidity(to, true);
+  }else
+  {
+   widget.SetItemValidity(to, false);
+  }}
+//</ItemValidity>
+//<ItemPrintability>
+{var to = 2;
+ // Printability mirrors validity so the printout matches the screen.
+ if (IsDisplayAvailable.Value == 1)
+  {
+   widget.SetItemPrintability(to, true);
+  }else
+  {
+   widget.SetItemPrintability(to, false);
+  }}
+//</ItemPrintability>
+//</ItemChanges>
+
+            }
+            // Reported after the item change so the framework sees the new MenuItems state.
+            calcInfo.CheckAttribute(widget, "MenuItems");
+            Log.Debug(this, "Menu Item Visibility Dependencies of menu System");
+        }
+        #endregion Public functions
+    }
+}

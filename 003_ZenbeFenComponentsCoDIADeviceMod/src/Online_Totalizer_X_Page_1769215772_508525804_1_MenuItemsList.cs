@@ -1,0 +1,59 @@
+using System;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ResponseCodes;
+using CoDIA.Extension.EDDDataTypes.ActionRecovery;
+using CoDIA.Extension.EDDDataTypes.Condition;
+using CoDIA.Extension.EDDDataTypes.Diagnostic;
+using CoDIA.Extension.EDDDataTypes.Method;
+using CoDIA.Extension.EDDDataTypes.MethodLogic;
+using CoDIA.Extension.EDDDataTypes.UILogic;
+using CoDIA.Extension.EDDDataTypes.UserAuthorization;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Parameter;
+using CoDIA.Extension.EDDDataTypes.VariableLogic;
+using CoDIA.Extension.EDDDataTypes.WebUI;
+using CoDIA.Extension.Frameworks.VariableDataConnector;
+using CoDIA.Extension.Frameworks.VariableDataConnector.VariableContainers;
+using CoDIA.Extension.Frameworks.VariableDataConnector.BaseVariableTypes;
+using CoDIA.Infrastructure.Communication;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Security;
+using CoDIA.Services;
+using CoDIA.Services.SpecialFunctions;
+using CoDIA.Services.EDD;
+using CoDIA.Services.EDD.EDDModel;
+using CoDIA.Services.Entities;
+using CoDIA.Services.Entities.Identification;
+using CoDIA.Services.Frameworks;
+using CoDIA.Services.Frameworks.VariableDataConnector;
+using CoDIA.Services.Parameter;
+using CoDIA.Services.UI;
+using CoDIA.Services.UI.UIModelClasses;
+using CoDIA.Services.VariableLogic;
+
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+	/// <summary>
+	/// Lists the items of the page for totalizer 1. Every parameter name ends in the suffix _1,
+	/// which picks that instance.
+	/// </summary>
+	internal class Online_Totalizer_X_Page_1769215772_508525804_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		public MenuListItem[] GetList()
+		{
+			// Array size and indices must stay in step. A larger size leaves null slots, and an
+			// index past the end throws at run time.
+			MenuListItem[] list = new MenuListItem[4];
+			// The channel is the only entry built with an explicit attribute, ReadOnly, so it
+			// shows on this page but cannot be edited from it. The other entries use the plain
+			// constructor.
+			list[0] = new ParameterMenuListItem((UInt32)0, MenuListItemAttribute.ReadOnly, "TOT_Channel_1");
+			list[1] = new ParameterMenuListItem(new String[]{"TOT_OutValue_1"});
+			list[2] = new ParameterMenuListItem(new String[]{"TOT_OutStatusEnumGoUnBa_1"});
+			list[3] = new ParameterMenuListItem(new String[]{"TOT_OutStatus_1"});
+			return list;
+		}
+	}
+}

@@ -1,0 +1,77 @@
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+using System;
+using CoDIA.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
+{
+    /// <summary>
+    /// Rule for the TOT_HiLim_1 float: takes its unit from argument 5, sets a near full float
+    /// range, and applies the shared lock-bit write protection.
+    /// </summary>
+    public class TOT_HiLim_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+             EDDFloatDataObject utemperature = DataObject as EDDFloatDataObject;
+            EDDBitEnumerated16DataObject sTmp_Ret_16_S0 = _arguments[0] as EDDBitEnumerated16DataObject;
+             DeviceRevisionDataObject sTmp_Ret_0_S1 = _arguments[1] as DeviceRevisionDataObject;
+             DeviceRevisionDataObject sTmp_Ret_0_S2 = _arguments[2] as DeviceRevisionDataObject;
+             DeviceRevisionDataObject sTmp_Ret_0_S3 = _arguments[3] as DeviceRevisionDataObject;
+             DeviceRevisionDataObject sTmp_Ret_0_S4 = _arguments[4] as DeviceRevisionDataObject;
+            EDDEnumerated16DataObject swuuc = _arguments[5] as EDDEnumerated16DataObject;
+
+            {
+                // Offline parameters are made read-only first.
+                if (!calcInfo.IsParameterOnline(utemperature))
+                    utemperature.IsDeviceWritable = false;
+               	                                   
+                Log.Debug( this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+                calcInfo.CheckArgument(swuuc);
+                // The description of the selected entry in argument 5 becomes this limit's unit.
+                EnumListItem unit = swuuc.GetCurrentItem();
+                if (unit != null)
+                {
+
+                    utemperature.Unit = unit.Description;
+
+                }
+                else
+                {
+                    // With no selected entry, the unit stays as it was; range and write protection
+                    // still run.
+                    Log.Error(this, "Current item is null! DataObject: " + swuuc.Tag);
+                }
+                // Plus and minus 3.4e+38 lies just within the float maximum of about 3.4028e+38,
+                // so the range is effectively open.
+                utemperature.Min = -3.4e+38f;
+                utemperature.Max = 3.4e+38f;
+                // The attributes changed above are each reported.
+                calcInfo.CheckAttribute(utemperature , "Unit");
+                calcInfo.CheckAttribute(utemperature , "Range");
+                calcInfo.CheckAttribute(utemperature , "Default");
+                                                   
+                Log.Debug( this, "Parameter: TOT_HiLim_1 start WriteProtection Dependency");
+                calcInfo.CheckArgument(sTmp_Ret_16_S0);
+                // Any of bits 256, 512 or 1024 set keeps the limit read-only; otherwise it is
+                // writable only when online.
+                if (((sTmp_Ret_16_S0.Value & 256) != 256) && ((sTmp_Ret_16_S0.Value & 1024) != 1024) && ((sTmp_Ret_16_S0.Value & 512) != 512))
+                {
+                    if (!calcInfo.IsParameterOnline(utemperature))
+                        utemperature.IsDeviceWritable = false;
+                    else
+                    	{utemperature.IsDeviceWritable = true;}
+                }
+                else
+                    utemperature.IsDeviceWritable = false;
+                // Reports the Handling change so the new write access is applied.
+                calcInfo.CheckAttribute(utemperature, "Handling");
+            }
+
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menu;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.DataTypes;
+using CoDIA.Extension.EDDDataTypes.Attributes;
+using CoDIA.Extension.EDDDataTypes.Types;
+using CoDIA.Extension.EDDDataTypes.ValueObjects;
+using CoDIA.Extension.EDDDataTypes.Constants;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.Exceptions;
+using CoDIA.BasicDataTypes.Unit;
+using CoDIA.Infrastructure.Library.Math.DataTypes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
+{
+	/// <summary>
+	/// Second display page, reached from the display expert menu, which lists it after the first
+	/// display page.
+	/// </summary>
+	internal class Online_DisplayPage2_1589451461_1611940557_1_MenuItemsList : IEDDMenuItemsListProvider
+	{
+		#region IEDDMenuItemsListProvider Members
+
+		public MenuListItem[] GetList()
+		{
+			// Eight entries; the shorter display list elsewhere holds six of the same parameters,
+			// leaving out contrast and user level.
+			MenuListItem[] items = new MenuListItem[8];
+			items[0] = new ParameterMenuListItem("DISP_AlternatingTime_1");
+			items[1] = new ParameterMenuListItem("DISP_DampingTime_1");
+			items[2] = new ParameterMenuListItem("DISP_MainMeasDesignation_1");
+			items[3] = new ParameterMenuListItem("DISP_FreeText_1");
+			items[4] = new ParameterMenuListItem("DISP_SeparationCharacter_1");
+			items[5] = new ParameterMenuListItem("DISP_Contrast_1");
+			items[6] = new ParameterMenuListItem("DISP_BackLight_1");
+			items[7] = new ParameterMenuListItem("DISP_UserLevel_1");
+			return items;
+		}
+
+		#endregion
+	}
+	
+}

@@ -1,0 +1,41 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Basic;
+using CoDIA.Extension.EDDDataTypes.Validation;
+using CoDIA.Extension.EDDDataTypes.WideStrings;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodParameters;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Actions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Methods;
+using CoDIA.Extension.Enum;
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes.TypeConversion;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
+{
+    #region List Item Lists
+
+
+    /// <summary>
+    /// List of items for the Block['/Display', '/Display_677263675_535775973_1']
+    /// </summary>
+    internal class Online_Display_677263675_535775973_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// The only entry leads to the display page submenu, so this class adds one navigation
+        /// level above it.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] menuListItems = new MenuListItem[]
+                 {
+                     new MenuMenuListItem("Online_DisplayPage_737258007_677263675_1")
+                 };
+            return menuListItems;
+        }
+    }
+
+    #endregion
+}

@@ -1,0 +1,42 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Basic;
+using CoDIA.Extension.EDDDataTypes.Validation;
+using CoDIA.Extension.EDDDataTypes.WideStrings;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodParameters;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Actions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Methods;
+using CoDIA.Extension.Enum;
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes.TypeConversion;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
+{
+    #region List Item Lists
+
+
+    /// <summary>
+    /// List of items for the Block['/ProcessParametersPage', '/ProcessParametersPage_767059614_1315710978_1']
+    /// </summary>
+    internal class Online_ProcessParametersPage_767059614_1315710978_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Process parameters: the positive zero return of the flow block and the flow filter, in
+        /// that order.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] menuListItems = new MenuListItem[]
+                 {
+                     new ParameterMenuListItem("FLOW_PositivZeroReturn_1"),
+                     new ParameterMenuListItem("MID_FlowFilter_1")
+                 };
+            return menuListItems;
+        }
+    }
+
+    #endregion
+}

@@ -1,0 +1,43 @@
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Basic;
+using CoDIA.Extension.EDDDataTypes.Validation;
+using CoDIA.Extension.EDDDataTypes.WideStrings;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodParameters;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Actions;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Methods;
+using CoDIA.Extension.Enum;
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes.TypeConversion;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
+{
+    #region List Item Lists
+
+
+    /// <summary>
+    /// List of items for the Block['/SensorAdjustmentExpertPage', '/SensorAdjustmentExpertPage_710434124_928797269_1']
+    /// </summary>
+    internal class Online_SensorAdjustmentExpertPage_710434124_928797269_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Expert sensor adjustment items: installation direction first, followed by the
+        /// integration time and the measuring period.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] menuListItems = new MenuListItem[]
+                 {
+                     new ParameterMenuListItem("FLOW_InstallationDirection_1"),
+                     new ParameterMenuListItem("MID_IntegrationTime_1"),
+                     new ParameterMenuListItem("MID_MeasuringPeriod_1")
+                 };
+            return menuListItems;
+        }
+    }
+
+    #endregion
+}

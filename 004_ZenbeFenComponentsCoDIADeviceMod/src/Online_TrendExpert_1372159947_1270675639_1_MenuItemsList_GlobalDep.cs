@@ -1,0 +1,59 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
+{
+    /// <summary>
+    /// Shows or hides the first entry of the TrendExpert menu depending on the lowest bit of the
+    /// trend-availability argument.
+    /// </summary>
+    public class Online_TrendExpert_1372159947_1270675639_1_MenuItemsList_GlobalDep :
+        AttributeDependency
+    {
+        /// <summary>
+        /// Validity and printability are always set together, so an entry that is hidden is also
+        /// left out of printouts.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // The "as" casts give null instead of throwing when the bound object or argument has
+            // another type.
+            EDDMenuDataObject currentMenu = this.DataObject as EDDMenuDataObject;
+            EDDBitEnumerated32DataObject HistoROMTrendAvailable =
+                _arguments[0] as EDDBitEnumerated32DataObject;
+
+            // The argument is passed to the calculation context before its value is read.
+            calcInfo
+                .CheckArgument(HistoROMTrendAvailable);
+
+
+            Log.Debug(this, "Dependency:IsHistoROMTrendAvailable started to change menu " +
+                "item visibility from Online_TrendExpert_1372159947_1270675639_1");
+            // Only bit 0 counts, and all other bits are ignored. For example, 0x3 shows the entry
+            // and 0x2 hides it.
+            if ((HistoROMTrendAvailable.Value & 0x1) == 0x1)
+            {
+                // Index 0 is the position of the entry in this menu's item list, not an
+                // identifier.
+                currentMenu.SetItemValidity(0, true);
+                currentMenu.SetItemPrintability(0, true);
+            }
+            else
+            {
+                currentMenu.SetItemValidity(0, false);
+                currentMenu.SetItemPrintability(0, false);
+
+            }
+            //send an PropertyChangeEvent
+            calcInfo
+                .CheckAttribute(currentMenu, "MenuItems");
+
+
+
+            Log.Debug(this, "Menu Item Visibility Dependencies " +
+                      "of menu TrendExpert");
+
+        }
+    }
+}

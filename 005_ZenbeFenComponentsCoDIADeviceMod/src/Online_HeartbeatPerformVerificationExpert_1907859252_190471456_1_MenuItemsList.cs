@@ -1,0 +1,45 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
+{
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+    /// <summary>
+    /// Lists the fourteen expert heartbeat verification entries in the order the page shows them.
+    /// </summary>
+    internal class Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+    
+        #region METHODS
+        
+        public MenuListItem[] GetList()
+        {
+            // Fourteen slots match the fourteen assignments below.
+            MenuListItem[] result = new MenuListItem[14]; 
+    
+            // Year, month, day, hour, AM/PM and minute fill indices 0 to 5, with AM/PM placed
+            // before minute.
+            result[0] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_Dev_CalTimeYear_1$");
+            result[1] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_Dev_CalTimeMonth_1$");
+            result[2] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_Dev_CalTimeDay_1$");
+            result[3] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_Dev_CalTimeHour_1$");
+            result[4] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_Dev_CalTimeAmPm_1$");
+            result[5] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_Dev_CalTimeMinute_1$");
+            // Mode and external reference entries sit before the perform entry at index 10.
+            result[6] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_HBT_VerificationMode_1$");
+            result[7] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_HBT_ExternalDeviceInfo_1$");
+            result[8] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_HBT_ExternalReference1Actual_1$");
+            result[9] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_HBT_ExternalReference2Actual_1$");
+            result[10] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_HBT_PerformVerification_1$");
+            // Progress, status and overall result follow the perform entry at indices 11 to 13.
+            result[11] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_Dev_Progress_1$");
+            result[12] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_HBT_VerificationStatus_1$");
+            result[13] = new ParameterMenuListItem("$Online_HeartbeatPerformVerificationExpert_1907859252_190471456_1_HBT_VerificationOverallResult_1$");
+            return result;
+        }
+
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,69 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Timers;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Composition;
+using CoDIA.Extension.Frameworks.DataObjects.Datadictionaries;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.IODAPI;
+using CoDIA.Extension.Frameworks.DataObjects.Parameter;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Schema;
+using CoDIA.Extension.Frameworks.Datatypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Datatypes;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.XmlCommand;
+using CoDIA.Foundation.Configuration.CoDIA;
+using CoDIA.Foundation.Configuration.Profile;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Frameworks.XMLDataModel.XMLSchema;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Validation;
+using CoDIA.Services;
+using s = CoDIA.Infrastructure.Strings.Strings;
+using CoDIA.BasicDataTypes;
+using CoDIA.BasicDataTypes.Internal;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.DataTypes.BasicDataTypes;
+using CoDIA.Extension.DataTypes.EDDSpecificDataTypes;
+using CoDIA.Extension.DataTypes.EDDSpecificDataTypes.Internal;
+using CoDIA.Extension.Frameworks.DataObjects.Composition.Internal;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
+{
+    /// <summary>
+    /// RuleDefAttr: Dependency_SPV_Diag302_SevStatusClass_1_PARAMETER coded using the .NET framework
+    /// </summary>
+    public class SPV_Diag302_SevStatusClass_1_GlobalDep: AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated8DataObject attribute = this.DataObject as EDDEnumerated8DataObject;
+            // Argument 0 must be the 16-bit locking status. Any other type leaves arg0 null after
+            // the 'as' cast.
+            EDDBitEnumerated16DataObject arg0 = _arguments[0] as EDDBitEnumerated16DataObject;
+
+Log.Debug(this, "Parameter: SPV_Diag302_SevStatusClass_1 start WriteProtection Dependency");
+// This is checked before arg0.Value is dereferenced in the condition below.
+calcInfo.CheckArgument(arg0);
+// Both 0x100 and 0x200 must be clear for a device write. Example: 0x0100 gives read-only, and
+// 0x0000 gives writable.
+if ((arg0.Value & 0x100) != 0x100 && (arg0.Value & 0x200) != 0x200)
+{
+attribute.IsDeviceWritable = true;
+}
+else
+{
+attribute.IsDeviceWritable = false;
+}
+// Coming after the branch, the "Handling" check sees whichever writable state was chosen.
+calcInfo.CheckAttribute(attribute, "Handling");
+
+        }        
+    }
+}

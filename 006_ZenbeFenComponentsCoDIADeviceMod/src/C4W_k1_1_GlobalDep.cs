@@ -1,0 +1,64 @@
+using System.ComponentModel;
+using System.Diagnostics;
+
+using CoDIA.Extension.Frameworks.ApplicationProcessModules.TransmitterHandling;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure;
+using CoDIA.Infrastructure.Logging;
+
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
+{
+    /// <summary>
+    /// Dependency rule that makes this calibration parameter read-only while a protection bit is
+    /// set or the parameter is offline.
+    /// </summary>
+    public class C4W_k1_1_GlobalDep : AttributeDependency
+    {
+       	public override void DoCalculate(CalcInfo calcInfo)
+        {
+            // Gets the data object this dependency is calculated for (IsVisible, ...)
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            // Gets each argument of this dependency calculation
+            EDDBitEnumerated16DataObject r0 = _arguments[0] as EDDBitEnumerated16DataObject;
+
+            // check if the dependency value is READONLY (shown in gray)
+            if (!calcInfo.IsParameterOnline(dataObject))
+            {
+                // This assignment is superseded by the branches below, which set the value in
+                // every case.
+                dataObject.IsDeviceWritable = false;
+            }
+
+            Log.Debug(this, "Parameter: C4W_k1_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(r0);
+            // Either bit 0x0100 or bit 0x0200 locks the parameter, for example 0x0200. When
+            // neither bit is set, for example 0x0001, the online check decides.
+            if ((r0.Value & 0x0100) == 0x0100 || (r0.Value & 0x0200) == 0x0200)
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+            else
+            {
+                // If no protection bit is set, online status alone decides whether the parameter
+                // is writable.
+                if (!calcInfo.IsParameterOnline(dataObject))
+                {
+                    dataObject.IsDeviceWritable = false;
+                }
+                else
+                {
+                    dataObject.IsDeviceWritable = true;
+                }
+            }
+            // Handling is reported after the final value is set, so the display picks up the
+            // result.
+            calcInfo.CheckAttribute(dataObject, "Handling");
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Logging;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
+{
+    /// <summary>
+    /// Makes the control bit mapping read-only while the operating mode locks it.
+    /// </summary>
+    public class EIP_ControlBits_1_GlobalDep : AttributeDependency
+    {
+        /// <summary>
+        /// The lock state comes from argument 0, so the dependency must be registered with that
+        /// mode as its only input.
+        /// </summary>
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDU16DataObject CTRLBitMapping = (DataObject as EDDU16DataObject);
+            EDDBitEnumerated16DataObject EIPOptMode = (_arguments[0] as EDDBitEnumerated16DataObject);
+            // handling
+            {
+                Log.Debug(this, "Parameter: EIP_ControlBits_1 start WriteProtection Dependency");
+                //Check the argument
+                calcInfo.CheckArgument(EIPOptMode);
+                // Writable only when bits 256 and 512 are both clear; either one alone, or both
+                // together (768), locks it.
+                if ((EIPOptMode.Value & 256) != 256 && (EIPOptMode.Value & 512) != 512)
+                {
+                    //Set the parameter for device access
+                    CTRLBitMapping.IsDeviceWritable = true;
+                }
+                else
+                {
+                    //Set the parameter read only
+                    CTRLBitMapping.IsDeviceWritable = false;
+                }
+                //Check the influenced attribute for data changes
+                calcInfo.CheckAttribute(CTRLBitMapping, "Handling");
+            }
+        }
+    }
+}

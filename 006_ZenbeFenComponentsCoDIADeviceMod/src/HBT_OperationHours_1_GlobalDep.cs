@@ -1,0 +1,45 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
+{
+    using CoDIA.Extension.EDDDataTypes.DataObjectParameters;
+    using CoDIA.Extension.EDDDataTypes.EDDItems.EnumTextItemsSelection;
+    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.DataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.mstring;
+    using CoDIA.Infrastructure.Logging;
+
+    /// <summary>
+    /// Shows operation hours for any status other than 33161, using the same rule as the
+    /// verification counter and date.
+    /// </summary>
+    public class HBT_OperationHours_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDStringASCIIDataObject dataObject1 = this.DataObject as EDDStringASCIIDataObject;
+            EDDEnumerated16DataObject dataObject2 = _arguments[0] as EDDEnumerated16DataObject;
+
+
+            #region IsVisible Dependency: IsVerificationDone
+            Log.Debug(this, "IsVisible Dependency: IsVerificationDone");
+            // The status argument is registered as an input before it is read.
+            calcInfo.CheckArgument(dataObject2);
+            // Exactly one value hides the field, and every other status value shows it.
+            if (dataObject2.Value != 33161) //DETAILED_STATUS_INCOMPLETE
+            {
+                // Visibility and printability always change together.
+                dataObject1.IsVisible = true;
+                dataObject1.IsPrintable = true;
+            }
+            else
+            {
+                dataObject1.IsVisible = false;
+                dataObject1.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(dataObject1, "Validity");
+            #endregion
+
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using CoDIA.Extension.Frameworks.DataObjects.EDDDataObjects.DataObjects;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.UIModel;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.EDDDataTypes.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects;
+using Cora4.Infrastructure.Implementation;
+using Cora4.Services.Contracts.EDD;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
+{
+	/// <summary>
+	/// Provides a page with a single submenu entry, which wraps the second oscillation amplitude
+	/// page.
+	/// </summary>
+	internal class Offline_OscillationAmplitude2_1146750807_882679735_1_MenuItemsList : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDMenuItemsListProvider
+	{
+		public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
+		{
+            // A one-element array, whose only entry refers to the amplitude page by its generated
+            // identifier.
+            MenuListItem[] __result = new MenuListItem[1];
+            __result[0] = new MenuMenuListItem("Offline_OscAmplitude2Page_719302173_1146750807_1");
+			return __result;
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System.Reflection.Emit;
+using System.Security.Permissions;
+using DataRepresentation.GenericDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using DataRepresentation.BasicDataTypes;
+using DataRepresentation.SpecificDataTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects.ItemTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Services.EDD;
+using DataRepresentation.DDDataTypes;
+using CoDIA.DeviceModel.EDDBaseSpecification;
+using CoDIA.DeviceModel.EDDBaseSpecification.ConfigurationConstants;
+using CoDIA.DeviceModel.EDDBaseSpecification.DataObjects.Interfaces;
+using CoDIA.Prerequisites;
+using BasicEDDDataTypes.ItemTypes;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Capabilities.Mvc;
+using CoDIA.Prerequisites.ConfigurationConstants;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Capabilities.HART.CommandSpecification;
+using CoDIA.Capabilities.HART.DataObjects.ArraysCollections;
+using CoDIA.Extension.Interfaces.EDDExtensionGlobalInterfaces;
+using DataRepresentation.BasicDataTypes.IntegerFormats;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
+{
+    // Page Name = Online_ViscosityExpert
+
+    internal class Online_ViscosityExpert_469941484_882533553_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        #region IEDDMenuItemsListProvider Members
+
+        /// <summary>
+        /// The viscosity expert node has four submenus: damping, temperature compensation, dynamic
+        /// viscosity and kinematic viscosity.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] items_0 = new MenuListItem[4]
+            {
+            new MenuMenuListItem   ("Online_ViscosityDamping_1287978344_469941484_1") {}, 
+            new MenuMenuListItem   ("Online_ViscosityTemperatureCompensationExpert_1799125653_469941484_1") {}, 
+            new MenuMenuListItem   ("Online_DynamicViscosityExpert_1866035188_469941484_1") {}, 
+            new MenuMenuListItem   ("Online_KinematicViscosityExpert_1449266727_469941484_1") {}
+            };
+            return items_0;
+        }
+
+        #endregion
+    }
+}

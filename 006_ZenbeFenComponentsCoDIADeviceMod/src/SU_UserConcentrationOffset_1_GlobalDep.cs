@@ -1,0 +1,50 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.DataObjects.Frameworks.Constants;
+using CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
+{
+   /// <summary>
+   /// Sets display, print and write attributes of the user concentration offset used in the offline
+   /// unit conversion.
+   /// </summary>
+   public class SU_UserConcentrationOffset_1_GlobalDep : AttributeDependency
+   {
+      public override void DoCalculate(CalcInfo calcInfo)
+      {
+         EDDFloatDataObject item = this.DataObject as EDDFloatDataObject;
+         EDDEnumerated16DataObject SU_UnitConcentration_1 = _arguments[0] as EDDEnumerated16DataObject;
+         EDDBitEnumerated16DataObject SU_SupportedParameter_1 = _arguments[1] as EDDBitEnumerated16DataObject;
+         Log.Debug(this, "IsVisible Dependency: IsArbitraryConcentrationUnit");
+         calcInfo.CheckArgument(SU_UnitConcentration_1);
+         // Visible only for the user-defined unit (0x80DC). The offset is added on the way into
+         // the common base and removed, divided by the factor, on the way out.
+         if(SU_UnitConcentration_1.Value == 0x80DC)
+         {
+            item.IsVisible = true;
+            item.IsPrintable = true;
+         }
+         else
+         {
+            item.IsVisible = false;
+            item.IsPrintable = false;
+         }
+         calcInfo.CheckAttribute(item, "Validity");
+         Log.Debug(this, "Parameter: SU_UserConcentrationOffset_1 start WriteProtection Dependency");
+         calcInfo.CheckArgument(SU_SupportedParameter_1);
+         // Read-only when bit 0x100 or bit 0x200 of the supported parameter mask is set, the same
+         // rule as the other concentration fields.
+         if(((SU_SupportedParameter_1.Value & 0x100) != 0x100) && ((SU_SupportedParameter_1.Value & 0x200) != 0x200))
+         {
+            item.IsDeviceWritable = true;
+         }
+         else
+         {
+            item.IsDeviceWritable = false;
+         }
+         calcInfo.CheckAttribute(item, "Handling");
+      }
+   }
+}

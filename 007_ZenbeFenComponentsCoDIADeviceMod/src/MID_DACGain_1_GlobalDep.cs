@@ -1,0 +1,48 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
+
+    /// <summary>
+    /// Write protection for the DAC gain: writable only when online and neither bit 8 nor bit 9 of
+    /// the flags is set.
+    /// </summary>
+    public class MID_DACGain_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            EDDBitEnumerated16DataObject arg1 = _arguments[0] as EDDBitEnumerated16DataObject;
+
+            // Clears writability before the argument check, so an offline parameter is already
+            // read-only even if that check stops early.
+            if (calcInfo.IsParameterOnline(dataObject) == false)
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+
+            Log.Debug(this, "Parameter: MID_DACGain_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(arg1);
+            // Either bit blocks writing. For example, 0x0100 sets bit 8 and gives read-only;
+            // 0x0000 gives writable when online.
+            if ((arg1.Value & (1 << 8)) != (1 << 8) && (arg1.Value & (1 << 9)) != (1 << 9))
+            {
+                if (calcInfo.IsParameterOnline(dataObject) == false)
+                {
+                    dataObject.IsDeviceWritable = false;
+                }
+                else
+                {
+                    dataObject.IsDeviceWritable = true;
+                }
+            }
+            else
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+
+            calcInfo.CheckAttribute(dataObject, "Handling");
+        }
+    }
+}

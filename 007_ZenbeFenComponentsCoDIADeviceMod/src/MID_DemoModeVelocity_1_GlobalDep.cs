@@ -1,0 +1,45 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
+
+    /// <summary>
+    /// Writable only when online and neither bit 8 nor bit 9 of the flags is set.
+    /// </summary>
+    public class MID_DemoModeVelocity_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDFloatDataObject dataObject = this.DataObject as EDDFloatDataObject;
+            EDDBitEnumerated16DataObject arg1 = _arguments[0] as EDDBitEnumerated16DataObject;
+
+            // Marks an offline parameter read-only before the flag argument is checked.
+            if (calcInfo.IsParameterOnline(dataObject) == false)
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+
+            Log.Debug(this, "Parameter: MID_DemoModeVelocity_1 start WriteProtection Dependency");
+            calcInfo.CheckArgument(arg1);
+            // Either protection bit (0x0100 or 0x0200) forces read-only whatever the online state.
+            if ((arg1.Value & (1 << 8)) != (1 << 8) && (arg1.Value & (1 << 9)) != (1 << 9))
+            {
+                if (calcInfo.IsParameterOnline(dataObject) == false)
+                {
+                    dataObject.IsDeviceWritable = false;
+                }
+                else
+                {
+                    dataObject.IsDeviceWritable = true;
+                }
+            }
+            else
+            {
+                dataObject.IsDeviceWritable = false;
+            }
+
+            calcInfo.CheckAttribute(dataObject, "Handling");
+        }
+    }
+}

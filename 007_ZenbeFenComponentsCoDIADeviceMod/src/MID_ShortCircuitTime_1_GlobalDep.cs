@@ -1,0 +1,31 @@
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
+{
+	/// <summary>
+	/// Only the offline rule applies: offline means not writable. The flag is never set back to
+	/// true here.
+	/// </summary>
+	public class MID_ShortCircuitTime_1_GlobalDep: AttributeDependency
+
+	{
+
+	
+		#region AttributeDependency Member
+		
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			var parameterObject = this.DataObject as EDDFloatDataObject;
+			if (!calcInfo.IsParameterOnline(parameterObject))
+			{
+				parameterObject.IsDeviceWritable = false;
+			}
+
+		}
+		
+		#endregion
+	}
+}

@@ -1,0 +1,36 @@
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
+    using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
+    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectExtension;
+    using CoDIA.Extension.TypeSystem.MenuLayout;
+    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using CoDIA.Extension.EDDDataType;
+    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+    using CoDIA.Extension.Frameworks.DataObjects.DataObjectExtension;
+    using CoDIA.Extension.TypeSystem.EDDInformationData;
+    using CoDIA.Extension.TypeSystem.BinaryDataTypes;
+    using CoDIA.Extension.TypeSystem.EDDAxisData;
+    using CoDIA.Extension.Interfaces.Extensions.BasicDataTypes;
+    using CoDIA.Extension.TypeSystem.LeafDataTypes;
+    using CoDIA.Extension.TypeSystem.EDDMenuData;
+    using CoDIA.Extension.Interfaces.Extensions.EDDSymbols;
+    using CoDIA.Extension.Interfaces.Extensions.Frameworks.EDDDataObjects;
+    using CoDIA.Infrastructure.Logging;
+    
+    
+    /// <summary>
+    /// This is the offline Diagnostics rule. It takes the same bit-enumerated argument as the
+    /// online version and checks it, but changes no item, so item 5 keeps whatever validity it
+    /// already had.
+    /// </summary>
+    public class Offline_Diagnostics_145686474_0_1_MenuItemsList_GlobalDep : AttributeDependency {
+        
+        public override void DoCalculate(CalcInfo calcInfo) {
+            EDDMenuDataObject _menu = (this.DataObject as EDDMenuDataObject);
+            EDDBitEnumerated32DataObject _Offline_Diagnostics_145686474_0_1IsPackageHeartbeatTechnolo_1 = (this._arguments[0] as EDDBitEnumerated32DataObject);
+            // Only validates the argument. No visibility flag or MenuItems attribute is touched
+            // after this.
+            calcInfo.CheckArgument(_Offline_Diagnostics_145686474_0_1IsPackageHeartbeatTechnolo_1);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
+{
+    /// <summary>
+    /// Wrapper menu that opens the expert page for totalizer 2.
+    /// </summary>
+    internal class Offline_TotalInventoryCounterExpert_775296938_1969218652_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] list = new MenuListItem[1];
+            // The trailing _2 picks the page for totalizer 2.
+            list[0] = new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_640532812_775296938_2");
+            return list;
+        }
+    }
+}

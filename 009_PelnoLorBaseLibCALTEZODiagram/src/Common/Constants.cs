@@ -1,0 +1,5 @@
+using PelnoLor.BaseLib.CALTEZO.DrawingMisc;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.Common
+{
+}

@@ -1,0 +1,9 @@
+using PelnoLor.Basics;
+
+using PelnoLor.BaseLib.CALTEZO.DiagramBase.Common;
+using PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors;
+using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.Cursors
+{
+}

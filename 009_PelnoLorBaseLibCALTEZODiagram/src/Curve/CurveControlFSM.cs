@@ -1,0 +1,6 @@
+using PelnoLor.Basics;
+using PelnoLor.BaseLib.CALTEZO.DrawingMisc;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.Curve
+{
+}

@@ -1,0 +1,5 @@
+using PelnoLor.BaseLib.CALTEZO.EnvelopeCurve;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content
+{
+}

@@ -1,0 +1,5 @@
+using PelnoLor.BaseLib.CALTEZO.DiagramBase.Common;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Description
+{
+}

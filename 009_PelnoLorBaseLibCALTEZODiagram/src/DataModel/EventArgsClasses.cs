@@ -1,0 +1,3 @@
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel
+{
+}

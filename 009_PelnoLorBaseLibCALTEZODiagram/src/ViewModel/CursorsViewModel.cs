@@ -1,0 +1,5 @@
+using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
+
+namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
+{
+}

@@ -1,0 +1,33 @@
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Helper;
+using PelnoLor.CommAdapter.Base.Enumerations;
+
+namespace PelnoLor.CommAdapter.CDI.Decorators
+{
+    public class DecoratorHistoRomEndOfTransferCDI : TransactionDecorator
+    {
+        public DecoratorHistoRomEndOfTransferCDI(ICaTaskBus task) : base(task) => Status = CaStatus.Ready;
+
+        protected override void Actions()
+        {
+            // Succeeded is set before Closed, so anything that sees Closed also sees the final
+            // result.
+            Result = CaResult.Succeeded;
+            Status = CaStatus.Closed;
+        }
+
+        protected override void GetStatus()
+        {
+        }
+
+        /// <summary>
+        /// Logs, then calls Actions directly, so the transaction ends in the same call and nothing
+        /// is sent to the device.
+        /// </summary>
+        protected override void Prepare()
+        {
+            Logger.WriteInfo(this, "DecoratorEventListEndOfTransferCDI start");
+            Actions();
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using PelnoLor.CommAdapter.Base;
+using PelnoLor.CommAdapter.Base.Decorators;
+using PelnoLor.CommAdapter.Base.Environment;
+using PelnoLor.DataTypes.Enumerations;
+
+namespace PelnoLor.CommAdapter.HART.Decorators
+{
+    /// <summary>
+    /// Class DecoratorReadSMCurveEndOfTransferHART
+    /// </summary>
+    public class DecoratorReadSMCurveEndOfTransferHART : DecoratorReadSMCurveEndOfTransfer
+    {
+        /// <summary>
+        /// Subscribes to the bus task's completion before any command is sent, so the device reply
+        /// always reaches PrepareCallFinished_BusTask.
+        /// </summary>
+        public DecoratorReadSMCurveEndOfTransferHART(ICaTaskBus task)
+            : base(task)
+        {
+            BusTask.PrepareFinished += PrepareCallFinished_BusTask;
+            Status = CaStatus.Running;
+        }
+
+        protected override void Prepare()
+        {
+            Helper.Logger.WriteInfo(this, @"DecoratorEndOfTransferReadSMCurve start");
+            Actions();
+        }
+
+        protected override void GetStatus()
+        {
+        }
+
+        protected override void Actions()
+        {
+            byte[] commandData = new byte[10];
+            // An abort requested before sending ends the step as Aborted without sending the
+            // command.
+            if (Status == CaStatus.Aborting)
+            {
+                Helper.Logger.WriteInfo(this, @"DecoratorEndOfTransferReadSMCurve end because CaStatus.Aborting");
+                Status = CaStatus.Aborted;
+                return;
+            }
+            ProgressChange(50, @"EndOfTransfer SMC1");
+            // Layout is 10 bytes: block instance, curve transaction ID, flag, two big-endian zero
+            // floats at offsets 3 and 6, trailing zero byte.
+            commandData[0] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
+            commandData[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadSMCurveTransactionID);
+            commandData[2] = 0x01;
+            BigBitConverter.GetBytes(0f).CopyTo(commandData, 3);
+            BigBitConverter.GetBytes(0f).CopyTo(commandData, 6);
+            commandData[9] = 0x00;
+            Helper.Logger.WriteInfo(this, @"EndOfTransferSMC");
+            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.Unknown0), commandData);
+        }
+
+        private void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
+        {
+            ProgressChange(80, @"EndOfTransfer finished");
+            // Only a communication failure sets the result directly; no response bytes are read
+            // then.
+            if (commResult == CaResult.CommunicationProblem)
+            {
+                Result = commResult;
+                Helper.Logger.WriteInfo(this, @"get commResult:      {0}", commResult);
+                return;
+            }
+
+            // Byte 3 of the reply carries the device's command status.
+            var cmdStatus = (CaDevicePrepareCmdStatus)responseData[3];
+            Helper.Logger.WriteInfo(this, @"get cmdStatus:      {0}", cmdStatus);
+            // A pending abort gives DataInconsistency, NoCommandResponse gives DataInsufficient,
+            // and any other status gives CommunicationProblem.
+            Result = (Status == CaStatus.Aborting) ? CaResult.DataInconsistency : (cmdStatus == CaDevicePrepareCmdStatus.NoCommandResponse) ? CaResult.DataInsufficient : CaResult.CommunicationProblem;
+            ProgressChange(90, @"EndOfTransfer SMC2");
+            Status = CaStatus.Aborted;
+            ProgressChange(99, @"EndOfTransfer SMC3");
+        }
+    }
+}

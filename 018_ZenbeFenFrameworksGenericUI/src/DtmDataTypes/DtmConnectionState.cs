@@ -1,0 +1,17 @@
+namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
+{
+	// Summary:
+	//      Connection state between dtm and device.
+	public enum DtmConnectionState
+	{
+		/// <summary>
+		/// Unknown is the default value before any state is reported.
+		/// </summary>
+		Unknown,
+		Connecting,
+		Connected,
+		Disconnecting,
+		Disconnected,
+		DisconnectedDisturbed,
+	}
+}

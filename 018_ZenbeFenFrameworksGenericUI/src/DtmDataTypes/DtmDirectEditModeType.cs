@@ -1,0 +1,13 @@
+namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
+{
+	// Summary:
+	//      Type of direct edit mode.
+	public enum DtmDirectEditModeType
+	{
+		/// <summary>
+		/// Which direct mode variant is used when EditMode is DirectMode.
+		/// </summary>
+		DirectModeA,
+		DirectModeB,
+	}
+}

@@ -1,0 +1,13 @@
+namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
+{
+	// Summary:
+	//      Access type (online/offline).
+	public enum EddAccessType
+	{
+		/// <summary>
+		/// Online reads from the device; Offline reads from the dataset.
+		/// </summary>
+		Online,
+		Offline,
+	}
+}

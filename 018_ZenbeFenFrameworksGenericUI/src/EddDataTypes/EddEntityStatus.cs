@@ -1,0 +1,17 @@
+namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
+{
+	// Summary:
+	//      Data validation status of an entity.
+	public enum EddEntityStatus
+	{
+		/// <summary>
+		/// Dynamic1 and Dynamic2 mirror the two phases of DtmCommunicationProgress.
+		/// </summary>
+		Insecure,
+		Invalid,
+		Valid,
+		Modified,
+		Dynamic1,
+		Dynamic2,
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
+{
+	// Summary:
+	//      Handling of an entity (read/write).
+	[Flags]
+	public enum EddHandlingFlags
+	{
+		/// <summary>
+		/// Flags: ReadWrite equals Read | Write (1 | 2 = 3); Invalid is a separate bit.
+		/// </summary>
+		Read = 1,
+		Write = 2,
+		ReadWrite = 3,
+		Invalid = 4,
+	}
+}

@@ -1,0 +1,13 @@
+namespace ZenbeFen.Frameworks.GenericUI.Presentation
+{
+	//! Possible layouts of a DtmUserInterface.
+	public enum DtmUserInterfaceLayoutType
+	{
+		/// <summary>
+		/// Layout variants of the DTM user interface; Tabbed uses tab pages for navigation.
+		/// </summary>
+		Standard, 
+		Advanced,
+		Tabbed
+	}
+}

@@ -1,0 +1,60 @@
+namespace PelnoLor.BaseLib.GUI.Interfaces.Enumerations
+{
+  /// <summary>
+  /// Defines DTM state.
+  /// </summary>
+  public enum DtmConnectionState
+  {
+    /// <summary>
+    /// The order follows the connection lifecycle. Disturbed marks an abnormal state.
+    /// </summary>
+    Standby,
+    Identifying,
+    Connecting,
+    Connected,
+    Disconnecting,
+    Disconnected,
+    Disturbed
+  }
+
+  public enum DeviceDiagnosisStatus
+  {
+    /// <summary>
+    /// The first four values follow the usual diagnosis categories. OutputSignalValid means no
+    /// problem is reported.
+    /// </summary>
+    Failure,
+    FunctionalCheck,
+    OffSpecification,
+    MaintenanceRequired,
+    OutputSignalValid,
+    DiagnosisDeactivated
+  }
+
+  /// <summary>
+  /// Defines datasetState.
+  /// </summary>
+  public enum DtmDatasetState
+  {
+    /// <summary>
+    /// Unknown also covers an unmodified dataset.
+    /// </summary>
+    Unknown,
+    ValidModified,
+    InvalidModified
+  }
+
+  /// <summary>
+  /// Defines userRole.
+  /// </summary>
+  public enum DtmUserRole
+  {
+    /// <summary>
+    /// Roles are listed in order of rising privilege.
+    /// </summary>
+    Observer,
+    Operator,
+    Maintenance,
+    planningEngineer
+  }
+}

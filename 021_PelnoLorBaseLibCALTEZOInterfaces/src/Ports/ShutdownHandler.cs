@@ -1,0 +1,9 @@
+using System;
+
+namespace PelnoLor.BaseLib.CALTEZO.Interfaces.Ports
+{
+  /// <summary>
+  /// Delegate definition for Shutdown event.
+  /// </summary>
+  public delegate void ShutdownHandler(IPortBase port);
+}

@@ -1,0 +1,65 @@
+namespace PelnoLor.ResultTypes.Interfaces
+{
+	/// <summary> possible quality of parameter results  </summary>
+	public enum ParameterQuality
+	{
+		/// <summary>
+		/// Each quality value describes whether and how UIValue could be read.
+		/// </summary>
+		Nonexistent, 
+		NotReadable,
+		NotReadableLabel,
+		Readable,
+		Invalid,
+		Incomplete
+	}
+
+
+	/// <summary>
+	/// inteface to access pelnolor parameter results
+	/// </summary>
+	public interface IParameter
+	{
+		string UniqueId
+		{
+			get;
+			set;
+		}
+
+		string DisplayFormat
+		{
+			get;
+			set;
+		}
+
+		string DisplayName
+		{
+			get;
+			set;
+		}
+
+		string Unit
+		{
+			get;
+			set;
+		}
+
+		/// <summary>
+		/// The value is typed as object because its type depends on the parameter; read UIQuality
+		/// before using it.
+		/// </summary>
+		object UIValue{get;}
+
+		ParameterQuality UIQuality{get;}
+
+		bool IsEnumeration
+		{
+			get;
+		}
+
+		bool HasLabel
+		{
+			get;
+		}
+	}
+}

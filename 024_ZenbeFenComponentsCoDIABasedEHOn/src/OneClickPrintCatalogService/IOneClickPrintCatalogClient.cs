@@ -1,0 +1,3 @@
+namespace ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService
+{
+}

@@ -1,0 +1,14 @@
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+
+namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.Services
+{
+	/// <remarks>
+	/// PrintHandle implements the OneClickPrintService.OneClickPrintHandle for the dataset comparison lib.
+	/// </remarks>
+	public class PrintHandle : OneClickPrintService.OneClickPrintHandle
+	{
+		public PrintHandle()
+		{
+		}
+	}
+}

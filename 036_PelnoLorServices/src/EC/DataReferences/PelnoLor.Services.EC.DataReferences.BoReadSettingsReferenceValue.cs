@@ -1,0 +1,32 @@
+using System;
+
+using CoDIA.Infrastructure.Registration;
+
+using CoDIA.BasicDataTypes;
+
+namespace PelnoLor.Services.EC.DataReferences
+{
+    /// <summary>
+    /// A DataObjectReferenceValue addressing the child data object BoReadSettings
+    /// directly below a parent object which has a DataObjectReferenceValue 
+    /// whose Value equals 'this.Value' (object is the parent).
+    /// </summary>
+    [Serializable]
+    public class BoReadSettingsReferenceValue: DataObjectReferenceValue
+    {
+        // Implementation of path constructor:
+        // Note: do not make these fields public readonly, because "readonly" has no 
+        // effect on serialization; the values would remain the same instead of 
+        // being read from the serialized form.
+        protected const string PathSegment1 = "ReadSettings";
+        
+        // The constructor fills the value array:
+        /// <summary>
+        /// Creates a BoReadSettingsReferenceValue instance.
+        /// </summary>
+        public BoReadSettingsReferenceValue()
+            : base(PathSegment1)
+        {
+        }
+    }
+}

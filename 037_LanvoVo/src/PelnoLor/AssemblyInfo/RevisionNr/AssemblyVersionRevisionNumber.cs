@@ -1,0 +1,15 @@
+using CoDIA.Infrastructure.Versioning;
+
+namespace PelnoLor.AssemblyInfo.RevisionNr
+{
+    /// <summary>
+    /// Summary description for AssemblyVersionRevisionNumber.
+    /// </summary>
+    public class AssemblyVersionRevisionNumber
+    {
+        /// <summary>
+        /// Matches the last part of the assembly version.
+        /// </summary>
+        public const string RevisionNumber = "801";
+    }
+}

@@ -1,0 +1,45 @@
+using PelnoLor.CommAdapter.Base.BusAdapter;
+using PelnoLor.CommAdapter.Base.Helper;
+using PelnoLor.DataTypes.Enumerations;
+using PelnoLor.DataTypes.Implementations;
+
+namespace PelnoLor.CommAdapter.Base.Decorators
+{
+	//*********************************************************************
+	public class DecoratorEventListEndOfTransfer : TransactionDecorator
+	{
+		#region Constructor
+		
+		//*********************************************************************
+		public DecoratorEventListEndOfTransfer(ICaTaskBus task)
+			: base(task)
+		{
+			// This step performs no bus traffic; Prepare only logs and calls the empty Actions.
+			Status = CaStatus.INIT;
+		}
+		#endregion
+
+		
+		#region Methods
+		
+		//*********************************************************************
+		override protected void Prepare()
+		{
+			Logger.WriteInfo(this, "DecoratorEventListEndOfTransfer start");
+			Actions();
+		}
+		
+		//*********************************************************************
+		override protected void GetStatus()
+		{
+		}
+
+
+		//*********************************************************************
+		override protected void Actions()
+		{
+		}
+
+		#endregion Methods
+	}
+}

@@ -1,0 +1,6 @@
+namespace PelnoLor.CommAdapter.Base.Decorators
+{
+    public partial class DecoratorReadSMCurve
+    {
+    }
+}

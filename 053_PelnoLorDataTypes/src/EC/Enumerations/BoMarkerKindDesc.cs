@@ -1,0 +1,12 @@
+namespace PelnoLor.DataTypes.EC.Enumerations
+{
+    public enum BoMarkerKindDesc
+    {
+        /// <summary>
+        /// The axis or axes a marker refers to.
+        /// </summary>
+        X,
+        Y,
+        XY,
+    }
+}

@@ -1,0 +1,319 @@
+using System;
+using CoDIA.BasicDataTypes;
+using System.Collections;
+using System.Xml.Serialization;
+
+namespace PelnoLor.DataTypes.Implementations
+{
+    /// <summary>
+    /// Class definition for event list with all of them needed helper type.
+    /// <seealso cref="PelnoLor.DataTypes.Implementations.CaEventListDataNode"/>
+    /// <seealso cref="PelnoLor.DataTypes.Implementations.CaEventListData"/>
+    /// </summary>
+    [Serializable]
+    public class CaEventListData : CoDIAValue, PelnoLor.DataTypes.Implementations.ICaEventListData
+        {
+            /// <summary>
+            /// Only the timestamps are written to XML; the entries and the error message are marked
+            /// XmlIgnore.
+            /// </summary>
+            [XmlElement]
+            public string OperationTimestamp{get { return this.operationTimestamp; }set { this.operationTimestamp = value; }}
+            [XmlElement]
+            public string TimestampSinceDeviceReset{get { return this._TimestampSinceDeviceReset; }set { this._TimestampSinceDeviceReset = value; }}
+            [XmlElement]
+            public DateTime OperationDateTimestamp{get { return this.operationDateTimestamp; }set { this.operationDateTimestamp = value; }                }
+            [XmlIgnore]
+            public CaEventListDataNode[] Entries {get { return this.entries; }}
+            [XmlIgnore]
+            public string ErrorMsg { get { return this.errorMsg; } set { this.errorMsg = value; } }
+
+            [XmlIgnore]
+            private string errorMsg = string.Empty;
+
+            [XmlIgnore]
+            private string _TimestampSinceDeviceReset = string.Empty;
+            [XmlIgnore]
+            private string operationTimestamp = string.Empty;
+            [XmlIgnore]
+            private DateTime operationDateTimestamp = DateTime.MinValue;
+            /// <summary>
+            /// Starts as an empty array, so Entries is not null for a default constructed list.
+            /// </summary>
+            [XmlIgnore]
+            private CaEventListDataNode[] entries = new CaEventListDataNode[0];
+
+            /// <summary>
+            /// initializes a new object.
+            /// </summary>
+            public CaEventListData(CaEventListDataNode[] entries, string timestampSinceDeviceReset, string operationTimestamp, DateTime operationDateTimestamp)
+            {
+                // The caller's array is stored as given, so later changes to it show in this list.
+                this.entries = entries;
+                this._TimestampSinceDeviceReset = timestampSinceDeviceReset;
+                this.operationDateTimestamp = operationDateTimestamp;
+                this.operationTimestamp = operationTimestamp; 
+            }
+
+            /// <summary>
+            /// An error result leaves the entries empty and the timestamps at their defaults.
+            /// </summary>
+            public CaEventListData(string errorMsg)
+            {
+                this.errorMsg = errorMsg; 
+            }
+                
+            /// <summary>
+            /// XmlSerializer need deafult constructor.
+            /// </summary>
+            public CaEventListData() { }
+
+            /// <summary>
+            /// clone constructor.
+            /// </summary>
+            /// <param name="value"></param>
+            public CaEventListData(CaEventListData value)
+            {
+                if (value != null)
+                {
+                    this._TimestampSinceDeviceReset = value._TimestampSinceDeviceReset;
+                    this.operationTimestamp = value.operationTimestamp;
+                    this.operationDateTimestamp = value.operationDateTimestamp;
+                    // Clones only the array; the nodes inside it are shared with the source list.
+                    this.entries = (CaEventListDataNode[])value.entries.Clone();
+                    this.errorMsg = value.errorMsg;
+                }
+                else
+                {
+                    // A null source gives an empty list with the minimum date.
+                    this.entries = new CaEventListDataNode[0];
+                    this.operationDateTimestamp = DateTime.MinValue;
+                }
+            }
+
+            /// <summary>
+            /// Clear all entries.
+            /// </summary>
+            public void Clear()
+            {
+                this.entries = new CaEventListDataNode[0];
+            }
+
+            public override string ToString()
+            {
+                try
+                {
+                    return String.Format("EventListData count of rows: " + this.entries.Length);
+                }
+                catch (Exception ex)
+                {
+                    CoDIA.Infrastructure.Logging.Log.Error(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex);
+                    return ex.Message;
+                }
+            }
+
+            public override object BoxedValue
+            {
+                get { return "CaEventListData"; }
+            }
+
+            #region Add some member to default hash code (for Hashtable e.g.)
+
+            /// <summary>
+            /// <see cref="CoDIA.BasicDataTypes.CoDIAValue.OnGetHashData"/>
+            /// </summary>
+            /// <param name="customHashFields"></param>
+            protected override void OnGetHashData(ArrayList customHashFields)
+            {
+                customHashFields.Add(this.errorMsg);
+                customHashFields.Add(this._TimestampSinceDeviceReset);
+                customHashFields.Add(this.operationTimestamp);
+                customHashFields.Add(this.operationDateTimestamp);
+                // The entries array itself is hashed, not its nodes.
+                customHashFields.Add(this.entries);
+            }
+
+            #endregion
+
+            #region ICloneable Members
+
+            /// <summary>
+            /// clone.
+            /// </summary>
+            /// <returns></returns>
+            public override object Clone()
+            {
+                return new CaEventListData(this);
+            }
+
+            #endregion
+
+            #region Compares
+
+            /// <summary>
+            /// Not marked override, so it hides the base Equals and is used only through a
+            /// CaEventListData reference.
+            /// </summary>
+            public bool Equals(object obj)
+            {
+                CaEventListData temp = obj as CaEventListData;
+
+                if ((obj == null) || (this.GetType() != obj.GetType()))
+                {
+                    return (false);
+                }
+                // Throws if any of the compared strings is null on this side, since they are
+                // compared by calling Equals on them.
+                if ((!this.errorMsg.Equals(temp.errorMsg)) || (!this._TimestampSinceDeviceReset.Equals(temp.TimestampSinceDeviceReset)) ||
+                    (!this.operationTimestamp.Equals(temp.operationTimestamp)) || (!this.operationDateTimestamp.Equals(temp.operationDateTimestamp)))
+                {
+                    return (false);
+                }
+                if (this.entries == null)
+                {
+                    return (temp.entries == null);
+                }
+                if (temp.entries == null || temp.entries.Length != this.entries.Length)
+                {
+                    return false;
+                }
+
+                // Entries must match in the same order; the same nodes in a different order
+                // compare unequal.
+                for (int i = 0; i < this.entries.Length; i++)
+                {
+                    if (!this.entries[i].Equals(temp.entries[i]))
+                        return false;
+                }
+        
+                return (true);
+            }
+
+            #endregion
+
+        }
+
+    /// <summary>
+    /// <see cref="CaEventListData"/>
+    /// </summary>
+    [Serializable()]
+    public class CaEventListDataNode
+    {
+        private string timeStamp = string.Empty;
+        private ushort eventId = 0;
+        private byte eventSpecificData = 0;
+        private byte category = 0;
+        private byte eventClass = 0;
+        private string eventText = string.Empty;
+        private string eventDescription = string.Empty;
+
+        /// <summary>
+        /// Copies every field, but a null node argument throws.
+        /// </summary>
+        public CaEventListDataNode(CaEventListDataNode node)
+        {
+            timeStamp = node.timeStamp;
+            eventId = node.eventId;
+            eventSpecificData = node.eventSpecificData;
+            category = node.category;
+            eventClass = node.eventClass;
+            eventText = node.eventText;
+            eventDescription = node.eventDescription;
+        }
+
+        public CaEventListDataNode()
+        {
+        }
+
+        public override string ToString()
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            sb.Append("timeStamp: ");
+            sb.Append(timeStamp);
+            sb.Append(", eventId: ");
+            sb.Append(eventId);
+            sb.Append(", eventSpecificData: ");
+            sb.Append(eventSpecificData);
+            sb.Append(", category: ");
+            sb.Append(category);
+            sb.Append(", eventClass: ");
+            sb.Append(eventClass);
+            sb.Append(", eventText: ");
+            sb.Append(eventText);
+            sb.Append(", eventDescription: ");
+            sb.Append(eventDescription);
+
+            return sb.ToString();
+        }
+
+        public string TimeStamp
+        {
+            get { return timeStamp; }
+            set { timeStamp = value; }
+        }
+
+        public ushort EventId
+        {
+            get { return eventId; }
+            set { eventId = value; }
+        }
+
+        public byte EventSpecificData
+        {
+            get { return eventSpecificData; }
+            set { eventSpecificData = value; }
+        }
+
+        public byte Category
+        {
+            get { return category; }
+            set { category = value; }
+        }
+
+        public byte EventClass
+        {
+            get { return eventClass; }
+            set { eventClass = value; }
+        }
+
+
+
+        public string EventText
+        {
+            get { return eventText; }
+            set { eventText = value; }
+        }
+
+        public string EventDescription
+        {
+            get { return eventDescription; }
+            set { eventDescription = value; }
+        }
+
+        public override bool Equals(object obj)
+        {
+            CaEventListDataNode temp = obj as CaEventListDataNode;
+            if ((obj == null) || (GetType() != obj.GetType()))
+            {
+                return (false);
+            }
+            // Throws when any string field of this node is null.
+            if (timeStamp.Equals(temp.timeStamp) &&
+                eventId.Equals(temp.eventId) &&
+                eventSpecificData.Equals(temp.eventSpecificData) &&
+                category.Equals(temp.category) &&
+                eventClass.Equals(temp.eventClass) &&
+                eventText.Equals(temp.eventText) &&
+                eventDescription.Equals(temp.eventDescription))
+                return true;
+            else
+                return false;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash comes from the base object, so equal nodes need not share a hash code.
+            return base.GetHashCode();
+        }
+    }
+}
