@@ -1,6 +1,6 @@
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
-namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
+namespace ZenbeFen.Frameworks.GenericUI.Presentation
 {
     /// <summary>
     /// Interface definition for the <b>IEddEditDisplayButton</b> instance implementation.

@@ -1,0 +1,12 @@
+using ZenbeFen.Frameworks.GenericUI.EddEntities;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
+{
+	/// <summary>
+	/// Presentation component that renders one EDD entity.
+	/// </summary>
+	public interface IEddEntityPresentationComponent : IEddPresentationComponent
+	{
+		IEddEntity Entity { get; }
+	}
+}

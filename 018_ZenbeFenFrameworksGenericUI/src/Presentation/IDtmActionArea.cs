@@ -1,0 +1,11 @@
+using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation
+{
+	/// <summary>
+	/// Area with the buttons that close or apply the DTM user interface.
+	/// </summary>
+	public interface IDtmActionArea : IGuiControl
+	{
+	}
+}

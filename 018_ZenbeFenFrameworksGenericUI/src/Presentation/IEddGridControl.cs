@@ -1,0 +1,11 @@
+using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation
+{
+	/// <summary>
+	/// Control that shows an EDD grid.
+	/// </summary>
+	public interface IEddGridControl : IEddPresentationElement
+	{
+	}
+}
