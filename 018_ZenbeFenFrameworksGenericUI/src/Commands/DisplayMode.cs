@@ -10,5 +10,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Commands
 		/// </summary>
 		Modal,
 		NonModal,
+		StartWithInitialDialog,
+		StartWithInitialWindow,
 	}
 }

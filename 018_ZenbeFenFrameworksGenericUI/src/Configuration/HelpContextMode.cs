@@ -19,5 +19,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
 		// Summary:
 		//      The help context is retrieved from a resource.
 		FromResource,
+		HtmlHelp,
+		None,
+		WindowsHelp2,
 	}
 }

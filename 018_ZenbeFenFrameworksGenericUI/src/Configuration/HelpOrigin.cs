@@ -17,5 +17,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
         // Summary:
         //      Source of extracted help context - direct mapping or a resource string are possible.
         Device,
+        Activate,
+        Dtm,
+        GenericUi,
+        TreeItem,
     }
 }

@@ -179,6 +179,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
 		//      IDA with inverted background along with the device icon and
 		//      the device name on the image area.
 		EH,
+		LogoAreaOnLeftSide,
 	}
 
 	//

@@ -13,5 +13,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		MaintenanceRequired,
 		OutputSignalValid,
 		DiagnosisDeactivated,
+		Unknown,
 	}
 }

@@ -13,5 +13,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		Disconnecting,
 		Disconnected,
 		DisconnectedDisturbed,
+		Online,
 	}
 }

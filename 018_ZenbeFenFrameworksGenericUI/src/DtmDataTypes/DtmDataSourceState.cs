@@ -13,5 +13,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		Unlocked = 0,
 		DatasetLocked = 1,
 		DeviceLocked = 2,
+		Active = 4,
+		DspNormal = 8,
+		NoDataSource = 16,
+		Ok = Unlocked,
+		Online = 32,
 	}
 }

@@ -13,5 +13,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		Unknown = 0,
 		Dataset = 1,
 		Device = 2,
+		DatasetAndDevice = Dataset | Device,
+		None = 0,
+		Online = Device,
 	}
 }

@@ -10,5 +10,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		Unknown,
 		ValidModified,
 		InvalidModified,
+		ModifyInvalidDataset,
+		ModifyValidDataset,
+		Offline,
 	}
 }

@@ -9,5 +9,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		/// </summary>
 		DirectModeA,
 		DirectModeB,
+		on_enter_key_pressed,
 	}
 }

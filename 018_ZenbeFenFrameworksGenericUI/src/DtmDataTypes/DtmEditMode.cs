@@ -9,5 +9,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		/// </summary>
 		BlockMode,
 		DirectMode,
+		DirectEditMode,
+		Readonly,
+		on_parameter,
 	}
 }

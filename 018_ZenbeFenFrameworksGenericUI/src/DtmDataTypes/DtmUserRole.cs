@@ -13,5 +13,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		Maintenance,
 		PlanningEngineer,
 		Administrator,
+		Basic,
+		DurReadonly,
+		None,
+		Oem,
+		Reader,
+		Viewer,
 	}
 }

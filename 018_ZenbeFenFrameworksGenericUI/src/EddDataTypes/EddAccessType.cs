@@ -9,5 +9,9 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		/// </summary>
 		Online,
 		Offline,
+		NoAccess,
+		None,
+		ReadWrite,
+		read,
 	}
 }

@@ -9,5 +9,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		/// </summary>
 		Linear,
 		Logarithmic,
+		LinearScale,
+		Private,
 	}
 }

@@ -13,5 +13,13 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Modified,
 		Dynamic1,
 		Dynamic2,
+		Active,
+		Error,
+		Healthy,
+		InactiveStyle,
+		IsDynamic1,
+		IsDynamic2,
+		StatusAfterInitialize,
+		Upgraded,
 	}
 }

@@ -18,5 +18,13 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Source,
 		Variable,
 		WaveForm,
+		CustomContent,
+		Display,
+		ExternalImage,
+		Plugin,
+		ReadOnlyVariable,
+		TaskQueue,
+		Unspecified,
+		VarGrid,
 	}
 }

@@ -9,5 +9,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		/// </summary>
 		Horizontal,
 		Vertical,
+		RightAndUp,
 	}
 }

@@ -14,5 +14,9 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Write = 2,
 		ReadWrite = 3,
 		Invalid = 4,
+		Allow = 8,
+		Error = 16,
+		ReadOnly = Read,
+		User = 32,
 	}
 }

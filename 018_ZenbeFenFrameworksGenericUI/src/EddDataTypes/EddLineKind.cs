@@ -13,5 +13,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		HighLimit,
 		HighHighLimit,
 		Transparent,
+		Plain,
+		Solid,
 	}
 }

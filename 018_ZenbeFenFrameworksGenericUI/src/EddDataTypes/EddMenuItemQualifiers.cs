@@ -18,5 +18,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		NoUnit = 16,
 		Review = 32,
 		Inline = 64,
+		Display = DisplayValue,
 	}
 }

@@ -14,5 +14,13 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Separator,
 		VerticalSeparator,
 		HorizontalSeparator,
+		Entity,
+		GroupSeparator,
+		LeftSeparator,
+		RightSeparator,
+		SeparatorBottom,
+		SeparatorLeft,
+		SeparatorRight,
+		SeparatorTop,
 	}
 }

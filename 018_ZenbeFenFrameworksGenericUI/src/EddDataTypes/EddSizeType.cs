@@ -14,5 +14,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Large,
 		XLarge,
 		XXLarge,
+		Default,
+		Max,
 	}
 }

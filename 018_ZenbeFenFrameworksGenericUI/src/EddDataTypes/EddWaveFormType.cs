@@ -11,5 +11,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		YT,
 		Horizontal,
 		Vertical,
+		Unknown,
 	}
 }

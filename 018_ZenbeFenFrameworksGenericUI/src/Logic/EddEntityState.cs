@@ -23,6 +23,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic
 		Executable, 
 		PreparingExecute, 
 		Executing, 
-		FinishingExecute
+		FinishingExecute,
+		ChangedProgressImmediate,
+		ChangingSafety,
+		ChangingState,
+		ChangingWithRetries,
+		DoWrite,
+		Write,
 	}
 }

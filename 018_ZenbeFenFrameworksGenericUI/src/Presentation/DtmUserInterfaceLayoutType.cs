@@ -8,6 +8,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 		/// </summary>
 		Standard, 
 		Advanced,
-		Tabbed
+		Tabbed,
+		method_and_navigation_view,
 	}
 }
