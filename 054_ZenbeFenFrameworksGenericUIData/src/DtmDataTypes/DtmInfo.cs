@@ -140,7 +140,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.DtmDataTypes {
         public event EventHandler CommunicationProgress;
 
         /// <see cref="IDtmInfo.ProgressBarSettings"/>
-        public abstract Presentation.Controls.GuiBarProgressItemSettings ProgressBarSettings { get; }
+        public abstract GenericUI.Presentation.Controls.GuiBarProgressItemSettings ProgressBarSettings { get; }
 
         /// <see cref="IDtmInfo.ProgressBarSettingsChanged"/>
         public event EventHandler ProgressBarSettingsChanged;

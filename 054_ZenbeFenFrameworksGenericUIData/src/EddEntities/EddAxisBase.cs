@@ -94,13 +94,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 			// Each of the seven property objects is registered here; a property added to this
 			// class must also be added here and in OnDeinitialize, or its observer will never be
 			// wired up or released.
-			InitializeObservableProperty(LabelProperty);
-			InitializeObservableProperty(HelpProperty);
-			InitializeObservableProperty(UnitProperty);
-			InitializeObservableProperty(AxisRangeProperty);
-			InitializeObservableProperty(AxisViewRangeProperty);
-			InitializeObservableProperty(AxisScalingProperty);
-			InitializeObservableProperty(ValidityProperty);
+			InitializeObservableProperty((IObservableProperty)LabelProperty);
+			InitializeObservableProperty((IObservableProperty)HelpProperty);
+			InitializeObservableProperty((IObservableProperty)UnitProperty);
+			InitializeObservableProperty((IObservableProperty)AxisRangeProperty);
+			InitializeObservableProperty((IObservableProperty)AxisViewRangeProperty);
+			InitializeObservableProperty((IObservableProperty)AxisScalingProperty);
+			InitializeObservableProperty((IObservableProperty)ValidityProperty);
 		}
 
 		/// <summary>performs class/subclass specific deinitialization, e.g. destroys observers.</summary>
@@ -108,13 +108,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 		{
 			// Mirrors OnInitialize one to one, in the same order, so that every registration has a
 			// matching release.
-			DeinitializeObservableProperty(LabelProperty);
-			DeinitializeObservableProperty(HelpProperty);
-			DeinitializeObservableProperty(UnitProperty);
-			DeinitializeObservableProperty(AxisRangeProperty);
-			DeinitializeObservableProperty(AxisViewRangeProperty);
-			DeinitializeObservableProperty(AxisScalingProperty);
-			DeinitializeObservableProperty(ValidityProperty);
+			DeinitializeObservableProperty((IObservableProperty)LabelProperty);
+			DeinitializeObservableProperty((IObservableProperty)HelpProperty);
+			DeinitializeObservableProperty((IObservableProperty)UnitProperty);
+			DeinitializeObservableProperty((IObservableProperty)AxisRangeProperty);
+			DeinitializeObservableProperty((IObservableProperty)AxisViewRangeProperty);
+			DeinitializeObservableProperty((IObservableProperty)AxisScalingProperty);
+			DeinitializeObservableProperty((IObservableProperty)ValidityProperty);
 		}
 
 

@@ -89,14 +89,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 		{
 			// Registers all eight property objects; adding a property here means adding a matching
 			// line in OnDeinitialize, and the reverse.
-			InitializeObservableProperty(LabelProperty);
-			InitializeObservableProperty(HelpProperty);
-			InitializeObservableProperty(SizeProperty);
-			InitializeObservableProperty(MembersProperty);
-			InitializeObservableProperty(CycleTimeProperty);
-			InitializeObservableProperty(LengthProperty);
-			InitializeObservableProperty(ChartTypeProperty);
-			InitializeObservableProperty(ValidityProperty);
+			InitializeObservableProperty((IObservableProperty)LabelProperty);
+			InitializeObservableProperty((IObservableProperty)HelpProperty);
+			InitializeObservableProperty((IObservableProperty)SizeProperty);
+			InitializeObservableProperty((IObservableProperty)MembersProperty);
+			InitializeObservableProperty((IObservableProperty)CycleTimeProperty);
+			InitializeObservableProperty((IObservableProperty)LengthProperty);
+			InitializeObservableProperty((IObservableProperty)ChartTypeProperty);
+			InitializeObservableProperty((IObservableProperty)ValidityProperty);
 		}
 
 		/// <summary>performs class/subclass specific deinitialization, e.g. destroys observers.</summary>
@@ -104,14 +104,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
 		{
 			// Releases exactly the same property objects that OnInitialize registered, in the same
 			// order.
-			DeinitializeObservableProperty(LabelProperty);
-			DeinitializeObservableProperty(HelpProperty);
-			DeinitializeObservableProperty(SizeProperty);
-			DeinitializeObservableProperty(MembersProperty);
-			DeinitializeObservableProperty(CycleTimeProperty);
-			DeinitializeObservableProperty(LengthProperty);
-			DeinitializeObservableProperty(ChartTypeProperty);
-			DeinitializeObservableProperty(ValidityProperty);
+			DeinitializeObservableProperty((IObservableProperty)LabelProperty);
+			DeinitializeObservableProperty((IObservableProperty)HelpProperty);
+			DeinitializeObservableProperty((IObservableProperty)SizeProperty);
+			DeinitializeObservableProperty((IObservableProperty)MembersProperty);
+			DeinitializeObservableProperty((IObservableProperty)CycleTimeProperty);
+			DeinitializeObservableProperty((IObservableProperty)LengthProperty);
+			DeinitializeObservableProperty((IObservableProperty)ChartTypeProperty);
+			DeinitializeObservableProperty((IObservableProperty)ValidityProperty);
 		}
 
 

@@ -8,8 +8,8 @@ using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddEntities.Properties;
 using ZenbeFen.Frameworks.GenericUI.Observers;
 
-using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Logging;
+using CoDIA.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.Logging;
 
 #endregion Using Directives
 
@@ -98,12 +98,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             // RoleProperty is not passed here or to DeinitializeObservableProperty, unlike the
             // other six properties. Role changes still reach RoleChanged subscribers, but this
             // menu does not start or stop the role observer.
-            this.InitializeObservableProperty(this.LabelProperty);
-            this.InitializeObservableProperty(this.HelpProperty);
-            this.InitializeObservableProperty(this.ValidityProperty);
-            this.InitializeObservableProperty(this.MenuItemsProperty);
-            this.InitializeObservableProperty(this.StyleProperty);
-            this.InitializeObservableProperty(this.EntityStatusProperty);
+            this.InitializeObservableProperty((IObservableProperty)this.LabelProperty);
+            this.InitializeObservableProperty((IObservableProperty)this.HelpProperty);
+            this.InitializeObservableProperty((IObservableProperty)this.ValidityProperty);
+            this.InitializeObservableProperty((IObservableProperty)this.MenuItemsProperty);
+            this.InitializeObservableProperty((IObservableProperty)this.StyleProperty);
+            this.InitializeObservableProperty((IObservableProperty)this.EntityStatusProperty);
         }
 
         /// <summary>
@@ -113,12 +113,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
         {
             // Keep this list in step with OnInitialize, so every property initialized there is
             // deinitialized here.
-            this.DeinitializeObservableProperty(this.LabelProperty);
-            this.DeinitializeObservableProperty(this.HelpProperty);
-            this.DeinitializeObservableProperty(this.ValidityProperty);
-            this.DeinitializeObservableProperty(this.MenuItemsProperty);
-            this.DeinitializeObservableProperty(this.StyleProperty);
-            this.DeinitializeObservableProperty(this.EntityStatusProperty);
+            this.DeinitializeObservableProperty((IObservableProperty)this.LabelProperty);
+            this.DeinitializeObservableProperty((IObservableProperty)this.HelpProperty);
+            this.DeinitializeObservableProperty((IObservableProperty)this.ValidityProperty);
+            this.DeinitializeObservableProperty((IObservableProperty)this.MenuItemsProperty);
+            this.DeinitializeObservableProperty((IObservableProperty)this.StyleProperty);
+            this.DeinitializeObservableProperty((IObservableProperty)this.EntityStatusProperty);
         }
 
         /// <summary>

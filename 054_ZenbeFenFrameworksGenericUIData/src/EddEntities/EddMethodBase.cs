@@ -8,7 +8,7 @@ using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddEntities.Properties;
 using ZenbeFen.Frameworks.GenericUI.Observers;
 
-using BrinoLin.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.DesignByContract;
 
 #endregion Using Directives
 
@@ -82,9 +82,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
         {
             // Unlike EddMenuBase, this constructor does not set EntityStatus, so a method relies
             // on Initialize actually being called.
-            this.InitializeObservableProperty(this.LabelProperty);
-            this.InitializeObservableProperty(this.HelpProperty);
-            this.InitializeObservableProperty(this.ValidityProperty);
+            this.InitializeObservableProperty((IObservableProperty)this.LabelProperty);
+            this.InitializeObservableProperty((IObservableProperty)this.HelpProperty);
+            this.InitializeObservableProperty((IObservableProperty)this.ValidityProperty);
         }
 
         /// <summary>
@@ -94,9 +94,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
         {
             // Keep this list in step with OnInitialize, so the same three properties are
             // deinitialized.
-            this.DeinitializeObservableProperty(this.LabelProperty);
-            this.DeinitializeObservableProperty(this.HelpProperty);
-            this.DeinitializeObservableProperty(this.ValidityProperty);
+            this.DeinitializeObservableProperty((IObservableProperty)this.LabelProperty);
+            this.DeinitializeObservableProperty((IObservableProperty)this.HelpProperty);
+            this.DeinitializeObservableProperty((IObservableProperty)this.ValidityProperty);
         }
 
         /// <summary>

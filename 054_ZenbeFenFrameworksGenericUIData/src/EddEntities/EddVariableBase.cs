@@ -533,17 +533,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 			// Display format, edit format, ranges and enumeration items are left out on purpose.
 			// OnVariableValueTypeCodeChanged decides which of them are observed, based on the
 			// value's type.
-			InitializeObservableProperty(LabelProperty);
-			InitializeObservableProperty(HelpProperty);
-			InitializeObservableProperty(HelpLinkProperty);
-			InitializeObservableProperty(ValidityProperty);
-			InitializeObservableProperty(HandlingProperty);
-			InitializeObservableProperty(EntityStatusProperty);
-			InitializeObservableProperty(StatusHelpProperty);
-			InitializeObservableProperty(ParameterImageProperty);
-			InitializeObservableProperty(VariableValueProperty);
-			InitializeObservableProperty(UnitProperty);
-			InitializeObservableProperty(StyleProperty);
+			InitializeObservableProperty((IObservableProperty)LabelProperty);
+			InitializeObservableProperty((IObservableProperty)HelpProperty);
+			InitializeObservableProperty((IObservableProperty)HelpLinkProperty);
+			InitializeObservableProperty((IObservableProperty)ValidityProperty);
+			InitializeObservableProperty((IObservableProperty)HandlingProperty);
+			InitializeObservableProperty((IObservableProperty)EntityStatusProperty);
+			InitializeObservableProperty((IObservableProperty)StatusHelpProperty);
+			InitializeObservableProperty((IObservableProperty)ParameterImageProperty);
+			InitializeObservableProperty((IObservableProperty)VariableValueProperty);
+			InitializeObservableProperty((IObservableProperty)UnitProperty);
+			InitializeObservableProperty((IObservableProperty)StyleProperty);
 
 			VariableValueTypeCodeChanged += new EventHandler(OnVariableValueTypeCodeChanged);
 			// The handler runs only when the type code changes, so it is called once here to
@@ -554,17 +554,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 		}
 
 		override protected void OnDeinitialize() {
-			DeinitializeObservableProperty(LabelProperty);
-			DeinitializeObservableProperty(HelpProperty);
-			DeinitializeObservableProperty(HelpLinkProperty);
-			DeinitializeObservableProperty(ValidityProperty);
-			DeinitializeObservableProperty(HandlingProperty);
-			DeinitializeObservableProperty(EntityStatusProperty);
-			DeinitializeObservableProperty(StatusHelpProperty);
-			DeinitializeObservableProperty(ParameterImageProperty);
-			DeinitializeObservableProperty(VariableValueProperty);
-			DeinitializeObservableProperty(UnitProperty);
-			DeinitializeObservableProperty(StyleProperty);
+			DeinitializeObservableProperty((IObservableProperty)LabelProperty);
+			DeinitializeObservableProperty((IObservableProperty)HelpProperty);
+			DeinitializeObservableProperty((IObservableProperty)HelpLinkProperty);
+			DeinitializeObservableProperty((IObservableProperty)ValidityProperty);
+			DeinitializeObservableProperty((IObservableProperty)HandlingProperty);
+			DeinitializeObservableProperty((IObservableProperty)EntityStatusProperty);
+			DeinitializeObservableProperty((IObservableProperty)StatusHelpProperty);
+			DeinitializeObservableProperty((IObservableProperty)ParameterImageProperty);
+			DeinitializeObservableProperty((IObservableProperty)VariableValueProperty);
+			DeinitializeObservableProperty((IObservableProperty)UnitProperty);
+			DeinitializeObservableProperty((IObservableProperty)StyleProperty);
 
 			// This unsubscribes before the type-dependent properties are deinitialized, so a type
 			// change arriving during teardown cannot observe them again. A new delegate instance
@@ -575,10 +575,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 			// These four were attached, if at all, by OnVariableValueTypeCodeChanged rather than
 			// by OnInitialize. They are deinitialized regardless of the current type, so whichever
 			// ones were observed are released.
-			DeinitializeObservableProperty(DisplayFormatProperty);
-			DeinitializeObservableProperty(EditFormatProperty);
-			DeinitializeObservableProperty(RangesProperty);
-			DeinitializeObservableProperty(EnumItemsProperty);
+			DeinitializeObservableProperty((IObservableProperty)DisplayFormatProperty);
+			DeinitializeObservableProperty((IObservableProperty)EditFormatProperty);
+			DeinitializeObservableProperty((IObservableProperty)RangesProperty);
+			DeinitializeObservableProperty((IObservableProperty)EnumItemsProperty);
 		}
 
 		/// <summary>
@@ -612,7 +612,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 					this.DisplayFormatObserver = null;
 					this.EditFormatObserver = null;
 					this.EnumItemsObserver = null;
-					InitializeObservableProperty(RangesProperty);
+					InitializeObservableProperty((IObservableProperty)RangesProperty);
 					break;
 				}
 				// Integer and enumerated values are the only types that observe display and edit
@@ -626,9 +626,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 				case EddVariableTypeCode.EnumeratedValue:
 														 {
 					this.EnumItemsObserver = null;
-					InitializeObservableProperty(DisplayFormatProperty);
-					InitializeObservableProperty(EditFormatProperty);
-					InitializeObservableProperty(RangesProperty);
+					InitializeObservableProperty((IObservableProperty)DisplayFormatProperty);
+					InitializeObservableProperty((IObservableProperty)EditFormatProperty);
+					InitializeObservableProperty((IObservableProperty)RangesProperty);
 					break;
 				}
 				// Booleans and bit enumerations observe ranges but not formats or enumeration
@@ -639,7 +639,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 					this.DisplayFormatObserver = null;
 					this.EditFormatObserver = null;
 					this.EnumItemsObserver = null;
-					InitializeObservableProperty(RangesProperty);
+					InitializeObservableProperty((IObservableProperty)RangesProperty);
 					break;
 				}
 				// Index types observe only enumeration items. Formats and ranges do not apply to
@@ -651,7 +651,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 					this.DisplayFormatObserver = null;
 					this.EditFormatObserver = null;
 					this.RangesObserver = null;
-					InitializeObservableProperty(EnumItemsProperty);
+					InitializeObservableProperty((IObservableProperty)EnumItemsProperty);
 					break;
 				}
 				case EddVariableTypeCode.Unknown:

@@ -137,17 +137,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 		/// as well.
 		/// </summary>
 		protected override void OnInitialize() {
-			InitializeObservableProperty(LabelProperty);
-			InitializeObservableProperty(HelpProperty);
-			InitializeObservableProperty(HandlingProperty);
-			InitializeObservableProperty(EmphasisProperty);
-			InitializeObservableProperty(LineColorProperty);
-			InitializeObservableProperty(LineTypeProperty);
-			InitializeObservableProperty(AxisRefProperty);
-			InitializeObservableProperty(WaveFormTypeProperty);
-			InitializeObservableProperty(KeyPointsProperty);
-			InitializeObservableProperty(DataProperty);
-			InitializeObservableProperty(ValidityProperty);
+			InitializeObservableProperty((IObservableProperty)LabelProperty);
+			InitializeObservableProperty((IObservableProperty)HelpProperty);
+			InitializeObservableProperty((IObservableProperty)HandlingProperty);
+			InitializeObservableProperty((IObservableProperty)EmphasisProperty);
+			InitializeObservableProperty((IObservableProperty)LineColorProperty);
+			InitializeObservableProperty((IObservableProperty)LineTypeProperty);
+			InitializeObservableProperty((IObservableProperty)AxisRefProperty);
+			InitializeObservableProperty((IObservableProperty)WaveFormTypeProperty);
+			InitializeObservableProperty((IObservableProperty)KeyPointsProperty);
+			InitializeObservableProperty((IObservableProperty)DataProperty);
+			InitializeObservableProperty((IObservableProperty)ValidityProperty);
 		}
 
 
@@ -156,17 +156,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 		/// out here stays registered.
 		/// </summary>
 		protected override void OnDeinitialize() {
-			DeinitializeObservableProperty(LabelProperty);
-			DeinitializeObservableProperty(HelpProperty);
-			DeinitializeObservableProperty(HandlingProperty);
-			DeinitializeObservableProperty(EmphasisProperty);
-			DeinitializeObservableProperty(LineColorProperty);
-			DeinitializeObservableProperty(LineTypeProperty);
-			DeinitializeObservableProperty(AxisRefProperty);
-			DeinitializeObservableProperty(WaveFormTypeProperty);
-			DeinitializeObservableProperty(KeyPointsProperty);
-			DeinitializeObservableProperty(DataProperty);
-			DeinitializeObservableProperty(ValidityProperty);
+			DeinitializeObservableProperty((IObservableProperty)LabelProperty);
+			DeinitializeObservableProperty((IObservableProperty)HelpProperty);
+			DeinitializeObservableProperty((IObservableProperty)HandlingProperty);
+			DeinitializeObservableProperty((IObservableProperty)EmphasisProperty);
+			DeinitializeObservableProperty((IObservableProperty)LineColorProperty);
+			DeinitializeObservableProperty((IObservableProperty)LineTypeProperty);
+			DeinitializeObservableProperty((IObservableProperty)AxisRefProperty);
+			DeinitializeObservableProperty((IObservableProperty)WaveFormTypeProperty);
+			DeinitializeObservableProperty((IObservableProperty)KeyPointsProperty);
+			DeinitializeObservableProperty((IObservableProperty)DataProperty);
+			DeinitializeObservableProperty((IObservableProperty)ValidityProperty);
 		}
 
 		#endregion- EddEntity -

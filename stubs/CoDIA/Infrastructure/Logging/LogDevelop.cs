@@ -12,6 +12,11 @@ namespace CoDIA.Infrastructure.Logging
 			throw new NotImplementedException(message);
 		}
 
+		public static void NotImplementedFail(string message)
+		{
+			NotImplementedFail(null, message);
+		}
+
 		/// <summary>A path that is knowingly empty: logs only.</summary>
 		public static void NotImplementedPass(object sender, string message)
 		{
