@@ -18,7 +18,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
         //      Source of extracted help context - direct mapping or a resource string are possible.
         Device,
         Activate,
-        Dtm,
+        Dtm = DTM,
         GenericUi,
         TreeItem,
     }

@@ -1,5 +1,3 @@
-using ZenbeFen.Frameworks.GenericUI.EddEntities;
-
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 {
 	/// <summary>
@@ -7,6 +5,5 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	/// </summary>
 	public interface IEddEntityPresentationComponent : IEddPresentationComponent
 	{
-		IEddEntity Entity { get; }
 	}
 }
