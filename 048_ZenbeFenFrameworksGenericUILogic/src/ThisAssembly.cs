@@ -5,7 +5,8 @@ using System.Security.Permissions;
 // General Information about an assembly is controlled through the following 
 // set of attributes. Change these attribute values to modify the information
 // associated with an assembly.
-[assembly: AssemblyKeyFileAttribute(@"..\..\ZenbeFen.snk")]
+// Built unsigned: the key file ZenbeFen.snk is not in the repository.
+// [assembly: AssemblyKeyFileAttribute(@"..\..\ZenbeFen.snk")]
 [assembly: SecurityPermission(SecurityAction.RequestMinimum, UnmanagedCode = true)]
 [assembly: SecurityPermission(SecurityAction.RequestOptional, Execution = true, SerializationFormatter = true)]
 

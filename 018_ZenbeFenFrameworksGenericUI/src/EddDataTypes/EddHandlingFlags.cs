@@ -18,5 +18,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Error = 16,
 		ReadOnly = Read,
 		User = 32,
+		NotVisible = 64,
 	}
 }

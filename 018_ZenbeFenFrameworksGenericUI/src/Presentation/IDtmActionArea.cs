@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// <summary>
 	/// Area with the buttons that close or apply the DTM user interface.
 	/// </summary>
-	public interface IDtmActionArea : IGuiControl
+	public interface IDtmActionArea : IGuiControl, IGuiInteractionClient
 	{
 	}
 }

@@ -1,3 +1,4 @@
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation
@@ -7,5 +8,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// </summary>
 	public interface IEddGridControl : IEddPresentationElement
 	{
+		string Text { get; set; }
+		string Help { get; set; }
+		EddGridOrientation Orientation { get; set; }
+		IEddVector[] Vectors { get; set; }
+		bool ReadOnly { get; set; }
 	}
 }

@@ -1,6 +1,6 @@
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
-using ZenbeFen.Frameworks.GenericUI.Data.Resources.GuiResources;
+using static ZenbeFen.Frameworks.GenericUI.Data.Resources.GuiResources;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddEntities.Properties;

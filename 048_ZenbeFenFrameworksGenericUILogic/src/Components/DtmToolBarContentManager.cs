@@ -52,8 +52,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 					IEddManagedMenuItem menuItem = item as IEddManagedMenuItem;
 					if(menuItem != null)
 					{
-						DbC.Ensure(this, ((menuItem.Entity as EddEntities.IEddMenu) != null), "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
-						((EddEntities.IEddMenu)menuItem.Entity).StyleChanged -= new EventHandler(this.OnMenuItemPropertyChanged);
+						DbC.Ensure(this, ((menuItem.Entity as GenericUI.EddEntities.IEddMenu) != null), "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
+						((GenericUI.EddEntities.IEddMenu)menuItem.Entity).StyleChanged -= new EventHandler(this.OnMenuItemPropertyChanged);
 					}
 				}
 				foreach(IEddManagedItem item in _ItemsToAdd)
@@ -61,8 +61,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 					IEddManagedMenuItem menuItem = item as IEddManagedMenuItem;
 					if(menuItem != null)
 					{
-						DbC.Ensure(this, ((menuItem.Entity as EddEntities.IEddMenu) != null), "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
-						((EddEntities.IEddMenu)menuItem.Entity).StyleChanged -= new EventHandler(this.OnMenuItemPropertyChanged);
+						DbC.Ensure(this, ((menuItem.Entity as GenericUI.EddEntities.IEddMenu) != null), "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
+						((GenericUI.EddEntities.IEddMenu)menuItem.Entity).StyleChanged -= new EventHandler(this.OnMenuItemPropertyChanged);
 					}
 				}
 				_ToolBarMenuItems = null;
@@ -136,7 +136,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 				{
 					if(item is IEddManagedMenuItem)
 					{
-						EddEntities.IEddMenu menu = ((IEddManagedMenuItem)item as IEddManagedMenuItem).Entity as EddEntities.IEddMenu;
+						GenericUI.EddEntities.IEddMenu menu = ((IEddManagedMenuItem)item as IEddManagedMenuItem).Entity as GenericUI.EddEntities.IEddMenu;
 						DbC.Ensure(this, (menu != null), "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
 						menu.StyleChanged += new EventHandler(this.OnMenuItemPropertyChanged);
 					}
@@ -167,7 +167,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 					for(int i = index; i < _ToolBarMenuItems.Count; i++)
 					{
 						_ItemsToRemove.Add(_ToolBarMenuItems[i]);
-						EddEntities.IEddMenu menu = (_ToolBarMenuItems[i] as IEddManagedMenuItem).Entity as EddEntities.IEddMenu;
+						GenericUI.EddEntities.IEddMenu menu = (_ToolBarMenuItems[i] as IEddManagedMenuItem).Entity as GenericUI.EddEntities.IEddMenu;
 						DbC.Ensure(this, (menu != null), "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
 						menu.StyleChanged -= new EventHandler(this.OnMenuItemPropertyChanged);
 					}
@@ -199,7 +199,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 				IGuiBarItem[] itemsToRemove = new IGuiBarItem[_ItemsToRemove.Count];
 				for(int i = 0; i < _ItemsToRemove.Count; ++i)
 				{
-					itemsToRemove[i] = ((MappingElement)_GuiBarButtonItems[(EddEntities.IEddMenu)_ItemsToRemove[i]])._barButtonItem;
+					itemsToRemove[i] = ((MappingElement)_GuiBarButtonItems[(GenericUI.EddEntities.IEddMenu)_ItemsToRemove[i]])._barButtonItem;
 				}
 				_GuiInteractionClient.SendMessage(new GuiDtmToolBarRemoveItemsMessage(_GuiInteractionClient, itemsToRemove));
 			}
@@ -221,7 +221,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 					Log.Trace(this, "Processing toolbar item (" + item.ItemID + ") of type " + item.MenuItem.MenuItemType.ToString());
 					if(item is IEddManagedMenuItem)
 					{
-						EddEntities.IEddMenu entity = (EddEntities.IEddMenu)((IEddManagedMenuItem)((IEddManagedMenuItem)item)).Entity;
+						GenericUI.EddEntities.IEddMenu entity = (GenericUI.EddEntities.IEddMenu)((IEddManagedMenuItem)((IEddManagedMenuItem)item)).Entity;
 
 						// if we didn't get a style we can't identify/render the item. We have to wait for an update of the style property.
 						// it will update the toolbar later. here we can just leave the function.
@@ -306,7 +306,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 		private IGuiBarButtonItem CreateButton(GuiBarItemCollection toolBarItems, IEddManagedMenuItem managedMenuItem, bool insertSeparator, bool rightAlign, string initialisationInfo)
 		{
 			IGuiBarButtonItem button = null;
-			EddEntities.IEddMenu menu = (EddEntities.IEddMenu)managedMenuItem.Entity;
+			GenericUI.EddEntities.IEddMenu menu = (GenericUI.EddEntities.IEddMenu)managedMenuItem.Entity;
 
 			try
 			{

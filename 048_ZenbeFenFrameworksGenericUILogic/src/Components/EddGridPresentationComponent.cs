@@ -12,10 +12,10 @@ using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Data;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
-using ZenbeFen.Frameworks.GenericUI.Binding;
+// using ZenbeFen.Frameworks.GenericUI.Binding; (left out: namespace not in the repository)
 using ZenbeFen.Frameworks.GenericUI.Data.EddEntities;
-using DLL = ZenbeFen.Frameworks.GenericUI.Data.DataLogicLayer;
-using DAL = ZenbeFen.Frameworks.GenericUI.Data.DataAccessLayer;
+// using DLL = ZenbeFen.Frameworks.GenericUI.Data.DataLogicLayer; (left out: namespace not in the repository)
+// using DAL = ZenbeFen.Frameworks.GenericUI.Data.DataAccessLayer; (left out: namespace not in the repository)
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 
 using ZenbeFen.Frameworks.GenericUI.EddEntities;

@@ -16,8 +16,8 @@ using ZenbeFen.Frameworks.GenericUI.Configuration;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Data;
 using ZenbeFen.Frameworks.GenericUI.GenericInterfaces;
-using DLL = ZenbeFen.Frameworks.GenericUI.Data.DataLogicLayer;
-using DAL = ZenbeFen.Frameworks.GenericUI.Data.DataAccessLayer;
+// using DLL = ZenbeFen.Frameworks.GenericUI.Data.DataLogicLayer; (left out: namespace not in the repository)
+// using DAL = ZenbeFen.Frameworks.GenericUI.Data.DataAccessLayer; (left out: namespace not in the repository)
 
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
@@ -26,7 +26,7 @@ using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
-using ZenbeFen.Frameworks.GenericUI.Binding;
+// using ZenbeFen.Frameworks.GenericUI.Binding; (left out: namespace not in the repository)
 using ZenbeFen.Frameworks.GenericUI.Commands;
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
 

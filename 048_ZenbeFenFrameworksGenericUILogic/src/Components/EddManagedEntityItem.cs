@@ -335,7 +335,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 {
                     // A variable flagged NotVisible in its display handling is reported as
                     // Upgraded instead of its own status; entityName then stays empty for the log.
-                    if ((v.Handling & EddDisplayHandling.NotVisible) != EddDisplayHandling.NotVisible)
+                    if ((v.Handling & EddHandlingFlags.NotVisible) != EddHandlingFlags.NotVisible)
                     {
                         result = ((IEddEntityStatusProperty)_Entity).EntityStatus;
                         entityName = v.Label;

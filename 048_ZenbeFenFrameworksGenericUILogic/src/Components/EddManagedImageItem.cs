@@ -3,7 +3,7 @@ using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using CoDIA.Infrastructure.DesignByContract;
-using ZenbeFen.Frameworks.Configuration.Reflection;
+// using ZenbeFen.Frameworks.Configuration.Reflection; (left out: namespace not in the repository)
 using ZenbeFen.Frameworks.GenericUI.Core;
 
 namespace ZenbeFen.Frameworks.GenericUI.Logic.Components

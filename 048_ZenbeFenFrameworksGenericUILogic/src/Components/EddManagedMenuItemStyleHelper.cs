@@ -1,4 +1,4 @@
-using ZenbeFen.Frameworks.GenericUI.Presentation.Logic;
+// using ZenbeFen.Frameworks.GenericUI.Presentation.Logic; (left out: namespace not in the repository)
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;

@@ -1,10 +1,10 @@
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Menu;
+// using ZenbeFen.Frameworks.GenericUI.Presentation.Menu; (left out: namespace not in the repository)
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
-using ZenbeFen.Frameworks.GenericUI.Logic.Menu;
+// using ZenbeFen.Frameworks.GenericUI.Logic.Menu; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Diagnostics;

@@ -910,7 +910,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
                     SetState(EddVariableComponentStates.EntityStatusChanged, false);
                     // For writable variables, only an Invalid status replaces the icon. Other
                     // statuses leave the current icon and tooltip unchanged.
-                    bool showDisplayValueInvalid = (Entity.Handling & EddEntityHandling.WriteAllowed) == EddEntityHandling.WriteAllowed;
+                    bool showDisplayValueInvalid = (Entity.Handling & EddHandlingFlags.Write) == EddHandlingFlags.Write;
                     if(!showDisplayValueInvalid || Entity.EntityStatus == EddEntityStatus.Invalid) {
                         switch(Entity.EntityStatus) {
                             case EddEntityStatus.Insecure:

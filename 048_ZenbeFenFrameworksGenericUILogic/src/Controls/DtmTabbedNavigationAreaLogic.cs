@@ -5,7 +5,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
-using BrinoLin.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.DesignByContract;
 
 namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 {

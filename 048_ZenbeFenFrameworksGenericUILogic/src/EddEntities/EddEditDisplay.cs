@@ -7,7 +7,7 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Dialog;
+// using ZenbeFen.Frameworks.GenericUI.Presentation.Dialog; (left out: namespace not in the repository)
 
 namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
 {

@@ -98,7 +98,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
     {
       // Readonly unless handling has bit 0x02 set. Entities without handling are never readonly by
       // this rule.
-      get { return (HandlingProperty != null) ? !((EddHandling)0x02 == (HandlingProperty.Handling & (EddHandling)0x02)) : false; }
+      get { return (HandlingProperty != null) ? !((EddHandlingFlags)0x02 == (HandlingProperty.Handling & (EddHandlingFlags)0x02)) : false; }
     }
     protected bool IsHiddenByMenuQualifiers
     {

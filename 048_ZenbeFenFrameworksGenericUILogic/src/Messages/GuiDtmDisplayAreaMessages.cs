@@ -1,5 +1,5 @@
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
-using ZenbeFen.Frameworks.GenericUI.Data.EddPrimitives;
+// using ZenbeFen.Frameworks.GenericUI.Data.EddPrimitives; (left out: namespace not in the repository)
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

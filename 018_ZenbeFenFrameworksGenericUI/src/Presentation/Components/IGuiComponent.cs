@@ -7,5 +7,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	/// </summary>
 	public interface IGuiComponent : IDisposable
 	{
+		event EventHandler Disposed;
 	}
 }

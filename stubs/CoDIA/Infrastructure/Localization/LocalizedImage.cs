@@ -10,7 +10,7 @@ namespace CoDIA.Infrastructure.Localization
 		[NonSerialized]
 		private Image _Image;
 
-		public LocalizedImage(string resourceSet, string key, string guid, string comment)
+		public LocalizedImage(string resourceSet, string key, string guid, string comment = null)
 		{
 			ResourceSet = resourceSet;
 			Key = key;
