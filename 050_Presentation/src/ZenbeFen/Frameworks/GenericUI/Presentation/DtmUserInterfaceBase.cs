@@ -28,7 +28,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// 	</para>
 	/// </remarks>
 	[ToolboxItem(false)]
-	public abstract class DtmUserInterfaceBase : UserControl, IDtmUserInterface {
+	public abstract class DtmUserInterfaceBase : UserControl, IDtmUserInterface, IDtmBridgeProvider {
 		#region Protected abstract methods
 
 		/// <summary>
