@@ -1,0 +1,88 @@
+// Stand-in for DevExpress.Utils.ImageCollection (DevExpress): a list of images of one size, used by editors, trees and bars.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+	public class ImageCollection : Component
+	{
+		private readonly Images images;
+		private Size imageSize = new Size(16, 16);
+
+		public ImageCollection() { images = new Images(this); }
+		public ImageCollection(IContainer container) : this() { if (container != null) { container.Add(this); } }
+
+		public event EventHandler Changed;
+
+		public Images Images { get { return images; } }
+		public Size ImageSize { get { return imageSize; } set { imageSize = value; OnChanged(); } }
+		public Color TransparentColor { get; set; }
+		public object ImageStream { get; set; }
+
+		public void AddImage(Image image) { images.Add(image); }
+		public void AddImage(Image image, string name) { images.Add(image, name); }
+		public void Clear() { images.Clear(); }
+
+		/// <summary>An ImageList with the same images, for WinForms controls.</summary>
+		public ImageList ToImageList()
+		{
+			ImageList list = new ImageList();
+			list.ImageSize = imageSize;
+			list.ColorDepth = ColorDepth.Depth32Bit;
+			foreach (Image image in images) { list.Images.Add(image); }
+			return list;
+		}
+
+		internal void OnChanged()
+		{
+			if (Changed != null) { Changed(this, EventArgs.Empty); }
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing) { images.Clear(); }
+			base.Dispose(disposing);
+		}
+	}
+
+	public class Images : List<Image>
+	{
+		private readonly ImageCollection owner;
+		private readonly List<string> keys = new List<string>();
+
+		public Images(ImageCollection owner) { this.owner = owner; }
+
+		public new void Add(Image image) { Add(image, string.Empty); }
+
+		public void Add(Image image, string key)
+		{
+			base.Add(image);
+			keys.Add(key ?? string.Empty);
+			owner.OnChanged();
+		}
+
+		public new void AddRange(IEnumerable<Image> images)
+		{
+			foreach (Image image in images) { Add(image); }
+		}
+
+		public void AddRange(Image[] images) { AddRange((IEnumerable<Image>)images); }
+
+		public new void Clear()
+		{
+			base.Clear();
+			keys.Clear();
+			owner.OnChanged();
+		}
+
+		public Image this[string key]
+		{
+			get { int i = keys.IndexOf(key); return i < 0 ? null : this[i]; }
+		}
+
+		public IList<string> Keys { get { return keys; } }
+	}
+}
