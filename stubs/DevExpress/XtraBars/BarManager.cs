@@ -1,0 +1,139 @@
+// Stand-in for DevExpress.XtraBars.BarManager (DevExpress): owns the bars and items of a form (Form) and docks the bars as ToolStrips.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraBars
+{
+	public class BarManager : Component, ISupportInitialize
+	{
+		private readonly Bars bars;
+		private readonly BarItems items;
+		private readonly List<BarManagerCategory> categories = new List<BarManagerCategory>();
+		private readonly List<RepositoryItem> repositoryItems = new List<RepositoryItem>();
+		private readonly List<BarDockControl> dockControls = new List<BarDockControl>();
+		private Control form;
+		private Bar mainMenu, statusBar;
+		private int lockUpdate;
+
+		public BarManager()
+		{
+			bars = new Bars(this);
+			items = new BarItems(this);
+			AllowCustomization = true;
+			AllowQuickCustomization = true;
+		}
+
+		public BarManager(IContainer container) : this() { if (container != null) { container.Add(this); } }
+
+		public event ItemClickEventHandler ItemClick;
+		public event ItemClickEventHandler ItemPress;
+
+		public Bars Bars { get { return bars; } }
+		public BarItems Items { get { return items; } }
+		public List<BarManagerCategory> Categories { get { return categories; } }
+		public List<RepositoryItem> RepositoryItems { get { return repositoryItems; } }
+		public List<BarDockControl> DockControls { get { return dockControls; } }
+		public object Images { get; set; }
+		public object LargeImages { get; set; }
+		public ToolTipController ToolTipController { get; set; }
+		public BarAndDockingController Controller { get; set; }
+		public bool AllowCustomization { get; set; }
+		public bool AllowQuickCustomization { get; set; }
+		public bool AllowShowToolbarsPopup { get; set; }
+		public bool AllowMoveBarOnToolbar { get; set; }
+		public bool ShowScreenTipsInToolbars { get; set; }
+		public bool ShowFullMenus { get; set; }
+		public bool CloseButtonAffectAllTabs { get; set; }
+		public int MaxItemId { get; set; }
+
+		public Bar MainMenu { get { return mainMenu; } set { mainMenu = value; RecreateBar(value); } }
+		public Bar StatusBar { get { return statusBar; } set { statusBar = value; RecreateBar(value); } }
+
+		/// <summary>The form or control on which the bars are docked.</summary>
+		public Control Form
+		{
+			get { return form; }
+			set
+			{
+				if (form == value) { return; }
+				foreach (Bar bar in bars) { bar.DisposeStrip(); }
+				form = value;
+				UpdateBars();
+			}
+		}
+
+		internal int GetNewItemId() { return MaxItemId++; }
+
+		public void BeginUpdate() { lockUpdate++; }
+		public void EndUpdate() { if (lockUpdate > 0) { lockUpdate--; } UpdateBars(); }
+		public void BeginInit() { BeginUpdate(); }
+		public void EndInit() { EndUpdate(); }
+
+		public void CloseMenus()
+		{
+			foreach (Bar bar in bars)
+			{
+				if (bar.ToolStrip == null) { continue; }
+				foreach (ToolStripItem item in bar.ToolStrip.Items) { ToolStripDropDownItem d = item as ToolStripDropDownItem; if (d != null) { d.HideDropDown(); } }
+			}
+		}
+
+		public void SelectLink(BarItemLink link) { if (link != null) { link.Focus(); } }
+
+		public void SetPopupContextMenu(Control control, PopupMenu menu)
+		{
+			if (control == null) { return; }
+			control.MouseUp += delegate(object s, MouseEventArgs e) { if (e.Button == MouseButtons.Right && menu != null) { menu.ShowPopup(control.PointToScreen(e.Location)); } };
+		}
+
+		private void RecreateBar(Bar bar)
+		{
+			if (bar != null) { bar.DisposeStrip(); }
+			UpdateBars();
+		}
+
+		/// <summary>Docks a ToolStrip per bar on the form (on its dock controls when there are some).</summary>
+		internal void UpdateBars()
+		{
+			if (lockUpdate > 0 || form == null || form.IsDisposed) { return; }
+			form.SuspendLayout();
+			foreach (Bar bar in bars)
+			{
+				ToolStrip strip = bar.CreateStrip();
+				DockStyle dock = bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : bar.DockStyle == BarDockStyle.Left ? DockStyle.Left : bar.DockStyle == BarDockStyle.Right ? DockStyle.Right : bar.DockStyle == BarDockStyle.Standalone || bar.DockStyle == BarDockStyle.None ? DockStyle.Top : DockStyle.Top;
+				strip.Dock = dock;
+				if (dock == DockStyle.Left || dock == DockStyle.Right) { strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow; }
+				Control host = form;
+				foreach (BarDockControl dc in dockControls) { if (dc.Dock == dock && !dc.IsDisposed) { host = dc; break; } }
+				if (strip.Parent != host)
+				{
+					host.Controls.Add(strip);
+					if (host == form) { strip.SendToBack(); }
+				}
+				if (bar == mainMenu)
+				{
+					Form f = form as Form;
+					MenuStrip menu = strip as MenuStrip;
+					if (f != null && menu != null) { f.MainMenuStrip = menu; }
+				}
+			}
+			form.ResumeLayout(true);
+		}
+
+		internal void RaiseItemClick(ItemClickEventArgs e)
+		{
+			if (ItemPress != null) { ItemPress(this, e); }
+			if (ItemClick != null) { ItemClick(this, e); }
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing) { foreach (Bar bar in bars) { bar.DisposeStrip(); } }
+			base.Dispose(disposing);
+		}
+	}
+}

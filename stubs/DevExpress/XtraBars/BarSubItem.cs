@@ -1,0 +1,50 @@
+// Stand-in for DevExpress.XtraBars.BarSubItem (DevExpress): a bar item that opens a sub-menu of links.
+using System;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+	public class BarSubItem : BarItem
+	{
+		private readonly BarItemLinkCollection itemLinks;
+		private readonly LinksInfo linksPersistInfo;
+
+		public BarSubItem()
+		{
+			itemLinks = new BarItemLinkCollection(null);
+			itemLinks.CollectionChanged += delegate { Rebuild(); };
+			linksPersistInfo = new LinksInfo(itemLinks);
+		}
+
+		public event EventHandler Popup;
+		public event EventHandler CloseUp;
+
+		public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
+		public LinksInfo LinksPersistInfo { get { return linksPersistInfo; } }
+
+		public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
+		public void AddItems(BarItem[] items) { itemLinks.AddRange(items); }
+
+		internal override ToolStripItem CreateToolStripItem(BarItemLink link)
+		{
+			ToolStripDropDownItem item = link.Bar != null && link.Bar.IsMainMenu || link.Links != null && link.Links.Bar == null ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+			item.DropDownOpening += delegate
+			{
+				if (Popup != null) { Popup(this, EventArgs.Empty); }
+				Bar.FillItems(item.DropDownItems, itemLinks);
+			};
+			item.DropDownClosed += delegate { if (CloseUp != null) { CloseUp(this, EventArgs.Empty); } };
+			item.DropDownItems.Add(new ToolStripSeparator());
+			return item;
+		}
+
+		private void Rebuild()
+		{
+			foreach (BarItemLink link in Links)
+			{
+				ToolStripDropDownItem dd = link.ToolStripItem as ToolStripDropDownItem;
+				if (dd != null && dd.DropDown.Visible) { Bar.FillItems(dd.DropDownItems, itemLinks); }
+			}
+		}
+	}
+}

@@ -1,0 +1,23 @@
+// Stand-in for DevExpress.XtraBars.ViewInfo.BarLinkViewInfo (DevExpress): layout of a placed bar item.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars.ViewInfo
+{
+	public class BarLinkViewInfo
+	{
+		public BarLinkViewInfo(BarItemLink link) { Link = link; }
+
+		public BarItemLink Link { get; private set; }
+
+		public Rectangle Bounds { get { return Link.ToolStripItem == null ? Rectangle.Empty : Link.ToolStripItem.Bounds; } }
+
+		/// <summary>Size the link needs for its caption and glyph.</summary>
+		public virtual Size CalcLinkSize(Graphics g, object sourceObject)
+		{
+			Size text = TextRenderer.MeasureText(Link.Caption ?? string.Empty, SystemFonts.MenuFont);
+			int glyph = Link.Item.Glyph != null ? Link.Item.Glyph.Width + 4 : 0;
+			return new Size(text.Width + glyph + 8, System.Math.Max(text.Height, glyph) + 6);
+		}
+	}
+}
