@@ -1,0 +1,15 @@
+// Stand-in for Iocomp.Classes.PlotLimitLineY (Iocomp plotting): a horizontal line at a Y position.
+namespace Iocomp.Classes
+{
+	public class PlotLimitLineY : PlotLimitLineBase
+	{
+		protected internal override void Draw(PaintArgs p, PlotXAxis xAxis, PlotYAxis yAxis)
+		{
+			if (!Visible || yAxis == null) { return; }
+			double f = yAxis.ToFraction(Position);
+			if (double.IsNaN(f) || f < 0 || f > 1) { return; }
+			float y = (float)(p.Bounds.Bottom - f * p.Bounds.Height);
+			using (System.Drawing.Pen pen = CreatePen()) { p.Graphics.DrawLine(pen, p.Bounds.Left, y, p.Bounds.Right, y); }
+		}
+	}
+}

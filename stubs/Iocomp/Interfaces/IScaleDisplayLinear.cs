@@ -1,0 +1,11 @@
+// Stand-in for Iocomp.Interfaces.IScaleDisplayLinear (Iocomp plotting): label format and ticks of a linear axis scale.
+using Iocomp.Classes;
+
+namespace Iocomp.Interfaces
+{
+	public interface IScaleDisplayLinear
+	{
+		TextFormatDoubleAll TextFormatting { get; set; }
+		bool Visible { get; set; }
+	}
+}
