@@ -21,5 +21,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
         Dtm = DTM,
         GenericUi,
         TreeItem,
+        DeviceHelpFile = Device,
+        DtmHelpFile = DTM,
+        LocalFirst,
+        Source,
     }
 }

@@ -180,6 +180,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
 		//      the device name on the image area.
 		EH,
 		LogoAreaOnLeftSide,
+		DExpertThemeAllControlElements,
 	}
 
 	//

@@ -13,5 +13,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		None,
 		ReadWrite,
 		read,
+		Accessible,
 	}
 }

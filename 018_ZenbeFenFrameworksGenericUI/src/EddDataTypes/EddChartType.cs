@@ -14,5 +14,14 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Sweep,
 		VerticalBar,
 		LineChart,
+		BarChart,
+		EditablePlot,
+		GaugeBarChart,
+		GaugeChart,
+		MultiPlot,
+		Plot,
+		ScopePlotChart,
+		StripPlotChart,
+		SweepPlotChart,
 	}
 }

@@ -21,5 +21,11 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		IsDynamic2,
 		StatusAfterInitialize,
 		Upgraded,
+		NotInitialized,
+		OutOfRange,
+		alarm,
+		error,
+		normal,
+		unknown,
 	}
 }

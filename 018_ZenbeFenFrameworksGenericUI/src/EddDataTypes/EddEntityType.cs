@@ -26,5 +26,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		TaskQueue,
 		Unspecified,
 		VarGrid,
+		EDDEntityTypeMenu,
+		EDDEntityTypeVariable,
 	}
 }

@@ -19,5 +19,8 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		ReadOnly = Read,
 		User = 32,
 		NotVisible = 64,
+		Custom = 128,
+		None = 0,
+		Normal = ReadWrite,
 	}
 }

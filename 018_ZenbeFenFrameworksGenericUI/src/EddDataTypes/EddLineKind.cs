@@ -15,5 +15,14 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Transparent,
 		Plain,
 		Solid,
+		Hi,
+		Hihi,
+		Lo,
+		Lolo,
+		RedLowerAlarmLimit,
+		RedUpperAlarmLimit,
+		SolidLine,
+		YellowLowerAlarmLimit,
+		YellowUpperAlarmLimit,
 	}
 }

@@ -19,5 +19,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Review = 32,
 		Inline = 64,
 		Display = DisplayValue,
+		Read = ReadOnly,
 	}
 }

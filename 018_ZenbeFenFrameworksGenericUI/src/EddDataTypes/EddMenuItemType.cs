@@ -22,5 +22,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		SeparatorLeft,
 		SeparatorRight,
 		SeparatorTop,
+		kRow,
 	}
 }

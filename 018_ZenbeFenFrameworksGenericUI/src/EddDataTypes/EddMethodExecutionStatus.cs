@@ -17,5 +17,15 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		ABORTING,
 		FINISHED,
 		UNKNOWN,
+		Aborting = ABORTING,
+		BeginSequence = BEGIN_METHOD_SEQUENCE,
+		EndSequence = END_METHOD_SEQUENCE,
+		Finished = FINISHED,
+		Inactive = INACTIVE,
+		Invalid = UNKNOWN,
+		Running = RUNNING,
+		WaitingIO = WAITING_IO,
+		WaitingTime = WAITING_TIME,
+		WaitingUserInput = WAITING_USER_INPUT,
 	}
 }

@@ -16,5 +16,9 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		XXLarge,
 		Default,
 		Max,
+		Fix,
+		TextExtentSpecific,
+		TextExtentSpecificBold,
+		TextExtentSpecificItalic,
 	}
 }

@@ -126,5 +126,10 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Unsigned64Value,
 		Unsigned8Value,
 		UnsignedValue,
+		Long,
+		Object,
+		Short,
+		UnsignedLong,
+		UnsignedShort,
 	}
 }

@@ -12,5 +12,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Horizontal,
 		Vertical,
 		Unknown,
+		Area,
+		Graph,
 	}
 }

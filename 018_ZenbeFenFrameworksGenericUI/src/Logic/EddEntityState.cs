@@ -30,5 +30,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic
 		ChangingWithRetries,
 		DoWrite,
 		Write,
+		Edit,
+		Ready,
 	}
 }

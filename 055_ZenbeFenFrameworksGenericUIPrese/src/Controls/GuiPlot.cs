@@ -8,10 +8,13 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Iocomp.Classes;
 using Iocomp.Types;
+using Iocomp.Instrumentation.WF.Plot;
+using Iocomp.Instrumentation.WF.Common;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using CoDIA.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.Logging;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
@@ -951,5 +954,27 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                 return LayoutUtils.UnionSizes(size, MinimumSize);
             }
         }
+    }
+
+    /// <summary>
+    /// Kinds of button a plot can show.
+    /// </summary>
+    public enum GuiPlotButtonKind
+    {
+        Trace,
+        ZoomOut,
+        Help
+    }
+
+    public enum GuiPlotDrawType
+    {
+        /// <summary>
+        /// Unknown is 0, so an unset draw type reads as Unknown.
+        /// </summary>
+        Unknown = 0,
+        Graph,
+        Strip,
+        Scope,
+        Sweep
     }
 }

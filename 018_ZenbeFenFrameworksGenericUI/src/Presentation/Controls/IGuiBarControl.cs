@@ -9,16 +9,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
     /// <summary>
     /// Checked marks a toggle button whose state is exposed through Checked.
     /// </summary>
-    public enum GuiBarButtonStyle { Normal, Checked }
+    public enum GuiBarButtonStyle { Normal, Checked, Push = Normal, Check = Checked, CheckBox = Checked, Toggle = Checked }
     /// <summary>
     /// The behaviour is fixed per bar, so a bar cannot switch roles after it is created.
     /// </summary>
-    public enum GuiBarBehaviour { MainMenu, ToolBar, StatusBar }
+    public enum GuiBarBehaviour { MainMenu, ToolBar, StatusBar, Toolbar = ToolBar, InteractiveDataStatusBar }
     /// <summary>
     /// Content sizes the text item to its text. Spring makes it take up the remaining space in the
     /// bar.
     /// </summary>
-    public enum GuiBarStaticTexAutoSizeStyle { None, Content, Spring }
+    public enum GuiBarStaticTexAutoSizeStyle { None, Content, Spring, HorizontalAutoSize, ParityWithListElements }
     #endregion Enums
 
     #region IGuiBarControl

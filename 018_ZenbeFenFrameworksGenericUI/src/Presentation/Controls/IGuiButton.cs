@@ -7,7 +7,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// <summary>
 	/// Possible results of closing a dialog. None means no result is set.
 	/// </summary>
-	public enum GuiDialogResult { None, OK, Cancel, Abort, Retry, Ignore, Yes, No} 
+	public enum GuiDialogResult { None, OK, Cancel, Abort, Retry, Ignore, Yes, No, Ok = OK } 
     #endregion Dialog Results
 
     /// <summary>

@@ -18,7 +18,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
     /// <summary>
     /// GrowOnly never shrinks below the current size.
     /// </summary>
-    public enum GuiAutoSizeMode { GrowAndShrink, GrowOnly } 
+    public enum GuiAutoSizeMode { GrowAndShrink, GrowOnly, None } 
     #endregion GuiAutoSizeMode
 
     /// <summary>
