@@ -15,7 +15,11 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 	{
 		Online,
 		Offline,
-		File
+		File,
+
+		// The names the DevExpress panel uses: TK_File is the offline dataset.
+		FILE = File,
+		TK_File = Offline
 	}
 
 	/// <summary>

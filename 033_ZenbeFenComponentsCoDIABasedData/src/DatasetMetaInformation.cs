@@ -79,7 +79,16 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.Service
         {
             DeviceOnlineDataset,
             DeviceOfflineDataset,
-            SaveRestoreFileDataset
+            SaveRestoreFileDataset,
+
+            // The names the comparison module, its print engine and the panel use for the same sources.
+            Online = DeviceOnlineDataset,
+            DeviceConfiguration = DeviceOnlineDataset,
+            Offline = DeviceOfflineDataset,
+            Configuration = DeviceOfflineDataset,
+            TK_File = DeviceOfflineDataset,
+            FILE = SaveRestoreFileDataset,
+            Disc = SaveRestoreFileDataset
         }
     }
 }

@@ -54,7 +54,17 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTre
             parity,
             nonParity,
             notComparable,
-            dynamic
+            dynamic,
+
+            // The names the filter, the print engine and the panel use for the same states.
+            EQUAL = parity,
+            INEQUAL = nonParity,
+            NONCOMPARABLE = notComparable,
+            NotEqual = nonParity,
+            NonParity = nonParity,
+            NotComparable = notComparable,
+            NotDecidable = notComparable,
+            Dynamic = dynamic
         }
 
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Infrastructure.ValueRange;
+// using CoDIA.Infrastructure.ValueRange; (nothing of it is used; the CoDIA stand-in has no such namespace)
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTree;

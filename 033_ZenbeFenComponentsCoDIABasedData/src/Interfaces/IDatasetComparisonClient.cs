@@ -2,7 +2,7 @@ using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Infrastructure.ServiceLifeManagement;
+// using CoDIA.Infrastructure.ServiceLifeManagement; (nothing of it is used; the CoDIA stand-in has no such namespace)
 using CoDIA.Infrastructure.AsynchronousExecution;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.ComparisonTree;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.Service.Exceptions;

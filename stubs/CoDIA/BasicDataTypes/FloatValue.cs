@@ -1,0 +1,15 @@
+// Stand-in for CoDIA.BasicDataTypes.FloatValue (CoDIA framework): a CoDIA value holding a float.
+using System;
+
+namespace CoDIA.BasicDataTypes
+{
+	[Serializable]
+	public class FloatValue : CoDIAValue
+	{
+		public readonly float Value;
+
+		public FloatValue(float value) { Value = value; }
+
+		public override object BoxedValue { get { return Value; } }
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in for CoDIA.BasicDataTypes.U16Value (CoDIA framework): a CoDIA value holding a ushort.
+using System;
+
+namespace CoDIA.BasicDataTypes
+{
+	[Serializable]
+	public class U16Value : CoDIAValue
+	{
+		public readonly ushort Value;
+
+		public U16Value(ushort value) { Value = value; }
+
+		public override object BoxedValue { get { return Value; } }
+	}
+}
