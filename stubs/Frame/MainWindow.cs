@@ -1,0 +1,71 @@
+// Stand-in for the FDT frame application: its main window lists the DTM modules found and opens the one chosen.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Frame
+{
+	public class MainWindow : Form
+	{
+		private readonly ListView _Modules = new ListView();
+		private readonly TextBox _Details = new TextBox();
+
+		public MainWindow(List<ModuleEntry> modules)
+		{
+			Text = "DTM Frame - " + modules.Count + " modules found";
+			Size = new Size(1000, 640);
+			_Modules.View = View.Details;
+			_Modules.FullRowSelect = true;
+			_Modules.Dock = DockStyle.Fill;
+			_Modules.Columns.Add("Part", 260);
+			_Modules.Columns.Add("Kind", 110);
+			_Modules.Columns.Add("Module", 580);
+			foreach (ModuleEntry entry in modules)
+				_Modules.Items.Add(new ListViewItem(new[] { entry.Part, entry.Kind, entry.Type.FullName }) { Tag = entry });
+			_Modules.ItemActivate += (s, e) => Open((ModuleEntry)_Modules.SelectedItems[0].Tag);
+			_Modules.SelectedIndexChanged += (s, e) => { if (_Modules.SelectedItems.Count > 0) _Details.Text = Describe((ModuleEntry)_Modules.SelectedItems[0].Tag); };
+			_Details.Multiline = true;
+			_Details.ReadOnly = true;
+			_Details.ScrollBars = ScrollBars.Vertical;
+			_Details.Dock = DockStyle.Bottom;
+			_Details.Height = 180;
+			Button open = new Button { Text = "Open", Dock = DockStyle.Bottom };
+			open.Click += (s, e) => { if (_Modules.SelectedItems.Count > 0) Open((ModuleEntry)_Modules.SelectedItems[0].Tag); };
+			Controls.Add(_Modules);
+			Controls.Add(_Details);
+			Controls.Add(open);
+		}
+
+		/// <summary>The module's ports and services, read from its attributes.</summary>
+		public static string Describe(ModuleEntry entry)
+		{
+			IEnumerable<string> lines = entry.Type.GetCustomAttributesData().Select(a => "[" + a.AttributeType.Name.Replace("Attribute", string.Empty) + "(" + string.Join(", ", a.ConstructorArguments.Select(c => Convert.ToString(c.Value))) + ")]");
+			return entry.Type.AssemblyQualifiedName + Environment.NewLine + string.Join(Environment.NewLine, lines);
+		}
+
+		private void Open(ModuleEntry entry)
+		{
+			try
+			{
+				object module = Activator.CreateInstance(entry.Type, true);
+				Form window = module as Form;
+				Control control = module as Control;
+				if (window == null)
+				{
+					window = new Form { Text = entry.Type.Name, Size = new Size(800, 600) };
+					if (control != null) { control.Dock = DockStyle.Fill; window.Controls.Add(control); }
+					else window.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, Text = Describe(entry) });
+				}
+				window.Show(this);
+			}
+			catch (Exception e)
+			{
+				Exception inner = e is TargetInvocationException && e.InnerException != null ? e.InnerException : e;
+				MessageBox.Show(this, inner.Message, entry.Type.Name, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+		}
+	}
+}
