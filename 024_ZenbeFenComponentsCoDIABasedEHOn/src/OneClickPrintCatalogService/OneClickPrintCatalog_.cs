@@ -52,7 +52,32 @@ namespace ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrint
 		PrintingCanceled = 7,			// The print preparation was canceled. 
 		PrintingFinished = 8,			// The print preparation is finished. 
 		PrintingFailed = 9,				// The print preparation has failed. 
-		Closed = 10						// The print item is closed.
+		Closed = 10,						// The print item is closed.
+		// States named by the print items of the HistoROM libraries (030, 036) and the dataset comparison (026).
+		Initial = 11,					// The print item is ready for a print request.
+		InitialRequested = 12,			// The first page has been requested.
+		InitialPrinting = 13,			// The first page is being printed.
+		PageRequested = 14,				// A following page has been requested.
+		PageProvided = 15,				// The requested page has been provided.
+		Completed = 16,					// All pages have been printed.
+		Canceled = 17,					// The printing was canceled.
+		Failed = 18,					// The printing has failed.
+		Invalid = 19,					// The print item holds no valid data.
+		Busy = 20,						// The print item is busy with another operation.
+		Unavailable = 21,				// The print item cannot be printed now.
+		Preparing = 22,					// The print item is preparing its pages.
+		Ready = 23,						// The print catalog is ready to print.
+		Canceling = 24,					// The printing is being canceled.
+		Finished = 25,					// The printing has finished.
+		FinishedWithError = 26,			// The printing has finished with an error.
+		NoPrinter = 27,					// No printer is available.
+		Active = 28,					// The print item is active.
+		Inactive = 29,					// The print item is inactive.
+		Initializing = 30,				// The print item is initializing.
+		CREATING = 31,					// The print job is being created.
+		POSTED = 32,					// The print job has been posted.
+		PRINTED = 33,					// The print job has been printed.
+		CANCEL = 34						// The print job is to be canceled.
 	} // PrintStatus
 
 	#endregion

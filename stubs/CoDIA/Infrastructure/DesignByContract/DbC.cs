@@ -56,6 +56,11 @@ namespace CoDIA.Infrastructure.DesignByContract
 			if (parameter == null) Throw(sender, "Parameter check", (name ?? "parameter") + " is null", null);
 		}
 
+		public static void RequireParameterNotNull(object parameter)
+		{
+			if (parameter == null) Throw(null, "Parameter check", "parameter is null", null);
+		}
+
 		public static void RequireMemberNotNull(object sender, object member, string name = null)
 		{
 			if (member == null) Throw(sender, "Member check", (name ?? "member") + " is null", null);

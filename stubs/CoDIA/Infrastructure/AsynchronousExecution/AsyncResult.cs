@@ -1,0 +1,26 @@
+// Stand-in for CoDIA.Infrastructure.AsynchronousExecution.AsyncResult (CoDIA framework): the answer to a request; successful when it carries no response code (exception).
+using System;
+using CoDIA.Infrastructure.Exceptions;
+
+namespace CoDIA.Infrastructure.AsynchronousExecution
+{
+	[Serializable]
+	public class AsyncResult
+	{
+		private readonly int _RequestId;
+		private readonly CoDIAException _ResponseCode;
+
+		public AsyncResult(int requestId, CoDIAException responseCode)
+		{
+			_RequestId = requestId;
+			_ResponseCode = responseCode;
+		}
+
+		public int RequestId { get { return _RequestId; } }
+
+		/// <summary>The error of the request, null when it succeeded.</summary>
+		public CoDIAException ResponseCode { get { return _ResponseCode; } }
+
+		public bool IsSuccessful() { return _ResponseCode == null; }
+	}
+}

@@ -1,0 +1,115 @@
+// Stand-in for CoDIA.Infrastructure.AsynchronousExecution.CoRoutine (CoDIA framework): runs sequences step by step; a sequence waiting for a request is continued by ContinueSequence with the request id.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+namespace CoDIA.Infrastructure.AsynchronousExecution
+{
+	public static class CoRoutine
+	{
+		public const int UndefinedRequestIdentifier = -1;
+
+		private static readonly object _Lock = new object();
+		private static readonly Dictionary<int, SequenceContext> _Waiting = new Dictionary<int, SequenceContext>();
+		private static readonly Dictionary<int, ExecutionResult> _Arrived = new Dictionary<int, ExecutionResult>();
+		private static int _LastRequestIdentifier;
+
+		internal static int NewRequestIdentifier()
+		{
+			return Interlocked.Increment(ref _LastRequestIdentifier);
+		}
+
+		/// <summary>Starts the sequence of the context (its ContextInformation.SequenceFunction) with the given parameters.</summary>
+		public static void ExecuteSequence(SequenceContext context, params object[] parameters)
+		{
+			if (context == null) throw new ArgumentNullException("context");
+			if (context.ContextInformation.SequenceFunction == null) throw new InvalidOperationException("The sequence context has no sequence function.");
+			context.SequenceParameters = parameters ?? new object[0];
+			context.ExecutionPosition = 0;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			Run(context);
+		}
+
+		/// <summary>
+		/// Delivers the answer to a request: the sequence waiting with this request id goes on behind its yield. An answer that
+		/// comes before the sequence waits is kept until it does.
+		/// </summary>
+		public static void ContinueSequence(int requestId, params object[] results)
+		{
+			if (requestId == UndefinedRequestIdentifier) return;
+			ExecutionResult result = new ExecutionResult(requestId, results);
+			SequenceContext context;
+			lock (_Lock)
+			{
+				if (!_Waiting.TryGetValue(requestId, out context))
+				{
+					_Arrived[requestId] = result;
+					return;
+				}
+				_Waiting.Remove(requestId);
+			}
+			context.ExecutionResult = result;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.CONTINUED;
+			Run(context);
+		}
+
+		internal static bool WaitForResponse(SequenceContext context)
+		{
+			lock (_Lock)
+			{
+				ExecutionResult result;
+				if (_Arrived.TryGetValue(context.RequestIdentifier, out result))
+				{
+					_Arrived.Remove(context.RequestIdentifier);
+					context.ExecutionResult = result;
+					return false;
+				}
+				_Waiting[context.RequestIdentifier] = context;
+				return true;
+			}
+		}
+
+		private static void Run(SequenceContext context)
+		{
+			try
+			{
+				context.ContextInformation.SequenceFunction(context);
+			}
+			catch (Exception ex)
+			{
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+				Finish(context, ex);
+				if (context.Parent == null) throw;
+				return;
+			}
+			if (context.ExecutionState == SequenceContext.SequenceExecutionState.Finished)
+				Finish(context, null);
+		}
+
+		private static void Finish(SequenceContext context, Exception error)
+		{
+			lock (_Lock) { _Waiting.Remove(context.RequestIdentifier); }
+			context.Dispose();
+			if (context.Parent != null)
+				ContinueSequence(context.Parent.RequestIdentifier, error);
+		}
+
+		/// <summary>Sequence debugging support of the CoDIA tools (inactive here).</summary>
+		public static class Diagnostic
+		{
+			public static class AutomaticBreakpoints
+			{
+				public static bool ProcessAtomaticBreak(SequenceContext context) { return false; }
+			}
+
+			public static string GetSequenceStacks(out int lineNumber)
+			{
+				lineNumber = 0;
+				lock (_Lock)
+				{
+					return string.Join(Environment.NewLine, new List<SequenceContext>(_Waiting.Values).ConvertAll(c => c.ToString()).ToArray());
+				}
+			}
+		}
+	}
+}

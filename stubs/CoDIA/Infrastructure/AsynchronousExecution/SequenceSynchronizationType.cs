@@ -1,0 +1,14 @@
+// Stand-in for CoDIA.Infrastructure.AsynchronousExecution.SequenceSynchronizationType (CoDIA framework): how the precompiler synchronizes a sequence (informational here).
+namespace CoDIA.Infrastructure.AsynchronousExecution
+{
+	public enum SequenceSynchronizationType
+	{
+		None,
+		Asynchronous,
+		ASYNCHRONOUS = Asynchronous,
+		Local,
+		RootSequence,
+		SingleSequence,
+		WhenAllFinished
+	}
+}

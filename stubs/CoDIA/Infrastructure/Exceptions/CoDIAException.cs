@@ -1,0 +1,31 @@
+// Stand-in for CoDIA.Infrastructure.Exceptions.CoDIAException (CoDIA framework): base of all CoDIA exceptions, with a classification.
+using System;
+using System.Runtime.Serialization;
+
+namespace CoDIA.Infrastructure.Exceptions
+{
+	[Serializable]
+	public class CoDIAException : Exception
+	{
+		private ExceptionClassification _Classification;
+
+		public CoDIAException() : this(ExceptionClassification.Recoverable) { }
+		public CoDIAException(string message) : this(ExceptionClassification.Recoverable, message) { }
+		public CoDIAException(string message, Exception innerException) : this(ExceptionClassification.Recoverable, message, innerException) { }
+		public CoDIAException(ExceptionClassification classification) { _Classification = classification; }
+		public CoDIAException(ExceptionClassification classification, string message) : base(message) { _Classification = classification; }
+		public CoDIAException(ExceptionClassification classification, string message, Exception innerException) : base(message, innerException) { _Classification = classification; }
+		protected CoDIAException(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			_Classification = (ExceptionClassification)info.GetInt32("Classification");
+		}
+
+		public ExceptionClassification Classification { get { return _Classification; } }
+
+		public override void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			base.GetObjectData(info, context);
+			info.AddValue("Classification", (int)_Classification);
+		}
+	}
+}
