@@ -2,6 +2,7 @@ using System;
 using CoDIA.Infrastructure.Localization;
 using System.Drawing;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using OneClickPrintCatalogService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 
 namespace PelnoLor.BaseLib.CALTEZO.Interfaces.Printing
 {

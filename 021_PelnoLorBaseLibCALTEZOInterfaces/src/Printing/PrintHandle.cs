@@ -1,5 +1,6 @@
 using System;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using OneClickPrintService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
 
 namespace PelnoLor.BaseLib.CALTEZO.Interfaces.Printing
 {

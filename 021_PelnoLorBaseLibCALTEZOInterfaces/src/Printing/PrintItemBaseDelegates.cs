@@ -1,6 +1,7 @@
 using System;
 using CoDIA.Infrastructure.Localization;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using OneClickPrintCatalogService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
 
 namespace PelnoLor.BaseLib.CALTEZO.Interfaces.Printing

@@ -1,0 +1,9 @@
+// Stand-in for CoDIA.Infrastructure.Localization.IResourceManager (CoDIA framework): gives the translated text of a localized string (here its inline default text).
+namespace CoDIA.Infrastructure.Localization
+{
+	public interface IResourceManager
+	{
+		string GetString(LocalizedString localizedString);
+		string GetString(string resourceNamespace, string id, string uuid, string defaultText);
+	}
+}
