@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Infrastructure.AsynchronousExecution.AsyncResult (CoDIA framework): the answer to one asynchronous request (request id, response code, parameters).
+// Stand-in for CoDIA.Infrastructure.AsynchronousExecution.AsyncResult (CoDIA framework): the answer to a request; successful when it carries no response code (exception).
 using System;
 using CoDIA.Infrastructure.Exceptions;
 
@@ -7,25 +7,20 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 	[Serializable]
 	public class AsyncResult
 	{
-		public readonly int RequestId;
-		public readonly CoDIAException ResponseCode;
-		public readonly object[] ResponseParameters;
+		private readonly int _RequestId;
+		private readonly CoDIAException _ResponseCode;
 
-		public AsyncResult(int requestId, CoDIAException responseCode, params object[] responseParameters)
+		public AsyncResult(int requestId, CoDIAException responseCode)
 		{
-			RequestId = requestId;
-			ResponseCode = responseCode ?? CoDIAException.Success;
-			ResponseParameters = responseParameters ?? new object[0];
+			_RequestId = requestId;
+			_ResponseCode = responseCode;
 		}
 
-		public bool IsSuccessful()
-		{
-			return ResponseCode.IsSuccess;
-		}
+		public int RequestId { get { return _RequestId; } }
 
-		public override string ToString()
-		{
-			return "Request " + RequestId + ": " + (IsSuccessful() ? "success" : ResponseCode.Message);
-		}
+		/// <summary>The error of the request, null or CoDIAException.Success when it succeeded.</summary>
+		public CoDIAException ResponseCode { get { return _ResponseCode; } }
+
+		public bool IsSuccessful() { return _ResponseCode == null || _ResponseCode.IsSuccess; }
 	}
 }

@@ -56,6 +56,11 @@ namespace CoDIA.Infrastructure.DesignByContract
 			if (parameter == null) Throw(sender, "Parameter check", (name ?? "parameter") + " is null", null);
 		}
 
+		public static void RequireParameterNotNull(object parameter)
+		{
+			if (parameter == null) Throw(null, "Parameter check", "parameter is null", null);
+		}
+
 		/// <summary>Checks several parameters at once: none may be null.</summary>
 		public static void RequireParameterNotNull(object sender, params object[] parameters)
 		{

@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Services.AbstractService.IAbstractClient (CoDIA framework): marker of a service's client side (the callbacks a server makes).
+// Stand-in for CoDIA.Services.AbstractService.IAbstractClient (CoDIA framework): marker of a service client interface.
 namespace CoDIA.Services.AbstractService
 {
 	public interface IAbstractClient

@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Services.AbstractService.IAbstractServer (CoDIA framework): marker of a service's server side (the requests a client makes).
+// Stand-in for CoDIA.Services.AbstractService.IAbstractServer (CoDIA framework): marker of a service server interface.
 namespace CoDIA.Services.AbstractService
 {
 	public interface IAbstractServer

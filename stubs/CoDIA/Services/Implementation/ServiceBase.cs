@@ -1,28 +1,7 @@
-// Stand-in for CoDIA.Services.Implementation.ServiceBase (CoDIA framework): base of the objects that implement a service end (server, client or proxy).
-using System;
-
+// Stand-in for CoDIA.Services.Implementation.ServiceBase (CoDIA framework): base of service clients and servers.
 namespace CoDIA.Services.Implementation
 {
-	public abstract class ServiceBase : IDisposable
+	public abstract class ServiceBase
 	{
-		private bool _IsDisposed;
-
-		protected ServiceBase()
-		{
-		}
-
-		public bool IsDisposed { get { return _IsDisposed; } }
-
-		public void Dispose()
-		{
-			if (_IsDisposed) return;
-			_IsDisposed = true;
-			Dispose(true);
-			GC.SuppressFinalize(this);
-		}
-
-		protected virtual void Dispose(bool disposing)
-		{
-		}
 	}
 }

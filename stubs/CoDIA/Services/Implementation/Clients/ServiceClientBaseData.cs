@@ -1,16 +1,11 @@
-// Stand-in for CoDIA.Services.Implementation.Clients.ServiceClientBaseData (CoDIA framework): base of the response data a service client hands to the waiting sequence.
-using System;
+// Stand-in for CoDIA.Services.Implementation.Clients.ServiceClientBaseData (CoDIA framework): base of the typed answers a service client hands to the waiting sequence.
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.Exceptions;
 
 namespace CoDIA.Services.Implementation.Clients
 {
-	[Serializable]
 	public class ServiceClientBaseData : AsyncResult
 	{
-		public ServiceClientBaseData(int requestId, CoDIAException result)
-			: base(requestId, result)
-		{
-		}
+		public ServiceClientBaseData(int requestId, CoDIAException responseCode) : base(requestId, responseCode) { }
 	}
 }
