@@ -1,3 +1,4 @@
+<<<<<<< HEAD
 // Stand-in for CoDIA.Infrastructure.Exceptions.ExceptionClassification (CoDIA framework): how severe an exception is.
 using System;
 
@@ -9,5 +10,16 @@ namespace CoDIA.Infrastructure.Exceptions
 		Recoverable,
 		Unrecoverable,
 		Fatal
+=======
+// Stand-in for CoDIA.Infrastructure.Exceptions.ExceptionClassification (CoDIA framework): how serious a CoDIA exception is.
+namespace CoDIA.Infrastructure.Exceptions
+{
+	public enum ExceptionClassification
+	{
+		Error,
+		Failure,
+		Recoverable,
+		User
+>>>>>>> adapters
 	}
 }
