@@ -1,19 +1,12 @@
-<<<<<<< HEAD
 // Stand-in for CoDIA.Infrastructure.AsynchronousExecution.CoRoutine (CoDIA framework): runs sequences step by step; a sequence waiting for a request is continued by ContinueSequence with the request id.
 using System;
 using System.Collections.Generic;
 using System.Threading;
-=======
-// Stand-in for CoDIA.Infrastructure.AsynchronousExecution.CoRoutine (CoDIA framework): runs sequences and resumes the one waiting for a request id when its answer comes.
-using System;
-using System.Collections.Generic;
->>>>>>> adapters
 
 namespace CoDIA.Infrastructure.AsynchronousExecution
 {
 	public static class CoRoutine
 	{
-<<<<<<< HEAD
 		public const int UndefinedRequestIdentifier = -1;
 
 		private static readonly object _Lock = new object();
@@ -117,26 +110,6 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 					return string.Join(Environment.NewLine, new List<SequenceContext>(_Waiting.Values).ConvertAll(c => c.ToString()).ToArray());
 				}
 			}
-=======
-		private static readonly Dictionary<int, Action<ExecutionResult>> s_Waiting = new Dictionary<int, Action<ExecutionResult>>();
-
-		/// <summary>Registers what resumes the sequence that waits for the answer to requestId.</summary>
-		internal static void Await(int requestId, Action<ExecutionResult> resume)
-		{
-			lock (s_Waiting) s_Waiting[requestId] = resume;
-		}
-
-		/// <summary>Resumes the sequence waiting for requestId with the answer; an answer nobody waits for is dropped.</summary>
-		public static void ContinueSequence(int requestId, AsyncResult result)
-		{
-			Action<ExecutionResult> resume;
-			lock (s_Waiting)
-			{
-				if (!s_Waiting.TryGetValue(requestId, out resume)) return;
-				s_Waiting.Remove(requestId);
-			}
-			resume(new ExecutionResult(result));
->>>>>>> adapters
 		}
 	}
 }

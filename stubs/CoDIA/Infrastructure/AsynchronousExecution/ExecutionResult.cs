@@ -1,16 +1,11 @@
-<<<<<<< HEAD
 // Stand-in for CoDIA.Infrastructure.AsynchronousExecution.ExecutionResult (CoDIA framework): what a waiting sequence is continued with.
 using System;
 using CoDIA.Infrastructure.Exceptions;
 
-=======
-// Stand-in for CoDIA.Infrastructure.AsynchronousExecution.ExecutionResult (CoDIA framework): what a resumed sequence receives, the answer to the request it waited for.
->>>>>>> adapters
 namespace CoDIA.Infrastructure.AsynchronousExecution
 {
 	public class ExecutionResult
 	{
-<<<<<<< HEAD
 		private readonly AsyncResult _Result;
 		private readonly object[] _Values;
 
@@ -38,23 +33,5 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		public object[] Values { get { return _Values; } }
 
 		public bool IsSuccessful() { return _Result == null || _Result.IsSuccessful(); }
-=======
-		public readonly AsyncResult Result;
-
-		public ExecutionResult(AsyncResult result)
-		{
-			Result = result;
-		}
-
-		public bool IsSuccessful()
-		{
-			return Result != null && Result.IsSuccessful();
-		}
-
-		public override string ToString()
-		{
-			return Result == null ? "no result" : Result.ToString();
-		}
->>>>>>> adapters
 	}
 }

@@ -56,17 +56,16 @@ namespace CoDIA.Infrastructure.DesignByContract
 			if (parameter == null) Throw(sender, "Parameter check", (name ?? "parameter") + " is null", null);
 		}
 
-<<<<<<< HEAD
 		public static void RequireParameterNotNull(object parameter)
 		{
 			if (parameter == null) Throw(null, "Parameter check", "parameter is null", null);
-=======
+		}
+
 		/// <summary>Checks several parameters at once: none may be null.</summary>
 		public static void RequireParameterNotNull(object sender, params object[] parameters)
 		{
 			for (int i = 0; i < parameters.Length; i++)
 				if (parameters[i] == null) Throw(sender, "Parameter check", "parameter " + (i + 1) + " is null", null);
->>>>>>> adapters
 		}
 
 		public static void RequireMemberNotNull(object sender, object member, string name = null)

@@ -1,5 +1,4 @@
-<<<<<<< HEAD
-// Stand-in for CoDIA.Infrastructure.Exceptions.ExceptionClassification (CoDIA framework): how severe an exception is.
+// Stand-in for CoDIA.Infrastructure.Exceptions.ExceptionClassification (CoDIA framework): how serious a CoDIA exception is.
 using System;
 
 namespace CoDIA.Infrastructure.Exceptions
@@ -9,17 +8,9 @@ namespace CoDIA.Infrastructure.Exceptions
 	{
 		Recoverable,
 		Unrecoverable,
-		Fatal
-=======
-// Stand-in for CoDIA.Infrastructure.Exceptions.ExceptionClassification (CoDIA framework): how serious a CoDIA exception is.
-namespace CoDIA.Infrastructure.Exceptions
-{
-	public enum ExceptionClassification
-	{
+		Fatal,
 		Error,
 		Failure,
-		Recoverable,
 		User
->>>>>>> adapters
 	}
 }

@@ -1,10 +1,3 @@
-<<<<<<< HEAD
-// Stand-in for CoDIA.Services.Implementation.ServiceBase (CoDIA framework): base of service clients and servers.
-namespace CoDIA.Services.Implementation
-{
-	public abstract class ServiceBase
-	{
-=======
 // Stand-in for CoDIA.Services.Implementation.ServiceBase (CoDIA framework): base of the objects that implement a service end (server, client or proxy).
 using System;
 
@@ -31,6 +24,5 @@ namespace CoDIA.Services.Implementation
 		protected virtual void Dispose(bool disposing)
 		{
 		}
->>>>>>> adapters
 	}
 }

@@ -1,5 +1,4 @@
-<<<<<<< HEAD
-// Stand-in for CoDIA.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters (CoDIA framework): base of the arguments a function is invoked with.
+// Stand-in for CoDIA.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters (CoDIA framework): base of the arguments a function is invoked with; equal by the fields they add in OnGetHashData.
 using System;
 using CoDIA.BasicDataTypes;
 
@@ -9,55 +8,6 @@ namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService
 	public class FunctionParameters : ServiceParameter
 	{
 		public FunctionParameters() : base(false) { }
-=======
-// Stand-in for CoDIA.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters (CoDIA framework): the parameters passed with a function invocation.
-using System;
-using System.Collections;
-
-namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService
-{
-	/// <summary>
-	/// With the custom hash on, two objects of one type are equal when the fields they add in
-	/// OnGetHashData are equal; otherwise each object is only equal to itself.
-	/// </summary>
-	[Serializable]
-	public abstract class FunctionParameters
-	{
-		private readonly bool _UseCustomHash;
-
-		protected FunctionParameters() : this(false) { }
-
-		protected FunctionParameters(bool useCustomHash)
-		{
-			_UseCustomHash = useCustomHash;
-		}
-
-		/// <summary>Adds the fields that make up equality and the hash code.</summary>
-		protected virtual void OnGetHashData(ArrayList customHashFields) { }
-
-		private ArrayList GetHashData()
-		{
-			ArrayList fields = new ArrayList();
-			OnGetHashData(fields);
-			return fields;
-		}
-
-		public override bool Equals(object obj)
-		{
-			if (!_UseCustomHash || obj == null || obj.GetType() != GetType()) return ReferenceEquals(this, obj);
-			ArrayList mine = GetHashData(), theirs = ((FunctionParameters)obj).GetHashData();
-			if (mine.Count != theirs.Count) return false;
-			for (int i = 0; i < mine.Count; i++) if (!Equals(mine[i], theirs[i])) return false;
-			return true;
-		}
-
-		public override int GetHashCode()
-		{
-			if (!_UseCustomHash) return base.GetHashCode();
-			int hash = GetType().GetHashCode();
-			foreach (object field in GetHashData()) hash = hash * 31 + (field == null ? 0 : field.GetHashCode());
-			return hash;
-		}
->>>>>>> adapters
+		protected FunctionParameters(bool isReadOnly) : base(isReadOnly) { }
 	}
 }
