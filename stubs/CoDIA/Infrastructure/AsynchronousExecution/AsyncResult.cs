@@ -18,9 +18,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
 		public int RequestId { get { return _RequestId; } }
 
-		/// <summary>The error of the request, null or CoDIAException.Success when it succeeded.</summary>
+		/// <summary>The error of the request, null when it succeeded.</summary>
 		public CoDIAException ResponseCode { get { return _ResponseCode; } }
 
-		public bool IsSuccessful() { return _ResponseCode == null || _ResponseCode.IsSuccess; }
+		public bool IsSuccessful() { return _ResponseCode == null; }
 	}
 }

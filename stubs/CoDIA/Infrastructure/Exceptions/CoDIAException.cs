@@ -9,13 +9,6 @@ namespace CoDIA.Infrastructure.Exceptions
 	{
 		private ExceptionClassification _Classification;
 
-		/// <summary>The response code of a request that succeeded.</summary>
-		public static readonly CoDIAException Success = new CoDIAException(ExceptionClassification.Recoverable, "Success") { _IsSuccess = true };
-
-		private bool _IsSuccess;
-
-		public bool IsSuccess { get { return _IsSuccess; } }
-
 		public CoDIAException() : this(ExceptionClassification.Recoverable) { }
 		public CoDIAException(string message) : this(ExceptionClassification.Recoverable, message) { }
 		public CoDIAException(string message, Exception innerException) : this(ExceptionClassification.Recoverable, message, innerException) { }
@@ -25,7 +18,6 @@ namespace CoDIA.Infrastructure.Exceptions
 		protected CoDIAException(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			_Classification = (ExceptionClassification)info.GetInt32("Classification");
-			_IsSuccess = info.GetBoolean("IsSuccess");
 		}
 
 		public ExceptionClassification Classification { get { return _Classification; } }
@@ -34,7 +26,6 @@ namespace CoDIA.Infrastructure.Exceptions
 		{
 			base.GetObjectData(info, context);
 			info.AddValue("Classification", (int)_Classification);
-			info.AddValue("IsSuccess", _IsSuccess);
 		}
 	}
 }
