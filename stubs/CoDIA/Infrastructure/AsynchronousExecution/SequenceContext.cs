@@ -12,6 +12,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			Running,
 			InRunning = Running,
 			Executing = Running,
+			Busy = Running,
+			SequenceInExecution = Running,
 			AfterYield,
 			CONTINUED,
 			Finished,

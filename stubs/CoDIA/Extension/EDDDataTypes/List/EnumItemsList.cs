@@ -1,0 +1,33 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.List.EnumItemsList (CoDIA framework): the items of an enumeration, with their validity.
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace CoDIA.Extension.EDDDataTypes.List
+{
+	public class EnumItemsList
+	{
+		private readonly List<IEnumListItem> _items;
+
+		public EnumItemsList(IEnumerable<IEnumListItem> items)
+		{
+			_items = new List<IEnumListItem>(items ?? new IEnumListItem[0]);
+		}
+
+		public IList<IEnumListItem> Items { get { return _items.AsReadOnly(); } }
+		public int Count { get { return _items.Count; } }
+
+		public IEnumListItem FindByValue(long value)
+		{
+			foreach (IEnumListItem item in _items) if (item.Value == value) return item;
+			return null;
+		}
+
+		/// <summary>Sets the validity of the item at a position; true when it changed.</summary>
+		public bool SetItemValidity(int position, bool isValid)
+		{
+			foreach (IEnumListItem item in _items)
+				if (item.Position == position && item.IsValid != isValid) { item.IsValid = isValid; return true; }
+			return false;
+		}
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.ListItem.BitEnumListItem (CoDIA framework): position, bit value and label of a bit-enumeration item.
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+	public class BitEnumListItem : EnumListItem, IBitEnumListItem
+	{
+		public BitEnumListItem(int position, long value, LocalizedString label, LocalizedString help = null) : base(position, value, label, help) { }
+	}
+}

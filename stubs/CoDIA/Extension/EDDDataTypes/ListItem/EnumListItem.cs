@@ -1,0 +1,26 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem (CoDIA framework): position, value and label of an enumeration item.
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+	public class EnumListItem : IEnumListItem
+	{
+		public EnumListItem(int position, long value, LocalizedString label, LocalizedString help = null)
+		{
+			Position = position;
+			Value = value;
+			Label = label;
+			Help = help;
+			IsValid = true;
+		}
+
+		public int Position { get; private set; }
+		public long Value { get; private set; }
+		public LocalizedString Label { get; private set; }
+		public LocalizedString Help { get; private set; }
+		public string Description { get { return Label == null ? Value.ToString() : Label.Text; } }
+		public bool IsValid { get; set; }
+
+		public override string ToString() { return Description; }
+	}
+}

@@ -1,0 +1,8 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem (CoDIA framework): a menu entry that opens a sub-menu.
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+	public class MenuMenuListItem : MenuListItem
+	{
+		public MenuMenuListItem(params string[] references) : base(references) { }
+	}
+}

@@ -1,0 +1,22 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantI32DefaultAttribute (CoDIA framework): the default (int) of a value data object, its value until read or set.
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+	public class ConstantI32DefaultAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantI32DefaultAttribute(int value) { Value = value; }
+		public int Value { get; private set; }
+		public override void Decorate(DataObjectBase dataObject)
+		{
+			ValueDataObjectBase valueObject = dataObject as ValueDataObjectBase;
+			if (valueObject != null) valueObject.SetDefault(Value);
+		}
+	}
+}

@@ -1,0 +1,23 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute (CoDIA framework): the label of a data object (its inline text).
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
+{
+	public class ConstantLabelAttribute : DataObjectDecoratorAttributeBase
+	{
+		public ConstantLabelAttribute(string resourceSet, string key, string guid, string defaultText, string comment)
+		{
+			Text = new LocalizedString(resourceSet, key, guid, defaultText, comment);
+		}
+
+		public LocalizedString Text { get; private set; }
+
+		public override void Decorate(DataObjectBase dataObject) { dataObject.Label = Text.Text; }
+	}
+}

@@ -1,0 +1,10 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.FloatDataObject (CoDIA framework): a data object holding a float value.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects
+{
+	public class FloatDataObject : ValueDataObject<float>
+	{
+		public FloatDataObject(AttributesProvider attributes) : base(attributes) { }
+	}
+}

@@ -1,0 +1,180 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase (CoDIA framework): a container whose data objects and sub-containers are built by reflection from its fields and their X_Attrs() methods.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework
+{
+	public abstract class DataObjectContainerBase : DataObjectBase
+	{
+		protected static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
+
+		private readonly List<DataObjectBase> _children = new List<DataObjectBase>();
+
+		protected DataObjectContainerBase() : this(null) { }
+
+		protected DataObjectContainerBase(AttributesProvider attributes) : base(attributes)
+		{
+			BuildChildren();
+		}
+
+		/// <summary>The data objects and containers of this container, in declaration order.</summary>
+		public IList<DataObjectBase> Children { get { return _children.AsReadOnly(); } }
+
+		private const BindingFlags FieldFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+		private const BindingFlags AttrsFlags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy;
+
+		/// <summary>Creates each data-object field that is still null from its X_Attrs() method and collects all children.</summary>
+		private void BuildChildren()
+		{
+			List<Type> chain = new List<Type>();
+			for (Type t = GetType(); t != null && t != typeof(DataObjectContainerBase); t = t.BaseType) chain.Insert(0, t);
+			HashSet<string> seen = new HashSet<string>();
+			foreach (Type type in chain)
+			{
+				foreach (FieldInfo field in type.GetFields(FieldFlags | BindingFlags.DeclaredOnly))
+				{
+					if (field.IsStatic || !seen.Add(field.Name)) continue;
+					if (typeof(DataObjectBase).IsAssignableFrom(field.FieldType))
+					{
+						DataObjectBase child = (DataObjectBase)field.GetValue(this);
+						if (child == null && !field.FieldType.IsAbstract)
+						{
+							child = Create(field.FieldType, FindAttrs(type, field.Name));
+							if (child == null) continue;
+							field.SetValue(this, child);
+						}
+						if (child != null) Add(field.Name, child);
+					}
+					else if (field.FieldType.IsArray && typeof(DataObjectContainerBase).IsAssignableFrom(field.FieldType.GetElementType()))
+					{
+						Array array = (Array)field.GetValue(this);
+						if (array == null)
+						{
+							DataObjectContainerArrayAttribute size = (DataObjectContainerArrayAttribute)Attribute.GetCustomAttribute(field, typeof(DataObjectContainerArrayAttribute));
+							if (size == null) continue;
+							Type element = field.FieldType.GetElementType();
+							array = Array.CreateInstance(element, size.Count);
+							for (int i = 0; i < size.Count; i++) array.SetValue(Create(element, FindAttrs(type, field.Name)), i);
+							field.SetValue(this, array);
+						}
+						for (int i = 0; i < array.Length; i++)
+						{
+							DataObjectBase child = (DataObjectBase)array.GetValue(i);
+							if (child != null) Add(field.Name + "[" + i + "]", child);
+						}
+					}
+				}
+			}
+		}
+
+		private void Add(string name, DataObjectBase child)
+		{
+			child.Name = name;
+			child.Parent = this;
+			_children.Add(child);
+		}
+
+		private static AttributesProvider FindAttrs(Type type, string name)
+		{
+			for (Type t = type; t != null; t = t.BaseType)
+			{
+				MethodInfo method = t.GetMethod(name + "_Attrs", AttrsFlags, null, Type.EmptyTypes, null);
+				if (method != null && method.ReturnType == typeof(DataObjectDecoratorAttributeBase[]))
+					return (AttributesProvider)Delegate.CreateDelegate(typeof(AttributesProvider), method);
+			}
+			return null;
+		}
+
+		private static DataObjectBase Create(Type type, AttributesProvider attributes)
+		{
+			ConstructorInfo ctor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(AttributesProvider) }, null);
+			if (ctor != null) return (DataObjectBase)ctor.Invoke(new object[] { attributes });
+			ctor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+			return ctor == null ? null : (DataObjectBase)ctor.Invoke(null);
+		}
+
+		/// <summary>Every data object below this container (containers included), depth first.</summary>
+		public IEnumerable<DataObjectBase> Descendants()
+		{
+			foreach (DataObjectBase child in _children)
+			{
+				yield return child;
+				DataObjectContainerBase container = child as DataObjectContainerBase;
+				if (container != null) foreach (DataObjectBase d in container.Descendants()) yield return d;
+			}
+		}
+
+		public DataObjectBase GetChild(string name)
+		{
+			foreach (DataObjectBase child in _children) if (child.Name == name) return child;
+			return null;
+		}
+
+		/// <summary>Finds a data object by path ("$.Parameters.X", "Parameters.X") from this container.</summary>
+		public DataObjectBase Find(string path)
+		{
+			if (string.IsNullOrEmpty(path)) return null;
+			if (path == "$") return this;
+			if (path.StartsWith("$.")) path = path.Substring(2);
+			DataObjectBase current = this;
+			foreach (string part in path.Split('.'))
+			{
+				DataObjectContainerBase container = current as DataObjectContainerBase;
+				if (container == null) return null;
+				current = container.GetChild(part);
+				if (current == null) return null;
+			}
+			return current;
+		}
+
+		/// <summary>Makes this container the root ("$") of a dataset: gives every object its path, wires the dependencies and runs them once.</summary>
+		public void InitializeTree()
+		{
+			Name = Name ?? "$";
+			Path = "$";
+			AssignPaths(this);
+			List<AttributeDependency> all = new List<AttributeDependency>();
+			foreach (DataObjectBase dataObject in Descendants())
+			{
+				foreach (DataObjectDecoratorAttributeBase decorator in dataObject.Decorators)
+				{
+					DependencyAttribute dependency = decorator as DependencyAttribute;
+					if (dependency == null || dependency.UpdatedByType == null) continue;
+					AttributeDependency instance = dependency.CreateDependency();
+					if (instance == null) continue;
+					List<DataObjectBase> arguments = new List<DataObjectBase>();
+					foreach (string name in dependency.UpdateRelevantObjectNames) arguments.Add(Resolve(dataObject, name));
+					instance.Attach(dataObject, arguments.ToArray());
+					dataObject.Dependencies.Add(instance);
+					foreach (DataObjectBase argument in arguments) if (argument != null && !argument.Dependents.Contains(instance)) argument.Dependents.Add(instance);
+					all.Add(instance);
+				}
+			}
+			foreach (AttributeDependency dependency in all) dependency.Calculate();
+		}
+
+		private static void AssignPaths(DataObjectContainerBase container)
+		{
+			foreach (DataObjectBase child in container._children)
+			{
+				child.Path = container.Path + "." + child.Name;
+				DataObjectContainerBase sub = child as DataObjectContainerBase;
+				if (sub != null) AssignPaths(sub);
+			}
+		}
+
+		/// <summary>An argument named by path from the root, or by name in the object's own container, then anywhere in the dataset.</summary>
+		private DataObjectBase Resolve(DataObjectBase dataObject, string name)
+		{
+			if (string.IsNullOrEmpty(name)) return null;
+			if (name.Contains(".") || name.StartsWith("$")) return Find(name);
+			DataObjectBase found = dataObject.Parent == null ? null : dataObject.Parent.GetChild(name);
+			if (found != null) return found;
+			foreach (DataObjectBase candidate in Descendants()) if (candidate.Name == name) return candidate;
+			return null;
+		}
+	}
+}

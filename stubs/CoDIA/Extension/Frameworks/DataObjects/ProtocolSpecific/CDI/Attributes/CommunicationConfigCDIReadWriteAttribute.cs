@@ -1,0 +1,22 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute (CoDIA framework): the CDI address (slot, index, sub-index) a data object is read and written at.
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
+{
+	public class CommunicationConfigCDIReadWriteAttribute : DataObjectDecoratorAttributeBase
+	{
+		public CommunicationConfigCDIReadWriteAttribute(ushort slot, ushort index, byte subIndex) { Slot = slot; Index = index; SubIndex = subIndex; }
+		public ushort Slot { get; private set; }
+		public ushort Index { get; private set; }
+		public byte SubIndex { get; private set; }
+		/// <summary>The device memory key of this address.</summary>
+		public string Address { get { return "CDI:" + Slot + "/" + Index + "/" + SubIndex; } }
+		public override void Decorate(DataObjectBase dataObject) { dataObject.CommunicationConfig = this; }
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase (CoDIA framework): the root ("$") of a CDI device model's offline data; builds and wires its tree.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
+{
+	public abstract class CDIOfflineSessionBase : DataObjectContainerBase
+	{
+		protected CDIOfflineSessionBase()
+		{
+			InitializeTree();
+		}
+	}
+}

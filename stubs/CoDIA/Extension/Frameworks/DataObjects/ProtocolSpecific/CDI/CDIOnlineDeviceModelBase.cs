@@ -1,0 +1,17 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase (CoDIA framework): the root ("$") of a CDI device model's online data; builds and wires its tree.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
+{
+	public abstract class CDIOnlineDeviceModelBase : DataObjectContainerBase, IOnlineDataset
+	{
+		protected CDIOnlineDeviceModelBase()
+		{
+			InitializeTree();
+		}
+
+		/// <summary>True while the module is connected to the device.</summary>
+		public bool IsOnline { get; set; }
+	}
+}

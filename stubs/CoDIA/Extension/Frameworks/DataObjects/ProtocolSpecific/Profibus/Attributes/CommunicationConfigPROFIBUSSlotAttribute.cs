@@ -1,0 +1,24 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute (CoDIA framework): the PROFIBUS slot/index (and byte offset in the record) a data object is read and written at.
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
+{
+	public class CommunicationConfigPROFIBUSSlotAttribute : DataObjectDecoratorAttributeBase
+	{
+		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index) : this(slot, index, false, 0) { }
+		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isPartOfRecord, int offset) { Slot = slot; Index = index; IsPartOfRecord = isPartOfRecord; Offset = offset; }
+		public byte Slot { get; private set; }
+		public byte Index { get; private set; }
+		public bool IsPartOfRecord { get; private set; }
+		public int Offset { get; private set; }
+		/// <summary>The device memory key of this address.</summary>
+		public string Address { get { return "PB:" + Slot + "/" + Index + "/" + Offset; } }
+		public override void Decorate(DataObjectBase dataObject) { dataObject.CommunicationConfig = this; }
+	}
+}

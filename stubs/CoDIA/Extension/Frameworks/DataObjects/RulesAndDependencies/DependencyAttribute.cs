@@ -1,0 +1,25 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute (CoDIA framework): the dependency class that calculates a data object's attributes and the paths of its arguments.
+using System;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+	public class DependencyAttribute : DataObjectDecoratorAttributeBase
+	{
+		public DependencyAttribute(Type updatedByType, params string[] updateRelevantObjectNames)
+		{
+			UpdatedByType = updatedByType;
+			UpdateRelevantObjectNames = updateRelevantObjectNames ?? new string[0];
+		}
+
+		public Type UpdatedByType { get; private set; }
+		public string[] UpdateRelevantObjectNames { get; private set; }
+
+		/// <summary>A new instance of the dependency class, or null when it is no AttributeDependency.</summary>
+		public AttributeDependency CreateDependency()
+		{
+			if (!typeof(AttributeDependency).IsAssignableFrom(UpdatedByType) || UpdatedByType.IsAbstract) return null;
+			return (AttributeDependency)Activator.CreateInstance(UpdatedByType, true);
+		}
+	}
+}

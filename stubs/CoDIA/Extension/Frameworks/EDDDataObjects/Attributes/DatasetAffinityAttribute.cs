@@ -1,0 +1,19 @@
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute (CoDIA framework): the up/download dataset a parameter belongs to.
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+	public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
+	{
+		public DatasetAffinityAttribute(int dS, string name) { Dataset = dS; Name = name; }
+		public int Dataset { get; private set; }
+		public string Name { get; private set; }
+		public override void Decorate(DataObjectBase dataObject) { dataObject.DatasetAffinity = Dataset; }
+	}
+}

@@ -1,0 +1,18 @@
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute (CoDIA framework): the lowest user level at which a data object is valid (optionally read from a user-level parameter).
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+	public class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
+	{
+		public UserLevelValidityAttribute(int level, string userLevelPath = null) { Level = level; UserLevelPath = userLevelPath; }
+		public int Level { get; private set; }
+		public string UserLevelPath { get; private set; }
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject (CoDIA framework): an EDD enumerated variable of 16 bits with its item list.
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
+{
+	public class EDDEnumerated16DataObject : U16DataObject, IEDDEnumeratedDataObject
+	{
+		public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
+
+		/// <summary>The items from the list provider (ConstantEDDEnumeratedListAttribute / DynamicEDDEnumeratedListAttribute).</summary>
+		public EnumItemsList ItemList { get; set; }
+
+		public void SetItemValidity(int position, bool isValid)
+		{
+			if (ItemList != null && ItemList.SetItemValidity(position, isValid)) OnAttributeChanged("ItemValidity");
+		}
+
+		/// <summary>The item of the current value, or null.</summary>
+		public EnumListItem GetCurrentItem() { return ItemList == null ? null : ItemList.FindByValue(Value) as EnumListItem; }
+	}
+}

@@ -1,0 +1,19 @@
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute (CoDIA framework): whether the device reads and writes a data object.
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects
+{
+	public class DeviceReadableWritableAttribute : DataObjectDecoratorAttributeBase
+	{
+		public DeviceReadableWritableAttribute(bool readAccess, bool writeAccess) { ReadAccess = readAccess; WriteAccess = writeAccess; }
+		public bool ReadAccess { get; private set; }
+		public bool WriteAccess { get; private set; }
+		public override void Decorate(DataObjectBase dataObject) { dataObject.IsDeviceReadable = ReadAccess; dataObject.IsDeviceWritable = WriteAccess; }
+	}
+}

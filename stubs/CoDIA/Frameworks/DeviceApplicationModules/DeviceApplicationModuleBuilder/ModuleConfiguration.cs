@@ -1,0 +1,61 @@
+// Stand-in for CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModuleConfiguration (CoDIA framework): which dataset, online data and ports make a DTM, and what each port's required-service aliases are bound to (read from the model's DtmConfiguration.xml).
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Xml.Linq;
+
+namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder
+{
+	public class ModuleConfiguration
+	{
+		public class PortConfiguration
+		{
+			public Type PortType { get; set; }
+			/// <summary>Alias -> "Module" (the dataset, DataSync), "Device" (the device's transaction service) or "Port:Name" (the port of that name).</summary>
+			public Dictionary<string, string> Bindings { get; private set; }
+			public PortConfiguration() { Bindings = new Dictionary<string, string>(); }
+		}
+
+		public string Name { get; set; }
+		public string Protocol { get; set; }
+		public Assembly Assembly { get; set; }
+		public Type DatasetType { get; set; }
+		public Type OnlineDataType { get; set; }
+		public List<PortConfiguration> Ports { get; private set; }
+
+		public ModuleConfiguration() { Ports = new List<PortConfiguration>(); }
+
+		/// <summary>Reads the &lt;Module&gt; elements of a DtmConfiguration document; type names are resolved in the model assembly.</summary>
+		public static List<ModuleConfiguration> Parse(XDocument document, Assembly assembly)
+		{
+			List<ModuleConfiguration> modules = new List<ModuleConfiguration>();
+			foreach (XElement module in document.Root.Elements("Module"))
+			{
+				ModuleConfiguration configuration = new ModuleConfiguration
+				{
+					Name = (string)module.Attribute("name"),
+					Protocol = (string)module.Attribute("protocol"),
+					Assembly = assembly,
+					DatasetType = Resolve(assembly, (string)module.Attribute("dataset")),
+					OnlineDataType = Resolve(assembly, (string)module.Attribute("onlineData")),
+				};
+				foreach (XElement port in module.Elements("Port"))
+				{
+					PortConfiguration portConfiguration = new PortConfiguration { PortType = Resolve(assembly, (string)port.Attribute("type")) };
+					foreach (XElement bind in port.Elements("Bind")) portConfiguration.Bindings[(string)bind.Attribute("alias")] = (string)bind.Attribute("to");
+					configuration.Ports.Add(portConfiguration);
+				}
+				modules.Add(configuration);
+			}
+			return modules;
+		}
+
+		private static Type Resolve(Assembly assembly, string name)
+		{
+			if (string.IsNullOrEmpty(name)) return null;
+			Type type = assembly.GetType(name, false) ?? Type.GetType(name, false);
+			if (type == null) throw new TypeLoadException("DtmConfiguration: type " + name + " not found in " + assembly.GetName().Name);
+			return type;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for CoDIA.Services.Application.DataAccess.DataAccessService.IDataAccessServer (CoDIA framework): reads and writes the values of a dataset by path.
+namespace CoDIA.Services.Application.DataAccess.DataAccessService
+{
+	public interface IDataAccessServer
+	{
+		/// <summary>The value at the path ("$.Parameters.X"); online it is read from the device first.</summary>
+		object ReadValue(string path);
+
+		/// <summary>Writes the value at the path; online it goes to the device. A value the data object's rules refuse throws and is not written.</summary>
+		void WriteValue(string path, object value);
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for CoDIA.Services.Application.DataAccess.DataSynchronizationService.IDataSynchronizationServer (CoDIA framework): the dataset of a module that its data ports work on.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Services.Application.DataAccess.DataSynchronizationService
+{
+	public interface IDataSynchronizationServer
+	{
+		/// <summary>The offline data (the module's dataset container).</summary>
+		DataObjectContainerBase OfflineData { get; }
+
+		/// <summary>The online data, or null while offline.</summary>
+		DataObjectContainerBase OnlineData { get; }
+	}
+}
