@@ -10,7 +10,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
 		public bool NotifyActivationState { get; private set; }
 		public string PortName { get; internal set; }
-		public DeviceApplicationModule Module { get; internal set; }
+		public global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DeviceApplicationModule Module { get; internal set; }
 		/// <summary>True once the port answered InitializeServicesRequest.</summary>
 		public bool IsInitialized { get; private set; }
 		protected RequiredServices BoundServices { get; private set; }

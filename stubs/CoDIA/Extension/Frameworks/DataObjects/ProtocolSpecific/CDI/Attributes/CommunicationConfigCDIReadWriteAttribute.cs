@@ -11,7 +11,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 {
 	public class CommunicationConfigCDIReadWriteAttribute : DataObjectDecoratorAttributeBase
 	{
-		public CommunicationConfigCDIReadWriteAttribute(ushort slot, ushort index, byte subIndex) { Slot = slot; Index = index; SubIndex = subIndex; }
+		public CommunicationConfigCDIReadWriteAttribute(ushort slot, ushort index, byte subIndex = 0) { Slot = slot; Index = index; SubIndex = subIndex; }
 		public ushort Slot { get; private set; }
 		public ushort Index { get; private set; }
 		public byte SubIndex { get; private set; }
