@@ -1,46 +1,46 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 {
-  using CoDIA.Infrastructure;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Transducer;
+  using global::CoDIA.Infrastructure;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Transducer;
   
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Display;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Display;
   
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.QuickStart;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.QuickStart;
   
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.DR_S2_BASIC;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.DR_S2_BASIC;
   
-  using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects.DeviceEnumerations.CoDIA;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Configuration;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Diagnostic;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.EnhancedDataTypes;
-  using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-  using CoDIA.Extension.Frameworks.DataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects.DeviceEnumerations;
-  using CoDIA.Services;
-  using CoDIA.BasicDataTypes;
-  using CoDIA.Extension.Frameworks.DataObjects.Attributes.Constraints;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+  using global::CoDIA.Extension.Frameworks.DataObjects.DeviceEnumerations.CoDIA;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Configuration;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Diagnostic;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.EnhancedDataTypes;
+  using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+  using global::CoDIA.Extension.Frameworks.DataObjects;
+  using global::CoDIA.Extension.Frameworks.DataObjects.DeviceEnumerations;
+  using global::CoDIA.Services;
+  using global::CoDIA.BasicDataTypes;
+  using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Constraints;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
   
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
   
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Service;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Service;
   
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Measurement;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.Measurement;
   
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.CommON;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.CommON;
   
-  using CoDIA.Extension.Frameworks.BaseDataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects.DataObjectBuilder;
-  using CoDIA.Extension.Frameworks.DataObjects.AdditionalDataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects.Framework;
+  using global::CoDIA.Extension.Frameworks.BaseDataObjects;
+  using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectBuilder;
+  using global::CoDIA.Extension.Frameworks.DataObjects.AdditionalDataObjects;
+  using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
   
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.ProcessValues;
-  using CoDIA.Extension.EDDDataTypes;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.ProcessValues;
+  using global::CoDIA.Extension.EDDDataTypes;
   
-  using CoDIA.Extension.Frameworks.BaseDataObjects.DataObjects;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.SensorInterface;
+  using global::CoDIA.Extension.Frameworks.BaseDataObjects.DataObjects;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Blocks.SensorInterface;
   
   public partial class DatasetMasterOfflineMenuContainer : CDIOfflineDeviceModelBase
   {

@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
         /// UserLevelValidityAttribute, so all of them are checked against the same source. Only the
         /// first argument, the level number, differs from one entry to the next.
         /// </summary>
-        private static readonly string _String_Parameters_LocalUserLevel;
         
         /// <summary>
         /// This identification area menu has no style, access, label or user level. It carries only

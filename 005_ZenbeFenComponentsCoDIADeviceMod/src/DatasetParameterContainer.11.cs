@@ -27,13 +27,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 
 		public EDDEnumerated16DataObject DISP_InputSelector01_1;
 
-		public EDDEnumerated16DataObject DISP_UserLevel_1;
 
 		/// <summary>
 		/// Every writable display setting lists this field as a dependency, so a change of locking
 		/// state re-evaluates the whole group.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		public EDDU8DataObject MDI_ModuleAvailable_4;
 

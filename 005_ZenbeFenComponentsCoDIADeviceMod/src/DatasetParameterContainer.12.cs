@@ -20,11 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         public EDDU8DataObject DISP_IsCloneAvailable_1;
         public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
         public EDDEnumerated16DataObject DISP_BackupAction_1;
-        public EDDEnumerated16DataObject DISP_UserLevel_1;
-        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         public EDDU16DataObject MDI_ModuleID_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] DISP_BackLight_1_Attrs()
         {

@@ -215,7 +215,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// compiler. Unlike the parameters above, it has no CDI offset, default or range attribute
 		/// in this part of the class.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		/// <summary>
 		/// Every DISP_ parameter names this field as a dependency input using the literal string
@@ -225,7 +224,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// by hand. DISP_UserLevel_1 and DISP_DeviceDateTimestamp_1 depend on this field alone. The
 		/// other DISP_ parameters also depend on STD_LockingState_1.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 
 		/// <summary>
 		/// This field is the most widely shared dependency input in the container, and it is
@@ -236,7 +234,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// references and leaves the string ones pointing at the old name. Its type is a 16-bit bit
 		/// enumeration, unlike the 8-bit one used by EIP_SWWriteProtection_1.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Only the two input assembly position parameters depend on this field, referenced by

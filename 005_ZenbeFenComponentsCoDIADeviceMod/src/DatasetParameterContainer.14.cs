@@ -6,12 +6,10 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 {/// <summary>
  /// The value contains the actual user level
  ///</summary>
- public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
 
  /// <summary>
  /// Different locking states, see Enum \'STD_LockingState_ENUM16\'
  ///</summary>
- public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
  /// <summary>
  /// This provides detailed information about running and overwritten SW-Options.  
@@ -19,7 +17,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
  ///For more information about SW-Options in general, please refer to:
  ///WP_0046DR.DV56.045.003-GL-PMA-10.31108-A : \'SW-Options\' [M:044901]
  ///</summary>
- public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
  /// <summary>
  /// Each *_Attrs method builds the decorator set for one parameter. The array is sized to the exact

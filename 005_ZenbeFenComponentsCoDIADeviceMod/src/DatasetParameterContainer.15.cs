@@ -10,11 +10,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Builds the decorator list for output assembly position 6. The array length must match

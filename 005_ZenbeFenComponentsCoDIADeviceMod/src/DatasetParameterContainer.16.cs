@@ -31,10 +31,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// Each DependencyAttribute names them as literal strings, so a rename here must be
         /// repeated in every string list that refers to it.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         public EDDEnumerated16DataObject SU_Conductivity_1;
         public EDDEnumerated16DataObject SU_Density_1;
 

@@ -22,19 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// as the reference voltages, noise and factory water, have no field in this part of the
 		/// class.
 		/// </summary>
-		public EDDU8DataObject Dev_Progress_1;
-		public EDDEnumerated16DataObject HBT_VerificationInputOutputResult_1;
 		public EDDEnumerated16DataObject HBT_VerificationMode_1;
-		public EDDU16DataObject HBT_VerificationCounter_1;
-		public EDDStringASCIIDataObject HBT_VerificationDateTime_1;
-		public EDDEnumerated16DataObject HBT_PerformVerification_1;
-		public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-		public EDDStringASCIIDataObject HBT_OperationHours_1;
-		public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1;
-		public EDDEnumerated16DataObject HBT_VerificationSensorResult_1;
-		public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		#endregion
 		
 		#region Data Object Default Attributes

@@ -21,18 +21,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     /// The union fields are 32-bit enumerations, matching the U32 default and the ENUM32 lists in
     /// the builders below. The event category fields are 8-bit enumerations.
     /// </summary>
-    public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
     public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
     /// <summary>
     /// The timestamp fields are ASCII strings. Their names are referenced by text in the dependency
     /// attributes, so renaming a field without updating those strings breaks the dependency
     /// silently at compile time.
     /// </summary>
-    public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
     public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
     public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
     public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-    public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
     public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
     public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 

@@ -23,19 +23,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// declaration for [DataObject] 'LocalUserLevel'
         /// 
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 	
         /// <summary>
         /// declaration for [DataObject] 'STD_LockingState_1'
         /// 
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 	
         /// <summary>
         /// declaration for [DataObject] 'SU_Temperature_1'
         /// 
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 	
         /// <summary>
         /// Attribute list for the low-side offset of electrode 2. It takes no default and its range

@@ -1,22 +1,22 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 {
 	#region Usings
-	using CoDIA.BasicDataTypes;
-	using CoDIA.BasicDataTypes.RulesAndValidators;
-	using CoDIA.Extension.DataTypes.Attributes;
-	using CoDIA.Extension.EDDDataTypes.Framework.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Rules;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using CoDIA.Infrastructure;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.BasicDataTypes.RulesAndValidators;
+	using global::CoDIA.Extension.DataTypes.Attributes;
+	using global::CoDIA.Extension.EDDDataTypes.Framework.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+	using global::CoDIA.Infrastructure;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Linq;
 	#endregion

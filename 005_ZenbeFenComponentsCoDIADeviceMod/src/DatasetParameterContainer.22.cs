@@ -22,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// <summary>
 		///  Measurement variable mapped by MonitoringSelector
 		/// </summary>
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
 		/// <summary>
 		///  Start the empty / full adjust for Empty Pipe Detection
@@ -47,7 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// <summary>
 		///  State of locking functionality
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#endregion
 		#region Attributes

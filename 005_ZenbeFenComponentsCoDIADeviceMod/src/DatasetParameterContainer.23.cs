@@ -21,9 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// Referenced by name in the dependency list of MID_EPDActualValue_1, so renaming this
         /// field also requires updating that string array.
         /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
         /// <summary>
         /// Listed as a dependency by most writable parameters in this part (MID_ElecTempMin_1,
@@ -31,12 +29,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// MID_TemperatureAssignable_1, MID_ECCRecoveryTime_1, MID_ConductivityEnable_1); the names
         /// in those arrays must match this field exactly.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Named as a dependency of MID_ECCRecoveryTime_1 together with STD_LockingState_1.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// The eight SU_UserVolumeFlow factor and offset fields, plus SU_VolumeFlow_1, form the
@@ -54,7 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// <summary>
         /// Named as a dependency of MID_ElecTempMin_1, whose unit is dynamic rather than constant.
         /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
 

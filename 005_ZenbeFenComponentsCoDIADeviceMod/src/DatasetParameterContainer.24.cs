@@ -40,19 +40,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                     /// <summary>
     /// The STD_LockingState_1 is a DataObject of type EDDBitEnumerated16DataObject that holds static meta information.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
                     /// <summary>
     /// The STD_SWOptionActiveOverview_1 is a DataObject of type EDDBitEnumerated32DataObject that holds static meta information.
     /// </summary>
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
                     /// <summary>
     /// The SU_Temperature_1 is a DataObject of type EDDEnumerated16DataObject that holds static meta information.
     /// </summary>
-    public EDDEnumerated16DataObject SU_Temperature_1;
                     /// <summary>
     /// The SU_Density_1 is a DataObject of type EDDEnumerated16DataObject that holds static meta information.
     /// </summary>
-    public EDDEnumerated16DataObject SU_Density_1;
     #endregion
 
                         

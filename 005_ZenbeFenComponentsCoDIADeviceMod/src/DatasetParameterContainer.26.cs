@@ -38,7 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// 
         /// Parameter 'MID_SystemFilterMode_1'
 		/// </summary>
-		public EDDEnumerated16DataObject MID_SystemFilterMode_1;
 
 		// MDI_ModuleAvailable_1
 		// ------------------
@@ -56,7 +55,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// 
         /// Parameter 'STD_LockingState_1'
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #endregion
 

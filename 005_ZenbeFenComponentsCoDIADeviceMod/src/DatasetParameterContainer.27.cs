@@ -63,7 +63,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
             return attributes;
         }
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the attribute set for the module name of slot 2 at (1, 23, 1). It follows the

@@ -20,19 +20,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// Instance selector named first in every dependency below; the per-module parameters are
 		/// resolved against the module instance it points to.
 		/// </summary>
-		public EDDU32DataObject ModuleInfo_ActInstance;
 		/// <summary>
 		/// Availability flag for module 3; every module 3 parameter names it as a dependency input,
 		/// so changing its value reevaluates their dependency rules.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_3;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		public EDDU8DataObject MDI_ModuleAvailable_5;
 		/// <summary>
 		/// Locking state consumed only by the writable string parameters (serial number, hardware
 		/// revision, module name); the read-only parameters do not list it as a dependency input.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	
 		/// <summary>
 		/// Attribute set for the firmware build number of module 3. The numeric suffix selects the

@@ -19,17 +19,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/***************/
 		#region Data Object Definition
 
-		public EDDU32DataObject ModuleInfo_ActInstance;
 		/// <summary>
 		/// The field name is the string other entries use as a dependency source. It must stay in
 		/// step with those DependencyAttribute arguments.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_5;
 		/// <summary>
 		/// Other entries refer to this field by its name, so the name and the dependency strings
 		/// must change together.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion Data Object Definition
 
         /// <summary>

@@ -1,16 +1,16 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 {
-    using CoDIA.BasicDataTypes.Collections;
-    using CoDIA.BasicDataTypes.Framework;
-    using CoDIA.Extension.EDDDataTypes.PrimitiveDataTypes.Utilities;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::CoDIA.BasicDataTypes.Collections;
+    using global::CoDIA.BasicDataTypes.Framework;
+    using global::CoDIA.Extension.EDDDataTypes.PrimitiveDataTypes.Utilities;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
@@ -24,7 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// The event category of diagnostic entry 4 is one of the three inputs to every entry-4
         /// dependency.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         
         /// <summary>
         /// This is the stored value of entry 5. The state and remedy views of that entry interpret
@@ -36,11 +35,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// This is the stored value of entry 4. The state and remedy views of that entry interpret
         /// it through different enumerations.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         
         public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
         
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         
         /// <summary>
         /// This builds the decorator set for the Maintenance view of diagnostic entry 4. Each call

@@ -36,9 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public EDDU16DataObject STD_ResetWriteProtection_1;
         
@@ -48,7 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         
         public EDDU16DataObject STD_SetWriteProtection_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         /// <summary>
         /// Each *_Attrs method builds the decorator set for one parameter. The array length is

@@ -43,19 +43,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// Many parameters here name this field as a string in their DependencyAttribute, so a
         /// rename has to be repeated in every one of those name arrays.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Refreshed when SPV_DiagItem3Timestamp_1 is read, through that timestamp's
         /// RefreshParametersAttribute.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
         /// <summary>
         /// Refreshed together with SPV_DiagItem3EventCategory_1 whenever the diagnostic item 3
         /// timestamp is read.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
         /// <summary>
         /// This is one of three severity-class entries with the same layout that differ only in CDI

@@ -63,18 +63,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// <summary>
         /// This name is an input of the remedy diagnosis dependency.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
         /// <summary>
         /// This is a 32-bit enumeration. It matches the U32 default and the
         /// RemedyInformation_ENUM32 list in its attribute set.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
         /// <summary>
         /// This is an 8-bit enumeration and an input of the remedy diagnosis dependency.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
         /// <summary>
         /// The remedy entry depends on its own value plus the timestamp and event category fields,

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         public EDDFloatDataObject FLOW_ReferenceDensity_1;
         public EDDFloatDataObject MID_FixedDensity_1;
         public EDDFloatDataObject MID_InputDensity_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDFloatDataObject SU_UserMassOffset_1;
         public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
         public EDDFloatDataObject SU_UserMassFactor_1;

@@ -24,20 +24,11 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     /// Shared locking state. Every parameter in this container lists it as a dependency, so write
     /// access to all of them follows this one object.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     /// <summary>
     /// The SU_User factor and offset fields below set the unit scaling for the float parameters
     /// that list them as dependencies. Both totalizers refer to these "_1" fields.
     /// </summary>
-    public EDDFloatDataObject SU_UserMassOffset_1;
-    public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
-    public EDDFloatDataObject SU_UserMassFactor_1;
-    public EDDFloatDataObject SU_UserVolumeOffset_1;
-    public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
-    public EDDFloatDataObject SU_UserVolumeFactor_1;
     public EDDFloatDataObject TIC_Value_1;
-    public EDDEnumerated16DataObject TIC_Channel_1;
-    public EDDEnumerated16DataObject TIC_TotUnit_1;
     public EDDEnumerated16DataObject TIC_Control_1;
     /// <summary>
     /// Control for totalizer 1. It lists itself and TIC_Value_1 in RefreshParametersAttribute, so

@@ -22,7 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
     /// 
     /// </summary>
     ///
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     #endregion
 
@@ -35,7 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
     ///
     /// SU_UserMassOffset
     /// </summary>
-    public EDDFloatDataObject SU_UserMassOffset_1;
     #endregion
 
     #region xxm
@@ -45,7 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
     ///
     /// SU_UserCorrVolumeOffset
     /// </summary>
-    public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
     #endregion
 
     #region xxm
@@ -55,7 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
     ///
     /// SU_UserMassFactor
     /// </summary>
-    public EDDFloatDataObject SU_UserMassFactor_1;
     #endregion
 
     #region xxm
@@ -65,7 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
     ///
     /// SU_UserVolumeOffset
     /// </summary>
-    public EDDFloatDataObject SU_UserVolumeOffset_1;
     #endregion
 
     #region xxm
@@ -75,7 +70,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
     ///
     /// SU_UserCorrVolumeFactor
     /// </summary>
-    public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
     #endregion
 
     #region xxm
@@ -85,7 +79,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
     ///
     /// SU_UserVolumeFactor
     /// </summary>
-    public EDDFloatDataObject SU_UserVolumeFactor_1;
     #endregion
 
     #endregion

@@ -27,18 +27,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
         /// so renaming any of these members silently breaks those links unless every list is
         /// updated too.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDStringASCIIDataObject SU_UserMassText_1;
-        public EDDFloatDataObject SU_UserMassOffset_1;
         public EDDStringASCIIDataObject SU_UserVolumeText_1;
-        public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
-        public EDDFloatDataObject SU_UserMassFactor_1;
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
         public EDDStringASCIIDataObject SU_UserCorrVolumeText_1;
-        public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
         public EDDFloatDataObject TIC_LimitHysteresis_1;
-        public EDDFloatDataObject TIC_Value_1;
         public EDDFloatDataObject TIC_HiLimit_1;
         public EDDFloatDataObject TIC_HiHiLimit_1;
         public EDDFloatDataObject TIC_PresetQuantity_1;
@@ -51,19 +43,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
         public EDDFloatDataObject TIC_PresetQuantity_2;
         public EDDFloatDataObject TIC_LoLoLimit_2;
         public EDDFloatDataObject TIC_LoLimit_2;
-        public EDDFloatDataObject TIC_LimitHysteresis_3;
-        public EDDFloatDataObject TIC_Value_3;
-        public EDDFloatDataObject TIC_HiLimit_3;
-        public EDDFloatDataObject TIC_HiHiLimit_3;
         /// <summary>
         /// TIC_SumMode_3, TIC_Control_3 and TIC_TotUnit_3 all list this channel as a dependency, so
         /// changing it re-evaluates all three.
         /// </summary>
-        public EDDEnumerated16DataObject TIC_Channel_3;
-        public EDDFloatDataObject TIC_PresetQuantity_3;
         public EDDEnumerated16DataObject TIC_MapSumMode_3;
         public EDDFloatDataObject TIC_LoLoLimit_3;
-        public EDDEnumerated16DataObject TIC_TotUnit_3;
         /// <summary>
         /// Working copy of TIC_TotUnit_3 that is written by TIC_TotUnit_3_OfflineUnitDep; it has no
         /// device address of its own.
@@ -79,7 +64,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
         /// Shared dataset name for every parameter tagged with DatasetAffinity 3. Changing this
         /// text moves all of them to a different up/download table.
         /// </summary>
-        static readonly string _String_UpDownloadDatasetParameter = "Up/Download-Tabelle";
 
         /// <summary>
         /// Visible mapping of TIC_SumMode_3. Both share the same enum list and default, and each

@@ -18,8 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
 /// <remarks> This is a generated class, please do not modify. Any changes will be lost! </remarks>
 /// </summary>
 public partial class DatasetParameterContainer : DataObjectContainerBase {
- public EDDI32DataObject LocalUserLevel;
- public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
  public DatasetParameterContainer(AttributesProvider myAttributes) : base(myAttributes) {}
  

@@ -25,7 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// Read only by the dependency types named in CDIIP_PTPClockAccuracy_1_Attrs, which list
         /// "LocalUserLevel" by name, so renaming this field means renaming that string too.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// Named as an input to the web server language dependency; the string
         /// "CDIIP_WebserverAccess_1" there has to match this field name exactly.
@@ -41,7 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// calibration address, web server language); changing this field's name breaks all of
         /// those string references.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Feeds the dynamic language list dependency of CDIIP_WebserverLanguage_1 by name.
         /// </summary>

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// <summary>
         /// LocalUserLevel
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// CDIIP_DHCPClientOnOff_1
@@ -26,12 +25,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// <summary>
         /// EIP_HWIPDipSwitch_1
         /// </summary>
-        public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
         
         /// <summary>
         /// STD_LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Every method here builds a fresh array on each call, so callers never share one

@@ -18,13 +18,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// Referenced by name as "LocalUserLevel" in the dependency lists of the PTP port state and
 		/// calibration start/stop settings. Keep the field name and those strings identical.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 
 		/// <summary>
 		/// Listed as a dependency of the IP address, subnet mask and standard gateway. Those three
 		/// are re-evaluated through their GlobalDep types when this value changes.
 		/// </summary>
-		public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
 
 		/// <summary>
 		/// Refreshed whenever the calibration month changes (see Dev_CalTimeMonth_1_Attrs), so its
@@ -36,13 +34,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// Also listed as a dependency of the IP address, subnet mask and standard gateway, by this
 		/// exact name.
 		/// </summary>
-		public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
 
 		/// <summary>
 		/// The dependency lists below name this field by its exact text, so renaming it means
 		/// updating every "STD_LockingState_1" string as well.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Marked device-readable and not writable, with no range or default. U32MinMaxRule then

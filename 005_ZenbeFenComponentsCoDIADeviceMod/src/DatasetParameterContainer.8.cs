@@ -126,7 +126,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// <summary>
         /// Dataset "STD_LockingState_1".
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Decorators for Dev_NewCalibrationFactor_1. Writing this value refreshes the whole

@@ -27,23 +27,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// <summary>
         /// Calibration: New calibration factor
         /// </summary>
-        public EDDFloatDataObject Dev_NewCalibrationFactor_1;
 
         /// <summary>
         /// Calibration: Value should be 0xA5 (Value of Dev_CalibrationHistoryRecord.Dev_CalibrationHistoryCounter) to enable new LINE_REALIGN (0x11) command
         /// </summary>
-        public EDDU16DataObject Dev_CalHistoryCounterCompatible_1;
 
         /// <summary>
         /// Calibration: Calibration factor used for this calibration
         /// </summary>
-        [DataObjectContainerArray(15)]
-        public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1;
 
         /// <summary>
         /// Calibration: Calibration day
         /// </summary>
-        public EDDU8DataObject Dev_CalTimeDay_1;
 
         /// <summary>
         /// Date/time: Date/time format
@@ -53,23 +48,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// <summary>
         /// Calibration: Calibration time
         /// </summary>
-        [DataObjectContainerArray(15)]
-        public Dev_CalTimeHistoryEntriesString_1_Array[] Dev_CalTimeHistoryEntriesString_1;
 
         /// <summary>
         /// Calibration: Time on which this calibration was executed
         /// </summary>
-        public EDDStringASCIIDataObject Dev_CalTimeString_1;
 
         /// <summary>
         /// Calibration: New flow calibration factor state
         /// </summary>
-        public EDDEnumerated16DataObject Dev_NewCalFactorState_1;
 
         /// <summary>
         /// Block configuration: State of local operation/config locking
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Nominal diameters

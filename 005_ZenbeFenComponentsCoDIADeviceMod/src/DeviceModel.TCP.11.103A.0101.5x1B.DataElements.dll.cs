@@ -17,8 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// Selector named in the dependency list of FLOW_MeasVarMonitoringDelay_1, so a change to
 		/// it re-evaluates the empty-pipe response time.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-			 FLOW_MeasVarMonitoringSelector_1;
 		/// <summary>
 		/// Selector named in the dependency list of FLOW_LowFlowHysteresis_1, so the
 		/// low-flow-cutoff off value is re-evaluated when it changes.
@@ -33,36 +31,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 			 FLOW_SimulationSelector_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
 			 FLOW_SimulationValue_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-			 MID_ConductivityAvailable_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-			 MID_TemperatureSensorType_1;
 		/// <summary>
 		/// Every configurable parameter below lists this bit-enumerated state as a dependency, so a
 		/// change in the locking state re-evaluates all of them together.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject
-			 STD_LockingState_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
 			 SU_UserMassFlowPerMinuteFactor_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-			 SU_UserVolumeFlowPerSecondFactor_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
 			 SU_UserMassFlowPerHourFactor_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-			 SU_UserVolumeFlowPerHourFactor_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-			 SU_UserVolumeFlowPerMinuteOffset_1;
 		/// <summary>
 		/// SU_VolumeFlow_1 and the eight SU_UserVolumeFlow factor/offset pairs (second, minute,
 		/// hour, day) are the dependency sources of FLOW_Out1Value_1, which takes a dynamic unit.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
-			 SU_VolumeFlow_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-			 SU_UserVolumeFlowPerMinuteFactor_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-			 SU_UserVolumeFlowPerDayOffset_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
 			 SU_UserMassFlowPerDayOffset_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
@@ -74,15 +54,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject
 			 SU_MassFlow_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-			 SU_UserVolumeFlowPerDayFactor_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
 			 SU_UserMassFlowPerDayFactor_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
 			 SU_UserMassFlowPerSecondFactor_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
 			 SU_UserMassFlowPerMinuteOffset_1;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-			 SU_UserVolumeFlowPerSecondOffset_1;
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
 			 SU_UserMassFlowPerHourOffset_1;
 		/// <summary>
@@ -90,8 +66,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// entries below. The dependency lists refer to these fields by their exact string names,
 		/// so renaming a field means updating those strings as well.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject
-			 SU_UserVolumeFlowPerHourOffset_1;
 		#endregion
 
 		#region Attribute definitions

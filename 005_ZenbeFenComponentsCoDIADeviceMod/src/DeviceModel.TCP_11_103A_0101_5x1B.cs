@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     
     
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase {
