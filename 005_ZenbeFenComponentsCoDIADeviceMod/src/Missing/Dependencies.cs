@@ -1,0 +1,2966 @@
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
+{
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_AutoIPOnOff_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_AutoIPOnOff_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_CalibrationPortAddress_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_CalibrationPortAddress_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_CalibrationStartStop_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class CDIIP_CalibrationStartStop_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_DeviceIPAddressU32_1
+///Arguments: CDIIP_DHCPClientOnOff_1, EIP_HWIPDipSwitch_1, STD_LockingState_1.
+///</summary>
+public class CDIIP_DeviceIPAddressU32_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_DeviceIPAddress_1
+///Arguments: CDIIP_DHCPClientOnOff_1, EIP_HWIPDipSwitch_1, STD_LockingState_1.
+///</summary>
+public class CDIIP_DeviceIPAddress_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_DeviceStandardGatewayU32_1
+///Arguments: CDIIP_DHCPClientOnOff_1, EIP_HWIPDipSwitch_1, STD_LockingState_1.
+///</summary>
+public class CDIIP_DeviceStandardGatewayU32_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_DeviceStandardGateway_1
+///Arguments: CDIIP_DHCPClientOnOff_1, EIP_HWIPDipSwitch_1, STD_LockingState_1.
+///</summary>
+public class CDIIP_DeviceStandardGateway_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_DeviceSubnetMaskU32_1
+///Arguments: CDIIP_DHCPClientOnOff_1, EIP_HWIPDipSwitch_1, STD_LockingState_1.
+///</summary>
+public class CDIIP_DeviceSubnetMaskU32_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_DeviceSubnetMask_1
+///Arguments: CDIIP_DHCPClientOnOff_1, EIP_HWIPDipSwitch_1, STD_LockingState_1.
+///</summary>
+public class CDIIP_DeviceSubnetMask_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_DomainNameLength_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_DomainNameLength_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_IPMode_1
+///Arguments: LocalUserLevel.
+///</summary>
+public class CDIIP_IPMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_MACAddress_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_MACAddress_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_PTPPortState_1
+///Arguments: LocalUserLevel.
+///</summary>
+public class CDIIP_PTPPortState_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_PTPSyncState_1
+///Arguments: LocalUserLevel.
+///</summary>
+public class CDIIP_PTPSyncState_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_PTPSyncValue_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_PTPSyncValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_ScndNameServer_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_ScndNameServer_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_WebserverOnOff_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_WebserverOnOff_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem1Union_Local
+///Arguments: SPV_DiagItem1Timestamp_1, SPV_DiagItem1EventCategory_1, SPV_DiagListItem1Union_1.
+///</summary>
+public class Check_DiagListItem1Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem1Union_Local_MI
+///Arguments: SPV_DiagItem1Timestamp_1, SPV_DiagItem1EventCategory_1, SPV_DiagListItem1Union_1.
+///</summary>
+public class Check_DiagListItem1Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem2Union_Local
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Check_DiagListItem2Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem2Union_Local_MI
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Check_DiagListItem2Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem3Union_Local
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Check_DiagListItem3Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem3Union_Local_MI
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Check_DiagListItem3Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem4Union_Local
+///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
+///</summary>
+public class Check_DiagListItem4Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem4Union_Local_MI
+///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
+///</summary>
+public class Check_DiagListItem4Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem5Union_Local
+///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
+///</summary>
+public class Check_DiagListItem5Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Check_DiagListItem5Union_Local_MI
+///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
+///</summary>
+public class Check_DiagListItem5Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_AccessCode_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class DISP_AccessCode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_BackLight_1
+///Arguments: MDI_ModuleAvailable_4, MDI_ModuleID_4, STD_LockingState_1.
+///</summary>
+public class DISP_BackLight_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_BackupAction_1
+///Arguments: DISP_IsCloneAvailable_1, DISP_IsRestoreAvailable_1, DISP_LockingState_1, MDI_ModuleAvailable_4, DISP_StateOfCompDisplayAndDevice_1, STD_LockingState_1.
+///</summary>
+public class DISP_BackupAction_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_BackupStatus_1
+///Arguments: MDI_ModuleAvailable_4.
+///</summary>
+public class DISP_BackupStatus_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_Contrast_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_Contrast_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_DampingTime_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_DampingTime_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_DecimalPlaces03_1
+///Arguments: DISP_InputSelector03_1, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_DecimalPlaces03_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_DecimalPlaces04_1
+///Arguments: DISP_InputSelector04_1, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_DecimalPlaces04_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_FixDisplayedInput_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class DISP_FixDisplayedInput_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_FreeText_1
+///Arguments: DISP_MainMeasDesignation_1, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_FreeText_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_InputSelector01_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_InputSelector01_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_InputSelector03_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_InputSelector03_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_InputSelector04_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_InputSelector04_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_IsCloneAvailable_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class DISP_IsCloneAvailable_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_IsRestoreAvailable_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class DISP_IsRestoreAvailable_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_Language_1
+///Arguments: STD_LanguagesSupported_1, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_Language_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_MainMeasDesignation_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_MainMeasDesignation_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_PrivateCode_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class DISP_PrivateCode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_SeparationCharacter_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_SeparationCharacter_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_StateOfCompDisplayAndDevice_1
+///Arguments: MDI_ModuleAvailable_4.
+///</summary>
+public class DISP_StateOfCompDisplayAndDevice_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_Value01_0Percent_1
+///Arguments: DISP_InputSelector01_1, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_Value01_0Percent_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_Value01_100Percent_1
+///Arguments: DISP_InputSelector01_1, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_Value01_100Percent_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_Value03_0Percent_1
+///Arguments: DISP_InputSelector03_1, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_Value03_0Percent_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_Value03_100Percent_1
+///Arguments: DISP_InputSelector03_1, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_Value03_100Percent_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_VisuFormat_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_VisuFormat_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_CalHistoryCounterCompatible_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_CalHistoryCounterCompatible_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_CalTimeAmPm_1
+///Arguments: Dev_DateTimeFormat_1, STD_LockingState_1.
+///</summary>
+public class Dev_CalTimeAmPm_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_CalTimeDay_1
+///Arguments: Dev_CalHiLimitDays_1, STD_LockingState_1.
+///</summary>
+public class Dev_CalTimeDay_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_CalTimeHour_1
+///Arguments: Dev_CalHiLimitHours_1, Dev_CalLoLimitHours_1, STD_LockingState_1.
+///</summary>
+public class Dev_CalTimeHour_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_CalTimeMinute_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_CalTimeMinute_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_CalTimeMonth_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_CalTimeMonth_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_CalTimeString_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_CalTimeString_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_CalTimeYear_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_CalTimeYear_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_CustomerName_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_CustomerName_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_DateTimeFormat_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_DateTimeFormat_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_FluctuationLevel_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_FluctuationLevel_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_LogEntryIndex_1
+///Arguments: none.
+///</summary>
+public class Dev_LogEntryIndex_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_NewCalibrationFactor_1
+///Arguments: Dev_NewCalFactorState_1, STD_LockingState_1.
+///</summary>
+public class Dev_NewCalibrationFactor_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_NominalDiameter_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_NominalDiameter_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_PlantSection_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_PlantSection_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_RecommendedDamping_1
+///Arguments: Dev_FluctuationLevel_1.
+///</summary>
+public class Dev_RecommendedDamping_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Dev_ResetAllTotalizers_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class Dev_ResetAllTotalizers_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_EthernetAdminState_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class EIP_EthernetAdminState_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_ForcedInterfaceSpeed_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class EIP_ForcedInterfaceSpeed_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos10_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos10_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos13_1
+///Arguments: LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos13_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 5, 6, 8, 9, 10 }; } }
+
+	protected override int[] HeartbeatItems { get { return new int[] { 12, 13 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos14_1
+///Arguments: LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos14_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 5, 6, 8, 9, 10 }; } }
+
+	protected override int[] HeartbeatItems { get { return new int[] { 12, 13 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos15_1
+///Arguments: LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos15_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 5, 6, 8, 9, 10 }; } }
+
+	protected override int[] HeartbeatItems { get { return new int[] { 12, 13 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos19_1
+///Arguments: LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos19_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos1_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos1_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos2_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos2_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos3_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos3_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos4_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos4_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos5_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos5_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos6_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos6_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos7_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos7_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos8_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos8_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos9_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos9_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_LongTag_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class EIP_LongTag_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_OutputAssemblyConfigPos1_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_OutputAssemblyConfigPos1_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 5, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_OutputAssemblyConfigPos2_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_OutputAssemblyConfigPos2_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 5, 6, 8, 9, 10 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_OutputAssemblyConfigPos3_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_OutputAssemblyConfigPos3_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 5, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_OutputAssemblyConfigPos4_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_OutputAssemblyConfigPos4_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_OutputAssemblyConfigPos5_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class EIP_OutputAssemblyConfigPos5_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 5, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_TCPHostNameLength_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class EIP_TCPHostNameLength_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_TCPHostName_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class EIP_TCPHostName_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_FlowMonitoringSelector_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_FlowMonitoringSelector_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_In3DampingTime_1
+///Arguments: MID_ConductivityAvailable_1, STD_LockingState_1.
+///</summary>
+public class FLOW_In3DampingTime_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_In5DampingTime_1
+///Arguments: STD_LockingState_1, MID_TemperatureSensorType_1.
+///</summary>
+public class FLOW_In5DampingTime_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_InstallationDirection_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_InstallationDirection_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_LowFlowHysteresis_1
+///Arguments: FLOW_FlowMonitoringSelector_1, STD_LockingState_1.
+///</summary>
+public class FLOW_LowFlowHysteresis_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_LowFlowLimit_1
+///Arguments: SU_CorrVolumeFlow_1, FLOW_FlowMonitoringSelector_1, SU_MassFlow_1, STD_LockingState_1, SU_UserCorrVolumeFlowPerDayFact_1, SU_UserCorrVolumeFlowPerDayOff_1, SU_UserCorrVolumeFlowPerHourFact_1, SU_UserCorrVolumeFlowPerHourOff_1, SU_UserCorrVolumeFlowPerMinuteFact_1, SU_UserCorrVolumeFlowPerMinuteOff_1, SU_UserCorrVolumeFlowPerSecondFact_1, SU_UserCorrVolumeFlowPerSecondOff_1, SU_UserMassFlowPerDayFactor_1, SU_UserMassFlowPerDayOffset_1, SU_UserMassFlowPerHourFactor_1, SU_UserMassFlowPerHourOffset_1, SU_UserMassFlowPerMinuteFactor_1, SU_UserMassFlowPerMinuteOffset_1, SU_UserMassFlowPerSecondFactor_1, SU_UserMassFlowPerSecondOffset_1, SU_UserVolumeFlowPerDayFactor_1, SU_UserVolumeFlowPerDayOffset_1, SU_UserVolumeFlowPerHourFactor_1, SU_UserVolumeFlowPerHourOffset_1, SU_UserVolumeFlowPerMinuteFactor_1, SU_UserVolumeFlowPerMinuteOffset_1, SU_UserVolumeFlowPerSecondFactor_1, SU_UserVolumeFlowPerSecondOffset_1, SU_VolumeFlow_1.
+///</summary>
+public class FLOW_LowFlowLimit_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_MeasVarMonitoringDelay_1
+///Arguments: FLOW_MeasVarMonitoringSelector_1, STD_LockingState_1.
+///</summary>
+public class FLOW_MeasVarMonitoringDelay_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_MeasVarMonitoringSelector_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_MeasVarMonitoringSelector_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out1Offset_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_Out1Offset_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out1Scale_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_Out1Scale_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out1Value_1
+///Arguments: SU_UserVolumeFlowPerDayFactor_1, SU_UserVolumeFlowPerDayOffset_1, SU_UserVolumeFlowPerHourFactor_1, SU_UserVolumeFlowPerHourOffset_1, SU_UserVolumeFlowPerMinuteFactor_1, SU_UserVolumeFlowPerMinuteOffset_1, SU_UserVolumeFlowPerSecondFactor_1, SU_UserVolumeFlowPerSecondOffset_1, SU_VolumeFlow_1.
+///</summary>
+public class FLOW_Out1Value_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out2Offset_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_Out2Offset_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out2Scale_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_Out2Scale_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out2Value_1
+///Arguments: SU_MassFlow_1, SU_UserMassFlowPerDayFactor_1, SU_UserMassFlowPerDayOffset_1, SU_UserMassFlowPerHourFactor_1, SU_UserMassFlowPerHourOffset_1, SU_UserMassFlowPerMinuteFactor_1, SU_UserMassFlowPerMinuteOffset_1, SU_UserMassFlowPerSecondFactor_1, SU_UserMassFlowPerSecondOffset_1.
+///</summary>
+public class FLOW_Out2Value_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out3Offset_1
+///Arguments: MID_ConductivityAvailable_1, STD_LockingState_1.
+///</summary>
+public class FLOW_Out3Offset_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out3Scale_1
+///Arguments: MID_ConductivityAvailable_1, STD_LockingState_1.
+///</summary>
+public class FLOW_Out3Scale_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out3Value_1
+///Arguments: SU_Conductivity_1, MID_ConductivityEnable_1.
+///</summary>
+public class FLOW_Out3Value_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out4Offset_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_Out4Offset_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out4Scale_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_Out4Scale_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out4Value_1
+///Arguments: SU_CorrVolumeFlow_1, SU_UserCorrVolumeFlowPerDayFact_1, SU_UserCorrVolumeFlowPerDayOff_1, SU_UserCorrVolumeFlowPerHourFact_1, SU_UserCorrVolumeFlowPerHourOff_1, SU_UserCorrVolumeFlowPerMinuteFact_1, SU_UserCorrVolumeFlowPerMinuteOff_1, SU_UserCorrVolumeFlowPerSecondFact_1, SU_UserCorrVolumeFlowPerSecondOff_1.
+///</summary>
+public class FLOW_Out4Value_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out5Offset_1
+///Arguments: STD_LockingState_1, MID_TemperatureSensorType_1.
+///</summary>
+public class FLOW_Out5Offset_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out5Scale_1
+///Arguments: STD_LockingState_1, MID_TemperatureSensorType_1.
+///</summary>
+public class FLOW_Out5Scale_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out5Value_1
+///Arguments: SU_Temperature_1, MID_TemperatureSensorType_1.
+///</summary>
+public class FLOW_Out5Value_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_Out6Value_1
+///Arguments: SU_Conductivity_1, MID_ConductivityEnable_1.
+///</summary>
+public class FLOW_Out6Value_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_PositivZeroReturn_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_PositivZeroReturn_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_PressureShockSuppression_1
+///Arguments: FLOW_FlowMonitoringSelector_1, STD_LockingState_1.
+///</summary>
+public class FLOW_PressureShockSuppression_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_ReferenceDensity_1
+///Arguments: SU_Density_1, STD_LockingState_1.
+///</summary>
+public class FLOW_ReferenceDensity_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_SimulationSelector_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class FLOW_SimulationSelector_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FLOW_SimulationValue_1
+///Arguments: SU_Conductivity_1, SU_CorrVolumeFlow_1, SU_MassFlow_1, FLOW_SimulationSelector_1, STD_LockingState_1, SU_UserCorrVolumeFlowPerDayFact_1, SU_UserCorrVolumeFlowPerDayOff_1, SU_UserCorrVolumeFlowPerHourFact_1, SU_UserCorrVolumeFlowPerHourOff_1, SU_UserCorrVolumeFlowPerMinuteFact_1, SU_UserCorrVolumeFlowPerMinuteOff_1, SU_UserCorrVolumeFlowPerSecondFact_1, SU_UserCorrVolumeFlowPerSecondOff_1, SU_UserMassFlowPerDayFactor_1, SU_UserMassFlowPerDayOffset_1, SU_UserMassFlowPerHourFactor_1, SU_UserMassFlowPerHourOffset_1, SU_UserMassFlowPerMinuteFactor_1, SU_UserMassFlowPerMinuteOffset_1, SU_UserMassFlowPerSecondFactor_1, SU_UserMassFlowPerSecondOffset_1, SU_UserVolumeFlowPerDayFactor_1, SU_UserVolumeFlowPerDayOffset_1, SU_UserVolumeFlowPerHourFactor_1, SU_UserVolumeFlowPerHourOffset_1, SU_UserVolumeFlowPerMinuteFactor_1, SU_UserVolumeFlowPerMinuteOffset_1, SU_UserVolumeFlowPerSecondFactor_1, SU_UserVolumeFlowPerSecondOffset_1, SU_Temperature_1, SU_VolumeFlow_1.
+///</summary>
+public class FLOW_SimulationValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FMCS_Check_DiagnosticImage
+///Arguments: $.Parameters.SPV_DiagItem1EventCategory_1, $.Parameters.SPV_DiagItem2EventCategory_1, $.Parameters.SPV_DiagItem3EventCategory_1, $.Parameters.SPV_DiagItem4EventCategory_1, $.Parameters.SPV_DiagItem5EventCategory_1.
+///</summary>
+public class FMCS_Check_DiagnosticImage_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FMCS_Failure_DiagnosticImage
+///Arguments: $.Parameters.SPV_DiagItem1EventCategory_1, $.Parameters.SPV_DiagItem2EventCategory_1, $.Parameters.SPV_DiagItem3EventCategory_1, $.Parameters.SPV_DiagItem4EventCategory_1, $.Parameters.SPV_DiagItem5EventCategory_1.
+///</summary>
+public class FMCS_Failure_DiagnosticImage_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FMCS_Maintenance_DiagnosticImage
+///Arguments: $.Parameters.SPV_DiagItem1EventCategory_1, $.Parameters.SPV_DiagItem2EventCategory_1, $.Parameters.SPV_DiagItem3EventCategory_1, $.Parameters.SPV_DiagItem4EventCategory_1, $.Parameters.SPV_DiagItem5EventCategory_1.
+///</summary>
+public class FMCS_Maintenance_DiagnosticImage_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / FMCS_Out_Of_Specification_DiagnosticImage
+///Arguments: $.Parameters.SPV_DiagItem1EventCategory_1, $.Parameters.SPV_DiagItem2EventCategory_1, $.Parameters.SPV_DiagItem3EventCategory_1, $.Parameters.SPV_DiagItem4EventCategory_1, $.Parameters.SPV_DiagItem5EventCategory_1.
+///</summary>
+public class FMCS_Out_Of_Specification_DiagnosticImage_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem1Union_Local
+///Arguments: SPV_DiagItem1Timestamp_1, SPV_DiagItem1EventCategory_1, SPV_DiagListItem1Union_1.
+///</summary>
+public class Failure_DiagListItem1Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem1Union_Local_MI
+///Arguments: SPV_DiagItem1Timestamp_1, SPV_DiagItem1EventCategory_1, SPV_DiagListItem1Union_1.
+///</summary>
+public class Failure_DiagListItem1Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem2Union_Local
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Failure_DiagListItem2Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem2Union_Local_MI
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Failure_DiagListItem2Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem3Union_Local
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Failure_DiagListItem3Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem3Union_Local_MI
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Failure_DiagListItem3Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem4Union_Local
+///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
+///</summary>
+public class Failure_DiagListItem4Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem4Union_Local_MI
+///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
+///</summary>
+public class Failure_DiagListItem4Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem5Union_Local
+///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
+///</summary>
+public class Failure_DiagListItem5Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Failure_DiagListItem5Union_Local_MI
+///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
+///</summary>
+public class Failure_DiagListItem5Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_ExternalDeviceInfo_1
+///Arguments: STD_LockingState_1, STD_SWOptionActiveOverview_1, HBT_VerificationMode_1, HBT_VerificationStatus_1.
+///</summary>
+public class HBT_ExternalDeviceInfo_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_ExternalReference1Actual_1
+///Arguments: STD_SWOptionActiveOverview_1, HBT_VerificationMode_1, HBT_VerificationStatus_1.
+///</summary>
+public class HBT_ExternalReference1Actual_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_ExternalReference2Actual_1
+///Arguments: STD_SWOptionActiveOverview_1, HBT_VerificationMode_1, HBT_VerificationStatus_1.
+///</summary>
+public class HBT_ExternalReference2Actual_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_OperationHours_1
+///Arguments: HBT_VerificationOverallResult_1.
+///</summary>
+public class HBT_OperationHours_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_PerformVerification_1
+///Arguments: STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class HBT_PerformVerification_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_RecordFactoryWater_1
+///Arguments: none.
+///</summary>
+public class HBT_RecordFactoryWater_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_VerificationCounter_1
+///Arguments: HBT_VerificationOverallResult_1.
+///</summary>
+public class HBT_VerificationCounter_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_VerificationDateTime_1
+///Arguments: HBT_VerificationOverallResult_1.
+///</summary>
+public class HBT_VerificationDateTime_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_VerificationInputOutputResult_1
+///Arguments: HBT_VerificationOverallResult_1.
+///</summary>
+public class HBT_VerificationInputOutputResult_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_VerificationMode_1
+///Arguments: STD_LockingState_1, STD_SWOptionActiveOverview_1, HBT_VerificationStatus_1.
+///</summary>
+public class HBT_VerificationMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_VerificationSensElectronicResult_1
+///Arguments: HBT_VerificationOverallResult_1.
+///</summary>
+public class HBT_VerificationSensElectronicResult_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / HBT_VerificationSensorResult_1
+///Arguments: HBT_VerificationOverallResult_1.
+///</summary>
+public class HBT_VerificationSensorResult_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / IC_TotUnit_1
+///Arguments: SU_UserVolumeText_1.
+///</summary>
+public class IC_TotUnit_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / IC_TotUnit_1
+///Offline unit dependency; arguments: IC_TotUnit_1_Local, IC_Value_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1.
+///</summary>
+public class IC_TotUnit_1_OfflineUnitDep : FarValueDependency
+{
+	public IC_TotUnit_1_OfflineUnitDep() : base()
+	{
+	}
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / IC_Value_1
+///Arguments: SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, IC_TotUnit_1.
+///</summary>
+public class IC_Value_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleAvailable_3
+///Arguments: $.Parameters.ModuleInfo_ActInstance.
+///</summary>
+public class MDI_ModuleAvailable_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleAvailable_5
+///Arguments: $.Parameters.ModuleInfo_ActInstance.
+///</summary>
+public class MDI_ModuleAvailable_5_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleBootloaderRevision_1
+///Arguments: MDI_ModuleAvailable_1.
+///</summary>
+public class MDI_ModuleBootloaderRevision_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleBootloaderRevision_2
+///Arguments: MDI_ModuleAvailable_2.
+///</summary>
+public class MDI_ModuleBootloaderRevision_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleBootloaderRevision_3
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_3.
+///</summary>
+public class MDI_ModuleBootloaderRevision_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleBootloaderRevision_4
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_4.
+///</summary>
+public class MDI_ModuleBootloaderRevision_4_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleFirmwareBuildNumber_1
+///Arguments: MDI_ModuleAvailable_1.
+///</summary>
+public class MDI_ModuleFirmwareBuildNumber_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleFirmwareBuildNumber_2
+///Arguments: MDI_ModuleAvailable_2.
+///</summary>
+public class MDI_ModuleFirmwareBuildNumber_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleFirmwareBuildNumber_3
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_3.
+///</summary>
+public class MDI_ModuleFirmwareBuildNumber_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleFirmwareBuildNumber_5
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_5.
+///</summary>
+public class MDI_ModuleFirmwareBuildNumber_5_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleFirmwareRevision_1
+///Arguments: MDI_ModuleAvailable_1.
+///</summary>
+public class MDI_ModuleFirmwareRevision_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleFirmwareRevision_2
+///Arguments: MDI_ModuleAvailable_2.
+///</summary>
+public class MDI_ModuleFirmwareRevision_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleFirmwareRevision_3
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_3.
+///</summary>
+public class MDI_ModuleFirmwareRevision_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleFirmwareRevision_4
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_4.
+///</summary>
+public class MDI_ModuleFirmwareRevision_4_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleHardwareRevision_1
+///Arguments: MDI_ModuleAvailable_1, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleHardwareRevision_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleHardwareRevision_2
+///Arguments: MDI_ModuleAvailable_2, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleHardwareRevision_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleHardwareRevision_3
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_3, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleHardwareRevision_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleHardwareRevision_4
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleHardwareRevision_4_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleID_1
+///Arguments: MDI_ModuleAvailable_1.
+///</summary>
+public class MDI_ModuleID_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleID_2
+///Arguments: MDI_ModuleAvailable_2.
+///</summary>
+public class MDI_ModuleID_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleID_3
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_3.
+///</summary>
+public class MDI_ModuleID_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleID_4
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_4.
+///</summary>
+public class MDI_ModuleID_4_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleName_1
+///Arguments: MDI_ModuleAvailable_1, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleName_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleName_2
+///Arguments: MDI_ModuleAvailable_2, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleName_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleName_3
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_3, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleName_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleName_4
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleName_4_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleSerialNumber_1
+///Arguments: MDI_ModuleAvailable_1, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleSerialNumber_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleSerialNumber_2
+///Arguments: MDI_ModuleAvailable_2, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleSerialNumber_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MDI_ModuleSerialNumber_3
+///Arguments: $.Parameters.ModuleInfo_ActInstance, MDI_ModuleAvailable_3, STD_LockingState_1.
+///</summary>
+public class MDI_ModuleSerialNumber_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_CableLength_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_CableLength_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_CalibrationFactor_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_CalibrationFactor_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ConductivityAvailable_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_ConductivityAvailable_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ConductivityCalFactor_1
+///Arguments: MID_ConductivityAvailable_1, STD_LockingState_1.
+///</summary>
+public class MID_ConductivityCalFactor_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ConductivityValue_1
+///Arguments: SU_Conductivity_1, MID_ConductivityEnable_1.
+///</summary>
+public class MID_ConductivityValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DACGain_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_DACGain_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DACOffset_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_DACOffset_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DACVoltage_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_DACVoltage_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DemoModeActive_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_DemoModeActive_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DemoModeConductivity_1
+///Arguments: SU_Conductivity_1, STD_LockingState_1.
+///</summary>
+public class MID_DemoModeConductivity_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DemoModeEPDValue_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_DemoModeEPDValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DemoModeNoiseLevel_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_DemoModeNoiseLevel_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DemoModeTemperatureSensor_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_DemoModeTemperatureSensor_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DemoModeVelocity_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_DemoModeVelocity_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_DensityMode_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_DensityMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ECCDuration_1
+///Arguments: STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class MID_ECCDuration_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ECCOffOn_1
+///Arguments: STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class MID_ECCOffOn_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ECCPolarity_1
+///Arguments: STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class MID_ECCPolarity_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ECCRecoveryTime_1
+///Arguments: STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class MID_ECCRecoveryTime_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ECCRepetitionTime_1
+///Arguments: STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class MID_ECCRepetitionTime_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_EPDActualValue_1
+///Arguments: FLOW_MeasVarMonitoringSelector_1.
+///</summary>
+public class MID_EPDActualValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_EPDAdjustControl_1
+///Arguments: FLOW_MeasVarMonitoringSelector_1, STD_LockingState_1.
+///</summary>
+public class MID_EPDAdjustControl_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_EPDAdjustState_1
+///Arguments: FLOW_MeasVarMonitoringSelector_1.
+///</summary>
+public class MID_EPDAdjustState_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_EPDElectrodeAvailable_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_EPDElectrodeAvailable_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_EPDEmptyAdjustValue_1
+///Arguments: FLOW_MeasVarMonitoringSelector_1, STD_LockingState_1.
+///</summary>
+public class MID_EPDEmptyAdjustValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_EPDFullAdjustValue_1
+///Arguments: FLOW_MeasVarMonitoringSelector_1, STD_LockingState_1.
+///</summary>
+public class MID_EPDFullAdjustValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_EPDThreshold_1
+///Arguments: FLOW_MeasVarMonitoringSelector_1, STD_LockingState_1.
+///</summary>
+public class MID_EPDThreshold_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ElecTempMax_1
+///Arguments: STD_LockingState_1, SU_Temperature_1.
+///</summary>
+public class MID_ElecTempMax_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ElecTempMin_1
+///Arguments: STD_LockingState_1, SU_Temperature_1.
+///</summary>
+public class MID_ElecTempMin_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ElectronicsTemperature_1
+///Arguments: SU_Temperature_1.
+///</summary>
+public class MID_ElectronicsTemperature_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_FixedDensity_1
+///Arguments: SU_Density_1, STD_LockingState_1.
+///</summary>
+public class MID_FixedDensity_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_FlexMessageFormula_1
+///Arguments: $.Parameters.STD_LockingState_1.
+///</summary>
+public class MID_FlexMessageFormula_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_FlexMessageNumber_1
+///Arguments: $.Parameters.STD_LockingState_1.
+///</summary>
+public class MID_FlexMessageNumber_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_FlowFilter_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_FlowFilter_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_GainMode_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_GainMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_HardwareAdjust_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_HardwareAdjust_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_InnerDiameter_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_InnerDiameter_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_InputDensity_1
+///Arguments: SU_Density_1, MID_DensityMode_1.
+///</summary>
+public class MID_InputDensity_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_InputTemperature_1
+///Arguments: SU_Temperature_1, MID_TemperatureMode_1.
+///</summary>
+public class MID_InputTemperature_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_IntegrationTime_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_IntegrationTime_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_MassFlowAssignable_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_MassFlowAssignable_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_MeasuringPeriod_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_MeasuringPeriod_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_MediumTemperatureMax_1
+///Arguments: STD_LockingState_1, SU_Temperature_1, MID_TemperatureSensorType_1.
+///</summary>
+public class MID_MediumTemperatureMax_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_MediumTemperatureMin_1
+///Arguments: STD_LockingState_1, SU_Temperature_1, MID_TemperatureSensorType_1.
+///</summary>
+public class MID_MediumTemperatureMin_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_MediumTemperature_1
+///Arguments: SU_Temperature_1.
+///</summary>
+public class MID_MediumTemperature_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_NominalDiameter_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_NominalDiameter_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_PlantFormulaName_1
+///Arguments: $.Parameters.STD_LockingState_1.
+///</summary>
+public class MID_PlantFormulaName_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_PlantFormulaValue_1
+///Arguments: $.Parameters.STD_LockingState_1.
+///</summary>
+public class MID_PlantFormulaValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_PlantFormula_1
+///Arguments: $.Parameters.STD_LockingState_1.
+///</summary>
+public class MID_PlantFormula_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ResetMinMaxRecords_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class MID_ResetMinMaxRecords_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_SelectTestPoint_1
+///Arguments: $.Parameters.STD_LockingState_1.
+///</summary>
+public class MID_SelectTestPoint_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_SystemFilterCIPDelimiter_1
+///Arguments: STD_LockingState_1, MID_SystemFilterMode_1.
+///</summary>
+public class MID_SystemFilterCIPDelimiter_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_SystemFilterCIPDepth_1
+///Arguments: STD_LockingState_1, MID_SystemFilterMode_1.
+///</summary>
+public class MID_SystemFilterCIPDepth_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_SystemFilterMode_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_SystemFilterMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_TemperatureAdjust_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_TemperatureAdjust_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_TemperatureMode_1
+///Arguments: STD_LockingState_1, MID_TemperatureSensorType_1.
+///</summary>
+public class MID_TemperatureMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_TemperatureSensorType_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class MID_TemperatureSensorType_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_VolumeFlowAssignable_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_VolumeFlowAssignable_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / MID_ZeroPoint_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class MID_ZeroPoint_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem1Union_Local
+///Arguments: SPV_DiagItem1Timestamp_1, SPV_DiagItem1EventCategory_1, SPV_DiagListItem1Union_1.
+///</summary>
+public class Maintenance_DiagListItem1Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem1Union_Local_MI
+///Arguments: SPV_DiagItem1Timestamp_1, SPV_DiagItem1EventCategory_1, SPV_DiagListItem1Union_1.
+///</summary>
+public class Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem2Union_Local
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Maintenance_DiagListItem2Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem2Union_Local_MI
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem3Union_Local
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Maintenance_DiagListItem3Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem3Union_Local_MI
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem4Union_Local
+///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
+///</summary>
+public class Maintenance_DiagListItem4Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem4Union_Local_MI
+///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
+///</summary>
+public class Maintenance_DiagListItem4Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem5Union_Local
+///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
+///</summary>
+public class Maintenance_DiagListItem5Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Maintenance_DiagListItem5Union_Local_MI
+///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
+///</summary>
+public class Maintenance_DiagListItem5Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem1Union_Local
+///Arguments: SPV_DiagItem1Timestamp_1, SPV_DiagItem1EventCategory_1, SPV_DiagListItem1Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem1Union_Local_MI
+///Arguments: SPV_DiagItem1Timestamp_1, SPV_DiagItem1EventCategory_1, SPV_DiagListItem1Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem2Union_Local
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem2Union_Local_MI
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem3Union_Local
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem3Union_Local_MI
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem4Union_Local
+///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem4Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem4Union_Local_MI
+///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem4Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem5Union_Local
+///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem5Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / Out_Of_Specification_DiagListItem5Union_Local_MI
+///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem5Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_AlarmDelay_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_AlarmDelay_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_ClampingVoltagePointerMax_1
+///Arguments: none.
+///</summary>
+public class SPV_ClampingVoltagePointerMax_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_ClampingVoltagePointerMin_1
+///Arguments: none.
+///</summary>
+public class SPV_ClampingVoltagePointerMin_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_ClearEventList_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_ClearEventList_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_Diag832_SevStatusClass_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_Diag832_SevStatusClass_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_Diag835_SevStatusClass_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_Diag835_SevStatusClass_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_DiagListItem1Union_1
+///Arguments: Failure_DiagListItem1Union_Local, Check_DiagListItem1Union_Local, Maintenance_DiagListItem1Union_Local, Out_Of_Specification_DiagListItem1Union_Local, Failure_DiagListItem1Union_Local_MI, Check_DiagListItem1Union_Local_MI, Maintenance_DiagListItem1Union_Local_MI, Out_Of_Specification_DiagListItem1Union_Local_MI.
+///</summary>
+public class SPV_DiagListItem1Union_1_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_DiagListItem2Union_1
+///Arguments: Failure_DiagListItem2Union_Local, Check_DiagListItem2Union_Local, Maintenance_DiagListItem2Union_Local, Out_Of_Specification_DiagListItem2Union_Local, Failure_DiagListItem2Union_Local_MI, Check_DiagListItem2Union_Local_MI, Maintenance_DiagListItem2Union_Local_MI, Out_Of_Specification_DiagListItem2Union_Local_MI.
+///</summary>
+public class SPV_DiagListItem2Union_1_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_DiagListItem3Union_1
+///Arguments: Failure_DiagListItem3Union_Local, Check_DiagListItem3Union_Local, Maintenance_DiagListItem3Union_Local, Out_Of_Specification_DiagListItem3Union_Local, Failure_DiagListItem3Union_Local_MI, Check_DiagListItem3Union_Local_MI, Maintenance_DiagListItem3Union_Local_MI, Out_Of_Specification_DiagListItem3Union_Local_MI.
+///</summary>
+public class SPV_DiagListItem3Union_1_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_DiagListItem4Union_1
+///Arguments: Failure_DiagListItem4Union_Local, Check_DiagListItem4Union_Local, Maintenance_DiagListItem4Union_Local, Out_Of_Specification_DiagListItem4Union_Local, Failure_DiagListItem4Union_Local_MI, Check_DiagListItem4Union_Local_MI, Maintenance_DiagListItem4Union_Local_MI, Out_Of_Specification_DiagListItem4Union_Local_MI.
+///</summary>
+public class SPV_DiagListItem4Union_1_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_DiagListItem5Union_1
+///Arguments: Failure_DiagListItem5Union_Local, Check_DiagListItem5Union_Local, Maintenance_DiagListItem5Union_Local, Out_Of_Specification_DiagListItem5Union_Local, Failure_DiagListItem5Union_Local_MI, Check_DiagListItem5Union_Local_MI, Maintenance_DiagListItem5Union_Local_MI, Out_Of_Specification_DiagListItem5Union_Local_MI.
+///</summary>
+public class SPV_DiagListItem5Union_1_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_DispFilterOption_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_DispFilterOption_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_EventClassIncompHWConfiguration_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_EventClassIncompHWConfiguration_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_FilterOptions_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_FilterOptions_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_PowerOnCounter_1
+///Arguments: none.
+///</summary>
+public class SPV_PowerOnCounter_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_ResetTrackingPointer_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_ResetTrackingPointer_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_SimulationEvent_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_SimulationEvent_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_SimulationFailsafeMode_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SPV_SimulationFailsafeMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_TemperaturPointerAverage_1
+///Arguments: SU_Temperature_1.
+///</summary>
+public class SPV_TemperaturPointerAverage_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_TemperaturePointerMax_1
+///Arguments: SU_Temperature_1.
+///</summary>
+public class SPV_TemperaturePointerMax_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_TemperaturePointerMin_1
+///Arguments: SU_Temperature_1.
+///</summary>
+public class SPV_TemperaturePointerMin_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SPV_Version_1
+///Arguments: none.
+///</summary>
+public class SPV_Version_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_AccessCode_1
+///Arguments: STD_SWOptionActiveOverview_1, STD_UserLevel_1.
+///</summary>
+public class STD_AccessCode_1_Refresh : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_DeleteCustomizedData_1
+///Arguments: STD_CustomizedData_1, STD_LockingState_1.
+///</summary>
+public class STD_DeleteCustomizedData_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_ENPDeviceName_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_ENPDeviceName_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_ENPDeviceOrderCodeAPS1_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_ENPDeviceOrderCodeAPS1_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_ENPDeviceOrderCodeAPS2_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_ENPDeviceOrderCodeAPS2_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_ENPDeviceOrderCodeAPS3_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_ENPDeviceOrderCodeAPS3_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_ENPDeviceOrderIdent_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_ENPDeviceOrderIdent_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_ENPDeviceSerialNumber_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_ENPDeviceSerialNumber_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_LicenseCode_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_LicenseCode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_ManufacturerID_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_ManufacturerID_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_ResetLevel_1
+///Arguments: LocalUserLevel, STD_LockingState_1.
+///</summary>
+public class STD_ResetLevel_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_ResetWriteProtection_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_ResetWriteProtection_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_SWOptionActiveOverview_1
+///Arguments: LocalUserLevel.
+///</summary>
+public class STD_SWOptionActiveOverview_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_SWOptionEnabledOverview_1
+///Arguments: LocalUserLevel.
+///</summary>
+public class STD_SWOptionEnabledOverview_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_SetWriteProtection_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_SetWriteProtection_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / STD_UDLOperationCode_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class STD_UDLOperationCode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_Conductivity_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SU_Conductivity_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_CorrVolumeFlow_1
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFlowPerDayText_1, SU_UserCorrVolumeFlowPerHourText_1, SU_UserCorrVolumeFlowPerMinuteText_1, SU_UserCorrVolumeFlowPerSecondText_1.
+///</summary>
+public class SU_CorrVolumeFlow_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_CorrVolumeFlow_1
+///Offline unit dependency; arguments: SU_CorrVolumeFlow_1_Local, MID_RawCorrVolumeFlow_1, FLOW_SimulationValue_1, FLOW_LowFlowLimit_1, FLOW_Out4Value_1, SU_UserCorrVolumeFlowPerSecondFact_1, SU_UserCorrVolumeFlowPerSecondOff_1, SU_UserCorrVolumeFlowPerMinuteFact_1, SU_UserCorrVolumeFlowPerMinuteOff_1, SU_UserCorrVolumeFlowPerHourFact_1, SU_UserCorrVolumeFlowPerHourOff_1, SU_UserCorrVolumeFlowPerDayFact_1, SU_UserCorrVolumeFlowPerDayOff_1, FLOW_SimulationSelector_1, FLOW_FlowMonitoringSelector_1.
+///</summary>
+public class SU_CorrVolumeFlow_1_OfflineUnitDep : FarValueDependency
+{
+	public SU_CorrVolumeFlow_1_OfflineUnitDep() : base()
+	{
+	}
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_CorrVolume_1
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeText_1.
+///</summary>
+public class SU_CorrVolume_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_Density_1
+///Offline unit dependency; arguments: SU_Density_1_Local, FLOW_ReferenceDensity_1, MID_FixedDensity_1, MID_InputDensity_1.
+///</summary>
+public class SU_Density_1_OfflineUnitDep : FarValueDependency
+{
+	public SU_Density_1_OfflineUnitDep() : base()
+	{
+	}
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_MassFlow_1
+///Arguments: STD_LockingState_1, SU_UserMassFlowPerDay_1, SU_UserMassFlowPerHour_1, SU_UserMassFlowPerMinute_1, SU_UserMassFlowPerSecond_1.
+///</summary>
+public class SU_MassFlow_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_MassFlow_1
+///Offline unit dependency; arguments: SU_MassFlow_1_Local, FLOW_Out2Value_1, FLOW_SimulationValue_1, FLOW_LowFlowLimit_1, SU_UserMassFlowPerSecondFactor_1, SU_UserMassFlowPerSecondOffset_1, SU_UserMassFlowPerMinuteFactor_1, SU_UserMassFlowPerMinuteOffset_1, SU_UserMassFlowPerHourFactor_1, SU_UserMassFlowPerHourOffset_1, SU_UserMassFlowPerDayFactor_1, SU_UserMassFlowPerDayOffset_1, FLOW_SimulationSelector_1, FLOW_FlowMonitoringSelector_1.
+///</summary>
+public class SU_MassFlow_1_OfflineUnitDep : FarValueDependency
+{
+	public SU_MassFlow_1_OfflineUnitDep() : base()
+	{
+	}
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_Mass_1
+///Arguments: STD_LockingState_1, SU_UserMassText_1.
+///</summary>
+public class SU_Mass_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_Temperature_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SU_Temperature_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_Temperature_1
+///Offline unit dependency; arguments: SU_Temperature_1_Local, MID_MediumTemperatureMax_1, SPV_TemperaturePointerMax_1, MID_ElecTempMax_1, SPV_TemperaturePointerMin_1, MID_MediumTemperature_1, MID_MediumTemperatureMin_1, MID_ElecTempMin_1, FLOW_SimulationValue_1, MID_InputTemperature_1, MID_ElectronicsTemperature_1, SPV_TemperaturPointerAverage_1, FLOW_Out5Value_1, FLOW_SimulationSelector_1.
+///</summary>
+public class SU_Temperature_1_OfflineUnitDep : FarValueDependency
+{
+	public SU_Temperature_1_OfflineUnitDep() : base()
+	{
+	}
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_UserMassFactor_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SU_UserMassFactor_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_UserMassOffset_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SU_UserMassOffset_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_UserMassText_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SU_UserMassText_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_UserVolumeFactor_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SU_UserVolumeFactor_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_UserVolumeOffset_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SU_UserVolumeOffset_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_UserVolumeText_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class SU_UserVolumeText_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_VolumeFlow_1
+///Arguments: STD_LockingState_1, SU_UserVolumeFlowPerDayText_1, SU_UserVolumeFlowPerHourText_1, SU_UserVolumeFlowPerMinuteText_1, SU_UserVolumeFlowPerSecondText_1.
+///</summary>
+public class SU_VolumeFlow_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_VolumeFlow_1
+///Offline unit dependency; arguments: SU_VolumeFlow_1_Local, FLOW_Out1Value_1, MID_FilteredVolumeFlow_1, FLOW_SimulationValue_1, MID_RawVolumeFlow_1, FLOW_LowFlowLimit_1, SU_UserVolumeFlowPerSecondFactor_1, SU_UserVolumeFlowPerSecondOffset_1, SU_UserVolumeFlowPerMinuteFactor_1, SU_UserVolumeFlowPerMinuteOffset_1, SU_UserVolumeFlowPerHourFactor_1, SU_UserVolumeFlowPerHourOffset_1, SU_UserVolumeFlowPerDayFactor_1, SU_UserVolumeFlowPerDayOffset_1, FLOW_SimulationSelector_1, FLOW_FlowMonitoringSelector_1.
+///</summary>
+public class SU_VolumeFlow_1_OfflineUnitDep : FarValueDependency
+{
+	public SU_VolumeFlow_1_OfflineUnitDep() : base()
+	{
+	}
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / SU_Volume_1
+///Arguments: STD_LockingState_1, SU_UserVolumeText_1.
+///</summary>
+public class SU_Volume_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_Channel_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class TIC_Channel_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_Channel_2
+///Arguments: STD_LockingState_1.
+///</summary>
+public class TIC_Channel_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_Channel_3
+///Arguments: STD_LockingState_1.
+///</summary>
+public class TIC_Channel_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_Control_1
+///Arguments: TIC_Channel_1, STD_LockingState_1.
+///</summary>
+public class TIC_Control_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_Control_2_GlobalDep
+///Arguments: TIC_Channel_2, STD_LockingState_1.
+///</summary>
+public class TIC_Control_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_Control_3
+///Arguments: TIC_Channel_3, STD_LockingState_1.
+///</summary>
+public class TIC_Control_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_FailsafeMode_1
+///Arguments: TIC_Channel_1, STD_LockingState_1.
+///</summary>
+public class TIC_FailsafeMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_FailsafeMode_2_GlobalDep
+///Arguments: TIC_Channel_2, STD_LockingState_1.
+///</summary>
+public class TIC_FailsafeMode_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_FailsafeMode_3
+///Arguments: TIC_Channel_3, STD_LockingState_1.
+///</summary>
+public class TIC_FailsafeMode_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_HiHiLimit_1
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_1.
+///</summary>
+public class TIC_HiHiLimit_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_HiHiLimit_2
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_2.
+///</summary>
+public class TIC_HiHiLimit_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_HiHiLimit_3
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_3.
+///</summary>
+public class TIC_HiHiLimit_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_HiLimit_1
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_1.
+///</summary>
+public class TIC_HiLimit_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_HiLimit_2
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_2.
+///</summary>
+public class TIC_HiLimit_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_HiLimit_3
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_3.
+///</summary>
+public class TIC_HiLimit_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_InternalControl_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class TIC_InternalControl_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_InternalControl_2_GlobalDep
+///Arguments: STD_LockingState_1.
+///</summary>
+public class TIC_InternalControl_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_InternalControl_3
+///Arguments: STD_LockingState_1.
+///</summary>
+public class TIC_InternalControl_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_LimitHysteresis_1
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_1.
+///</summary>
+public class TIC_LimitHysteresis_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_LimitHysteresis_2
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_2.
+///</summary>
+public class TIC_LimitHysteresis_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_LimitHysteresis_3
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_3.
+///</summary>
+public class TIC_LimitHysteresis_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_LoLimit_1
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_1.
+///</summary>
+public class TIC_LoLimit_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_LoLimit_2_GlobalDep
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_2.
+///</summary>
+public class TIC_LoLimit_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_LoLimit_3
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_3.
+///</summary>
+public class TIC_LoLimit_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_LoLoLimit_1
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_1.
+///</summary>
+public class TIC_LoLoLimit_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_LoLoLimit_2_GlobalDep
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_2.
+///</summary>
+public class TIC_LoLoLimit_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_LoLoLimit_3
+///Arguments: STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_3.
+///</summary>
+public class TIC_LoLoLimit_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_MapSumMode_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class TIC_MapSumMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_MapSumMode_2_GlobalDep
+///Arguments: STD_LockingState_1.
+///</summary>
+public class TIC_MapSumMode_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_MapSumMode_3
+///Arguments: STD_LockingState_1.
+///</summary>
+public class TIC_MapSumMode_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_OverflowValue_1
+///Arguments: TIC_Channel_1, STD_LockingState_1.
+///</summary>
+public class TIC_OverflowValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_OverflowValue_2
+///Arguments: TIC_Channel_2, STD_LockingState_1.
+///</summary>
+public class TIC_OverflowValue_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_OverflowValue_3
+///Arguments: TIC_Channel_3, STD_LockingState_1.
+///</summary>
+public class TIC_OverflowValue_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_PresetQuantity_1
+///Arguments: TIC_Channel_1, STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_1.
+///</summary>
+public class TIC_PresetQuantity_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_PresetQuantity_2
+///Arguments: TIC_Channel_2, STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_2.
+///</summary>
+public class TIC_PresetQuantity_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_PresetQuantity_3
+///Arguments: TIC_Channel_3, STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_3.
+///</summary>
+public class TIC_PresetQuantity_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_SumMode_1
+///Arguments: TIC_Channel_1, STD_LockingState_1.
+///</summary>
+public class TIC_SumMode_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_SumMode_2_GlobalDep
+///Arguments: TIC_Channel_2, STD_LockingState_1.
+///</summary>
+public class TIC_SumMode_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_SumMode_3
+///Arguments: TIC_Channel_3, STD_LockingState_1.
+///</summary>
+public class TIC_SumMode_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_TotUnit_1
+///Arguments: TIC_Channel_1, STD_LockingState_1, SU_UserCorrVolumeText_1, SU_UserMassText_1, SU_UserVolumeText_1.
+///</summary>
+public class TIC_TotUnit_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_TotUnit_1
+///Offline unit dependency; arguments: TIC_TotUnit_1_Local, TIC_LimitHysteresis_1, TIC_LimitHysteresis_2, TIC_LimitHysteresis_3, TIC_Value_1, TIC_Value_2, TIC_Value_3, TIC_HiLimit_1, TIC_HiLimit_2, TIC_HiLimit_3, TIC_HiHiLimit_1, TIC_HiHiLimit_2, TIC_HiHiLimit_3, TIC_PresetQuantity_1, TIC_PresetQuantity_2, TIC_PresetQuantity_3, TIC_LoLoLimit_1, TIC_LoLoLimit_2, TIC_LoLoLimit_3, TIC_LoLimit_1, TIC_LoLimit_2, TIC_LoLimit_3, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1.
+///</summary>
+public class TIC_TotUnit_1_OfflineUnitDep : FarValueDependency
+{
+	public TIC_TotUnit_1_OfflineUnitDep() : base()
+	{
+	}
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_TotUnit_2_GlobalDep
+///Arguments: TIC_Channel_2, STD_LockingState_1, SU_UserCorrVolumeText_1, SU_UserMassText_1, SU_UserVolumeText_1.
+///</summary>
+public class TIC_TotUnit_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_TotUnit_2_OfflineUnitDep
+///Offline unit dependency; arguments: TIC_TotUnit_2_Local, TIC_LimitHysteresis_1, TIC_LimitHysteresis_2, TIC_LimitHysteresis_3, TIC_Value_1, TIC_Value_2, TIC_Value_3, TIC_HiLimit_1, TIC_HiLimit_2, TIC_HiLimit_3, TIC_HiHiLimit_1, TIC_HiHiLimit_2, TIC_HiHiLimit_3, TIC_PresetQuantity_1, TIC_PresetQuantity_2, TIC_PresetQuantity_3, TIC_LoLoLimit_1, TIC_LoLoLimit_2, TIC_LoLoLimit_3, TIC_LoLimit_1, TIC_LoLimit_2, TIC_LoLimit_3, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1.
+///</summary>
+public class TIC_TotUnit_2_OfflineUnitDep : FarValueDependency
+{
+	public TIC_TotUnit_2_OfflineUnitDep() : base()
+	{
+	}
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_TotUnit_3
+///Arguments: TIC_Channel_3, STD_LockingState_1, SU_UserCorrVolumeText_1, SU_UserMassText_1, SU_UserVolumeText_1.
+///</summary>
+public class TIC_TotUnit_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_Value_1
+///Arguments: TIC_Channel_1, STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_1.
+///</summary>
+public class TIC_Value_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_Value_2
+///Arguments: TIC_Channel_2, STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_2.
+///</summary>
+public class TIC_Value_2_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / TIC_Value_3
+///Arguments: TIC_Channel_3, STD_LockingState_1, SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_3.
+///</summary>
+public class TIC_Value_3_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / UpDownloadDatasetParameter
+///Arguments: STD_UDLOperationCode_1, OfflineConfiguration_SelectionOk_Local.
+///</summary>
+public class UpDownloadDatasetParameter_GlobalDep : DeviceModelDependency
+{
+}
+
+}
