@@ -1,37 +1,37 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.ArrayAttributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.ArrayAttributes.DataConstraint;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.ArrayAttributes.Generics;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.Parameter;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.Parameter.DataConstraint;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.Parameter.ScalingLinearization;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.Parameter.Specifiers;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Constants;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Datatypes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataVariables;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Device;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DeviceProfiles;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.GSDDataVariables;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Menus;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Menus.MenuItems;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Utility;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.VariableLists;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.ArrayAttributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.ArrayAttributes.DataConstraint;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.ArrayAttributes.Generics;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.Parameter;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.Parameter.DataConstraint;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.Parameter.ScalingLinearization;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Base.Parameter.Specifiers;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Constants;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Datatypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataVariables;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Device;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DeviceProfiles;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.GSDDataVariables;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Menus;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Menus.MenuItems;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Utility;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.VariableLists;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using System;
     using System.CodeDom.Compiler;
-    using CDResources = CoDIA.Extension.Resources.ProtocolSpecific.Profibus.CDResources;
-    using ConstantsNamespaceDatatype = CoDIA.Extension.Base.Frameworks.DataObjects.ProtocolSpecific.Base.ConstantsNamespaceDatatype;
-    using CoreExtensionResources = CoDIA.Extension.Resources.Framework.CoreExtensionResources;
-    using EDDDataObjectsResources = CoDIA.Extension.Resources.Framework.EDDDataObjectsResources;
+    using CDResources = global::CoDIA.Extension.Resources.ProtocolSpecific.Profibus.CDResources;
+    using ConstantsNamespaceDatatype = global::CoDIA.Extension.Base.Frameworks.DataObjects.ProtocolSpecific.Base.ConstantsNamespaceDatatype;
+    using CoreExtensionResources = global::CoDIA.Extension.Resources.Framework.CoreExtensionResources;
+    using EDDDataObjectsResources = global::CoDIA.Extension.Resources.Framework.EDDDataObjectsResources;
 
     public partial class DatasetMasterOfflineMenuContainer : ProfibusOfflineDeviceModelBase
     {

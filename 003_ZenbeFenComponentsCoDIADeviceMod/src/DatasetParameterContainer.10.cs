@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
    {
 #region Data Objects
 
-      /// <summary>
-      /// Locking state of the device, in slot 1. Every editable dataset parameter here names it as
-      /// its dependency, so renaming this field breaks all of those dependency links, which refer
-      /// to it by string.
-      /// </summary>
-      public EDDBitEnumerated16DataObject STD_LockingState_1;
 
       /// <summary>
       /// Target mode field. The out value names it by string as its dependency, so the field name

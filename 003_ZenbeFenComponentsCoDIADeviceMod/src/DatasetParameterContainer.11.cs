@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Every parameter that declares a DependencyAttribute names this field by the string
-		/// "STD_LockingState_1", so renaming it breaks those dependencies without a compile error.
-		/// It starts as BitEnumerated16(0), meaning all bits clear until a value is read.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject(new BitEnumerated16(0));
 
 		/// <summary>
 		/// Each *_Attrs method returns the decorator set for one parameter; every entry here uses

@@ -28,15 +28,6 @@ namespace  ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B {
     #region Dataset for Parameter Container.
     public partial class DatasetParameterContainer:DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency attributes below name these fields by string ("AIPA_TargetMode_3",
-        /// "STD_LockingState_1"). Renaming a field without updating those strings leaves the
-        /// dependencies pointing at a member that no longer exists, and the compiler will not catch
-        /// it.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        public EDDEnumerated8DataObject AIPA_TargetMode_3;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Out status is the only parameter here whose dependency watches AIPA_TargetMode_3 instead

@@ -6,12 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Locking-state parameter that the DependencyAttribute entries in this file name as their
-        /// source; renaming this field breaks every "STD_LockingState_1" string below, since the
-        /// link is by name and not checked by the compiler.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// High alarm value is set up like Out status: DeviceReadableWritable(true, false) and

@@ -28,11 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         //
         // region fields of the container
         //
-        public EDDStringASCIIDataObject Tag;
         
         public EDDEnumerated8DataObject AIPA_TargetMode_4;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the decorator list for the slot 4 simulate value: a float at index 163, editable

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated8DataObject AIPA_TargetMode_5;
 
         // PDZone - PDZone_Diagnostic (PDZone_Datasets/[3 Up/Download Dataset Parameter/AIPA_PVFTime_5 - AIPA_PVFTime_5 ]; PDZone_AIPA_5))

@@ -28,12 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 /// </summary>
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-/// <summary>
-/// Locking state that every writable setting here names as its dependency source. The string
-/// "STD_LockingState_1" in each DependencyAttribute must match this field name exactly, so renaming
-/// the field means updating every one of those strings.
-/// </summary>
-public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Definition for AIPA-HiHiLim[5]

@@ -16,19 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 	{
         #region Fields
 
-        /// <summary>
-        /// The dependency on out status finds this field by the string "AIPA_TargetMode_5".
-        /// Renaming the field without changing that string breaks the link, and the compiler will
-        /// not catch it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_5;
 
-        /// <summary>
-        /// Most dependencies in this container list "STD_LockingState_1" as a string, so this field
-        /// name must match it exactly. A rename goes unflagged at compile time and leaves those
-        /// parameters without lock updates.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
 		#region Constructors

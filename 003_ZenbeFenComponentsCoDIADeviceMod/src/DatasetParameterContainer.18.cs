@@ -19,14 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region DataObjects
-        /// <summary>
-        /// Tag is stored as ASCII text. The tag description factory below takes its width from
-        /// EDDStringSizeAttribute(32), and the regex caps input at 32 characters to match that
-        /// width.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         public EDDEnumerated8DataObject AIPA_TargetMode_6;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region Field-Tags

@@ -283,21 +283,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
       };
     } // Failure_DiagListItem4Union_Local_MI_Attrs
 
-    /// <summary>
-    /// 32-bit enumerated value of list item 2. All item 2 decorator sets above describe this one
-    /// field and name it as their own dependency target.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
 
     /// <summary>
     /// 8-bit event category of item 4, read by the item 4 dependency classes.
     /// </summary>
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
-    /// <summary>
-    /// Timestamp of item 2, held as an ASCII string rather than a numeric time.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
     /// <summary>
     /// 8-bit event category of item 3, named by every item 3 dependency.
@@ -314,10 +305,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// </summary>
     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-    /// <summary>
-    /// 8-bit event category of item 2.
-    /// </summary>
-    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
 
     /// <summary>
     /// 32-bit enumerated value of list item 3, described by eight decorator sets: four variants,

@@ -16,17 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Target mode of the analog input block in slot 6. AIPA_OutStatus_6 names this field by
-        /// string in its DependencyAttribute, so renaming the field breaks that dependency without
-        /// any compiler error.
-        /// </summary>
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_6;
-        /// <summary>
-        /// Device locking state. Most parameters below name this field by string in their
-        /// DependencyAttribute, so renaming it silently detaches them from the locking rule.
-        /// </summary>
-        public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         static DataObjectDecoratorAttributeBase[] AIPA_OutUnit_6_Attrs()
         {

@@ -19,12 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Locking state that every DependencyAttribute in this file names by the string
-        /// "STD_LockingState_1"; renaming this field breaks those dependencies silently, because
-        /// the name is only a string there.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method returns a fresh array that decorates one data object. The PROFIBUS

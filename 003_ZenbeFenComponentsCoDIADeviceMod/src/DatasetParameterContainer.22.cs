@@ -25,11 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// exact name; renaming the field breaks that link.
         /// </summary>
         public EDDEnumerated8DataObject AOPA_TargetMode_1;
-        /// <summary>
-        /// Most writable parameters here name this field by string in their DependencyAttribute, so
-        /// its name must stay "STD_LockingState_1".
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method builds a fresh attribute array per call, so callers never share one

@@ -20,17 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Bit-enumerated locking state that every entry below except Asymmetry, Amplitude and
-        /// ElecTempMin names in its DependencyAttribute; the name strings must match this field
-        /// name exactly, so renaming the field breaks those dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Temperature unit selection; only ElecTempMin lists it as a dependency, so its dynamic
-        /// unit follows this field rather than a fixed unit string.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        /// <summary>
         /// Electronics temperature minimum in PROFIBUS slot 58, index 35; unlike the other entries
         /// its default and range are dynamic, and it depends on the temperature unit, not the
         /// locking state.

@@ -23,12 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// </summary>
         public EDDEnumerated16DataObject CFM_EmergencyModeValidity_1;
         public EDDEnumerated16DataObject CFM_DensityAdjustMode_1;
-        /// <summary>
-        /// STD_LockingState_1 is a bit-enumerated value. Almost every writable entry below depends
-        /// on it, so it controls write access across this container.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         public EDDFloatDataObject SU_UserDensityOffset_1;
         public EDDFloatDataObject SU_UserDensityFactor_1;
         public EDDEnumerated16DataObject SU_Density_1;

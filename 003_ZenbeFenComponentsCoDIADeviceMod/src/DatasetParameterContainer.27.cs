@@ -18,15 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		/// <summary>
-		/// This field is named as a dependency source by every slot-58 parameter in this file.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		/// <summary>
-		/// This field is a dependency source only for the three temperature limits.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Each *_Attrs method builds a fresh array describing one parameter: its slot address,

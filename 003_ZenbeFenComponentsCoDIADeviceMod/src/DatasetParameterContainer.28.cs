@@ -37,18 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 	public partial class DatasetParameterContainer: DataObjectContainerBase 
 	{
 #region Members
-		/// <summary>
-		/// Member to implement  
-		/// </summary>
-		public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
-		/// <summary>
-		/// Member to implement  
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Member to implement  
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
 #endregion
 
 #region Attribute definitions

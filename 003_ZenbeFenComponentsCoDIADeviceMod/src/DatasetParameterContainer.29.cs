@@ -31,20 +31,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B {
      /// </summary>
      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_ZeroPointAdjustState_1;
      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject CFM_ZeroPointAdjustProgress_1;
-     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_FluidSelection_1;
      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject CFM_ZeroPoint_1;
      public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_ZeroPointAdjustControl_1;
-     /// <summary>
-     /// Bit-enumerated locking state; most writable parameters below list it as a dependency, so a
-     /// lock or unlock change re-evaluates each of them.
-     /// </summary>
-     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-     /// <summary>
-     /// Selected temperature unit; the temperature parameters with dynamic unit, range and default
-     /// list it as a dependency so they follow a unit change.
-     /// </summary>
-     public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
       #region Frame-Attribute
 

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
         /// <summary>
         /// The union value is read under several status categories (Failure, Maintenance, Check,
@@ -27,11 +26,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// </summary>
         public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
         public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         /// <summary>
         /// The dependency lists name fields by string, so they must match the field names declared

@@ -21,21 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// list, so renaming it breaks that link.
         /// </summary>
         public EDDEnumerated16DataObject CFM_GasType_1;
-        /// <summary>
-        /// Fluid choice that, together with the gas type, drives the dependency of the reference
-        /// sound velocity.
-        /// </summary>
-        public EDDEnumerated16DataObject CFM_FluidSelection_1;
-        /// <summary>
-        /// Bit-enumerated locking state. Nearly every writable parameter below lists it as a
-        /// dependency, so changing the lock re-evaluates their dependency classes.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Temperature unit selection; the maximum measured temperature depends on it instead of
-        /// the locking state, because its unit and range are dynamic.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         /// <summary>
         /// Reynolds correction constant at slot 0x3A index 0x57, default 800. The "6.0f" format

@@ -22,10 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     {
         #region Properties
 
-        /// <summary>
-        /// DataObject LocalUserLevel
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
         /// <summary>
         /// DataObject CFM_PressureMode_1
@@ -52,20 +48,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// </summary>
         public EDDEnumerated16DataObject CFM_DensityAdjustControl_1;
 
-        /// <summary>
-        /// DataObject CFM_DensityAdjustMode_1
-        /// </summary>
-        public EDDEnumerated16DataObject CFM_DensityAdjustMode_1;
 
         /// <summary>
         /// DataObject CFM_DensityAdjustState_1
         /// </summary>
         public EDDEnumerated16DataObject CFM_DensityAdjustState_1;
 
-        /// <summary>
-        /// DataObject STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// DataObject SU_Pressure_1

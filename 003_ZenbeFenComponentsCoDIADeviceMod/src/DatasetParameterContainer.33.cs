@@ -17,33 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency and refresh lists below name these fields by string, so renaming a field
-        /// here breaks those links without a compile error.
-        /// </summary>
-        public EDDEnumerated16DataObject CFM_ZeroPointAdjustState_1;
     
-        public EDDU8DataObject CFM_ZeroPointAdjustProgress_1;
     
-        public EDDFloatDataObject CFM_ZeroPoint_1;
     
-        public EDDEnumerated16DataObject CFM_ZeroPointAdjustControl_1;
     
-        /// <summary>
-        /// Every writable parameter in this part lists "STD_LockingState_1" as a dependency, so the
-        /// device lock state reaches all of them through this one field.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
     
-        public EDDFloatDataObject SU_UserDensityOffset_1;
     
-        public EDDFloatDataObject SU_UserDensityFactor_1;
     
-        /// <summary>
-        /// CFM_DensityAdjustSetValue1_1 lists this field as a dependency, and its default, range
-        /// and unit are the dynamic kind.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// The range covers the whole uint span from 0 to uint.MaxValue, matching U32MinMaxRule, so

@@ -50,11 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
         public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
 
-        /// <summary>
-        /// Locking state checked by most dependencies in this container. It is a bit-enumerated
-        /// value.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Calibration factor at slot 44, index 21. Its range is the full float span, so

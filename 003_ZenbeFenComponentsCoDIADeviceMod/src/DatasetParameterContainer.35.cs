@@ -28,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
         public EDDStringASCIIDataObject Dev_CalTimeString_1;
         public EDDEnumerated8DataObject DIPA_TargetMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The method name says days, but the default of 1 is an unsigned byte and the parameter

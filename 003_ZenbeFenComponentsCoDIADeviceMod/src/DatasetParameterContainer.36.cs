@@ -14,22 +14,8 @@ using CoDIA.Services;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// The tag is a plain ASCII string object with no attributes assigned in this file.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         
-        /// <summary>
-        /// Referenced by name from the out value dependency, so the field name and that string must
-        /// stay identical.
-        /// </summary>
-        public EDDEnumerated8DataObject DIPA_TargetMode_1;
         
-        /// <summary>
-        /// Dependency attributes below refer to this field by the string "STD_LockingState_1".
-        /// Renaming it without updating those strings breaks the lock dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Every block parameter here sits in slot 11. The second slot number is the index and must

@@ -13,14 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{		
 		#region LocalParameter
-			/// <summary>
-			/// The local parameters have no bus slot of their own. They are referenced by name as
-			/// dependency inputs, so renaming a field breaks every DependencyAttribute string that
-			/// names it.
-			/// </summary>
-			public EDDI32DataObject LocalUserLevel; 
 			public EDDEnumerated8DataObject DIPA_TargetMode_2;
-			public EDDBitEnumerated16DataObject STD_LockingState_1;                            			
 		#endregion LocalParameter
 
 		#region Strategy

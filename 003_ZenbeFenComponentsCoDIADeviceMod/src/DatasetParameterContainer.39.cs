@@ -14,22 +14,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The device tag is listed by name and not by an attribute dependency.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;  
   
-        /// <summary>
-        /// LocalUserLevel is named as a dependency source in the channel parameter. Renaming this
-        /// field breaks that string reference.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;  
   
-        /// <summary>
-        /// Lock state is referenced by name in the DependencyAttribute entries. Renaming this field
-        /// breaks those string references silently.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Simulate value for the second DI block, slot 12, index 137. The range 0..255 covers the

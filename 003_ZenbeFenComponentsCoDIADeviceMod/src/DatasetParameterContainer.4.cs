@@ -21,9 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject STD_UDLOperationCode_1;
         public EDDU16DataObject STD_AccessCode_1;
         public EDDEnumerated16DataObject STD_UserLevel_1;
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 /// <summary>
 /// Builds the remedy entry that goes with diagnosis list item 5. It is read from the device but
 /// never written back, and is shown only from user level 1. The dependency rule is bound to the

@@ -23,7 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
   public partial class DatasetParameterContainer: DataObjectContainerBase
   {
-    public EDDI32DataObject LocalUserLevel;
 
     public EDDU32DataObject PulseFrequencyState_ActInstance;
 
@@ -33,11 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// </summary>
     public EDDEnumerated8DataObject DOPA_TargetMode_1;
 
-    /// <summary>
-    /// Most writable settings here list "STD_LockingState_1" by string in their
-    /// DependencyAttribute. Keep this field name in step with those strings.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Every setting in this block uses PROFIBUS slot 13, and only the index differs. Two settings

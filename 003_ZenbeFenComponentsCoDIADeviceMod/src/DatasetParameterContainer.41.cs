@@ -16,18 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Target mode of the block. It is named as the dependency source only for
-        /// DOPA_OutStatus_1, so that status parameter's rule is driven by the mode, not by the lock
-        /// state.
-        /// </summary>
-        public EDDEnumerated8DataObject DOPA_TargetMode_1;
-        /// <summary>
-        /// Lock state that most writable parameters here name in their DependencyAttribute.
-        /// Renaming this field means changing every "STD_LockingState_1" string below as well,
-        /// because the link is made by name.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Batch phase, a 16-bit value at slot 0x0D, index 0x85. The range covers the full ushort

@@ -9,26 +9,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Tag, LocalUserLevel, PulseFrequencyState_ActInstance, DOPA_TargetMode_2 and
-        /// STD_LockingState_1 are named as strings in the DependencyAttribute calls below. Renaming
-        /// any of these fields leaves those strings pointing at nothing, because they are plain
-        /// literals and not nameof expressions.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
         
         public EDDEnumerated8DataObject DOPA_TargetMode_2;
         
-        /// <summary>
-        /// Most writable parameters below name this field as their dependency source. Their
-        /// dependency classes therefore see the locking state, so a change to its type or name
-        /// affects almost every parameter here.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the attributes for the tag description at slot 14, index 18. The array length

@@ -18,19 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     {
         #region Container properties
 
-        /// <summary>
-        /// Target mode field. Every settable parameter except the two Out status entries lists it,
-        /// not this field, in its DependencyAttribute. It is null until populated. Code that reads
-        /// it during construction must not assume it is set.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DOPA_TargetMode_2 = null;
 
-        /// <summary>
-        /// Locking-state field. The settable parameters name it in their DependencyAttribute by the
-        /// string "STD_LockingState_1". The compiler does not check that string, so renaming this
-        /// field silently breaks every one of those dependencies.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 
         /// <summary>
         /// Attributes for Target mode, read and written at slot 0x0E, index 0x15. The default of 8

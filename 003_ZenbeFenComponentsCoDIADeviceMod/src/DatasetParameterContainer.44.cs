@@ -19,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
-        /// <summary>
-        /// Device tag string; this container also holds the locking-state field that the editable
-        /// parameters' dependencies point to.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// Attribute set for the static revision parameter at slot 14, index 17. It is marked
@@ -48,12 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return arrayCreate;
         }
 
-        /// <summary>
-        /// Locking state field named in every DependencyAttribute below; each of those dependencies
-        /// reads it by this exact string, so renaming the field breaks them without any compile
-        /// error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Input channel selector at slot 14, index 33. It has a U16 default, and validation

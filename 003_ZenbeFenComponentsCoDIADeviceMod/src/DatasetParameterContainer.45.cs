@@ -8,17 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Named as a dependency source by DOPA_OutChannel_3. The dependency lists refer to this
-        /// field by its exact name as a string, so a rename must also update those strings.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// The second dependency source of DOPA_OutChannel_3, also matched by its literal field
-        /// name.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject PulseFrequencyState_ActInstance;
         
         /// <summary>
         /// Dependency source for DOPA_OutValueDigital_3. It has its own dependency on
@@ -27,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject DOPA_TargetMode_3;
         
-        /// <summary>
-        /// Every locking-dependent parameter below names this field as a string. Keep the field
-        /// name and those strings identical, or the dependency cannot be resolved.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Build attribute definition for data object "DOPA_SimulateEnabled_3"

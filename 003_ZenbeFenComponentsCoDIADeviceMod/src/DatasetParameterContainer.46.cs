@@ -35,10 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 		}
 
 		/// <summary>
-		/// Read by DOPA_OutStatus_3_GlobalDep, so a change here re-evaluates the out status.
-		/// </summary>
-		public EDDEnumerated8DataObject DOPA_TargetMode_3;
-		/// <summary>
 		/// Gets the description for DOPA_RCASInStatus_3 which depends on DOPA_RCASInStatus_3_GlobalDep
 		/// </summary>
 		/// <returns>The array of decorator attributes</returns>
@@ -254,11 +250,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 		public EDDU8DataObject DISP_IsRestoreAvailable_1;
 		public EDDU8DataObject DISP_IsCloneAvailable_1;
 		public EDDFloatDataObject DISP_Value03_0Percent_1;
-		/// <summary>
-		/// Most dependencies in this class name this field, so its state decides whether those
-		/// parameters can be edited.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
 		public EDDEnumerated16DataObject DISP_BackupAction_1;
 		public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;

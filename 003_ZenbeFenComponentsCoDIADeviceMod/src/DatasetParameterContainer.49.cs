@@ -24,23 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// below. Renaming one without updating those strings breaks the link.
         /// </summary>
         public EDDFloatDataObject DISP_Value01_0Percent_1;
-        public EDDU8DataObject DISP_IsRestoreAvailable_1;
         public EDDEnumerated16DataObject DISP_LockingState_1;
         public EDDFloatDataObject DISP_Value01_100Percent_1;
-        public EDDU8DataObject DISP_IsCloneAvailable_1;
-        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
-        public EDDEnumerated16DataObject DISP_BackupAction_1;
-        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-        /// <summary>
-        /// Every display parameter depends on module availability, so all of them react when the
-        /// display module is absent.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        /// <summary>
-        /// Only the writable settings also depend on this locking state. The read-only status
-        /// values do not.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Value 1 uses the list without a "none" entry, so the first display value can never be
         /// left empty, unlike value 2. Changing it refreshes the 0 % and 100 % values, because

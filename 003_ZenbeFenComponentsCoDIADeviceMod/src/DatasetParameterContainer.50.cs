@@ -14,26 +14,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are matched by name against the strings in the DependencyAttribute lists
-        /// below. Renaming a field without updating every string that mentions it breaks that
-        /// dependency with no compile error.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject DISP_InputSelector02_1;
         public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1;
         public EDDEnumerated16DataObject FLOW_RefDensityForcing_1;
         public EDDFloatDataObject FLOW_MinDensityValue_1;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        /// <summary>
-        /// STD_LockingState_1 appears in every dependency list in this file, so a change to the
-        /// locking state re-evaluates all of these parameters.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
         public EDDEnumerated16DataObject SU_RefDensity_1;
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// Hidden decimal-places selector. Its dependencies are DISP_InputSelector02_1,

@@ -17,24 +17,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependency and refresh lists below refer to these fields by name as plain strings, so
-        /// renaming a field here means editing every string that names it, or the link to it is
-        /// lost.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
         public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
         public EDDFloatDataObject FLOW_SimulationValue_1;
         public EDDFloatDataObject PFS_OverallSignalDamping_1;
-        /// <summary>
-        /// The locking state is in the dependency list of every parameter in this block, so a
-        /// change to it can affect whether any of them can be edited.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserDensityOffset_1;
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// Attribute set for the process variable selection used by low flow cutoff. It is part of

@@ -18,65 +18,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// LocalUserLevel
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject();
 
-        /* ------------------------------------
-         * DENSITY MONITORING
-         * FLOW_DensityMonitoringSelector_1
-         **/
-        public EDDEnumerated16DataObject FLOW_DensityMonitoringSelector_1 = new EDDEnumerated16DataObject();
-
+        
         /* ------------------------------------
          * DENSITY MONITORING
          * FLOW_MaxDensityValue_1
          */
         public EDDFloatDataObject FLOW_MaxDensityValue_1 = new EDDFloatDataObject();
 
-        /* ------------------------------------
-         * OVERALL SIGNALDAMPING
-         * PFS_OverallSignalDamping_1
-         */
-        public EDDFloatDataObject PFS_OverallSignalDamping_1 = new EDDFloatDataObject();
-
-        /* ------------------------------------
-         * LOCKING STATE
-         * STD_LockingState_1
-         */
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
-
+        
+        
         /* ------------------------------------
          * CORRECTED VOLUME FLOW
          * SU_CorrVolumeFlow_1 
          */
         public EDDEnumerated16DataObject SU_CorrVolumeFlow_1 = new EDDEnumerated16DataObject();
 
-        /* ------------------------------------
-         * USER DENSITY OFFSET
-         * SU_UserDensityOffset_1
-         */
-        public EDDFloatDataObject SU_UserDensityOffset_1 = new EDDFloatDataObject();
-
-        /* ------------------------------------
-         * REFERENCE DENSITY
-         * SU_RefDensity_1
-         */
-        public EDDEnumerated16DataObject SU_RefDensity_1 = new EDDEnumerated16DataObject();
-
-        /* ------------------------------------
-         * USER DENSITY FACTOR
-         * SU_UserDensityFactor_1
-         */
-        public EDDFloatDataObject SU_UserDensityFactor_1 = new EDDFloatDataObject();
-
-        /* ------------------------------------
-         * DENSITY
-         * SU_Density_1
-         */
-        public EDDEnumerated16DataObject SU_Density_1 = new EDDEnumerated16DataObject();
-
+        
+        
+        
+        
         /// <summary>
         /// Attributes for the mass flow factor, a dimensionless multiplier (no unit attribute) with
         /// a constant default of 1 and range 0 to 3.4E+38. It belongs to dataset 1 and is editable

@@ -20,13 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// dependency resolves to nothing.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_3;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
-        /// <summary>
-        /// STD_LockingState_1 is the second dependency source for the editable string entries
-        /// (hardware revision, module name, serial number), in addition to the module's
-        /// availability flag.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Module 3 entries all sit in PROFIBUS slot 38 and module 4 entries in slot 40. The index

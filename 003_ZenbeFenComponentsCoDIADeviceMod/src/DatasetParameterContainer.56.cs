@@ -120,17 +120,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[] {new CommunicationConfigPROFIBUSSlotAttribute(0, 179), new ConstantHelpLinkAttribute(""), new ConstantU8DefaultAttribute(((byte)(8))), new ConstantEDDEnumeratedListAttribute(typeof(PhysicalModeParameter_ENUM8)), new ConstraintAttribute(typeof(EDDEnumValidationRule)), new DependencyAttribute(typeof(PHYS_PyTargetMode_1_GlobalDep), "STD_LockingState_1"), new DatasetAffinityAttribute(((uint)(1)), _String_UpDownloadDatasetParameter), new UserLevelAttribute(UserLevel.Operator, UserLevel.Expert)};
         }
         
-        /// <summary>
-        /// Dependency attributes refer to this field and the ones below by name string, so renaming
-        /// a field breaks those references without a compile error.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         
-        public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
         
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public EDDU8DataObject STD_FactoryDataValid_1;
     }

@@ -21,15 +21,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase	
 	{
-		/// <summary>
-		/// The field names and the strings in the Dependency and RefreshParameters attributes must
-		/// match exactly.
-		/// </summary>
-		public EDDStringASCIIDataObject Tag;
 
-		public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
 	

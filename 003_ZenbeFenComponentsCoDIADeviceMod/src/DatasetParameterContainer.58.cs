@@ -23,16 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
 /// <summary>
-/// Carrier tube temperature selection; the density monitoring and carrier temperature event
-/// parameters list it as an input to their dependency rules.
-/// </summary>
-public EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
-/// <summary>
-/// Locking state bit set; most writable event and identification parameters name it in their
-/// dependency rules, so they react to the device's lock status.
-/// </summary>
-public EDDBitEnumerated16DataObject STD_LockingState_1;
-/// <summary>
 /// Bus slot 0, index 139, checked only against the unsigned 8-bit bounds because it declares no
 /// explicit range or default.
 /// </summary>

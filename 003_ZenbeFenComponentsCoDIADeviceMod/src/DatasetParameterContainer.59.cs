@@ -15,12 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// </summary>
         public EDDEnumerated8DataObject PHYS_HwSwBusAddressing_1;
 
-        /// <summary>
-        /// Most parameters in this container list "STD_LockingState_1" by name in their
-        /// DependencyAttribute, so this field's state feeds the dependency class of each one.
-        /// Renaming it silently cuts those links.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Actual mode is read-only and has a user-level validity of 1 instead of a two-value

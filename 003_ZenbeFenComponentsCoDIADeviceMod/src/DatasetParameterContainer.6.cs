@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Tag and STD_LockingState_1 are the fields the locking dependencies name. Renaming
-        /// STD_LockingState_1 breaks every DependencyAttribute that passes its name as a string.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Each *_Attrs method returns the full decorator set for one parameter. Every parameter

@@ -12,12 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
     		
-    		/// <summary>
-    		/// Enumerated value read by the dependency rules of the carrier-tube-temperature and
-    		/// terminal-voltage event mappings (0xb5, 0xae); changing its meaning changes when
-    		/// those two parameters apply.
-    		/// </summary>
-    		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject CFM_MeasCarrTubeTemp_1;
     		
     		/// <summary>
     		/// Wait-parameterization state that the ident number selector's dependency rule reads
@@ -25,11 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     		/// </summary>
     		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject PHYS_IsStateWaitPrm_1;
     		
-    		/// <summary>
-    		/// Locking state read by the dependency rule of every writable parameter in this block,
-    		/// so any change to its bit meanings reaches all of them.
-    		/// </summary>
-    		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
     		
     		/// <summary>
     		/// Read-only status of the master configuration at slot 0, index 0x3e. There is no

@@ -29,12 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// This field and the fields below it are named as strings in the DependencyAttribute and
-        /// RefreshParametersAttribute lists of this class. Their names have to keep matching those
-        /// strings exactly.
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
         
         public EDDFloatDataObject PFS_PulsatingFlowMemory_1;
         
@@ -44,11 +38,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         
         public EDDU16DataObject PFS_PulsatingFlowTimeoutMemory_1;
         
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
         
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public EDDEnumerated16DataObject SU_CorrVolume_1;
         

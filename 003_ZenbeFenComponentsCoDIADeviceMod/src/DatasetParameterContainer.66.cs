@@ -40,15 +40,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 		/// </summary>
 		public EDDU16DataObject DISP_PrivateCode_1;
 		public EDDEnumerated16DataObject DISP_UserLevel_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		public EDDEnumerated16DataObject STD_FBusUserLevel_1;
 		public EDDEnumerated16DataObject STD_CDIUserLevel_1;
 		public EDDU16DataObject STD_ResetWriteProtection_1;
 		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
 		public EDDU16DataObject STD_SetWriteProtection_1;
-		public EDDU16DataObject STD_AccessCode_1;
 		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-		public EDDEnumerated16DataObject STD_UserLevel_1;
 		#endregion
 
         

@@ -16,11 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// Named in STD_DeleteCustomizedData_1's dependency list, so its current value feeds that
-		/// parameter's global dependency check.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// Not referenced by its own attributes; STD_DeleteCustomizedData_1 lists it as a

@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         public EDDEnumerated8DataObject AIPA_TargetMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the decorator attributes for the enumerated out-status parameter, slot 1 index

@@ -298,20 +298,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     #endregion
 
     #region Dependency-Only DataObjects
-    /// <summary>
-    /// Fields in this region take part only through dependency and refresh names given as strings
-    /// elsewhere in this class. Each field name must stay identical to the string that refers to
-    /// it.
-    /// </summary>
-    public EDDFloatDataObject DISP_Value03_100Percent_1;
 
-    public EDDFloatDataObject DISP_Value01_0Percent_1;
 
-    public EDDFloatDataObject DISP_Value01_100Percent_1;
 
-    public EDDFloatDataObject DISP_Value03_0Percent_1;
 
-    public EDDFloatDataObject FLOW_SimulationValue_1;
 
     public EDDFloatDataObject FLOW_CorrVolumeFlow_1;
 
@@ -325,13 +315,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
     public EDDFloatDataObject PFS_StateSwitchOffValue_1;
 
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-    public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 
     public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
 
-    public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
 
     public EDDEnumerated8DataObject SPV_CurrentEventCategory_1;
     #endregion

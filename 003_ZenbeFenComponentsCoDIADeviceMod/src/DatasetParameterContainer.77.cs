@@ -15,21 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Every setting that lists this field by name in a DependencyAttribute is wired to it by
-        /// that string. The names in those attributes must keep matching these field names exactly.
-        /// A rename compiles fine but leaves the dependency pointing at nothing.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject @STD_LockingState_1;
-        /// <summary>
-        /// This field and the next three are the user mass and volume offset and factor.
-        /// TOT_AlarmHys_1 and TOT_HiHiLim_1 depend on them, because a change here re-runs their
-        /// dependencies.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @SU_UserMassOffset_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @SU_UserMassFactor_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @SU_UserVolumeOffset_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @SU_UserVolumeFactor_1;
-        /// <summary>
         /// TOT_Set_1 names this field in its refresh list, so the status is re-read after a control
         /// command is written.
         /// </summary>

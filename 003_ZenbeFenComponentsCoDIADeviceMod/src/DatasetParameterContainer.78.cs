@@ -13,33 +13,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency attributes below refer to this field and the other fields here by their
-        /// names as strings. Renaming a field without changing those strings breaks the link, and
-        /// the compiler will not report it.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// This field and the other three SU_ factor and offset fields are listed together in every
-        /// dependency of the unit-bearing floats. A new unit-bearing value should list all four in
-        /// the same way.
-        /// </summary>
-        public EDDFloatDataObject SU_UserMassOffset_1;
         
-        public EDDFloatDataObject SU_UserMassFactor_1;
         
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
         
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
         
-        public EDDEnumerated8DataObject TOT_TargetMode_1;
         
-        /// <summary>
-        /// This is the last name in every unit-bearing dependency list. Each of those values also
-        /// carries a DynamicUnitAttribute, so its unit display is kept in step with this field.
-        /// </summary>
-        public EDDEnumerated16DataObject TOT_Unit_1;
         
         /// <summary>
         /// Builds the decorator set for the preset quantity. The array length must equal the number

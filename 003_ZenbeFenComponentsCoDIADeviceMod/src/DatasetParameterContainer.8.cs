@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_2;
         
-        /// <summary>
-        /// Locking state that gates most writable parameters here. Dependency attributes name this
-        /// field by the string "STD_LockingState_1", so a rename must update every one of those
-        /// strings.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the decorators for the unreported state alarm summary. It is read-only on the

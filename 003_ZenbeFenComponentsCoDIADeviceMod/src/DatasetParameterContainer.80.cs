@@ -15,23 +15,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Named in the dependency lists of the writable totalizer settings below, so a change here
-		/// re-evaluates all of them.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
-		/// <summary>
-		/// Together with the other three SU_ values, this is a dependency of the unit-bearing
-		/// totalizer values, which are re-evaluated when it changes.
-		/// </summary>
-		public EDDFloatDataObject SU_UserMassOffset_1;
 		
-		public EDDFloatDataObject SU_UserMassFactor_1;
 		
-		public EDDFloatDataObject SU_UserVolumeOffset_1;
 		
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
 		
 		public EDDU8DataObject TOT_OutStatus_2;
 		

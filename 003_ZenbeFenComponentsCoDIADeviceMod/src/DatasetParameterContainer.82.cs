@@ -13,13 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDStringASCIIDataObject Tag;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDFloatDataObject SU_UserMassOffset_1;
-        public EDDFloatDataObject SU_UserMassFactor_1;
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
-        public EDDEnumerated16DataObject TOT_Unit_2;
         public EDDEnumerated8DataObject TOT_TargetMode_3;
         public EDDEnumerated16DataObject TOT_Unit_3;
 

@@ -22,19 +22,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Locking state that every totalizer 3 setting here names as a dependency, so a change to
-        /// it re-evaluates write access on all of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDFloatDataObject SU_UserMassOffset_1;
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
 
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
         public EDDU8DataObject TOT_OutStatus_3;
 
@@ -44,7 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
         public EDDFloatDataObject TOT_OutValue_3;
 
-        public EDDEnumerated16DataObject TOT_Unit_3;
 
         /// <summary>
         /// Control command for totalizer 3. Writing it can change the totalizer output, so the

@@ -26,11 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
         #region STD_LockingState_1
 
-        /// <summary>
-        /// The locking state is listed in every dependency in this container, so it gates whether
-        /// the parameters here can be edited.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region TOT_LoAlmState_3
@@ -59,32 +54,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 
         #region STD_SWOptionActiveOverview_1
 
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         #endregion
 
         #region SU_UserMassOffset_1
 
-        public EDDFloatDataObject SU_UserMassOffset_1;
         #endregion
 
         #region SU_UserMassFactor_1
 
-        public EDDFloatDataObject SU_UserMassFactor_1;
         #endregion
 
         #region SU_UserVolumeOffset_1
 
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
         #endregion
 
         #region SU_UserVolumeFactor_1
 
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
         #endregion
 
         #region TOT_Unit_3
 
-        public EDDEnumerated16DataObject TOT_Unit_3;
         #endregion
 
         #region HiLim

@@ -36,7 +36,6 @@ private static DataObjectDecoratorAttributeBase[] MaxCountPrintableMenuParameter
 
 
 
-        public EDDI32DataObject LocalUserLevel;
         /// <summary>
         /// Every UserLevelAttribute and UserLevelValidityAttribute in this container refers to the
         /// local user level by this path. Renaming that parameter's path must be done here, or all
@@ -48,7 +47,6 @@ private static DataObjectDecoratorAttributeBase[] MaxCountPrintableMenuParameter
 
         //Parameters
         //------------------------------------------
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
         /// <summary>
         /// This path has the same "$.Parameters." form as the other parameter paths.
         /// </summary>

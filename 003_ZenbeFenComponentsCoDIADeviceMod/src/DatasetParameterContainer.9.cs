@@ -32,9 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject Tag;
 
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Attributes for the fail-safe value, read from and written to bus address (2, 34). Its
         /// range spans the full float range, so only FloatMinMaxRule limits what is entered.

@@ -34,18 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 #region DatasetParameter
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Drives AIPA_OutValue_4: its dependency AIPA_OutValue_4_GlobalDep is registered against
-        /// this field's name, "AIPA_TargetMode_4", so renaming the field breaks that link unless
-        /// the string is changed too.
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_4;
-        /// <summary>
-        /// Every download-dataset parameter in this class lists "STD_LockingState_1" in its
-        /// DependencyAttribute; the string must match this field name exactly, because the
-        /// dependency is looked up by name, not by reference.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Read-only state value at slot 4, index 158. The default 0 must be a valid

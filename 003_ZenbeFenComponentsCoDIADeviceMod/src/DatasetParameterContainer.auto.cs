@@ -46,25 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 		/// </remarks>
 		public EDDU8DataObject MDI_ModuleAvailable_2;
 		
-		/// <region>STD_LockingState_1 : struct 0.30[0.30]->0.30, range: [0x0000..0xffff], default undefined, constant, width: 16</region>
-		/// <summary>
-		/// Internal locking (write protection) device-specific parameter
-		/// </summary>
-		/// <remarks>
-		/// This attribute is of little use for C&#65533; design applications, since writing to the device is protected by the 
-		/// Access Control Mechanism. However, for configuring devices with a FF capable host attribute, this value 
-		/// is useful.
-		/// The Bit Field I represent: 1 = Write protected, 0 = Write enabled.
-		/// Currently the following bits are supported:
-		/// Bit 1: Physical 
-		/// Block
-		/// B5: 	Permanent Write Protection, 	static (&#65533;)
-		/// Bit 2 - 8	  	reserved
-		/// Bit 9: 	Reset Parameter, static (&#65533;)
-		/// Bit 10: 	All  Parameters, 	dynamic
-		/// Bit 11 - 16 	reserved
-		/// </remarks>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		
 		/// <summary>
 		/// Module 1 fields all use slot 0x22 and module 2 fields use slot 0x24, and the index

@@ -17,27 +17,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 	/// </summary>
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// These public fields are the targets that the dependency and refresh lists below name as
-		/// plain strings. Renaming one without updating every string that names it breaks that
-		/// link, and the compiler will not catch it.
-		/// </summary>
-		public EDDFloatDataObject CFM_CalibrationFactor_1;
-		public EDDU32DataObject Dev_CalHistoryCounter_1;
-		public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
 		public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1;
-		public EDDU8DataObject Dev_CalTimeDay_1;
-		public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
-		public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
-		public EDDStringASCIIDataObject Dev_CalTimeString_1;
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
 		public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1;
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
-		/// <summary>
-		/// Most dependencies below list STD_LockingState_1 as an input, so a change to this field's
-		/// value affects whether many other parameters can be edited.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		#region Code for property CFM_MinV18_1
 		/// <summary>

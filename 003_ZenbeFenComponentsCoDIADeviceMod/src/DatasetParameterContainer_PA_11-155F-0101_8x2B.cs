@@ -33,15 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// </summary>
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Plain wrapper for value of type EDDStringASCIIDataObject
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
-        /// <summary>
-        /// Plain wrapper for value of type EDDBitEnumerated16DataObject
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region Attribute helpers
 

@@ -10,20 +10,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B {
         
         // Data objects
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_1;
         
-        /// <summary>
-        /// The dependency lists on the attribute methods below name this field and
-        /// AIPA_TargetMode_1 by plain strings, so renaming either field also means updating those
-        /// strings. The compiler does not check them.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// Every parameter in the up/download dataset passes this string with affinity 3. Members
-        /// of that dataset are matched by this value, so all of them must share the same instance.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter;
         
         /// <summary>
         /// Builds the attribute set for AIPA_OutValue_1. The array length must equal the number of

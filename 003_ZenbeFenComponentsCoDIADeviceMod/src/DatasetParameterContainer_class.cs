@@ -11,17 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// Most parameters in this class name this field in their DependencyAttribute, so its name
-        /// is load-bearing.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        /// <summary>
-        /// AIPA_OutStatus_2 refers to this field by name in its dependency, so renaming it breaks
-        /// that link.
-        /// </summary>
-        public EDDEnumerated8DataObject AIPA_TargetMode_2;
         
         /// <summary>
         /// Builds a fresh attribute set on every call. Callers never share an instance, so changing

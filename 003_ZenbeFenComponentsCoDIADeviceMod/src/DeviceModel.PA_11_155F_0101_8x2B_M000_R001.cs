@@ -13,7 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDFloatDataObject CFM_DensityFactor_1;
 
         /// <summary>
         /// TestSim R electronic temperature
@@ -36,7 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new UserLevelAttribute(5)};
         }
 
-        public EDDEnumerated16DataObject CFM_GasType_1;
 
         /// <summary>
         /// Supervision threshold for V4.8 supply voltage.
@@ -60,7 +58,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new UserLevelAttribute(4)};
         }
 
-        public EDDFloatDataObject CFM_DensityAdjustProgress_1;
 
         /// <summary>
         /// Progress of Field Density Adjust measurement.
@@ -113,7 +110,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new UserLevelAttribute(4)};
         }
 
-        public EDDFloatDataObject CFM_DensityOffset_1;
 
         /// <summary>
         /// All-time maximum value of electronics temperature.
@@ -137,7 +133,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new UserLevelAttribute(1, 5)};
         }
 
-        public EDDEnumerated16DataObject CFM_FluidSelection_1;
 
         /// <summary>
         /// All-time minimum value of sensor symmetry.
@@ -158,7 +153,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new UserLevelValidityAttribute(1)};
         }
 
-        public EDDEnumerated16DataObject CFM_DensityAdjustState_1;
 
         /// <summary>
         /// Pressure compensation factor for density.
@@ -180,11 +174,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new UserLevelAttribute(4)};
         }
 
-        /// <summary>
-        /// Most calibration parameters here list this bit-enumerated value as a dependency, so a
-        /// change of locking state re-evaluates whether they can be edited.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// TestSim signal amp1
@@ -206,7 +195,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new UserLevelAttribute(5)};
         }
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         private static DataObjectDecoratorAttributeBase[] CFM_EmergencyModeValidity_1_Attrs()
         {
@@ -268,7 +256,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new UserLevelValidityAttribute(3)};
         }
 
-        public EDDEnumerated16DataObject CFM_DensityAdjustControl_1;
 
         /// <summary>
         /// Electronic temperature

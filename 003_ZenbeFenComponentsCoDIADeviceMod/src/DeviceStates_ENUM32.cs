@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// event value with a localized title and, for most events, a localized remedy text. The list
     /// is fixed at compile time and does not depend on any device state.
     /// </summary>
-    public class DeviceStates_ENUM32 : IEDDEnumerationListProvider
+    public partial class DeviceStates_ENUM32 : IEDDEnumerationListProvider
     {
         /// <summary>
         /// Returns the EnumList 

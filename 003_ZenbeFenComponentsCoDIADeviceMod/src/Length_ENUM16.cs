@@ -1,14 +1,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-    using CoDIA.Extension.EDDDataTypes.ComplexTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ComplexTypes;
 
-    using CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.List;
 
-    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Localization;
 
 
     /// <summary>

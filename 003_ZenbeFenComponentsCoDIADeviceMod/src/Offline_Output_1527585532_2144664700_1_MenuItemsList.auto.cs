@@ -5,17 +5,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     
     
     #line 1 "PA_11_155F_0101_8x2B-Output-Output.DeviceModel.cs"
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.Brush;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.Pages;
-    using CoDIA.Extension.EDDDataTypes.TableLayout;
-    using CoDIA.Extension.EDDDataTypes.TextElements;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Events;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.PagesLayouts;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.VariableAttributeObject;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.Brush;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.Pages;
+    using global::CoDIA.Extension.EDDDataTypes.TableLayout;
+    using global::CoDIA.Extension.EDDDataTypes.TextElements;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Events;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.PagesLayouts;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.VariableAttributeObject;
     
     
     #line 1999 "PA_11_155F_0101_8x2B-LocalUser-Expert.menu"

@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 	class Online_Display_1153713834_1654082446_1_MenuItemsList : IEDDMenuItemsListProvider
 	{

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Dependency HB_InputSelector3_1_GlobalDep,
@@ -88,9 +88,9 @@ public class HB_InputSelector3_1_GlobalDep:AttributeDependency
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Dependency HB_InputSelector4_1_GlobalDep,
@@ -164,9 +164,9 @@ public class HB_InputSelector4_1_GlobalDep:AttributeDependency
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Dependency HB_TrendClear_1_GlobalDep,
@@ -239,9 +239,9 @@ public class HB_TrendClear_1_GlobalDep:AttributeDependency
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Dependency HB_TrendInterval_1_GlobalDep,
@@ -316,9 +316,9 @@ public class HB_TrendInterval_1_GlobalDep:AttributeDependency
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Changes the visibility of menu items of Menu 'DisplayExpert' according to dependency IsDisplayAvailable.
@@ -376,9 +376,9 @@ public class Online_DisplayExpert_203433788_1354255253_1_MenuItemsList_GlobalDep
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Changes the visibility of menu items of Menu 'DisplayExpert' according to dependency IsDisplayAvailable.
@@ -435,9 +435,9 @@ public class Offline_DisplayExpert_203433788_1354255253_1_MenuItemsList_GlobalDe
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Changes the visibility of menu items of Menu 'PulseFrequencyStatusOutput' according to dependency IsPFSOperatingModePulse.
@@ -509,9 +509,9 @@ public class Online_PulseFrequencyStatusOutput_694201141_1645818079_1_MenuItemsL
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Changes the visibility of menu items of Menu 'PulseFrequencyStatusOutput' according to dependency IsPFSOperatingModePulse.
@@ -580,9 +580,9 @@ public class Offline_PulseFrequencyStatusOutput_694201141_1645818079_1_MenuItems
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Changes the visibility of menu items of Menu 'Display' according to dependency IsDisplayAvailable.
@@ -627,9 +627,9 @@ public class Online_Display_1153713834_1654082446_1_MenuItemsList_GlobalDep:Attr
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Changes the visibility of menu items of Menu 'Display' according to dependency IsDisplayAvailable.
@@ -674,9 +674,9 @@ public class Offline_Display_1153713834_1654082446_1_MenuItemsList_GlobalDep:Att
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Infrastructure.Logging;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Infrastructure.Logging;
 
 /// <summary>
 /// Changes the visibility of menu items of Menu 'DisplaySetup' according to dependency IsDisplayAvailable.

@@ -1,14 +1,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     using System.Collections.Generic;
-    using CoDIA.Infrastructure;
-    using CoDIA.Services;
-    using CoDIA.Services.DigitalCommunicationLayer.Protocols;
-    using CoDIA.Services.DigitalCommunicationLayer.Protocols.HART;
-    using CoDIA.BasicDataTypes.CombinedDataTypes;
-    using CoDIA.BasicDataTypes.Enums;
-    using CoDIA.BasicDataTypes.ImageManagement;
-    using CoDIA.ExceptionHandling.Exceptions;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Services;
+    using global::CoDIA.Services.DigitalCommunicationLayer.Protocols;
+    using global::CoDIA.Services.DigitalCommunicationLayer.Protocols.HART;
+    using global::CoDIA.BasicDataTypes.CombinedDataTypes;
+    using global::CoDIA.BasicDataTypes.Enums;
+    using global::CoDIA.BasicDataTypes.ImageManagement;
+    using global::CoDIA.ExceptionHandling.Exceptions;
 
     /// <summary>
     /// Menu items list provider for menu 'Instance_2'.
