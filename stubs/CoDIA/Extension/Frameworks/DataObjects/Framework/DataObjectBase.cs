@@ -13,6 +13,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		private bool _isVisible = true, _isValid = true, _isPrintable = true;
 		private string _unit;
 
+		protected DataObjectBase() : this(null) { }
+
 		protected DataObjectBase(AttributesProvider attributes)
 		{
 			DataObjectDecoratorAttributeBase[] decorators = attributes == null ? null : attributes();
@@ -20,8 +22,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			IsPersistent = true;
 			IsDeviceReadable = true;
 			IsDeviceWritable = true;
-			foreach (DataObjectDecoratorAttributeBase decorator in Decorators)
-				if (decorator != null) decorator.Decorate(this);
+			if (!(this is DataObjectContainerBase))
+				foreach (DataObjectDecoratorAttributeBase decorator in Decorators)
+					if (decorator != null) decorator.Decorate(this);
+		}
+
+		/// <summary>Takes the decorators written as attributes on the field of an object built without X_Attrs().</summary>
+		internal void DecorateFromField(System.Reflection.FieldInfo field)
+		{
+			if (Decorators.Length > 0) return;
+			DataObjectDecoratorAttributeBase[] decorators = (DataObjectDecoratorAttributeBase[])Attribute.GetCustomAttributes(field, typeof(DataObjectDecoratorAttributeBase));
+			if (decorators.Length == 0) return;
+			Decorators = decorators;
+			foreach (DataObjectDecoratorAttributeBase decorator in decorators) decorator.Decorate(this);
 		}
 
 		public DataObjectDecoratorAttributeBase[] Decorators { get; private set; }

@@ -18,6 +18,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		protected DataObjectContainerBase(AttributesProvider attributes) : base(attributes)
 		{
 			BuildChildren();
+			// A container's decorators (ContainerMemberAttribute, ...) apply once its members exist.
+			foreach (DataObjectDecoratorAttributeBase decorator in Decorators) if (decorator != null) decorator.Decorate(this);
 		}
 
 		/// <summary>The data objects and containers of this container, in declaration order.</summary>
@@ -46,7 +48,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 							if (child == null) continue;
 							field.SetValue(this, child);
 						}
-						if (child != null) Add(field.Name, child);
+						if (child != null) { child.DecorateFromField(field); Add(field.Name, child); }
 					}
 					else if (field.FieldType.IsArray && typeof(DataObjectContainerBase).IsAssignableFrom(field.FieldType.GetElementType()))
 					{

@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDImageDataObject : DataObjectBase
 	{
+		public EDDImageDataObject() : base() { }
 		public EDDImageDataObject(AttributesProvider attributes) : base(attributes) { }
 
 		public string ResourceSet { get; set; }

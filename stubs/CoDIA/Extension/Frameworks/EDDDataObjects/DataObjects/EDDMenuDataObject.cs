@@ -10,6 +10,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 		private MenuListItem[] _items;
 
+		public EDDMenuDataObject() : base() { }
 		public EDDMenuDataObject(AttributesProvider attributes) : base(attributes) { }
 
 		public EnumMenuStyle Style { get; set; }
