@@ -1,0 +1,110 @@
+// Stand-in for a field device: memory that answers CDI reads/writes (slot/index/sub-index) and PROFIBUS record reads/writes (slot/index) through the CoDIA transaction service.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Services.Application.Communication.TransactionManagementService;
+using CoDIA.Services.Application.Communication.TransactionManagementService.Transactions;
+
+namespace Device
+{
+	public class SimulatedDevice : ITransactionManagementServer
+	{
+		private readonly Dictionary<string, byte[]> _memory = new Dictionary<string, byte[]>();
+
+		/// <summary>Number of transactions executed (reads and writes).</summary>
+		public int TransactionCount { get; private set; }
+
+		private static string CdiKey(ushort slot, ushort index, byte subIndex) { return "CDI:" + slot + "/" + index + "/" + subIndex; }
+		private static string ProfibusKey(byte slot, byte index) { return "PB:" + slot + "/" + index; }
+
+		/// <summary>A device holding the defaults of every addressed value of the model's data (its offline dataset).</summary>
+		public static SimulatedDevice FromDefaults(DataObjectContainerBase data)
+		{
+			SimulatedDevice device = new SimulatedDevice();
+			foreach (DataObjectBase dataObject in data.Descendants())
+			{
+				ValueDataObjectBase value = dataObject as ValueDataObjectBase;
+				if (value != null) device.Store(value, value.Encode());
+			}
+			return device;
+		}
+
+		/// <summary>Sets the value of a data object of the model in the device's memory at the object's address.</summary>
+		public void Store(ValueDataObjectBase dataObject, byte[] bytes)
+		{
+			CommunicationConfigCDIReadWriteAttribute cdi = dataObject.CommunicationConfig as CommunicationConfigCDIReadWriteAttribute;
+			CommunicationConfigPROFIBUSSlotAttribute profibus = dataObject.CommunicationConfig as CommunicationConfigPROFIBUSSlotAttribute;
+			if (cdi != null) _memory[CdiKey(cdi.Slot, cdi.Index, cdi.SubIndex)] = bytes;
+			else if (profibus != null)
+			{
+				byte[] record;
+				string key = ProfibusKey(profibus.Slot, profibus.Index);
+				if (!_memory.TryGetValue(key, out record)) record = new byte[0];
+				if (record.Length < profibus.Offset + bytes.Length) Array.Resize(ref record, profibus.Offset + bytes.Length);
+				Array.Copy(bytes, 0, record, profibus.Offset, bytes.Length);
+				_memory[key] = record;
+			}
+		}
+
+		/// <summary>The bytes the device holds at a data object's address (for a PROFIBUS object, its part of the record).</summary>
+		public byte[] Fetch(ValueDataObjectBase dataObject)
+		{
+			CommunicationConfigCDIReadWriteAttribute cdi = dataObject.CommunicationConfig as CommunicationConfigCDIReadWriteAttribute;
+			CommunicationConfigPROFIBUSSlotAttribute profibus = dataObject.CommunicationConfig as CommunicationConfigPROFIBUSSlotAttribute;
+			byte[] bytes;
+			if (cdi != null) return _memory.TryGetValue(CdiKey(cdi.Slot, cdi.Index, cdi.SubIndex), out bytes) ? bytes : null;
+			if (profibus == null || !_memory.TryGetValue(ProfibusKey(profibus.Slot, profibus.Index), out bytes)) return null;
+			int length = Math.Min(dataObject.Encode().Length, bytes.Length - profibus.Offset);
+			byte[] part = new byte[Math.Max(0, length)];
+			Array.Copy(bytes, profibus.Offset, part, 0, part.Length);
+			return part;
+		}
+
+		/// <summary>
+		/// Loads values from a text file, one "path=value" a line (e.g. "$.Parameters.SU_Temperature_1=1002"), paths resolved in the model's data;
+		/// lines starting with # are comments.
+		/// </summary>
+		public void LoadFile(string file, DataObjectContainerBase data)
+		{
+			foreach (string line in File.ReadAllLines(file))
+			{
+				string text = line.Trim();
+				if (text.Length == 0 || text.StartsWith("#")) continue;
+				int equals = text.IndexOf('=');
+				if (equals < 0) throw new FormatException(file + ": no '=' in " + text);
+				ValueDataObjectBase dataObject = data.Find(text.Substring(0, equals).Trim()) as ValueDataObjectBase;
+				if (dataObject == null) throw new FormatException(file + ": no value at " + text.Substring(0, equals));
+				object value = dataObject.Convert(text.Substring(equals + 1).Trim());
+				object old = dataObject.ObjectValue;
+				dataObject.LoadObjectValue(value);
+				Store(dataObject, dataObject.Encode());
+				dataObject.LoadObjectValue(old);
+			}
+		}
+
+		public void ExecuteTransactionsRequest(int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions)
+		{
+			foreach (TransactionRequestBase transaction in transactions)
+			{
+				TransactionCount++;
+				CDIReadWriteTransactionRequest cdi = transaction as CDIReadWriteTransactionRequest;
+				ProfibusReadWriteTransactionRequest profibus = transaction as ProfibusReadWriteTransactionRequest;
+				string key = cdi != null ? CdiKey(cdi.Slot, cdi.Index, cdi.SubIndex) : profibus != null ? ProfibusKey(profibus.Slot, profibus.Index) : null;
+				byte[] write = cdi != null ? cdi.WriteData : profibus != null ? profibus.WriteData : null;
+				if (key == null) { transaction.Error = "unknown transaction " + transaction.GetType().Name; continue; }
+				if (write != null) _memory[key] = (byte[])write.Clone();
+				else
+				{
+					byte[] data;
+					if (!_memory.TryGetValue(key, out data)) { transaction.Error = "no data at " + key; continue; }
+					transaction.ResponseData = (byte[])data.Clone();
+				}
+				transaction.IsExecuted = true;
+			}
+		}
+	}
+}
