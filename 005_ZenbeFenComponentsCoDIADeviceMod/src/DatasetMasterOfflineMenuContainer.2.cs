@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_SensorAdjustment_176192172_1645818079_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "f02c1745-426b-c1cf-de10-c09f7389a4ed", "Sensor adjustment", "no description available"), 
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_CommunicationSetup_215073355_1038170593_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "Communication", "0e241147-34cb-a2b7-aa0c-c4e3cf8aa4d2", "Communication", "no description available"), 
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage3_232086691_396879129_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "e3b6b701-caed-d5df-a1e8-99a2a09991c7", "Simulation 3", "Tooling Page #103.1"), 
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoExpert_233893268_2062307054_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "f62e074c-0a6a-2428-ea06-a5937d8b91d5", "Device information", "no description available"), 
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_EventHandlingPage_234410917_414131171_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "DiagnosticHandling", "e71c133b-2e5a-1b26-c4f6-b7db9a91a7aa", "Diagnostic handling", "no description available"), 
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_Operation_241654728_1654082446_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "OperationX", "e4efeff3-ccc2-a5a7-8a60-203b27265691", "Operation", "no description available"), 
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_InventoryCounterPage_310972542_1963813280_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "InventoryCounter", "233635f1-3741-1026-fc6c-81d4e1add1e7", "Inventory counter", "no description available"), 
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_PlantFormulas_324958438_1354255253_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "Formulas", "afc0dbee-03f6-e1d9-9fbc-973721213f46", "Formulas", "no description available"), 
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_HeartbeatBaseSettingsExpert_351126796_1768281044_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "HeartbeatBaseSettings", "bca9b7b7-d6dd-f9f4-fe49-cffe02ec050f", "Heartbeat base settings", "no description available"), 
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_ArbitraryUnits_358753815_1012299316_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "UserSpecificUnits", "f42d285c-5e00-daea-b4c9-759d8b7facdc", "User-specific units", "no description available"), 
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_EmptyPipeDetPage_373016845_154751816_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "EmptyPipeDetection", "1a290922-554c-2dd6-dd07-939ea38b8ab8", "Empty pipe detection", "no description available"), 
@@ -336,7 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_CDIEthernetConfig_399072945_1342548974_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "Configuration", "1a2b2540-d29a-cfb6-d700-afa36f6bb0c9", "Configuration", "no description available"), 
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_EventHandling_414131171_1354255253_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "DiagnosticHandling", "06293c52-61f2-cfd2-a2ce-8daa8869a0b6", "Diagnostic handling", "no description available"), 
@@ -385,7 +385,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutoffPage_437986299_956782817_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "2af623d8-cde8-b3c4-dad5-bcd4b53cade8", "Low flow cut off", "no description available"), 
@@ -410,7 +410,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage1_455046690_396879129_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "e1b6b701-caed-d5df-9fe8-99a2a09991c7", "Simulation 1", "no description available"), 
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleDialog),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_PlantFormulas_474537245_324958438_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "Formulas", "b2ecc218-06f1-e9d0-96cd-233c24243e47", "Formulas", "no description available"), 
@@ -460,7 +460,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_SystemUnits_494523137_1121424190_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "bfdcf11b-0fe7-9f8b-a2c2-9ab53523346b", "System units", "no description available"), 
@@ -484,7 +484,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
       DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[]
         {
           new EDDMenuConstraintAttribute(),
-          new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
+          new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.MenuStyleMenu),
           new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuCompleteOfflineRead),
           new ConstantEDDMenuValueListAttribute(typeof(Offline_EmptyPipeDetectionSelection_563428578_1121424190_1_MenuItemsList)),
           new ConstantLabelAttribute("DeviceModelResources", "EmptyPipeDetection", "a0b4b957-6f70-e703-1928-cb0af9ed1828", "Empty pipe detection", "no description available"), 

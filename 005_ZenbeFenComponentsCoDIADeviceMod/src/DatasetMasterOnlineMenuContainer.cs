@@ -9,9 +9,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using DeviceModel.TCP_11_103A_0101_5x1B.SystemTypes;
-using DeviceModel.TCP_11_103A_0101_5x1B.UserDefinedTypes;
-using DeviceModel.TCP_11_103A_0101_5x1B.SVconst;
 using ZenbeFen.Components.CoDIA.DeviceModel;
 using CoDIA.Extension.EDDDataTypes;
 

@@ -1,5 +1,5 @@
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 

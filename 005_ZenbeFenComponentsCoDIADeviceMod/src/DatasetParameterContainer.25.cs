@@ -47,7 +47,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Utilities.Fram
 
 using CoDIA.Services.Interfaces.SDDService;
 using CoDIA.Services.Interfaces.ResourceService;
-using Microsoft.Practices.Unity;
 using CoDIA.Services.UnityEx;
 
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

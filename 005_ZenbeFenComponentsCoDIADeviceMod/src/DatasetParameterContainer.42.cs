@@ -11,8 +11,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using Zenbefen.ObjectProcessing;
-using ZenbeFen.Logging;
 using CoDIA.Infrastructure.Communication;
 using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B;
 

@@ -7,7 +7,6 @@ using CoDIA.Services.Target.Framework;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Services;
 using CoDIA.Services.Infrastructure;
-using ZenbeFen.Components.CoDIA.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

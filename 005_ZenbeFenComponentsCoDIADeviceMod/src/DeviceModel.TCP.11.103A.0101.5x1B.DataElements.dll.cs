@@ -3,7 +3,6 @@ using System;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Frameworks.DeviceApplicationModules;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.DataElements;
 using CoDIA.Infrastructure;
 
 

@@ -2,9 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 {
     using CoDIA;
 
-    using DataObjects.Framework;
-    using DataObjects.Framework.EddExtensions.EddHelpers.Interfaces;
-    using EddHelpers.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 
     /// <summary>

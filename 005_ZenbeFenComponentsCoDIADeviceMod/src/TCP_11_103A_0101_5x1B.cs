@@ -30,7 +30,6 @@ using CoDIA.Extension.Frameworks.EDDTypeFramework.DeviceDescription.Resources;
 using CoDIA.Extension.Frameworks.EDDTypeFramework.DeviceDescription.Translation;
 using CoDIA.Extension.Frameworks.EDDTypeFramework.CommunicationDescription.CommChannels;
 using CoDIA.Extension.Frameworks.EDDTypeFramework.CommunicationDescription.CommTypes;
-using DeviceApplicationModules.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Extender;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Validators;
 using CoDIA.Extension.Frameworks.DataObjects.Persistence;

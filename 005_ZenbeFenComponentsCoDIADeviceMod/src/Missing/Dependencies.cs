@@ -227,6 +227,14 @@ public class DISP_AccessCode_1_GlobalDep : DeviceModelDependency
 }
 
 ///<summary>
+///TCP_11_103A_0101_5x1B / DISP_AlternatingTime_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_AlternatingTime_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
 ///TCP_11_103A_0101_5x1B / DISP_BackLight_1
 ///Arguments: MDI_ModuleAvailable_4, MDI_ModuleID_4, STD_LockingState_1.
 ///</summary>
@@ -267,6 +275,22 @@ public class DISP_DampingTime_1_GlobalDep : DeviceModelDependency
 }
 
 ///<summary>
+///TCP_11_103A_0101_5x1B / DISP_DecimalPlaces01_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_DecimalPlaces01_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_DecimalPlaces02_1
+///Arguments: DISP_InputSelector02_1, MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_DecimalPlaces02_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
 ///TCP_11_103A_0101_5x1B / DISP_DecimalPlaces03_1
 ///Arguments: DISP_InputSelector03_1, MDI_ModuleAvailable_4, STD_LockingState_1.
 ///</summary>
@@ -279,6 +303,14 @@ public class DISP_DecimalPlaces03_1_GlobalDep : DeviceModelDependency
 ///Arguments: DISP_InputSelector04_1, MDI_ModuleAvailable_4, STD_LockingState_1.
 ///</summary>
 public class DISP_DecimalPlaces04_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_DeviceDateTimestamp_1
+///Arguments: MDI_ModuleAvailable_4.
+///</summary>
+public class DISP_DeviceDateTimestamp_1_GlobalDep : DeviceModelDependency
 {
 }
 
@@ -303,6 +335,14 @@ public class DISP_FreeText_1_GlobalDep : DeviceModelDependency
 ///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
 ///</summary>
 public class DISP_InputSelector01_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_InputSelector02_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_InputSelector02_1_GlobalDep : DeviceModelDependency
 {
 }
 
@@ -355,6 +395,14 @@ public class DISP_MainMeasDesignation_1_GlobalDep : DeviceModelDependency
 }
 
 ///<summary>
+///TCP_11_103A_0101_5x1B / DISP_MainMeasFormat_1
+///Arguments: MDI_ModuleAvailable_4, STD_LockingState_1.
+///</summary>
+public class DISP_MainMeasFormat_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
 ///TCP_11_103A_0101_5x1B / DISP_PrivateCode_1
 ///Arguments: STD_LockingState_1.
 ///</summary>
@@ -375,6 +423,14 @@ public class DISP_SeparationCharacter_1_GlobalDep : DeviceModelDependency
 ///Arguments: MDI_ModuleAvailable_4.
 ///</summary>
 public class DISP_StateOfCompDisplayAndDevice_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / DISP_UserLevel_1
+///Arguments: MDI_ModuleAvailable_4.
+///</summary>
+public class DISP_UserLevel_1_GlobalDep : DeviceModelDependency
 {
 }
 
@@ -555,6 +611,14 @@ public class Dev_ResetAllTotalizers_1_GlobalDep : DeviceModelDependency
 }
 
 ///<summary>
+///TCP_11_103A_0101_5x1B / EIP_ControlBits_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class EIP_ControlBits_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
 ///TCP_11_103A_0101_5x1B / EIP_EthernetAdminState_1
 ///Arguments: STD_LockingState_1.
 ///</summary>
@@ -628,6 +692,17 @@ public class EIP_InputAssemblyConfigPos19_1_GlobalDep : EthernetIPAssemblyDepend
 public class EIP_InputAssemblyConfigPos1_1_GlobalDep : EthernetIPAssemblyDependency
 {
 	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 6, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_InputAssemblyConfigPos20_1
+///Arguments: LocalUserLevel, STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class EIP_InputAssemblyConfigPos20_1_GlobalDep : EthernetIPAssemblyDependency
+{
+	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 4, 5, 6, 8, 9, 10 }; } }
+
+	protected override int[] HeartbeatItems { get { return new int[] { 12, 13 }; } }
 }
 
 ///<summary>
@@ -753,6 +828,14 @@ public class EIP_OutputAssemblyConfigPos4_1_GlobalDep : EthernetIPAssemblyDepend
 public class EIP_OutputAssemblyConfigPos5_1_GlobalDep : EthernetIPAssemblyDependency
 {
 	protected override int[] ProfileItems { get { return new int[] { 1, 2, 3, 5, 7, 8 }; } }
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / EIP_SWWriteProtection_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class EIP_SWWriteProtection_1_GlobalDep : DeviceModelDependency
+{
 }
 
 ///<summary>
