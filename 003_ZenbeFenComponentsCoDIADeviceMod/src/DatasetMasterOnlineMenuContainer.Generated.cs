@@ -6,7 +6,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-	public partial class DatasetMasterOnlineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineDeviceModelBase
+	public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineDeviceModelBase
 	{
         /// <summary>
         /// Every "_Attrs" builder in this class returns a new six-slot array on each call, so a

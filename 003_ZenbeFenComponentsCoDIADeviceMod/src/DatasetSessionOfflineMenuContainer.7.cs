@@ -2,6 +2,7 @@
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
+    using CoDIA = global::CoDIA;
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;

@@ -5,6 +5,7 @@ using System;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
+    using CoDIA = global::CoDIA;
     public partial class DatasetSessionOfflineMenuContainer : ProfibusOfflineSessionBase
     {
         /// <summary>

@@ -11,6 +11,7 @@ using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTrans
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
+    using CoDIA = global::CoDIA;
     /// <summary>
     /// Provides online-only-service for data access within ONLINE mode
     /// </summary>

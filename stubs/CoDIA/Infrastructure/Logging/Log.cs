@@ -24,7 +24,7 @@ namespace CoDIA.Infrastructure.Logging
 		public static void Notice(object sender, string message, params object[] args) { Write("NOTICE", sender, message, args); }
 		public static void Warn(object sender, string message, params object[] args) { Write("WARN", sender, message, args); }
 		public static void Error(object sender, string message, params object[] args) { Write("ERROR", sender, message, args); }
-		public static void Error(object sender, Exception e, string message = null) { Write("ERROR", sender, (message ?? string.Empty) + " " + e, null); }
+		public static void Error(object sender, System.Exception e, string message = null) { Write("ERROR", sender, (message ?? string.Empty) + " " + e, null); }
 		public static void Severe(object sender, string message, params object[] args) { Write("SEVERE", sender, message, args); }
 		public static void Critical(object sender, string message, params object[] args) { Write("CRITICAL", sender, message, args); }
 		public static void Alert(object sender, string message, params object[] args) { Write("ALERT", sender, message, args); }
