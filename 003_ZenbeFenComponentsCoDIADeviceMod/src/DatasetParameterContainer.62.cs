@@ -15,7 +15,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attribute
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
-    using CoDIA = global::CoDIA;
 	using CoDIA = global::CoDIA;
 
 	#region Dataset-Parameter definition
