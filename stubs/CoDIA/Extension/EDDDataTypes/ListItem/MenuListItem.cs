@@ -7,12 +7,14 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		{
 			References = references ?? new string[0];
 			IsValid = true;
+			IsPrintable = true;
 		}
 
 		/// <summary>Names of the referenced data objects (several for a record/array member path).</summary>
 		public string[] References { get; private set; }
 		public string Reference { get { return string.Join(".", References); } }
 		public bool IsValid { get; set; }
+		public bool IsPrintable { get; set; }
 
 		public override string ToString() { return Reference; }
 	}

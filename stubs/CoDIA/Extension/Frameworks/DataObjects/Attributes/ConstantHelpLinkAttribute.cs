@@ -11,7 +11,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
 	public class ConstantHelpLinkAttribute : DataObjectDecoratorAttributeBase
 	{
-		public ConstantHelpLinkAttribute(string helpLink) { HelpLink = helpLink; }
+		public ConstantHelpLinkAttribute(string helpLink = "") { HelpLink = helpLink; }
 		public string HelpLink { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.HelpLink = HelpLink; }
 	}

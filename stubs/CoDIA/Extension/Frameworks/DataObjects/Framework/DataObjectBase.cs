@@ -52,6 +52,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		public bool IsValid { get { return _isValid; } set { if (_isValid != value) { _isValid = value; OnAttributeChanged("Validity"); } } }
 		public bool IsPrintable { get { return _isPrintable; } set { if (_isPrintable != value) { _isPrintable = value; OnAttributeChanged("Printability"); } } }
 		public bool IsPersistent { get; set; }
+		/// <summary>The object does not apply to the device (e.g. a module that is not fitted); set by dependencies.</summary>
+		public bool IsNotApplicable { get { return _isNotApplicable; } set { if (_isNotApplicable != value) { _isNotApplicable = value; OnAttributeChanged("Validity"); } } }
+		private bool _isNotApplicable;
 		public bool IsDeviceReadable { get; set; }
 		private bool _isDeviceWritable;
 		public bool IsDeviceWritable { get { return _isDeviceWritable; } set { if (_isDeviceWritable != value) { _isDeviceWritable = value; OnAttributeChanged("Handling"); } } }

@@ -12,6 +12,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 			UpdateRelevantObjectNames = updateRelevantObjectNames ?? new string[0];
 		}
 
+		/// <summary>A dependency whose arguments are named after a placeholder (which arguments the names stand for).</summary>
+		public DependencyAttribute(Type updatedByType, Placeholder placeholder, params string[] updateRelevantObjectNames) : this(updatedByType, updateRelevantObjectNames)
+		{
+			Placeholder = placeholder;
+		}
+
+		public Placeholder Placeholder { get; private set; }
 		public Type UpdatedByType { get; private set; }
 		public string[] UpdateRelevantObjectNames { get; private set; }
 

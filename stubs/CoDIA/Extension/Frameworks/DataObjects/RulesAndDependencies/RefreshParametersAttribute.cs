@@ -6,6 +6,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 	public class RefreshParametersAttribute : DataObjectDecoratorAttributeBase
 	{
 		public RefreshParametersAttribute(params string[] parameters) { Parameters = parameters ?? new string[0]; }
+		/// <summary>Parameters to read again the given milliseconds after this one is written.</summary>
+		public RefreshParametersAttribute(int delay, params string[] parameters) : this(parameters) { Delay = delay; }
+		public int Delay { get; private set; }
 		public string[] Parameters { get; private set; }
 	}
 }

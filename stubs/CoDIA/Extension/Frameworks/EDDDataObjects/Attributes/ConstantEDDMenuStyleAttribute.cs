@@ -12,6 +12,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	public class ConstantEDDMenuStyleAttribute : DataObjectDecoratorAttributeBase
 	{
 		public ConstantEDDMenuStyleAttribute(EnumMenuStyle style) { Style = style; }
+		/// <summary>A style given by name; a name that is no EnumMenuStyle member keeps the default style.</summary>
+		public ConstantEDDMenuStyleAttribute(string styleName) { StyleName = styleName; EnumMenuStyle style; if (System.Enum.TryParse(styleName, out style)) Style = style; }
+		public string StyleName { get; private set; }
 		public EnumMenuStyle Style { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { EDDMenuDataObject menu = dataObject as EDDMenuDataObject; if (menu != null) menu.Style = Style; }
 	}

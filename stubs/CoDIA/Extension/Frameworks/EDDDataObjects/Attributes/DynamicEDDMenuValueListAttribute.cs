@@ -11,8 +11,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
 	public class DynamicEDDMenuValueListAttribute : DataObjectDecoratorAttributeBase
 	{
-		public DynamicEDDMenuValueListAttribute(Type listProvider, bool[] itemValidity = null) { ListProvider = listProvider; }
+		public DynamicEDDMenuValueListAttribute(Type listProvider, bool[] itemValidity = null, bool[] itemPrintability = null) { ListProvider = listProvider; ItemValidity = itemValidity; ItemPrintability = itemPrintability; }
+		/// <summary>The first validity / printability of the items, by position.</summary>
+		public bool[] ItemValidity { get; private set; }
+		public bool[] ItemPrintability { get; private set; }
 		public Type ListProvider { get; private set; }
-		public override void Decorate(DataObjectBase dataObject) { EDDMenuDataObject menu = dataObject as EDDMenuDataObject; if (menu != null) menu.ItemsListProvider = ListProvider; }
+		public override void Decorate(DataObjectBase dataObject) { EDDMenuDataObject menu = dataObject as EDDMenuDataObject; if (menu == null) return; menu.ItemsListProvider = ListProvider;
+			if (ItemValidity != null) for (int i = 0; i < ItemValidity.Length; i++) menu.SetItemValidity(i, ItemValidity[i]);
+			if (ItemPrintability != null) for (int i = 0; i < ItemPrintability.Length; i++) menu.SetItemPrintability(i, ItemPrintability[i]); }
 	}
 }

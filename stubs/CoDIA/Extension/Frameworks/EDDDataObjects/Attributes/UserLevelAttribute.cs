@@ -11,7 +11,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
 	public class UserLevelAttribute : DataObjectDecoratorAttributeBase
 	{
-		public UserLevelAttribute(int readLevel, int writeLevel = int.MaxValue, string name = null) { ReadLevel = readLevel; WriteLevel = writeLevel == int.MaxValue ? readLevel : writeLevel; }
+		public UserLevelAttribute(int readLevel, int writeLevel = int.MaxValue, string userLevelPath = null) { ReadLevel = readLevel; WriteLevel = writeLevel == int.MaxValue ? readLevel : writeLevel; UserLevelPath = userLevelPath; }
+		public UserLevelAttribute(int level, string userLevelPath) : this(level, level, userLevelPath) { }
+		public string UserLevelPath { get; private set; }
 		public int ReadLevel { get; private set; }
 		public int WriteLevel { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.ReadUserLevel = ReadLevel; dataObject.WriteUserLevel = WriteLevel; }

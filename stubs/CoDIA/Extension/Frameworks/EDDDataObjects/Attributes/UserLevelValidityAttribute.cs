@@ -11,8 +11,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
 	public class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
 	{
-		public UserLevelValidityAttribute(int level, string userLevelPath = null) { Level = level; UserLevelPath = userLevelPath; }
-		public int Level { get; private set; }
+		public UserLevelValidityAttribute(long level, string userLevelPath = null) { Level = level; UserLevelPath = userLevelPath; }
+		public long Level { get; private set; }
 		public string UserLevelPath { get; private set; }
 	}
 }

@@ -40,6 +40,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 			}
 		}
 
+		public void SetItemPrintability(int position, bool isPrintable)
+		{
+			MenuListItem[] items = Items;
+			if (position < 0 || position >= items.Length || items[position] == null || items[position].IsPrintable == isPrintable) return;
+			items[position].IsPrintable = isPrintable;
+			OnAttributeChanged("ItemPrintability");
+		}
+
 		public void SetItemValidity(int position, bool isValid)
 		{
 			MenuListItem[] items = Items;

@@ -11,12 +11,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 {
 	public class CommunicationConfigCDIReadWithMaskAttribute : DataObjectDecoratorAttributeBase
 	{
-		public CommunicationConfigCDIReadWithMaskAttribute(ushort slot, ushort index, byte subIndex, uint mask, byte offset, byte length) { Slot = slot; Index = index; SubIndex = subIndex; Mask = mask; Offset = offset; Length = length; }
+		public CommunicationConfigCDIReadWithMaskAttribute(ushort slot, ushort index, byte subIndex, byte length, uint mask, byte shift) { Slot = slot; Index = index; SubIndex = subIndex; Length = length; Mask = mask; Shift = shift; }
 		public ushort Slot { get; private set; }
 		public ushort Index { get; private set; }
 		public byte SubIndex { get; private set; }
 		public uint Mask { get; private set; }
-		public byte Offset { get; private set; }
+		public byte Shift { get; private set; }
 		public byte Length { get; private set; }
 	}
 }

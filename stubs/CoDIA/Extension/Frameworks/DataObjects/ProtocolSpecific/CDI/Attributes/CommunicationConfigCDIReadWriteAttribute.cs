@@ -12,6 +12,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 	public class CommunicationConfigCDIReadWriteAttribute : DataObjectDecoratorAttributeBase
 	{
 		public CommunicationConfigCDIReadWriteAttribute(ushort slot, ushort index, byte subIndex = 0) { Slot = slot; Index = index; SubIndex = subIndex; }
+		/// <summary>An address with the leading flag some of the models' parameters carry (kept; it does not change the address).</summary>
+		public CommunicationConfigCDIReadWriteAttribute(bool flag, ushort slot, ushort index, byte subIndex = 0) : this(slot, index, subIndex) { Flag = flag; }
+		public bool Flag { get; private set; }
 		public ushort Slot { get; private set; }
 		public ushort Index { get; private set; }
 		public byte SubIndex { get; private set; }
