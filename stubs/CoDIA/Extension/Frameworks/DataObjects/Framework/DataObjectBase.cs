@@ -13,6 +13,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		private bool _isVisible = true, _isValid = true, _isPrintable = true;
 		private string _unit;
 
+		protected DataObjectBase() : this(null) { }
+
 		protected DataObjectBase(AttributesProvider attributes)
 		{
 			DataObjectDecoratorAttributeBase[] decorators = attributes == null ? null : attributes();
@@ -20,8 +22,19 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			IsPersistent = true;
 			IsDeviceReadable = true;
 			IsDeviceWritable = true;
-			foreach (DataObjectDecoratorAttributeBase decorator in Decorators)
-				if (decorator != null) decorator.Decorate(this);
+			if (!(this is DataObjectContainerBase))
+				foreach (DataObjectDecoratorAttributeBase decorator in Decorators)
+					if (decorator != null) decorator.Decorate(this);
+		}
+
+		/// <summary>Takes the decorators written as attributes on the field of an object built without X_Attrs().</summary>
+		internal void DecorateFromField(System.Reflection.FieldInfo field)
+		{
+			if (Decorators.Length > 0) return;
+			DataObjectDecoratorAttributeBase[] decorators = (DataObjectDecoratorAttributeBase[])Attribute.GetCustomAttributes(field, typeof(DataObjectDecoratorAttributeBase));
+			if (decorators.Length == 0) return;
+			Decorators = decorators;
+			foreach (DataObjectDecoratorAttributeBase decorator in decorators) decorator.Decorate(this);
 		}
 
 		public DataObjectDecoratorAttributeBase[] Decorators { get; private set; }
@@ -39,6 +52,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		public bool IsValid { get { return _isValid; } set { if (_isValid != value) { _isValid = value; OnAttributeChanged("Validity"); } } }
 		public bool IsPrintable { get { return _isPrintable; } set { if (_isPrintable != value) { _isPrintable = value; OnAttributeChanged("Printability"); } } }
 		public bool IsPersistent { get; set; }
+		/// <summary>The object does not apply to the device (e.g. a module that is not fitted); set by dependencies.</summary>
+		public bool IsNotApplicable { get { return _isNotApplicable; } set { if (_isNotApplicable != value) { _isNotApplicable = value; OnAttributeChanged("Validity"); } } }
+		private bool _isNotApplicable;
 		public bool IsDeviceReadable { get; set; }
 		private bool _isDeviceWritable;
 		public bool IsDeviceWritable { get { return _isDeviceWritable; } set { if (_isDeviceWritable != value) { _isDeviceWritable = value; OnAttributeChanged("Handling"); } } }

@@ -10,6 +10,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 		private MenuListItem[] _items;
 
+		public EDDMenuDataObject() : base() { }
 		public EDDMenuDataObject(AttributesProvider attributes) : base(attributes) { }
 
 		public EnumMenuStyle Style { get; set; }
@@ -37,6 +38,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 				}
 				return _items;
 			}
+		}
+
+		public void SetItemPrintability(int position, bool isPrintable)
+		{
+			MenuListItem[] items = Items;
+			if (position < 0 || position >= items.Length || items[position] == null || items[position].IsPrintable == isPrintable) return;
+			items[position].IsPrintable = isPrintable;
+			OnAttributeChanged("ItemPrintability");
 		}
 
 		public void SetItemValidity(int position, bool isValid)
