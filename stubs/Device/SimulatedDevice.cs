@@ -6,6 +6,8 @@ using System.IO;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Services.Application.Communication;
+using CoDIA.Services.Application.Communication.CommunicationManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService.Transactions;
 
@@ -106,5 +108,14 @@ namespace Device
 				transaction.IsExecuted = true;
 			}
 		}
+
+		// The device is memory that is always reachable: opening, closing, protecting or registering changes nothing in it.
+		public void OpenConnectionRequest(int requestId, int clientReference, string connectionName, OpenRequestParameters parameters) { }
+		public void CloseConnectionRequest(int requestId, ConnectionHandle handle, CloseRequestParameters parameters) { }
+		public void AbortConnectionRequest(int requestId, ConnectionHandle handle, AbortRequestParameters parameters) { }
+		public void ProtectConnectionRequest(int requestId, ConnectionHandle handle) { }
+		public void UnprotectConnectionRequest(int requestId, ConnectionHandle handle) { }
+		public void RegisterRequest(int requestId) { }
+		public void UnregisterRequest(int requestId) { }
 	}
 }

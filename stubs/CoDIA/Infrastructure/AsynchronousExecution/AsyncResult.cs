@@ -21,6 +21,6 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		/// <summary>The error of the request, null when it succeeded.</summary>
 		public CoDIAException ResponseCode { get { return _ResponseCode; } }
 
-		public bool IsSuccessful() { return _ResponseCode == null; }
+		public bool IsSuccessful() { return _ResponseCode == null || _ResponseCode.IsSuccess(); }
 	}
 }

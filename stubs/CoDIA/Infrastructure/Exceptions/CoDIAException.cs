@@ -8,6 +8,12 @@ namespace CoDIA.Infrastructure.Exceptions
 	public class CoDIAException : Exception
 	{
 		private ExceptionClassification _Classification;
+		private bool _IsSuccess;
+
+		/// <summary>The response code of a request that succeeded.</summary>
+		public static readonly CoDIAException Success = new CoDIAException(ExceptionClassification.Recoverable, "Success") { _IsSuccess = true };
+
+		public bool IsSuccess() { return _IsSuccess; }
 
 		public CoDIAException() : this(ExceptionClassification.Recoverable) { }
 		public CoDIAException(string message) : this(ExceptionClassification.Recoverable, message) { }
@@ -18,6 +24,7 @@ namespace CoDIA.Infrastructure.Exceptions
 		protected CoDIAException(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 			_Classification = (ExceptionClassification)info.GetInt32("Classification");
+			_IsSuccess = info.GetBoolean("IsSuccess");
 		}
 
 		public ExceptionClassification Classification { get { return _Classification; } }
@@ -26,6 +33,7 @@ namespace CoDIA.Infrastructure.Exceptions
 		{
 			base.GetObjectData(info, context);
 			info.AddValue("Classification", (int)_Classification);
+			info.AddValue("IsSuccess", _IsSuccess);
 		}
 	}
 }

@@ -8,6 +8,8 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using CoDIA.Services.Application.Communication;
+using CoDIA.Services.Application.Communication.CommunicationManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService.Transactions;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
@@ -27,6 +29,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				if (Device == null) throw new InvalidOperationException("The module is not connected to a device");
 				Device.ExecuteTransactionsRequest(requestId, handle, lockReference, transactions);
 			}
+
+			public void OpenConnectionRequest(int requestId, int clientReference, string connectionName, OpenRequestParameters parameters) { Device.OpenConnectionRequest(requestId, clientReference, connectionName, parameters); }
+			public void CloseConnectionRequest(int requestId, ConnectionHandle handle, CloseRequestParameters parameters) { Device.CloseConnectionRequest(requestId, handle, parameters); }
+			public void AbortConnectionRequest(int requestId, ConnectionHandle handle, AbortRequestParameters parameters) { Device.AbortConnectionRequest(requestId, handle, parameters); }
+			public void ProtectConnectionRequest(int requestId, ConnectionHandle handle) { Device.ProtectConnectionRequest(requestId, handle); }
+			public void UnprotectConnectionRequest(int requestId, ConnectionHandle handle) { Device.UnprotectConnectionRequest(requestId, handle); }
+			public void RegisterRequest(int requestId) { Device.RegisterRequest(requestId); }
+			public void UnregisterRequest(int requestId) { Device.UnregisterRequest(requestId); }
 		}
 
 		private readonly DeviceConnection _device = new DeviceConnection();

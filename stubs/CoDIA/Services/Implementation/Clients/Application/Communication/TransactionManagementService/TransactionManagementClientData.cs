@@ -1,0 +1,26 @@
+// Stand-in for CoDIA.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData (CoDIA framework): the answers the transaction management client hands to the waiting sequence.
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.Communication;
+using CoDIA.Services.Application.Communication.TransactionManagementService;
+using CoDIA.Services.Implementation.Clients;
+
+namespace CoDIA.Services.Implementation.Clients.Application.Communication.TransactionManagementService
+{
+	public sealed class TransactionManagementClientData
+	{
+		private TransactionManagementClientData() { }
+
+		public class ExecuteTransactionsResponse : ServiceClientBaseData
+		{
+			public readonly ConnectionHandle Handle;
+			public readonly TransactionResponseBase[] TransactionResponses;
+
+			public ExecuteTransactionsResponse(int requestId, CoDIAException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses)
+				: base(requestId, result)
+			{
+				Handle = handle;
+				TransactionResponses = transactionResponses;
+			}
+		}
+	}
+}
