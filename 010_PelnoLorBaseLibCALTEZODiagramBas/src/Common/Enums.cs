@@ -7,6 +7,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.Common {
 		X = 0,
 		Y = 1,
 		XY = 2,
+		Border = 3,
 	}
 
 	public enum PadTextLocation {

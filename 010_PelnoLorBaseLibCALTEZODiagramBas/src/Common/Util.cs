@@ -6,7 +6,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.Common
 	/// <summary>
 	/// General helper functions.
 	/// </summary>
-	public class Util
+	public partial class Util
 	{
 		/// <summary>
 		/// Manages the automatic creation of standard scales like in MS-EXCEL.

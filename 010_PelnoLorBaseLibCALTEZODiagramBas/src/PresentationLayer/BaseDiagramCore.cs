@@ -80,10 +80,10 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.PresentationLayer
         ///</summary>
         public BaseDiagramCore(BaseRootViewModel viewModel)
         {
-            // The cast selects the ICloneable overload of Clone. The core keeps the clone, not the
+            // The null parent selects the root clone. The core keeps the clone, not the
             // passed instance.
             _ViewModel = (BaseRootViewModel)(
-                    viewModel.Clone((System.ICloneable)null));
+                    viewModel.Clone((ViewModelBase)null));
 
             // The model, managers and settings all come from the clone, and no Create* hook runs
             // on this path. Only the model is exempt from disposal here. Dispose still disposes

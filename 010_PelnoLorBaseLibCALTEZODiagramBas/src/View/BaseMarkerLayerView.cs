@@ -6,7 +6,7 @@ using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
 
 namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View
 {
-	public abstract class BaseMarkerLayerView : BaseLayerView
+	public abstract partial class BaseMarkerLayerView : BaseLayerView
 	{
 		public class DisplayInfoComparer : System.Collections.IComparer
 		{
@@ -85,7 +85,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View
 			this.DrawMarkerSymbol(pad, topLeft, displayInfo);
 			this.DrawMarkerLabel(pad, topLeft, displayInfo);
 			// Cross symbols get no connecting line.
-			if (displayInfo.Item.SymbolShape != MarkerSymbolShape.Cross) {
+			if (displayInfo.Item.SymbolShape != SymbolShape.Cross) {
 				this.DrawMarkerConnectingLine(pad, topLeft, displayInfo);
 			}
 		}

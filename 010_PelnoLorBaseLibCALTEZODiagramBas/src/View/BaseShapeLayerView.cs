@@ -9,7 +9,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View
 	/// <summary>
 	/// Summary description for BaseShapeLayerView.
 	/// </summary>
-	public class BaseShapeLayerView : BaseLayerView
+	public partial class BaseShapeLayerView : BaseLayerView
 	{
 	    /// <summary>
 	    /// Passes true to the base when the environment renders to the display, false for print;

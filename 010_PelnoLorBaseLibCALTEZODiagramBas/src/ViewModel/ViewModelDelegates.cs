@@ -11,17 +11,9 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel {
 	public delegate void ContentViewModelLayerAddedHandler(BaseContentViewModel sender, BaseLayerViewModel layer);
 	public delegate void ContentViewModelLayerRemovedHandler(BaseContentViewModel sender, BaseLayerViewModel layer);
 	public delegate void ContentViewModelLayerVisibleChangedHandler(BaseContentViewModel sender, BaseLayerViewModel layer);
-	/// <summary>
-	/// Cursor layer events pass the cursor that changed, or only the sender when the whole set
-	/// changed.
-	/// </summary>
-	public delegate void CursorLayerViewModelCursorChangedHandler(BaseCursorLayerViewModel sender, BaseCursor cursor);
-	public delegate void CursorLayerViewModelCursorSetChangedHandler(BaseCursorLayerViewModel sender);
-	public delegate void GridLayerViewModelGridLinesChangedHandler(BaseGridLayerViewModel sender, string property);
 	public delegate void LayerViewModelInfoChangedHandler(BaseLayerViewModel sender, string property);
 	public delegate void LayerViewModelVisibleChangedHandler(BaseLayerViewModel sender);
 	public delegate void MarkerLayerViewModelCommonPropertyChangedHandler(BaseMarkerLayerViewModel sender, string property);
-	public delegate void MarkerLayerViewModelItemsChangedHandler(BaseMarkerLayerViewModel sender);
 	/// <summary>
 	/// Root view model events carry the section concerned for add, remove, visibility and grid
 	/// allocation changes.
