@@ -1,4 +1,4 @@
-using PelnoLor.BaseLib.CALTEZO.DrawingMisc;
+// using PelnoLor.BaseLib.CALTEZO.DrawingMisc;
 
 namespace PelnoLor.BaseLib.CALTEZO.Diagram.Common
 {

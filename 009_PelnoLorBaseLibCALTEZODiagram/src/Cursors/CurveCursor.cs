@@ -204,7 +204,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.Cursors
         /// The exceptions from event handlers are swallowed so that one failing cursor does not
         /// interrupt the model's notification of others.
         /// </summary>
-        protected virtual void HandleCurveDescriptionRemoved(PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Description.DescriptionModel sender, CurveDescriptionModel curveDesc)
+        protected virtual void HandleCurveDescriptionRemoved(object sender, CurveDescriptionModel curveDesc)
         {
             try
             {

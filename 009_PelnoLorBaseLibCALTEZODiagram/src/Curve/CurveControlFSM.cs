@@ -1,5 +1,5 @@
-using PelnoLor.Basics;
-using PelnoLor.BaseLib.CALTEZO.DrawingMisc;
+// using PelnoLor.Basics;
+// using PelnoLor.BaseLib.CALTEZO.DrawingMisc;
 
 namespace PelnoLor.BaseLib.CALTEZO.Diagram.Curve
 {

@@ -18,6 +18,8 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.Curve
 		/// <summary>Means: The event was handled and no further interaction is required.</summary>
 		Handled,
 		/// <summary>Means: While the event was handled a 'movement interaction' was started.</summary>
-		InteractionStarted
+		InteractionStarted,
+		/// <summary>Means: The event was not processed; the default handling goes on.</summary>
+		NotProcessed
 	}
 }

@@ -1,5 +1,5 @@
-using PelnoLor.BaseLib.CALTEZO.DrawingMisc;
-using PelnoLor.BaseLib.CALTEZO.VisualBase;
+// using PelnoLor.BaseLib.CALTEZO.DrawingMisc;
+// using PelnoLor.BaseLib.CALTEZO.VisualBase;
 
 namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel
 {

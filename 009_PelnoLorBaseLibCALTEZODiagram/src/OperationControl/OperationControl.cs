@@ -1,12 +1,12 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using PelnoLor.BaseLib.CALTEZO.PresentationLayer;
+// using PelnoLor.BaseLib.CALTEZO.PresentationLayer;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.Common;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
-using PelnoLor.BaseLib.CALTEZO.VisualBase;
-using PelnoLor.BaseLib.CALTEZO.VisualBase.Sketchpads;
-using PelnoLor.BaseLib.CALTEZO.Settings;
+// using PelnoLor.BaseLib.CALTEZO.VisualBase;
+// using PelnoLor.BaseLib.CALTEZO.VisualBase.Sketchpads;
+// using PelnoLor.BaseLib.CALTEZO.Settings;
 
 using PelnoLor.BaseLib.CALTEZO.Diagram.Common;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Curve;

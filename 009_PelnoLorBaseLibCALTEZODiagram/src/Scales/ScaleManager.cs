@@ -1,7 +1,7 @@
 using System;
 
 using PelnoLor.BaseLib.CALTEZO.Diagram.Common;
-using PelnoLor.BaseLib.Utilities;
+// using PelnoLor.BaseLib.Utilities;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Data;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;

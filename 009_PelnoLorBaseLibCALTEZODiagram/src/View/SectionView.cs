@@ -1,6 +1,6 @@
 using PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.View;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Persistence;
+// using PelnoLor.BaseLib.CALTEZO.DiagramBase.Persistence;
 
 namespace PelnoLor.BaseLib.CALTEZO.Diagram.View
 {

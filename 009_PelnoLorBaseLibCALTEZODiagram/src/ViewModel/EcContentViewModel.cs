@@ -179,7 +179,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
 		/// Model events keep the curve layers in step with the curve descriptions. Failures are
 		/// swallowed so the model's event raising continues.
 		/// </summary>
-		protected virtual void HandleCurveDescriptionAdded(DescriptionModel sender, CurveDescriptionModel curveDesc)
+		protected virtual void HandleCurveDescriptionAdded(object sender, CurveDescriptionModel curveDesc)
 		{
 			try
 			{
@@ -190,7 +190,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
 			}
 		}
 
-		protected virtual void HandleCurveDescriptionRemoved(DescriptionModel sender, CurveDescriptionModel curveDesc)
+		protected virtual void HandleCurveDescriptionRemoved(object sender, CurveDescriptionModel curveDesc)
 		{
 			try
 			{

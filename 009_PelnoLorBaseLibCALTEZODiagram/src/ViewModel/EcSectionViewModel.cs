@@ -1,7 +1,7 @@
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
 using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content;
-using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Settings;
+// using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Settings;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Model;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Scales;
 

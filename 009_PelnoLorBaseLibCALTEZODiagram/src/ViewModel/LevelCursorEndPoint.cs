@@ -15,6 +15,8 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
 		/// <summary>The end point of the vertical line is below the distance range</summary>
 		BelowRange,
 		/// <summary>The end point of the vertical line is above the distance range</summary>
-		AboveRange
+		AboveRange,
+		/// <summary>The end point of the vertical line is on the axis between the two sections</summary>
+		OnAxis
 	}
 }

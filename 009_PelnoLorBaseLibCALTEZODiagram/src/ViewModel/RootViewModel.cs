@@ -1,5 +1,6 @@
 using System;
 
+using PelnoLor.BaseLib.CALTEZO.DiagramBase.Common;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content;
-using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content.Native;
+// using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content.Native;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Model;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Scales;
 using PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.EnvCurve;

@@ -1,7 +1,7 @@
 using System.Drawing;
 
 using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content;
-using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content.Native;
+// using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content.Native;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Scales;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Model;
 using PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.EnvCurve;

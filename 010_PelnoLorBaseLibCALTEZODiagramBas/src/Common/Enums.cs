@@ -8,6 +8,13 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.Common {
 		Y = 1,
 		XY = 2,
 		Border = 3,
+		// Names of the envelope curve diagram (009): echo is the x axis, amplitude the y axis.
+		Echo = X,
+		Amplitude = Y,
+		EchoAndAmplitude = XY,
+		Vertical = X,
+		Both = XY,
+		ThickLine = XY,
 	}
 
 	public enum PadTextLocation {

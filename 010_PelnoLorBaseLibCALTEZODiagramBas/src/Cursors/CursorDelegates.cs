@@ -28,6 +28,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors {
 		VerticalLegOnly = 1,
 		HorizontalLegOnly = 2,
 		BothLegs = 3,
+		Line = VerticalLegOnly,
 	}
 
 	public delegate void CursorStyleChangedHandler(BaseCursor sender);

@@ -41,6 +41,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View {
 	public enum RenderDeviceKind {
 		Display = 0,
 		Printer = 1,
+		Screen = Display,
 	}
 
 	public delegate void RootViewRedrawRequestHandler(BaseRootView sender);

@@ -1,4 +1,4 @@
-using PelnoLor.BaseLib.CALTEZO.EnvelopeCurve;
+// using PelnoLor.BaseLib.CALTEZO.EnvelopeCurve;
 
 namespace PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content
 {

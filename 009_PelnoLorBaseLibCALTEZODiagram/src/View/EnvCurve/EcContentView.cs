@@ -1,6 +1,6 @@
 using System.Drawing;
 using PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Tools;
+// using PelnoLor.BaseLib.CALTEZO.DiagramBase.Tools;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.View;
 
 namespace PelnoLor.BaseLib.CALTEZO.Diagram.View.EnvCurve

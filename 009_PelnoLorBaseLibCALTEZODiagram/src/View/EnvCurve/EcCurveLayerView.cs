@@ -4,7 +4,7 @@ using System.Drawing;
 using PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content;
 using PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.View;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.View.Adornments;
+// using PelnoLor.BaseLib.CALTEZO.DiagramBase.View.Adornments;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
 
 namespace PelnoLor.BaseLib.CALTEZO.Diagram.View.EnvCurve

@@ -2,11 +2,11 @@ using System;
 using System.Drawing;
 using PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.Common;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Persistence;
+// using PelnoLor.BaseLib.CALTEZO.DiagramBase.Persistence;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.View;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Tools;
+// using PelnoLor.BaseLib.CALTEZO.DiagramBase.Tools;
 
 namespace PelnoLor.BaseLib.CALTEZO.Diagram.View.EnvCurve
 {
