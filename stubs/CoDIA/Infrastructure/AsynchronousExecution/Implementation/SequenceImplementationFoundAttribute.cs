@@ -1,7 +1,7 @@
-// Stand-in for CoDIA.Infrastructure.AsynchronousExecution.SequenceImplementationFoundAttribute (CoDIA framework): marks a generated sequence proxy.
+// Stand-in for CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute (CoDIA framework): marks a generated sequence proxy.
 using System;
 
-namespace CoDIA.Infrastructure.AsynchronousExecution
+namespace CoDIA.Infrastructure.AsynchronousExecution.Implementation
 {
 	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Class, AllowMultiple = true)]
 	public sealed class SequenceImplementationFoundAttribute : Attribute
