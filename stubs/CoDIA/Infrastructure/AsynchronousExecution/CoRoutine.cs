@@ -10,6 +10,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		public const int UndefinedRequestIdentifier = -1;
 
 		private static readonly object _Lock = new object();
+		private static readonly object _RunLock = new object();
 		private static readonly Dictionary<int, SequenceContext> _Waiting = new Dictionary<int, SequenceContext>();
 		private static readonly Dictionary<int, ExecutionResult> _Arrived = new Dictionary<int, ExecutionResult>();
 		private static int _LastRequestIdentifier;
@@ -73,7 +74,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		{
 			try
 			{
-				context.ContextInformation.SequenceFunction(context);
+				// One sequence step at a time, whichever thread (caller, timer) continues it.
+				lock (_RunLock)
+					context.ContextInformation.SequenceFunction(context);
 			}
 			catch (Exception ex)
 			{

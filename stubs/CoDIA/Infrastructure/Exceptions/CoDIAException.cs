@@ -9,6 +9,9 @@ namespace CoDIA.Infrastructure.Exceptions
 	{
 		private ExceptionClassification _Classification;
 
+		/// <summary>The response code of a request that succeeded: no exception.</summary>
+		public static readonly CoDIAException Success = null;
+
 		public CoDIAException() : this(ExceptionClassification.Recoverable) { }
 		public CoDIAException(string message) : this(ExceptionClassification.Recoverable, message) { }
 		public CoDIAException(string message, Exception innerException) : this(ExceptionClassification.Recoverable, message, innerException) { }

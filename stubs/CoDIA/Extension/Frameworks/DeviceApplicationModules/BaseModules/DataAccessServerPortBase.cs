@@ -2,6 +2,8 @@
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
@@ -49,5 +51,119 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			if (dataObject != null && _handlers.TryGetValue(handler, out wrapper)) dataObject.AttributeChanged -= wrapper;
 			_handlers.Remove(handler);
 		}
+	
+		#region request forms: answered to the clients bound to this port
+
+		private readonly Dictionary<int, KeyValuePair<string, Action<string, string>>[]> _Subscriptions = new Dictionary<int, KeyValuePair<string, Action<string, string>>[]>();
+		private int _LastSubscriptionId;
+
+		/// <summary>The client the data access answers go to.</summary>
+		public IDataAccessClient DataAccessClient { get; set; }
+
+		/// <summary>The client the subscription answers and published values go to.</summary>
+		public IBaseSubscriptionClient SubscriptionClient { get; set; }
+
+		private static CoDIAException ToResult(Exception ex)
+		{
+			return ex as CoDIAException ?? new CoDIAException(ExceptionClassification.Recoverable, ex.Message, ex);
+		}
+
+		private static string PathOf(object dataObject) { return Convert.ToString(dataObject); }
+
+		public virtual void SetAccessModeRequest(int requestId, DataAccessMode accessMode)
+		{
+			if (DataAccessClient != null) DataAccessClient.SetAccessModeResponse(requestId, null);
+		}
+
+		public virtual void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
+		{
+			CoDIAException result = null;
+			object[] values = new object[dataReferences == null ? 0 : dataReferences.Length];
+			try
+			{
+				for (int i = 0; i < values.Length; i++) values[i] = ReadValue(PathOf(dataReferences[i].DataObject));
+			}
+			catch (Exception ex) { result = ToResult(ex); }
+			if (DataAccessClient != null) DataAccessClient.ReadDataObjectsResponse(requestId, result, values);
+		}
+
+		public virtual void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
+		{
+			CoDIAException result = null;
+			List<int> written = new List<int>();
+			try
+			{
+				foreach (WriteRequestData data in writeRequestDatas ?? new WriteRequestData[0])
+				{
+					WriteValue(PathOf(data.DataObject), data.Value);
+					written.Add(data.ClientReference);
+				}
+			}
+			catch (Exception ex) { result = ToResult(ex); }
+			if (DataAccessClient != null) DataAccessClient.WriteDataObjectsResponse(requestId, result, written.ToArray());
+		}
+
+		/// <summary>Values are written at once, so commit, rollback and freeze have nothing left to do.</summary>
+		public virtual void CommitRequest(int requestId) { if (DataAccessClient != null) DataAccessClient.CommitResponse(requestId, null); }
+		public virtual void RollbackRequest(int requestId) { if (DataAccessClient != null) DataAccessClient.RollbackResponse(requestId, null); }
+		public virtual void FreezeRequest(int requestId) { if (DataAccessClient != null) DataAccessClient.FreezeResponse(requestId, null); }
+
+		public virtual void SubscribeRequest(int requestId, DataReference[] dataReferences)
+		{
+			CoDIAException result = null;
+			int subscriptionId = ++_LastSubscriptionId;
+			int count = dataReferences == null ? 0 : dataReferences.Length;
+			int[] clientReferences = new int[count];
+			KeyValuePair<string, Action<string, string>>[] handlers = new KeyValuePair<string, Action<string, string>>[count];
+			try
+			{
+				for (int i = 0; i < count; i++)
+				{
+					int clientReference = i;
+					string path = PathOf(dataReferences[i].DataObject);
+					Action<string, string> handler = (changedPath, attribute) => Publish(subscriptionId, clientReference, changedPath);
+					Subscribe(path, handler);
+					handlers[i] = new KeyValuePair<string, Action<string, string>>(path, handler);
+					clientReferences[i] = clientReference;
+				}
+				_Subscriptions[subscriptionId] = handlers;
+			}
+			catch (Exception ex) { result = ToResult(ex); }
+			if (SubscriptionClient != null) SubscriptionClient.SubscribeResponse(requestId, result, clientReferences, subscriptionId);
+		}
+
+		public virtual void UnsubscribeRequest(int requestId, int subscriptionId)
+		{
+			KeyValuePair<string, Action<string, string>>[] handlers;
+			if (_Subscriptions.TryGetValue(subscriptionId, out handlers))
+			{
+				foreach (KeyValuePair<string, Action<string, string>> entry in handlers)
+					if (entry.Value != null) Unsubscribe(entry.Key, entry.Value);
+				_Subscriptions.Remove(subscriptionId);
+			}
+			if (SubscriptionClient != null) SubscriptionClient.UnsubscribeResponse(requestId, null);
+		}
+
+		public virtual void PublishRequest(int requestId, int subscriptionId)
+		{
+			CoDIAException result = null;
+			List<SubscriptionData> data = new List<SubscriptionData>();
+			KeyValuePair<string, Action<string, string>>[] handlers;
+			try
+			{
+				if (_Subscriptions.TryGetValue(subscriptionId, out handlers))
+					for (int i = 0; i < handlers.Length; i++) data.Add(new SubscriptionData(i, ReadValue(handlers[i].Key)));
+			}
+			catch (Exception ex) { result = ToResult(ex); }
+			if (SubscriptionClient != null) SubscriptionClient.PublishResponse(requestId, result, subscriptionId, data.ToArray());
+		}
+
+		private void Publish(int subscriptionId, int clientReference, string path)
+		{
+			if (SubscriptionClient != null)
+				SubscriptionClient.PublishNotification(subscriptionId, new SubscriptionData[] { new SubscriptionData(clientReference, ReadValue(path)) });
+		}
+
+		#endregion
 	}
 }

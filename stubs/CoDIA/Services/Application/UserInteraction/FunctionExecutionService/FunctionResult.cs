@@ -6,5 +6,7 @@ namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService
 	[Serializable]
 	public abstract class FunctionResult
 	{
+		/// <summary>Adds the fields that make up the value of the result.</summary>
+		protected virtual void OnGetHashData(System.Collections.ArrayList customHashFields) { }
 	}
 }

@@ -1,0 +1,18 @@
+// Stand-in for CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.DynamicPortBase (CoDIA framework): a port that other ports connect to at run time and that is activated and deactivated by them.
+namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
+{
+	public abstract class DynamicPortBase : AbstractPort
+	{
+		private readonly PortConnectClient _PortConnectClient = new PortConnectClient();
+
+		protected DynamicPortBase(bool supportLockDataset)
+		{
+			SupportLockDataset = supportLockDataset;
+		}
+
+		public bool SupportLockDataset { get; private set; }
+
+		/// <summary>The connection of the port: activate/deactivate requests and responses.</summary>
+		public PortConnectClient PortConnectClient { get { return _PortConnectClient; } }
+	}
+}

@@ -1,0 +1,18 @@
+// Stand-in for CoDIA.Services.Application.DataAccess.BaseSubscriptionService.SubscriptionData (CoDIA framework): a published value, with the client's reference of the subscribed data object.
+using System;
+
+namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService
+{
+	[Serializable]
+	public class SubscriptionData
+	{
+		public SubscriptionData(int clientReference, object value)
+		{
+			ClientReference = clientReference;
+			Value = value;
+		}
+
+		public int ClientReference { get; private set; }
+		public object Value { get; private set; }
+	}
+}

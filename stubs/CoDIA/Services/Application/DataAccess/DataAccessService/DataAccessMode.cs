@@ -1,0 +1,9 @@
+// Stand-in for CoDIA.Services.Application.DataAccess.DataAccessService.DataAccessMode (CoDIA framework): whether data access goes to the device or to the offline data set.
+namespace CoDIA.Services.Application.DataAccess.DataAccessService
+{
+	public enum DataAccessMode
+	{
+		Online,
+		Offline
+	}
+}
