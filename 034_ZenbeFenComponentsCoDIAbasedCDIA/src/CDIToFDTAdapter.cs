@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter
     /// reports the answers to an external client. Both externals must be stored before requests are
     /// made, since every sequence calls them without a null check.
     /// </summary>
-    public class CDIToFDTAdapter : ServiceBase, ITransactionManagementServer, ICommunicationManagementServer
+    public partial class CDIToFDTAdapter : ServiceBase, ITransactionManagementServer, ICommunicationManagementServer
     {
         private const string CONNECTION_NAME = "CDIToFDTAdapter";
         private const int CONNECTION_CLIENT_ID = 1;

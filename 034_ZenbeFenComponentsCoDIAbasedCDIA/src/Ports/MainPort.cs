@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports
       /// <summary>
       /// default protocol to be used (connect request does not solve this)
       /// </summary>
-      public CDIType UsedCDIProtocol = CDIType.USB;
+      public CDIType UsedCDIProtocol = CDIType.CDI_USB_SERIAL_ASCII;
 		#endregion
 
 		#region Constructor

@@ -205,13 +205,13 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
 
 			switch (cdi)
 			{
-				case CDIType.USB:
+				case CDIType.CDI_USB_SERIAL_ASCII:
 					buffer.Replace("$(CommunicationSchema)", FDTTemplates.CommunicationSchemaUSB);
                break;
-				case CDIType.TCPIP:
+				case CDIType.CDI_TCPIP:
 					buffer.Replace("$(CommunicationSchema)", FDTTemplates.CommunicationSchemaTCPIP);
                break;
-				case CDIType.FXA291:
+				case CDIType.CDI_FXA291:
 					buffer.Replace("$(CommunicationSchema)", FDTTemplates.CommunicationSchemaFXA291);
                break;
 				default:

@@ -17,7 +17,10 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			AfterYield,
 			CONTINUED,
 			Finished,
-			FINISHED = Finished
+			FINISHED = Finished,
+			Terminating = Finished,
+			SUCCESS = Running,
+			DONE = Finished
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();

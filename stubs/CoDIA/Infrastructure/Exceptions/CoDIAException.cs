@@ -15,9 +15,6 @@ namespace CoDIA.Infrastructure.Exceptions
 
 		public bool IsSuccess() { return _IsSuccess; }
 
-		/// <summary>The response code of a request that succeeded: no exception.</summary>
-		public static readonly CoDIAException Success = null;
-
 		public CoDIAException() : this(ExceptionClassification.Recoverable) { }
 		public CoDIAException(string message) : this(ExceptionClassification.Recoverable, message) { }
 		public CoDIAException(string message, Exception innerException) : this(ExceptionClassification.Recoverable, message, innerException) { }

@@ -1,4 +1,6 @@
 // Stand-in for CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.DynamicPortBase (CoDIA framework): a port that other ports connect to at run time and that is activated and deactivated by them.
+using CoDIA.Infrastructure.AsynchronousExecution;
+
 namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 {
 	public abstract class DynamicPortBase : AbstractPort
@@ -14,5 +16,17 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 
 		/// <summary>The connection of the port: activate/deactivate requests and responses.</summary>
 		public PortConnectClient PortConnectClient { get { return _PortConnectClient; } }
+
+		/// <summary>Runs when a connecting port activates this port; the base has nothing to wait for and ends at once.</summary>
+		[Sequence]
+		protected virtual void Sequence_ActivatePort(SequenceContext context)
+		{
+		}
+
+		/// <summary>Runs when a connecting port deactivates this port; the base has nothing to wait for and ends at once.</summary>
+		[Sequence]
+		protected virtual void Sequence_DeactivatePort(SequenceContext context)
+		{
+		}
 	}
 }

@@ -30,13 +30,13 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 
 		public void PortActivateResponse(int requestId, CoDIAException result)
 		{
-			IsActive = result == null;
+			IsActive = result == null || result.IsSuccess();
 			CoRoutine.ContinueSequence(requestId, result);
 		}
 
 		public void PortDeactivateResponse(int requestId, CoDIAException result)
 		{
-			if (result == null) IsActive = false;
+			if (result == null || result.IsSuccess()) IsActive = false;
 			CoRoutine.ContinueSequence(requestId, result);
 		}
 	}

@@ -35,14 +35,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 
 		public void ModuleActivateResponse(int requestId, CoDIAException result)
 		{
-			IsActive = result == null;
+			IsActive = result == null || result.IsSuccess();
 			if (ModuleActivated != null) ModuleActivated(requestId, result);
 			CoRoutine.ContinueSequence(requestId, result);
 		}
 
 		public void ModuleDeactivateResponse(int requestId, CoDIAException result)
 		{
-			if (result == null) IsActive = false;
+			if (result == null || result.IsSuccess()) IsActive = false;
 			if (ModuleDeactivated != null) ModuleDeactivated(requestId, result);
 			CoRoutine.ContinueSequence(requestId, result);
 		}

@@ -1,6 +1,7 @@
 // Stand-in for CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices (CoDIA framework): the services the module builder bound to a port's required-service aliases.
 using System;
 using System.Collections.Generic;
+using CoDIA.Services.AbstractService;
 
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces
 {
@@ -14,6 +15,18 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		public object this[string alias] { get { object server; return _services.TryGetValue(alias, out server) ? server : null; } }
 
 		public T GetService<T>(string alias) where T : class { return this[alias] as T; }
+
+		/// <summary>The server bound to the alias as the given interface; null when none is bound and the service is optional.</summary>
+		public IAbstractServer GetService(string alias, Type serverInterface, bool optional)
+		{
+			object server = this[alias];
+			if (server == null || !serverInterface.IsInstanceOfType(server))
+			{
+				if (optional) return null;
+				throw new InvalidOperationException("Required service " + alias + " (" + serverInterface.Name + ") is not bound");
+			}
+			return server as IAbstractServer;
+		}
 
 		public ICollection<string> Aliases { get { return _services.Keys; } }
 	}

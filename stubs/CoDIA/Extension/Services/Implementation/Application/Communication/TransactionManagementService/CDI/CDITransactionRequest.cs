@@ -1,6 +1,6 @@
 // Stand-in for CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI.CDITransactionRequest (CoDIA framework): one CDI transaction: a command and the bytes it writes.
 using System;
-using CoDIA.Services.Application.Communication.TransactionManagementService.Transactions;
+using CoDIA.Services.Application.Communication.TransactionManagementService;
 
 namespace CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI
 {

@@ -1,6 +1,6 @@
 // Stand-in for CoDIA.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService.FdtTransactionRequestParameters (CoDIA framework): one FDT transaction: its reference and the FDT DataExchangeRequest document.
 using System;
-using CoDIA.Services.Application.Communication.TransactionManagementService.Transactions;
+using CoDIA.Services.Application.Communication.TransactionManagementService;
 
 namespace CoDIA.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService
 {

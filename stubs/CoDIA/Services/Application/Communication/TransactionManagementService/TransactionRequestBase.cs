@@ -1,5 +1,5 @@
-// Stand-in for CoDIA.Services.Application.Communication.TransactionManagementService.Transactions.TransactionRequestBase (CoDIA framework): one transaction with the device; the server sets its response.
-namespace CoDIA.Services.Application.Communication.TransactionManagementService.Transactions
+// Stand-in for CoDIA.Services.Application.Communication.TransactionManagementService.TransactionRequestBase (CoDIA framework): one transaction with the device; the server sets its response.
+namespace CoDIA.Services.Application.Communication.TransactionManagementService
 {
 	public abstract class TransactionRequestBase
 	{
