@@ -30,6 +30,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 			dataObject.OnAttributeChanged(attribute);
 		}
 
+		public void CheckAttribute(DataObjectBase dataObject, System.Enum attribute) { CheckAttribute(dataObject, attribute.ToString()); }
+
 		/// <summary>True when the data object belongs to a dataset connected to the device.</summary>
 		public bool IsParameterOnline(DataObjectBase dataObject)
 		{
