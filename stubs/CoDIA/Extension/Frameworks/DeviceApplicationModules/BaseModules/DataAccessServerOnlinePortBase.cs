@@ -20,7 +20,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		public override void WriteValue(string path, object value)
 		{
 			ValueDataObjectBase dataObject = FindValue(path);
-			string error = dataObject.Validate(value);
+			string error = dataObject.IsDeviceWritable ? dataObject.Validate(value) : "not writable to the device";
 			if (error != null) throw new DataObjectValueRefusedException(dataObject, value, error);
 			object old = dataObject.ObjectValue;
 			dataObject.LoadObjectValue(value);

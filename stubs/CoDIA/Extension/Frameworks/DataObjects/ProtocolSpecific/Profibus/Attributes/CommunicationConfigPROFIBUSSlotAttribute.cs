@@ -11,8 +11,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
 {
 	public class CommunicationConfigPROFIBUSSlotAttribute : DataObjectDecoratorAttributeBase
 	{
-		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index) : this(slot, index, false, 0) { }
-		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isPartOfRecord, int offset) { Slot = slot; Index = index; IsPartOfRecord = isPartOfRecord; Offset = offset; }
+		/// <summary>The value at slot/index; isPartOfRecord: it is one member of the record there, at the byte offset.</summary>
+		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isPartOfRecord = false, int offset = 0) { Slot = slot; Index = index; IsPartOfRecord = isPartOfRecord; Offset = offset; }
 		public byte Slot { get; private set; }
 		public byte Index { get; private set; }
 		public bool IsPartOfRecord { get; private set; }
