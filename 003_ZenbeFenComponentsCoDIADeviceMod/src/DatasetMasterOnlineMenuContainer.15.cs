@@ -9,7 +9,7 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObject ;
 using CoDIA.Extension.Frameworks.DataObjects.DataObject.Device ;
 using CoDIA.Extension.Frameworks.DataObjects.DataObject.Menu ;
 using CoDIA.Extension.Frameworks.DataObjects.Framework ;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase ;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase ;
 using CoDIA.Extension.Frameworks.DataObjects.Parameter ; 
 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;

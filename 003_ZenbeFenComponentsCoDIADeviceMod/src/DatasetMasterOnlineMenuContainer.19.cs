@@ -7,7 +7,7 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DataObjects.Base;
 using System.Timers;
 using CoDIA.Extension.EDDDataTypes.Contracts.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.StandardAttributes;
 using CoDIA.Extension.DataTypes;

@@ -12,6 +12,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 	public class ConstantU8DefaultAttribute : DataObjectDecoratorAttributeBase
 	{
 		public ConstantU8DefaultAttribute(byte value) { Value = value; }
+		public ConstantU8DefaultAttribute(uint value) { Value = (byte)value; }
 		public byte Value { get; private set; }
 		public override void Decorate(DataObjectBase dataObject)
 		{
