@@ -32,13 +32,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // EDDEnumValidationRule to accept the initial value.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:5, slotIndex:166),
-                new ConstantU8DefaultAttribute(defaultValue:0),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:5, index:166),
+                new ConstantU8DefaultAttribute(value:0),
                 new ConstantEDDEnumeratedListAttribute(typeof(EnableDisable_ENUM8)),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(updatedByType:typeof(AIPA_SimulateEnableEnum_5_GlobalDep), updateRelevantObjectNames: new string[] { "STD_LockingState_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "SimulateEnabled", "585c40de-abf4-fdab-d8e0-98ad9b86ccef", "Simulate enabled", "no description available"),
-                new UserLevelAttribute(maximum:UserLevel.Supervisor, minimum:UserLevel.Operator),
+                new UserLevelAttribute(writeLevel:UserLevel.Supervisor, readLevel:UserLevel.Operator),
             };
         }
 
@@ -51,15 +51,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // pass despite float rounding.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:5, slotIndex:41),
-                new ConstantFloatDefaultAttribute(defaultValue:-3.40000000E+38f),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:5, index:41),
+                new ConstantFloatDefaultAttribute(value:-3.40000000E+38f),
                 new ConstantRangeAttribute(min:-3.40000000E+38f, max:3.40000000E+38f),
                 new ConstantFormatStringAttribute(formatString:"e"),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
                 new DependencyAttribute(updatedByType:typeof(AIPA_LoLim_5_GlobalDep), updateRelevantObjectNames: new string[] { "STD_LockingState_1" }),
-                new DatasetAffinityAttribute(priority:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, datasetName:_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(dS:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, name:_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "LoLim", "84769a80-564c-8a3d-6d6a-2b49f0d2fc11", "Lo Lim", "no description available"),
-                new UserLevelAttribute(maximum:UserLevel.Supervisor, minimum:UserLevel.Operator),
+                new UserLevelAttribute(writeLevel:UserLevel.Supervisor, readLevel:UserLevel.Operator),
             };
         }
 
@@ -70,13 +70,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // it is only read or written directly. It still updates from the lock state.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:5, slotIndex:163),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:5, index:163),
                 new ConstantRangeAttribute(min:-3.40000000E+38f, max:3.40000000E+38f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:"6.4f"),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
+                new ConstantEDDEditDisplayFormatAttribute(format:"6.4f"),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
                 new DependencyAttribute(updatedByType:typeof(AIPA_SimulateValue_5_GlobalDep), updateRelevantObjectNames: new string[] { "STD_LockingState_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "SimulateValue", "e7051ceb-b900-f59d-c0f6-aca650085c6b", "Simulate value", "no description available"),
-                new UserLevelAttribute(maximum:UserLevel.Supervisor, minimum:UserLevel.Operator),
+                new UserLevelAttribute(writeLevel:UserLevel.Supervisor, readLevel:UserLevel.Operator),
             };
         }
 
@@ -88,15 +88,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // priority.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:5, slotIndex:136),
-                new ConstantFloatDefaultAttribute(defaultValue:100f),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:5, index:136),
+                new ConstantFloatDefaultAttribute(value:100f),
                 new ConstantRangeAttribute(min:-3.40000000E+38f, max:3.40000000E+38f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:"6.4f"),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
+                new ConstantEDDEditDisplayFormatAttribute(format:"6.4f"),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
                 new DependencyAttribute(updatedByType:typeof(AIPA_PVUpperRangeValue_5_GlobalDep), updateRelevantObjectNames: new string[] { "STD_LockingState_1" }),
-                new DatasetAffinityAttribute(priority:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, datasetName:_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(dS:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, name:_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "PVScaleUpperRange", "2c236839-b2dc-e0b3-d8ea-7ca2c2a4e4cc", "PV scale upper range", "no description available"),
-                new UserLevelAttribute(maximum:UserLevel.Supervisor, minimum:UserLevel.Operator),
+                new UserLevelAttribute(writeLevel:UserLevel.Supervisor, readLevel:UserLevel.Operator),
             };
         }
 
@@ -110,12 +110,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // shown and edited in hex ("#x") as 0x80.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:5, slotIndex:135, isAlwaysModulePlaceholder:true),
-                new ConstantU8DefaultAttribute(defaultValue:128),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:5, index:135, isAlwaysModulePlaceholder:true),
+                new ConstantU8DefaultAttribute(value:128),
                 new ConstantRangeAttribute(min:(byte)0, max:(byte)255),
                 new ConstantEDDEditFormatAttribute(format:"#x"),
-                new ConstantEDDDisplayFormatAttribute(displayFormat:"#x"),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
+                new ConstantEDDDisplayFormatAttribute(format:"#x"),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new DependencyAttribute(updatedByType:typeof(AIPA_OutStatus_5_GlobalDep), updateRelevantObjectNames: new string[] { "AIPA_TargetMode_5" }),
                 new ConstantLabelAttribute("DeviceModelResources", "OutStatus", "eb13f9fa-588b-a064-5d53-212b66475088", "Out status", "no description available"),
                 new UserLevelAttribute(UserLevel.Operator),
@@ -129,14 +129,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // still part of the low priority download dataset.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:5, slotIndex:34),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:5, index:34),
                 new ConstantRangeAttribute(min:-3.40000000E+38f, max:3.40000000E+38f),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:"6.4f"),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
+                new ConstantEDDEditDisplayFormatAttribute(format:"6.4f"),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
                 new DependencyAttribute(updatedByType:typeof(AIPA_FailSafeValue_5_GlobalDep), updateRelevantObjectNames: new string[] { "STD_LockingState_1" }),
-                new DatasetAffinityAttribute(priority:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, datasetName:_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(dS:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, name:_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "FailSafeValue", "d7fc0ab9-b9e3-f59d-c0f6-aca650085c51", "Fail safe value", "no description available"),
-                new UserLevelAttribute(maximum:UserLevel.Supervisor, minimum:UserLevel.Operator),
+                new UserLevelAttribute(writeLevel:UserLevel.Supervisor, readLevel:UserLevel.Operator),
             };
         }
 
@@ -147,13 +147,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // input. The absence of a default leaves the initial value to the data object.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:5, slotIndex:19),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:5, index:19),
                 new ConstantRangeAttribute(min:(ushort)0, max:(ushort)65535),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
                 new DependencyAttribute(updatedByType:typeof(AIPA_Strategy_5_GlobalDep), updateRelevantObjectNames: new string[] { "STD_LockingState_1" }),
-                new DatasetAffinityAttribute(priority:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, datasetName:_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(dS:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, name:_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "Strategy", "f0169287-5c7e-a450-337d-15506334717d", "Strategy", "no description available"),
-                new UserLevelAttribute(maximum:UserLevel.Supervisor, minimum:UserLevel.Operator),
+                new UserLevelAttribute(writeLevel:UserLevel.Supervisor, readLevel:UserLevel.Operator),
             };
         }
 
@@ -165,15 +165,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // bounds and defaults in step.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:5, slotIndex:43),
-                new ConstantFloatDefaultAttribute(defaultValue:-3.40000000E+38f),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:5, index:43),
+                new ConstantFloatDefaultAttribute(value:-3.40000000E+38f),
                 new ConstantRangeAttribute(min:-3.40000000E+38f, max:3.40000000E+38f),
                 new ConstantFormatStringAttribute(formatString:"e"),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
                 new DependencyAttribute(updatedByType:typeof(AIPA_LoLoLim_5_GlobalDep), updateRelevantObjectNames: new string[] { "STD_LockingState_1" }),
-                new DatasetAffinityAttribute(priority:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, datasetName:_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(dS:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, name:_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "LoLoLim", "8476a05f-6084-8a26-5d6a-3128601f667e", "Lo Lo Lim", "no description available"),
-                new UserLevelAttribute(maximum:UserLevel.Supervisor, minimum:UserLevel.Operator),
+                new UserLevelAttribute(writeLevel:UserLevel.Supervisor, readLevel:UserLevel.Operator),
             };
         }
 
@@ -184,13 +184,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // index 132.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:6, slotIndex:132),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:132),
                 new ConstantRangeAttribute(min:(ushort)0, max:(ushort)65535),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
                 new DependencyAttribute(updatedByType:typeof(AIPA_BatchOperation_6_GlobalDep), updateRelevantObjectNames: new string[] { "STD_LockingState_1" }),
-                new DatasetAffinityAttribute(priority:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, datasetName:_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(dS:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, name:_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BatchOperation", "b80009de-aed6-01c8-d1f3-9fb4cea03366", "Batch operation", "no description available"),
-                new UserLevelAttribute(maximum:UserLevel.Supervisor, minimum:UserLevel.Operator),
+                new UserLevelAttribute(writeLevel:UserLevel.Supervisor, readLevel:UserLevel.Operator),
             };
         }
 
@@ -203,11 +203,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // AlarmStateHiHi_ENUM8, or EDDEnumValidationRule would reject the initial state.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(readable:true, writable:false),
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:6, slotIndex:143, isAlwaysModulePlaceholder:true),
-                new ConstantU8DefaultAttribute(defaultValue:0),
+                new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:143, isAlwaysModulePlaceholder:true),
+                new ConstantU8DefaultAttribute(value:0),
                 new ConstantEDDEnumeratedListAttribute(typeof(AlarmStateHiHi_ENUM8)),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "HiHiAlmState", "c6dbdbc0-d0d7-f2c6-d3f7-273b27324576", "Hi Hi alarm state", "no description available"),
                 new UserLevelValidityAttribute(UserLevel.Operator),
             };
@@ -221,10 +221,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // excluded from the dataset and lock dependency because the device only reports it.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(readable:true, writable:false),
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:6, slotIndex:146, isAlwaysModulePlaceholder:true),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:"6.4f"),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
+                new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:146, isAlwaysModulePlaceholder:true),
+                new ConstantEDDEditDisplayFormatAttribute(format:"6.4f"),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
                 new ConstantLabelAttribute("DeviceModelResources", "HiHiAlmValue", "c6dbdbc0-d0da-e2be-dff8-273b27324576", "Hi Hi alarm value", "no description available"),
                 new UserLevelValidityAttribute(UserLevel.Operator),
             };
@@ -237,11 +237,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // be a valid entry of AlarmStateLo_ENUM8.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(readable:true, writable:false),
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:6, slotIndex:153, isAlwaysModulePlaceholder:true),
-                new ConstantU8DefaultAttribute(defaultValue:0),
+                new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:153, isAlwaysModulePlaceholder:true),
+                new ConstantU8DefaultAttribute(value:0),
                 new ConstantEDDEnumeratedListAttribute(typeof(AlarmStateLo_ENUM8)),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "LoAlmState", "f1be12e1-bef0-8c65-637d-f73b3d423e7d", "Lo alarm state", "no description available"),
                 new UserLevelValidityAttribute(UserLevel.Operator),
             };
@@ -255,11 +255,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // together.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(readable:true, writable:false),
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:6, slotIndex:123, isAlwaysModulePlaceholder:true),
-                new ConstantU8DefaultAttribute(defaultValue:8),
+                new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:123, isAlwaysModulePlaceholder:true),
+                new ConstantU8DefaultAttribute(value:8),
                 new ConstantEDDEnumeratedListAttribute(typeof(AIModeParameter_ENUM8)),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "ModeBlockActual", "ba0b16d7-cea5-fdc9-d8de-643b3e42616b", "Mode block actual", "no description available"),
                 new UserLevelValidityAttribute(UserLevel.Operator),
             };
@@ -272,10 +272,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // dataset entry or lock dependency.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(readable:true, writable:false),
-                new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:6, slotIndex:156, isAlwaysModulePlaceholder:true),
-                new ConstantEDDEditDisplayFormatAttribute(editDisplayFormat:"6.4f"),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
+                new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:156, isAlwaysModulePlaceholder:true),
+                new ConstantEDDEditDisplayFormatAttribute(format:"6.4f"),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), toleranceOrDeltaValue:1.00000000E-05f),
                 new ConstantLabelAttribute("DeviceModelResources", "LoAlmValue", "f1c1feec-c2dd-9766-637d-f73b3d423e7d", "Lo alarm value", "no description available"),
                 new UserLevelValidityAttribute(UserLevel.Operator),
             };
@@ -288,14 +288,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // dataset. Its default 8 matches the actual mode default, so an untouched model shows
             // target equal to actual.
             return new DataObjectDecoratorAttributeBase[]
-            {   new CommunicationConfigPROFIBUSSlotAttribute(slotNumber:6, slotIndex:21),
-                new ConstantU8DefaultAttribute(defaultValue:8),
+            {   new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:21),
+                new ConstantU8DefaultAttribute(value:8),
                 new ConstantEDDEnumeratedListAttribute(typeof(AIModeParameter_ENUM8)),
-                new ConstraintAttribute(validatorType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(updatedByType:typeof(AIPA_TargetMode_6_GlobalDep), updateRelevantObjectNames: new string[] { "STD_LockingState_1" }),
-                new DatasetAffinityAttribute(priority:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, datasetName:_String_UpDownloadDatasetParameter),
+                new DatasetAffinityAttribute(dS:global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetDownloadPriority.Low, name:_String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "TargetMode", "db11e5e7-cfc9-9a55-637d-f73b45346f80", "Target mode", "no description available"),
-                new UserLevelAttribute(maximum:UserLevel.Supervisor, minimum:UserLevel.Operator),
+                new UserLevelAttribute(writeLevel:UserLevel.Supervisor, readLevel:UserLevel.Operator),
             };
         }
         #endregion

@@ -94,11 +94,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                     "STD_LockingState_1"});
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[6] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"CalibrationFactor", 
-                uidKey:"276249e6-c4f4-f6d2-cdd8-8eabd0a6b4e8", 
-                label:"Calibration factor", 
-                description:"Massflow calibration factor.");
+                resourceSet:"DeviceModelResources", 
+                key:"CalibrationFactor", 
+                guid:"276249e6-c4f4-f6d2-cdd8-8eabd0a6b4e8", 
+                defaultText:"Calibration factor", 
+                comment:"Massflow calibration factor.");
             // UserLevelAttribute(level, remoteLevel)
             attributes[7] = new UserLevelAttribute(1, 4);
             // The caller receives this array as built, and the order of entries follows the index
@@ -137,11 +137,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                     "STD_LockingState_1"});
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[8] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"ADC_VX_Factor_ILeak", 
-                uidKey:"fd22dcce-b0e1-b7b3-c407-a2bdac6b8aaf", 
-                label:"ADC VILeak factor", 
-                description:"Calibration factor for leakage measurement.");
+                resourceSet:"DeviceModelResources", 
+                key:"ADC_VX_Factor_ILeak", 
+                guid:"fd22dcce-b0e1-b7b3-c407-a2bdac6b8aaf", 
+                defaultText:"ADC VILeak factor", 
+                comment:"Calibration factor for leakage measurement.");
             // UserLevelAttribute(level)
             attributes[9] = new UserLevelAttribute(4);
             // Negative values are rejected because the range starts at 0, and the FloatMinMaxRule
@@ -186,18 +186,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             attributes[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[9] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"PressureValue", 
-                uidKey:"01ef16dd-c0eb-0dd8-c87d-f4383e6349a1", 
-                label:"Pressure value", 
-                description:"Pressure in case of fixed pressure compensation.");
+                resourceSet:"DeviceModelResources", 
+                key:"PressureValue", 
+                guid:"01ef16dd-c0eb-0dd8-c87d-f4383e6349a1", 
+                defaultText:"Pressure value", 
+                comment:"Pressure in case of fixed pressure compensation.");
             // ConstantHelpAttribute(helpCatalog, helpKey, helpGuid, description, longDescription, clabelKey, cdescriptionKey, hlabelKey, hdescriptionKey, isTag)
             attributes[10] = new ConstantHelpAttribute(
-                helpCatalog:"DeviceModelResources", 
-                helpKey:"PressureValue_TT", 
-                helpGuid:"da0ffbdc-c7fc-1dc6-af87-7a30723d7ab0", 
-                description:"Enter process pressure to be used for pressure correction", 
-                longDescription:"Pressure in case of fixed pressure compensation.");
+                resourceSet:"DeviceModelResources", 
+                key:"PressureValue_TT", 
+                guid:"da0ffbdc-c7fc-1dc6-af87-7a30723d7ab0", 
+                defaultText:"Enter process pressure to be used for pressure correction", 
+                comment:"Pressure in case of fixed pressure compensation.");
             // UserLevelAttribute(level, remoteLevel)
             attributes[11] = new UserLevelAttribute(1, 2);
             // The dependency names must match the member names exactly, for example
@@ -243,11 +243,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                     "STD_LockingState_1"});
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[9] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"ADC_V_Ref", 
-                uidKey:"be808378-5d76-5c50-3f62-07384450316e", 
-                label:"ADC V ref.", 
-                description:"Reference Voltage of the auxilary ADC");
+                resourceSet:"DeviceModelResources", 
+                key:"ADC_V_Ref", 
+                guid:"be808378-5d76-5c50-3f62-07384450316e", 
+                defaultText:"ADC V ref.", 
+                comment:"Reference Voltage of the auxilary ADC");
             // UserLevelAttribute(level)
             attributes[10] = new UserLevelAttribute(4);
             // The upper limit here is 3E+38, not the 3.4E+38 used by most other parameters. Both
@@ -294,11 +294,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                     "CFM_DensityOffset_1"});
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[7] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"ExecuteDensityAdjustment", 
-                uidKey:"5c7e73f9-3408-7d34-4b74-12ef16c4c410", 
-                label:"Execute density adjustment", 
-                description:"Control parameter for Field Density Adjust.");
+                resourceSet:"DeviceModelResources", 
+                key:"ExecuteDensityAdjustment", 
+                guid:"5c7e73f9-3408-7d34-4b74-12ef16c4c410", 
+                defaultText:"Execute density adjustment", 
+                comment:"Control parameter for Field Density Adjust.");
             // UserLevelAttribute(level)
             attributes[8] = new UserLevelAttribute(3);
             // The refresh list includes this parameter itself together with the progress, state,
@@ -334,18 +334,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             attributes[5] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[6] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"SelectMedium", 
-                uidKey:"ef00fac9-d0d0-f5b8-dbfc-a0474d224384", 
-                label:"Select medium", 
-                description:"Parameter to select whether a gas or a liquid is in the measuring pipes");
+                resourceSet:"DeviceModelResources", 
+                key:"SelectMedium", 
+                guid:"ef00fac9-d0d0-f5b8-dbfc-a0474d224384", 
+                defaultText:"Select medium", 
+                comment:"Parameter to select whether a gas or a liquid is in the measuring pipes");
             // ConstantHelpAttribute(helpCatalog, helpKey, helpGuid, description, longDescription, clabelKey, cdescriptionKey, hlabelKey, hdescriptionKey, isTag)
             attributes[7] = new ConstantHelpAttribute(
-                helpCatalog:"DeviceModelResources", 
-                helpKey:"SelectMedium_TT", 
-                helpGuid:"eaf3e7ec-ace5-fcd9-cfde-949385375d9f", 
-                description:"Select medium type", 
-                longDescription:"Parameter to select whether a gas or a liquid is in the measuring pipes");
+                resourceSet:"DeviceModelResources", 
+                key:"SelectMedium_TT", 
+                guid:"eaf3e7ec-ace5-fcd9-cfde-949385375d9f", 
+                defaultText:"Select medium type", 
+                comment:"Parameter to select whether a gas or a liquid is in the measuring pipes");
             // UserLevelAttribute(level, remoteLevel)
             attributes[8] = new UserLevelAttribute(1, 2);
             // Dataset family 3 puts this parameter in the same upload/download dataset as the
@@ -377,11 +377,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                     "STD_LockingState_1"});
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[5] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"ZeroPoint", 
-                uidKey:"f008f582-6085-9f50-2f7d-1e3e60604899", 
-                label:"Zero point", 
-                description:"Sensor Zeropoint in PIPO.");
+                resourceSet:"DeviceModelResources", 
+                key:"ZeroPoint", 
+                guid:"f008f582-6085-9f50-2f7d-1e3e60604899", 
+                defaultText:"Zero point", 
+                comment:"Sensor Zeropoint in PIPO.");
             // UserLevelAttribute(level, remoteLevel)
             attributes[6] = new UserLevelAttribute(1, 2);
             // Format "6.0f" shows no decimals, so fractional values are rounded on display.
@@ -418,11 +418,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05F);
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[6] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"OscillationFrequency", 
-                uidKey:"db1010e7-d3c0-17b5-a0f2-78bab4d350a3", 
-                label:"Oscillation frequency", 
-                description:"no description available");
+                resourceSet:"DeviceModelResources", 
+                key:"OscillationFrequency", 
+                guid:"db1010e7-d3c0-17b5-a0f2-78bab4d350a3", 
+                defaultText:"Oscillation frequency", 
+                comment:"no description available");
             // UserLevelValidityAttribute(level)
             attributes[7] = new UserLevelValidityAttribute(3);
             // A UserLevelValidityAttribute of 3 is used here in place of a UserLevelAttribute,
@@ -458,11 +458,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                     "STD_LockingState_1"});
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[6] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"CX_4", 
-                uidKey:"745b9056-4f76-5ff0-fd1e-c3d8edf0e0f8", 
-                label:"C4", 
-                description:"Density calibration factors.");
+                resourceSet:"DeviceModelResources", 
+                key:"CX_4", 
+                guid:"745b9056-4f76-5ff0-fd1e-c3d8edf0e0f8", 
+                defaultText:"C4", 
+                comment:"Density calibration factors.");
             // UserLevelAttribute(level, remoteLevel)
             attributes[7] = new UserLevelAttribute(1, 4);
             // The UserLevelAttribute takes a local level of 1 and a remote level of 4.
@@ -497,11 +497,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                     "STD_LockingState_1"});
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[7] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"TestSimVX_12", 
-                uidKey:"f10cdad4-c39e-8e23-5d4f-232d5364667d", 
-                label:"TestSim V12", 
-                description:"no description available");
+                resourceSet:"DeviceModelResources", 
+                key:"TestSimVX_12", 
+                guid:"f10cdad4-c39e-8e23-5d4f-232d5364667d", 
+                defaultText:"TestSim V12", 
+                comment:"no description available");
             // UserLevelAttribute(level)
             attributes[8] = new UserLevelAttribute(5);
             // Level 5 is the highest user level used in this part.
@@ -536,11 +536,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                     "STD_LockingState_1"});
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[7] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"ExciterPhase", 
-                uidKey:"e1080bea-b9cf-f4c5-d683-230a4d365ba0", 
-                label:"Exciter phase", 
-                description:"Board adjustment factor for sensor-exciter phase alignment.");
+                resourceSet:"DeviceModelResources", 
+                key:"ExciterPhase", 
+                guid:"e1080bea-b9cf-f4c5-d683-230a4d365ba0", 
+                defaultText:"Exciter phase", 
+                comment:"Board adjustment factor for sensor-exciter phase alignment.");
             // UserLevelAttribute(level)
             attributes[8] = new UserLevelAttribute(4);
             // Level 4 is required to change this value.
@@ -575,11 +575,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                     "STD_LockingState_1"});
             // ConstantLabelAttribute(catalog, nameKey, uidKey, label, description, helpKey, longDescription, clabelKey, cdescriptionKey, suppress, isTag, guid)
             attributes[7] = new ConstantLabelAttribute(
-                catalog:"DeviceModelResources", 
-                nameKey:"kd", 
-                uidKey:"745b907e-5b17-2bf0-fd1e-c3d8edf00929", 
-                label:"kd", 
-                description:"Sensor constant for density correction.");
+                resourceSet:"DeviceModelResources", 
+                key:"kd", 
+                guid:"745b907e-5b17-2bf0-fd1e-c3d8edf00929", 
+                defaultText:"kd", 
+                comment:"Sensor constant for density correction.");
             // UserLevelAttribute(level)
             attributes[8] = new UserLevelAttribute(4);
             // As with every parameter here except the read-only frequency, the value depends on

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 31
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_FailSafeMode_1
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 134
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantRangeAttribute((ushort)0, (ushort)65535), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_BatchOperation_1
@@ -96,9 +96,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // inside slot 7 must not overlap.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 142,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 33
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new DynamicFloatDefaultAttribute(0), // AttributeList - Default value for parameter TOT_AlarmHys_1
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 137,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
@@ -175,9 +175,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // TOT_HiHiAlmValue_1 at 142.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 144,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 29 // DSAC2 bit offset 29
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_Set_1
@@ -226,9 +226,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(), // AttributeList - Defines that this parameter will not been store to a user document
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 124,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
@@ -249,9 +249,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // 155. It has no default or range, and it is valid only at level 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 155,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 28
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU16DefaultAttribute(32961), // AttributeList - Default value for parameter TOT_Channel_1
@@ -300,9 +300,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // level 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 127,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
@@ -325,9 +325,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // At offset 163 it is the highest offset here.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 163,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
@@ -353,7 +353,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 34 // DSAC2 bit offset 34
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new DynamicFloatDefaultAttribute((float)1.4E+21), // AttributeList - Default value for parameter TOT_HiHiLim_1
@@ -378,9 +378,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // level 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
+                    slot: 7,
                     bitOffset: 160,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
