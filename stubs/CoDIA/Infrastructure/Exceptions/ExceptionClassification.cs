@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Infrastructure.Exceptions.ExceptionClassification (CoDIA framework): how severe an exception is.
+// Stand-in for CoDIA.Infrastructure.Exceptions.ExceptionClassification (CoDIA framework): how serious a CoDIA exception is.
 using System;
 
 namespace CoDIA.Infrastructure.Exceptions
@@ -8,6 +8,9 @@ namespace CoDIA.Infrastructure.Exceptions
 	{
 		Recoverable,
 		Unrecoverable,
-		Fatal
+		Fatal,
+		Error,
+		Failure,
+		User
 	}
 }
