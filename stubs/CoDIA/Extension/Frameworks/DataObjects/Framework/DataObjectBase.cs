@@ -63,7 +63,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		public int WriteUserLevel { get; set; }
 		/// <summary>The address decorator (CDI or PROFIBUS) this object is read and written at, or null.</summary>
 		public DataObjectDecoratorAttributeBase CommunicationConfig { get; set; }
-		public int DatasetAffinity { get; set; }
+		public int UpDownloadDataset { get; set; }
 
 		/// <summary>The dependencies (from DependencyAttribute) that calculate this object's attributes.</summary>
 		public List<AttributeDependency> Dependencies { get { return _dependencies; } }

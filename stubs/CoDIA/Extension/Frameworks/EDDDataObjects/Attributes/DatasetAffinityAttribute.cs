@@ -12,8 +12,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
 	{
 		public DatasetAffinityAttribute(int dS, string name) { Dataset = dS; Name = name; }
+		public DatasetAffinityAttribute(DatasetAffinity dS, string name) : this((int)dS, name) { }
 		public int Dataset { get; private set; }
 		public string Name { get; private set; }
-		public override void Decorate(DataObjectBase dataObject) { dataObject.DatasetAffinity = Dataset; }
+		public override void Decorate(DataObjectBase dataObject) { dataObject.UpDownloadDataset = Dataset; }
 	}
 }
