@@ -12,6 +12,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		protected static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
 
 		private readonly List<DataObjectBase> _children = new List<DataObjectBase>();
+		private readonly Dictionary<string, DataObjectBase> _childrenByName = new Dictionary<string, DataObjectBase>();
 
 		protected DataObjectContainerBase() : this(null) { }
 
@@ -77,6 +78,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			child.Name = name;
 			child.Parent = this;
 			_children.Add(child);
+			if (!_childrenByName.ContainsKey(name)) _childrenByName.Add(name, child);
 		}
 
 		private static AttributesProvider FindAttrs(Type type, string name)
@@ -111,8 +113,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
 		public DataObjectBase GetChild(string name)
 		{
-			foreach (DataObjectBase child in _children) if (child.Name == name) return child;
-			return null;
+			DataObjectBase child;
+			return name != null && _childrenByName.TryGetValue(name, out child) ? child : null;
 		}
 
 		/// <summary>Finds a data object by path ("$.Parameters.X", "Parameters.X") from this container.</summary>
@@ -138,8 +140,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			Name = Name ?? "$";
 			Path = "$";
 			AssignPaths(this);
+			List<DataObjectBase> descendants = new List<DataObjectBase>(Descendants());
+			Dictionary<string, DataObjectBase> byName = new Dictionary<string, DataObjectBase>();
+			foreach (DataObjectBase dataObject in descendants) if (!byName.ContainsKey(dataObject.Name)) byName.Add(dataObject.Name, dataObject);
 			List<AttributeDependency> all = new List<AttributeDependency>();
-			foreach (DataObjectBase dataObject in Descendants())
+			foreach (DataObjectBase dataObject in descendants)
 			{
 				foreach (DataObjectDecoratorAttributeBase decorator in dataObject.Decorators)
 				{
@@ -148,7 +153,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 					AttributeDependency instance = dependency.CreateDependency();
 					if (instance == null) continue;
 					List<DataObjectBase> arguments = new List<DataObjectBase>();
-					foreach (string name in dependency.UpdateRelevantObjectNames) arguments.Add(Resolve(dataObject, name));
+					foreach (string name in dependency.UpdateRelevantObjectNames) arguments.Add(Resolve(dataObject, name, byName));
 					instance.Attach(dataObject, arguments.ToArray());
 					dataObject.Dependencies.Add(instance);
 					foreach (DataObjectBase argument in arguments) if (argument != null && !argument.Dependents.Contains(instance)) argument.Dependents.Add(instance);
@@ -169,14 +174,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		}
 
 		/// <summary>An argument named by path from the root, or by name in the object's own container, then anywhere in the dataset.</summary>
-		private DataObjectBase Resolve(DataObjectBase dataObject, string name)
+		private DataObjectBase Resolve(DataObjectBase dataObject, string name, Dictionary<string, DataObjectBase> byName)
 		{
 			if (string.IsNullOrEmpty(name)) return null;
 			if (name.Contains(".") || name.StartsWith("$")) return Find(name);
 			DataObjectBase found = dataObject.Parent == null ? null : dataObject.Parent.GetChild(name);
 			if (found != null) return found;
-			foreach (DataObjectBase candidate in Descendants()) if (candidate.Name == name) return candidate;
-			return null;
+			return byName.TryGetValue(name, out found) ? found : null;
 		}
 	}
 }

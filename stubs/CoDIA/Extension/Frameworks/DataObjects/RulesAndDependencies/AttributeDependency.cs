@@ -15,6 +15,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 		public DataObjectBase DataObject { get; private set; }
 		public DataObjectBase[] Arguments { get { return _arguments; } }
 
+		/// <summary>The exception of the last run that failed, or null.</summary>
+		public Exception LastError { get; private set; }
+
 		/// <summary>How many times the dependency ran to its end.</summary>
 		public int CalculationCount { get; private set; }
 
@@ -40,9 +43,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 			{
 				Log.Debug(this, "Dependency of " + DataObject + " not calculated: " + e.Message);
 			}
-			catch (NullReferenceException e)
+			catch (Exception e)
 			{
-				Log.Debug(this, "Dependency of " + DataObject + " not calculated: " + e.Message);
+				// A failing dependency leaves the attributes as they are; the other dependencies still run.
+				LastError = e;
+				Log.Error(this, "Dependency of " + DataObject + " failed: " + e.Message);
 			}
 			finally
 			{
