@@ -58,6 +58,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		public bool IsDeviceReadable { get; set; }
 		private bool _isDeviceWritable;
 		public bool IsDeviceWritable { get { return _isDeviceWritable; } set { if (_isDeviceWritable != value) { _isDeviceWritable = value; OnAttributeChanged("Handling"); } } }
+		/// <summary>The lowest user level at which the object is valid (UserLevelValidityAttribute), and the path of the parameter that holds the current user level.</summary>
+		public long UserLevelValidity { get; set; }
+		public string UserLevelValidityPath { get; set; }
+
 		/// <summary>User levels (read, write) that may see and change this object.</summary>
 		public int ReadUserLevel { get; set; }
 		public int WriteUserLevel { get; set; }

@@ -161,6 +161,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 				}
 			}
 			foreach (AttributeDependency dependency in all) dependency.Calculate();
+			foreach (DataObjectBase dataObject in descendants)
+			{
+				if (string.IsNullOrEmpty(dataObject.UserLevelValidityPath)) continue;
+				ValueDataObjectBase userLevel = Resolve(dataObject, dataObject.UserLevelValidityPath, byName) as ValueDataObjectBase;
+				if (userLevel == null) continue;
+				DataObjectBase target = dataObject;
+				EventHandler<DataObjectChangedEventArgs> update = (s, e) => { if (e.Attribute == "Value") target.IsValid = System.Convert.ToInt64(userLevel.ObjectValue) >= target.UserLevelValidity; };
+				userLevel.AttributeChanged += update;
+				update(userLevel, new DataObjectChangedEventArgs(userLevel, "Value"));
+			}
 		}
 
 		private static void AssignPaths(DataObjectContainerBase container)

@@ -14,5 +14,6 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		public UserLevelValidityAttribute(long level, string userLevelPath = null) { Level = level; UserLevelPath = userLevelPath; }
 		public long Level { get; private set; }
 		public string UserLevelPath { get; private set; }
+		public override void Decorate(DataObjectBase dataObject) { dataObject.UserLevelValidity = Level; dataObject.UserLevelValidityPath = UserLevelPath; }
 	}
 }
