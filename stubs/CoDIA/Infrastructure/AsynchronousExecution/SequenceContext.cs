@@ -17,7 +17,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			AfterYield,
 			CONTINUED,
 			Finished,
-			FINISHED = Finished
+			FINISHED = Finished,
+			SequenceFinished = Finished
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();

@@ -13,6 +13,22 @@ namespace CoDIA.Extension.EDDDataTypes.List
 			_items = new List<IEnumListItem>(items ?? new IEnumListItem[0]);
 		}
 
+		public EnumItemsList(params IEnumListItem[] items) : this((IEnumerable<IEnumListItem>)items) { }
+
+		/// <summary>A copy of the list with all its items (valid or not).</summary>
+		public EnumItemsList GetCompleteList() { return new EnumItemsList((IEnumerable<IEnumListItem>)_items); }
+
+		/// <summary>Sets the label of the item at a position; true when there is one.</summary>
+		public bool SetItemDescription(int position, global::CoDIA.Infrastructure.Localization.LocalizedString label)
+		{
+			foreach (IEnumListItem item in _items)
+			{
+				EnumListItem enumItem = item as EnumListItem;
+				if (item.Position == position && enumItem != null) { enumItem.Label = label; return true; }
+			}
+			return false;
+		}
+
 		public IList<IEnumListItem> Items { get { return _items.AsReadOnly(); } }
 		public int Count { get { return _items.Count; } }
 

@@ -5,19 +5,20 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
 	public class EnumListItem : IEnumListItem
 	{
-		public EnumListItem(int position, long value, LocalizedString label, LocalizedString help = null)
+		public EnumListItem(int position, long value, LocalizedString label, object image = null)
 		{
 			Position = position;
 			Value = value;
 			Label = label;
-			Help = help;
+			Image = image;
 			IsValid = true;
 		}
 
 		public int Position { get; private set; }
 		public long Value { get; private set; }
-		public LocalizedString Label { get; private set; }
-		public LocalizedString Help { get; private set; }
+		public LocalizedString Label { get; set; }
+		/// <summary>The item's image (a CoDIA LocalizedImage), or null.</summary>
+		public object Image { get; private set; }
 		public string Description { get { return Label == null ? Value.ToString() : Label.Text; } }
 		public bool IsValid { get; set; }
 

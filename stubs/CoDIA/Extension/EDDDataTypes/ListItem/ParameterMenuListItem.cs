@@ -4,5 +4,15 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 	public class ParameterMenuListItem : MenuListItem
 	{
 		public ParameterMenuListItem(params string[] references) : base(references) { }
+
+		/// <summary>An entry at a position shown as the attribute says (read only, ...).</summary>
+		public ParameterMenuListItem(long position, MenuListItemAttribute attribute, params string[] references) : base(references)
+		{
+			Position = position;
+			Attribute = attribute;
+		}
+
+		public long Position { get; private set; }
+		public MenuListItemAttribute Attribute { get; private set; }
 	}
 }

@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 {
 	public class ByteArrayDataObject : ValueDataObject<byte[]>
 	{
+		public ByteArrayDataObject() : base(null) { }
 		public ByteArrayDataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

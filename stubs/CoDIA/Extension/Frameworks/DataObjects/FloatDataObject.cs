@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 {
 	public class FloatDataObject : ValueDataObject<float>
 	{
+		public FloatDataObject() : base(null) { }
 		public FloatDataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

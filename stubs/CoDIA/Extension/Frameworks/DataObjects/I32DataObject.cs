@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 {
 	public class I32DataObject : ValueDataObject<int>
 	{
+		public I32DataObject() : base(null) { }
 		public I32DataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 {
 	public class StringDataObject : ValueDataObject<string>
 	{
+		public StringDataObject() : base(null) { }
 		public StringDataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 {
 	public class U16DataObject : ValueDataObject<ushort>
 	{
+		public U16DataObject() : base(null) { }
 		public U16DataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

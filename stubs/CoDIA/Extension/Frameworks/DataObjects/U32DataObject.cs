@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 {
 	public class U32DataObject : ValueDataObject<uint>
 	{
+		public U32DataObject() : base(null) { }
 		public U32DataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

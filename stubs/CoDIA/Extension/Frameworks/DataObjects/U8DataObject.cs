@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects
 {
 	public class U8DataObject : ValueDataObject<byte>
 	{
+		public U8DataObject() : base(null) { }
 		public U8DataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

@@ -16,6 +16,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 			Text = new LocalizedString(resourceSet, key, guid, defaultText, comment);
 		}
 
+		/// <summary>The five texts (resource set, key, guid, default text, comment) as one array.</summary>
+		public ConstantLabelAttribute(string[] texts) : this(texts[0], texts[1], texts[2], texts[3], texts.Length > 4 ? texts[4] : null) { }
+
 		public LocalizedString Text { get; private set; }
 
 		public override void Decorate(DataObjectBase dataObject) { dataObject.Label = Text.Text; }

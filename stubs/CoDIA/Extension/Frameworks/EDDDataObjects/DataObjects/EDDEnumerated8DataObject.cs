@@ -3,15 +3,22 @@ using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDEnumerated8DataObject : U8DataObject, IEDDEnumeratedDataObject
 	{
+		public EDDEnumerated8DataObject() : base(null) { }
 		public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { }
 
 		/// <summary>The items from the list provider (ConstantEDDEnumeratedListAttribute / DynamicEDDEnumeratedListAttribute).</summary>
 		public EnumItemsList ItemList { get; set; }
+
+		public void SetItemDescription(int position, LocalizedString label)
+		{
+			if (ItemList != null && ItemList.SetItemDescription(position, label)) OnAttributeChanged("ItemDescription");
+		}
 
 		public void SetItemValidity(int position, bool isValid)
 		{

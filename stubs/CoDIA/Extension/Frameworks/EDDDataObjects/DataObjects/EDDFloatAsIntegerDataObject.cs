@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDFloatAsIntegerDataObject : FloatDataObject
 	{
+		public EDDFloatAsIntegerDataObject() : base(null) { }
 		public EDDFloatAsIntegerDataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

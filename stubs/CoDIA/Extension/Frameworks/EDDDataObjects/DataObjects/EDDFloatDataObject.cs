@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDFloatDataObject : FloatDataObject
 	{
+		public EDDFloatDataObject() : base(null) { }
 		public EDDFloatDataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

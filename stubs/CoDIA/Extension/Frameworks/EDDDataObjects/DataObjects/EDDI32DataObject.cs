@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDI32DataObject : I32DataObject
 	{
+		public EDDI32DataObject() : base(null) { }
 		public EDDI32DataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

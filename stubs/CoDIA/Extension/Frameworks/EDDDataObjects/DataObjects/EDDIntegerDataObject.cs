@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDIntegerDataObject : I32DataObject
 	{
+		public EDDIntegerDataObject() : base(null) { }
 		public EDDIntegerDataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDStringASCIIDataObject : StringDataObject
 	{
+		public EDDStringASCIIDataObject() : base(null) { }
 		public EDDStringASCIIDataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDStringDataObject : StringDataObject
 	{
+		public EDDStringDataObject() : base(null) { }
 		public EDDStringDataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDStringOctetDataObject : ByteArrayDataObject
 	{
+		public EDDStringOctetDataObject() : base(null) { }
 		public EDDStringOctetDataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDU16DataObject : U16DataObject
 	{
+		public EDDU16DataObject() : base(null) { }
 		public EDDU16DataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDU32DataObject : U32DataObject
 	{
+		public EDDU32DataObject() : base(null) { }
 		public EDDU32DataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

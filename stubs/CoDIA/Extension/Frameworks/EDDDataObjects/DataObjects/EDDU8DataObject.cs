@@ -6,6 +6,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
 	public class EDDU8DataObject : U8DataObject
 	{
+		public EDDU8DataObject() : base(null) { }
 		public EDDU8DataObject(AttributesProvider attributes) : base(attributes) { }
 	}
 }

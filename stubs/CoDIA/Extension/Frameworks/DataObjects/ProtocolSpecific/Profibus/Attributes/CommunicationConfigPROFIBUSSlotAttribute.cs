@@ -11,11 +11,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
 {
 	public class CommunicationConfigPROFIBUSSlotAttribute : DataObjectDecoratorAttributeBase
 	{
-		/// <summary>The value at slot/index; isPartOfRecord: it is one member of the record there, at the byte offset.</summary>
-		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isPartOfRecord = false, int offset = 0) { Slot = slot; Index = index; IsPartOfRecord = isPartOfRecord; Offset = offset; }
+		/// <summary>The value at slot/index, at the byte offset in the record there; isAlwaysModulePlaceholder: the slot is the one of the module the device has fitted (PROFIBUS module placeholder).</summary>
+		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isAlwaysModulePlaceholder = false, int offset = 0) { Slot = slot; Index = index; IsAlwaysModulePlaceholder = isAlwaysModulePlaceholder; Offset = offset; }
+		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder placeholder) : this(slot, index, placeholder != Placeholder.None) { }
 		public byte Slot { get; private set; }
 		public byte Index { get; private set; }
-		public bool IsPartOfRecord { get; private set; }
+		public bool IsAlwaysModulePlaceholder { get; private set; }
 		public int Offset { get; private set; }
 		/// <summary>The device memory key of this address.</summary>
 		public string Address { get { return "PB:" + Slot + "/" + Index + "/" + Offset; } }

@@ -1,0 +1,12 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute (CoDIA framework): how a menu entry is shown.
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+	public enum MenuListItemAttribute
+	{
+		None = 0,
+		ReadOnly = 1,
+		DisplayValue = 2,
+		Hidden = 3,
+		DisplayDirectChildVariables = 4
+	}
+}
