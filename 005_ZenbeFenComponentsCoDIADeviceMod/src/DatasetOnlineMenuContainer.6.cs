@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_TotalInventoryCounter_902103066_1645818079_3_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_902103066_1645818079_3_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "f3213339-08ce-7fa4-c200-edcbbbaaa7fb", "Totalizer 3", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ResultTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_HeartbeatVerificationResultExpert_903610764_1422363970_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatVerificationResultExpert_903610764_1422363970_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "8059a494-e0be-adb7-216d-fa0af1f0064f", "Verification results", "no description available"),
             new UserLevelValidityAttribute(2, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_LowFlowCutoff_956782817_1142674156_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_LowFlowCutoff_956782817_1142674156_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "c9cb0d17-d6f0-a5a4-5de4-b77d829c4b4e", "Low flow cut off", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ModuleISM_978562732_2062307054_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_ModuleISM_978562732_2062307054_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "SensorElectronicModule", "2b4638ae-ccbc-9ba0-90dc-9da3aa9bbcfa", "Sensor electronic module", "no description available"),
             new UserLevelValidityAttribute(3, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ModuleMainboard_984944385_2062307054_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_ModuleMainboard_984944385_2062307054_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "ModuleMainboard", "0612eff5-fafb-dec7-7eba-91a1898d92c7", "Mainboard module", "no description available"),
             new UserLevelValidityAttribute(3, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ProcessVariablesAdjustment_995442909_732696324_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessVariablesAdjustment_995442909_732696324_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "9bcbd7aa-8499-1312-c23a-0e03f4325c75", "Process variable adjustment", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ResultTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ProcessAdjustmentPage_1005184094_995442909_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessAdjustmentPage_1005184094_995442909_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "641c4140-3a2f-090b-136d-4b3220492414", "Process variable adjustment", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SystemUnitsExpert_1012299316_1828870972_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsExpert_1012299316_1828870972_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "8eb8d8b0-02e8-e3e1-d50c-a79281a4a0ed", "System units", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ResultTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ExternalCompensationPage_1016403727_2037851406_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_ExternalCompensationPage_1016403727_2037851406_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "ExternalCompensation", "0a1b2d49-0a3b-1bfe-ec4e-2325f7474b7a", "External compensation", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_CommunicationSetup_1038170593_1121424190_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_CommunicationSetup_1038170593_1121424190_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "Communication", "f12337e1-c8d7-addf-bf1b-d79d8b999ae0", "Communication", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ResultTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_OperationPage_1052841566_241654728_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_OperationPage_1052841566_241654728_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "OperationX", "b2cbf413-f0f8-a09f-88cc-3037143c40a3", "Operation", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ResultTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SetupPage_1072054479_1121424190_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_SetupPage_1072054479_1121424190_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "SetupX", "cfdab76a-5c56-392e-2164-43364b3965b0", "Setup", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpert_1119281749_2062307054_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "SimulationX", "94aea711-edf3-e4e5-b8ca-a7a589989b75", "Simulation", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_Setup_1121424190_0_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_Setup_1121424190_0_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "SetupX", "4870a2ae-9a7d-05fb-ec33-0a06ebf4ce34", "Setup", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ResultTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_LowFlowCutOffSelection_1121630497_1652693260_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_LowFlowCutOffSelection_1121630497_1652693260_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "18f7254a-3912-039e-7b00-cdafceb9e1b8", "Low flow cut off", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ResultTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_EventLogBookExpertPage_1131976728_178815115_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBookExpertPage_1131976728_178815115_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "d5154545-10ce-a696-b0fd-c1c5c5bbb9dc", "Event logbook", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -313,7 +313,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TotalizerTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_ProcessValues_1135896965_1854475706_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessValues_1135896965_1854475706_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "ProcessVariables", "29c7160e-01e9-a9a7-75d5-ab9477a2aec6", "Process variables", "no description available"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ResultTemplate),
             new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.UpdateAndAdjust),
-            new ConstantEDDMenuValueListAttribute(typeof(DatasetOnlineMenuContainer.Online_SimulationExpertPage3_1150010538_1119281749_1_MenuItemsList)),
+            new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage3_1150010538_1119281749_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "fe221442-2bf4-aba9-9ceb-d3d890c2a5e3", "Simulation 3", "Tooling Page #103.1"),
             new UserLevelValidityAttribute(1, DatasetOnlineMenuContainer._String_Parameters_LocalUserLevel) };
       }

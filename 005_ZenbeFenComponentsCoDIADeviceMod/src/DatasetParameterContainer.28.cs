@@ -39,8 +39,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:35, objectSubIndex:2)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:35, subIndex:2)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U16MinMaxRule))
@@ -58,8 +58,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:18, objectSubIndex:2)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:18, subIndex:2)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:24, objectSubIndex:2)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:24, subIndex:2)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("AAFFFFAAFFF")
@@ -97,8 +97,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:19, objectSubIndex:3)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:19, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:20, objectSubIndex:3)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:20, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("- none -")
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:23, objectSubIndex:3)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:23, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("- none -")
@@ -158,8 +158,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:34, objectSubIndex:3)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:34, subIndex:3)
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantU8DefaultAttribute(1)
 				,new ConstraintAttribute(typeof(U8MinMaxRule))
@@ -177,11 +177,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:9, objectSubIndex:3)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:9, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantU16DefaultAttribute(60)
-				,new ConstantRangeAttribute(minValue:0, maxValue:65535)
+				,new ConstantRangeAttribute(min:0, max:65535)
 				,new ConstraintAttribute(typeof(U16MinMaxRule))
 				,new DependencyAttribute(typeof(MDI_ModuleID_4_GlobalDep),"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4")
 				,new ConstantLabelAttribute("DeviceModelResources","ModuleID" , "3b7d5998-6d74-3b61-5d7f-4e4e090ff4f4", "Module ID", "no description available")
@@ -197,8 +197,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:35, objectSubIndex:3)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:35, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U16MinMaxRule))
@@ -215,8 +215,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:18, objectSubIndex:3)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:18, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:24, objectSubIndex:3)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:24, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("AAFFFFAAFFF")
@@ -255,8 +255,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:19, objectSubIndex:4)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:19, subIndex:4)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:20, objectSubIndex:4)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:20, subIndex:4)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("- none -")

@@ -30,11 +30,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
             // Firmware revision is read from the device and never written back. The default of
             // 10000 applies only until a read replaces it.
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(DeviceReadable: true, DeviceWritable: false),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(0x0000, 25, 0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU32DefaultAttribute(10000U),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "FirmwareVersion", "00efd81a-f3ea-c39a-c8ec-baf4d8e8ccc0", "Firmware version", "no description available"),
                 new UserLevelValidityAttribute(1)
             };
@@ -53,11 +53,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute((ushort)33299),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new DependencyAttribute(DependOn:typeof(SPV_EventClassIncompHWConfiguration_1_GlobalDep), OnObject:new string[] { "STD_LockingState_1" }),
-                new DatasetAffinityAttribute(RelatedDataset:_String_UpDownloadDatasetParameter, Affinity:3),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new DependencyAttribute(updatedByType:typeof(SPV_EventClassIncompHWConfiguration_1_GlobalDep), updateRelevantObjectNames:new string[] { "STD_LockingState_1" }),
+                new DatasetAffinityAttribute(name:_String_UpDownloadDatasetParameter, dS:3),
                 new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_252", "8d85a58c-6844-113b-0602-28fd59471241", "Assign behavior of diagnostic no. 252", "no description available"),
-                new UserLevelAttribute(UserLevel:3)
+                new UserLevelAttribute(readLevel:3)
             };
             return result;
         }
@@ -69,13 +69,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
             // together. The extra leading true in the CDI read/write attribute appears only on
             // this entry, so keep it if the address is edited.
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(DeviceReadable: true, DeviceWritable: false),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(true, 0x0023, 18, 0),
                 new ConstantHelpLinkAttribute("SPV_OperationHours_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                new EDDStringSizeAttribute(EDDStringSize:14),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                new EDDStringSizeAttribute(size:14),
                 new ConstantLabelAttribute("DeviceModelResources", "OperatingTime", "cffad4fc-feea-bb58-227b-557b6b766589", "Operating time", "Betriebsstundenzähler"),
                 new ConstantHelpAttribute("DeviceModelResources", "OperatingTime_TT", "d7d7f30b-f3e0-a787-948c-6b7d67786d80", "Indicates how long the device has been in operation", "Betriebsstundenzähler"),
                 new UserLevelValidityAttribute(1)
@@ -94,11 +94,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
                 new ConstantHelpLinkAttribute("SPV_Diag834_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute((byte)2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new DependencyAttribute(DependOn:typeof(SPV_Diag834_SevStatusClass_1_GlobalDep), OnObject:new string[] { "STD_LockingState_1" }),
-                new DatasetAffinityAttribute(RelatedDataset:_String_UpDownloadDatasetParameter, Affinity:3),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new DependencyAttribute(updatedByType:typeof(SPV_Diag834_SevStatusClass_1_GlobalDep), updateRelevantObjectNames:new string[] { "STD_LockingState_1" }),
+                new DatasetAffinityAttribute(name:_String_UpDownloadDatasetParameter, dS:3),
                 new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_834", "fd363a97-3558-043b-ea1d-ecd8c89d9c84", "Assign behavior of diagnostic no. 834", "no description available"),
-                new UserLevelAttribute(PossibleUserLevel:1, UserLevelExt:2)
+                new UserLevelAttribute(readLevel:1, writeLevel:2)
             };
             return result;
         }
@@ -109,14 +109,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
             // here item 1. If items are renumbered or copied, the names in DependentParameters
             // must match the item number or the wrong entry is refreshed.
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(DeviceReadable: true, DeviceWritable: false),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(0x0023, 54, 0),
                 new ConstantHelpLinkAttribute("SPV_DiagItem1Timestamp_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                new EDDStringSizeAttribute(EDDStringSize:14),
-                new RefreshParametersAttribute(DependentParameters:new string[] { "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                new EDDStringSizeAttribute(size:14),
+                new RefreshParametersAttribute(parameters:new string[] { "SPV_DiagItem1EventCategory_1", "SPV_DiagListItem1Union_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "d1b4ec17-eedd-c6c5-527e-6f662c4b587a", "Timestamp", "no description available"),
                 new UserLevelValidityAttribute(1)
             };
@@ -136,13 +136,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
                 new CommunicationConfigCDIReadWriteAttribute(0x0023, 69, 0),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(0f),
-                new DynamicRangeAttribute(MinimumValue:(float)-3.4E+38f, MaximumValue:(float)3.4E+38f),
+                new DynamicRangeAttribute(min:(float)-3.4E+38f, max:(float)3.4E+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), EpsilonArgument:(float)0.000009999999747378752f),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), arguments:(float)0.000009999999747378752f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "93aec2c0-9aaf-6d74-6f9e-28797e835e79", "unit", "UNIT"),
-                new DependencyAttribute(DependOn:typeof(SPV_TemperaturePointerMax_1_GlobalDep), OnObject:new string[] { "SU_Temperature_1" }),
+                new DependencyAttribute(updatedByType:typeof(SPV_TemperaturePointerMax_1_GlobalDep), updateRelevantObjectNames:new string[] { "SU_Temperature_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "MaximumValueX", "cae0f817-d9e7-c1d4-bbe7-d9d5cad8613e", "Maximum value", "Schleppzeiger Temperatur (IO-Module)"),
-                new UserLevelAttribute(PossibleUserLevel:1, UserLevelExt:5)
+                new UserLevelAttribute(readLevel:1, writeLevel:5)
             };
             // A fresh array is returned on each call.
             return result;
@@ -159,11 +159,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute((ushort)32823),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeleteData_ENUM16)),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new DependencyAttribute(DependOn:typeof(SPV_ClearEventList_1_GlobalDep), OnObject:new string[] { "STD_LockingState_1" }),
-                new RefreshParametersAttribute(RefreshPeriodInMs:3000, DependentParameters:new string[] { "SPV_ClearEventList_1" }),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new DependencyAttribute(updatedByType:typeof(SPV_ClearEventList_1_GlobalDep), updateRelevantObjectNames:new string[] { "STD_LockingState_1" }),
+                new RefreshParametersAttribute(delay:3000, parameters:new string[] { "SPV_ClearEventList_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "ClearEventList", "d2f108f9-d5e7-cacc-226f-45775a764767", "Clear event list", "no description available"),
-                new UserLevelAttribute(UserLevel:3)
+                new UserLevelAttribute(readLevel:3)
             };
             // A fresh array is returned on each call.
             return result;
@@ -176,13 +176,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
             // objects, each with and without the _MI suffix. Leaving one out of the list stops
             // this entry reacting to that state.
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(DeviceReadable: true, DeviceWritable: false),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(0x0023, 77, 0),
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new ConstantU32DefaultAttribute(0U),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new DependencyAttribute(DependOn:typeof(SPV_DiagListItem2Union_1_DiagnosisDep), OnObject:new string[] { "Failure_DiagListItem2Union_Local", "Check_DiagListItem2Union_Local", "Maintenance_DiagListItem2Union_Local", "Out_Of_Specification_DiagListItem2Union_Local", "Failure_DiagListItem2Union_Local_MI", "Check_DiagListItem2Union_Local_MI", "Maintenance_DiagListItem2Union_Local_MI", "Out_Of_Specification_DiagListItem2Union_Local_MI" }),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new DependencyAttribute(updatedByType:typeof(SPV_DiagListItem2Union_1_DiagnosisDep), updateRelevantObjectNames:new string[] { "Failure_DiagListItem2Union_Local", "Check_DiagListItem2Union_Local", "Maintenance_DiagListItem2Union_Local", "Out_Of_Specification_DiagListItem2Union_Local", "Failure_DiagListItem2Union_Local_MI", "Check_DiagListItem2Union_Local_MI", "Maintenance_DiagListItem2Union_Local_MI", "Out_Of_Specification_DiagListItem2Union_Local_MI" }),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "ccce080e-01b1-a1ca-cdd8-cc982c4e3d88", "Diagnostics 2", "no description available"),
                 new UserLevelValidityAttribute(1)
             };
@@ -194,12 +194,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
             // The default 0 must be a member of EventCategory_ENUM8 to pass EDDEnumValidationRule.
             // This entry is refreshed by the item 1 timestamp rather than polled on its own.
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(DeviceReadable: true, DeviceWritable: false),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(0x0023, 16, 0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute((byte)0),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_1", "f4dfaf26-eae7-cb7f-b3f9-c9d5d9d0f6c8", "Event category 1", "no description available"),
                 new UserLevelValidityAttribute(1)
             };
@@ -216,13 +216,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
                 new CommunicationConfigCDIReadWriteAttribute(0x0023, 72, 0),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(1000f),
-                new DynamicRangeAttribute(MinimumValue:(float)-3.4E+38f, MaximumValue:(float)3.4E+38f),
+                new DynamicRangeAttribute(min:(float)-3.4E+38f, max:(float)3.4E+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), EpsilonArgument:(float)0.000009999999747378752f),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), arguments:(float)0.000009999999747378752f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "93aec2c0-9aaf-6d7c-659e-28797e835e79", "unit", "UNIT"),
-                new DependencyAttribute(DependOn:typeof(SPV_TemperaturePointerMin_1_GlobalDep), OnObject:new string[] { "SU_Temperature_1" }),
+                new DependencyAttribute(updatedByType:typeof(SPV_TemperaturePointerMin_1_GlobalDep), updateRelevantObjectNames:new string[] { "SU_Temperature_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "MinimumValueX", "cae0010d-d9e7-c1d4-bbe7-d9d5d2ce613e", "Minimum value", "Schleppzeiger Temperatur (IO-Module)"),
-                new UserLevelAttribute(PossibleUserLevel:1, UserLevelExt:5)
+                new UserLevelAttribute(readLevel:1, writeLevel:5)
             };
             // A fresh array is returned on each call.
             return result;
@@ -233,14 +233,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
             // This is the previous-event timestamp. It refreshes the previous event's category and
             // system-condition entry, not a diagnostic list item.
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(DeviceReadable: true, DeviceWritable: false),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(0x0023, 11, 0),
                 new ConstantHelpLinkAttribute("SPV_PreviousTimestamp_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                new EDDStringSizeAttribute(EDDStringSize:14),
-                new RefreshParametersAttribute(DependentParameters:new string[] { "SPV_PreviousEventCategory_1", "SPV_PreviousSysConditionUnion_1" }),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                new EDDStringSizeAttribute(size:14),
+                new RefreshParametersAttribute(parameters:new string[] { "SPV_PreviousEventCategory_1", "SPV_PreviousSysConditionUnion_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "cfe50308-f2ee-af5a-5e8d-673c6960688e", "Timestamp", "no description available"),
                 new UserLevelValidityAttribute(1)
             };
@@ -252,14 +252,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
             // This is the item 5 counterpart of the item 1 timestamp. Its DependentParameters must
             // name item 5's category and list entry.
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(DeviceReadable: true, DeviceWritable: false),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(0x0023, 34, 0),
                 new ConstantHelpLinkAttribute("SPV_DiagItem5Timestamp_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
-                new EDDStringSizeAttribute(EDDStringSize:14),
-                new RefreshParametersAttribute(DependentParameters:new string[] { "SPV_DiagItem5EventCategory_1", "SPV_DiagListItem5Union_1" }),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
+                new EDDStringSizeAttribute(size:14),
+                new RefreshParametersAttribute(parameters:new string[] { "SPV_DiagItem5EventCategory_1", "SPV_DiagListItem5Union_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "d1b8ec17-eedd-c6c5-527e-6f662c4b587a", "Timestamp", "no description available"),
                 new UserLevelValidityAttribute(1)
             };
@@ -271,12 +271,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B {
             // The same rules as event category 1 apply; this entry is refreshed by the item 4
             // timestamp.
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[] {
-                new DeviceReadableWritableAttribute(DeviceReadable: true, DeviceWritable: false),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(0x0023, 92, 0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute((byte)0),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
-                new ConstraintAttribute(ConstraintType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+                new ConstraintAttribute(ruleType:typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "EventCategoryX_4", "f4e5af26-eae7-cb7f-b3f9-c9d5d9d0f6c8", "Event category 4", "no description available"),
                 new UserLevelValidityAttribute(1)
             };

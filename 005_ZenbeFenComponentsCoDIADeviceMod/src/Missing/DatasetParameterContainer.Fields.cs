@@ -10,6 +10,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     /// </summary>
     public partial class DatasetParameterContainer
     {
+        public EDDStringASCIIDataObject BDT_CfgReadWrite_1;
+
+        public EDDStringASCIIDataObject BDT_DataTransferred_1;
+
+        public EDDStringASCIIDataObject BDT_Data_1;
+
+        public EDDStringASCIIDataObject BDT_Prepare_1;
+
+        public EDDStringASCIIDataObject BDT_Status_1;
+
         public EDDU32DataObject BlockTransfer_ActInstance;
 
         public EDDU32DataObject CDIEthernet_ActInstance;
@@ -29,10 +39,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// </summary>
         public EDDU32DataObject CDIIP_ActualSubnetMask_1;
 
+        public EDDEnumerated8DataObject CDIIP_AutoIPActiv_1;
+
         /// <summary>
         /// Auto IP On/Off
         /// </summary>
         public EDDEnumerated8DataObject CDIIP_AutoIPOnOff_1;
+
+        public EDDStringASCIIDataObject CDIIP_CalibrationIPAddress_1;
 
         /// <summary>
         /// Port address
@@ -81,6 +95,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// </summary>
         public EDDU16DataObject CDIIP_DomainNameLength_1;
 
+        public EDDStringASCIIDataObject CDIIP_DomainName_1;
+
+        public EDDU32DataObject CDIIP_FirstNameServer_1;
+
         /// <summary>
         /// IP Mode
         /// </summary>
@@ -95,6 +113,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// MAC address
         /// </summary>
         public EDDStringASCIIDataObject CDIIP_MACAddress_1;
+
+        public EDDEnumerated8DataObject CDIIP_PTPClockAccuracy_1;
 
         /// <summary>
         /// PTP Offset
@@ -120,6 +140,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// SecondaryNameServer
         /// </summary>
         public EDDU32DataObject CDIIP_ScndNameServer_1;
+
+        public EDDEnumerated16DataObject CDIIP_WebserverLanguage_1;
 
         /// <summary>
         /// Web server functionality
@@ -245,6 +267,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
 
         public EDDU32DataObject Device_ActInstance;
+
+        public EDDU32DataObject Display_ActInstance;
 
         public EDDEnumerated8DataObject DownloadMode;
 
@@ -510,11 +534,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         /// </summary>
         public EDDEnumerated16DataObject HBT_RecordFactoryWater_1;
 
+        public EDDU32DataObject HeartbeatResultsMIDSensor_ActInstance;
+
         public EDDU32DataObject HeartbeatTechnology_ActInstance;
 
         public EDDEnumerated16DataObject IC_Channel_1;
 
         public EDDFloatDataObject IC_Overflow_1;
+
+        public EDDU32DataObject InventoryCounter_ActInstance;
 
         public EDDU32DataObject MDI_ModuleBootloaderRevision_1;
 
@@ -665,6 +693,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         public EDDEnumerated16DataObject MIDHBTR_VerificationOverallResult_7;
 
         public EDDEnumerated16DataObject MIDHBTR_VerificationOverallResult_8;
+
+        public EDDU32DataObject MIDSensor_ActInstance;
 
         public EDDFloatDataObject MID_AdjustGainLength_1;
 
@@ -1283,6 +1313,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         public EDDU32DataObject Standard_ActInstance;
 
         public EDDU32DataObject Supervision_ActInstance;
+
+        public EDDU32DataObject SystemUnit_ActInstance;
 
         public EDDEnumerated16DataObject TIC_FailsafeMode_1;
 

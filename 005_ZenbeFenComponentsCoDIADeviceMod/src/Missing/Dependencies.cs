@@ -11,6 +11,14 @@ public class CDIIP_AutoIPOnOff_1_GlobalDep : DeviceModelDependency
 }
 
 ///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_CalibrationIPAddress_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_CalibrationIPAddress_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
 ///TCP_11_103A_0101_5x1B / CDIIP_CalibrationPortAddress_1
 ///Arguments: STD_LockingState_1.
 ///</summary>
@@ -23,6 +31,14 @@ public class CDIIP_CalibrationPortAddress_1_GlobalDep : DeviceModelDependency
 ///Arguments: LocalUserLevel, STD_LockingState_1.
 ///</summary>
 public class CDIIP_CalibrationStartStop_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_DHCPClientOnOff_1
+///Arguments: EIP_HWIPDipSwitch_1, STD_LockingState_1.
+///</summary>
+public class CDIIP_DHCPClientOnOff_1_GlobalDep : DeviceModelDependency
 {
 }
 
@@ -83,6 +99,22 @@ public class CDIIP_DomainNameLength_1_GlobalDep : DeviceModelDependency
 }
 
 ///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_DomainName_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_DomainName_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_FirstNameServer_1
+///Arguments: STD_LockingState_1.
+///</summary>
+public class CDIIP_FirstNameServer_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
 ///TCP_11_103A_0101_5x1B / CDIIP_IPMode_1
 ///Arguments: LocalUserLevel.
 ///</summary>
@@ -95,6 +127,14 @@ public class CDIIP_IPMode_1_GlobalDep : DeviceModelDependency
 ///Arguments: STD_LockingState_1.
 ///</summary>
 public class CDIIP_MACAddress_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_PTPClockAccuracy_1
+///Arguments: LocalUserLevel.
+///</summary>
+public class CDIIP_PTPClockAccuracy_1_GlobalDep : DeviceModelDependency
 {
 }
 
@@ -127,6 +167,14 @@ public class CDIIP_PTPSyncValue_1_GlobalDep : DeviceModelDependency
 ///Arguments: STD_LockingState_1.
 ///</summary>
 public class CDIIP_ScndNameServer_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_103A_0101_5x1B / CDIIP_WebserverLanguage_1
+///Arguments: STD_LanguagesSupported_1, STD_LockingState_1, CDIIP_WebserverAccess_1.
+///</summary>
+public class CDIIP_WebserverLanguage_1_GlobalDep : DeviceModelDependency
 {
 }
 

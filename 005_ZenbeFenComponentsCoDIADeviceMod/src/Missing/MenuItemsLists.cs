@@ -15,7 +15,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new ParameterMenuListItem("CDIIP_ActualIPAddress_1"),
                 new ParameterMenuListItem("CDIIP_ActualStandardGateway_1"),
                 new ParameterMenuListItem("CDIIP_ActualSubnetMask_1"),
+                new ParameterMenuListItem("CDIIP_AutoIPActiv_1"),
                 new ParameterMenuListItem("CDIIP_AutoIPOnOff_1"),
+                new ParameterMenuListItem("CDIIP_CalibrationIPAddress_1"),
                 new ParameterMenuListItem("CDIIP_CalibrationPortAddress_1"),
                 new ParameterMenuListItem("CDIIP_CalibrationStartStop_1"),
                 new ParameterMenuListItem("CDIIP_DHCPClientOnOff_1"),
@@ -27,15 +29,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new ParameterMenuListItem("CDIIP_DeviceSubnetMaskU32_1"),
                 new ParameterMenuListItem("CDIIP_DeviceSubnetMask_1"),
                 new ParameterMenuListItem("CDIIP_DomainNameLength_1"),
+                new ParameterMenuListItem("CDIIP_DomainName_1"),
+                new ParameterMenuListItem("CDIIP_FirstNameServer_1"),
                 new ParameterMenuListItem("CDIIP_IPMode_1"),
                 new ParameterMenuListItem("CDIIP_MACAddressString_1"),
                 new ParameterMenuListItem("CDIIP_MACAddress_1"),
+                new ParameterMenuListItem("CDIIP_PTPClockAccuracy_1"),
                 new ParameterMenuListItem("CDIIP_PTPOffset_1"),
                 new ParameterMenuListItem("CDIIP_PTPPortState_1"),
                 new ParameterMenuListItem("CDIIP_PTPSyncState_1"),
                 new ParameterMenuListItem("CDIIP_PTPSyncValue_1"),
                 new ParameterMenuListItem("CDIIP_ScndNameServer_1"),
                 new ParameterMenuListItem("CDIIP_WebserverAccess_1"),
+                new ParameterMenuListItem("CDIIP_WebserverLanguage_1"),
                 new ParameterMenuListItem("CDIIP_WebserverOnOff_1"),
                 new ParameterMenuListItem("CDIIP_WebserverParameterUpload_1")
             };
@@ -235,6 +241,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
+    /// Items of menu IdentificationAreaMenuImageLeft: the left image.
+    /// </summary>
+    internal class IdentificationAreaMenuImageLeftItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("AreaMenuImageLeft_1348997780_2113184250_1_Image")
+            };
+        }
+    }
+
+    /// <summary>
+    /// Items of menu IdentificationAreaMenuImageRight: the right image.
+    /// </summary>
+    internal class IdentificationAreaMenuImageRightItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("AreaMenuImageRight_425078829_2113184250_1_Image")
+            };
+        }
+    }
+
+    /// <summary>
     /// Items of menu MIDSensor_Menu_Instance_1: the parameters of block MIDSensor.
     /// </summary>
     internal class MIDSensor_Menu_Instance_1_MenuItemsList : IEDDMenuItemsListProvider
@@ -368,6 +402,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new MenuMenuListItem("OfflineIdentificationAreaParameters"),
                 new MenuMenuListItem("IdentificationAreaMenuImageLeft"),
                 new MenuMenuListItem("IdentificationAreaMenuImageRight")
+            };
+        }
+    }
+
+    /// <summary>
+    /// Items of menu OfflineIdentificationAreaParameters: the device tag, name, serial number and firmware revision.
+    /// </summary>
+    internal class OfflineIdentificationAreaParameterItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("STD_ENPDeviceTag_1"),
+                new ParameterMenuListItem("STD_ENPDeviceName_1"),
+                new ParameterMenuListItem("STD_ENPDeviceSerialNumber_1"),
+                new ParameterMenuListItem("STD_ENPDeviceFirmwareRevision_1")
             };
         }
     }
@@ -672,6 +723,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new ParameterMenuListItem("CDIIP_DeviceIPAddress_1"),
                 new ParameterMenuListItem("CDIIP_DeviceStandardGateway_1"),
                 new ParameterMenuListItem("CDIIP_DeviceSubnetMask_1"),
+                new ParameterMenuListItem("CDIIP_WebserverLanguage_1"),
                 new ParameterMenuListItem("CDIIP_WebserverOnOff_1"),
                 new ParameterMenuListItem("CDIIP_WebserverParameterUpload_1"),
                 new ParameterMenuListItem("EIP_EthernetAdminState_1"),
@@ -696,6 +748,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new ParameterMenuListItem("CDIIP_DeviceIPAddress_1"),
                 new ParameterMenuListItem("CDIIP_DeviceStandardGateway_1"),
                 new ParameterMenuListItem("CDIIP_DeviceSubnetMask_1"),
+                new ParameterMenuListItem("CDIIP_WebserverLanguage_1"),
                 new ParameterMenuListItem("CDIIP_WebserverOnOff_1"),
                 new ParameterMenuListItem("CDIIP_WebserverParameterUpload_1"),
                 new ParameterMenuListItem("EIP_EthernetAdminState_1"),
@@ -1859,6 +1912,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
+    /// Items of menu OnlineIdentificationAreaParameters: the device tag, name, serial number and firmware revision.
+    /// </summary>
+    internal class OnlineIdentificationAreaParameterItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("STD_ENPDeviceTag_1"),
+                new ParameterMenuListItem("STD_ENPDeviceName_1"),
+                new ParameterMenuListItem("STD_ENPDeviceSerialNumber_1"),
+                new ParameterMenuListItem("STD_ENPDeviceFirmwareRevision_1")
+            };
+        }
+    }
+
+    /// <summary>
     /// Items of menu Online_Administration_121608337_1645818079_1: its submenus (the menus whose second number is 121608337).
     /// </summary>
     internal class Online_Administration_121608337_1645818079_1_MenuItemsList : IEDDMenuItemsListProvider
@@ -2133,6 +2203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new ParameterMenuListItem("CDIIP_DeviceIPAddress_1"),
                 new ParameterMenuListItem("CDIIP_DeviceStandardGateway_1"),
                 new ParameterMenuListItem("CDIIP_DeviceSubnetMask_1"),
+                new ParameterMenuListItem("CDIIP_WebserverLanguage_1"),
                 new ParameterMenuListItem("CDIIP_WebserverOnOff_1"),
                 new ParameterMenuListItem("CDIIP_WebserverParameterUpload_1"),
                 new ParameterMenuListItem("EIP_EthernetAdminState_1"),
@@ -2157,6 +2228,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new ParameterMenuListItem("CDIIP_DeviceIPAddress_1"),
                 new ParameterMenuListItem("CDIIP_DeviceStandardGateway_1"),
                 new ParameterMenuListItem("CDIIP_DeviceSubnetMask_1"),
+                new ParameterMenuListItem("CDIIP_WebserverLanguage_1"),
                 new ParameterMenuListItem("CDIIP_WebserverOnOff_1"),
                 new ParameterMenuListItem("CDIIP_WebserverParameterUpload_1"),
                 new ParameterMenuListItem("EIP_EthernetAdminState_1"),
