@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_TotalizerPage1_936701914_1490969537_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_TotalizerPage1_936701914_1490969537_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_1_1", "523f261e-1a2d-2ffd-3a77-f443f5090c0d", "Totalizer 1-1", "Tooling Page #89.1");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_TotalizerPage1_936701914_1490969537_2_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_TotalizerPage1_936701914_1490969537_2_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_2_1", "523f261e-1a2d-2ffd-3a77-f443f5090c0e", "Totalizer 2-1", "Tooling Page #89.1");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_TotalizerPage1_936701914_1490969537_3_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_TotalizerPage1_936701914_1490969537_3_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_3_1", "523f261e-1a2d-2ffd-3a77-f443f5090c0f", "Totalizer 3-1", "Tooling Page #89.1");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_CalibrationSelection_948685660_211971652_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_CalibrationSelection_948685660_211971652_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Recalibration", "443d2b27-272c-2809-f5c2-8cc9afb6cc02", "Recalibration", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.administration, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.lowerCaseCompactParameterBlockDisplay);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_LowFlowCutoff_956782817_1142674156_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_LowFlowCutoff_956782817_1142674156_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "ec192bce-99e9-d8d8-dbd4-b9a5a25db5e6", "Low flow cut off", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_AnalogOutputPage1_975645466_898577975_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_AnalogOutputPage1_975645466_898577975_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogOutputXY_LangNeutral_1_1", "8d8f9d7d-727a-4a04-1e1b-2c351ae04922", "Analog output 1-1", "Tooling Page #87.1");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_Totalizer_X_SetupPage_984728558_576144143_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_Totalizer_X_SetupPage_984728558_576144143_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "2a50564c-2230-01e5-c2ac-87acceb2cd0f", "Totalizer 1", "Tooling Page #42");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_Totalizer_X_SetupPage_984728558_576144143_2_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_Totalizer_X_SetupPage_984728558_576144143_2_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "2a50564c-2230-01e5-c3ac-87acceb2cd0f", "Totalizer 2", "Tooling Page #42");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_Totalizer_X_SetupPage_984728558_576144143_3_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_Totalizer_X_SetupPage_984728558_576144143_3_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "2a50564c-2230-01e5-c4ac-87acceb2cd0f", "Totalizer 3", "Tooling Page #42");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.lowerCaseCompactParameterBlockDisplay);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_ModuleMainboard_984944385_2062307054_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_ModuleMainboard_984944385_2062307054_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ModuleMainboard", "11201c16-1326-1fbb-baf8-c4dec57e8bc0", "Mainboard module", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.administration, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.lowerCaseCompactParameterBlockDisplay);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_ProcessVariablesAdjustment_995442909_732696324_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_ProcessVariablesAdjustment_995442909_732696324_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "728bc0df-c0bb-d8a3-6f82-621310c20b3d", "Process variable adjustment", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_ProcessAdjustmentPage_1005184094_995442909_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_ProcessAdjustmentPage_1005184094_995442909_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ProcessVariableAdjustment", "a1b6d7a7-5f84-290d-0538-f70909133e7a", "Process variable adjustment", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.lowerCaseCompactParameterBlockDisplay);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_SystemUnitsExpert_1012299316_1828870972_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_SystemUnitsExpert_1012299316_1828870972_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "02183324-39ae-c5a4-7500-b1e3dfd5dcd6", "System units", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_ExternalCompensationPage_1016403727_2037851406_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_ExternalCompensationPage_1016403727_2037851406_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ExternalCompensation", "948ed5ce-c52a-28f8-0e08-041bfcec1f52", "External compensation", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.oneColumn);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_StatusOutPageExpert_1028647134_1292735780_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_StatusOutPageExpert_1028647134_1292735780_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SwitchOutput", "37211920-3c31-1105-9cc5-63dcbdc9ee0f", "Switch output", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.lowerCaseCompactParameterBlockDisplay);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_Reset_1031910417_862378087_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_Reset_1031910417_862378087_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceReset", "cee9e8ac-bbba-b0a5-3658-263c593069ae", "Device reset", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.lowerCaseCompactParameterBlockDisplay);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_AnalogInputsValues_1035588947_862378087_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_AnalogInputsValues_1035588947_862378087_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputs", "ed262e14-3a31-bda6-a8dd-90dfd0acefec", "Analog inputs", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             Attrs[0] = new EDDMenuConstraintAttribute();
             Attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.lowerCaseCompactParameterBlockDisplay);
             Attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.staticStringNonPersistentMenu);
-            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.DatasetOnlineMenuContainer.Online_CommunicationSetup_1038170593_1121424190_1_MenuItemsList));
+            Attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Online_CommunicationSetup_1038170593_1121424190_1_MenuItemsList));
             Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Communication", "0d22281e-2c12-3003-a6c6-a0adddbfeb07", "Communication", "no description available");
             Attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.service, _String_Parameters_LocalUserLevel);
             return Attrs;

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "a5979a81-5f55-9175-5f6d-611824062352", "unit", "UNIT"), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_ElecTempMin_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_ElecTempMin_1_GlobalDep), new string[] {
                             "SU_Temperature_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "MinimumValueX", "e703f2ce-c5f3-edbf-c47d-f4383b5a519a", "Minimum value", "All-time minimum value of electronics temperature."), 
                 new UserLevelAttribute(UserLevel.Expert, (ushort)5)};
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"), 
                 new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "8293a572-3183-5700-f002-c6df000ae92e", "%", "UNIT"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_xLimit_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_xLimit_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "xLimit", "7e979a87-5648-8a69-4a87-314262f01611", "xLimit", "Supervision threshold for excitation amplitude (Maintenance required, Bad)."), 
                 new UserLevelAttribute(UserLevel.Service)};
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantRangeAttribute(-3E+38f, 3E+38f), 
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_TestSimV33_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_TestSimV33_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "TestSimVX_33", "f10cdad4-c3a0-9124-5d4f-232d5364667d", "TestSim V33", "no description available"), 
                 new UserLevelAttribute(UserLevel.Specialist)};
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantRangeAttribute(0f, 3.4E+38f), 
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_MaxZPCompStdDev_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_MaxZPCompStdDev_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "MaxZPCompStdDev", "dae5f9b0-b6c7-0bb1-e2d5-7ca2a8b59285", "MaxZPCompStdDev", "Maximum allowed standard deviation of CorrectingZeropoint."), 
                 new UserLevelAttribute(UserLevel.Service)};
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f), 
                 new ConstantEDDEditDisplayFormatAttribute("6.7f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_km1p_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_km1p_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "kmXY_1_p", "469a9044-5682-9849-577d-f4385ef00932", "km1p", "Sensor constant for temperature compensation."), 
                 new UserLevelAttribute(UserLevel.Service)};
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantRangeAttribute(0f, 3.4E+38f), 
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_nr_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_nr_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "nr", "745b9081-6917-2bf0-fd1e-c3d8edf00c37", "nr", "Number of measure tubes (for Reynolds Number correction)"), 
                 new UserLevelAttribute(UserLevel.Service)};
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantRangeAttribute(0f, 3.4E+38f), 
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_TSFilterCoeffLimit_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_TSFilterCoeffLimit_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "TestsignalFilterCoeffLimit", "2f2a6f1f-3162-493a-1955-06ef38a4c4f8", "Testsignal filter coef. limit", "Limit of the damping factor used for averaging the testsignal zeropoint"), 
                 new UserLevelAttribute(UserLevel.Service)};
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f), 
                 new ConstantEDDEditDisplayFormatAttribute("6.6f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_Epsilon_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_Epsilon_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "Epsilon", "88939d82-6576-5c50-438e-37425a605135", "Epsilon", "Compensation constant for Reynolds Number correction."), 
                 new UserLevelAttribute(UserLevel.Service)};
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "83896272-489e-3200-f002-c6df00f7ea2e", "Hz", "UNIT"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_fMin_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_fMin_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "MinimumFrequency", "f3fdfea7-cf64-945f-678b-394634636983", "Minimum Frequency", "Supervision threshold for sensor oscillation frequency."), 
                 new UserLevelAttribute(UserLevel.Service)};
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantRangeAttribute(0f, 3.4E+38f), 
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_TSFilterCoeffFactor_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_TSFilterCoeffFactor_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "TestsignalFilterCoeffFactor", "3a673459-f35e-473b-3d34-f2f025301ff0", "Testsignal filter coef. factor", "Factor by which the damping factor will be decreased (used for averaging testsignal zeropoint)"), 
                 new UserLevelAttribute(UserLevel.Service)};
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
                 new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "4689798d-0024-3200-f002-c6df00f71124", "Hz", "UNIT"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f), 
-                new DependencyAttribute(typeof(DatasetParameterContainer.CFM_fs_1_GlobalDep), new string[] {
+                new DependencyAttribute(typeof(CFM_fs_1_GlobalDep), new string[] {
                             "STD_LockingState_1"}), 
                 new ConstantLabelAttribute("DeviceModelResources", "SamplingRate", "745b9066-5884-9b5d-678c-2b2b4f656938", "Sampling rate", "Sampling rate of the signal processing"), 
                 new UserLevelAttribute(UserLevel.Service)};

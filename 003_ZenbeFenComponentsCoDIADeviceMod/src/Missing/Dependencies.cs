@@ -499,4 +499,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public class SU_Temperature_1_OfflineUnitDep : FarValueDependency { }
     public class SU_VolumeFlow_1_OfflineUnitDep : FarValueDependency { }
     public class SU_Volume_1_OfflineUnitDep : FarValueDependency { }
+
+    /// <summary>
+    /// Missing in the first commit (see README): when a user level or the private code changes,
+    /// the access code and the levels it unlocks are read again from the device (the access code
+    /// lists the same parameters in its RefreshParametersAttribute).
+    /// </summary>
+    public class STD_AccessCode_1_Refresh : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Log.Debug(this, "Parameter: STD_AccessCode_1 start Refresh Dependency");
+            foreach (DataObjectBase argument in _arguments)
+            {
+                calcInfo.RequireArgumentRefresh(argument);
+            }
+        }
+    }
 }

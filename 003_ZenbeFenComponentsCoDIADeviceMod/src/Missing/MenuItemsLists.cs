@@ -82,6 +82,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         }
     }
 
+    internal class Root_DiagnosticPage_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            var items = new MenuListItem[6];
+            items[0] = new ImageMenuListItem("NE107_header_DiagnosticImage");
+            items[1] = new MenuMenuListItem("Root_DiagnosticPageOk");
+            items[2] = new MenuMenuListItem("Root_DiagnosticPageContent_Failure");
+            items[3] = new MenuMenuListItem("Root_DiagnosticPageContent_Check");
+            items[4] = new MenuMenuListItem("Root_DiagnosticPageContent_OutOfSpec");
+            items[5] = new MenuMenuListItem("Root_DiagnosticPageContent_Maintenance");
+            return items;
+        }
+    }
+
     internal class Root_DiagnosticPageOk_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
