@@ -1,6 +1,7 @@
 #pragma warning disable
 
 using System.Runtime.CompilerServices;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 using CoDIA.BasicDataTypes.SafeTypes;
 using CoDIA.Extension.DataTypes.NumericTypes;
 using CoDIA.Extension.DataTypes.StringTypes.SafeTypes;
