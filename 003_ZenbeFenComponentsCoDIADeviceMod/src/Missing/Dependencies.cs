@@ -131,7 +131,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// (Failure/Check/Maintenance/Out_Of_Specification_DiagListItemNUnion_Local and their _MI remedy
     /// views): the item shows the event of SPV_DiagListItemNUnion_1 when the event category
     /// SPV_DiagItemNEventCategory_1 is its class (EventCategory_ENUM8: failure 1, function check
-    /// 2, maintenance 4, out of specification 8), and is hidden otherwise.
+    /// 2, maintenance 4, out of specification 8), and is hidden and left out of printouts
+    /// otherwise.
     /// </summary>
     public abstract class MissingDiagnosisLocalDep : AttributeDependency
     {
@@ -145,7 +146,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             calcInfo.CheckArgument(eventCategory);
             calcInfo.CheckArgument(eventNumber);
             bool isOfClass = eventCategory.Value == CategoryOf(GetType().Name);
-            self.Value = isOfClass ? eventNumber.Value : 0;
+            if (isOfClass)
+            {
+                self.Value = eventNumber.Value;
+            }
             self.IsVisible = isOfClass;
             self.IsPrintable = isOfClass;
             calcInfo.CheckAttribute(self, "Validity");
