@@ -131,7 +131,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// (Failure/Check/Maintenance/Out_Of_Specification_DiagListItemNUnion_Local and their _MI remedy
     /// views): the item shows the event of SPV_DiagListItemNUnion_1 when the event category
     /// SPV_DiagItemNEventCategory_1 is its class (EventCategory_ENUM8: failure 1, function check
-    /// 2, maintenance 4, out of specification 8), and is hidden otherwise.
+    /// 2, maintenance 4, out of specification 8), and is hidden and left out of printouts
+    /// otherwise.
     /// </summary>
     public abstract class MissingDiagnosisLocalDep : AttributeDependency
     {
@@ -145,7 +146,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             calcInfo.CheckArgument(eventCategory);
             calcInfo.CheckArgument(eventNumber);
             bool isOfClass = eventCategory.Value == CategoryOf(GetType().Name);
-            self.Value = isOfClass ? eventNumber.Value : 0;
+            if (isOfClass)
+            {
+                self.Value = eventNumber.Value;
+            }
             self.IsVisible = isOfClass;
             self.IsPrintable = isOfClass;
             calcInfo.CheckAttribute(self, "Validity");
@@ -499,4 +503,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public class SU_Temperature_1_OfflineUnitDep : FarValueDependency { }
     public class SU_VolumeFlow_1_OfflineUnitDep : FarValueDependency { }
     public class SU_Volume_1_OfflineUnitDep : FarValueDependency { }
+
+    /// <summary>
+    /// Missing in the first commit (see README): when a user level or the private code changes,
+    /// the access code and the levels it unlocks are read again from the device (the access code
+    /// lists the same parameters in its RefreshParametersAttribute).
+    /// </summary>
+    public class STD_AccessCode_1_Refresh : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Log.Debug(this, "Parameter: STD_AccessCode_1 start Refresh Dependency");
+            foreach (DataObjectBase argument in _arguments)
+            {
+                calcInfo.RequireArgumentRefresh(argument);
+            }
+        }
+    }
 }
