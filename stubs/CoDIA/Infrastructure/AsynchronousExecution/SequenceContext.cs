@@ -20,7 +20,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			FINISHED = Finished,
 			Terminating = Finished,
 			SUCCESS = Running,
-			DONE = Finished
+			DONE = Finished,
+			SequenceFinished = Finished
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();
