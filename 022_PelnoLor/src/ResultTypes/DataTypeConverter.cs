@@ -8,7 +8,7 @@ namespace PelnoLor.ResultTypes
 	/// <summary>
 	/// utility functions to convert stored data to a drawable format
 	/// </summary>
-	public class DataTypeConverter
+	public partial class DataTypeConverter
 	{
 
 		#region converters

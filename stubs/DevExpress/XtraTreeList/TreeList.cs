@@ -104,7 +104,18 @@ namespace DevExpress.XtraTreeList
 
 		internal int RowHeightCore { get { return RowHeight > 0 ? RowHeight : Math.Max(18, Font.Height + 4); } }
 
-		internal List<TreeListNode> Selection { get { return selection; } }
+		public List<TreeListNode> Selection { get { return selection; } }
+
+		/// <summary>The field whose value is the image index of a node (bound mode; nodes added in code keep their ImageIndex).</summary>
+		public string ImageIndexFieldName { get; set; }
+
+		/// <summary>Moves the node to the given position among its siblings.</summary>
+		public void SetNodeIndex(TreeListNode node, int index)
+		{
+			if (node == null || node.Owner == null) { return; }
+			node.Owner.MoveCore(node, index);
+			OnNodesChanged();
+		}
 
 		public TreeListNodesIterator NodesIterator { get { return new TreeListNodesIterator(this); } }
 

@@ -11,7 +11,11 @@ namespace PelnoLor.ResultTypes.Interfaces
 		NotReadableLabel,
 		Readable,
 		Invalid,
-		Incomplete
+		Incomplete,
+		// Quality names the curve display looks for in the parameter text.
+		COMPROMISED,
+		QUESIONABLE,
+		INVALID
 	}
 
 

@@ -1,4 +1,5 @@
 // Stand-in for DevExpress.XtraTreeList.Nodes.TreeListNodes (DevExpress): the child nodes of a TreeList or of a node.
+using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -31,6 +32,12 @@ namespace DevExpress.XtraTreeList.Nodes
 		}
 
 		public int IndexOf(TreeListNode node) { return list.IndexOf(node); }
+
+		internal void MoveCore(TreeListNode node, int index)
+		{
+			if (!list.Remove(node)) { return; }
+			list.Insert(Math.Max(0, Math.Min(list.Count, index)), node);
+		}
 
 		public void Remove(TreeListNode node)
 		{
