@@ -1,6 +1,7 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.DataAccess;
+using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 
 namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
 {

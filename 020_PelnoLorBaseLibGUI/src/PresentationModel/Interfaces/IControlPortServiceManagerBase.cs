@@ -1,6 +1,8 @@
 using CoDIA.BasicDataTypes;
 using CoDIA.Services.Application.UserInteraction;
 using PelnoLor.BaseLib.GUI.Interfaces;
+using FunctionExecutionService = CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
+using MessagingService = CoDIA.Services.Application.UserInteraction.MessagingService;
 
 namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
 {

@@ -6,6 +6,7 @@ using CoDIA.Services.Application.DataAccess;
 using PelnoLor.BaseLib.CALTEZO.Interfaces;
 using PelnoLor.BaseLib.GUI.Interfaces;
 using PelnoLor.BaseLib.GUI.Interfaces.Enumerations;
+using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 
 namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
 {
