@@ -1,11 +1,11 @@
 using System;
 using System.Collections;
 
-using PelnoLor.Util;
+// using PelnoLor.Util;
 using PelnoLor.DataTypes.Interfaces;
-using PelnoLor.DataTypes.Serialization;
+// using PelnoLor.DataTypes.Serialization;
 using PelnoLor.DataTypes.Implementations;
-using Util = PelnoLor.Util;
+// using Util = PelnoLor.Util;
  
 namespace PelnoLor.DataTypes
 {

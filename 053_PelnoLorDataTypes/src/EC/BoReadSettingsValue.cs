@@ -1,5 +1,5 @@
 using System;
-using PelnoLor.DataTypes.Serialization;
+// using PelnoLor.DataTypes.Serialization;
 
 namespace PelnoLor.DataTypes.EC
 {

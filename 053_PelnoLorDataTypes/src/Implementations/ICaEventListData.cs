@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using CALTEZO = PelnoLor.BaseLib.CALTEZO;
 
 using PelnoLor.DataTypes.EC.Helper;
-using PelnoLor.DataTypes.Exceptions;
+// using PelnoLor.DataTypes.Exceptions;
 using PelnoLor.DataTypes.Helper;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.DataTypes.EL;

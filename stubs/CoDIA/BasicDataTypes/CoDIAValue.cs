@@ -5,8 +5,13 @@ using System.Globalization;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public abstract class CoDIAValue
+	public abstract class CoDIAValue : ServiceParameter, ICloneable
 	{
+		protected CoDIAValue() : base(false) { }
+
+		/// <summary>A copy of the value (values are immutable unless a subclass says otherwise).</summary>
+		public virtual object Clone() { return MemberwiseClone(); }
+
 		/// <summary>The value as a boxed .NET value (byte, ushort, uint, float, string, byte[] ...).</summary>
 		public abstract object BoxedValue { get; }
 

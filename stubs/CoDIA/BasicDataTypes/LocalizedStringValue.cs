@@ -5,7 +5,7 @@ using CoDIA.Infrastructure.Localization;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class LocalizedStringValue
+	public class LocalizedStringValue : ILocalizedStringValue
 	{
 		private readonly LocalizedString _Value;
 
@@ -17,6 +17,11 @@ namespace CoDIA.BasicDataTypes
 
 		public LocalizedString Value { get { return _Value; } }
 		public string Text { get { return _Value.Text; } }
+		public string ResourceNamespace { get { return _Value.ResourceNamespace; } }
+		public string Id { get { return _Value.Id; } }
+		public string Uuid { get { return _Value.Uuid; } }
+		public string DefaultText { get { return _Value.DefaultText; } }
+		public object[] StringArgs { get { return _Value.StringArgs; } }
 
 		public override string ToString() { return Text ?? string.Empty; }
 	}

@@ -4,15 +4,8 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public abstract class ValueType : ServiceParameter, ICloneable
+	public abstract class ValueType : CoDIAValue
 	{
-		protected ValueType() : base(false) { }
-
-		/// <summary>The value carried.</summary>
-		public abstract object BoxedValue { get; }
-
-		public abstract object Clone();
-
-		public override string ToString() { return Convert.ToString(BoxedValue); }
+		protected ValueType() { }
 	}
 }

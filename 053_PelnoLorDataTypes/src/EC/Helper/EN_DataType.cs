@@ -19,6 +19,8 @@ namespace PelnoLor.DataTypes.EC.Helper
         Sint16 = (byte)EN_DataType.TypeSint16,
         Sint32 = (byte)EN_DataType.TypeSint32,
         Invalid = (byte)EN_DataType.TypeInvalid,
+        // Code 1 is no sample data type either.
+        Invalid_2 = 1,
     }
 
     internal enum EN_DataType : byte

@@ -25,6 +25,9 @@ namespace CoDIA.Infrastructure.Exceptions
 
 		public ExceptionClassification Classification { get { return _Classification; } }
 
+		/// <summary>A copy of the exception (classification, message and inner exception).</summary>
+		public virtual object Clone() { return MemberwiseClone(); }
+
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			base.GetObjectData(info, context);

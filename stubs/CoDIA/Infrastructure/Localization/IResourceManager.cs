@@ -1,9 +1,12 @@
-// Stand-in for CoDIA.Infrastructure.Localization.IResourceManager (CoDIA framework): gives the translated text of a localized string (here its inline default text).
+// Stand-in for CoDIA.Infrastructure.Localization.IResourceManager (CoDIA framework): gives the translated text of a localized string (here its inline default text) and the images of a module.
+using System.Drawing;
+
 namespace CoDIA.Infrastructure.Localization
 {
 	public interface IResourceManager
 	{
 		string GetString(LocalizedString localizedString);
-		string GetString(string resourceNamespace, string id, string uuid, string defaultText);
+		string GetString(string resourceNamespace, string id, string uuid, string defaultText, params object[] args);
+		Image GetImage(LocalizedImage localizedImage);
 	}
 }

@@ -25,6 +25,12 @@ namespace CoDIA.Infrastructure.Localization
 		public string Comment { get; private set; }
 		public object[] Arguments { get; private set; }
 
+		// The names the CoDIA resource manager uses for the same parts.
+		public string ResourceNamespace { get { return ResourceSet; } }
+		public string Id { get { return Key; } }
+		public string Uuid { get { return Guid; } }
+		public object[] StringArgs { get { return Arguments; } }
+
 		/// <summary>The text with its arguments filled in (the resource files are not shipped: the inline text is used).</summary>
 		public string Text
 		{

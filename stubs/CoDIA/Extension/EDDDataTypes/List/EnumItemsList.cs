@@ -1,10 +1,11 @@
 // Stand-in for CoDIA.Extension.EDDDataTypes.List.EnumItemsList (CoDIA framework): the items of an enumeration, with their validity.
+using System.Collections;
 using System.Collections.Generic;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace CoDIA.Extension.EDDDataTypes.List
 {
-	public class EnumItemsList
+	public class EnumItemsList : IEnumerable<IEnumListItem>
 	{
 		private readonly List<IEnumListItem> _items;
 
@@ -29,5 +30,8 @@ namespace CoDIA.Extension.EDDDataTypes.List
 				if (item.Position == position && item.IsValid != isValid) { item.IsValid = isValid; return true; }
 			return false;
 		}
+	
+		public IEnumerator<IEnumListItem> GetEnumerator() { return _items.GetEnumerator(); }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 	}
 }

@@ -18,7 +18,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		public long Value { get; private set; }
 		public LocalizedString Label { get; private set; }
 		public LocalizedString Help { get; private set; }
-		public string Description { get { return Label == null ? Value.ToString() : Label.Text; } }
+		public LocalizedString Description { get { return Label ?? new LocalizedString(Value.ToString()); } }
 		public bool IsValid { get; set; }
 
 		public override string ToString() { return Description; }

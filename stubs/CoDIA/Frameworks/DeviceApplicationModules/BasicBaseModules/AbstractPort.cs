@@ -10,11 +10,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 	public abstract class AbstractPort : IDisposable
 	{
 		protected bool _disposed;
+
+		public bool IsDisposed { get { return _disposed; } }
 		private string _ModuleName;
 
 		protected AbstractPort()
 		{
 			ApplicationServer = TimerServer.Instance;
+			ResourceManager = new global::CoDIA.Infrastructure.Localization.ResourceManager();
 		}
 
 		/// <summary>The name of the module the port belongs to (its type name until the module builder names it).</summary>

@@ -13,6 +13,7 @@ namespace CoDIA.Services.Application.UserInteraction.ProgressInformationService
 
 		public ProgressInformationHandle() : this(string.Empty) { }
 		public ProgressInformationHandle(string name) : base(true) { _Name = name; }
+		public ProgressInformationHandle(LocalizedStringValue name) : this(name == null ? string.Empty : name.Text) { }
 
 		public string Name { get { return _Name; } }
 

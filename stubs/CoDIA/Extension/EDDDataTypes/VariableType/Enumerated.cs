@@ -1,0 +1,12 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.VariableType.Enumerated (CoDIA framework): an EDD variable holding an enumerated value.
+using System;
+
+namespace CoDIA.Extension.EDDDataTypes.VariableType
+{
+	[Serializable]
+	public class Enumerated : EDDVariableType
+	{
+		public Enumerated() : this(0) { }
+		public Enumerated(int size) : base(size) { }
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.VariableType.Float (CoDIA framework): an EDD variable holding a 4-byte floating point number.
+using System;
+
+namespace CoDIA.Extension.EDDDataTypes.VariableType
+{
+	[Serializable]
+	public class Float : EDDVariableType
+	{
+		public Float() : this(0) { }
+		public Float(int size) : base(size) { }
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.VariableType.Integer (CoDIA framework): an EDD variable holding a signed integer.
+using System;
+
+namespace CoDIA.Extension.EDDDataTypes.VariableType
+{
+	[Serializable]
+	public class Integer : EDDVariableType
+	{
+		public Integer() : this(0) { }
+		public Integer(int size) : base(size) { }
+	}
+}

@@ -1,0 +1,12 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.VariableType.String (CoDIA framework): an EDD variable holding a text.
+using System;
+
+namespace CoDIA.Extension.EDDDataTypes.VariableType
+{
+	[Serializable]
+	public class String : EDDVariableType
+	{
+		public String() : this(0) { }
+		public String(int size) : base(size) { }
+	}
+}

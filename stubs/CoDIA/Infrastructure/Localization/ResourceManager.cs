@@ -1,0 +1,38 @@
+// Stand-in for the resource manager of a CoDIA module (CoDIA framework): the resource files are not shipped, so texts are their inline defaults and images blank placeholders of the requested kind.
+using System.Collections.Generic;
+using System.Drawing;
+
+namespace CoDIA.Infrastructure.Localization
+{
+	public class ResourceManager : IResourceManager
+	{
+		private readonly Dictionary<string, Image> _Images = new Dictionary<string, Image>();
+
+		public string GetString(LocalizedString localizedString)
+		{
+			return localizedString == null ? string.Empty : localizedString.Text;
+		}
+
+		public string GetString(string resourceNamespace, string id, string uuid, string defaultText, params object[] args)
+		{
+			return new LocalizedString(resourceNamespace, id, uuid, defaultText, null, args).Text;
+		}
+
+		/// <summary>A blank 16 x 16 image (transparent), one per image name.</summary>
+		public Image GetImage(LocalizedImage localizedImage)
+		{
+			string key = localizedImage == null ? string.Empty : localizedImage.ToString();
+			Image image;
+			lock (_Images)
+			{
+				if (!_Images.TryGetValue(key, out image))
+				{
+					Bitmap bitmap = new Bitmap(16, 16);
+					using (Graphics g = Graphics.FromImage(bitmap)) g.Clear(Color.Transparent);
+					_Images[key] = image = bitmap;
+				}
+			}
+			return image;
+		}
+	}
+}
