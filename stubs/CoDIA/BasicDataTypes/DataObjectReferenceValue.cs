@@ -7,21 +7,23 @@ namespace CoDIA.BasicDataTypes
 	[Serializable]
 	public class DataObjectReferenceValue : ServiceParameter, IDataObjectReference
 	{
-		private readonly string _Path;
+		private readonly string[] _Value;
 
-		public DataObjectReferenceValue(string path) : base(true)
+		public DataObjectReferenceValue(string path) : this((path ?? string.Empty).Split('.')) { }
+
+		public DataObjectReferenceValue(string[] segments) : base(true)
 		{
-			_Path = path ?? string.Empty;
+			_Value = segments ?? new string[0];
 		}
 
-		/// <summary>The path elements, split at the dots.</summary>
-		public string[] Value { get { return _Path.Split('.'); } }
+		/// <summary>The path elements.</summary>
+		public string[] Value { get { return _Value; } }
 
 		protected override void OnGetHashData(ArrayList customHashFields)
 		{
-			customHashFields.Add(_Path);
+			customHashFields.Add(ToString());
 		}
 
-		public override string ToString() { return _Path; }
+		public override string ToString() { return string.Join(".", _Value); }
 	}
 }

@@ -3,6 +3,8 @@ using System.Collections;
 using System.Drawing;
 
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using OneClickPrintService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
+using OneClickPrintCatalogService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 
 using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
 

@@ -10,11 +10,17 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		private readonly int _RequestId;
 		private readonly CoDIAException _ResponseCode;
 
-		public AsyncResult(int requestId, CoDIAException responseCode)
+		private readonly object[] _ResponseParameters;
+
+		public AsyncResult(int requestId, CoDIAException responseCode, params object[] responseParameters)
 		{
 			_RequestId = requestId;
 			_ResponseCode = responseCode;
+			_ResponseParameters = responseParameters ?? new object[0];
 		}
+
+		/// <summary>The values the answer carries besides the response code.</summary>
+		public object[] ResponseParameters { get { return _ResponseParameters; } }
 
 		public int RequestId { get { return _RequestId; } }
 

@@ -23,7 +23,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 				CoDIAException error = _Values.Length > 0 ? _Values[0] as CoDIAException : null;
 				if (error == null && _Values.Length > 0 && _Values[0] is Exception)
 					error = new CoDIAException(ExceptionClassification.Recoverable, ((Exception)_Values[0]).Message, (Exception)_Values[0]);
-				_Result = new AsyncResult(requestId, error);
+				object[] rest = new object[System.Math.Max(0, _Values.Length - 1)];
+				if (rest.Length > 0) Array.Copy(_Values, 1, rest, 0, rest.Length);
+				_Result = new AsyncResult(requestId, error, rest);
 			}
 		}
 

@@ -32,6 +32,12 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			ExecutionState = SequenceExecutionState.NotStarted;
 		}
 
+		/// <summary>A context with a name for diagnostics.</summary>
+		public SequenceContext(string name) : this()
+		{
+			Name = name;
+		}
+
 		/// <summary>A child context: when its sequence finishes, the parent sequence is continued.</summary>
 		public SequenceContext(SequenceContext parent) : this()
 		{
@@ -39,6 +45,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		}
 
 		public SequenceContext Parent { get { return _Parent; } }
+		public string Name { get; private set; }
 		public int RequestIdentifier { get; private set; }
 		public SequenceContextInformation ContextInformation { get; private set; }
 		public int ExecutionPosition { get; set; }
@@ -86,7 +93,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
 		public override string ToString()
 		{
-			string name = ContextInformation.SequenceFunction == null ? "Sequence" : ContextInformation.SequenceFunction.Method.Name;
+			string name = Name ?? (ContextInformation.SequenceFunction == null ? "Sequence" : ContextInformation.SequenceFunction.Method.Name);
 			return name + "#" + RequestIdentifier;
 		}
 	}
