@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-	public class ImageCollection : Component
+	public class ImageCollection : Component, ISupportInitialize
 	{
 		private readonly Images images;
 		private Size imageSize = new Size(16, 16);
@@ -25,6 +25,23 @@ namespace DevExpress.Utils
 		public void AddImage(Image image) { images.Add(image); }
 		public void AddImage(Image image, string name) { images.Add(image, name); }
 		public void Clear() { images.Clear(); }
+
+		public void BeginInit() { }
+		public void EndInit() { OnChanged(); }
+
+		/// <summary>Cuts a horizontal strip into images of ImageSize and adds them.</summary>
+		public void AddImageStrip(Image strip)
+		{
+			if (strip == null) { return; }
+			int w = Math.Max(1, imageSize.Width), h = Math.Max(1, imageSize.Height);
+			for (int x = 0; x + w <= strip.Width; x += w)
+			{
+				Bitmap part = new Bitmap(w, h);
+				using (Graphics g = Graphics.FromImage(part)) { g.DrawImage(strip, new Rectangle(0, 0, w, h), new Rectangle(x, 0, w, Math.Min(h, strip.Height)), GraphicsUnit.Pixel); }
+				if (!TransparentColor.IsEmpty) { part.MakeTransparent(TransparentColor); }
+				images.Add(part);
+			}
+		}
 
 		/// <summary>An ImageList with the same images, for WinForms controls.</summary>
 		public ImageList ToImageList()

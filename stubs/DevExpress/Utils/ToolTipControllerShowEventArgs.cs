@@ -17,6 +17,7 @@ namespace DevExpress.Utils
 		public Control SelectedControl { get; set; }
 		public object SelectedObject { get; set; }
 		public bool ShowBeak { get; set; }
+		public bool AutoHide { get; set; }
 		public Point? Position { get; set; }
 
 		public ToolTipLocation GetToolTipLocation() { return ToolTipLocation; }

@@ -54,6 +54,13 @@ namespace DevExpress.XtraBars
 		public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
 		public void AddItems(BarItem[] items) { itemLinks.AddRange(items); }
 
+		/// <summary>Places the item in front of an existing link.</summary>
+		public BarItemLink InsertItem(BarItemLink beforeLink, BarItem item)
+		{
+			int index = beforeLink == null ? itemLinks.Count : itemLinks.IndexOf(beforeLink);
+			return itemLinks.Insert(index < 0 ? itemLinks.Count : index, item);
+		}
+
 		internal ToolStrip CreateStrip()
 		{
 			if (strip != null && !strip.IsDisposed) { return strip; }

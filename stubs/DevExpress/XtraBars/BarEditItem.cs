@@ -21,6 +21,9 @@ namespace DevExpress.XtraBars
 		public int EditWidth { get { return editWidth; } set { editWidth = value; Update(); } }
 
 		public int EditHeight { get; set; }
+		public bool CanOpenEdit { get { return canOpenEdit; } set { canOpenEdit = value; } }
+		private bool canOpenEdit = true;
+		public bool AutoFillWidth { get; set; }
 
 		public object EditValue
 		{
@@ -55,6 +58,7 @@ namespace DevExpress.XtraBars
 			editor.Width = editWidth;
 			ToolStripControlHost host = new ToolStripControlHost(editor);
 			host.AutoSize = false;
+			editor.Enabled = Enabled;
 			host.Width = editWidth;
 			if (ShownEditor != null) { ShownEditor(this, EventArgs.Empty); }
 			return host;

@@ -94,9 +94,14 @@ namespace DevExpress.XtraBars
 			return ic != null && imageIndex < ic.Images.Count ? ic.Images[imageIndex] : null;
 		}
 
+		public void BeginUpdate() { lockUpdate++; }
+		public void EndUpdate() { if (lockUpdate > 0) { lockUpdate--; } Update(); }
+		private int lockUpdate;
+
 		/// <summary>Shows the current settings in every placed link.</summary>
 		public virtual void Update()
 		{
+			if (lockUpdate > 0) { return; }
 			foreach (BarItemLink link in links) { if (link.ToolStripItem != null) { UpdateToolStripItem(link.ToolStripItem, link); } }
 		}
 

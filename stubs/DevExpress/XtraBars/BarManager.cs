@@ -49,6 +49,24 @@ namespace DevExpress.XtraBars
 		public bool ShowFullMenus { get; set; }
 		public bool CloseButtonAffectAllTabs { get; set; }
 		public int MaxItemId { get; set; }
+		public bool ShowFullMenusAfterDelay { get; set; }
+
+		/// <summary>Drawing style; LinksLookAndFeel is used by editors on the bars.</summary>
+		public BarManagerPaintStyle PaintStyle { get { return paintStyle ?? (paintStyle = new BarManagerPaintStyle(this)); } }
+		private BarManagerPaintStyle paintStyle;
+
+		/// <summary>Keeps the editors of BarEditItems.</summary>
+		protected DevExpress.XtraEditors.Container.ContainerHelper EditorHelper { get { return editorHelper; } }
+		private readonly DevExpress.XtraEditors.Container.ContainerHelper editorHelper = new DevExpress.XtraEditors.Container.ContainerHelper();
+
+		/// <summary>Creates the bars on the form now instead of on first layout.</summary>
+		public void ForceInitialize() { UpdateBars(); }
+
+		/// <summary>Makes the bars of this manager the active ones (keyboard access to the main menu).</summary>
+		public void Activate()
+		{
+			if (mainMenu != null && mainMenu.ToolStrip != null && !mainMenu.ToolStrip.IsDisposed) { mainMenu.ToolStrip.Select(); }
+		}
 
 		public Bar MainMenu { get { return mainMenu; } set { mainMenu = value; RecreateBar(value); } }
 		public Bar StatusBar { get { return statusBar; } set { statusBar = value; RecreateBar(value); } }

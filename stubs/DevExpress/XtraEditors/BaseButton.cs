@@ -32,6 +32,10 @@ namespace DevExpress.XtraEditors
 
 		public DefaultBoolean ShowFocusRectangle { get; set; }
 
+		/// <summary>Whether a mouse press moves the focus to the button.</summary>
+		public bool FocusOnMouseDown { get { return focusOnMouseDown; } set { focusOnMouseDown = value; } }
+		private bool focusOnMouseDown = true;
+
 		internal bool IsDefault { get { return isDefault; } }
 		internal bool IsPressed { get { return pressed; } }
 		internal bool IsHot { get { return hot; } }
@@ -59,7 +63,7 @@ namespace DevExpress.XtraEditors
 
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
-			if (e.Button == MouseButtons.Left) { pressed = true; if (AllowFocus) { Focus(); } }
+			if (e.Button == MouseButtons.Left) { pressed = true; if (AllowFocus && focusOnMouseDown) { Focus(); } }
 			base.OnMouseDown(e);
 		}
 

@@ -29,6 +29,7 @@ namespace DevExpress.XtraEditors
 		public event EventHandler EditValueChanged;
 		public event ChangingEventHandler EditValueChanging;
 		public event EventHandler Modified;
+		public event EventHandler PropertiesChanged;
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public RepositoryItem Properties { get { return properties; } }
@@ -140,6 +141,7 @@ namespace DevExpress.XtraEditors
 			UpdateDisplayText();
 			LayoutChanged();
 			PerformLayout();
+			if (PropertiesChanged != null) { PropertiesChanged(this, EventArgs.Empty); }
 		}
 
 		public virtual void SendKey(Message message, KeyEventArgs e) { }

@@ -26,6 +26,9 @@ namespace DevExpress.XtraEditors
 
 		public Image CaptionImage { get; set; }
 
+		/// <summary>Recomputes the caption height after the expand button changed.</summary>
+		protected void UpdateCaptionSizeByExpandButton() { LayoutChangedCore(); }
+
 		protected override void UpdateViewInfoProperties(GroupObjectInfoArgs info)
 		{
 			base.UpdateViewInfoProperties(info);

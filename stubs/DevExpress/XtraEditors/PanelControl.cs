@@ -74,6 +74,9 @@ namespace DevExpress.XtraEditors
 
 		protected virtual void OnGroupLayout() { }
 
+		/// <summary>Settings changed: lays out and redraws.</summary>
+		protected virtual void OnPropertiesChanged() { LayoutChangedCore(); }
+
 		protected override void OnLayout(LayoutEventArgs levent)
 		{
 			OnGroupLayout();

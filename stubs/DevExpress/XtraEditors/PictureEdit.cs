@@ -20,6 +20,14 @@ namespace DevExpress.XtraEditors
 
 		protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPictureEdit(); }
 
+		public event EventHandler ImageChanged;
+
+		protected override void OnEditValueChanged()
+		{
+			base.OnEditValueChanged();
+			if (ImageChanged != null) { ImageChanged(this, EventArgs.Empty); }
+		}
+
 		public Image Image
 		{
 			get { return EditValue as Image; }

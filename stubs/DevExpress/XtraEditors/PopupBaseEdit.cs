@@ -35,7 +35,7 @@ namespace DevExpress.XtraEditors
 
 		public virtual void ShowPopup()
 		{
-			if (IsPopupOpen || !Enabled || Properties.ReadOnly || !Properties.ShowDropDown) { return; }
+			if (IsPopupOpen || !Enabled || Properties.ReadOnly || Properties.ShowDropDown == ShowDropDown.Never) { return; }
 			CancelEventArgs query = new CancelEventArgs();
 			OnQueryPopUp(query);
 			if (query.Cancel) { return; }
@@ -105,7 +105,7 @@ namespace DevExpress.XtraEditors
 		protected override void OnMouseDown(MouseEventArgs e)
 		{
 			base.OnMouseDown(e);
-			if (e.Button == MouseButtons.Left && Properties.TextEditStyle != TextEditStyles.Standard && ButtonAt(e.Location) == null)
+			if (e.Button == MouseButtons.Left && e.Clicks == (Properties.ShowDropDown == ShowDropDown.DoubleClick ? 2 : 1) && Properties.TextEditStyle != TextEditStyles.Standard && ButtonAt(e.Location) == null)
 			{
 				if (IsPopupOpen) { ClosePopup(); } else { ShowPopup(); }
 			}

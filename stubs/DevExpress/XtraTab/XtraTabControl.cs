@@ -59,6 +59,15 @@ namespace DevExpress.XtraTab
 		public object Images { get; set; }
 		public string PaintStyleName { get; set; }
 		public DefaultBoolean ShowToolTips { get; set; }
+		public DefaultBoolean ShowHeaderFocus { get; set; }
+
+		/// <summary>Size of the whole control for a page client area of the given size.</summary>
+		public Size CalcSizeByPageClient(Size clientSize)
+		{
+			ViewInfo.CalcViewInfo(ClientRectangle, null);
+			Size extra = new Size(ClientSize.Width - ViewInfo.PageClientBounds.Width, ClientSize.Height - ViewInfo.PageClientBounds.Height);
+			return new Size(clientSize.Width + Math.Max(0, extra.Width), clientSize.Height + Math.Max(0, extra.Height));
+		}
 
 		internal int VisiblePageCount { get { int n = 0; foreach (XtraTabPage p in tabPages) { if (p.PageVisible) { n++; } } return n; } }
 
@@ -247,7 +256,7 @@ namespace DevExpress.XtraTab
 				}
 				Color fore = !page.PageEnabled || !Enabled ? SystemColors.GrayText : header.GetForeColor(appearance.GetForeColor(ForeColor));
 				TextRenderer.DrawText(g, page.Text, header.GetFont(font), text, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
-				if (selected && Focused) { ControlPaint.DrawFocusRectangle(g, Rectangle.Inflate(r, -2, -2)); }
+				if (selected && Focused && ShowHeaderFocus != DefaultBoolean.False) { ControlPaint.DrawFocusRectangle(g, Rectangle.Inflate(r, -2, -2)); }
 			}
 			base.OnPaint(e);
 		}

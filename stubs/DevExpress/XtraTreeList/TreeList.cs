@@ -175,7 +175,13 @@ namespace DevExpress.XtraTreeList
 			LayoutChanged();
 		}
 
-		public void DeleteNode(TreeListNode node) { if (node != null && node.Owner != null) { node.Owner.Remove(node); } }
+		public void DeleteNode(TreeListNode node) { DeleteNodeCore(node, true); }
+
+		/// <summary>Removes the node (its children go with it).</summary>
+		protected virtual void DeleteNodeCore(TreeListNode node, bool deleteChildren)
+		{
+			if (node != null && node.Owner != null) { node.Owner.Remove(node); }
+		}
 
 		public TreeListNode FindNodeByID(int id)
 		{
@@ -396,6 +402,13 @@ namespace DevExpress.XtraTreeList
 			return column.Format.GetDisplayText(e.Value);
 		}
 
+		internal int GetVisibleWidth(TreeListColumn column)
+		{
+			List<TreeListColumn> visible = VisibleColumns;
+			int i = visible.IndexOf(column);
+			return i < 0 ? 0 : ColumnWidths(visible)[i];
+		}
+
 		internal int CalcCellWidth(TreeListNode node, TreeListColumn column)
 		{
 			int w = TextRenderer.MeasureText(GetNodeDisplayText(node, column), Font).Width + 8;
@@ -407,7 +420,7 @@ namespace DevExpress.XtraTreeList
 		/// <summary>Width that fits the column's header and cells.</summary>
 		protected virtual int CalcColumnBestWidth(TreeListColumn column)
 		{
-			TreeListOperationColumnBestWidth op = new TreeListOperationColumnBestWidth(column, null);
+			TreeListOperationColumnBestWidth op = new TreeListOperationColumnBestWidth(this, column);
 			if (BestFitVisibleOnly) { NodesIterator.DoLocalOperation(op, nodes); foreach (TreeListNode n in GetVisibleNodes()) { op.Execute(n); } }
 			else { NodesIterator.DoOperation(op); }
 			int header = optionsView.ShowColumns ? TextRenderer.MeasureText(column.Caption, Font).Width + 10 : 0;

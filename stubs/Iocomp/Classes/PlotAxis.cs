@@ -1,5 +1,6 @@
 // Stand-in for Iocomp.Classes.PlotAxis (Iocomp plotting): a scale (Min, Span, linear or logarithmic) that maps values to pixels.
 using System;
+using System.Drawing;
 using Iocomp.Types;
 
 namespace Iocomp.Classes
@@ -11,8 +12,8 @@ namespace Iocomp.Classes
 		public PlotAxis()
 		{
 			Title = new PlotTitle();
-			ScaleDisplay = new ScaleDisplay();
-			Tracking = new PlotAxisTracking();
+			ScaleDisplay = new ScaleDisplay(this);
+			Tracking = new PlotAxisTracking(this);
 		}
 
 		public double Min { get { return min; } set { min = value; Invalidate(); } }
@@ -25,6 +26,12 @@ namespace Iocomp.Classes
 		public int DockOrder { get; set; }
 		public string DockDataViewName { get; set; }
 		public bool Reverse { get; set; }
+
+		/// <summary>Area of the axis (labels and title) in the plot, as last drawn.</summary>
+		public Rectangle Bounds { get; internal set; }
+
+		/// <summary>Data area the axis maps onto, as last drawn.</summary>
+		internal Rectangle DataArea { get; set; }
 
 		/// <summary>Relative position (0..1) of a value on the scale.</summary>
 		public double ToFraction(double value)
@@ -42,19 +49,12 @@ namespace Iocomp.Classes
 			return ScaleType == ScaleType.Logarithmic ? Math.Pow(10, Math.Log10(Math.Max(min, double.Epsilon)) + fraction * span) : min + fraction * span;
 		}
 
-		/// <summary>Moves the scale so the value is shown (tracking).</summary>
+		/// <summary>Moves (or widens) the scale so the value is shown.</summary>
 		public void Update(double value)
 		{
-			if (!Tracking.Enabled || ScaleType == ScaleType.Logarithmic) { return; }
-			if (value > min + span) { Min = value - span; }
-			else if (value < min) { Min = value; }
+			if (ScaleType == ScaleType.Logarithmic || double.IsNaN(value)) { return; }
+			if (value > min + span) { if (Tracking.ExpandMax) { Span = value - min; } else { Min = value - span; } }
+			else if (value < min) { if (Tracking.ExpandMin) { Span = span + (min - value); } Min = value; }
 		}
-	}
-
-	public class PlotAxisTracking
-	{
-		public bool Enabled { get; set; }
-		public bool ExpandMax { get; set; }
-		public bool ExpandMin { get; set; }
 	}
 }

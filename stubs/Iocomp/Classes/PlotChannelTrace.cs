@@ -3,6 +3,5 @@ namespace Iocomp.Classes
 {
 	public class PlotChannelTrace : PlotChannelBase
 	{
-
 	}
 }

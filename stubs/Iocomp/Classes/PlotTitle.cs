@@ -3,9 +3,17 @@ namespace Iocomp.Classes
 {
 	public class PlotTitle
 	{
-		public PlotTitle() { Text = string.Empty; Visible = true; }
+		public PlotTitle() { Text = string.Empty; Visible = true; TextLayout = new TextLayout(); }
 
 		public string Text { get; set; }
 		public bool Visible { get; set; }
+		public TextLayout TextLayout { get; private set; }
+	}
+
+	/// <summary>Clipping and wrapping of a text.</summary>
+	public class TextLayout
+	{
+		public bool NoClip { get; set; }
+		public bool NoWrap { get; set; }
 	}
 }

@@ -6,7 +6,7 @@ namespace Iocomp.Classes
 {
 	public class TextFormatDoubleAll
 	{
-		public TextFormatDoubleAll() { Precision = 2; }
+		public TextFormatDoubleAll() { Precision = 2; Style = TextFormatDoubleStyle.All; }
 
 		public TextFormatDoubleStyle Style { get; set; }
 		public int Precision { get; set; }
@@ -18,7 +18,9 @@ namespace Iocomp.Classes
 			{
 				case TextFormatDoubleStyle.Scientific: case TextFormatDoubleStyle.Exponent: return value.ToString("E" + Precision, CultureInfo.CurrentCulture);
 				case TextFormatDoubleStyle.Percent: return (value * 100).ToString("F" + Precision, CultureInfo.CurrentCulture) + "%";
-				default: return PrecisionStyle == PrecisionStyle.SignificantDigits ? value.ToString("G" + System.Math.Max(1, Precision), CultureInfo.CurrentCulture) : value.ToString("F" + Precision, CultureInfo.CurrentCulture);
+				default:
+					bool significant = PrecisionStyle == PrecisionStyle.Significant || PrecisionStyle == PrecisionStyle.SignificantDigits;
+					return significant ? value.ToString("G" + System.Math.Max(1, Precision), CultureInfo.CurrentCulture) : value.ToString("F" + Precision, CultureInfo.CurrentCulture);
 			}
 		}
 	}

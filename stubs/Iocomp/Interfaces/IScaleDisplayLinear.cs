@@ -1,4 +1,4 @@
-// Stand-in for Iocomp.Interfaces.IScaleDisplayLinear (Iocomp plotting): label format and ticks of a linear axis scale.
+// Stand-in for Iocomp.Interfaces.IScaleDisplayLinear (Iocomp plotting): label format and sizing of a linear axis scale.
 using Iocomp.Classes;
 
 namespace Iocomp.Interfaces
@@ -7,5 +7,7 @@ namespace Iocomp.Interfaces
 	{
 		TextFormatDoubleAll TextFormatting { get; set; }
 		bool Visible { get; set; }
+		bool TextWidthMinAuto { get; set; }
+		double TextWidthMinValue { get; set; }
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Iocomp.Types.TextFormatDoubleStyle (Iocomp plotting): number format of axis labels.
 namespace Iocomp.Types
 {
-	public enum TextFormatDoubleStyle { Number, Scientific, Percent, Currency, Fixed, Exponent }
+	public enum TextFormatDoubleStyle { All, Number, Scientific, Percent, Currency, Fixed, Exponent }
 }

@@ -17,6 +17,8 @@ namespace DevExpress.Utils.Drawing
 		public bool ShowCaption { get; set; }
 		public bool ShowButton { get; set; }
 		public bool ButtonChecked { get; set; }
+		public GroupElementLocation ButtonLocation { get; set; }
+		public bool Expanded { get; set; }
 		public string Caption { get; set; }
 		public Locations CaptionLocation { get; set; }
 		public AppearanceObject AppearanceCaption { get; set; }

@@ -32,6 +32,29 @@ namespace DevExpress.XtraEditors.Controls
 		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation, Image image, KeyShortcut shortcut)
 			: this(kind, caption, width, enabled, visible, isLeft, imageLocation, image, shortcut, null, null, null, null, true) { }
 
+		/// <summary>Older form: image alignment instead of location, tooltip and tag.</summary>
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image, KeyShortcut shortcut, string toolTip, object tag)
+			: this(kind, caption, width, enabled, visible, isLeft, ImageLocation.Default, image, shortcut, null, toolTip, tag, null, true) { ImageAlignment = imageAlignment; }
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image, KeyShortcut shortcut, string toolTip)
+			: this(kind, caption, width, enabled, visible, isLeft, imageAlignment, image, shortcut, toolTip, null) { }
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image)
+			: this(kind, caption, width, enabled, visible, isLeft, imageAlignment, image, null, null, null) { }
+		public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image, KeyShortcut shortcut)
+			: this(kind, caption, width, enabled, visible, isLeft, imageAlignment, image, shortcut, null, null) { }
+
+		/// <summary>Callers that treat an editor button as a BaseButton (to read Caption/Tag/Enabled) get a button carrying those settings.</summary>
+		public static implicit operator BaseButton(EditorButton button)
+		{
+			if (button == null) { return null; }
+			SimpleButton result = new SimpleButton();
+			result.Text = button.Caption;
+			result.Tag = button.Tag;
+			result.Enabled = button.Enabled;
+			result.Visible = button.Visible;
+			result.Image = button.Image;
+			return result;
+		}
+
 		/// <summary>Raised when a setting changes; the owning editor updates its buttons.</summary>
 		public event EventHandler Changed;
 
@@ -44,6 +67,7 @@ namespace DevExpress.XtraEditors.Controls
 		public bool IsLeft { get; set; }
 		public bool IsDefaultButton { get; set; }
 		public ImageLocation ImageLocation { get; set; }
+		public HorzAlignment ImageAlignment { get; set; }
 		public KeyShortcut Shortcut { get; set; }
 		public string ToolTip { get; set; }
 		public SuperToolTip SuperTip { get; set; }

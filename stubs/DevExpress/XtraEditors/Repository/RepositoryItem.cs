@@ -52,6 +52,7 @@ namespace DevExpress.XtraEditors.Repository
 		public string Name { get; set; }
 		public object Tag { get; set; }
 		public DefaultBoolean AllowHtmlDraw { get; set; }
+		public DefaultBoolean AllowNullInput { get; set; }
 		public ExportMode ExportMode { get; set; }
 
 		public virtual string EditorTypeName { get { return GetType().Name.StartsWith("RepositoryItem", StringComparison.Ordinal) ? GetType().Name.Substring("RepositoryItem".Length) : GetType().Name; } }

@@ -9,7 +9,7 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemPopupBase : RepositoryItemButtonEdit
 	{
 		private int popupFormWidth;
-		private bool showDropDown = true;
+		private ShowDropDown showDropDown = ShowDropDown.SingleClick;
 
 		public event CancelEventHandler QueryPopUp;
 		public event EventHandler Popup;
@@ -23,7 +23,7 @@ namespace DevExpress.XtraEditors.Repository
 		public bool PopupSizeable { get; set; }
 		public bool CloseOnOuterMouseClick { get; set; }
 		public bool ShowPopupShadow { get; set; }
-		public bool ShowDropDown { get { return showDropDown; } set { showDropDown = value; } }
+		public ShowDropDown ShowDropDown { get { return showDropDown; } set { showDropDown = value; } }
 		public PopupBorderStyles PopupBorderStyle { get; set; }
 
 		protected override EditorButton CreateDefaultButton() { return new EditorButton(ButtonPredefines.Combo); }

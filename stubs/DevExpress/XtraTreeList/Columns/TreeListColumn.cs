@@ -35,6 +35,10 @@ namespace DevExpress.XtraTreeList.Columns
 		public FormatInfo Format { get { return format; } }
 		public object Tag { get; set; }
 		public string ToolTip { get; set; }
+		public bool AllowIncrementalSearch { get { return optionsColumn.AllowIncrementalSearch; } set { optionsColumn.AllowIncrementalSearch = value; } }
+
+		/// <summary>Width as drawn (after AutoWidth).</summary>
+		public int VisibleWidth { get { return TreeList == null || !visible ? 0 : TreeList.GetVisibleWidth(this); } }
 
 		/// <summary>Position in the visible columns; -1 hides the column.</summary>
 		public int VisibleIndex

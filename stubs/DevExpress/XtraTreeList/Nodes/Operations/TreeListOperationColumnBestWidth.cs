@@ -10,21 +10,22 @@ namespace DevExpress.XtraTreeList.Nodes.Operations
 	public class TreeListOperationColumnBestWidth : TreeListOperation
 	{
 		private readonly TreeListColumn column;
-		private readonly Graphics graphics;
+		private readonly TreeList treeList;
 		private int bestWidth;
 
-		public TreeListOperationColumnBestWidth(TreeListColumn column, Graphics graphics)
+		public TreeListOperationColumnBestWidth(TreeList treeList, TreeListColumn column)
 		{
+			this.treeList = treeList;
 			this.column = column;
-			this.graphics = graphics;
 		}
+
+		protected TreeList TreeList { get { return treeList; } }
 
 		public TreeListColumn Column { get { return column; } }
 		public int BestWidth { get { return bestWidth; } protected set { bestWidth = value; } }
 
 		public override void Execute(TreeListNode node)
 		{
-			TreeList treeList = column.TreeList;
 			if (treeList == null) { return; }
 			int w = treeList.CalcCellWidth(node, column);
 			if (w > bestWidth) { bestWidth = w; }
