@@ -134,7 +134,7 @@ namespace DevExpress.XtraTreeList
 		public void EndUnboundLoad() { EndUpdate(); }
 
 		/// <summary>Adds a node with the cell values (in column order) under the parent (null: top level).</summary>
-		public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+		public virtual TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
 		{
 			TreeListNodes owner = parentNode == null ? nodes : parentNode.Nodes;
 			owner.TreeList = this;
@@ -240,7 +240,7 @@ namespace DevExpress.XtraTreeList
 
 		private int VisibleRowCount { get { return Math.Max(1, (ClientSize.Height - ViewInfo.ColumnPanelHeight) / RowHeightCore); } }
 
-		public void MakeNodeVisible(TreeListNode node)
+		public virtual void MakeNodeVisible(TreeListNode node)
 		{
 			for (TreeListNode p = node == null ? null : node.ParentNode; p != null; p = p.ParentNode) { if (!p.Expanded) { p.Expanded = true; } }
 			int i = GetVisibleIndexByNode(node);

@@ -11,6 +11,6 @@ namespace Iocomp.Classes
 		public double Y { get; set; }
 		public bool Empty { get; set; }
 		public bool Null { get; set; }
-		public PlotMarker Marker { get { return marker ?? (marker = new PlotMarker()); } }
+		public PlotMarker Marker { get { return marker ?? (marker = new PlotMarker()); } set { marker = value; } }
 	}
 }

@@ -49,6 +49,7 @@ namespace Iocomp.Instrumentation.Plotting
 		public void LoadingBegin() { loading++; }
 		public void LoadingEnd() { if (loading > 0) { loading--; } Invalidate(); }
 		public void UIInvalidate() { Invalidate(); }
+		public void UIInvalidate(object plotObject) { Invalidate(); }
 
 		/// <summary>Lets the X axis follow the newest X value of its channels.</summary>
 		public void UpdateChannelsByXAxis(PlotXAxis axis)
