@@ -40,6 +40,15 @@ namespace DevExpress.XtraBars
 		public int Width { get; set; }
 		public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
 
+		/// <summary>The item's own font, used when UseOwnFont is set.</summary>
+		public Font OwnFont { get { return ownFont; } set { ownFont = value; Update(); } }
+		public bool UseOwnFont { get { return useOwnFont; } set { useOwnFont = value; Update(); } }
+		private Font ownFont;
+		private bool useOwnFont;
+
+		/// <summary>The font the item is drawn with.</summary>
+		public Font Font { get { return useOwnFont && ownFont != null ? ownFont : appearance.Options.UseFont ? appearance.Font : SystemFonts.MenuFont; } }
+
 		public string Caption { get { return caption; } set { caption = value ?? string.Empty; Update(); } }
 		public string Hint { get { return hint; } set { hint = value ?? string.Empty; Update(); } }
 		public Image Glyph { get { return glyph; } set { glyph = value; Update(); } }
@@ -81,7 +90,7 @@ namespace DevExpress.XtraBars
 			tsi.Visible = visibility != BarItemVisibility.Never;
 			tsi.Alignment = Alignment == BarItemLinkAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
 			if (appearance.Options.UseForeColor) { tsi.ForeColor = appearance.ForeColor; }
-			if (appearance.Options.UseFont) { tsi.Font = appearance.Font; }
+			if (appearance.Options.UseFont || useOwnFont) { tsi.Font = Font; }
 			if (Width > 0 && !(tsi is ToolStripDropDownItem)) { tsi.AutoSize = false; tsi.Width = Width; }
 		}
 
