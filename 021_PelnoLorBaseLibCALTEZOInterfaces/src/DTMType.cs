@@ -18,6 +18,8 @@ namespace PelnoLor.BaseLib.CALTEZO.Interfaces
     /// <summary>
     /// Echo trend curve
     /// </summary>
-    Historom = 2 
+    Historom = 2,
+
+    DeviceDTM = 3
   }
 }

@@ -22,7 +22,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
     /// the client under the client's own request id. Set the server and the client before sending
     /// requests: without a server every request finishes silently, and the client is never called.
     /// </summary>
-    public class ProxyDataAccessServer : CoDIA.Services.Implementation.ServiceBase, IDataAccessServer, IDisposable
+    public partial class ProxyDataAccessServer : CoDIA.Services.Implementation.ServiceBase, IDataAccessServer, IDisposable
     {
         #region Attributes
         protected IDataAccessClient _client = null;

@@ -14,7 +14,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
     /// <summary>
     /// Base class for proxy subscription servers.
     /// </summary>
-    public class ProxySubscriptionServer : ServiceBase, IBaseSubscriptionServer
+    public partial class ProxySubscriptionServer : ServiceBase, IBaseSubscriptionServer
     {
         //--- Variables ---
 

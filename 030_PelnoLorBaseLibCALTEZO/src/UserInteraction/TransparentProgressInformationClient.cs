@@ -4,7 +4,7 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
 using CoDIA.Services.Implementation;
-using CoDIA.Services.Implementation.Clients.Application.UserInteraction.ProgressInformationService.ProgressInformationClientData;
+using static CoDIA.Services.Implementation.Clients.Application.UserInteraction.ProgressInformationService.ProgressInformationClientData;
 using PelnoLor.BaseLib.CALTEZO.Interfaces;
 
 namespace PelnoLor.BaseLib.CALTEZO.UserInteraction

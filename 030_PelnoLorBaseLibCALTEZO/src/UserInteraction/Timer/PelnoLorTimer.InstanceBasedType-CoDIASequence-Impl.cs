@@ -8,7 +8,7 @@ using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine;
+using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine;
 using CoDIA.Infrastructure.ValueObjecttListGroupExtension;
 using CoDIA.Infrastructure.DesignByContract;
 using PelnoLor.BaseLib.CALTEZO.Interfaces.Ports;

@@ -1,0 +1,11 @@
+// Stand-in for CoDIA.Infrastructure.Localization.UnlocalizedString (CoDIA framework): a text that is shown as it is, without translation.
+using System;
+
+namespace CoDIA.Infrastructure.Localization
+{
+	[Serializable]
+	public class UnlocalizedString : LocalizedString
+	{
+		public UnlocalizedString(string text) : base(text) { }
+	}
+}
