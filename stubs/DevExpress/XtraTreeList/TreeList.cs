@@ -145,7 +145,7 @@ namespace DevExpress.XtraTreeList
 		public void EndUnboundLoad() { EndUpdate(); }
 
 		/// <summary>Adds a node with the cell values (in column order) under the parent (null: top level).</summary>
-		public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+		public virtual TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
 		{
 			TreeListNodes owner = parentNode == null ? nodes : parentNode.Nodes;
 			owner.TreeList = this;
@@ -186,7 +186,13 @@ namespace DevExpress.XtraTreeList
 			LayoutChanged();
 		}
 
-		public void DeleteNode(TreeListNode node) { if (node != null && node.Owner != null) { node.Owner.Remove(node); } }
+		public void DeleteNode(TreeListNode node) { DeleteNodeCore(node, true); }
+
+		/// <summary>Removes the node (its children go with it).</summary>
+		protected virtual void DeleteNodeCore(TreeListNode node, bool deleteChildren)
+		{
+			if (node != null && node.Owner != null) { node.Owner.Remove(node); }
+		}
 
 		public TreeListNode FindNodeByID(int id)
 		{
@@ -245,7 +251,7 @@ namespace DevExpress.XtraTreeList
 
 		private int VisibleRowCount { get { return Math.Max(1, (ClientSize.Height - ViewInfo.ColumnPanelHeight) / RowHeightCore); } }
 
-		public void MakeNodeVisible(TreeListNode node)
+		public virtual void MakeNodeVisible(TreeListNode node)
 		{
 			for (TreeListNode p = node == null ? null : node.ParentNode; p != null; p = p.ParentNode) { if (!p.Expanded) { p.Expanded = true; } }
 			int i = GetVisibleIndexByNode(node);
@@ -407,6 +413,13 @@ namespace DevExpress.XtraTreeList
 			return column.Format.GetDisplayText(e.Value);
 		}
 
+		internal int GetVisibleWidth(TreeListColumn column)
+		{
+			List<TreeListColumn> visible = VisibleColumns;
+			int i = visible.IndexOf(column);
+			return i < 0 ? 0 : ColumnWidths(visible)[i];
+		}
+
 		internal int CalcCellWidth(TreeListNode node, TreeListColumn column)
 		{
 			int w = TextRenderer.MeasureText(GetNodeDisplayText(node, column), Font).Width + 8;
@@ -418,7 +431,7 @@ namespace DevExpress.XtraTreeList
 		/// <summary>Width that fits the column's header and cells.</summary>
 		protected virtual int CalcColumnBestWidth(TreeListColumn column)
 		{
-			TreeListOperationColumnBestWidth op = new TreeListOperationColumnBestWidth(column, null);
+			TreeListOperationColumnBestWidth op = new TreeListOperationColumnBestWidth(this, column);
 			if (BestFitVisibleOnly) { NodesIterator.DoLocalOperation(op, nodes); foreach (TreeListNode n in GetVisibleNodes()) { op.Execute(n); } }
 			else { NodesIterator.DoOperation(op); }
 			int header = optionsView.ShowColumns ? TextRenderer.MeasureText(column.Caption, Font).Width + 10 : 0;
