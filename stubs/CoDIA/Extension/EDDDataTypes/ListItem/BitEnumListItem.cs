@@ -5,6 +5,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
 	public class BitEnumListItem : EnumListItem, IBitEnumListItem
 	{
-		public BitEnumListItem(int position, long value, LocalizedString label, object image = null) : base(position, value, label, image) { }
+		public BitEnumListItem(long position, long value, LocalizedString label, object image = null) : base(position, value, label, image) { }
 	}
 }

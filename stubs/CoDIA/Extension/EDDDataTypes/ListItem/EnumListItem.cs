@@ -5,9 +5,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
 	public class EnumListItem : IEnumListItem
 	{
-		public EnumListItem(int position, long value, LocalizedString label, object image = null)
+		public EnumListItem(long position, long value, LocalizedString label, object image = null)
 		{
-			Position = position;
+			Position = (int)position;
 			Value = value;
 			Label = label;
 			Image = image;
