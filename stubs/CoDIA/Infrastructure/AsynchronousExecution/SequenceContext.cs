@@ -18,6 +18,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			CONTINUED,
 			Finished,
 			FINISHED = Finished,
+			Terminating = Finished,
+			SUCCESS = Running,
+			DONE = Finished,
 			SequenceFinished = Finished
 		}
 
