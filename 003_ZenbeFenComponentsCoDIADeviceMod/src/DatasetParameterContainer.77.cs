@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 31
+                    index: 31
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_FailSafeMode_1
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM8)), // AttributeList - Enumerated List for parameter TOT_FailSafeMode_1
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 134
+                    index: 134
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantRangeAttribute((ushort)0, (ushort)65535), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_BatchOperation_1
                 new ConstraintAttribute(typeof(U16MinMaxRule)), // AttributeList - Validation rule to check value of the to be validated Value object
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 142,
+                    index: 142,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), // AttributeList - Edit Display Format
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 33
+                    index: 33
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new DynamicFloatDefaultAttribute(0), // AttributeList - Default value for parameter TOT_AlarmHys_1
                 new DynamicRangeAttribute((float)-3.4E+38, (float)3.4E+38), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_AlarmHys_1
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 137,
+                    index: 137,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(128), // AttributeList - Default value for parameter TOT_OutStatus_1
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 144,
+                    index: 144,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_HiAlmState_1
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 29 // DSAC2 bit offset 29
+                    index: 29 // DSAC2 bit offset 29
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_Set_1
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM8)), // AttributeList - Enumerated List for parameter TOT_Set_1
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 124,
+                    index: 124,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(8), // AttributeList - Default value for parameter TOT_ActualMode_1
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 155,
+                    index: 155,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), // AttributeList - Edit Display Format
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 28
+                    index: 28
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU16DefaultAttribute(32961), // AttributeList - Default value for parameter TOT_Channel_1
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerInputSelector_ENUM16)), // AttributeList - Enumerated List for parameter TOT_Channel_1
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 127,
+                    index: 127,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU16DefaultAttribute(0), // AttributeList - Default value for parameter TOT_CurrentStateAlarmSum_1
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 163,
+                    index: 163,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(128), // AttributeList - Default value for parameter TOT_OutStatusEnumGoUnBa_1
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 34 // DSAC2 bit offset 34
+                    index: 34 // DSAC2 bit offset 34
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new DynamicFloatDefaultAttribute((float)1.4E+21), // AttributeList - Default value for parameter TOT_HiHiLim_1
                 new DynamicRangeAttribute((float)-3.4E+38, (float)3.4E+38), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_HiHiLim_1
@@ -381,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 7,
-                    bitOffset: 160,
+                    index: 160,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), // AttributeList - Edit Display Format
