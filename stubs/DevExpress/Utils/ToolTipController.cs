@@ -68,6 +68,8 @@ namespace DevExpress.Utils
 			toolTips[control] = text;
 		}
 
+		public void SetSuperTip(Control control, SuperToolTip superTip) { SetToolTip(control, superTip == null ? null : superTip.ToString()); }
+
 		public string GetToolTip(Control control)
 		{
 			string t;

@@ -32,6 +32,8 @@ namespace DevExpress.XtraBars
 		public int DockCol { get; set; }
 		public int DockRow { get; set; }
 		public int BarItemHorzIndent { get; set; }
+		public System.Drawing.Point FloatLocation { get; set; }
+		public System.Drawing.Size FloatSize { get; set; }
 		public BarCanDockStyle CanDockStyle { get; set; }
 		public BarOptions OptionsBar { get { return optionsBar; } }
 		public BarItemLinkCollection ItemLinks { get { return itemLinks; } }

@@ -18,6 +18,7 @@ namespace DevExpress.XtraBars
 		}
 
 		public BarItem Item { get; private set; }
+		public int ItemId { get { return Item == null ? -1 : Item.Id; } }
 		public BarItemLinkCollection Links { get; private set; }
 		public Bar Bar { get { return Links == null ? null : Links.Bar; } }
 		public BarManager Manager { get { return Item == null ? null : Item.Manager; } }

@@ -25,6 +25,15 @@ namespace DevExpress.XtraBars
 		public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
 		public void AddItems(BarItem[] items) { itemLinks.AddRange(items); }
 
+		/// <summary>Places the item in the sub-menu in front of an existing link.</summary>
+		public BarItemLink InsertItem(BarItemLink beforeLink, BarItem item)
+		{
+			int index = beforeLink == null ? itemLinks.Count : itemLinks.IndexOf(beforeLink);
+			return itemLinks.Insert(index < 0 ? itemLinks.Count : index, item);
+		}
+
+		internal override BarItemLink CreateLink(BarItemLinkCollection owner) { return new BarSubItemLink(this, owner); }
+
 		internal override ToolStripItem CreateToolStripItem(BarItemLink link)
 		{
 			ToolStripDropDownItem item = link.Bar != null && link.Bar.IsMainMenu || link.Links != null && link.Links.Bar == null ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();

@@ -11,7 +11,8 @@ namespace DevExpress.XtraEditors
 {
 	public class BaseEdit : BaseStyleControl
 	{
-		private readonly RepositoryItem properties;
+		/// <summary>The settings object (designer code of editors may replace it).</summary>
+		protected RepositoryItem fProperties;
 		private object editValue;
 		private object oldEditValue;
 		private string errorText = string.Empty;
@@ -20,9 +21,9 @@ namespace DevExpress.XtraEditors
 		public BaseEdit()
 		{
 			EditorClassInfo info = EditorClassInfo;
-			properties = info != null ? info.CreateRepositoryItem() : CreateRepositoryItem();
-			properties.OwnerEdit = this;
-			properties.Appearance.Changed += OnAppearanceChanged;
+			fProperties = info != null ? info.CreateRepositoryItem() : CreateRepositoryItem();
+			fProperties.OwnerEdit = this;
+			fProperties.Appearance.Changed += OnAppearanceChanged;
 			SetStyle(ControlStyles.Selectable, true);
 		}
 
@@ -32,7 +33,20 @@ namespace DevExpress.XtraEditors
 		public event EventHandler PropertiesChanged;
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-		public RepositoryItem Properties { get { return properties; } }
+		public RepositoryItem Properties
+		{
+			get
+			{
+				if (fProperties != null && fProperties.OwnerEdit != this)
+				{
+					fProperties.OwnerEdit = this;
+					fProperties.Appearance.Changed += OnAppearanceChanged;
+				}
+				return fProperties;
+			}
+		}
+
+		private RepositoryItem properties { get { return Properties; } }
 
 		public virtual string EditorTypeName { get { return "BaseEdit"; } }
 

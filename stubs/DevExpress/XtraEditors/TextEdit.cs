@@ -10,12 +10,12 @@ namespace DevExpress.XtraEditors
 {
 	public class TextEdit : BaseEdit
 	{
-		private readonly TextBox maskBox;
+		private readonly TextBoxMaskBox maskBox;
 		private bool updatingText;
 
 		public TextEdit()
 		{
-			maskBox = CreateMaskBox();
+			maskBox = CreateMaskBoxInstance();
 			maskBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			maskBox.TextChanged += OnMaskBoxTextChanged;
 			maskBox.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };
@@ -44,9 +44,9 @@ namespace DevExpress.XtraEditors
 
 		/// <summary>The WinForms text box that does the typing.</summary>
 		[Browsable(false)]
-		public TextBox MaskBox { get { return maskBox; } }
+		public TextBoxMaskBox MaskBox { get { return maskBox; } }
 
-		protected virtual TextBox CreateMaskBox() { return new TextBox(); }
+		protected virtual TextBoxMaskBox CreateMaskBoxInstance() { return new TextBoxMaskBox(this); }
 
 		public override string Text
 		{

@@ -104,7 +104,19 @@ namespace DevExpress.XtraTreeList
 
 		internal int RowHeightCore { get { return RowHeight > 0 ? RowHeight : Math.Max(18, Font.Height + 4); } }
 
-		internal List<TreeListNode> Selection { get { return selection; } }
+		/// <summary>The selected nodes (the focused one, more with MultiSelect).</summary>
+		public TreeListMultiSelection Selection { get { return selectionView ?? (selectionView = new TreeListMultiSelection(this, selection)); } }
+		private TreeListMultiSelection selectionView;
+
+		public string ImageIndexFieldName { get; set; }
+
+		/// <summary>Moves the node to a position among its siblings.</summary>
+		public void SetNodeIndex(TreeListNode node, int index)
+		{
+			if (node == null || node.Owner == null) { return; }
+			node.Owner.Move(node, index);
+			LayoutChanged();
+		}
 
 		public TreeListNodesIterator NodesIterator { get { return new TreeListNodesIterator(this); } }
 

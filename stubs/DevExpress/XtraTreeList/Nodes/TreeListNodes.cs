@@ -32,6 +32,12 @@ namespace DevExpress.XtraTreeList.Nodes
 
 		public int IndexOf(TreeListNode node) { return list.IndexOf(node); }
 
+		internal void Move(TreeListNode node, int index)
+		{
+			if (!list.Remove(node)) { return; }
+			list.Insert(System.Math.Max(0, System.Math.Min(index, list.Count)), node);
+		}
+
 		public void Remove(TreeListNode node)
 		{
 			if (!list.Remove(node)) { return; }
