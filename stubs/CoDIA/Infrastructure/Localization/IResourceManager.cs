@@ -5,5 +5,6 @@ namespace CoDIA.Infrastructure.Localization
 	{
 		string GetString(LocalizedString localizedString);
 		string GetString(string resourceNamespace, string id, string uuid, string defaultText);
+		System.Drawing.Image GetImage(LocalizedImage localizedImage);
 	}
 }
