@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
-using Config;
+using Config = FormulaEditor;
 
 namespace FormulaEditor
 {
@@ -26,18 +26,18 @@ namespace FormulaEditor
 		private DevExpress.XtraBars.BarDockControl _barDockControlBottom;
 		private DevExpress.XtraBars.BarDockControl _barDockControlLeft;
 		private DevExpress.XtraBars.BarDockControl _barDockControlRight;
-		private ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray _ctlBtnComputes;
+		private CtlButtonArray _ctlBtnComputes;
 		private System.Windows.Forms.ImageList _imageListBarButtons;
 		private DevExpress.XtraEditors.GroupControl _xctlGroupFormula;
-		private ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray _ctlBtnInputs;
+		private CtlButtonArray _ctlBtnInputs;
 		private DevExpress.XtraEditors.GroupControl _xctlGroupInputs;
 		private DevExpress.XtraEditors.GroupControl _xctlGroupFunctions;
 		private DevExpress.XtraTab.XtraTabPage _xctlTPageStandard;
 		private DevExpress.XtraTab.XtraTabPage _xctlTPageLogic;
-		private ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray _ctlBtnLogic;
+		private CtlButtonArray _ctlBtnLogic;
 		private DevExpress.XtraEditors.GroupControl _xctlGroupComputes;
 		private DevExpress.XtraEditors.GroupControl _xctlGroupNumerics;
-		private ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray _ctlBtnNumerics;
+		private CtlButtonArray _ctlBtnNumerics;
 		private DevExpress.XtraEditors.PanelControl _xctlBackPannel;
 		private DevExpress.XtraEditors.SimpleButton _xctlBtnOk;
 		private DevExpress.XtraEditors.SimpleButton _xctlBtnCancel;
@@ -52,9 +52,9 @@ namespace FormulaEditor
         private CtlEditor _ctlEditor;
         private DevExpress.Utils.DefaultToolTipController _xctlToolTipController;
 		private DevExpress.XtraTab.XtraTabControl _xctlTabFunctions;
-        private ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray _ctlBtnStandard;
+        private CtlButtonArray _ctlBtnStandard;
 		private DevExpress.XtraTab.XtraTabPage _xctlTPageEnhanced;
-		private ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray _ctlBtnEnhanced;
+		private CtlButtonArray _ctlBtnEnhanced;
 		private DevExpress.XtraBars.BarStaticItem _xctlBarStatusIconText;
 		private DevExpress.XtraBars.BarStaticItem _xctlBarStatusText;
 		private System.ComponentModel.IContainer components;
@@ -93,19 +93,19 @@ namespace FormulaEditor
             this._xctlGroupFormula = new DevExpress.XtraEditors.GroupControl();
             this._ctlEditor = new FormulaEditor.CtlEditor();
 			this._xctlGroupInputs = new DevExpress.XtraEditors.GroupControl();
-			this._ctlBtnInputs = new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray();
+			this._ctlBtnInputs = new CtlButtonArray();
 			this._xctlGroupFunctions = new DevExpress.XtraEditors.GroupControl();
 			this._xctlTabFunctions = new DevExpress.XtraTab.XtraTabControl();
 			this._xctlTPageStandard = new DevExpress.XtraTab.XtraTabPage();
-			this._ctlBtnStandard = new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray();
+			this._ctlBtnStandard = new CtlButtonArray();
 			this._xctlTPageLogic = new DevExpress.XtraTab.XtraTabPage();
-			this._ctlBtnLogic = new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray();
+			this._ctlBtnLogic = new CtlButtonArray();
 			this._xctlTPageEnhanced = new DevExpress.XtraTab.XtraTabPage();
-			this._ctlBtnEnhanced = new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray();
+			this._ctlBtnEnhanced = new CtlButtonArray();
 			this._xctlGroupComputes = new DevExpress.XtraEditors.GroupControl();
-			this._ctlBtnComputes = new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray();
+			this._ctlBtnComputes = new CtlButtonArray();
 			this._xctlGroupNumerics = new DevExpress.XtraEditors.GroupControl();
-			this._ctlBtnNumerics = new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray();
+			this._ctlBtnNumerics = new CtlButtonArray();
 			this._xctlBackPannel = new DevExpress.XtraEditors.PanelControl();
 			this._xctlBtnOk = new DevExpress.XtraEditors.SimpleButton();
 			this._xctlBtnCancel = new DevExpress.XtraEditors.SimpleButton();
@@ -194,7 +194,7 @@ namespace FormulaEditor
 			this._ctlBtnInputs.RowHeight = 32;
 			this._ctlBtnInputs.Size = new System.Drawing.Size(80, 151);
 			this._ctlBtnInputs.TabIndex = 0;
-			this._ctlBtnInputs.ButtonClick += new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
+			this._ctlBtnInputs.ButtonClick += new CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
 			// 
 			// _xctlGroupFunctions
 			// 
@@ -241,7 +241,7 @@ namespace FormulaEditor
 			this._ctlBtnStandard.RowHeight = 32;
 			this._ctlBtnStandard.Size = new System.Drawing.Size(272, 119);
 			this._ctlBtnStandard.TabIndex = 0;
-			this._ctlBtnStandard.ButtonClick += new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
+			this._ctlBtnStandard.ButtonClick += new CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
 			// 
 			// _xctlTPageLogic
 			// 
@@ -265,7 +265,7 @@ namespace FormulaEditor
 			this._ctlBtnLogic.RowHeight = 32;
 			this._ctlBtnLogic.Size = new System.Drawing.Size(272, 119);
 			this._ctlBtnLogic.TabIndex = 0;
-			this._ctlBtnLogic.ButtonClick += new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
+			this._ctlBtnLogic.ButtonClick += new CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
 			// 
 			// _xctlTPageEnhanced
 			// 
@@ -289,7 +289,7 @@ namespace FormulaEditor
 			this._ctlBtnEnhanced.RowHeight = 32;
 			this._ctlBtnEnhanced.Size = new System.Drawing.Size(272, 119);
 			this._ctlBtnEnhanced.TabIndex = 0;
-			this._ctlBtnEnhanced.ButtonClick += new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
+			this._ctlBtnEnhanced.ButtonClick += new CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
 			// 
 			// _xctlGroupComputes
 			// 
@@ -314,7 +314,7 @@ namespace FormulaEditor
 			this._ctlBtnComputes.RowHeight = 32;
 			this._ctlBtnComputes.Size = new System.Drawing.Size(88, 87);
 			this._ctlBtnComputes.TabIndex = 0;
-			this._ctlBtnComputes.ButtonClick += new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
+			this._ctlBtnComputes.ButtonClick += new CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
 			// 
 			// _xctlGroupNumerics
 			// 
@@ -339,7 +339,7 @@ namespace FormulaEditor
 			this._ctlBtnNumerics.RowHeight = 32;
 			this._ctlBtnNumerics.Size = new System.Drawing.Size(136, 151);
 			this._ctlBtnNumerics.TabIndex = 0;
-            this._ctlBtnNumerics.ButtonClick += new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
+            this._ctlBtnNumerics.ButtonClick += new CtlButtonArray.ButtonClickEventHandler(this._ctlBtnArray_ButtonClick);
             // 
 			// _xctlBackPannel
 			// 
@@ -531,7 +531,7 @@ namespace FormulaEditor
 		}
 		#endregion
 
-		void readFunctionsButton(Config.CConfigReadHelper confReader,NameSpaceConfigCwMessagList.FunctionPannelType functions, ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray buttonArray)
+		void readFunctionsButton(Config.CConfigReadHelper confReader,FunctionPannelType functions, CtlButtonArray buttonArray)
 		{
 			// buttonIndex advances for every item in every row, so each item keeps its grid slot.
 			// The array must have a button for every item counted across all rows.
@@ -543,7 +543,7 @@ namespace FormulaEditor
 				// they are.
 				if ("FunctionButtonType"==functions.Row[i].Items[j].GetType().ToString())
 				{
-					Config.NameSpaceConfigCwMessagList.FunctionButtonType function=(Config.NameSpaceConfigCwMessagList.FunctionButtonType)functions.Row[i].Items[j];
+					FunctionButtonType function=(FunctionButtonType)functions.Row[i].Items[j];
 					buttonArray.Buttons[buttonIndex].Tag=function;
 					buttonArray.Buttons[buttonIndex].Text=function.ButtonText;
 					buttonArray.Buttons[buttonIndex].Visible=true;
@@ -553,7 +553,7 @@ namespace FormulaEditor
 				++buttonIndex;
 			}
 		}
-		void readComputeButton(Config.CConfigReadHelper confReader,NameSpaceConfigCwMessagList.ComputesType functions, ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray buttonArray)
+		void readComputeButton(Config.CConfigReadHelper confReader,ComputesType functions, CtlButtonArray buttonArray)
 		{
 			int buttonIndex=0;
 			for(int i=0; i < functions.Row.GetLength(0);++i)
@@ -561,7 +561,7 @@ namespace FormulaEditor
 			{
 				if ("FunctionButtonType"== functions.Row[i].Items[j].GetType().ToString())
 				{
-					Config.NameSpaceConfigCwMessagList.FunctionButtonType function=(Config.NameSpaceConfigCwMessagList.FunctionButtonType)functions.Row[i].Items[j];
+					FunctionButtonType function=(FunctionButtonType)functions.Row[i].Items[j];
 					buttonArray.Buttons[buttonIndex].Tag=function;
 					buttonArray.Buttons[buttonIndex].Text=function.ButtonText;
 					buttonArray.Buttons[buttonIndex].Visible=true;
@@ -571,7 +571,7 @@ namespace FormulaEditor
 				++buttonIndex;
 			}
 		}
-		void readNumericButton(Config.CConfigReadHelper confReader,Config.NameSpaceConfigCwMessagList.NumericsType functions, ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.CtlButtonArray buttonArray)
+		void readNumericButton(Config.CConfigReadHelper confReader,NumericsType functions, CtlButtonArray buttonArray)
 		{
 			int buttonIndex=0;
 			for(int i=0; i < functions.Row.GetLength(0);++i)
@@ -579,11 +579,11 @@ namespace FormulaEditor
 			{
 				if ("FunctionButtonType" == functions.Row[i].Items[j].GetType().ToString())
 				{
-					Config.NameSpaceConfigCwMessagList.FunctionButtonType function=(Config.NameSpaceConfigCwMessagList.FunctionButtonType)functions.Row[i].Items[j];
+					FunctionButtonType function=(FunctionButtonType)functions.Row[i].Items[j];
 					buttonArray.Buttons[buttonIndex].Tag=function;
 					// Only numeric buttons use localized text when ButtonTextLoc is set. Otherwise
 					// they fall back to ButtonText.
-					buttonArray.Buttons[buttonIndex].Text=function.ButtonTextLoc!=null?confReader.LangText(new Config.NameSpaceConfigCwMessagList.UserTextRefType(function.ButtonTextLoc)):function.ButtonText;
+					buttonArray.Buttons[buttonIndex].Text=function.ButtonTextLoc!=null?confReader.LangText(new UserTextRefType(function.ButtonTextLoc)):function.ButtonText;
 					buttonArray.Buttons[buttonIndex].Visible=true;
 				}
 				else
@@ -593,8 +593,8 @@ namespace FormulaEditor
 		}
 		void readDialogCFG(Config.CConfigReadHelper confReader)
 		{
-			NameSpaceConfigCwMessagList.DialogCfgType dialogCFG=confReader.Cfg.DialogCfg;
-			NameSpaceConfigCwMessagList.InputsDialogType inputsDialog=confReader.Cfg.InputsDialog;
+			DialogCfgType dialogCFG=confReader.Cfg.DialogCfg;
+			InputsDialogType inputsDialog=confReader.Cfg.InputsDialog;
 
 			//***** Dialog definitions
 			Text=confReader.LangText(dialogCFG.TitleRef);
@@ -795,7 +795,7 @@ namespace FormulaEditor
 		/// depend on values set here. Resetting _confirmFormula makes a reused dialog restore
 		/// strFormula again unless OK is pressed.
 		/// </summary>
-		public void InitFromConfig(NameSpaceConfigCwMessagList.FormulaEditorCfg FECfg, string LangID, string strFormula)
+		public void InitFromConfig(FormulaEditorCfg FECfg, string LangID, string strFormula)
 		{
 			CConfigReadHelper confReader=new CConfigReadHelper(FECfg,LangID);
 			Formula=strFormula;

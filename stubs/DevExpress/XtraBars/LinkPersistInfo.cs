@@ -7,6 +7,8 @@ namespace DevExpress.XtraBars
 		public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
 		public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool enabled, int width, BarItemPaintStyle paintStyle)
 			: this(item, beginGroup) { UserDefine = userDefine; UserCaption = caption; UserPaintStyle = paintStyle; }
+		public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle)
+			: this(item, false) { UserDefine = userDefine; UserPaintStyle = paintStyle; }
 
 		public BarItem Item { get; private set; }
 		public bool BeginGroup { get; set; }

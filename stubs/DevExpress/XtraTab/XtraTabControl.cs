@@ -59,6 +59,7 @@ namespace DevExpress.XtraTab
 		public object Images { get; set; }
 		public string PaintStyleName { get; set; }
 		public DefaultBoolean ShowToolTips { get; set; }
+		public DefaultBoolean ShowHeaderFocus { get; set; }
 
 		internal int VisiblePageCount { get { int n = 0; foreach (XtraTabPage p in tabPages) { if (p.PageVisible) { n++; } } return n; } }
 
