@@ -71,6 +71,8 @@ class CdiClient : ITransactionManagementClient
 	public void UnprotectConnectionResponse(int requestId, CoDIAException result, ConnectionHandle handle) { }
 	public void RegisterResponse(int requestId, CoDIAException result) { }
 	public void UnregisterResponse(int requestId, CoDIAException result) { }
+	public void CommunicationEnabledNotification() { }
+	public void CommunicationDisabledNotification() { }
 }
 
 public class CDIAdapterTests

@@ -42,8 +42,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 		/// <summary>The module's main port (the one with [StaticMainPort]), set when the module's ports are wired.</summary>
 		public MainPortBase MainPort { get; set; }
 
-		public bool IsDisposed { get { return _disposed; } }
-
 		/// <summary>True once the port answered its service initialization.</summary>
 		public bool IsServicesInitialized { get; private set; }
 

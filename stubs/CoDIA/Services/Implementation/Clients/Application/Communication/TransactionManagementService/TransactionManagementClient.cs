@@ -35,6 +35,8 @@ namespace CoDIA.Services.Implementation.Clients.Application.Communication.Transa
 		public void UnprotectConnectionResponse(int requestId, CoDIAException result, ConnectionHandle handle) { Continue(requestId, result); }
 		public void RegisterResponse(int requestId, CoDIAException result) { Continue(requestId, result); }
 		public void UnregisterResponse(int requestId, CoDIAException result) { Continue(requestId, result); }
+		public void CommunicationEnabledNotification() { }
+		public void CommunicationDisabledNotification() { }
 
 		private void Continue(int requestId, CoDIAException result)
 		{
