@@ -15,21 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
-        /// Every setting that lists this field by name in a DependencyAttribute is wired to it by
-        /// that string. The names in those attributes must keep matching these field names exactly.
-        /// A rename compiles fine but leaves the dependency pointing at nothing.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject @STD_LockingState_1;
-        /// <summary>
-        /// This field and the next three are the user mass and volume offset and factor.
-        /// TOT_AlarmHys_1 and TOT_HiHiLim_1 depend on them, because a change here re-runs their
-        /// dependencies.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @SU_UserMassOffset_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @SU_UserMassFactor_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @SU_UserVolumeOffset_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject @SU_UserVolumeFactor_1;
-        /// <summary>
         /// TOT_Set_1 names this field in its refresh list, so the status is re-read after a control
         /// command is written.
         /// </summary>
@@ -62,8 +47,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 31
+                    slot: 7,
+                    index: 31
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_FailSafeMode_1
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM8)), // AttributeList - Enumerated List for parameter TOT_FailSafeMode_1
@@ -86,8 +71,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 134
+                    slot: 7,
+                    index: 134
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantRangeAttribute((ushort)0, (ushort)65535), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_BatchOperation_1
                 new ConstraintAttribute(typeof(U16MinMaxRule)), // AttributeList - Validation rule to check value of the to be validated Value object
@@ -111,10 +96,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // inside slot 7 must not overlap.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 142,
+                    slot: 7,
+                    index: 142,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), // AttributeList - Edit Display Format
@@ -138,8 +123,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 33
+                    slot: 7,
+                    index: 33
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new DynamicFloatDefaultAttribute(0), // AttributeList - Default value for parameter TOT_AlarmHys_1
                 new DynamicRangeAttribute((float)-3.4E+38, (float)3.4E+38), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_AlarmHys_1
@@ -165,8 +150,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 137,
+                    slot: 7,
+                    index: 137,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(128), // AttributeList - Default value for parameter TOT_OutStatus_1
@@ -190,10 +175,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // TOT_HiHiAlmValue_1 at 142.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 144,
+                    slot: 7,
+                    index: 144,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_HiAlmState_1
@@ -216,8 +201,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 29 // DSAC2 bit offset 29
+                    slot: 7,
+                    index: 29 // DSAC2 bit offset 29
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_Set_1
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM8)), // AttributeList - Enumerated List for parameter TOT_Set_1
@@ -241,10 +226,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(), // AttributeList - Defines that this parameter will not been store to a user document
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 124,
+                    slot: 7,
+                    index: 124,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(8), // AttributeList - Default value for parameter TOT_ActualMode_1
@@ -264,10 +249,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // 155. It has no default or range, and it is valid only at level 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 155,
+                    slot: 7,
+                    index: 155,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), // AttributeList - Edit Display Format
@@ -290,8 +275,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 28
+                    slot: 7,
+                    index: 28
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU16DefaultAttribute(32961), // AttributeList - Default value for parameter TOT_Channel_1
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerInputSelector_ENUM16)), // AttributeList - Enumerated List for parameter TOT_Channel_1
@@ -315,10 +300,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // level 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 127,
+                    slot: 7,
+                    index: 127,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU16DefaultAttribute(0), // AttributeList - Default value for parameter TOT_CurrentStateAlarmSum_1
@@ -340,10 +325,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // At offset 163 it is the highest offset here.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 163,
+                    slot: 7,
+                    index: 163,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(128), // AttributeList - Default value for parameter TOT_OutStatusEnumGoUnBa_1
@@ -368,8 +353,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 34 // DSAC2 bit offset 34
+                    slot: 7,
+                    index: 34 // DSAC2 bit offset 34
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new DynamicFloatDefaultAttribute((float)1.4E+21), // AttributeList - Default value for parameter TOT_HiHiLim_1
                 new DynamicRangeAttribute((float)-3.4E+38, (float)3.4E+38), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_HiHiLim_1
@@ -393,10 +378,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // level 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 160,
+                    slot: 7,
+                    index: 160,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), // AttributeList - Edit Display Format

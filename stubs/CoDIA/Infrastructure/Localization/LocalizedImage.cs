@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Infrastructure.Localization.LocalizedImage (CoDIA framework): an image resource; the image files are not shipped, so it shows a blank placeholder.
+// Stand-in for CoDIA.Infrastructure.Localization.LocalizedImage (CoDIA framework): names an image of a module's resources; the image files are not shipped, so it shows a blank placeholder.
 using System;
 using System.Drawing;
 
@@ -10,15 +10,24 @@ namespace CoDIA.Infrastructure.Localization
 		[NonSerialized]
 		private Image _Image;
 
+		public LocalizedImage(string resourceSet, string name)
+		{
+			ResourceSet = resourceSet;
+			Name = name;
+			Key = name;
+		}
+
 		public LocalizedImage(string resourceSet, string key, string guid, string comment = null)
 		{
 			ResourceSet = resourceSet;
 			Key = key;
+			Name = key;
 			Guid = guid;
 			Comment = comment;
 		}
 
 		public string ResourceSet { get; private set; }
+		public string Name { get; private set; }
 		public string Key { get; private set; }
 		public string Guid { get; private set; }
 		public string Comment { get; private set; }
@@ -33,6 +42,6 @@ namespace CoDIA.Infrastructure.Localization
 			}
 		}
 
-		public override string ToString() { return Key ?? string.Empty; }
+		public override string ToString() { return ResourceSet + "/" + Name; }
 	}
 }
