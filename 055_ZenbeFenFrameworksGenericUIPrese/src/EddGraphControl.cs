@@ -4,7 +4,7 @@ using System.Collections.Specialized;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using BrinoLin.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.Configuration;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Configuration;

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BrinoLin.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

@@ -2,8 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ZenbeFen.Frameworks.GenericUI.Core;
-using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Logging;
+using CoDIA.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.Logging;
 using ZenbeFen.Frameworks.GenericUI.Data;
 using DevExpress.XtraEditors.Controls;
 
