@@ -3,7 +3,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
     /// <summary>
     /// Represents a button item for DTM tool bar toggle navigation area visibility.
     /// </summary>
-    public class DtmToolBarToggleNavigationAreaVisibilityItem : ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiBarButtonItem, ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.IDtmToolBarToggleNavigationAreaVisibilityItem, ZenbeFen.Frameworks.GenericUI.Presentation.Controls.IGuiBarButtonItem, ZenbeFen.Frameworks.GenericUI.Presentation.Controls.IGuiBarItem
+    public class DtmToolBarToggleNavigationAreaVisibilityItem : ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiBarButtonItem, ZenbeFen.Frameworks.GenericUI.Presentation.IDtmToolBarToggleNavigationAreaVisibilityItem, ZenbeFen.Frameworks.GenericUI.Presentation.Controls.IGuiBarButtonItem, ZenbeFen.Frameworks.GenericUI.Presentation.Controls.IGuiBarItem
     {
         private readonly ZenbeFen.Frameworks.GenericUI.DtmBridge.IDtmBridge _DtmBridge;
 
