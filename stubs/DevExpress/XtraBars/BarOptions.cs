@@ -12,5 +12,6 @@ namespace DevExpress.XtraBars
 		public bool MultiLine { get; set; }
 		public bool DrawSizeGrip { get; set; }
 		public bool AllowDelete { get; set; }
+		public bool RotateWhenVertical { get; set; }
 	}
 }

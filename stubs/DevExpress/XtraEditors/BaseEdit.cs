@@ -84,6 +84,17 @@ namespace DevExpress.XtraEditors
 
 		public bool IsModified { get; set; }
 
+		/// <summary>Icon shown beside editors with an ErrorText.</summary>
+		public static Image DefaultErrorIcon { get { return defaultErrorIcon ?? (defaultErrorIcon = SystemIcons.Error.ToBitmap()); } set { defaultErrorIcon = value; } }
+		private static Image defaultErrorIcon;
+
+		public Image ErrorIcon
+		{
+			get { return errorIcon ?? DefaultErrorIcon; }
+			set { errorIcon = value; if (errorProvider != null && value is Bitmap) { errorProvider.Icon = Icon.FromHandle(((Bitmap)value).GetHicon()); } }
+		}
+		private Image errorIcon;
+
 		public virtual bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
 
 		public virtual string ErrorText

@@ -28,7 +28,7 @@ namespace DevExpress.XtraEditors
 
 		protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
 
-		public bool Checked
+		public virtual bool Checked
 		{
 			get { return CheckState == CheckState.Checked; }
 			set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; }

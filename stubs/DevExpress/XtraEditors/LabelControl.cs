@@ -47,6 +47,8 @@ namespace DevExpress.XtraEditors
 		public bool LineVisible { get { return lineVisible; } set { lineVisible = value; Invalidate(); } }
 		public LineLocation LineLocation { get { return lineLocation; } set { lineLocation = value; Invalidate(); } }
 		public bool AllowHtmlString { get; set; }
+		public bool AutoEllipsis { get; set; }
+		public bool UseMnemonic { get; set; }
 
 		protected override void LayoutChanged()
 		{

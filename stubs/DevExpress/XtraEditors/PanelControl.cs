@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-	public class PanelControl : Panel, ISupportLookAndFeel
+	public class PanelControl : Panel, ISupportLookAndFeel, System.ComponentModel.ISupportInitialize
 	{
 		private readonly UserLookAndFeel lookAndFeel;
 		private readonly AppearanceObject appearance = new AppearanceObject();
@@ -71,6 +71,9 @@ namespace DevExpress.XtraEditors
 				return new Rectangle(r.X + Padding.Left + (scroll.X < 0 ? scroll.X : 0), r.Y + Padding.Top + (scroll.Y < 0 ? scroll.Y : 0), Math.Max(0, r.Width - Padding.Horizontal), Math.Max(0, r.Height - Padding.Vertical));
 			}
 		}
+
+		public virtual void BeginInit() { SuspendLayout(); }
+		public virtual void EndInit() { ResumeLayout(true); }
 
 		protected virtual void OnGroupLayout() { }
 

@@ -95,6 +95,7 @@ namespace DevExpress.XtraTreeList
 		public string ParentFieldName { get; set; }
 		public object DataSource { get; set; }
 		public int RowHeight { get; set; }
+		public int ColumnPanelRowHeight { get; set; }
 		public int TreeLevelWidth { get { return Indent; } }
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 

@@ -16,7 +16,7 @@ namespace DevExpress.XtraTreeList.ViewInfo
 		public ResourceInfo RC { get { return rc; } }
 		public Size BorderSize { get { return new Size(1, 1); } }
 		public int RowHeight { get { return treeList.RowHeightCore; } }
-		public int ColumnPanelHeight { get { return treeList.OptionsView.ShowColumns ? treeList.RowHeightCore + 2 : 0; } }
+		public int ColumnPanelHeight { get { return treeList.OptionsView.ShowColumns ? (treeList.ColumnPanelRowHeight > 0 ? treeList.ColumnPanelRowHeight : treeList.RowHeightCore + 2) : 0; } }
 
 		/// <summary>A graphics lent for measuring (see AddGraphics/ReleaseGraphics).</summary>
 		public class GraphicsInfo

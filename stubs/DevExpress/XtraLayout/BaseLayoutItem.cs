@@ -1,0 +1,32 @@
+// Stand-in for DevExpress.XtraLayout.BaseLayoutItem (DevExpress): a rectangle of a layout, placed by Location and Size in its group.
+using System.ComponentModel;
+using System.Drawing;
+
+namespace DevExpress.XtraLayout
+{
+	public class BaseLayoutItem : Component
+	{
+		public BaseLayoutItem() { TextVisible = true; Text = string.Empty; }
+
+		public string Name { get; set; }
+		public string Text { get; set; }
+		public bool TextVisible { get; set; }
+		public Size TextSize { get; set; }
+		public int TextToControlDistance { get; set; }
+		public Point Location { get; set; }
+		public Size Size { get; set; }
+		public Size MinSize { get; set; }
+		public Size MaxSize { get; set; }
+		public SizeConstraintsType SizeConstraintsType { get; set; }
+		public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+		public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+		public bool Visible { get { return visible; } set { visible = value; } }
+		private bool visible = true;
+		public LayoutControlGroup Parent { get; internal set; }
+
+		public Rectangle Bounds { get { return new Rectangle(Location, Size); } }
+
+		/// <summary>Places the item (and its control) in the given rectangle.</summary>
+		internal virtual void Arrange(Rectangle bounds, LayoutControl owner) { }
+	}
+}

@@ -1,0 +1,48 @@
+// Stand-in for DevExpress.XtraLayout.LayoutControl (DevExpress): a container placing its controls by the items of its root group, with item labels drawn.
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+
+namespace DevExpress.XtraLayout
+{
+	public class LayoutControl : Control, ISupportLookAndFeel
+	{
+		private readonly UserLookAndFeel lookAndFeel;
+		private LayoutControlGroup root;
+
+		public LayoutControl()
+		{
+			SetStyle(ControlStyles.ContainerControl | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.ResizeRedraw, true);
+			lookAndFeel = new UserLookAndFeel(this);
+			root = new LayoutControlGroup();
+		}
+
+		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+		bool ISupportLookAndFeel.IgnoreChildren { get { return false; } }
+
+		public LayoutControlGroup Root { get { return root; } set { root = value ?? new LayoutControlGroup(); PerformLayout(); } }
+		public bool AllowCustomizationMenu { get; set; }
+
+		public void BeginUpdate() { SuspendLayout(); }
+		public void EndUpdate() { ResumeLayout(true); }
+		public void BestFit() { PerformLayout(); }
+
+		protected override void OnLayout(LayoutEventArgs levent)
+		{
+			base.OnLayout(levent);
+			if (root != null) { root.Arrange(ClientRectangle, this); }
+			Invalidate();
+		}
+
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			if (root == null) { return; }
+			foreach (LayoutControlItem item in root.ControlItems())
+			{
+				if (item.TextBounds.IsEmpty || !item.Visible) { continue; }
+				TextRenderer.DrawText(e.Graphics, item.Text, Font, item.TextBounds, ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+			}
+		}
+	}
+}
