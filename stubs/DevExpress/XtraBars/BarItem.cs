@@ -38,6 +38,9 @@ namespace DevExpress.XtraBars
 		public AppearanceObject Appearance { get { return appearance; } }
 		public BarItemLinkAlignment Alignment { get; set; }
 		public int Width { get; set; }
+
+		/// <summary>Height of the item as shown (of its first placed link).</summary>
+		public int Height { get { BarItemLink l = Link; return l != null && l.ToolStripItem != null ? l.ToolStripItem.Height : SystemInformation.MenuHeight; } }
 		public DevExpress.XtraEditors.Controls.BorderStyles Border { get; set; }
 
 		/// <summary>The item's own font, used when UseOwnFont is set.</summary>

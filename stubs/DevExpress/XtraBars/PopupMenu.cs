@@ -29,6 +29,9 @@ namespace DevExpress.XtraBars
 		public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
 		public void AddItems(BarItem[] items) { itemLinks.AddRange(items); }
 
+		/// <summary>Removes all links of the menu.</summary>
+		public void ClearLinks() { itemLinks.Clear(); }
+
 		internal void FillDropDown(ToolStripDropDown dropDown) { Bar.FillItems(dropDown.Items, itemLinks); }
 
 		public void ShowPopup(Point screenPoint)
