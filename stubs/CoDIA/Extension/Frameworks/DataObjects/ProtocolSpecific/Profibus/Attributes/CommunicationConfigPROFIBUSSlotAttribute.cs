@@ -1,0 +1,25 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute (CoDIA framework): the PROFIBUS slot/index (and byte offset in the record) a data object is read and written at.
+using System;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.Frameworks.DataObjects;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
+{
+	public class CommunicationConfigPROFIBUSSlotAttribute : DataObjectDecoratorAttributeBase
+	{
+		/// <summary>The value at slot/index, at the byte offset in the record there; isAlwaysModulePlaceholder: the slot is the one of the module the device has fitted (PROFIBUS module placeholder).</summary>
+		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isAlwaysModulePlaceholder = false, int offset = 0) { Slot = slot; Index = index; IsAlwaysModulePlaceholder = isAlwaysModulePlaceholder; Offset = offset; }
+		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder placeholder) : this(slot, index, placeholder != Placeholder.None) { }
+		public byte Slot { get; private set; }
+		public byte Index { get; private set; }
+		public bool IsAlwaysModulePlaceholder { get; private set; }
+		public int Offset { get; private set; }
+		/// <summary>The device memory key of this address.</summary>
+		public string Address { get { return "PB:" + Slot + "/" + Index + "/" + Offset; } }
+		public override void Decorate(DataObjectBase dataObject) { dataObject.CommunicationConfig = this; }
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute (CoDIA framework): parameters to read again after this one is written.
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
+{
+	public class RefreshParametersAttribute : DataObjectDecoratorAttributeBase
+	{
+		public RefreshParametersAttribute(params string[] parameters) { Parameters = parameters ?? new string[0]; }
+		/// <summary>Parameters to read again the given milliseconds after this one is written.</summary>
+		public RefreshParametersAttribute(int delay, params string[] parameters) : this(parameters) { Delay = delay; }
+		public int Delay { get; private set; }
+		public string[] Parameters { get; private set; }
+	}
+}
