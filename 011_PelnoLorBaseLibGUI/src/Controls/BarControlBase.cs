@@ -21,7 +21,7 @@ namespace PelnoLor.BaseLib.GUI.Controls
 	/// <summary>
 	/// The base menu control.
 	/// </summary>
-	internal class BarControlBase : BaseControl, IBarControl
+	internal partial class BarControlBase : BaseControl, IBarControl
 	{
     #region private const
 

@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 
 using PelnoLor.BaseLib.GUI.Core;
 using PelnoLor.BaseLib.GUI.Helper;
-using PelnoLor.BaseLib.GUI.Validation;
+// using PelnoLor.BaseLib.GUI.Validation;
 using PelnoLor.BaseLib.GUI.Presentation;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;

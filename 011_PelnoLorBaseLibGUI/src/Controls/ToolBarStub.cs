@@ -7,14 +7,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
-using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.StandardPL;
+// using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.StandardPL;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
-using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.StandardPL.Commands;
+// using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.StandardPL.Commands;
 using CoDIA.Services.Application.Presentation;
 using PelnoLor.BaseLib.GUI.Interfaces;
 using CoDIA.Frameworks.Presentation.Presentation.Commands;
 using CoDIA.Frameworks.Presentation.Core.Values;
-using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Component;
+// using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Component;
 using CoDIA.Infrastructure.Logging;
 
 namespace PelnoLor.BaseLib.GUI.Controls

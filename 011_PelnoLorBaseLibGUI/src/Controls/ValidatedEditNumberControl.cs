@@ -13,13 +13,14 @@ using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using PelnoLor.BaseLib.GUI.Helper;
 using PelnoLor.BaseLib.GUI.Core;
 
-using USERS.DEVICES.Utils;
+// using USERS.DEVICES.Utils;
 
 using CoDIA.Infrastructure.AttributeExtension;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.DataAccess;
+using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Infrastructure.Logging;
 
 namespace PelnoLor.BaseLib.GUI.Controls

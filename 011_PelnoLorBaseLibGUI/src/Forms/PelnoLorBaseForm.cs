@@ -7,7 +7,7 @@ using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 
 using PelnoLor.BaseLib.CALTEZO.Interfaces;
-using PelnoLor.BaseLib.CALTEZO.Interfaces.Base;
+// using PelnoLor.BaseLib.CALTEZO.Interfaces.Base;
 
 // DeviceApplicationModules
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;

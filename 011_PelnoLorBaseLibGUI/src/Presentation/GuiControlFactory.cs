@@ -1,7 +1,7 @@
 using System.Timers;
 using CoDIA.BasicDataTypes;
 
-using PelnoLor.BaseLib.CALTEZO.DataTypes;
+// using PelnoLor.BaseLib.CALTEZO.DataTypes;
 using PelnoLor.BaseLib.CALTEZO.Interfaces;
 using PelnoLor.BaseLib.GUI.Controls;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
@@ -13,7 +13,7 @@ namespace PelnoLor.BaseLib.GUI.Presentation
     /// Creates the standard interface parts. The menu bar, toolbar and status bar all get the
     /// presentation layer given here; the online protector is built without it.
     /// </summary>
-    class GuiControlFactory : IGuiControlFactory
+    partial class GuiControlFactory : IGuiControlFactory
     {
         private IPresentationBase _PresentationLayer;
 

@@ -20,6 +20,7 @@ using CoDIA.Extension.DataTypes;
 
 using PelnoLor.BaseLib.GUI.CodiaLayer;
 using PelnoLor.BaseLib.GUI.Core;
+using PelnoLor.BaseLib.GUI.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel.Communication;
 

@@ -46,7 +46,10 @@ namespace DevExpress.XtraEditors
 		[Browsable(false)]
 		public TextBox MaskBox { get { return maskBox; } }
 
-		protected virtual TextBox CreateMaskBox() { return new TextBox(); }
+		protected virtual TextBox CreateMaskBox() { return CreateMaskBoxInstance(); }
+
+		/// <summary>The inner text box of the editor; editors derive their own to change its behaviour.</summary>
+		protected virtual TextBoxMaskBox CreateMaskBoxInstance() { return new TextBoxMaskBox(this); }
 
 		public override string Text
 		{

@@ -57,7 +57,7 @@ namespace PelnoLor.BaseLib.GUI.CodiaLayer.ProxyServer
         }
     }
 
-    public sealed class ProxyBaseSubscriptionServer : ProxyServerBase, IBaseSubscriptionServer
+    public sealed partial class ProxyBaseSubscriptionServer : ProxyServerBase, IBaseSubscriptionServer
     {
         private readonly IBaseSubscriptionServer _OriginalServer;
         private readonly IBaseSubscriptionClient _OriginalClient;
@@ -105,7 +105,7 @@ namespace PelnoLor.BaseLib.GUI.CodiaLayer.ProxyServer
         #endregion
     }
 
-    public sealed class ProxyDataAccessServer : ProxyServerBase, IDataAccessServer
+    public sealed partial class ProxyDataAccessServer : ProxyServerBase, IDataAccessServer
     {
         private readonly IDataAccessServer _OriginalServer;
         private readonly IDataAccessClient _OriginalClient;
