@@ -13,6 +13,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	{
 		public DatasetAffinityAttribute(int dS, string name) { Dataset = dS; Name = name; }
 		public DatasetAffinityAttribute(DatasetAffinity dS, string name) : this((int)dS, name) { }
+		/// <summary>The dataset given as an enumeration member (its number).</summary>
+		public DatasetAffinityAttribute(System.Enum dS, string name) : this(System.Convert.ToInt32(dS), name) { }
+
+		/// <summary>The up/download datasets by name.</summary>
+		public enum DataSetEnum
+		{
+			UP_DOWNLOAD_DATASET = 3
+		}
 		public int Dataset { get; private set; }
 		public string Name { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.UpDownloadDataset = Dataset; }

@@ -13,7 +13,27 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	{
 		public UserLevelAttribute(int readLevel, int writeLevel = int.MaxValue, string userLevelPath = null) { ReadLevel = readLevel; WriteLevel = writeLevel == int.MaxValue ? readLevel : writeLevel; UserLevelPath = userLevelPath; }
 		public UserLevelAttribute(int level, string userLevelPath) : this(level, level, userLevelPath) { }
+		/// <summary>Levels given as a user-level enumeration member (the member's number is the level).</summary>
+		public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel = null) : this(System.Convert.ToInt32(readLevel), writeLevel == null ? System.Convert.ToInt32(readLevel) : System.Convert.ToInt32(writeLevel)) { }
+		/// <summary>Levels given as an array: the lowest reads, the highest writes.</summary>
+		public UserLevelAttribute(System.Array levels) : this(Lowest(levels), Highest(levels)) { }
 		public string UserLevelPath { get; private set; }
+
+		private static int Lowest(System.Array levels) { int l = int.MaxValue; foreach (object o in levels) l = System.Math.Min(l, System.Convert.ToInt32(o)); return l; }
+		private static int Highest(System.Array levels) { int l = int.MinValue; foreach (object o in levels) l = System.Math.Max(l, System.Convert.ToInt32(o)); return l; }
+
+		/// <summary>The user levels by name.</summary>
+		public enum UserLevels
+		{
+			OPERATOR = 1,
+			Normal = 1,
+			MAINTAINER = 2,
+			Maintenance = 2,
+			Experienced = 2,
+			SERVICE = 3,
+			Service = 3,
+			PLANNING_ENGINEER = 3
+		}
 		public int ReadLevel { get; private set; }
 		public int WriteLevel { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.ReadUserLevel = ReadLevel; dataObject.WriteUserLevel = WriteLevel; }

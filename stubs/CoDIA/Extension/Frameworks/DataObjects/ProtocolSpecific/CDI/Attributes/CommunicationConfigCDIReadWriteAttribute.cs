@@ -4,6 +4,7 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Localization;
 
@@ -14,6 +15,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 		public CommunicationConfigCDIReadWriteAttribute(ushort slot, ushort index, byte subIndex = 0) { Slot = slot; Index = index; SubIndex = subIndex; }
 		/// <summary>An address with the leading flag some of the models' parameters carry (kept; it does not change the address).</summary>
 		public CommunicationConfigCDIReadWriteAttribute(bool flag, ushort slot, ushort index, byte subIndex = 0) : this(slot, index, subIndex) { Flag = flag; }
+		/// <summary>An address whose index comes from a placeholder (e.g. the array index of the object).</summary>
+		public CommunicationConfigCDIReadWriteAttribute(bool flag, ushort slot, ushort index, byte subIndex, Placeholder placeholder, PlaceholderMeaning meaning) : this(flag, slot, index, subIndex) { Placeholder = placeholder; PlaceholderMeaning = meaning; }
+		public Placeholder Placeholder { get; private set; }
+		public PlaceholderMeaning PlaceholderMeaning { get; private set; }
 		public bool Flag { get; private set; }
 		public ushort Slot { get; private set; }
 		public ushort Index { get; private set; }
