@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.SplitFixedPanel (DevExpress): which panel of a split container keeps its size when the container is resized.
+// Stand-in for DevExpress.XtraEditors.SplitFixedPanel (DevExpress): which panel of a SplitContainerControl keeps its size.
 namespace DevExpress.XtraEditors
 {
 	public enum SplitFixedPanel { None, Panel1, Panel2 }

@@ -3,11 +3,8 @@ namespace DevExpress.XtraEditors
 {
 	public class SplitGroupPanel : PanelControl
 	{
-		public SplitGroupPanel(SplitContainerControl owner)
-		{
-			Owner = owner;
-		}
+		public SplitGroupPanel() { BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder; }
 
-		public SplitContainerControl Owner { get; private set; }
+		public bool ShowCaption { get; set; }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.SplitPanelVisibility (DevExpress): which panels of a split container are shown.
+// Stand-in for DevExpress.XtraEditors.SplitPanelVisibility (DevExpress): which panels of a SplitContainerControl are shown.
 namespace DevExpress.XtraEditors
 {
 	public enum SplitPanelVisibility { Both, Panel1, Panel2 }

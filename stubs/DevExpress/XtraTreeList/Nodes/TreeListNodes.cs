@@ -1,5 +1,4 @@
 // Stand-in for DevExpress.XtraTreeList.Nodes.TreeListNodes (DevExpress): the child nodes of a TreeList or of a node.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -33,10 +32,10 @@ namespace DevExpress.XtraTreeList.Nodes
 
 		public int IndexOf(TreeListNode node) { return list.IndexOf(node); }
 
-		internal void MoveCore(TreeListNode node, int index)
+		internal void Move(TreeListNode node, int index)
 		{
 			if (!list.Remove(node)) { return; }
-			list.Insert(Math.Max(0, Math.Min(list.Count, index)), node);
+			list.Insert(System.Math.Max(0, System.Math.Min(index, list.Count)), node);
 		}
 
 		public void Remove(TreeListNode node)

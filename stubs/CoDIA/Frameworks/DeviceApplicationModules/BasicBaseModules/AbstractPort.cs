@@ -10,11 +10,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 	public abstract class AbstractPort : IDisposable
 	{
 		protected bool _disposed;
+
+		public bool IsDisposed { get { return _disposed; } }
 		private string _ModuleName;
 
 		protected AbstractPort()
 		{
 			ApplicationServer = TimerServer.Instance;
+			ResourceManager = new global::CoDIA.Infrastructure.Localization.ResourceManager();
 		}
 
 		/// <summary>The name of the module the port belongs to (its type name until the module builder names it).</summary>
@@ -38,8 +41,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 
 		/// <summary>The module's main port (the one with [StaticMainPort]), set when the module's ports are wired.</summary>
 		public MainPortBase MainPort { get; set; }
-
-		public bool IsDisposed { get { return _disposed; } }
 
 		/// <summary>True once the port answered its service initialization.</summary>
 		public bool IsServicesInitialized { get; private set; }
