@@ -1,0 +1,22 @@
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel (CoDIA framework): user levels (UserLevelAttribute, UserLevelValidityAttribute) as the device models name them, as numbers.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+	public static class UserLevel
+	{
+		public const int Diagnosis = 3;
+		public const int EXPERT = 4;
+		public const int Expert = 4;
+		public const int Maintenance = 2;
+		public const int Operator = 1;
+		public const int Plant = 1;
+		public const int SMT = 4;
+		public const int Service = 3;
+		public const int Specialist = 3;
+		public const int SpecialistUpdater = 4;
+		public const int Supervisor = 3;
+		public const int USER_LEVEL_MAINTENANCE = 2;
+		public const int USER_LEVEL_OPERATOR = 1;
+		public const int User = 1;
+		public const int UserSpecialist = 4;
+	}
+}

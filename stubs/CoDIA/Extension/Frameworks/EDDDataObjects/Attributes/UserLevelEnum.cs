@@ -1,0 +1,11 @@
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelEnum (CoDIA framework): user levels (UserLevelAttribute, UserLevelValidityAttribute) as the device models name them, as numbers.
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+	public static class UserLevelEnum
+	{
+		public const int MAINTENANCE_LEVEL = 1;
+		public const int Maintenance = 2;
+		public const int SPECIALIST_LEVEL = 2;
+		public const int Service = 1;
+	}
+}
