@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new DependencyAttribute(typeof(FLOW_MassFlowScale_1_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MassFlowFactor", "d711189f-cff5-1a8a-c2e2-a7b3c11a5c5f", "Mass flow factor", "no description available"),
-				new UserLevelAttribute(1,(int)UserLevel.UserLevel.Technician),
+				new UserLevelAttribute(1,(int)UserLevel.Technician),
 			};
         }
         
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "9e9eaa72-3183-a76e-5a85-061905172c58", "unit", "UNIT"),
 			    new DependencyAttribute(typeof(FLOW_RefDensity_1_GlobalDep), "SU_RefDensity_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "ReferenceDensity", "ecf5e3db-cace-f9d3-eae6-6cb7424e637c", "Reference density", "no description available"),
-                new UserLevelValidityAttribute((int)UserLevel.UserLevel.Operator),
+                new UserLevelValidityAttribute((int)UserLevel.Operator),
 			};
         }
         
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "LowValuePartialFilledPipeDetection", "8dbdbf5c-2150-5144-4d2a-cd234e1d2124", "Low value partial filled pipe detection", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "LowValuePartFilledPipeDet_TT", "35425e41-3856-6340-0c27-0020a3b988f9", "Enter lower limit value for deactivating partialy filled pipe detection", "no description available"),
-				new UserLevelAttribute(1,(int)UserLevel.UserLevel.Technician),
+				new UserLevelAttribute(1,(int)UserLevel.Technician),
 			};
         }
         
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new DependencyAttribute(typeof(FLOW_InputSelectorExtDensityMonitor_1_GlobalDep), "LocalUserLevel", "STD_LockingState_1"),
 				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "AssignExtEPD", "2a7c8d5a-2664-2a3e-4441-fa05a7c0a2b1", "Assign Ext. EPD", "no description available"),
-				new UserLevelAttribute(1,(int)UserLevel.UserLevel.Technician),
+				new UserLevelAttribute(1,(int)UserLevel.Technician),
 			};
         }
         
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new DependencyAttribute(typeof(FLOW_InputSelectorTemperature_1_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "AssignTemperature", "3d72756c-2561-5e2a-0864-dcc4b7b7d1ec", "Assign temperature", "no description available"),
-				new UserLevelAttribute((int)UserLevel.UserLevel.Service),
+				new UserLevelAttribute((int)UserLevel.Service),
 			};
         }
         
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new DependencyAttribute(typeof(FLOW_TemperatureScale_1_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "TemperatureFactor", "206668dd-d6e8-05d8-d1f7-8fb4b69bc3db", "Temperature factor", "no description available"),
-				new UserLevelAttribute(1, (int)UserLevel.UserLevel.Technician),
+				new UserLevelAttribute(1, (int)UserLevel.Technician),
 			};
         }
         
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new DependencyAttribute(typeof(FLOW_InputSelectorPZR_1_GlobalDep), "LocalUserLevel", "STD_LockingState_1"),
 				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "AssignPositiveZeroReturn", "0f5f5a6a-104b-733a-2470-a9bab4acc5d2", "Assign Positive Zero Return", "no description available"),
-				new UserLevelAttribute(1,(int)UserLevel.UserLevel.Technician),
+				new UserLevelAttribute(1,(int)UserLevel.Technician),
 			};
         }
         
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new RefreshParametersAttribute("PFS_OverallSignalDamping_1"),
 				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "DensityDamping", "4e5fd5db-aff5-ddc5-d403-a991b8aad6df", "Density damping", "no description available"),
-				new UserLevelAttribute(1,(int)UserLevel.UserLevel.Technician),
+				new UserLevelAttribute(1,(int)UserLevel.Technician),
 			};
         }
         
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new RefreshParametersAttribute("PFS_OverallSignalDamping_1"),
 				new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "TemperatureDamping", "575e702a-3045-412f-3350-78b0c2cbc7fb", "Temperature damping", "no description available"),
-				new UserLevelAttribute(1,(int)UserLevel.UserLevel.Technician),
+				new UserLevelAttribute(1,(int)UserLevel.Technician),
 			};
         }
         
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new DependencyAttribute(typeof(FLOW_MassFlowOffset_1_GlobalDep), "STD_LockingState_1"),
 				new DatasetAffinityAttribute(1,_String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","MassFlowOffset","c3fe18cc-a9f2-12b7-b3ea-a0b7c9bc2e71","Mass flow offset","no description available"),
-				new UserLevelAttribute(1,(int)UserLevel.UserLevel.Technician),
+				new UserLevelAttribute(1,(int)UserLevel.Technician),
 			};
         }
         
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(FLOW_TemperatureForcing_1_GlobalDep), "STD_LockingState_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "TemperatureCalculation", "4363364d-2a3f-8140-4564-6ec2d7becbca", "Temperature calculation", "no description available"),
-				new UserLevelAttribute((int)UserLevel.UserLevel.RemoteService),
+				new UserLevelAttribute((int)UserLevel.RemoteService),
 			};
         }
         
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "aab7b679-8c93-a95f-2261-65737c5c2d51", "unit", "UNIT"),
 				new DependencyAttribute(typeof(FLOW_CorrVolumeFlow_1_GlobalDep), "SU_CorrVolumeFlow_1"),
 				new ConstantLabelAttribute("DeviceModelResources", "CorrectedVolumeFlow", "347b8ddb-cbe6-15c3-c7ba-a2badcb593ad", "Corrected volume flow", "no description available"),
-				new UserLevelValidityAttribute((int)UserLevel.UserLevel.Operator),
+				new UserLevelValidityAttribute((int)UserLevel.Operator),
 			};
         }
     }

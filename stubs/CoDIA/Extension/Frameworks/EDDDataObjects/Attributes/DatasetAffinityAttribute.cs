@@ -13,6 +13,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	{
 		public DatasetAffinityAttribute(int dS, string name) { Dataset = dS; Name = name; }
 		public DatasetAffinityAttribute(DatasetAffinity dS, string name) : this((int)dS, name) { }
+		public DatasetAffinityAttribute(long dS, string name) : this((int)dS, name) { }
 		public int Dataset { get; private set; }
 		public string Name { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.UpDownloadDataset = Dataset; }

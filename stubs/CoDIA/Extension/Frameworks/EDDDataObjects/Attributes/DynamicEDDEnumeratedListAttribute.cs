@@ -12,12 +12,20 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	public class DynamicEDDEnumeratedListAttribute : DataObjectDecoratorAttributeBase
 	{
 		public DynamicEDDEnumeratedListAttribute(Type listProvider) { ListProvider = listProvider; }
+		public DynamicEDDEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list, bool[] itemValidity = null) { List = list; ItemValidity = itemValidity; }
+		public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList List { get; private set; }
+		public bool[] ItemValidity { get; private set; }
 		public Type ListProvider { get; private set; }
 		public override void Decorate(DataObjectBase dataObject)
 		{
 			IEDDEnumeratedDataObject target = dataObject as IEDDEnumeratedDataObject;
 			IEDDEnumerationListProvider provider = ListProvider == null ? null : Activator.CreateInstance(ListProvider, true) as IEDDEnumerationListProvider;
 			if (target != null && provider != null) target.ItemList = provider.GetList();
+			if (target != null && List != null)
+			{
+				target.ItemList = List;
+				if (ItemValidity != null) for (int i = 0; i < ItemValidity.Length; i++) List.SetItemValidity(i, ItemValidity[i]);
+			}
 		}
 	}
 }

@@ -12,6 +12,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	public class DynamicEDDMenuValueListAttribute : DataObjectDecoratorAttributeBase
 	{
 		public DynamicEDDMenuValueListAttribute(Type listProvider, bool[] itemValidity = null, bool[] itemPrintability = null) { ListProvider = listProvider; ItemValidity = itemValidity; ItemPrintability = itemPrintability; }
+		/// <summary>Every item of the list first valid / printable as given.</summary>
+		public DynamicEDDMenuValueListAttribute(Type listProvider, bool isValid, bool isPrintable) : this(listProvider, Repeat(listProvider, isValid), Repeat(listProvider, isPrintable)) { }
+		private static bool[] Repeat(Type listProvider, bool value)
+		{
+			bool[] values = new bool[((IEDDMenuItemsListProvider)Activator.CreateInstance(listProvider, true)).GetList().Length];
+			for (int i = 0; i < values.Length; i++) values[i] = value;
+			return values;
+		}
 		/// <summary>The first validity / printability of the items, by position.</summary>
 		public bool[] ItemValidity { get; private set; }
 		public bool[] ItemPrintability { get; private set; }

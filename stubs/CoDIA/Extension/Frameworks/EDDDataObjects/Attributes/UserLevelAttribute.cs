@@ -13,6 +13,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	{
 		public UserLevelAttribute(int readLevel, int writeLevel = int.MaxValue, string userLevelPath = null) { ReadLevel = readLevel; WriteLevel = writeLevel == int.MaxValue ? readLevel : writeLevel; UserLevelPath = userLevelPath; }
 		public UserLevelAttribute(int level, string userLevelPath) : this(level, level, userLevelPath) { }
+		public UserLevelAttribute(UserLevel[] levels) : this(levels[0], levels[levels.Length - 1]) { }
 		public string UserLevelPath { get; private set; }
 		public int ReadLevel { get; private set; }
 		public int WriteLevel { get; private set; }
