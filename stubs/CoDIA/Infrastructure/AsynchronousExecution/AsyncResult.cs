@@ -16,6 +16,20 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			_ResponseCode = responseCode;
 		}
 
+		public AsyncResult(int requestId, CoDIAException responseCode, params object[] responseParameters)
+			: this(requestId, responseCode)
+		{
+			_ResponseParameters = responseParameters ?? new object[0];
+		}
+
+		private readonly object[] _ResponseParameters = new object[0];
+
+		/// <summary>The values the answer carries.</summary>
+		public object[] ResponseParameters { get { return _ResponseParameters; } }
+
+		/// <summary>The first value the answer carries (null when it carries none).</summary>
+		public object ToObject() { return _ResponseParameters.Length > 0 ? _ResponseParameters[0] : null; }
+
 		public int RequestId { get { return _RequestId; } }
 
 		/// <summary>The error of the request, null when it succeeded.</summary>

@@ -94,7 +94,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			lock (_Lock) { _Waiting.Remove(context.RequestIdentifier); }
 			context.Dispose();
 			if (context.Parent != null)
-				ContinueSequence(context.Parent.RequestIdentifier, error);
+				ContinueSequence(context.Parent.RequestIdentifier, error ?? (object)context.SequenceResult);
 		}
 
 		/// <summary>Sequence debugging support of the CoDIA tools (inactive here).</summary>

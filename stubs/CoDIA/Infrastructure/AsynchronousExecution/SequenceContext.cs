@@ -1,6 +1,7 @@
 // Stand-in for CoDIA.Infrastructure.AsynchronousExecution.SequenceContext (CoDIA framework): the state of one running sequence (position, saved locals, parameters, request id, result).
 using System;
 using System.Collections.Generic;
+using CoDIA.Infrastructure.Exceptions;
 
 namespace CoDIA.Infrastructure.AsynchronousExecution
 {
@@ -21,7 +22,12 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			Terminating = Finished,
 			SUCCESS = Running,
 			DONE = Finished,
-			SequenceFinished = Finished
+			SequenceFinished = Finished,
+			Asynced = Running,
+			executing = Running,
+			Completed = Finished,
+			Stopped = Finished,
+			end = Finished
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();
@@ -50,6 +56,14 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		public object[] SequenceParameters { get; set; }
 		public ExecutionResult ExecutionResult { get; set; }
 		public bool BreakAfterYield { get; set; }
+
+		/// <summary>What the finished sequence hands to the sequence waiting for it: response code and values.</summary>
+		public AsyncResult SequenceResult { get; private set; }
+
+		public void SetSequenceResult(CoDIAException responseCode, params object[] values)
+		{
+			SequenceResult = new AsyncResult(RequestIdentifier, responseCode, values);
+		}
 
 		public SequenceContext NewChild() { return new SequenceContext(this); }
 

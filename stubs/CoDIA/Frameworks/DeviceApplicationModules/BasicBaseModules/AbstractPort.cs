@@ -1,5 +1,6 @@
 // Stand-in for CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.AbstractPort (CoDIA framework): base of a module's ports: service initialization, service clients, resources, timer server, disposal.
 using System;
+using System.Collections;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services.AbstractService;
@@ -40,6 +41,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 		public MainPortBase MainPort { get; set; }
 
 		public bool IsDisposed { get { return _disposed; } }
+
+		/// <summary>The module's configuration settings (name to value; a missing name gives null).</summary>
+		public Hashtable ModuleConfig { get; } = new Hashtable();
 
 		/// <summary>True once the port answered its service initialization.</summary>
 		public bool IsServicesInitialized { get; private set; }

@@ -9,6 +9,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 	{
 		public event StateChangeRequestDelegate ModuleActivateRequest;
 		public event StateChangeRequestDelegate ModuleDeactivateRequest;
+		/// <summary>The module asks its main port to release the ports' dynamically bound services.</summary>
+		public event StateChangeRequestDelegate ModuleReleasePortsRequest;
 
 		/// <summary>Raised with the request id and the result when the port answers activation.</summary>
 		public event Action<int, CoDIAException> ModuleActivated;
@@ -31,6 +33,18 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 			int requestId = new SequenceContext().RequestIdentifier;
 			if (ModuleDeactivateRequest != null) ModuleDeactivateRequest(requestId);
 			return requestId;
+		}
+
+		public int RequestReleasePorts()
+		{
+			int requestId = new SequenceContext().RequestIdentifier;
+			if (ModuleReleasePortsRequest != null) ModuleReleasePortsRequest(requestId);
+			return requestId;
+		}
+
+		public void ModuleReleasePortsResponse(int requestId, CoDIAException result)
+		{
+			CoRoutine.ContinueSequence(requestId, result);
 		}
 
 		public void ModuleActivateResponse(int requestId, CoDIAException result)

@@ -112,9 +112,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		}
 
 		/// <summary>Data access on the offline dataset.</summary>
-		public IDataAccessServer OfflineDataAccess { get { return GetService<IDataAccessServer>(false); } }
+		public DataAccessServerPortBase OfflineDataAccess { get { return GetService<IDataAccessServer>(false) as DataAccessServerPortBase; } }
 		/// <summary>Data access on the device (null while offline).</summary>
-		public IDataAccessServer OnlineDataAccess { get { return IsOnline ? GetService<IDataAccessServer>(true) : null; } }
+		public DataAccessServerPortBase OnlineDataAccess { get { return IsOnline ? GetService<IDataAccessServer>(true) as DataAccessServerPortBase : null; } }
 
 		/// <summary>The transaction service data is read and written through: the module's port that provides it, else the device.</summary>
 		internal ITransactionManagementServer Transactions { get { return GetService<ITransactionManagementServer>(true) ?? (ITransactionManagementServer)_device; } }

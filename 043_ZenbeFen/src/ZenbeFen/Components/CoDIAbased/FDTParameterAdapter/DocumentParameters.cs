@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 	using System.Collections.Generic;
 	using CoDIA.BasicDataTypes;
 	using CoDIA.Infrastructure.Exceptions;
-	using CoDIA.Infrastructure.Text.xml;
+	using TemplateBasedXmlBuilder = CoDIA.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 
 
 	internal class FDTBusParameters : XMLDocumentEscapeParameters

@@ -15,13 +15,13 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
   using CoDIA.Infrastructure.AsynchronousExecution;
   using CoDIA.Services.Generics.AttributeTypes;
   using CoDIA.Infrastructure.DesignByContract;
-  using Profile;
+  // using Profile; (a namespace that is nowhere: nothing of it is used)
   using ProvidedService.ProtocolSpecific;
-  using FDT.XMLParameters.BasicParameters;
+  // using FDT.XMLParameters.BasicParameters; (a namespace that is nowhere: nothing of it is used)
   using CoDIA.Frameworks.BasicDataObjects.Framework;
   using CoDIA.Frameworks.BasicDataObjects;
   using CoDIA.Infrastructure.DesignByContract.Impl;
-  using FdtServiceBase.Samples;
+  // using FdtServiceBase.Samples; (a namespace that is nowhere: nothing of it is used)
 
 
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;

@@ -1,6 +1,6 @@
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 {
-	using CoDIA.Infrastructure.Text.xml;
+	using TemplateBasedXmlBuilder = CoDIA.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 	using CoDIA.Infrastructure.Exceptions;
 	using CoDIA.Utilities;
 	using CoDIA.BasicDataTypes;

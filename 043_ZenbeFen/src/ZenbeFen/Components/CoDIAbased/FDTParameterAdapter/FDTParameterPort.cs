@@ -16,12 +16,12 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
   using CoDIA.Infrastructure.Exceptions;
   using CoDIA.Infrastructure.Logging;
   using CoDIA.Service.Application.UserInteraction.FunctionExecutionService;
-  using Profile;
-  using FDT.XMLParameters.BasicParameters;
+  // using Profile; (a namespace that is nowhere: nothing of it is used)
+  // using FDT.XMLParameters.BasicParameters; (a namespace that is nowhere: nothing of it is used)
   using CoDIA.Frameworks.BasicDataObjects.Framework;
   using CoDIA.Frameworks.BasicDataObjects;
   using CoDIA.Services.Application.DataAccess.DataAccessService.Proxy;
-  using FdtServiceBase.Samples;
+  // using FdtServiceBase.Samples; (a namespace that is nowhere: nothing of it is used)
   using CoDIA.Frameworks.BasicDataTypes;
 
 	/// <summary>Template class, developed manually</summary>

@@ -5,10 +5,6 @@ namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService
 {
 	public interface IBaseSubscriptionServer
 	{
-		/// <summary>Calls the handler with the attribute name ("Value", "Validity", "Handling", ...) whenever the object at the path changes.</summary>
-		void Subscribe(string path, Action<string, string> handler);
-		void Unsubscribe(string path, Action<string, string> handler);
-
 		/// <summary>Subscribes to the data objects; the answer gives the client references (the index of each) and the subscription id.</summary>
 		void SubscribeRequest(int requestId, DataReference[] dataReferences);
 		void UnsubscribeRequest(int requestId, int subscriptionId);

@@ -3,12 +3,6 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 {
 	public interface IDataAccessServer
 	{
-		/// <summary>The value at the path ("$.Parameters.X"); online it is read from the device first.</summary>
-		object ReadValue(string path);
-
-		/// <summary>Writes the value at the path; online it goes to the device. A value the data object's rules refuse throws and is not written.</summary>
-		void WriteValue(string path, object value);
-
 		void SetAccessModeRequest(int requestId, DataAccessMode accessMode);
 		void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences);
 		void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas);

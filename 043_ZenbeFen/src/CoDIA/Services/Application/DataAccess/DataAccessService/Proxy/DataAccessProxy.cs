@@ -1,7 +1,7 @@
 namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
 {
-  using Infrastructure.AsynchronousExecution;
-  using Infrastructure.Exceptions;
+  using global::CoDIA.Infrastructure.AsynchronousExecution;
+  using global::CoDIA.Infrastructure.Exceptions;
 
   using CoDIA.Services.Implementation;
   /// <summary>

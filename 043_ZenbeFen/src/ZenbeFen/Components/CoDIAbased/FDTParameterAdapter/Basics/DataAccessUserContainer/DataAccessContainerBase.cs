@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 
 using CoDIA.Services.Application.DataAccess;
+using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.ObjectConnectivity.Events;
 using CoDIA.Infrastructure.AsynchronousExecution;

@@ -21,7 +21,7 @@ using CoDIA.Infrastructure.Text;
 using CoDIA.Infrastructure.Text.xml.TemplateBasedXmlBuilder;
 using CoDIA.Infrastructure.Timer;
 using CoDIA.Utilities;
-using DeviceApplications.DomainObjects.ProxyObjects;
+// using DeviceApplications.DomainObjects.ProxyObjects; (a namespace that is nowhere: nothing of it is used)
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Frameworks.DeviceApplicationModule.DeviceMember;
 using CoDIA.Frameworks.DeviceApplicationModule.DeviceMemberGroup;

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using CoDIA.Extension.DataTypes.Base;
 using CoDIA.Extension.DataTypes.Citizen;
 using CoDIA.Extension.DataTypes.Citizen.BuiltIn.Primitives;
-using ZenbeFen.Modules.CoDIAbased.XML;
+// using ZenbeFen.Modules.CoDIAbased.XML; (a namespace that is nowhere: nothing of it is used)
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Logging.Persistency;

@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 {
     using System.Xml.Serialization;
 
-    public class VcrStaticEntry : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class VcrStaticEntry : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FasArTypeAndRole FasArTypeAndRole = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FasArTypeAndRole();
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FmsFeaturesSupported FmsFeaturesSupported = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FmsFeaturesSupported();
     }
 
-    public class VcrDynamicEntry : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class VcrDynamicEntry : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FmsState FmsState = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FmsState();
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FasDllMaxReceivingQueueDepth FasDllMaxReceivingQueueDepth = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FasDllMaxReceivingQueueDepth();
     }
 
-    public class VcrStatisticsEntry : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class VcrStatisticsEntry : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.VcrStaticEntryOdIndex VcrStaticEntryOdIndex = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.VcrStaticEntryOdIndex();
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DllNumOfRcvrQuFullDlDataFailures DllNumOfRcvrQuFullDlDataFailures = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DllNumOfRcvrQuFullDlDataFailures();
     }
 
-    public class DlmeBasicCharacteristics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeBasicCharacteristics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.Version Version = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.Version();
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlDeviceConformance DlDeviceConformance = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlDeviceConformance();
     }
 
-    public class DlmeBasicInfo : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeBasicInfo : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.SlotTime SlotTime = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.SlotTime();
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.MaxInterChanSignalSkew MaxInterChanSignalSkew = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.MaxInterChanSignalSkew();
     }
 
-    public class DlmeBasicStatistics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeBasicStatistics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumOfDlpduTransmitted NumOfDlpduTransmitted = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumOfDlpduTransmitted();
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumOfNodeTimeOffsetDiscontinuousChanges NumOfNodeTimeOffsetDiscontinuousChanges = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumOfNodeTimeOffsetDiscontinuousChanges();
     }
 
-    public class DlmeLinkMasterInfo : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeLinkMasterInfo : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.MaxSchedulingOverhead MaxSchedulingOverhead = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.MaxSchedulingOverhead();
@@ -217,25 +217,25 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.LasDatabaseStatusSpduDistributionPeriod LasDatabaseStatusSpduDistributionPeriod = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.LasDatabaseStatusSpduDistributionPeriod();
     }
 
-    public class DlmeCurrentLinkSettings : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeCurrentLinkSettings : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeLinkSettings DlmeLinkSettings = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeLinkSettings();
     }
 
-    public class DlmeConfiguredLinkSettings : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeConfiguredLinkSettings : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeLinkSettings DlmeLinkSettings = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeLinkSettings();
     }
 
-    public class DlmeLinkMasterStatistics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeLinkMasterStatistics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumLasRoleDelegOrClaimOrDelegTokenHoldTimeout NumLasRoleDelegOrClaimOrDelegTokenHoldTimeout = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumLasRoleDelegOrClaimOrDelegTokenHoldTimeout();
     }
 
-    public class LastValues : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class LastValues : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FrameControlOctetN FrameControlOctetN = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FrameControlOctetN();
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.AddressSubfieldsNminus3 AddressSubfieldsNminus3 = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.AddressSubfieldsNminus3();
     }
 
-    public class LinkScheduleListCharacteristics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class LinkScheduleListCharacteristics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumOfSchedules NumOfSchedules = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumOfSchedules();
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ActiveScheduleStartingTime ActiveScheduleStartingTime = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ActiveScheduleStartingTime();
     }
 
-    public class ListOfScheduleDescriptors : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class ListOfScheduleDescriptors : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlAttributeAttribute(Namespace="x-schema:FdtFFDataTypesSchema.xml")]
         public uint listCount {
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ScheduleDescriptor()};
     }
 
-    public class ListOfScheduleDomains : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class ListOfScheduleDomains : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlAttributeAttribute(Namespace="x-schema:FdtFFDataTypesSchema.xml")]
         public uint listCount {
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ScheduleDomain()};
     }
 
-    public class PlmeBasicCharacteristics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class PlmeBasicCharacteristics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ChannelStatisticsSupported ChannelStatisticsSupported = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ChannelStatisticsSupported();
@@ -330,7 +330,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.PowerMode PowerMode = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.PowerMode();
     }
 
-    public class PlmeBasicInfo : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class PlmeBasicInfo : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.InterfaceMode InterfaceMode = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.InterfaceMode();
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ReceiveSelect ReceiveSelect = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ReceiveSelect();
     }
 
-    public class MmeWireStatistics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class MmeWireStatistics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ChannelNumber ChannelNumber = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ChannelNumber();
@@ -375,13 +375,13 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumEndActivityBeforeEndData NumEndActivityBeforeEndData = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.NumEndActivityBeforeEndData();
     }
 
-    public class StackMgmt : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class StackMgmt : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.StackCapabilities StackCapabilities = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.StackCapabilities();
     }
 
-    public class ListOfVcrStaticEntries : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class ListOfVcrStaticEntries : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlAttributeAttribute(Namespace="x-schema:FdtFFDataTypesSchema.xml")]
         public uint listCount {
@@ -397,7 +397,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.VcrStaticEntry()};
     }
 
-    public class ListOfVcrDynamicEntries : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class ListOfVcrDynamicEntries : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlAttributeAttribute(Namespace="x-schema:FdtFFDataTypesSchema.xml")]
         public uint listCount {
@@ -413,7 +413,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.VcrDynamicEntry()};
     }
 
-    public class ListOfVcrStatisticsEntries : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class ListOfVcrStatisticsEntries : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlAttributeAttribute(Namespace="x-schema:FdtFFDataTypesSchema.xml")]
         public uint listCount {
@@ -429,7 +429,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.VcrStatisticsEntry()};
     }
 
-    public class VcrList : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class VcrList : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ListOfVcrDynamicEntries ListOfVcrDynamicEntries;
@@ -447,7 +447,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ListOfVcrStaticEntries ListOfVcrStaticEntries = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ListOfVcrStaticEntries();
     }
 
-    public class DlmeBasic : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeBasic : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeBasicStatistics DlmeBasicStatistics;
@@ -459,7 +459,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeBasicInfo DlmeBasicInfo = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeBasicInfo();
     }
 
-    public class DlmeLinkMaster : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeLinkMaster : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeLinkMasterStatistics DlmeLinkMasterStatistics;
@@ -492,7 +492,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeConfiguredLinkSettings DlmeConfiguredLinkSettings = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.DlmeConfiguredLinkSettings();
     }
 
-    public class LinkScheduleList : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class LinkScheduleList : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.LinkScheduleActivation LinkScheduleActivation = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.LinkScheduleActivation();
@@ -507,11 +507,11 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ListOfScheduleDomains ListOfScheduleDomains = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ListOfScheduleDomains();
     }
 
-    public class DlmeBridge : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class DlmeBridge : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
     }
 
-    public class PlmeBasic : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class PlmeBasic : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ChannelStates ChannelStates = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ChannelStates();
@@ -523,7 +523,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.PlmeBasicInfo PlmeBasicInfo = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.PlmeBasicInfo();
     }
 
-    public class ListOfMmeWireStatistics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class ListOfMmeWireStatistics : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlAttributeAttribute(Namespace="x-schema:FdtFFDataTypesSchema.xml")]
         public uint listCount {
@@ -539,7 +539,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.MmeWireStatistics()};
     }
 
-    public class NMIB : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class NMIB : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.ListOfMmeWireStatistics ListOfMmeWireStatistics;
@@ -566,7 +566,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.PlmeBasic PlmeBasic = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.PlmeBasic();
     }
 
-    public class H1NmaVfd : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class H1NmaVfd : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlElementAttribute()]
         public ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.SMIB SMIB = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.SMIB();
@@ -587,10 +587,10 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public ushort selector;
     }
 
-    public class ListOfH1NmaVfds : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.FdtElementBase 
+    public class ListOfH1NmaVfds : ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.FdtElementBase 
     {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        internal ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.Mapper Mapper = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.FDTElement.Mapper(); 
+        internal ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.Mapper Mapper = new ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1.Mapper(); 
 
         [System.Xml.Serialization.XmlAttributeAttribute(Namespace="x-schema:FdtFFDataTypesSchema.xml")]
         public uint listCount {

@@ -7,8 +7,8 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService;
 using CoDIA.Services.Extension.Fdt.Topology;
-using ListOfH1NmaVfds = MODBus.XmlSchemaContainer.MODBusBusParameterSchema.ListOfH1NmaVfds;
-using Mapper = MODBus.XmlSchemaContainer.MODBusBusParameterSchema.Mapper;
+// using ListOfH1NmaVfds = MODBus.XmlSchemaContainer.MODBusBusParameterSchema.ListOfH1NmaVfds; (the type is in this namespace: 5.Generated.cs)
+// using Mapper = MODBus.XmlSchemaContainer.MODBusBusParameterSchema.Mapper; (the type is in this namespace: ListOfH1NmaVFDs.cs)
 
 
 namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.FFH1

@@ -1,0 +1,15 @@
+// Stand-in for CoDIA.BasicDataTypes.I32Value (CoDIA framework): a CoDIA value holding a int.
+using System;
+
+namespace CoDIA.BasicDataTypes
+{
+	[Serializable]
+	public class I32Value : CoDIAValue
+	{
+		public readonly int Value;
+
+		public I32Value(int value) { Value = value; }
+
+		public override object BoxedValue { get { return Value; } }
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in for CoDIA.Frameworks.BasicDataObjects.ByteArrayDataObject (CoDIA framework): a basic data object holding bytes.
+using CoDIA.Frameworks.BasicDataObjects.Framework;
+
+namespace CoDIA.Frameworks.BasicDataObjects
+{
+	public class ByteArrayDataObject : IBasicObject
+	{
+		public string Name { get; internal set; }
+
+		public byte[] Value { get; set; }
+
+		public override string ToString() { return Name; }
+	}
+}

@@ -1,0 +1,8 @@
+// Stand-in for CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.DirectDataAccessProviderPortBase (CoDIA framework): a port that gives other modules direct data access to its module's data.
+namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
+{
+	public abstract class DirectDataAccessProviderPortBase : DynamicPortBase
+	{
+		protected DirectDataAccessProviderPortBase(bool supportLockDataset) : base(supportLockDataset) { }
+	}
+}
