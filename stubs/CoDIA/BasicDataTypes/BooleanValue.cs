@@ -1,15 +1,17 @@
-// Stand-in for CoDIA.BasicDataTypes.BooleanValue (CoDIA framework): a CoDIA value holding a bool.
+// Stand-in for CoDIA.BasicDataTypes.BooleanValue (CoDIA framework): a CoDIA value holding a boolean.
 using System;
 
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class BooleanValue : CoDIAValue
+	public class BooleanValue : CoDIAValue, IBooleanDataType
 	{
-		public readonly bool Value;
+		private readonly bool _Value;
 
-		public BooleanValue(bool value) { Value = value; }
+		public BooleanValue(bool value) { _Value = value; }
 
-		public override object BoxedValue { get { return Value; } }
+		public bool Value { get { return _Value; } }
+
+		public override object BoxedValue { get { return _Value; } }
 	}
 }

@@ -10,21 +10,16 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		private readonly int _RequestId;
 		private readonly CoDIAException _ResponseCode;
 
-		public AsyncResult(int requestId, CoDIAException responseCode)
+		private readonly object[] _ResponseParameters;
+
+		public AsyncResult(int requestId, CoDIAException responseCode, params object[] responseParameters)
 		{
 			_RequestId = requestId;
 			_ResponseCode = responseCode;
-		}
-
-		public AsyncResult(int requestId, CoDIAException responseCode, params object[] responseParameters)
-			: this(requestId, responseCode)
-		{
 			_ResponseParameters = responseParameters ?? new object[0];
 		}
 
-		private readonly object[] _ResponseParameters = new object[0];
-
-		/// <summary>The values the answer carries.</summary>
+		/// <summary>The values the answer carries besides the response code.</summary>
 		public object[] ResponseParameters { get { return _ResponseParameters; } }
 
 		/// <summary>The first value the answer carries (null when it carries none).</summary>

@@ -11,11 +11,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 	public abstract class AbstractPort : IDisposable
 	{
 		protected bool _disposed;
+
+		public bool IsDisposed { get { return _disposed; } }
 		private string _ModuleName;
 
 		protected AbstractPort()
 		{
 			ApplicationServer = TimerServer.Instance;
+			ResourceManager = new global::CoDIA.Infrastructure.Localization.ResourceManager();
 		}
 
 		/// <summary>The name of the module the port belongs to (its type name until the module builder names it).</summary>
@@ -39,8 +42,6 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 
 		/// <summary>The module's main port (the one with [StaticMainPort]), set when the module's ports are wired.</summary>
 		public MainPortBase MainPort { get; set; }
-
-		public bool IsDisposed { get { return _disposed; } }
 
 		/// <summary>The module's configuration settings (name to value; a missing name gives null).</summary>
 		public Hashtable ModuleConfig { get; } = new Hashtable();
