@@ -63,9 +63,6 @@ namespace FormulaEditor
 			
 				//Parse the document and add the default attributes from the schema if they are not present
 				xmlValidator.ValidationType = ValidationType.Schema;
-				// With no resolver, external references are not fetched, so only the embedded
-				// schema takes part.
-				xmlValidator.XmlResolver = null;
 				XmlDocument doc = new XmlDocument(); 
 				// Loading walks the reader through every node, which is what runs validation; the
 				// document itself is discarded. Because a handler is attached, validation errors
