@@ -32,6 +32,8 @@ namespace DevExpress.XtraBars
 		public int DockCol { get; set; }
 		public int DockRow { get; set; }
 		public int BarItemHorzIndent { get; set; }
+		public System.Drawing.Point FloatLocation { get; set; }
+		public System.Drawing.Size FloatSize { get; set; }
 		public BarCanDockStyle CanDockStyle { get; set; }
 		public BarOptions OptionsBar { get { return optionsBar; } }
 		public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
@@ -53,6 +55,13 @@ namespace DevExpress.XtraBars
 
 		public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
 		public void AddItems(BarItem[] items) { itemLinks.AddRange(items); }
+
+		/// <summary>Places the item in front of an existing link.</summary>
+		public BarItemLink InsertItem(BarItemLink beforeLink, BarItem item)
+		{
+			int index = beforeLink == null ? itemLinks.Count : itemLinks.IndexOf(beforeLink);
+			return itemLinks.Insert(index < 0 ? itemLinks.Count : index, item);
+		}
 
 		internal ToolStrip CreateStrip()
 		{

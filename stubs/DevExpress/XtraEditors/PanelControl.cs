@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-	public class PanelControl : Panel, ISupportLookAndFeel
+	public class PanelControl : Panel, ISupportLookAndFeel, System.ComponentModel.ISupportInitialize
 	{
 		private readonly UserLookAndFeel lookAndFeel;
 		private readonly AppearanceObject appearance = new AppearanceObject();
@@ -72,7 +72,13 @@ namespace DevExpress.XtraEditors
 			}
 		}
 
+		public virtual void BeginInit() { SuspendLayout(); }
+		public virtual void EndInit() { ResumeLayout(true); }
+
 		protected virtual void OnGroupLayout() { }
+
+		/// <summary>Settings changed: lays out and redraws.</summary>
+		protected virtual void OnPropertiesChanged() { LayoutChangedCore(); }
 
 		protected override void OnLayout(LayoutEventArgs levent)
 		{

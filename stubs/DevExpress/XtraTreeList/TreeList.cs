@@ -95,6 +95,7 @@ namespace DevExpress.XtraTreeList
 		public string ParentFieldName { get; set; }
 		public object DataSource { get; set; }
 		public int RowHeight { get; set; }
+		public int ColumnPanelRowHeight { get; set; }
 		public int TreeLevelWidth { get { return Indent; } }
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
@@ -104,7 +105,19 @@ namespace DevExpress.XtraTreeList
 
 		internal int RowHeightCore { get { return RowHeight > 0 ? RowHeight : Math.Max(18, Font.Height + 4); } }
 
-		internal List<TreeListNode> Selection { get { return selection; } }
+		/// <summary>The selected nodes (the focused one, more with MultiSelect).</summary>
+		public TreeListMultiSelection Selection { get { return selectionView ?? (selectionView = new TreeListMultiSelection(this, selection)); } }
+		private TreeListMultiSelection selectionView;
+
+		public string ImageIndexFieldName { get; set; }
+
+		/// <summary>Moves the node to a position among its siblings.</summary>
+		public void SetNodeIndex(TreeListNode node, int index)
+		{
+			if (node == null || node.Owner == null) { return; }
+			node.Owner.Move(node, index);
+			LayoutChanged();
+		}
 
 		public TreeListNodesIterator NodesIterator { get { return new TreeListNodesIterator(this); } }
 
@@ -134,7 +147,7 @@ namespace DevExpress.XtraTreeList
 		public void EndUnboundLoad() { EndUpdate(); }
 
 		/// <summary>Adds a node with the cell values (in column order) under the parent (null: top level).</summary>
-		public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
+		public virtual TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
 		{
 			TreeListNodes owner = parentNode == null ? nodes : parentNode.Nodes;
 			owner.TreeList = this;
@@ -175,7 +188,13 @@ namespace DevExpress.XtraTreeList
 			LayoutChanged();
 		}
 
-		public void DeleteNode(TreeListNode node) { if (node != null && node.Owner != null) { node.Owner.Remove(node); } }
+		public void DeleteNode(TreeListNode node) { DeleteNodeCore(node, true); }
+
+		/// <summary>Removes the node (its children go with it).</summary>
+		protected virtual void DeleteNodeCore(TreeListNode node, bool deleteChildren)
+		{
+			if (node != null && node.Owner != null) { node.Owner.Remove(node); }
+		}
 
 		public TreeListNode FindNodeByID(int id)
 		{
@@ -234,7 +253,7 @@ namespace DevExpress.XtraTreeList
 
 		private int VisibleRowCount { get { return Math.Max(1, (ClientSize.Height - ViewInfo.ColumnPanelHeight) / RowHeightCore); } }
 
-		public void MakeNodeVisible(TreeListNode node)
+		public virtual void MakeNodeVisible(TreeListNode node)
 		{
 			for (TreeListNode p = node == null ? null : node.ParentNode; p != null; p = p.ParentNode) { if (!p.Expanded) { p.Expanded = true; } }
 			int i = GetVisibleIndexByNode(node);
@@ -396,6 +415,13 @@ namespace DevExpress.XtraTreeList
 			return column.Format.GetDisplayText(e.Value);
 		}
 
+		internal int GetVisibleWidth(TreeListColumn column)
+		{
+			List<TreeListColumn> visible = VisibleColumns;
+			int i = visible.IndexOf(column);
+			return i < 0 ? 0 : ColumnWidths(visible)[i];
+		}
+
 		internal int CalcCellWidth(TreeListNode node, TreeListColumn column)
 		{
 			int w = TextRenderer.MeasureText(GetNodeDisplayText(node, column), Font).Width + 8;
@@ -407,7 +433,7 @@ namespace DevExpress.XtraTreeList
 		/// <summary>Width that fits the column's header and cells.</summary>
 		protected virtual int CalcColumnBestWidth(TreeListColumn column)
 		{
-			TreeListOperationColumnBestWidth op = new TreeListOperationColumnBestWidth(column, null);
+			TreeListOperationColumnBestWidth op = new TreeListOperationColumnBestWidth(this, column);
 			if (BestFitVisibleOnly) { NodesIterator.DoLocalOperation(op, nodes); foreach (TreeListNode n in GetVisibleNodes()) { op.Execute(n); } }
 			else { NodesIterator.DoOperation(op); }
 			int header = optionsView.ShowColumns ? TextRenderer.MeasureText(column.Caption, Font).Width + 10 : 0;
