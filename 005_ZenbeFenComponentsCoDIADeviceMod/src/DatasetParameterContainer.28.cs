@@ -20,19 +20,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		/// Instance selector named first in every dependency below; the per-module parameters are
 		/// resolved against the module instance it points to.
 		/// </summary>
-		public EDDU32DataObject ModuleInfo_ActInstance;
 		/// <summary>
 		/// Availability flag for module 3; every module 3 parameter names it as a dependency input,
 		/// so changing its value reevaluates their dependency rules.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_3;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		public EDDU8DataObject MDI_ModuleAvailable_5;
 		/// <summary>
 		/// Locking state consumed only by the writable string parameters (serial number, hardware
 		/// revision, module name); the read-only parameters do not list it as a dependency input.
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	
 		/// <summary>
 		/// Attribute set for the firmware build number of module 3. The numeric suffix selects the
@@ -43,8 +39,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:35, objectSubIndex:2)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:35, subIndex:2)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U16MinMaxRule))
@@ -62,8 +58,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:18, objectSubIndex:2)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:18, subIndex:2)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -81,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:24, objectSubIndex:2)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:24, subIndex:2)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("AAFFFFAAFFF")
@@ -101,8 +97,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:19, objectSubIndex:3)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:19, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -120,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:20, objectSubIndex:3)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:20, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("- none -")
@@ -141,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:23, objectSubIndex:3)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:23, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("- none -")
@@ -162,8 +158,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:34, objectSubIndex:3)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:34, subIndex:3)
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantU8DefaultAttribute(1)
 				,new ConstraintAttribute(typeof(U8MinMaxRule))
@@ -181,11 +177,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:9, objectSubIndex:3)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:9, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantU16DefaultAttribute(60)
-				,new ConstantRangeAttribute(minValue:0, maxValue:65535)
+				,new ConstantRangeAttribute(min:0, max:65535)
 				,new ConstraintAttribute(typeof(U16MinMaxRule))
 				,new DependencyAttribute(typeof(MDI_ModuleID_4_GlobalDep),"$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4")
 				,new ConstantLabelAttribute("DeviceModelResources","ModuleID" , "3b7d5998-6d74-3b61-5d7f-4e4e090ff4f4", "Module ID", "no description available")
@@ -201,8 +197,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:35, objectSubIndex:3)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:35, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U16MinMaxRule))
@@ -219,8 +215,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:18, objectSubIndex:3)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:18, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -238,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:24, objectSubIndex:3)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:24, subIndex:3)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("AAFFFFAAFFF")
@@ -259,8 +255,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new DeviceReadableWritableAttribute(readable:true, writable:false)
-				,new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:19, objectSubIndex:4)
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false)
+				,new CommunicationConfigCDIReadWriteAttribute(slot:1, index:19, subIndex:4)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstraintAttribute(typeof(U32MinMaxRule))
@@ -278,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(areaNumber:1, objectAddress:20, objectSubIndex:4)
+				new CommunicationConfigCDIReadWriteAttribute(slot:1, index:20, subIndex:4)
 				,new NotVisibleAttribute()
 				,new ConstantHelpLinkAttribute("")
 				,new ConstantStringDefaultAttribute("- none -")

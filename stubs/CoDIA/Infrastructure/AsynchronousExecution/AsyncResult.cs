@@ -10,17 +10,23 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		private readonly int _RequestId;
 		private readonly CoDIAException _ResponseCode;
 
-		public AsyncResult(int requestId, CoDIAException responseCode)
+		private readonly object[] _ResponseParameters;
+
+		public AsyncResult(int requestId, CoDIAException responseCode, params object[] responseParameters)
 		{
 			_RequestId = requestId;
 			_ResponseCode = responseCode;
+			_ResponseParameters = responseParameters ?? new object[0];
 		}
+
+		/// <summary>The values the answer carries besides the response code.</summary>
+		public object[] ResponseParameters { get { return _ResponseParameters; } }
 
 		public int RequestId { get { return _RequestId; } }
 
 		/// <summary>The error of the request, null when it succeeded.</summary>
 		public CoDIAException ResponseCode { get { return _ResponseCode; } }
 
-		public bool IsSuccessful() { return _ResponseCode == null; }
+		public bool IsSuccessful() { return _ResponseCode == null || _ResponseCode.IsSuccess(); }
 	}
 }

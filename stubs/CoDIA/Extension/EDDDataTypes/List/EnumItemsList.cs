@@ -1,0 +1,53 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.List.EnumItemsList (CoDIA framework): the items of an enumeration, with their validity.
+using System.Collections;
+using System.Collections.Generic;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+
+namespace CoDIA.Extension.EDDDataTypes.List
+{
+	public class EnumItemsList : IEnumerable<IEnumListItem>
+	{
+		private readonly List<IEnumListItem> _items;
+
+		public EnumItemsList(IEnumerable<IEnumListItem> items)
+		{
+			_items = new List<IEnumListItem>(items ?? new IEnumListItem[0]);
+		}
+
+		public EnumItemsList(params IEnumListItem[] items) : this((IEnumerable<IEnumListItem>)items) { }
+
+		/// <summary>A copy of the list with all its items (valid or not).</summary>
+		public EnumItemsList GetCompleteList() { return new EnumItemsList((IEnumerable<IEnumListItem>)_items); }
+
+		/// <summary>Sets the label of the item at a position; true when there is one.</summary>
+		public bool SetItemDescription(int position, global::CoDIA.Infrastructure.Localization.LocalizedString label)
+		{
+			foreach (IEnumListItem item in _items)
+			{
+				EnumListItem enumItem = item as EnumListItem;
+				if (item.Position == position && enumItem != null) { enumItem.Label = label; return true; }
+			}
+			return false;
+		}
+
+		public IList<IEnumListItem> Items { get { return _items.AsReadOnly(); } }
+		public int Count { get { return _items.Count; } }
+
+		public IEnumListItem FindByValue(long value)
+		{
+			foreach (IEnumListItem item in _items) if (item.Value == value) return item;
+			return null;
+		}
+
+		/// <summary>Sets the validity of the item at a position; true when it changed.</summary>
+		public bool SetItemValidity(int position, bool isValid)
+		{
+			foreach (IEnumListItem item in _items)
+				if (item.Position == position && item.IsValid != isValid) { item.IsValid = isValid; return true; }
+			return false;
+		}
+	
+		public IEnumerator<IEnumListItem> GetEnumerator() { return _items.GetEnumerator(); }
+		IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+	}
+}

@@ -1,0 +1,28 @@
+// Stand-in for CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem (CoDIA framework): position, value and label of an enumeration item.
+using CoDIA.Infrastructure.Localization;
+
+namespace CoDIA.Extension.EDDDataTypes.ListItem
+{
+	public class EnumListItem : IEnumListItem
+	{
+		public EnumListItem(long position, long value, LocalizedString label, object image = null)
+		{
+			Position = (int)position;
+			Value = value;
+			Label = label;
+			Image = image;
+			IsValid = true;
+		}
+
+		public int Position { get; private set; }
+		public long Value { get; private set; }
+		public LocalizedString Label { get; set; }
+		/// <summary>The item's image (a CoDIA LocalizedImage), or null.</summary>
+		public object Image { get; private set; }
+		public LocalizedString Help { get; private set; }
+		public LocalizedString Description { get { return Label ?? new LocalizedString(Value.ToString()); } }
+		public bool IsValid { get; set; }
+
+		public override string ToString() { return Description.Text; }
+	}
+}
