@@ -11,7 +11,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
 	public class DatasetAffinityAttribute : DataObjectDecoratorAttributeBase
 	{
-		public DatasetAffinityAttribute(int dS, string name) { Dataset = dS; Name = name; }
+		public DatasetAffinityAttribute(long dS, string name) { Dataset = (int)dS; Name = name; }
 		public DatasetAffinityAttribute(DatasetAffinity dS, string name) : this((int)dS, name) { }
 		/// <summary>The dataset given as an enumeration member (its number).</summary>
 		public DatasetAffinityAttribute(System.Enum dS, string name) : this(System.Convert.ToInt32(dS), name) { }

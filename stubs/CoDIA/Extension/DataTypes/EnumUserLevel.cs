@@ -1,0 +1,19 @@
+// Stand-in for CoDIA.Extension.DataTypes.EnumUserLevel (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service/Expert, 4 Production/Administration, 5 Development).
+namespace CoDIA.Extension.DataTypes
+{
+	public enum EnumUserLevel
+	{
+		STANDARD = 1,
+		SERVICE = 3,
+		OPEN = 1,
+		MAINTENANCE = 2,
+		Field = 1,
+		ReadonlyAndMaintenance = 2,
+		service = 3,
+		administration = 4,
+		ExpertSubService = 3,
+		Operator = 1,
+		OperatorAdvanced = 2,
+		DebugExpert = 5
+	}
+}

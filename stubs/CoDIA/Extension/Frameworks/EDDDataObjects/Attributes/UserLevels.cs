@@ -1,0 +1,11 @@
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevels (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service).
+namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
+{
+	public enum UserLevels
+	{
+		Normal = 1,
+		Experienced = 2,
+		Maintenance = 2,
+		Service = 3
+	}
+}
