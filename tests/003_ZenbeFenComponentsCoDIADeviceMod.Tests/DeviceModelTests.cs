@@ -46,8 +46,8 @@ namespace DeviceModel003.Tests
 			Assert.Equal("%", asymmetry.Unit);
 			EDDEnumerated16DataObject supported = (EDDEnumerated16DataObject)dtm.OfflineData.Find(CarrierTemperatureSupported);
 			Assert.Equal("Carrier Temperature Measure supported", supported.Label);
-			Assert.Equal(new[] { "Off", "On" }, supported.ItemList.Items.Select(i => i.Description));
-			Assert.Equal("On", supported.GetCurrentItem().Description);
+			Assert.Equal(new[] { "Off", "On" }, supported.ItemList.Items.Select(i => i.Description.Text));
+			Assert.Equal("On", supported.GetCurrentItem().Description.Text);
 		}
 
 		[Fact]

@@ -48,8 +48,8 @@ namespace DeviceModel005.Tests
 			Assert.Equal(30f, contrast.Value);
 			EDDEnumerated16DataObject temperatureUnit = (EDDEnumerated16DataObject)dtm.OfflineData.Find("$.Parameters.SU_Temperature_1");
 			Assert.Equal("Temperature unit", temperatureUnit.Label);
-			Assert.Equal(new[] { "°C", "°F", "K", "°R" }, temperatureUnit.ItemList.Items.Select(i => i.Description));
-			Assert.Equal("°C", temperatureUnit.GetCurrentItem().Description);
+			Assert.Equal(new[] { "°C", "°F", "K", "°R" }, temperatureUnit.ItemList.Items.Select(i => i.Description.Text));
+			Assert.Equal("°C", temperatureUnit.GetCurrentItem().Description.Text);
 			Assert.True(dtm.OfflineData.Descendants().OfType<EDDMenuDataObject>().Any(m => m.Items.Length > 0));
 		}
 
