@@ -12,7 +12,7 @@ namespace DeviceModel003.Tests
 	/// <summary>The PROFIBUS PA device model PA_11_155F_0101_8x2B, created as the frame creates it: from the DTM configuration its assembly ships.</summary>
 	public class DeviceModelTests
 	{
-		private const string DecimalPoint = "$.Parameters.AIPA_OutDecimalPoint_3";
+		private const string AccessCode = "$.Parameters.STD_AccessCode_1";
 		private const string CarrierTemperatureSupported = "$.Parameters.CFM_MeasCarrTubeTemp_1";
 
 		private static DeviceApplicationModule CreateDtm()
@@ -41,9 +41,9 @@ namespace DeviceModel003.Tests
 		{
 			DeviceApplicationModule dtm = CreateDtm();
 
-			DataObjectBase asymmetry = dtm.OfflineData.Find("$.Parameters.CFM_TestSignalAsymmetry_1");
-			Assert.Equal("Testsignal asymmetry", asymmetry.Label);
-			Assert.Equal("%", asymmetry.Unit);
+			DataObjectBase damping = dtm.OfflineData.Find("$.Parameters.Dev_MapDampingFreqOutput_1");
+			Assert.Equal("Damping output 2", damping.Label);
+			Assert.Equal("s", damping.Unit);
 			EDDEnumerated16DataObject supported = (EDDEnumerated16DataObject)dtm.OfflineData.Find(CarrierTemperatureSupported);
 			Assert.Equal("Carrier Temperature Measure supported", supported.Label);
 			Assert.Equal(new[] { "Off", "On" }, supported.ItemList.Items.Select(i => i.Description.Text));
@@ -54,9 +54,9 @@ namespace DeviceModel003.Tests
 		public void OnlineReadGivesTheDevicesValue()
 		{
 			SimulatedDevice device;
-			DeviceApplicationModule dtm = CreateOnline(out device, "$.Parameters.AIPA_OutDecimalPoint_3=3\n");
+			DeviceApplicationModule dtm = CreateOnline(out device, "$.Parameters.STD_AccessCode_1=1234\n");
 
-			Assert.Equal((byte)3, dtm.OnlineDataAccess.ReadValue(DecimalPoint));
+			Assert.Equal((ushort)1234, dtm.OnlineDataAccess.ReadValue(AccessCode));
 		}
 
 		[Fact]
@@ -65,36 +65,36 @@ namespace DeviceModel003.Tests
 			SimulatedDevice device;
 			DeviceApplicationModule dtm = CreateOnline(out device);
 
-			dtm.OnlineDataAccess.WriteValue(DecimalPoint, 5);
+			dtm.OnlineDataAccess.WriteValue(AccessCode, 4321);
 
-			Assert.Equal(new byte[] { 5 }, device.Fetch((ValueDataObjectBase)dtm.OnlineData.Find(DecimalPoint)));
+			Assert.Equal(new byte[] { 0x10, 0xE1 }, device.Fetch((ValueDataObjectBase)dtm.OnlineData.Find(AccessCode)));
 		}
 
 		[Fact]
 		public void ValuesTheModelsRulesRefuseDoNotReachTheDevice()
 		{
 			SimulatedDevice device;
-			DeviceApplicationModule dtm = CreateOnline(out device, "$.Parameters.AIPA_OutDecimalPoint_3=2\n");
+			DeviceApplicationModule dtm = CreateOnline(out device, "$.Parameters.STD_AccessCode_1=2\n");
 
-			Assert.Throws<DataObjectValueRefusedException>(() => dtm.OnlineDataAccess.WriteValue(DecimalPoint, 8));
-			Assert.Throws<DataObjectValueRefusedException>(() => dtm.OnlineDataAccess.WriteValue(CarrierTemperatureSupported, 1));
+			Assert.Throws<DataObjectValueRefusedException>(() => dtm.OnlineDataAccess.WriteValue(AccessCode, 10000));
+			Assert.Throws<DataObjectValueRefusedException>(() => dtm.OfflineDataAccess.WriteValue(CarrierTemperatureSupported, 1));
 
-			Assert.Equal(new byte[] { 2 }, device.Fetch((ValueDataObjectBase)dtm.OnlineData.Find(DecimalPoint)));
+			Assert.Equal(new byte[] { 0, 2 }, device.Fetch((ValueDataObjectBase)dtm.OnlineData.Find(AccessCode)));
 		}
 
 		[Fact]
 		public void ChangingAnArgumentRerunsTheDependency()
 		{
 			DeviceApplicationModule dtm = CreateDtm();
-			DataObjectBase carrierTemperatureMin = dtm.OfflineData.Find("$.Parameters.CFM_CarrTempMin_1");
-			Assert.True(carrierTemperatureMin.IsVisible);
+			DataObjectBase progress = dtm.OfflineData.Find("$.Parameters.CFM_ZeroPointAdjustProgress_1");
+			Assert.False(progress.IsVisible);
 
-			dtm.OfflineDataAccess.WriteValue(CarrierTemperatureSupported, 33004);
-			Assert.False(carrierTemperatureMin.IsVisible);
-			Assert.False(carrierTemperatureMin.IsPrintable);
+			dtm.OfflineDataAccess.WriteValue("$.Parameters.CFM_ZeroPointAdjustState_1", 33242);
+			Assert.True(progress.IsVisible);
+			Assert.True(progress.IsPrintable);
 
-			dtm.OfflineDataAccess.WriteValue(CarrierTemperatureSupported, 33006);
-			Assert.True(carrierTemperatureMin.IsVisible);
+			dtm.OfflineDataAccess.WriteValue("$.Parameters.CFM_ZeroPointAdjustState_1", 248);
+			Assert.False(progress.IsVisible);
 		}
 	}
 }
