@@ -2,6 +2,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Enum;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 
 // ReSharper disable once CheckNamespace
