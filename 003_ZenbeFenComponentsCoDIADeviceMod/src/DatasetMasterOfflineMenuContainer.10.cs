@@ -8,6 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.DataTypes;
     using System;
 
 	public partial class DatasetMasterOfflineMenuContainer : ProfibusOfflineDeviceModelBase

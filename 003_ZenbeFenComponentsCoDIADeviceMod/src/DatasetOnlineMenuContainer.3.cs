@@ -1,4 +1,5 @@
 using CoDIA.BasicDataTypes;
+using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;

@@ -3,6 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     using global::CoDIA.DataObjects;
     using global::CoDIA.Services;
     using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.BasicDataTypes.EDDTypes;
     using global::CoDIA.Infrastructure;
     using global::CoDIA.Frameworks.DataObjects;
