@@ -238,12 +238,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// </summary>
     internal class Online_AdditionalPFSPage_53319447_694201141_1_MenuItemsList: IEDDMenuItemsListProvider
     {
-    public MenuListItem[] GetList()
-    {
-        MenuListItem[] ret_list = new MenuListItem[1];
-        ret_list[0] = new ParameterMenuListItem("PFS_OutSignalInvert_1");
-        return ret_list;
-    }
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] ret_list = new MenuListItem[1];
+            ret_list[0] = new ParameterMenuListItem("PFS_OutSignalInvert_1");
+            return ret_list;
+        }
     }
 
     /// <summary>
@@ -251,22 +251,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// </summary>
     internal class Online_ArbitraryUnitsPage_23068010_358753815_1_MenuItemsList: IEDDMenuItemsListProvider
     {
-    public MenuListItem[] GetList()
-    {
-        // Entries come in groups of three, text, offset and factor, for mass, volume and density
-        // in that order, so index 3 starts the volume group.
-        MenuListItem[] ret_list = new MenuListItem[9];
-        ret_list[0] = new ParameterMenuListItem("SU_UserMassText_1");
-        ret_list[1] = new ParameterMenuListItem("SU_UserMassOffset_1");
-        ret_list[2] = new ParameterMenuListItem("SU_UserMassFactor_1");
-        ret_list[3] = new ParameterMenuListItem("SU_UserVolumeText_1");
-        ret_list[4] = new ParameterMenuListItem("SU_UserVolumeOffset_1");
-        ret_list[5] = new ParameterMenuListItem("SU_UserVolumeFactor_1");
-        ret_list[6] = new ParameterMenuListItem("SU_UserDensityText_1");
-        ret_list[7] = new ParameterMenuListItem("SU_UserDensityOffset_1");
-        ret_list[8] = new ParameterMenuListItem("SU_UserDensityFactor_1");
-        return ret_list;
-    }
+        public MenuListItem[] GetList()
+        {
+            // Entries come in groups of three, text, offset and factor, for mass, volume and density
+            // in that order, so index 3 starts the volume group.
+            MenuListItem[] ret_list = new MenuListItem[9];
+            ret_list[0] = new ParameterMenuListItem("SU_UserMassText_1");
+            ret_list[1] = new ParameterMenuListItem("SU_UserMassOffset_1");
+            ret_list[2] = new ParameterMenuListItem("SU_UserMassFactor_1");
+            ret_list[3] = new ParameterMenuListItem("SU_UserVolumeText_1");
+            ret_list[4] = new ParameterMenuListItem("SU_UserVolumeOffset_1");
+            ret_list[5] = new ParameterMenuListItem("SU_UserVolumeFactor_1");
+            ret_list[6] = new ParameterMenuListItem("SU_UserDensityText_1");
+            ret_list[7] = new ParameterMenuListItem("SU_UserDensityOffset_1");
+            ret_list[8] = new ParameterMenuListItem("SU_UserDensityFactor_1");
+            return ret_list;
+        }
     }
 
     /// <summary>
@@ -274,18 +274,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// </summary>
     internal class Online_DisplayInfoPage_45940657_1923762140_1_MenuItemsList: IEDDMenuItemsListProvider
     {
-    public MenuListItem[] GetList()
-    {
-        // Six slots; the suffix has to stay the same on all entries so they refer to one module.
-        MenuListItem[] ret_list = new MenuListItem[6];
-        ret_list[0] = new ParameterMenuListItem("MDI_ModuleFirmwareRevision_4");
-        ret_list[1] = new ParameterMenuListItem("MDI_ModuleFirmwareBuildNumber_4");
-        ret_list[2] = new ParameterMenuListItem("MDI_ModuleHardwareRevision_4");
-        ret_list[3] = new ParameterMenuListItem("MDI_ModuleName_4");
-        ret_list[4] = new ParameterMenuListItem("MDI_ModuleSerialNumber_4");
-        ret_list[5] = new ParameterMenuListItem("MDI_ModuleBootloaderRevision_4");
-        return ret_list;
-    }
+        public MenuListItem[] GetList()
+        {
+            // Six slots; the suffix has to stay the same on all entries so they refer to one module.
+            MenuListItem[] ret_list = new MenuListItem[6];
+            ret_list[0] = new ParameterMenuListItem("MDI_ModuleFirmwareRevision_4");
+            ret_list[1] = new ParameterMenuListItem("MDI_ModuleFirmwareBuildNumber_4");
+            ret_list[2] = new ParameterMenuListItem("MDI_ModuleHardwareRevision_4");
+            ret_list[3] = new ParameterMenuListItem("MDI_ModuleName_4");
+            ret_list[4] = new ParameterMenuListItem("MDI_ModuleSerialNumber_4");
+            ret_list[5] = new ParameterMenuListItem("MDI_ModuleBootloaderRevision_4");
+            return ret_list;
+        }
     }
 
     /// <summary>
@@ -293,16 +293,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// </summary>
     internal class Online_DisplayPage_35783678_1153713834_1_MenuItemsList: IEDDMenuItemsListProvider
     {
-    public MenuListItem[] GetList()
-    {
-        // Four slots, one per display parameter below.
-        MenuListItem[] ret_list = new MenuListItem[4];
-        ret_list[0] = new ParameterMenuListItem("DISP_MainMeasFormat_1");
-        ret_list[1] = new ParameterMenuListItem("DISP_Contrast_1");
-        ret_list[2] = new ParameterMenuListItem("DISP_BackLight_1");
-        ret_list[3] = new ParameterMenuListItem("DISP_AlternatingTime_1");
-        return ret_list;
-    }
+        public MenuListItem[] GetList()
+        {
+            // Four slots, one per display parameter below.
+            MenuListItem[] ret_list = new MenuListItem[4];
+            ret_list[0] = new ParameterMenuListItem("DISP_MainMeasFormat_1");
+            ret_list[1] = new ParameterMenuListItem("DISP_Contrast_1");
+            ret_list[2] = new ParameterMenuListItem("DISP_BackLight_1");
+            ret_list[3] = new ParameterMenuListItem("DISP_AlternatingTime_1");
+            return ret_list;
+        }
     }
 
     /// <summary>
@@ -310,13 +310,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// </summary>
     internal class Online_MainElectronicTempPage_19910118_1377815273_1_MenuItemsList: IEDDMenuItemsListProvider
     {
-    public MenuListItem[] GetList()
-    {
-        MenuListItem[] ret_list = new MenuListItem[2];
-        ret_list[0] = new ParameterMenuListItem("CFM_ElecTempMin_1");
-        ret_list[1] = new ParameterMenuListItem("CFM_ElecTempMax_1");
-        return ret_list;
-    }
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] ret_list = new MenuListItem[2];
+            ret_list[0] = new ParameterMenuListItem("CFM_ElecTempMin_1");
+            ret_list[1] = new ParameterMenuListItem("CFM_ElecTempMax_1");
+            return ret_list;
+        }
     }
 
     /// <summary>
@@ -324,13 +324,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     /// </summary>
     internal class Online_TerminalVoltagePage_29130343_1682547259_1_MenuItemsList: IEDDMenuItemsListProvider
     {
-    public MenuListItem[] GetList()
-    {
-        MenuListItem[] ret_list = new MenuListItem[3];
-        ret_list[0] = new ParameterMenuListItem("SPV_ClampingVoltagePointerMin_1");
-        ret_list[1] = new ParameterMenuListItem("SPV_ClampingVoltagePointerMax_1");
-        ret_list[2] = new ParameterMenuListItem("SPV_ClampingVoltagePointerAverage_1");
-        return ret_list;
-    }
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] ret_list = new MenuListItem[3];
+            ret_list[0] = new ParameterMenuListItem("SPV_ClampingVoltagePointerMin_1");
+            ret_list[1] = new ParameterMenuListItem("SPV_ClampingVoltagePointerMax_1");
+            ret_list[2] = new ParameterMenuListItem("SPV_ClampingVoltagePointerAverage_1");
+            return ret_list;
+        }
     }
 }
