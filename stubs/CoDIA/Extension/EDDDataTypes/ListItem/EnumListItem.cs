@@ -19,9 +19,10 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		public LocalizedString Label { get; set; }
 		/// <summary>The item's image (a CoDIA LocalizedImage), or null.</summary>
 		public object Image { get; private set; }
-		public string Description { get { return Label == null ? Value.ToString() : Label.Text; } }
+		public LocalizedString Help { get; private set; }
+		public LocalizedString Description { get { return Label ?? new LocalizedString(Value.ToString()); } }
 		public bool IsValid { get; set; }
 
-		public override string ToString() { return Description; }
+		public override string ToString() { return Description.Text; }
 	}
 }

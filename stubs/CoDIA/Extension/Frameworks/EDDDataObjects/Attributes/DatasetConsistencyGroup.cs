@@ -1,8 +1,8 @@
-// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetConsistencyGroup (CoDIA framework): dataset numbers (DatasetAffinityAttribute) as the device models name them, as numbers.
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetConsistencyGroup (CoDIA framework): the up/download dataset of a parameter as the device models name it (the number is the dataset).
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-	public static class DatasetConsistencyGroup
+	public enum DatasetConsistencyGroup
 	{
-		public const int DownloadParameter = 3;
+		DownloadParameter = 1
 	}
 }

@@ -1,8 +1,8 @@
-// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetStorageTypeEnum (CoDIA framework): dataset numbers (DatasetAffinityAttribute) as the device models name them, as numbers.
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetStorageTypeEnum (CoDIA framework): the up/download dataset of a parameter as the device models name it (the number is the dataset).
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-	public static class DatasetStorageTypeEnum
+	public enum DatasetStorageTypeEnum
 	{
-		public const int FIELDBUS_DATASET = 3;
+		FIELDBUS_DATASET = 1
 	}
 }

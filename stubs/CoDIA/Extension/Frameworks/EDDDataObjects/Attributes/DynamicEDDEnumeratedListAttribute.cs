@@ -12,8 +12,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	public class DynamicEDDEnumeratedListAttribute : DataObjectDecoratorAttributeBase
 	{
 		public DynamicEDDEnumeratedListAttribute(Type listProvider) { ListProvider = listProvider; }
-		public DynamicEDDEnumeratedListAttribute(global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list, bool[] itemValidity = null) { List = list; ItemValidity = itemValidity; }
-		public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList List { get; private set; }
+		/// <summary>The items given as a list; the flags say whether all items start valid (and printable).</summary>
+		public DynamicEDDEnumeratedListAttribute(EnumItemsList items, bool allValid = true, bool allPrintable = true) { Items = items; AllValid = allValid; }
+		public DynamicEDDEnumeratedListAttribute(EnumItemsList items, bool[] itemValidity) { Items = items; ItemValidity = itemValidity; AllValid = true; }
+		public EnumItemsList Items { get; private set; }
+		public bool AllValid { get; private set; }
 		public bool[] ItemValidity { get; private set; }
 		public Type ListProvider { get; private set; }
 		public override void Decorate(DataObjectBase dataObject)
@@ -21,10 +24,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 			IEDDEnumeratedDataObject target = dataObject as IEDDEnumeratedDataObject;
 			IEDDEnumerationListProvider provider = ListProvider == null ? null : Activator.CreateInstance(ListProvider, true) as IEDDEnumerationListProvider;
 			if (target != null && provider != null) target.ItemList = provider.GetList();
-			if (target != null && List != null)
+			if (target != null && Items != null)
 			{
-				target.ItemList = List;
-				if (ItemValidity != null) for (int i = 0; i < ItemValidity.Length; i++) List.SetItemValidity(i, ItemValidity[i]);
+				target.ItemList = Items.GetCompleteList();
+				for (int i = 0; i < target.ItemList.Count; i++) target.ItemList.SetItemValidity(target.ItemList.Items[i].Position, ItemValidity != null && i < ItemValidity.Length ? ItemValidity[i] : AllValid);
 			}
 		}
 	}

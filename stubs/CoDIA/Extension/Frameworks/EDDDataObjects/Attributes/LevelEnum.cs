@@ -1,9 +1,9 @@
-// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.LevelEnum (CoDIA framework): user levels (UserLevelAttribute, UserLevelValidityAttribute) as the device models name them, as numbers.
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.LevelEnum (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service/Expert, 4 Production/Administration, 5 Development).
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-	public static class LevelEnum
+	public enum LevelEnum
 	{
-		public const int EXPERT = 2;
-		public const int OPERATOR = 1;
+		OPERATOR = 1,
+		EXPERT = 3
 	}
 }

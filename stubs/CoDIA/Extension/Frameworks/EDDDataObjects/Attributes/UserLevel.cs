@@ -1,29 +1,28 @@
-// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel (CoDIA framework): user levels (UserLevelAttribute, UserLevelValidityAttribute) as the device models name them, as numbers (also given as an array of levels).
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service/Expert, 4 Production/Administration, 5 Development).
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-	public struct UserLevel
+	public enum UserLevel
 	{
-		private readonly int _level;
-		private UserLevel(int level) { _level = level; }
-		public static implicit operator UserLevel(int level) { return new UserLevel(level); }
-		public static implicit operator int(UserLevel level) { return level._level; }
-
-		public const int Diagnosis = 3;
-		public const int EXPERT = 4;
-		public const int Expert = 4;
-		public const int Maintenance = 2;
-		public const int Operator = 1;
-		public const int Plant = 1;
-		public const int RemoteService = 3;
-		public const int SMT = 4;
-		public const int Service = 3;
-		public const int Specialist = 3;
-		public const int SpecialistUpdater = 4;
-		public const int Supervisor = 3;
-		public const int Technician = 2;
-		public const int USER_LEVEL_MAINTENANCE = 2;
-		public const int USER_LEVEL_OPERATOR = 1;
-		public const int User = 1;
-		public const int UserSpecialist = 4;
+		Operator = 1,
+		Maintenance = 2,
+		Expert = 3,
+		Service = 3,
+		Specialist = 3,
+		Guest = 1,
+		Engineer = 3,
+		TransientLowLevel = 1,
+		DeviceExpert = 3,
+		Diagnosis = 3,
+		EXPERT = 3,
+		SMT = 3,
+		SpecialistUpdater = 3,
+		Supervisor = 3,
+		User = 1,
+		USER_LEVEL_OPERATOR = 1,
+		USER_LEVEL_MAINTENANCE = 2,
+		Plant = 1,
+		UserSpecialist = 3,
+		Technician = 2,
+		RemoteService = 3
 	}
 }

@@ -1,9 +1,9 @@
-// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.WhatPardonParameterFilter (CoDIA framework): dataset numbers (DatasetAffinityAttribute) as the device models name them, as numbers.
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.WhatPardonParameterFilter (CoDIA framework): the up/download dataset of a parameter as the device models name it (the number is the dataset).
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-	public static class WhatPardonParameterFilter
+	public enum WhatPardonParameterFilter
 	{
-		public const int UpDownload = 3;
-		public const int Upload = 1;
+		UpDownload = 1,
+		Upload = 2
 	}
 }

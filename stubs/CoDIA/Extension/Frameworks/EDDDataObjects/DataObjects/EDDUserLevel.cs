@@ -1,9 +1,9 @@
-// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel (CoDIA framework): user levels (UserLevelAttribute, UserLevelValidityAttribute) as the device models name them, as numbers.
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service/Expert, 4 Production/Administration, 5 Development).
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 {
-	public static class EDDUserLevel
+	public enum EDDUserLevel
 	{
-		public const int Engineer = 2;
-		public const int Operator = 1;
+		Operator = 1,
+		Engineer = 3
 	}
 }

@@ -13,5 +13,7 @@ namespace CoDIA.Services.Application.Communication.CommunicationManagementServic
 		void UnprotectConnectionResponse(int requestId, CoDIAException result, ConnectionHandle handle);
 		void RegisterResponse(int requestId, CoDIAException result);
 		void UnregisterResponse(int requestId, CoDIAException result);
+		void CommunicationEnabledNotification();
+		void CommunicationDisabledNotification();
 	}
 }
