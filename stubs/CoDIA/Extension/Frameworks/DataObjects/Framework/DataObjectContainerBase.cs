@@ -23,6 +23,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			foreach (DataObjectDecoratorAttributeBase decorator in Decorators) if (decorator != null) decorator.Decorate(this);
 		}
 
+		/// <summary>Set on the dataset root while it is uploaded/downloaded or restored (values then come as they are, without unit conversion).</summary>
+		public bool UpOrDownloadActive { get; set; }
+		public bool RestoreActive { get; set; }
+
 		/// <summary>The data objects and containers of this container, in declaration order.</summary>
 		public IList<DataObjectBase> Children { get { return _children.AsReadOnly(); } }
 
