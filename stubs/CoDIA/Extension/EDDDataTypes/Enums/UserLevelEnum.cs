@@ -1,9 +1,13 @@
-// Stand-in for CoDIA.Extension.EDDDataTypes.Enums.UserLevelEnum (CoDIA framework): user levels (UserLevelAttribute, UserLevelValidityAttribute) as the device models name them, as numbers.
+// Stand-in for CoDIA.Extension.EDDDataTypes.Enums.UserLevelEnum (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service/Expert, 4 Production/Administration, 5 Development).
 namespace CoDIA.Extension.EDDDataTypes.Enums
 {
-	public static class UserLevelEnum
+	public enum UserLevelEnum
 	{
-		public const int Complete = 1;
-		public const int Restricted = 2;
+		Complete = 5,
+		Restricted = 1,
+		Service = 3,
+		Maintenance = 2,
+		MAINTENANCE_LEVEL = 2,
+		SPECIALIST_LEVEL = 3
 	}
 }

@@ -1,13 +1,10 @@
-// Stand-in for CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevelType (CoDIA framework): a user level given as a number cast to this type, taken wherever a level number is (UserLevelValidityAttribute, UserLevelAttribute).
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.Constraints.UserLevelType (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service/Expert, 4 Production/Administration, 5 Development).
 namespace CoDIA.Extension.Frameworks.DataObjects.Constraints
 {
-	public struct UserLevelType
+	public enum UserLevelType
 	{
-		private readonly int _level;
-
-		private UserLevelType(int level) { _level = level; }
-
-		public static explicit operator UserLevelType(int level) { return new UserLevelType(level); }
-		public static implicit operator int(UserLevelType level) { return level._level; }
+		MaintenanceUser = 2,
+		ExpertUser = 3,
+		Administrator = 4
 	}
 }

@@ -1,13 +1,11 @@
-// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelEnum (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service/Expert, 4 Production/Administration, 5 Development).
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelEnum (CoDIA framework): user levels (UserLevelAttribute, UserLevelValidityAttribute) as the device models name them, as numbers.
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-	public enum UserLevelEnum
+	public static class UserLevelEnum
 	{
-		Complete = 5,
-		Restricted = 1,
-		Service = 3,
-		Maintenance = 2,
-		MAINTENANCE_LEVEL = 2,
-		SPECIALIST_LEVEL = 3
+		public const int MAINTENANCE_LEVEL = 1;
+		public const int Maintenance = 2;
+		public const int SPECIALIST_LEVEL = 2;
+		public const int Service = 1;
 	}
 }

@@ -1,11 +1,11 @@
-// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevels (CoDIA framework): user levels (UserLevelAttribute, UserLevelValidityAttribute) as the device models name them, as numbers.
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevels (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service).
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-	public static class UserLevels
+	public enum UserLevels
 	{
-		public const int Experienced = 1;
-		public const int Maintenance = 2;
-		public const int Normal = 1;
-		public const int Service = 2;
+		Normal = 1,
+		Experienced = 2,
+		Maintenance = 2,
+		Service = 3
 	}
 }
