@@ -1316,11 +1316,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 
         public EDDU32DataObject SystemUnit_ActInstance;
 
+        public EDDEnumerated16DataObject TIC_Control_2;
+
         public EDDEnumerated16DataObject TIC_FailsafeMode_1;
+
+        public EDDEnumerated16DataObject TIC_FailsafeMode_2;
 
         public EDDEnumerated16DataObject TIC_InternalControl_1;
 
+        public EDDEnumerated16DataObject TIC_InternalControl_2;
+
         public EDDEnumerated16DataObject TIC_MapSumMode_1;
+
+        public EDDEnumerated16DataObject TIC_MapSumMode_2;
 
         public EDDFloatDataObject TIC_OverflowValue_1;
 
@@ -1331,7 +1339,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 
         public EDDEnumerated16DataObject TIC_SumMode_1;
 
+        public EDDEnumerated16DataObject TIC_SumMode_2;
+
         public EDDEnumerated16DataObject TIC_TotUnit_1_Local;
+
+        public EDDEnumerated16DataObject TIC_TotUnit_2_Local;
 
         public EDDU32DataObject TotalInventoryCounter_ActInstance;
     }

@@ -4338,13 +4338,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             return new MenuListItem[]
             {
                 new ParameterMenuListItem("TIC_Channel_2"),
+                new ParameterMenuListItem("TIC_Control_2"),
+                new ParameterMenuListItem("TIC_FailsafeMode_2"),
                 new ParameterMenuListItem("TIC_HiHiLimit_2"),
                 new ParameterMenuListItem("TIC_HiLimit_2"),
+                new ParameterMenuListItem("TIC_InternalControl_2"),
                 new ParameterMenuListItem("TIC_LimitHysteresis_2"),
                 new ParameterMenuListItem("TIC_LoLimit_2"),
                 new ParameterMenuListItem("TIC_LoLoLimit_2"),
+                new ParameterMenuListItem("TIC_MapSumMode_2"),
                 new ParameterMenuListItem("TIC_OverflowValue_2"),
                 new ParameterMenuListItem("TIC_PresetQuantity_2"),
+                new ParameterMenuListItem("TIC_SumMode_2"),
                 new ParameterMenuListItem("TIC_TotUnit_2"),
                 new ParameterMenuListItem("TIC_Value_2")
             };
