@@ -47,8 +47,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 31
+                    slot: 7,
+                    index: 31
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_FailSafeMode_1
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM8)), // AttributeList - Enumerated List for parameter TOT_FailSafeMode_1
@@ -71,8 +71,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 134
+                    slot: 7,
+                    index: 134
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantRangeAttribute((ushort)0, (ushort)65535), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_BatchOperation_1
                 new ConstraintAttribute(typeof(U16MinMaxRule)), // AttributeList - Validation rule to check value of the to be validated Value object
@@ -96,10 +96,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // inside slot 7 must not overlap.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 142,
+                    slot: 7,
+                    index: 142,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), // AttributeList - Edit Display Format
@@ -123,8 +123,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 33
+                    slot: 7,
+                    index: 33
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new DynamicFloatDefaultAttribute(0), // AttributeList - Default value for parameter TOT_AlarmHys_1
                 new DynamicRangeAttribute((float)-3.4E+38, (float)3.4E+38), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_AlarmHys_1
@@ -150,8 +150,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 137,
+                    slot: 7,
+                    index: 137,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(128), // AttributeList - Default value for parameter TOT_OutStatus_1
@@ -175,10 +175,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // TOT_HiHiAlmValue_1 at 142.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 144,
+                    slot: 7,
+                    index: 144,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_HiAlmState_1
@@ -201,8 +201,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 29 // DSAC2 bit offset 29
+                    slot: 7,
+                    index: 29 // DSAC2 bit offset 29
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(0), // AttributeList - Default value for parameter TOT_Set_1
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM8)), // AttributeList - Enumerated List for parameter TOT_Set_1
@@ -226,10 +226,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPersistentAttribute(), // AttributeList - Defines that this parameter will not been store to a user document
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 124,
+                    slot: 7,
+                    index: 124,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(8), // AttributeList - Default value for parameter TOT_ActualMode_1
@@ -249,10 +249,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // 155. It has no default or range, and it is valid only at level 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 155,
+                    slot: 7,
+                    index: 155,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), // AttributeList - Edit Display Format
@@ -275,8 +275,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 28
+                    slot: 7,
+                    index: 28
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU16DefaultAttribute(32961), // AttributeList - Default value for parameter TOT_Channel_1
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerInputSelector_ENUM16)), // AttributeList - Enumerated List for parameter TOT_Channel_1
@@ -300,10 +300,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // level 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 127,
+                    slot: 7,
+                    index: 127,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU16DefaultAttribute(0), // AttributeList - Default value for parameter TOT_CurrentStateAlarmSum_1
@@ -325,10 +325,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // At offset 163 it is the highest offset here.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 163,
+                    slot: 7,
+                    index: 163,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantU8DefaultAttribute(128), // AttributeList - Default value for parameter TOT_OutStatusEnumGoUnBa_1
@@ -353,8 +353,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 34 // DSAC2 bit offset 34
+                    slot: 7,
+                    index: 34 // DSAC2 bit offset 34
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new DynamicFloatDefaultAttribute((float)1.4E+21), // AttributeList - Default value for parameter TOT_HiHiLim_1
                 new DynamicRangeAttribute((float)-3.4E+38, (float)3.4E+38), // AttributeList - Upper and lower bounds for value of EDD Parameter TOT_HiHiLim_1
@@ -378,10 +378,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
             // level 1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(Readable: true, Writable: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false), // AttributeList - Indicates whether an object can be read or written by the device / interface
                 new CommunicationConfigPROFIBUSSlotAttribute(
-                    slotNumber: 7,
-                    bitOffset: 160,
+                    slot: 7,
+                    index: 160,
                     calculateValueSize: true
                     ), // CommunicationConfig(Profibus) - PROFIBUS communication configuration at control level of the profile specific module Totalizer
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"), // AttributeList - Edit Display Format

@@ -17,5 +17,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
         // Summary:
         //      Source of extracted help context - direct mapping or a resource string are possible.
         Device,
+        Activate,
+        Dtm = DTM,
+        GenericUi,
+        TreeItem,
+        DeviceHelpFile = Device,
+        DtmHelpFile = DTM,
+        LocalFirst,
+        Source,
     }
 }

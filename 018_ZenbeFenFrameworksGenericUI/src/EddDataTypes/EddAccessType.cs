@@ -9,5 +9,10 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		/// </summary>
 		Online,
 		Offline,
+		NoAccess,
+		None,
+		ReadWrite,
+		read,
+		Accessible,
 	}
 }

@@ -13,5 +13,15 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Strip,
 		Sweep,
 		VerticalBar,
+		LineChart,
+		BarChart,
+		EditablePlot,
+		GaugeBarChart,
+		GaugeChart,
+		MultiPlot,
+		Plot,
+		ScopePlotChart,
+		StripPlotChart,
+		SweepPlotChart,
 	}
 }

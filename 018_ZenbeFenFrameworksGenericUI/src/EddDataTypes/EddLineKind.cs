@@ -13,5 +13,16 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		HighLimit,
 		HighHighLimit,
 		Transparent,
+		Plain,
+		Solid,
+		Hi,
+		Hihi,
+		Lo,
+		Lolo,
+		RedLowerAlarmLimit,
+		RedUpperAlarmLimit,
+		SolidLine,
+		YellowLowerAlarmLimit,
+		YellowUpperAlarmLimit,
 	}
 }

@@ -18,5 +18,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		NoUnit = 16,
 		Review = 32,
 		Inline = 64,
+		Display = DisplayValue,
+		Read = ReadOnly,
 	}
 }

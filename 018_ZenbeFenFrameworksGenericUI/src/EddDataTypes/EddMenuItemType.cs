@@ -14,5 +14,14 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Separator,
 		VerticalSeparator,
 		HorizontalSeparator,
+		Entity,
+		GroupSeparator,
+		LeftSeparator,
+		RightSeparator,
+		SeparatorBottom,
+		SeparatorLeft,
+		SeparatorRight,
+		SeparatorTop,
+		kRow,
 	}
 }

@@ -14,5 +14,11 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Large,
 		XLarge,
 		XXLarge,
+		Default,
+		Max,
+		Fix,
+		TextExtentSpecific,
+		TextExtentSpecificBold,
+		TextExtentSpecificItalic,
 	}
 }

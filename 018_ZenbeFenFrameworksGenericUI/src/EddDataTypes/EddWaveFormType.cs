@@ -11,5 +11,8 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		YT,
 		Horizontal,
 		Vertical,
+		Unknown,
+		Area,
+		Graph,
 	}
 }

@@ -11,7 +11,8 @@ namespace DevExpress.XtraEditors
 {
 	public class BaseEdit : BaseStyleControl
 	{
-		private readonly RepositoryItem properties;
+		/// <summary>The settings object (designer code of editors may replace it).</summary>
+		protected RepositoryItem fProperties;
 		private object editValue;
 		private object oldEditValue;
 		private string errorText = string.Empty;
@@ -20,9 +21,9 @@ namespace DevExpress.XtraEditors
 		public BaseEdit()
 		{
 			EditorClassInfo info = EditorClassInfo;
-			properties = info != null ? info.CreateRepositoryItem() : CreateRepositoryItem();
-			properties.OwnerEdit = this;
-			properties.Appearance.Changed += OnAppearanceChanged;
+			fProperties = info != null ? info.CreateRepositoryItem() : CreateRepositoryItem();
+			fProperties.OwnerEdit = this;
+			fProperties.Appearance.Changed += OnAppearanceChanged;
 			SetStyle(ControlStyles.Selectable, true);
 		}
 
@@ -32,7 +33,20 @@ namespace DevExpress.XtraEditors
 		public event EventHandler PropertiesChanged;
 
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-		public RepositoryItem Properties { get { return properties; } }
+		public RepositoryItem Properties
+		{
+			get
+			{
+				if (fProperties != null && fProperties.OwnerEdit != this)
+				{
+					fProperties.OwnerEdit = this;
+					fProperties.Appearance.Changed += OnAppearanceChanged;
+				}
+				return fProperties;
+			}
+		}
+
+		private RepositoryItem properties { get { return Properties; } }
 
 		public virtual string EditorTypeName { get { return "BaseEdit"; } }
 
@@ -69,6 +83,17 @@ namespace DevExpress.XtraEditors
 		public object OldEditValue { get { return oldEditValue; } }
 
 		public bool IsModified { get; set; }
+
+		/// <summary>Icon shown beside editors with an ErrorText.</summary>
+		public static Image DefaultErrorIcon { get { return defaultErrorIcon ?? (defaultErrorIcon = SystemIcons.Error.ToBitmap()); } set { defaultErrorIcon = value; } }
+		private static Image defaultErrorIcon;
+
+		public Image ErrorIcon
+		{
+			get { return errorIcon ?? DefaultErrorIcon; }
+			set { errorIcon = value; if (errorProvider != null && value is Bitmap) { errorProvider.Icon = Icon.FromHandle(((Bitmap)value).GetHicon()); } }
+		}
+		private Image errorIcon;
 
 		public virtual bool ReadOnly { get { return properties.ReadOnly; } set { properties.ReadOnly = value; } }
 

@@ -1,15 +1,15 @@
-// Stand-in for DevExpress.XtraEditors.TextBoxMaskBox (DevExpress): the inner text box of a TextEdit, knowing its editor.
+// Stand-in for DevExpress.XtraEditors.TextBoxMaskBox (DevExpress): the WinForms text box inside a TextEdit.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
 	public class TextBoxMaskBox : TextBox
 	{
-		public TextBoxMaskBox(TextEdit ownerEdit)
-		{
-			OwnerEdit = ownerEdit;
-		}
+		private readonly TextEdit ownerEdit;
 
-		public TextEdit OwnerEdit { get; private set; }
+		public TextBoxMaskBox(TextEdit ownerEdit) { this.ownerEdit = ownerEdit; }
+
+		/// <summary>The editor this box belongs to (null when made alone).</summary>
+		public TextEdit OwnerEdit { get { return ownerEdit; } }
 	}
 }

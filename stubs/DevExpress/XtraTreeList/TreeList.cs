@@ -95,6 +95,7 @@ namespace DevExpress.XtraTreeList
 		public string ParentFieldName { get; set; }
 		public object DataSource { get; set; }
 		public int RowHeight { get; set; }
+		public int ColumnPanelRowHeight { get; set; }
 		public int TreeLevelWidth { get { return Indent; } }
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
@@ -104,17 +105,18 @@ namespace DevExpress.XtraTreeList
 
 		internal int RowHeightCore { get { return RowHeight > 0 ? RowHeight : Math.Max(18, Font.Height + 4); } }
 
-		public List<TreeListNode> Selection { get { return selection; } }
+		/// <summary>The selected nodes (the focused one, more with MultiSelect).</summary>
+		public TreeListMultiSelection Selection { get { return selectionView ?? (selectionView = new TreeListMultiSelection(this, selection)); } }
+		private TreeListMultiSelection selectionView;
 
-		/// <summary>The field whose value is the image index of a node (bound mode; nodes added in code keep their ImageIndex).</summary>
 		public string ImageIndexFieldName { get; set; }
 
-		/// <summary>Moves the node to the given position among its siblings.</summary>
+		/// <summary>Moves the node to a position among its siblings.</summary>
 		public void SetNodeIndex(TreeListNode node, int index)
 		{
 			if (node == null || node.Owner == null) { return; }
-			node.Owner.MoveCore(node, index);
-			OnNodesChanged();
+			node.Owner.Move(node, index);
+			LayoutChanged();
 		}
 
 		public TreeListNodesIterator NodesIterator { get { return new TreeListNodesIterator(this); } }

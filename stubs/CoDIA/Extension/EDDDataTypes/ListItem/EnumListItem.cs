@@ -5,22 +5,24 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
 	public class EnumListItem : IEnumListItem
 	{
-		public EnumListItem(int position, long value, LocalizedString label, LocalizedString help = null)
+		public EnumListItem(long position, long value, LocalizedString label, object image = null)
 		{
-			Position = position;
+			Position = (int)position;
 			Value = value;
 			Label = label;
-			Help = help;
+			Image = image;
 			IsValid = true;
 		}
 
 		public int Position { get; private set; }
 		public long Value { get; private set; }
-		public LocalizedString Label { get; private set; }
+		public LocalizedString Label { get; set; }
+		/// <summary>The item's image (a CoDIA LocalizedImage), or null.</summary>
+		public object Image { get; private set; }
 		public LocalizedString Help { get; private set; }
 		public LocalizedString Description { get { return Label ?? new LocalizedString(Value.ToString()); } }
 		public bool IsValid { get; set; }
 
-		public override string ToString() { return Description; }
+		public override string ToString() { return Description.Text; }
 	}
 }

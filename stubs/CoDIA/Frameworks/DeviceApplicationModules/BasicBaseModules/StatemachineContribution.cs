@@ -9,6 +9,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 	{
 		public event StateChangeRequestDelegate ModuleActivateRequest;
 		public event StateChangeRequestDelegate ModuleDeactivateRequest;
+		/// <summary>The module asks its main port to release the ports' dynamically bound services.</summary>
+		public event StateChangeRequestDelegate ModuleReleasePortsRequest;
 
 		/// <summary>Raised with the request id and the result when the port answers activation.</summary>
 		public event Action<int, CoDIAException> ModuleActivated;
@@ -33,16 +35,28 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 			return requestId;
 		}
 
+		public int RequestReleasePorts()
+		{
+			int requestId = new SequenceContext().RequestIdentifier;
+			if (ModuleReleasePortsRequest != null) ModuleReleasePortsRequest(requestId);
+			return requestId;
+		}
+
+		public void ModuleReleasePortsResponse(int requestId, CoDIAException result)
+		{
+			CoRoutine.ContinueSequence(requestId, result);
+		}
+
 		public void ModuleActivateResponse(int requestId, CoDIAException result)
 		{
-			IsActive = result == null;
+			IsActive = result == null || result.IsSuccess();
 			if (ModuleActivated != null) ModuleActivated(requestId, result);
 			CoRoutine.ContinueSequence(requestId, result);
 		}
 
 		public void ModuleDeactivateResponse(int requestId, CoDIAException result)
 		{
-			if (result == null) IsActive = false;
+			if (result == null || result.IsSuccess()) IsActive = false;
 			if (ModuleDeactivated != null) ModuleDeactivated(requestId, result);
 			CoRoutine.ContinueSequence(requestId, result);
 		}

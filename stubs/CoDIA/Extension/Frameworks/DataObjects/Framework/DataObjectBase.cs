@@ -52,15 +52,22 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		public bool IsValid { get { return _isValid; } set { if (_isValid != value) { _isValid = value; OnAttributeChanged("Validity"); } } }
 		public bool IsPrintable { get { return _isPrintable; } set { if (_isPrintable != value) { _isPrintable = value; OnAttributeChanged("Printability"); } } }
 		public bool IsPersistent { get; set; }
+		/// <summary>The object does not apply to the device (e.g. a module that is not fitted); set by dependencies.</summary>
+		public bool IsNotApplicable { get { return _isNotApplicable; } set { if (_isNotApplicable != value) { _isNotApplicable = value; OnAttributeChanged("Validity"); } } }
+		private bool _isNotApplicable;
 		public bool IsDeviceReadable { get; set; }
 		private bool _isDeviceWritable;
 		public bool IsDeviceWritable { get { return _isDeviceWritable; } set { if (_isDeviceWritable != value) { _isDeviceWritable = value; OnAttributeChanged("Handling"); } } }
+		/// <summary>The lowest user level at which the object is valid (UserLevelValidityAttribute), and the path of the parameter that holds the current user level.</summary>
+		public long UserLevelValidity { get; set; }
+		public string UserLevelValidityPath { get; set; }
+
 		/// <summary>User levels (read, write) that may see and change this object.</summary>
 		public int ReadUserLevel { get; set; }
 		public int WriteUserLevel { get; set; }
 		/// <summary>The address decorator (CDI or PROFIBUS) this object is read and written at, or null.</summary>
 		public DataObjectDecoratorAttributeBase CommunicationConfig { get; set; }
-		public int DatasetAffinity { get; set; }
+		public int UpDownloadDataset { get; set; }
 
 		/// <summary>The dependencies (from DependencyAttribute) that calculate this object's attributes.</summary>
 		public List<AttributeDependency> Dependencies { get { return _dependencies; } }

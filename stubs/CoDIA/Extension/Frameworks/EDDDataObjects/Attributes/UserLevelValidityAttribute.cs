@@ -11,8 +11,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
 	public class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
 	{
-		public UserLevelValidityAttribute(int level, string userLevelPath = null) { Level = level; UserLevelPath = userLevelPath; }
-		public int Level { get; private set; }
+		public UserLevelValidityAttribute(long level, string userLevelPath = null) { Level = level; UserLevelPath = userLevelPath; }
+		public UserLevelValidityAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
+		public long Level { get; private set; }
 		public string UserLevelPath { get; private set; }
+		public override void Decorate(DataObjectBase dataObject) { dataObject.UserLevelValidity = Level; dataObject.UserLevelValidityPath = UserLevelPath; }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Services.Application.Communication.CommunicationManagementService.AbortResponseParameters (CoDIA framework): the protocol-specific parameters of a connection answer, with its result.
+// Stand-in for CoDIA.Services.Application.Communication.CommunicationManagementService.AbortResponseParameters (CoDIA framework): the answer to an abort-connection request.
 using System;
 using CoDIA.Infrastructure.Exceptions;
 

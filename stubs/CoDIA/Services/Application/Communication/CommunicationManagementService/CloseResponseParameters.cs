@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Services.Application.Communication.CommunicationManagementService.CloseResponseParameters (CoDIA framework): the protocol-specific parameters of a connection answer, with its result.
+// Stand-in for CoDIA.Services.Application.Communication.CommunicationManagementService.CloseResponseParameters (CoDIA framework): base of the protocol-specific answer to a close-connection request.
 using System;
 using CoDIA.Infrastructure.Exceptions;
 

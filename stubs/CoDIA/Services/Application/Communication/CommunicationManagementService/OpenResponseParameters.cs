@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Services.Application.Communication.CommunicationManagementService.OpenResponseParameters (CoDIA framework): the protocol-specific parameters of a connection answer, with its result.
+// Stand-in for CoDIA.Services.Application.Communication.CommunicationManagementService.OpenResponseParameters (CoDIA framework): base of the protocol-specific answer to an open-connection request.
 using System;
 using CoDIA.Infrastructure.Exceptions;
 

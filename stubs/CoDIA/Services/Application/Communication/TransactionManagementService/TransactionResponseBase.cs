@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Services.Application.Communication.TransactionManagementService.TransactionResponseBase (CoDIA framework): the answer of the device to one transaction.
+// Stand-in for CoDIA.Services.Application.Communication.TransactionManagementService.TransactionResponseBase (CoDIA framework): base of the answer to one transaction.
 using System;
 using CoDIA.Infrastructure.Exceptions;
 
@@ -7,6 +7,8 @@ namespace CoDIA.Services.Application.Communication.TransactionManagementService
 	[Serializable]
 	public class TransactionResponseBase
 	{
+		protected TransactionResponseBase() : this(null, null) { }
+
 		public TransactionResponseBase(CoDIAException result, byte[] data)
 		{
 			Result = result;
