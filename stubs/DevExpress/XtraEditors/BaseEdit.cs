@@ -171,6 +171,8 @@ namespace DevExpress.XtraEditors
 
 		public virtual void SendKey(Message message, KeyEventArgs e) { }
 
+		protected override Size DefaultSize { get { return new Size(100, 20); } }
+
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && errorProvider != null) { errorProvider.Dispose(); errorProvider = null; }

@@ -13,6 +13,19 @@ namespace DevExpress.XtraEditors
 	{
 		private EditorButton pressedButton;
 		private EditorButton hotButton;
+		private Point pressPoint;
+
+		/// <summary>Spin editors draw their first button as an up/down pair.</summary>
+		protected virtual bool IsSpinButton(EditorButton button) { return false; }
+
+		/// <summary>+1 when the upper half of a spin button was pressed, -1 for the lower half.</summary>
+		protected int SpinDirection(EditorButtonObjectInfoArgs info)
+		{
+			if (info.Button.Kind == ButtonPredefines.SpinUp || info.Button.Kind == ButtonPredefines.Up || info.Button.Kind == ButtonPredefines.Plus) { return 1; }
+			if (info.Button.Kind == ButtonPredefines.SpinDown || info.Button.Kind == ButtonPredefines.Down || info.Button.Kind == ButtonPredefines.Minus) { return -1; }
+			if (!IsSpinButton(info.Button)) { return 0; }
+			return info.Bounds.IsEmpty || pressPoint.Y < info.Bounds.Y + info.Bounds.Height / 2 ? 1 : -1;
+		}
 
 		public ButtonEdit() { }
 
@@ -80,7 +93,15 @@ namespace DevExpress.XtraEditors
 				if (r.Width <= 0 || r.Height <= 0) { continue; }
 				ButtonState state = info.State == DevExpress.Utils.Drawing.ObjectState.Pressed ? ButtonState.Pushed : info.State == DevExpress.Utils.Drawing.ObjectState.Disabled ? ButtonState.Inactive : ButtonState.Normal;
 				ControlPaint.DrawButton(e.Graphics, r, state | ButtonState.Flat);
-				if (info.Button.Image != null)
+				if (IsSpinButton(info.Button) && info.Button.Image == null)
+				{
+					Rectangle up = new Rectangle(r.X, r.Y, r.Width, r.Height / 2), down = new Rectangle(r.X, r.Y + r.Height / 2, r.Width, r.Height - r.Height / 2);
+					ControlPaint.DrawButton(e.Graphics, up, ButtonState.Flat);
+					ControlPaint.DrawButton(e.Graphics, down, ButtonState.Flat);
+					TextRenderer.DrawText(e.Graphics, "\u25B4", Font, up, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+					TextRenderer.DrawText(e.Graphics, "\u25BE", Font, down, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+				}
+				else if (info.Button.Image != null)
 				{
 					Image img = info.Button.Image;
 					e.Graphics.DrawImage(img, r.X + (r.Width - img.Width) / 2, r.Y + (r.Height - img.Height) / 2, img.Width, img.Height);
@@ -97,6 +118,7 @@ namespace DevExpress.XtraEditors
 			EditorButtonObjectInfoArgs info = e.Button == MouseButtons.Left ? ButtonAt(e.Location) : null;
 			if (info != null && info.Button.Enabled && Enabled)
 			{
+				pressPoint = e.Location;
 				pressedButton = info.Button;
 				Invalidate();
 				OnPressButton(info);

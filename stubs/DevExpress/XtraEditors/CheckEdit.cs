@@ -103,6 +103,8 @@ namespace DevExpress.XtraEditors
 		/// <summary>Recomputes the hot/pressed look from the mouse.</summary>
 		protected virtual void UpdateViewInfoState(bool useValidMouse) { Invalidate(); }
 
+		protected override Size DefaultSize { get { return new Size(75, 19); } }
+
 		private Size GlyphSize { get { return new Size(13, 13); } }
 
 		public override Size CalcBestSize()

@@ -107,11 +107,15 @@ namespace DevExpress.XtraEditors
 			using (GraphicsCache cache = new GraphicsCache(e))
 			{
 				GroupObjectInfoArgs info = ViewInfo;
+				AppearanceObject paint = new AppearanceObject();
+				paint.Assign(appearance);
+				if (!paint.Options.UseBackColor) { paint.BackColor = BackColor == Color.Transparent && Parent != null ? Parent.BackColor : BackColor; }
+				if (!paint.Options.UseForeColor) { paint.ForeColor = ForeColor; }
 				info.Cache = cache;
-				info.Appearance = appearance;
-				if (!appearance.Options.UseBackColor) { appearance.BackColor = BackColor; appearance.Options.UseBackColor = false; }
+				info.Appearance = paint;
 				Painter.DrawObject(info);
 				info.Cache = null;
+				info.Appearance = appearance;
 			}
 			base.OnPaint(e);
 		}

@@ -43,6 +43,8 @@ namespace DevExpress.XtraEditors
 			if (ValueChanged != null) { ValueChanged(this, EventArgs.Empty); }
 		}
 
+		protected override bool IsSpinButton(EditorButton button) { return Properties.Buttons.IndexOf(button) == 0; }
+
 		protected override void OnMaskBoxTextTyped(string text)
 		{
 			decimal d;
@@ -53,9 +55,8 @@ namespace DevExpress.XtraEditors
 		{
 			if (!Properties.ReadOnly)
 			{
-				ButtonPredefines kind = buttonInfo.Button.Kind;
-				if (kind == ButtonPredefines.SpinUp || kind == ButtonPredefines.Up || kind == ButtonPredefines.Plus) { Value = Value + Properties.Increment; }
-				else if (kind == ButtonPredefines.SpinDown || kind == ButtonPredefines.Down || kind == ButtonPredefines.Minus) { Value = Value - Properties.Increment; }
+				int direction = SpinDirection(buttonInfo);
+				if (direction != 0) { Value = Value + direction * Properties.Increment; }
 			}
 			base.OnClickButton(buttonInfo);
 		}

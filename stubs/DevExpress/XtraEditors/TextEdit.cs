@@ -34,6 +34,7 @@ namespace DevExpress.XtraEditors
 			Controls.Add(maskBox);
 			BackColor = SystemColors.Window;
 			ApplyProperties();
+			if (Properties.AutoHeight && !maskBox.Multiline) { Height = CalcAutoHeight(); }
 		}
 
 		public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }

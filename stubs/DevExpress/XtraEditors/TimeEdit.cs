@@ -42,6 +42,8 @@ namespace DevExpress.XtraEditors
 			set { OnMaskBoxTextTyped(value); }
 		}
 
+		protected override bool IsSpinButton(EditorButton button) { return Properties.Buttons.IndexOf(button) == 0; }
+
 		protected override void OnMaskBoxTextTyped(string text)
 		{
 			DateTime d;
@@ -55,8 +57,8 @@ namespace DevExpress.XtraEditors
 		{
 			if (!Properties.ReadOnly)
 			{
-				if (buttonInfo.Button.Kind == ButtonPredefines.SpinUp || buttonInfo.Button.Kind == ButtonPredefines.Up) { Time = Time.AddMinutes(1); }
-				else if (buttonInfo.Button.Kind == ButtonPredefines.SpinDown || buttonInfo.Button.Kind == ButtonPredefines.Down) { Time = Time.AddMinutes(-1); }
+				int direction = SpinDirection(buttonInfo);
+				if (direction != 0) { Time = Time.AddMinutes(direction); }
 			}
 			base.OnClickButton(buttonInfo);
 		}

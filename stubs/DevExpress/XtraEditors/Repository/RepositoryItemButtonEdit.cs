@@ -7,13 +7,13 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemButtonEdit : RepositoryItemTextEdit
 	{
 		private readonly EditorButtonCollection buttons = new EditorButtonCollection();
-		private EditorButton defaultButton;
+		private readonly System.Collections.Generic.List<EditorButton> defaultButtons = new System.Collections.Generic.List<EditorButton>();
 		private TextEditStyles textEditStyle = TextEditStyles.Standard;
 
 		public RepositoryItemButtonEdit()
 		{
-			defaultButton = CreateDefaultButton();
-			if (defaultButton != null) { buttons.Add(defaultButton); }
+			EditorButton[] defaults = CreateDefaultButtons();
+			if (defaults != null) { defaultButtons.AddRange(defaults); foreach (EditorButton b in defaults) { buttons.Add(b); } }
 			buttons.CollectionChanged += OnButtonsChanged;
 		}
 
@@ -29,18 +29,21 @@ namespace DevExpress.XtraEditors.Repository
 		/// <summary>The button an editor of this kind starts with (an ellipsis button).</summary>
 		protected virtual EditorButton CreateDefaultButton() { return new EditorButton(ButtonPredefines.Ellipsis); }
 
+		/// <summary>The buttons an editor of this kind starts with (by default the one button above).</summary>
+		protected virtual EditorButton[] CreateDefaultButtons() { EditorButton b = CreateDefaultButton(); return b == null ? null : new[] { b }; }
+
 		private void OnButtonsChanged(object sender, CollectionChangeEventArgs e)
 		{
 			// Buttons added by code (or the designer) take the place of the default button.
-			if (e.Action == CollectionChangeAction.Add && defaultButton != null && e.Element != defaultButton)
+			if (e.Action == CollectionChangeAction.Add && defaultButtons.Count > 0 && !defaultButtons.Contains((EditorButton)e.Element))
 			{
-				EditorButton old = defaultButton;
-				defaultButton = null;
-				if (buttons.Contains(old)) { buttons.Remove(old); }
+				EditorButton[] old = defaultButtons.ToArray();
+				defaultButtons.Clear();
+				foreach (EditorButton b in old) { if (buttons.Contains(b)) { buttons.Remove(b); } }
 			}
 			else if (e.Action == CollectionChangeAction.Refresh && e.Element == null && buttons.Count == 0)
 			{
-				defaultButton = null;
+				defaultButtons.Clear();
 			}
 			OnPropertiesChanged();
 		}
@@ -54,7 +57,7 @@ namespace DevExpress.XtraEditors.Repository
 			buttons.Clear();
 			foreach (EditorButton b in source.buttons) { buttons.Add(new EditorButton(b.Kind, b.Caption, b.Width, b.Enabled, b.Visible, b.IsLeft, b.ImageLocation, b.Image, b.Shortcut, null, b.ToolTip, b.Tag)); }
 			buttons.CollectionChanged += OnButtonsChanged;
-			defaultButton = null;
+			defaultButtons.Clear();
 			textEditStyle = source.textEditStyle;
 			ButtonClick = source.ButtonClick;
 			ButtonPressed = source.ButtonPressed;

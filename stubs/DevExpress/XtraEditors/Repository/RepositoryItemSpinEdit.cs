@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors.Repository
 		public decimal Increment { get; set; }
 		public bool IsFloatValue { get; set; }
 
-		protected override EditorButton CreateDefaultButton() { return new EditorButton(ButtonPredefines.SpinUp); }
+		protected override EditorButton CreateDefaultButton() { return new EditorButton(); }
 
 		/// <summary>The value kept inside MinValue..MaxValue (no limit while both are 0).</summary>
 		public decimal CheckValue(decimal value)

@@ -5,6 +5,6 @@ namespace DevExpress.XtraEditors.Repository
 {
 	public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
 	{
-		protected override EditorButton CreateDefaultButton() { return new EditorButton(ButtonPredefines.SpinUp); }
+		protected override EditorButton CreateDefaultButton() { return new EditorButton(); }
 	}
 }
