@@ -253,7 +253,14 @@ namespace DevExpress.XtraTreeList
 
 		private int VisibleRowCount { get { return Math.Max(1, (ClientSize.Height - ViewInfo.ColumnPanelHeight) / RowHeightCore); } }
 
-		public virtual void MakeNodeVisible(TreeListNode node)
+		/// <summary>Expands the parents and scrolls so the node shows; returns its visible index (-1: none).</summary>
+		public virtual int MakeNodeVisible(TreeListNode node)
+		{
+			ScrollToNode(node);
+			return GetVisibleIndexByNode(node);
+		}
+
+		private void ScrollToNode(TreeListNode node)
 		{
 			for (TreeListNode p = node == null ? null : node.ParentNode; p != null; p = p.ParentNode) { if (!p.Expanded) { p.Expanded = true; } }
 			int i = GetVisibleIndexByNode(node);
@@ -273,7 +280,7 @@ namespace DevExpress.XtraTreeList
 			focusedNode = node;
 			if (!optionsSelection.MultiSelect || (ModifierKeys & Keys.Control) == 0) { selection.Clear(); }
 			if (node != null && !selection.Contains(node)) { selection.Add(node); }
-			if (node != null) { MakeNodeVisible(node); }
+			if (node != null) { ScrollToNode(node); }
 			OnFocusedNodeChanged(new FocusedNodeChangedEventArgs(old, node));
 			if (SelectionChanged != null) { SelectionChanged(this, EventArgs.Empty); }
 			Invalidate();
