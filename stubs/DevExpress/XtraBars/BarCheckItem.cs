@@ -48,6 +48,4 @@ namespace DevExpress.XtraBars
 			base.OnClick(link);
 		}
 	}
-
-	public enum BarCheckStyles { Standard, Radio }
 }

@@ -40,16 +40,4 @@ namespace DevExpress.XtraTab
 			if (TabControl != null) { TabControl.OnPageChanged(this); }
 		}
 	}
-
-	/// <summary>Appearance of a tab page: header and client area.</summary>
-	public class PageAppearance
-	{
-		private readonly AppearanceObject header = new AppearanceObject();
-		private readonly AppearanceObject headerActive = new AppearanceObject();
-		private readonly AppearanceObject pageClient = new AppearanceObject();
-
-		public AppearanceObject Header { get { return header; } }
-		public AppearanceObject HeaderActive { get { return headerActive; } }
-		public AppearanceObject PageClient { get { return pageClient; } }
-	}
 }

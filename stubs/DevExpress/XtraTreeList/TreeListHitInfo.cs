@@ -10,6 +10,4 @@ namespace DevExpress.XtraTreeList
 		public TreeListColumn Column { get; internal set; }
 		public HitInfoType HitInfoType { get; internal set; }
 	}
-
-	public enum HitInfoType { None, Empty, Column, Cell, Button, StateImage, SelectImage, RowIndicator }
 }

@@ -9,11 +9,4 @@ namespace Iocomp.Classes
 		public bool Visible { get; set; }
 		public TextLayout TextLayout { get; private set; }
 	}
-
-	/// <summary>Clipping and wrapping of a text.</summary>
-	public class TextLayout
-	{
-		public bool NoClip { get; set; }
-		public bool NoWrap { get; set; }
-	}
 }

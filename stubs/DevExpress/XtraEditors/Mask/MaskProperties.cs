@@ -47,6 +47,4 @@ namespace DevExpress.XtraEditors.Mask
 			MaskType = source.MaskType; EditMask = source.EditMask; UseMaskAsDisplayFormat = source.UseMaskAsDisplayFormat; IgnoreMaskBlank = source.IgnoreMaskBlank;
 		}
 	}
-
-	public enum AutoCompleteType { Default, None, Strong, Optimistic }
 }

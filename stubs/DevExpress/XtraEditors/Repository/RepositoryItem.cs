@@ -131,6 +131,4 @@ namespace DevExpress.XtraEditors.Repository
 			if (EditValueChanging != null) { EditValueChanging(sender, e); }
 		}
 	}
-
-	public enum ExportMode { Default, Value, DisplayText }
 }
