@@ -18,7 +18,6 @@ namespace DevExpress.XtraTreeList
 {
 	public class TreeList : Control, ISupportLookAndFeel, ISupportInitialize
 	{
-		private const int Indent = 18;
 		private readonly TreeListNodes nodes;
 		private readonly TreeListColumnCollection columns;
 		private readonly TreeListOptionsView optionsView = new TreeListOptionsView();
@@ -36,6 +35,7 @@ namespace DevExpress.XtraTreeList
 		private int lastId;
 		private int lockUpdate;
 		private int indicatorWidth = 12;
+		private int treeLevelWidth = 18;
 		private BaseEdit activeEditor;
 		private TreeListNode editorNode;
 		private TreeListColumn editorColumn;
@@ -96,7 +96,7 @@ namespace DevExpress.XtraTreeList
 		public object DataSource { get; set; }
 		public int RowHeight { get; set; }
 		public int ColumnPanelRowHeight { get; set; }
-		public int TreeLevelWidth { get { return Indent; } }
+		public int TreeLevelWidth { get { return treeLevelWidth; } set { treeLevelWidth = Math.Max(0, value); LayoutChanged(); } }
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
 		public int IndicatorWidth { get { return indicatorWidth; } set { indicatorWidth = value; Invalidate(); } }
@@ -374,7 +374,7 @@ namespace DevExpress.XtraTreeList
 		private int NodeIndent(TreeListNode node)
 		{
 			int level = node.Level + (optionsView.ShowRoot ? 1 : 0);
-			int x = level * Indent;
+			int x = level * treeLevelWidth;
 			if (StateImageAt(node) >= 0) { x += ImageSize(StateImageList).Width + 2; }
 			if (SelectImageAt(node) >= 0) { x += ImageSize(SelectImageList).Width + 2; }
 			return x;
@@ -481,8 +481,8 @@ namespace DevExpress.XtraTreeList
 					if (i == 0 && hit.Node != null)
 					{
 						int level = hit.Node.Level + (optionsView.ShowRoot ? 1 : 0);
-						int bx = x + (level - 1) * Indent;
-						if (hit.Node.HasChildren && pt.X >= bx && pt.X < bx + Indent) { hit.HitInfoType = HitInfoType.Button; }
+						int bx = x + (level - 1) * treeLevelWidth;
+						if (hit.Node.HasChildren && pt.X >= bx && pt.X < bx + treeLevelWidth) { hit.HitInfoType = HitInfoType.Button; }
 					}
 				}
 				x += widths[i];
@@ -564,16 +564,16 @@ namespace DevExpress.XtraTreeList
 				if (i == 0)
 				{
 					int level = node.Level + (optionsView.ShowRoot ? 1 : 0);
-					int bx = x + (level - 1) * Indent;
-					if (level > 0 && node.HasChildren && optionsView.ShowButtons)
+					int bx = x + (level - 1) * treeLevelWidth;
+					if (level > 0 && treeLevelWidth > 0 && node.HasChildren && optionsView.ShowButtons)
 					{
-						Rectangle b = new Rectangle(bx + (Indent - 9) / 2, y + (rowHeight - 9) / 2, 9, 9);
+						Rectangle b = new Rectangle(bx + (treeLevelWidth - 9) / 2, y + (rowHeight - 9) / 2, 9, 9);
 						g.FillRectangle(Brushes.White, b);
 						g.DrawRectangle(SystemPens.ControlDark, b);
 						g.DrawLine(SystemPens.ControlText, b.X + 2, b.Y + 4, b.Right - 2, b.Y + 4);
 						if (!node.Expanded) { g.DrawLine(SystemPens.ControlText, b.X + 4, b.Y + 2, b.X + 4, b.Bottom - 2); }
 					}
-					int ix = x + level * Indent;
+					int ix = x + level * treeLevelWidth;
 					Image state = ImageAt(StateImageList, StateImageAt(node));
 					if (StateImageList != null) { if (state != null) { g.DrawImage(state, ix, y + (rowHeight - ImageSize(StateImageList).Height) / 2, ImageSize(StateImageList).Width, ImageSize(StateImageList).Height); } if (StateImageAt(node) >= 0) { ix += ImageSize(StateImageList).Width + 2; } }
 					Image select = ImageAt(SelectImageList, SelectImageAt(node));

@@ -12,6 +12,12 @@ namespace DevExpress.XtraBars.ViewInfo
 
 		public Rectangle Bounds { get { return Link.ToolStripItem == null ? Rectangle.Empty : Link.ToolStripItem.Bounds; } }
 
+		/// <summary>Size of a caption in the link's font (the graphics may be null).</summary>
+		protected virtual Size CalcCaptionSize(Graphics g, string caption)
+		{
+			return TextRenderer.MeasureText(caption ?? string.Empty, Link.Item == null ? SystemFonts.MenuFont : Link.Item.Font);
+		}
+
 		/// <summary>Size the link needs for its caption and glyph.</summary>
 		public virtual Size CalcLinkSize(Graphics g, object sourceObject)
 		{
