@@ -33,6 +33,7 @@ namespace DevExpress.Utils
 		public TextOptions TextOptions { get { return textOptions; } }
 
 		public void BeginUpdate() { lockCount++; }
+		public void CancelUpdate() { if (lockCount > 0) { lockCount--; } }
 
 		public void EndUpdate()
 		{

@@ -109,7 +109,9 @@ namespace DevExpress.XtraEditors
 				GroupObjectInfoArgs info = ViewInfo;
 				info.Cache = cache;
 				info.Appearance = appearance;
-				if (!appearance.Options.UseBackColor) { appearance.BackColor = BackColor; appearance.Options.UseBackColor = false; }
+				// The painter reads the control's colour through the appearance; filling it in must not
+				// raise Changed (an Invalidate from within OnPaint would paint again without end).
+				if (!appearance.Options.UseBackColor) { appearance.BeginUpdate(); appearance.BackColor = BackColor; appearance.Options.UseBackColor = false; appearance.CancelUpdate(); }
 				Painter.DrawObject(info);
 				info.Cache = null;
 			}
