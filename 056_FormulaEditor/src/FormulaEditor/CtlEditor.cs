@@ -341,6 +341,9 @@ namespace FormulaEditor
             // Replacing the RTF resets the caret position. The selection saved before the check is
             // put back so typing can continue where it was.
             _ctlRichTextBox.Rtf = rvtf.Rtf;
+            // Mono's RichTextBox reads the closing paragraph mark of an RTF text as one more line
+            // break; the swap must give back the text as it was.
+            if (_ctlRichTextBox.TextLength > ss.Length) { _ctlRichTextBox.Select(ss.Length, _ctlRichTextBox.TextLength - ss.Length); _ctlRichTextBox.SelectedText = ""; }
             _ctlRichTextBox.SelectionFont = _stdFont;
             _ctlRichTextBox.SelectionColor = _stdColor;
             if (selStart >= 0)
