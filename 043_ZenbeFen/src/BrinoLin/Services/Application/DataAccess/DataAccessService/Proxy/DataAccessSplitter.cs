@@ -1,7 +1,7 @@
-using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Services.Implementation;
-using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Implementation;
+using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 
 namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy
 {
@@ -50,17 +50,17 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy
         /// failure overwrites the previous one, so the lowest-index failing server wins. Example:
         /// codes Success, A, B for servers 0, 1, 2 give A. With count 0 the result is Success.
         /// </summary>
-        private BrinoLinException FilterCode(int count, ExecutionResult collection)
+        private CoDIAException FilterCode(int count, ExecutionResult collection)
         {
             // Expects the result to hold the AsyncResultCollection that Sequence_Yield stores as
             // its sequence result.
             AsyncResultCollection coll = collection.Result.ToObject() as AsyncResultCollection;
-            BrinoLinException result = BrinoLinException.Success;
+            CoDIAException result = CoDIAException.Success;
             // Only the first count entries are read, so count must not exceed the collection size.
             while (0 < count--)
             {
-                BrinoLinException tmp = coll[count].ResponseCode;
-                if (tmp != BrinoLinException.Success)
+                CoDIAException tmp = coll[count].ResponseCode;
+                if (tmp != CoDIAException.Success)
                 {
                     result = tmp;
                 }
@@ -92,7 +92,7 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy
         protected void Sequence_Yield(SequenceContext context, AsyncRequestCollection request)
         {
             context.Yield(request);
-            context.SetSequenceResult(BrinoLinException.Success, new object[] { context.ExecutionResult.MultipleResults });
+            context.SetSequenceResult(CoDIAException.Success, new object[] { context.ExecutionResult.MultipleResults });
         }
 
         [Sequence()]
