@@ -7,7 +7,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
   /// <summary>
   /// Abstract data access server implementation.
   /// </summary>
-  public abstract class DataAccessProxy:
+  public abstract partial class DataAccessProxy:
     ServiceBase,
     IDataAccessServer
   {

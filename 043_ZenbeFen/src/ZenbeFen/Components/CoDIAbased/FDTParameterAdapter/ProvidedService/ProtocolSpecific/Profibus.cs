@@ -898,7 +898,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
 			public ChannelSlotValue(int slotNumber)
 			{
-				String parentTag =
+				string parentTag =
 					"$.ProfibusBMCP.ChannelSlot_" + (slotNumber + 1);
 
 				NumChannelParams = new I32Data(
@@ -936,7 +936,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			/// </summary>
 			public ChannelParameterValue(int slotNumber, int paramNo)
 			{
-				String parentTag =
+				string parentTag =
 					"$.ProfibusBMCP.ChannelSlot_" + (slotNumber + 1) + ".AllChannelParameters[" + paramNo + "].";
 
 				IsValid = new BoolData(parentTag + "IsValid");
@@ -964,9 +964,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			/// that value must already have been read before this is constructed.
 			/// </summary>
 			public ChannelParameterAttributeValue(
-				String parameterRef)
+				string parameterRef)
 			{
-				String parentTag =
+				string parentTag =
 					parameterRef + ".";
 
 				Label = new StringData(
