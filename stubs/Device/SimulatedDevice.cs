@@ -6,6 +6,7 @@ using System.IO;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Services.Application.Communication;
 using CoDIA.Services.Application.Communication.CommunicationManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
@@ -22,6 +23,14 @@ namespace Device
 
 		private static string CdiKey(ushort slot, ushort index, byte subIndex) { return "CDI:" + slot + "/" + index + "/" + subIndex; }
 		private static string ProfibusKey(byte slot, byte index) { return "PB:" + slot + "/" + index; }
+
+		/// <summary>The device a DTM goes online with: the defaults of the DTM's model, then the values of the file given at start (if any).</summary>
+		public static SimulatedDevice ForModule(DeviceApplicationModule dtm, string valuesFile = null)
+		{
+			SimulatedDevice device = FromDefaults(dtm.OfflineData);
+			if (!string.IsNullOrEmpty(valuesFile)) device.LoadFile(valuesFile, dtm.OfflineData);
+			return device;
+		}
 
 		/// <summary>A device holding the defaults of every addressed value of the model's data (its offline dataset).</summary>
 		public static SimulatedDevice FromDefaults(DataObjectContainerBase data)

@@ -24,14 +24,10 @@ namespace DeviceModel003.Tests
 		private static DeviceApplicationModule CreateOnline(out SimulatedDevice device, string values = null)
 		{
 			DeviceApplicationModule dtm = CreateDtm();
-			device = SimulatedDevice.FromDefaults(dtm.OfflineData);
-			if (values != null)
-			{
-				string file = Path.GetTempFileName();
-				File.WriteAllText(file, values);
-				device.LoadFile(file, dtm.OfflineData);
-				File.Delete(file);
-			}
+			string file = values == null ? null : Path.GetTempFileName();
+			if (file != null) File.WriteAllText(file, values);
+			device = SimulatedDevice.ForModule(dtm, file);
+			if (file != null) File.Delete(file);
 			dtm.GoOnline(device);
 			return dtm;
 		}
