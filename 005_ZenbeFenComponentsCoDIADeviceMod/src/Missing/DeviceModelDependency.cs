@@ -24,6 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     /// active (heartbeat 0x8000, electrode cleaning 0x20).</item>
     /// <item>A unit selector (SU_Temperature_1, SU_Density_1, TIC_TotUnit_N, ...): the unit of
     /// the object follows the selected unit.</item>
+    /// <item>No arguments: not written to the device while offline
+    /// (C4W_AbsoluteNoiseReference_1_GlobalDep of the sibling model 006).</item>
     /// <item>STD_LockingState_1: writable only while locking bits 0x100 and 0x200 are both clear
     /// (SU_Density_1_GlobalDep); DHCP or the hardware IP switch also keep the IP settings
     /// read-only.</item>
@@ -53,6 +55,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             DataObjectBase attrDO = this.DataObject as DataObjectBase;
             string name = ObjectName;
+
+            // Without arguments the object is written to the device only online.
+            if (ArgumentCount == 0)
+            {
+                if (calcInfo.IsParameterOnline(attrDO) == false)
+                {
+                    attrDO.IsDeviceWritable = false;
+                }
+                return;
+            }
 
             // Applicability: a module object only applies while that many modules are fitted.
             DataObjectBase moduleCount = Argument("ModuleInfo_ActInstance");
