@@ -37,7 +37,7 @@ namespace DeviceModel005.Tests
 		{
 			DeviceApplicationModule dtm = CreateDtm();
 
-			Assert.Equal(new[] { "DirectOfflineDataPort", "DirectOnlineDataPort", "ExtendedCommunicationPort" }, dtm.Ports.Select(p => p.PortName));
+			Assert.Equal(new[] { "DirectOfflineDataPort", "DirectOnlineDataPort", "ExtendedCommunicationPort" }, dtm.PortNames);
 			EDDFloatDataObject contrast = (EDDFloatDataObject)dtm.OfflineData.Find(Contrast);
 			Assert.Equal("Contrast display", contrast.Label);
 			Assert.Equal("%", contrast.Unit);

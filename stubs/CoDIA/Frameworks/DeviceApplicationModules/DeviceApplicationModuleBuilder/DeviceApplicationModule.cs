@@ -6,6 +6,8 @@ using System.Reflection;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
+using CoDIA.Infrastructure.Logging;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Services.Application.Communication;
@@ -40,7 +42,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		}
 
 		private readonly DeviceConnection _device = new DeviceConnection();
-		private readonly List<PortBase> _ports = new List<PortBase>();
+		private readonly List<AbstractPort> _ports = new List<AbstractPort>();
+		private readonly List<string> _portNames = new List<string>();
 
 		internal DeviceApplicationModule(ModuleConfiguration configuration)
 		{
@@ -54,38 +57,62 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		public DataObjectContainerBase OfflineData { get { return Dataset == null ? null : Dataset.Container; } }
 		public DataObjectContainerBase OnlineData { get; private set; }
 		public bool IsOnline { get { return OnlineData != null; } }
-		public IList<PortBase> Ports { get { return _ports.AsReadOnly(); } }
+		public IList<AbstractPort> Ports { get { return _ports.AsReadOnly(); } }
 		/// <summary>Reads and writes data objects at their device addresses.</summary>
 		public DeviceDataExchange DeviceData { get; private set; }
 
 		internal void Build()
 		{
-			Dataset = (DataObjectContainerDatasetBase)Activator.CreateInstance(Configuration.DatasetType);
+			Dataset = Configuration.DatasetType == null ? null : (DataObjectContainerDatasetBase)Activator.CreateInstance(Configuration.DatasetType);
 			foreach (ModuleConfiguration.PortConfiguration portConfiguration in Configuration.Ports)
 			{
-				PortBase port = (PortBase)Activator.CreateInstance(portConfiguration.PortType, true);
+				AbstractPort port = (AbstractPort)Activator.CreateInstance(portConfiguration.PortType, true);
 				PortDefinitionAttribute definition = (PortDefinitionAttribute)Attribute.GetCustomAttribute(portConfiguration.PortType, typeof(PortDefinitionAttribute));
-				port.PortName = definition == null ? portConfiguration.PortType.Name : definition.PortName;
-				port.Module = this;
+				string name = definition == null ? portConfiguration.PortType.Name : definition.PortName;
+				port.ModuleName = Name;
+				PortBase modelPort = port as PortBase;
+				if (modelPort != null) { modelPort.PortName = name; modelPort.Module = this; }
 				_ports.Add(port);
+				_portNames.Add(name);
+			}
+			// The main port ([StaticMainPort]) is given to the other ports, with the module's dataset and configuration.
+			MainPortBase mainPort = _ports.OfType<MainPortBase>().FirstOrDefault(p => Attribute.IsDefined(p.GetType(), typeof(StaticMainPortAttribute)));
+			if (mainPort != null)
+			{
+				mainPort.ModuleDataset = Dataset;
+				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) mainPort.ConfigAttributes[attribute.Key] = attribute.Value;
+				foreach (AbstractPort port in _ports) port.MainPort = mainPort;
 			}
 			for (int i = 0; i < _ports.Count; i++)
 			{
 				RequiredServices services = new RequiredServices();
 				ModuleConfiguration.PortConfiguration portConfiguration = Configuration.Ports[i];
+				List<KeyValuePair<string, Type>> aliases = new List<KeyValuePair<string, Type>>();
 				foreach (RequiredServiceAttribute required in Attribute.GetCustomAttributes(portConfiguration.PortType, typeof(RequiredServiceAttribute)))
+					aliases.Add(new KeyValuePair<string, Type>(required.Alias, required.ServerInterface));
+				foreach (OptionallyRequiredServiceAttribute optional in Attribute.GetCustomAttributes(portConfiguration.PortType, typeof(OptionallyRequiredServiceAttribute)))
+					aliases.Add(new KeyValuePair<string, Type>(optional.Alias, optional.ServerInterface));
+				foreach (KeyValuePair<string, Type> alias in aliases)
 				{
 					string target;
-					if (!portConfiguration.Bindings.TryGetValue(required.Alias, out target))
-						throw new InvalidOperationException(_ports[i].PortName + ": required service " + required.Alias + " is not bound");
-					object server = ResolveBinding(target);
-					if (server == null || !required.ServerInterface.IsInstanceOfType(server))
-						throw new InvalidOperationException(_ports[i].PortName + ": " + target + " does not provide " + required.ServerInterface.Name + " for " + required.Alias);
-					services.Add(required.Alias, server);
+					object server;
+					if (portConfiguration.Bindings.TryGetValue(alias.Key, out target))
+					{
+						server = ResolveBinding(target);
+						if (server == null || !alias.Value.IsInstanceOfType(server))
+							throw new InvalidOperationException(_portNames[i] + ": " + target + " does not provide " + alias.Value.Name + " for " + alias.Key);
+					}
+					else
+					{
+						// Not configured: the service interface decides (a port of the module that provides it, or the module's dataset).
+						server = FindProvider(alias.Value, _ports[i]);
+						if (server == null) { Log.Warn(this, _portNames[i] + ": no " + alias.Value.Name + " for " + alias.Key + " in module " + Name); continue; }
+					}
+					services.Add(alias.Key, server);
 				}
 				_ports[i].Start(services);
 			}
-			foreach (PortBase port in _ports) port.OnConnectionChanged(false);
+			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
 		}
 
 		private object ResolveBinding(string target)
@@ -96,12 +123,32 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			return null;
 		}
 
-		public PortBase GetPort(string portName) { return _ports.FirstOrDefault(p => p.PortName == portName); }
+		/// <summary>The port (other than the asking one) that provides the service interface by [ProvidedService], else the module (data synchronization) or the device (transactions).</summary>
+		private object FindProvider(Type serverInterface, AbstractPort asking)
+		{
+			foreach (AbstractPort port in _ports)
+			{
+				if (port == asking || !serverInterface.IsInstanceOfType(port)) continue;
+				foreach (ProvidedServiceAttribute provided in Attribute.GetCustomAttributes(port.GetType(), typeof(ProvidedServiceAttribute)))
+					if (provided.ServerInterface == serverInterface) return port;
+			}
+			if (serverInterface.IsInstanceOfType(this)) return this;
+			return serverInterface.IsInstanceOfType(_device) ? _device : null;
+		}
 
-		/// <summary>The first port that provides the service (by its [ProvidedService] server interface).</summary>
+		public AbstractPort GetPort(string portName)
+		{
+			int index = _portNames.IndexOf(portName);
+			return index < 0 ? null : _ports[index];
+		}
+
+		/// <summary>The name of each port, in the order of Ports.</summary>
+		public IList<string> PortNames { get { return _portNames.AsReadOnly(); } }
+
+		/// <summary>The first port that provides the service (by its [ProvidedService] server interface); data access online or offline.</summary>
 		public T GetService<T>(bool online) where T : class
 		{
-			foreach (PortBase port in _ports)
+			foreach (AbstractPort port in _ports)
 			{
 				bool portOnline = port is DataAccessServerOnlinePortBase;
 				if (typeof(IDataAccessServer) == typeof(T) && portOnline != online) continue;
@@ -129,7 +176,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			PropertyInfo isOnline = online.GetType().GetProperty("IsOnline");
 			if (isOnline != null && isOnline.CanWrite) isOnline.SetValue(online, true, null);
 			OnlineData = online;
-			foreach (PortBase port in _ports) port.OnConnectionChanged(true);
+			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(true);
 			DeviceData.ReadAll(online);
 			foreach (DataObjectBase dataObject in online.Descendants()) foreach (AttributeDependency dependency in dataObject.Dependencies) dependency.Calculate();
 		}
@@ -137,14 +184,16 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		public void GoOffline()
 		{
 			if (!IsOnline) return;
-			foreach (PortBase port in _ports) port.OnConnectionChanged(false);
+			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
 			OnlineData = null;
 			_device.Device = null;
 		}
 
+		/// <summary>The model's online data: the most derived online root (a class nothing else derives from) that holds the parameters.</summary>
 		private Type FindOnlineDataType()
 		{
-			Type type = Configuration.Assembly.GetTypes().FirstOrDefault(t => !t.IsAbstract && typeof(IOnlineDataset).IsAssignableFrom(t) && typeof(DataObjectContainerBase).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null);
+			List<Type> candidates = Configuration.Assembly.GetTypes().Where(t => !t.IsAbstract && typeof(IOnlineDataset).IsAssignableFrom(t) && typeof(DataObjectContainerBase).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null).ToList();
+			Type type = candidates.Where(t => !candidates.Any(c => c != t && t.IsAssignableFrom(c))).OrderByDescending(t => t.GetField("Parameters") != null).FirstOrDefault();
 			if (type == null) throw new InvalidOperationException(Name + " has no online data type");
 			return type;
 		}

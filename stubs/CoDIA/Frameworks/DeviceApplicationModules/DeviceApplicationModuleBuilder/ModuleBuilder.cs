@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModuleBuilder (CoDIA framework): creates a DTM module from the configuration its assembly ships and the attributes of its classes ([Dataset], [PortDefinition], [ProvidedService], [RequiredService]).
+// Stand-in for CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModuleBuilder (CoDIA framework): creates a DTM module from the configuration its assembly ships and the attributes of its classes ([Dataset], [StaticMainPort], [PortDefinition], [ProvidedService], [RequiredService]).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -23,22 +23,43 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				return ModuleConfiguration.Parse(XDocument.Load(stream), assembly);
 		}
 
-		/// <summary>Creates the module whose dataset is the given type (or the first module of that type's assembly).</summary>
-		public static DeviceApplicationModule CreateModule(Type datasetType)
+		/// <summary>
+		/// Creates the module of a [Dataset] or [StaticMainPort] type: the module of its assembly's DtmConfiguration.xml that names it
+		/// (or the first one), else a module made of the type's assembly's ports ([StaticMainPort], [PortDefinition]) and dataset, each
+		/// required service bound to the port that provides it.
+		/// </summary>
+		public static DeviceApplicationModule CreateModule(Type type)
 		{
-			List<ModuleConfiguration> configurations = ReadConfigurations(datasetType.Assembly);
-			ModuleConfiguration configuration = configurations.FirstOrDefault(c => c.DatasetType == datasetType) ?? configurations.FirstOrDefault();
-			if (configuration == null) throw new InvalidOperationException(datasetType.Assembly.GetName().Name + " ships no " + ConfigurationResourceName);
-			return CreateModule(configuration);
+			List<ModuleConfiguration> configurations = ReadConfigurations(type.Assembly);
+			ModuleConfiguration configuration = configurations.FirstOrDefault(c => c.DatasetType == type || c.Ports.Any(p => p.PortType == type)) ?? configurations.FirstOrDefault();
+			return CreateModule(configuration ?? FromAttributes(type));
 		}
 
 		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration)
 		{
-			if (configuration.DatasetType == null || !Attribute.IsDefined(configuration.DatasetType, typeof(DatasetAttribute)))
+			if (configuration.DatasetType != null && !Attribute.IsDefined(configuration.DatasetType, typeof(DatasetAttribute)))
 				throw new InvalidOperationException("Module " + configuration.Name + ": the dataset type must carry [Dataset]");
 			DeviceApplicationModule module = new DeviceApplicationModule(configuration);
 			module.Build();
 			return module;
+		}
+
+		/// <summary>The module of a [Dataset] or [StaticMainPort] type found from its assembly's attributes.</summary>
+		public static ModuleConfiguration FromAttributes(Type type)
+		{
+			bool dataset = Attribute.IsDefined(type, typeof(DatasetAttribute));
+			if (!dataset && !Attribute.IsDefined(type, typeof(StaticMainPortAttribute)))
+				throw new InvalidOperationException(type.FullName + " is neither [Dataset] nor [StaticMainPort]");
+			Type[] types = type.Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract).ToArray();
+			ModuleConfiguration configuration = new ModuleConfiguration
+			{
+				Name = type.Assembly.GetName().Name,
+				Assembly = type.Assembly,
+				DatasetType = dataset ? type : types.FirstOrDefault(t => Attribute.IsDefined(t, typeof(DatasetAttribute))),
+			};
+			foreach (Type port in types.Where(t => Attribute.IsDefined(t, typeof(StaticMainPortAttribute))).Concat(types.Where(t => Attribute.IsDefined(t, typeof(PortDefinitionAttribute)))).Distinct())
+				configuration.Ports.Add(new ModuleConfiguration.PortConfiguration { PortType = port });
+			return configuration;
 		}
 	}
 }

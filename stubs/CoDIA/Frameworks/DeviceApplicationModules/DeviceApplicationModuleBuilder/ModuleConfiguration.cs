@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModuleConfiguration (CoDIA framework): which dataset, online data and ports make a DTM, and what each port's required-service aliases are bound to (read from the model's DtmConfiguration.xml).
+// Stand-in for CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModuleConfiguration (CoDIA framework): which dataset, online data and ports make a DTM, what each port's required-service aliases are bound to, and the module's configuration attributes (read from the part's DtmConfiguration.xml, or found from the module's attributes).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -22,8 +22,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		public Type DatasetType { get; set; }
 		public Type OnlineDataType { get; set; }
 		public List<PortConfiguration> Ports { get; private set; }
+		/// <summary>The module's configuration attributes (&lt;Config name value/&gt;), given to its main port.</summary>
+		public Dictionary<string, string> ConfigAttributes { get; private set; }
 
-		public ModuleConfiguration() { Ports = new List<PortConfiguration>(); }
+		public ModuleConfiguration() { Ports = new List<PortConfiguration>(); ConfigAttributes = new Dictionary<string, string>(); }
 
 		/// <summary>Reads the &lt;Module&gt; elements of a DtmConfiguration document; type names are resolved in the model assembly.</summary>
 		public static List<ModuleConfiguration> Parse(XDocument document, Assembly assembly)
@@ -39,6 +41,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					DatasetType = Resolve(assembly, (string)module.Attribute("dataset")),
 					OnlineDataType = Resolve(assembly, (string)module.Attribute("onlineData")),
 				};
+				foreach (XElement config in module.Elements("Config")) configuration.ConfigAttributes[(string)config.Attribute("name")] = (string)config.Attribute("value");
 				foreach (XElement port in module.Elements("Port"))
 				{
 					PortConfiguration portConfiguration = new PortConfiguration { PortType = Resolve(assembly, (string)port.Attribute("type")) };

@@ -17,7 +17,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		protected DataAccessServerPortBase(bool notifyActivationState) : base(notifyActivationState) { }
 
 		/// <summary>The "DataSync" service: the module's dataset.</summary>
-		protected IDataSynchronizationServer DataSync { get { return BoundServices == null ? null : BoundServices.GetService<IDataSynchronizationServer>("DataSync"); } }
+		protected IDataSynchronizationServer DataSync { get { return Services == null ? null : Services.GetService<IDataSynchronizationServer>("DataSync"); } }
 
 		/// <summary>The data this port works on.</summary>
 		public abstract DataObjectContainerBase Data { get; }

@@ -12,7 +12,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		protected ExtendedCommunicationPortBase(bool notifyActivationState) : base(notifyActivationState) { }
 
 		/// <summary>The device's transaction service the module builder bound to "ExtendedCommunication".</summary>
-		protected ITransactionManagementServer ExtendedCommunication { get { return BoundServices == null ? null : BoundServices.GetService<ITransactionManagementServer>("ExtendedCommunication"); } }
+		protected ITransactionManagementServer ExtendedCommunication { get { return Services == null ? null : Services.GetService<ITransactionManagementServer>("ExtendedCommunication"); } }
 
 		public void ExecuteTransactionsRequest(int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions)
 		{
