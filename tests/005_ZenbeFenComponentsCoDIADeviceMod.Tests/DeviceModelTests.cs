@@ -24,14 +24,10 @@ namespace DeviceModel005.Tests
 		private static DeviceApplicationModule CreateOnline(out SimulatedDevice device, string values = null)
 		{
 			DeviceApplicationModule dtm = CreateDtm();
-			device = SimulatedDevice.FromDefaults(dtm.OfflineData);
-			if (values != null)
-			{
-				string file = Path.GetTempFileName();
-				File.WriteAllText(file, values);
-				device.LoadFile(file, dtm.OfflineData);
-				File.Delete(file);
-			}
+			string file = values == null ? null : Path.GetTempFileName();
+			if (file != null) File.WriteAllText(file, values);
+			device = SimulatedDevice.ForModule(dtm, file);
+			if (file != null) File.Delete(file);
 			dtm.GoOnline(device);
 			return dtm;
 		}
@@ -41,7 +37,7 @@ namespace DeviceModel005.Tests
 		{
 			DeviceApplicationModule dtm = CreateDtm();
 
-			Assert.Equal(new[] { "DirectOfflineDataPort", "DirectOnlineDataPort", "ExtendedCommunicationPort" }, dtm.Ports.Select(p => p.PortName));
+			Assert.Equal(new[] { "DirectOfflineDataPort", "DirectOnlineDataPort", "ExtendedCommunicationPort" }, dtm.PortNames);
 			EDDFloatDataObject contrast = (EDDFloatDataObject)dtm.OfflineData.Find(Contrast);
 			Assert.Equal("Contrast display", contrast.Label);
 			Assert.Equal("%", contrast.Unit);
