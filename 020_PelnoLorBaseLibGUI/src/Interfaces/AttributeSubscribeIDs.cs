@@ -28,6 +28,11 @@ namespace PelnoLor.BaseLib.GUI.Interfaces
     MinStringLength,
     MaxStringLength,
     DataObjectsListNode,
-    SubnodesListNode
+    SubnodesListNode,
+    // Shorter names of the same attributes.
+    AbsMin = AbsoluteMin,
+    AbsMax = AbsoluteMax,
+    MinLength = MinStringLength,
+    MaxLength = MaxStringLength
   };
 }

@@ -28,7 +28,8 @@ namespace PelnoLor.BaseLib.GUI.Interfaces.Enumerations
     OffSpecification,
     MaintenanceRequired,
     OutputSignalValid,
-    DiagnosisDeactivated
+    DiagnosisDeactivated,
+    NotSupported
   }
 
   /// <summary>
@@ -41,7 +42,11 @@ namespace PelnoLor.BaseLib.GUI.Interfaces.Enumerations
     /// </summary>
     Unknown,
     ValidModified,
-    InvalidModified
+    InvalidModified,
+    Unset,
+    Valid,
+    Unchanged,
+    Changed
   }
 
   /// <summary>
@@ -55,6 +60,13 @@ namespace PelnoLor.BaseLib.GUI.Interfaces.Enumerations
     Observer,
     Operator,
     Maintenance,
-    planningEngineer
+    planningEngineer,
+    PlanningEngineer = planningEngineer,
+    Invalid,
+    Default,
+    Expert,
+    Service,
+    Commissioner,
+    MaintenanceEngineer
   }
 }

@@ -10,6 +10,10 @@ namespace PelnoLor.BaseLib.GUI.Presentation.Interfaces
     /// </summary>
     MenuBar,
     ToolBar,
-    StatusBar
+    StatusBar,
+    // Names of the bar controls for the same bars.
+    BarMenu = MenuBar,
+    BarToolbar = ToolBar,
+    MainMenuBar = MenuBar
   }
 }

@@ -7,6 +7,6 @@ namespace CoDIA.Infrastructure.Localization
 	{
 		string GetString(LocalizedString localizedString);
 		string GetString(string resourceNamespace, string id, string uuid, string defaultText, params object[] args);
-		Image GetImage(LocalizedImage localizedImage);
+		Bitmap GetImage(LocalizedImage localizedImage);
 	}
 }

@@ -41,6 +41,9 @@ namespace CoDIA.Infrastructure.Localization
 			}
 		}
 
+		/// <summary>True when there is no text to show.</summary>
+		public bool IsEmpty() { return string.IsNullOrEmpty(Text); }
+
 		public override string ToString() { return Text ?? string.Empty; }
 
 		public static implicit operator string(LocalizedString value) { return value == null ? null : value.Text; }

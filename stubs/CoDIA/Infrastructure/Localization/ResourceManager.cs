@@ -6,7 +6,7 @@ namespace CoDIA.Infrastructure.Localization
 {
 	public class ResourceManager : IResourceManager
 	{
-		private readonly Dictionary<string, Image> _Images = new Dictionary<string, Image>();
+		private readonly Dictionary<string, Bitmap> _Images = new Dictionary<string, Bitmap>();
 
 		public string GetString(LocalizedString localizedString)
 		{
@@ -19,10 +19,10 @@ namespace CoDIA.Infrastructure.Localization
 		}
 
 		/// <summary>A blank 16 x 16 image (transparent), one per image name.</summary>
-		public Image GetImage(LocalizedImage localizedImage)
+		public Bitmap GetImage(LocalizedImage localizedImage)
 		{
 			string key = localizedImage == null ? string.Empty : localizedImage.ToString();
-			Image image;
+			Bitmap image;
 			lock (_Images)
 			{
 				if (!_Images.TryGetValue(key, out image))

@@ -37,6 +37,16 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 		/// <summary>The application server of the framework; it provides the timer service.</summary>
 		public object ApplicationServer { get; set; }
 
+		/// <summary>The module's configuration attributes (name and value), as the module builder gives them.</summary>
+		public System.Collections.Generic.IDictionary<string, string> ConfigAttributes { get; } = new System.Collections.Generic.Dictionary<string, string>();
+
+		/// <summary>The value of a configuration attribute of the module, null when it has none.</summary>
+		public string GetConfigAttribute(string name)
+		{
+			string value;
+			return name != null && ConfigAttributes.TryGetValue(name, out value) ? value : null;
+		}
+
 		/// <summary>The services the port was initialized with.</summary>
 		public RequiredServices Services { get; private set; }
 

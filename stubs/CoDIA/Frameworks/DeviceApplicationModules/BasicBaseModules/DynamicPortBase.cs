@@ -14,6 +14,11 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 
 		public bool SupportLockDataset { get; private set; }
 
+		/// <summary>The control of a control port (its user interface), set by the module builder.</summary>
+		protected System.Windows.Forms.Control _control;
+
+		public System.Windows.Forms.Control Control { get { return _control; } set { _control = value; } }
+
 		/// <summary>The connection of the port: activate/deactivate requests and responses.</summary>
 		public PortConnectClient PortConnectClient { get { return _PortConnectClient; } }
 

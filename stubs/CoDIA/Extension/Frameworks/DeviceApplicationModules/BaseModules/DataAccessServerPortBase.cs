@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
@@ -152,7 +153,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			try
 			{
 				if (_Subscriptions.TryGetValue(subscriptionId, out handlers))
-					for (int i = 0; i < handlers.Length; i++) data.Add(new SubscriptionData(i, ReadValue(handlers[i].Key)));
+					for (int i = 0; i < handlers.Length; i++) data.Add(new SubscriptionData(i, ObjectValue.From(ReadValue(handlers[i].Key))));
 			}
 			catch (Exception ex) { result = ToResult(ex); }
 			if (SubscriptionClient != null) SubscriptionClient.PublishResponse(requestId, result, subscriptionId, data.ToArray());
@@ -161,7 +162,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private void Publish(int subscriptionId, int clientReference, string path)
 		{
 			if (SubscriptionClient != null)
-				SubscriptionClient.PublishNotification(subscriptionId, new SubscriptionData[] { new SubscriptionData(clientReference, ReadValue(path)) });
+				SubscriptionClient.PublishNotification(subscriptionId, new SubscriptionData[] { new SubscriptionData(clientReference, ObjectValue.From(ReadValue(path))) });
 		}
 
 		#endregion

@@ -17,7 +17,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		public T GetService<T>(string alias) where T : class { return this[alias] as T; }
 
 		/// <summary>The server bound to the alias as the given interface; null when none is bound and the service is optional.</summary>
-		public IAbstractServer GetService(string alias, Type serverInterface, bool optional)
+		public IAbstractServer GetService(string alias, Type serverInterface, bool optional = false)
 		{
 			object server = this[alias];
 			if (server == null || !serverInterface.IsInstanceOfType(server))
@@ -29,5 +29,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		}
 
 		public ICollection<string> Aliases { get { return _services.Keys; } }
+	
+		/// <summary>The data the module builder hands to the port when it initializes it (e.g. the GUI function data of a control port).</summary>
+		public object PortInitializationData { get; set; }
+
+		public object GetPortInitializationData() { return PortInitializationData; }
 	}
 }

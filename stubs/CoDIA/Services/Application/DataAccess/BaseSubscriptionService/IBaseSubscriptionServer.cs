@@ -3,7 +3,7 @@ using System;
 
 namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService
 {
-	public interface IBaseSubscriptionServer
+	public interface IBaseSubscriptionServer : global::CoDIA.Services.AbstractService.IAbstractServer
 	{
 		/// <summary>Calls the handler with the attribute name ("Value", "Validity", "Handling", ...) whenever the object at the path changes.</summary>
 		void Subscribe(string path, Action<string, string> handler);

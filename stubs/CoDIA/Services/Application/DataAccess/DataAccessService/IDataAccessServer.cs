@@ -1,7 +1,7 @@
 // Stand-in for CoDIA.Services.Application.DataAccess.DataAccessService.IDataAccessServer (CoDIA framework): reads and writes the values of a dataset by path; the request forms answer the data access client.
 namespace CoDIA.Services.Application.DataAccess.DataAccessService
 {
-	public interface IDataAccessServer
+	public interface IDataAccessServer : global::CoDIA.Services.AbstractService.IAbstractServer
 	{
 		/// <summary>The value at the path ("$.Parameters.X"); online it is read from the device first.</summary>
 		object ReadValue(string path);

@@ -1,0 +1,57 @@
+using System;
+using System.Reflection;
+using CoDIA.BasicDataTypes;
+
+namespace PelnoLor.BaseLib.GUI.Helper
+{
+  /// <summary>
+  /// Helpers of the presentations: finding localized resource fields by name, converting CoDIA
+  /// values.
+  /// </summary>
+  public static class GUIHelper
+  {
+    /// <summary>
+    /// Finds the resource class a resource name points at. The name is split into tokens
+    /// "Group|Class|Field": the given type must be the group (tokens[0]); its nested type named
+    /// tokens[1] is returned, or null.
+    /// </summary>
+    public static object FindReflectedField(Type resourceType, string[] tokens)
+    {
+      if (resourceType == null || tokens == null || tokens.Length < 2 || resourceType.Name != tokens[0])
+        return null;
+      return resourceType.GetNestedType(tokens[1], BindingFlags.Public | BindingFlags.NonPublic);
+    }
+
+    /// <summary>
+    /// The value of the public static field (or property) of the given name of a resource class
+    /// found by FindReflectedField, or null.
+    /// </summary>
+    public static object FetchLocalizedField(object reflectedField, string fieldName)
+    {
+      Type resourceClass = reflectedField as Type;
+      if (resourceClass == null || fieldName == null)
+        return null;
+      FieldInfo field = resourceClass.GetField(fieldName, BindingFlags.Public | BindingFlags.Static);
+      if (field != null)
+        return field.GetValue(null);
+      PropertyInfo property = resourceClass.GetProperty(fieldName, BindingFlags.Public | BindingFlags.Static);
+      return property != null ? property.GetValue(null, null) : null;
+    }
+
+    /// <summary>
+    /// Converts a floating point CoDIA value (FloatValue, DoubleValue) to a double; false for any
+    /// other value.
+    /// </summary>
+    public static bool ConvertFloating(object value, out double result)
+    {
+      result = 0;
+      if (value is FloatValue)
+        result = ((FloatValue)value).Value;
+      else if (value is DoubleValue)
+        result = ((DoubleValue)value).Value;
+      else
+        return false;
+      return true;
+    }
+  }
+}

@@ -1,0 +1,94 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Windows.Forms;
+using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
+using PelnoLor.BaseLib.GUI.Interfaces;
+
+namespace PelnoLor.BaseLib.GUI.Presentation
+{
+  /// <summary>
+  /// A command of a menu or tool bar whose state the presentation updates: UpdateCommands calls
+  /// the handler "On&lt;command&gt;UpdateUI(object sender, EventArgs e)" of the command's target
+  /// with the command as sender, and the handler enables, disables or checks the bar item.
+  /// </summary>
+  public class UICommand
+  {
+    private static readonly ArrayList _Commands = ArrayList.Synchronized(new ArrayList());
+
+    private readonly Control _Target;
+    private readonly IBaseControl _Container;
+    private readonly string _Name;
+
+    public UICommand(Control target, IBaseControl container, string command)
+    {
+      _Target = target;
+      _Container = container;
+      _Name = command;
+    }
+
+    /// <summary>The unique id of the command's bar item.</summary>
+    public string Name
+    {
+      get { return _Name; }
+    }
+
+    public Control Target
+    {
+      get { return _Target; }
+    }
+
+    public IBaseControl Container
+    {
+      get { return _Container; }
+    }
+
+    /// <summary>The bar item of the command in its bar, or null.</summary>
+    public object MenuItem
+    {
+      get
+      {
+        IBarControl bar = _Container as IBarControl;
+        return bar != null ? bar.GetItemById(_Name) : null;
+      }
+    }
+
+    public static void AddCommand(UICommand command)
+    {
+      _Commands.Add(command);
+    }
+
+    public static void RemoveCommands()
+    {
+      _Commands.Clear();
+    }
+
+    /// <summary>
+    /// Asks every command's target to update the command's state. Targets that are disposed or
+    /// have no handler for a command are skipped.
+    /// </summary>
+    public static void UpdateCommands()
+    {
+      foreach (UICommand command in _Commands.ToArray())
+      {
+        if (command._Target == null || command._Target.IsDisposed)
+          continue;
+        MethodInfo handler = FindUpdateHandler(command._Target.GetType(), "On" + command._Name + "UpdateUI");
+        if (handler != null)
+          handler.Invoke(command._Target, new object[] { command, EventArgs.Empty });
+      }
+    }
+
+    private static MethodInfo FindUpdateHandler(Type type, string name)
+    {
+      for (; type != null; type = type.BaseType)
+      {
+        MethodInfo method = type.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly,
+          null, new Type[] { typeof(object), typeof(EventArgs) }, null);
+        if (method != null)
+          return method;
+      }
+      return null;
+    }
+  }
+}
