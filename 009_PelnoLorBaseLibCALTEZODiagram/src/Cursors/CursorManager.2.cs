@@ -1,4 +1,4 @@
-// using PelnoLor.Basics;
+using PelnoLor.Basics;
 
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
