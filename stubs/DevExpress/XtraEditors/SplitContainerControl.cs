@@ -1,12 +1,13 @@
 // Stand-in for DevExpress.XtraEditors.SplitContainerControl (DevExpress): two panels with a movable splitter between them, built on a WinForms SplitContainer.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraEditors
 {
-	public class SplitContainerControl : Control, ISupportLookAndFeel
+	public class SplitContainerControl : Control, ISupportLookAndFeel, ISupportInitialize
 	{
 		private readonly SplitContainer split = new SplitContainer();
 		private readonly SplitGroupPanel panel1 = new SplitGroupPanel();
@@ -32,6 +33,9 @@ namespace DevExpress.XtraEditors
 		public event EventHandler SplitterPositionChanged;
 
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+
+		public void BeginInit() { SuspendLayout(); }
+		public void EndInit() { ResumeLayout(true); }
 		bool ISupportLookAndFeel.IgnoreChildren { get { return false; } }
 
 		public SplitGroupPanel Panel1 { get { return panel1; } }

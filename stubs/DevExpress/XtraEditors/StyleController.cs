@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-	public class StyleController : Component, IStyleController
+	public class StyleController : Component, IStyleController, System.ComponentModel.ISupportInitialize
 	{
 		private readonly AppearanceObject appearance = new AppearanceObject();
 		private readonly UserLookAndFeel lookAndFeel;
@@ -17,5 +17,8 @@ namespace DevExpress.XtraEditors
 		public AppearanceObject Appearance { get { return appearance; } }
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
 		public BorderStyles BorderStyle { get; set; }
+	
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }
