@@ -1,0 +1,62 @@
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.Localization;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.Implementation.Clients.OneClickPrintCatalogService;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using Xunit;
+
+public class OneClickPrintTests
+{
+	private class CatalogHandle : OneClickPrintCatalogHandle { }
+
+	private static OneClickPrintItem Item(string name, params OneClickPrintItem[] children)
+	{
+		return new OneClickPrintItem(new LocalizedString(name), null,
+			new OneClickPrintConfiguration(true, true, true, false, PrintPageOrientation.Portrait), children);
+	}
+
+	[Fact]
+	public void CatalogCopyKeepsItemIdentitiesAndCopiesTheTree()
+	{
+		OneClickPrintCatalog catalog = new OneClickPrintCatalog(Item("Report", Item("Curves"), Item("Events", Item("History"))));
+
+		OneClickPrintCatalog copy = (OneClickPrintCatalog)catalog.Clone();
+
+		Assert.NotSame(catalog.RootPrintItem, copy.RootPrintItem);
+		Assert.Same(catalog.RootPrintItem.PrintItemId, copy.RootPrintItem.PrintItemId);
+		Assert.NotSame(catalog.RootPrintItem.Children[1].Children[0], copy.RootPrintItem.Children[1].Children[0]);
+		Assert.Same(catalog.RootPrintItem.Children[1].Children[0].PrintItemId, copy.RootPrintItem.Children[1].Children[0].PrintItemId);
+		Assert.NotSame(catalog.RootPrintItem.Configuration, copy.RootPrintItem.Configuration);
+		Assert.Throws<ContractException>(() => new OneClickPrintCatalog(null));
+	}
+
+	[Fact]
+	public void CatalogAnswerContinuesTheWaitingRequestWithItsTypedData()
+	{
+		OneClickPrintCatalogClient client = new OneClickPrintCatalogClient();
+		CatalogHandle handle = new CatalogHandle();
+		ExecutionResult answer = null;
+		SequenceContext request = new SequenceContext();
+		request.ContextInformation.SequenceFunction = delegate(SequenceContext c)
+		{
+			if (c.ExecutionPosition == 0)
+			{
+				c.Yield();
+				if (c.WaitForResponse(1))
+					return;
+			}
+			answer = c.ExecutionResult;
+			c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+		};
+		CoRoutine.ExecuteSequence(request);
+		int requestId = request.RequestIdentifier;
+
+		client.OpenCatalogResponse(requestId, null, handle);
+
+		Assert.Same(handle, OneClickPrintCatalogClientData.OpenCatalogResponse.FromResult(answer).Handle);
+		Assert.True(answer.IsSuccessful());
+		// An answer of another request type breaks the contract instead of passing on as null.
+		Assert.Throws<ContractException>(() => OneClickPrintCatalogClientData.ResetStatusResponse.FromResult(answer));
+	}
+}
