@@ -1,10 +1,10 @@
-// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelType (CoDIA framework): user levels as the device models name them; the numbers are the device's levels (1 Operator, 2 Maintenance, 3 Service/Expert, 4 Production/Administration, 5 Development).
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelType (CoDIA framework): user levels (UserLevelAttribute, UserLevelValidityAttribute) as the device models name them, as numbers.
 namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
-	public enum UserLevelType
+	public static class UserLevelType
 	{
-		MaintenanceUser = 2,
-		ExpertUser = 3,
-		Administrator = 4
+		public const int Administrator = 2;
+		public const int ExpertUser = 2;
+		public const int MaintenanceUser = 1;
 	}
 }
