@@ -243,10 +243,12 @@ namespace DevExpress.XtraTreeList
 			return index >= 0 && index < list.Count ? list[index] : null;
 		}
 
+		/// <summary>Whether the node is shown: it and all its parents are visible and its parents expanded.</summary>
 		public bool IsNodeVisible(TreeListNode node)
 		{
-			int i = GetVisibleIndexByNode(node);
-			return i >= TopVisibleNodeIndex && i < TopVisibleNodeIndex + VisibleRowCount;
+			if (node == null || !node.Visible) { return false; }
+			for (TreeListNode p = node.ParentNode; p != null; p = p.ParentNode) { if (!p.Expanded || !p.Visible) { return false; } }
+			return true;
 		}
 
 		public int TopVisibleNodeIndex { get { return vScroll.Visible ? vScroll.Value : 0; } set { if (vScroll.Visible) { vScroll.Value = Math.Max(0, Math.Min(value, Math.Max(0, vScroll.Maximum - vScroll.LargeChange + 1))); } } }
@@ -441,7 +443,7 @@ namespace DevExpress.XtraTreeList
 		protected virtual int CalcColumnBestWidth(TreeListColumn column)
 		{
 			TreeListOperationColumnBestWidth op = new TreeListOperationColumnBestWidth(this, column);
-			if (BestFitVisibleOnly) { NodesIterator.DoLocalOperation(op, nodes); foreach (TreeListNode n in GetVisibleNodes()) { op.Execute(n); } }
+			if (BestFitVisibleOnly) { foreach (TreeListNode n in GetVisibleNodes()) { op.Execute(n); } }
 			else { NodesIterator.DoOperation(op); }
 			int header = optionsView.ShowColumns ? TextRenderer.MeasureText(column.Caption, Font).Width + 10 : 0;
 			return Math.Max(Math.Max(op.BestWidth, header), column.MinWidth);
