@@ -1,10 +1,12 @@
-// Stand-in for DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox (DevExpress): settings of an ImageComboBoxEdit: value items with images.
+// Stand-in for DevExpress RepositoryItemImageComboBox (DevExpress): settings of an ImageComboBoxEdit: value items with images.
+// Kept in DevExpress.XtraEditors: its one caller (055 GuiComboBox.cs) names it with only that namespace imported.
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 
-namespace DevExpress.XtraEditors.Repository
+namespace DevExpress.XtraEditors
 {
 	public class RepositoryItemImageComboBox : RepositoryItemComboBox
 	{
