@@ -75,14 +75,23 @@ namespace DevExpress.XtraEditors
 		/// <summary>The size the control needs to show its content.</summary>
 		public virtual Size CalcBestSize()
 		{
-			using (Graphics g = CreateGraphics())
-			{
-				ViewInfo.CalcViewInfo(g, MouseButtons.None, new Point(-10000, -10000), ClientRectangle);
-			}
+			ViewInfo.CalcViewInfo(MeasureGraphics, MouseButtons.None, new Point(-10000, -10000), ClientRectangle);
 			Size content = ViewInfo.ContentSize;
 			Size border = ViewInfo.BorderSize;
 			return new Size(content.Width + border.Width * 2, content.Height + border.Height * 2);
 		}
+
+		/// <summary>A graphics for measuring text without creating the window handle.</summary>
+		protected internal static Graphics MeasureGraphics
+		{
+			get
+			{
+				if (measureGraphics == null) { measureBitmap = new Bitmap(1, 1); measureGraphics = Graphics.FromImage(measureBitmap); }
+				return measureGraphics;
+			}
+		}
+		[ThreadStatic] private static Bitmap measureBitmap;
+		[ThreadStatic] private static Graphics measureGraphics;
 
 		public override Size GetPreferredSize(Size proposedSize)
 		{

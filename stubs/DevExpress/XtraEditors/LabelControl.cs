@@ -66,11 +66,8 @@ namespace DevExpress.XtraEditors
 
 		public override Size CalcBestSize()
 		{
-			using (Graphics g = CreateGraphics())
-			{
-				Rectangle r = autoSizeMode == LabelAutoSizeMode.Vertical ? new Rectangle(0, 0, Width, 10000) : new Rectangle(0, 0, 10000, 10000);
-				ViewInfo.CalcViewInfo(g, MouseButtons.None, new Point(-10000, -10000), r);
-			}
+			Rectangle r = autoSizeMode == LabelAutoSizeMode.Vertical ? new Rectangle(0, 0, Width, 10000) : new Rectangle(0, 0, 10000, 10000);
+			ViewInfo.CalcViewInfo(MeasureGraphics, MouseButtons.None, new Point(-10000, -10000), r);
 			Size content = ViewInfo.ContentSize;
 			return new Size(content.Width + Padding.Horizontal, content.Height + Padding.Vertical);
 		}
