@@ -411,6 +411,12 @@ namespace DevExpress.XtraTreeList
 		{
 			if (SelectImageList == null) { return -1; }
 			GetSelectImageEventArgs e = new GetSelectImageEventArgs(node, node == focusedNode);
+			if (!string.IsNullOrEmpty(ImageIndexFieldName))
+			{
+				// The node's image index is read from the field named by ImageIndexFieldName.
+				object v = node.GetValue(ImageIndexFieldName);
+				if (v is int) { e.NodeImageIndex = (int)v; }
+			}
 			if (GetSelectImage != null) { GetSelectImage(this, e); }
 			return e.NodeImageIndex;
 		}
