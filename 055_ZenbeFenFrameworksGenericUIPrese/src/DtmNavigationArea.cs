@@ -20,7 +20,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Rendering;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Rendering;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 
 

@@ -10,7 +10,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.ManagerProvider;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.ManagerProvider;
 
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;

@@ -5,15 +5,15 @@ using System.Windows.Forms;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
-using ZenbeFen.Frameworks.GenericUI.DtmBridge.Configuration;
-using ZenbeFen.Frameworks.GenericUI.DtmBridge.Configuration.ControlAdapters;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.DtmBridge.Configuration;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.DtmBridge.Configuration.ControlAdapters;
 using ZenbeFen.Frameworks.GenericUI.Logic.Controls;
-using ZenbeFen.Frameworks.GenericUI.Logic.Controls.ControlAdapters;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Logic.Controls.ControlAdapters;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.ManagerProvider;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.ManagerProvider;
 
 using CoDIA.Infrastructure.DesignByContract;
 

@@ -11,7 +11,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using DevExpress.XtraTab;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using ZenbeFen.Frameworks.GenericUI.Logic.Components.Events;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Logic.Components.Events;
 using CoDIA.Infrastructure.Logging;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;

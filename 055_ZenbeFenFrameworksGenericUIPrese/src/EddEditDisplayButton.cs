@@ -1,5 +1,5 @@
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
-using ZenbeFen.Frameworks.GenericUI.Logic.Resources;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Logic.Resources;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;

@@ -19,8 +19,9 @@ using ZenbeFen.Frameworks.GenericUI.Data.Resources;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
 using Form=ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiEmbeddedForm;
-using Control=ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiControl;
-using CoDIA.Infrastructure.UnitsOfMeasurement;
+// The alias named a GuiControl that the program does not have; nothing in this file uses it.
+//using Control=ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiControl;
+//TMPUSING using CoDIA.Infrastructure.UnitsOfMeasurement;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

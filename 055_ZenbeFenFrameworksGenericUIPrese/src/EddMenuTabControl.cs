@@ -13,7 +13,7 @@ using CoDIA.Infrastructure.Logging;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using ZenbeFen.Frameworks.GenericUI.Logic.Components;
-using ZenbeFen.Frameworks.GenericUI.Logic.Components.Events;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Logic.Components.Events;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {
 	/// <summary>

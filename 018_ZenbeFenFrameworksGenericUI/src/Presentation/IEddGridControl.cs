@@ -6,7 +6,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// <summary>
 	/// Control that shows an EDD grid.
 	/// </summary>
-	public interface IEddGridControl : IEddPresentationElement
+	public interface IEddGridControl : IEddPresentationElement, IGuiGrid
 	{
 		string Text { get; set; }
 		string Help { get; set; }

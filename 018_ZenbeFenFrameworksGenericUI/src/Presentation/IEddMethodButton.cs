@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// <summary>
 	/// Button that starts an EDD method.
 	/// </summary>
-	public interface IEddMethodButton : IEddPresentationElement, IGuiButton
+	public interface IEddMethodButton : IGuiButton
 	{
 	}
 }

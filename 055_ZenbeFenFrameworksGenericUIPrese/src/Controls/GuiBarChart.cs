@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using ZenbeFen.Frameworks.GenericUI.Data.Presentation;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Ocx.Controls;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Ocx.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using CoDIA.Infrastructure.DesignByContract;
 using System.Linq;

@@ -10,7 +10,7 @@ using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Paint;
 
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.Utils;
+//TMPUSING using CoDIA.Infrastructure.Utils;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;

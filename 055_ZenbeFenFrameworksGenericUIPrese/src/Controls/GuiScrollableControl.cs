@@ -8,7 +8,7 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.Utils;
+//TMPUSING using CoDIA.Infrastructure.Utils;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;

@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ZenbeFen.Frameworks.GenericUI.Data.TypeConverter;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Data.TypeConverter;
 using ZenbeFen.Frameworks.GenericUI.Logic;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Commanding;
+//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.Commanding;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 

@@ -253,13 +253,15 @@ namespace DevExpress.XtraTreeList
 
 		private int VisibleRowCount { get { return Math.Max(1, (ClientSize.Height - ViewInfo.ColumnPanelHeight) / RowHeightCore); } }
 
-		public virtual void MakeNodeVisible(TreeListNode node)
+		/// <summary>Expands the node's parents and scrolls it into view; returns its visible index (-1: none).</summary>
+		public virtual int MakeNodeVisible(TreeListNode node)
 		{
 			for (TreeListNode p = node == null ? null : node.ParentNode; p != null; p = p.ParentNode) { if (!p.Expanded) { p.Expanded = true; } }
 			int i = GetVisibleIndexByNode(node);
-			if (i < 0) { return; }
+			if (i < 0) { return i; }
 			if (i < TopVisibleNodeIndex) { TopVisibleNodeIndex = i; }
 			else if (i >= TopVisibleNodeIndex + VisibleRowCount) { TopVisibleNodeIndex = i - VisibleRowCount + 1; }
+			return i;
 		}
 
 		public void SetFocusedNode(TreeListNode node)
