@@ -20,7 +20,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Rendering;
+//using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Rendering; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 
 

@@ -10,7 +10,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.ManagerProvider;
+//using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.ManagerProvider; // no such namespace in the program; nothing in this file needs it
 
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;

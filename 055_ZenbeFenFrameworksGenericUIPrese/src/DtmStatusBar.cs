@@ -5,15 +5,15 @@ using System.Windows.Forms;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.DtmBridge.Configuration;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.DtmBridge.Configuration.ControlAdapters;
+//using ZenbeFen.Frameworks.GenericUI.DtmBridge.Configuration; // no such namespace in the program; nothing in this file needs it
+//using ZenbeFen.Frameworks.GenericUI.DtmBridge.Configuration.ControlAdapters; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.Logic.Controls;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Logic.Controls.ControlAdapters;
+//using ZenbeFen.Frameworks.GenericUI.Logic.Controls.ControlAdapters; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.ManagerProvider;
+//using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.ManagerProvider; // no such namespace in the program; nothing in this file needs it
 
 using CoDIA.Infrastructure.DesignByContract;
 

@@ -11,7 +11,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using DevExpress.XtraTab;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Logic.Components.Events;
+//using ZenbeFen.Frameworks.GenericUI.Logic.Components.Events; // no such namespace in the program; nothing in this file needs it
 using CoDIA.Infrastructure.Logging;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;

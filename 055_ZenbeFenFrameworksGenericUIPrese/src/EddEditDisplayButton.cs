@@ -1,5 +1,5 @@
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Logic.Resources;
+//using ZenbeFen.Frameworks.GenericUI.Logic.Resources; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;

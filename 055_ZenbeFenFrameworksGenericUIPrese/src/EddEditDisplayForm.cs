@@ -21,7 +21,7 @@ using CoDIA.Infrastructure.Logging;
 using Form=ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiEmbeddedForm;
 // The alias named a GuiControl that the program does not have; nothing in this file uses it.
 //using Control=ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiControl;
-//TMPUSING using CoDIA.Infrastructure.UnitsOfMeasurement;
+//using CoDIA.Infrastructure.UnitsOfMeasurement; // no such namespace in the program; nothing in this file needs it
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

@@ -1463,7 +1463,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
             {
                 IEddEntityMenuItem entityMenuItem = element.ManagedItem.MenuItem as IEddEntityMenuItem;
                 if ( entityMenuItem != null )
-                    return( entityMenuItem.MenuQualifiers & EddMenuQualifierValueType.W_SEP ) == EddMenuQualifierValueType.W_SEP;	//_SEP special case has highest control force
+                    return( entityMenuItem.MenuQualifiers & EddMenuItemQualifiers.W_SEP ) == EddMenuItemQualifiers.W_SEP;	//_SEP special case has highest control force
             }
             else if ( element is IEddSizablePresentationComponent )
             {

@@ -13,7 +13,7 @@ using CoDIA.Infrastructure.Logging;
 using DevExpress.XtraTab;
 using DevExpress.XtraTab.ViewInfo;
 using ZenbeFen.Frameworks.GenericUI.Logic.Components;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Logic.Components.Events;
+//using ZenbeFen.Frameworks.GenericUI.Logic.Components.Events; // no such namespace in the program; nothing in this file needs it
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {
 	/// <summary>

@@ -19,8 +19,8 @@ using CoDIA.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Data.GuiDataTypes;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Data.EddEntities.EddPublicMembers;
+//using ZenbeFen.Frameworks.GenericUI.Data.GuiDataTypes; // no such namespace in the program; nothing in this file needs it
+//using ZenbeFen.Frameworks.GenericUI.Data.EddEntities.EddPublicMembers; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.Data.Resources;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Logic;

@@ -5,7 +5,7 @@ using ZenbeFen.Frameworks.GenericUI.Logic;
 using ZenbeFen.Frameworks.GenericUI.Logic.Components;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.Interfaces;
+//using ZenbeFen.Frameworks.GenericUI.Presentation.Interfaces; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Data;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;

@@ -144,17 +144,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {
         protected override bool ProcessKeyPreview(ref Message m) {
             bool result = false;
             switch (m.Msg) {
-                case NativeMethods.WM_KEYDOWN:
-                case NativeMethods.WM_KEYUP:
-                case NativeMethods.WM_CHAR: {
+                case WindowsMessages.WM_KEYDOWN:
+                case WindowsMessages.WM_KEYUP:
+                case WindowsMessages.WM_CHAR: {
                         if ((((int) m.WParam) == 13)) {
-                            if (m.Msg == NativeMethods.WM_KEYDOWN) {
+                            if (m.Msg == WindowsMessages.WM_KEYDOWN) {
                                 ProcessDialogKey(Keys.Enter);
                             }
 
                             result = true;
                         } else if ((((int) m.WParam) == 27)) {
-                            if (m.Msg == NativeMethods.WM_KEYDOWN) {
+                            if (m.Msg == WindowsMessages.WM_KEYDOWN) {
                                 ProcessDialogKey(Keys.Escape);
                             }
 

@@ -18,6 +18,10 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		NoUnit = 16,
 		Review = 32,
 		Inline = 64,
+		/// <summary>
+		/// An image with a separator: it stands on a line of its own.
+		/// </summary>
+		W_SEP = 128,
 		Display = DisplayValue,
 		Read = ReadOnly,
 	}

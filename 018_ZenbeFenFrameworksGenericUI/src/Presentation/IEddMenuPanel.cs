@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// <summary>
 	/// Menu rendered as a panel.
 	/// </summary>
-	public interface IEddMenuPanel : IEddMenuControl, IGuiPanel
+	public interface IEddMenuPanel : IEddMenuControl, IGuiPanel, IEddMenuLayout
 	{
 	}
 }

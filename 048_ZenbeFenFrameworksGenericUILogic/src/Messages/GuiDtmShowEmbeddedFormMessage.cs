@@ -10,7 +10,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Messages
 	/// </summary>
 	public class GuiDtmShowEmbeddedFormMessage : GuiMessageBase
 	{
-		public GuiDtmShowEmbeddedFormMessage(IGuiForm embeddedForm, bool modal, object locationContext, Point desiredLocation)
+		public GuiDtmShowEmbeddedFormMessage(IGuiForm embeddedForm, bool modal, Point desiredLocation, object locationContext)
 		{
 			EmbeddedForm = embeddedForm;
 			Modal = modal;

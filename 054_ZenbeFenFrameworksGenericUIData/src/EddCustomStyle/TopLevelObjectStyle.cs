@@ -20,7 +20,7 @@ namespace ZenbeFen.EddCustomStyle
 
 		private string _ClassName = string.Empty;
 		private string _AssemblyPath = string.Empty;
-		private string _ClassId = string.Empty;
+		private Guid _ClassId = Guid.Empty;
 		private string _ProgId = string.Empty;
 		private string _InitString = string.Empty;
 		private string _BaseStyle = string.Empty;
@@ -46,7 +46,8 @@ namespace ZenbeFen.EddCustomStyle
 					case "PLUGIN":
 						style._ClassName = element.GetAttribute("CLASS");
 						style._AssemblyPath = element.GetAttribute("ASSEMBLY");
-						style._ClassId = element.GetAttribute("CLASS_ID");
+						string classId = element.GetAttribute("CLASS_ID");
+						style._ClassId = classId.Length == 0 ? Guid.Empty : new Guid(classId);
 						style._ProgId = element.GetAttribute("PROG_ID");
 						style._InitString = element.GetAttribute("INIT");
 						break;
@@ -75,13 +76,13 @@ namespace ZenbeFen.EddCustomStyle
 			set { _AssemblyPath = value ?? string.Empty; }
 		}
 
-		public string CLASS_ID { get { return _ClassId; } }
+		public Guid CLASS_ID { get { return _ClassId; } }
 
 		public string PROG_ID { get { return _ProgId; } }
 
 		public string InitString { get { return _InitString; } }
 
-		public bool IsClassIdEmpty { get { return _ClassId.Length == 0; } }
+		public bool IsClassIdEmpty { get { return _ClassId == Guid.Empty; } }
 
 		public bool IsProgIdEmpty { get { return _ProgId.Length == 0; } }
 

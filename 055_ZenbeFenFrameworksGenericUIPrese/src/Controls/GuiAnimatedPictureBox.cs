@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using System.Drawing;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.Images.AnimatedGif;
+//using ZenbeFen.Frameworks.GenericUI.Presentation.Images.AnimatedGif; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using CoDIA.Infrastructure.Logging;
 using System.Drawing.Imaging;

@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using ZenbeFen.Frameworks.GenericUI.Data.Presentation;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Ocx.Controls;
+//using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Ocx.Controls; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using CoDIA.Infrastructure.DesignByContract;
 using System.Linq;
@@ -21,7 +21,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     /// Row 0 holds the caption and row 1 holds the flow panel of bars. The panel's preferred size
     /// comes from GetMinSize.
     /// </summary>
-    public class GuiBarChart : TableLayoutPanel, IGuiArrangedElementSupport
+    public partial class GuiBarChart : TableLayoutPanel, IGuiArrangedElementSupport
     {
         #region GuiBarMultiSourceArrangedElement
 

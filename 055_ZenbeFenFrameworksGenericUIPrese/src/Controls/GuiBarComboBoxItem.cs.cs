@@ -95,8 +95,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
 
         // Only an edit link hosted by GuiBarManager is initialized right away; other links and
         // managers get no forced initialization.
-        if ((_ItemLink is BarEditItemLink) && (this.Manager is ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.GuiBarControl.GuiBarManager)) {
-          ((ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.GuiBarControl.GuiBarManager)this.Manager).ForceEditItemInitialization(this);
+        if ((_ItemLink is BarEditItemLink) && (this.Manager is ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiBarControl.GuiBarManager)) {
+          ((ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiBarControl.GuiBarManager)this.Manager).ForceEditItemInitialization(this);
         }
       }
     }

@@ -6,7 +6,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     using ZenbeFen.Frameworks.GenericUI.Configuration;
     using ZenbeFen.Frameworks.GenericUI.Core;
     using ZenbeFen.Frameworks.GenericUI.DtmBridge;
-    //TMPUSING using ZenbeFen.Frameworks.GenericUI.Core.Interfaces;
+    //using ZenbeFen.Frameworks.GenericUI.Core.Interfaces; // no such namespace in the program; nothing in this file needs it
     using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
     using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
     using CoDIA.Infrastructure.DesignByContract;

@@ -5,8 +5,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     using CoDIA.Infrastructure.DesignByContract;
     using ZenbeFen.Frameworks.GenericUI.Core;
     using ZenbeFen.Frameworks.GenericUI.DtmBridge;
-    //TMPUSING using ZenbeFen.Frameworks.GenericUI.Core.Interfaces;
-    //TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.Services;
+    //using ZenbeFen.Frameworks.GenericUI.Core.Interfaces; // no such namespace in the program; nothing in this file needs it
+    //using ZenbeFen.Frameworks.GenericUI.Presentation.Services; // no such namespace in the program; nothing in this file needs it
     using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
     using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
     using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;

@@ -10,7 +10,7 @@ using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Paint;
 
 using CoDIA.Infrastructure.DesignByContract;
-//TMPUSING using CoDIA.Infrastructure.Utils;
+//using CoDIA.Infrastructure.Utils; // no such namespace in the program; nothing in this file needs it
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;

@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Data.TypeConverter;
+//using ZenbeFen.Frameworks.GenericUI.Data.TypeConverter; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.Logic;
-//TMPUSING using ZenbeFen.Frameworks.GenericUI.Presentation.Commanding;
+//using ZenbeFen.Frameworks.GenericUI.Presentation.Commanding; // no such namespace in the program; nothing in this file needs it
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
@@ -19,6 +20,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         private TableLayoutStyleCollection<ColumnStyle> _ColumnStyles;
         private readonly AppearanceObject _Appearance = new AppearanceObject();
         private UserLookAndFeel _LookAndFeel;
+        private BorderStyles _BorderStyle = BorderStyles.NoBorder;
 
         /// <summary>
         /// Created on first use, so overrides that run during base construction still find an
@@ -82,6 +84,23 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                     _LookAndFeel = new UserLookAndFeel(this);
                 }
                 return _LookAndFeel;
+            }
+        }
+
+        /// <summary>
+        /// No border draws none, the 3D style a sunken one, every other style a single line.
+        /// </summary>
+        public new BorderStyles BorderStyle
+        {
+            get
+            {
+                return _BorderStyle;
+            }
+            set
+            {
+                _BorderStyle = value;
+                base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None
+                    : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle;
             }
         }
 
