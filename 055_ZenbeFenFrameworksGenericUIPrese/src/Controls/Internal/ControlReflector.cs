@@ -31,6 +31,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 		// Fields
 		private static readonly FieldInfo _layoutSuspendCountFieldInfo;
 
+		// Mono's Windows Forms has no GetState/SetState, Properties, HasMenu, layoutSuspendCount
+		// or EventText; its own visible and pending-layout fields, its layout_suspended count,
+		// its TextChangedEvent key and a property store per control stand in for them there.
+		private static readonly FieldInfo _MonoIsVisibleFieldInfo = typeof(Control).GetField("is_visible", BindingFlags.Instance | BindingFlags.NonPublic);
+		private static readonly FieldInfo _MonoLayoutPendingFieldInfo = typeof(Control).GetField("layout_pending", BindingFlags.Instance | BindingFlags.NonPublic);
+		private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, PropertyStore> _MonoPropertyStores = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, PropertyStore>();
+
 		/// <summary>
 		/// Initializes the <see cref="ControlReflector"/> class.
 		/// </summary>
@@ -43,10 +50,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 			_GetStateMethodInfo = _ControlType.GetMethod("GetState", (BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
 			// Every lookup is checked right after it is made, so a missing member fails the type
 			// initializer once instead of failing later at each call.
-			DbCEnsureNotNull(_GetStateMethodInfo);
+			DbCEnsureNotNull(_GetStateMethodInfo ?? (object)_MonoIsVisibleFieldInfo);
 
 			_SetStateMethodInfo = _ControlType.GetMethod("SetState", (BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
-			DbCEnsureNotNull(_SetStateMethodInfo);
+			DbCEnsureNotNull(_SetStateMethodInfo ?? (object)_MonoLayoutPendingFieldInfo);
 
 			_GetStyleMethodInfo = _ControlType.GetMethod("GetStyle", (BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
 			DbCEnsureNotNull(_GetStyleMethodInfo);
@@ -59,21 +66,21 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 
 			// Properties
 			_PropertiesPropertyInfo = _ControlType.GetProperty("Properties", (BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
-			DbCEnsureNotNull(_PropertiesPropertyInfo);
+			DbCEnsureNotNull(_PropertiesPropertyInfo ?? (object)_MonoPropertyStores);
 
 			_HasMenuPropertyInfo = _ControlType.GetProperty("HasMenu", (BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
-			DbCEnsureNotNull(_HasMenuPropertyInfo);
+			DbCEnsureNotNull(_HasMenuPropertyInfo ?? (object)typeof(Form).GetProperty("Menu"));
 
 			_CreateParamsPropertyInfo = _ControlType.GetProperty("CreateParams", (BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
 			DbCEnsureNotNull(_CreateParamsPropertyInfo);
 
 			// Fields
-			_layoutSuspendCountFieldInfo = _ControlType.GetField("layoutSuspendCount", (BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
+			_layoutSuspendCountFieldInfo = _ControlType.GetField("layoutSuspendCount", (BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) ?? _ControlType.GetField("layout_suspended", (BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
 			DbCEnsureNotNull(_layoutSuspendCountFieldInfo);
 
 			// The static field is read once here with a null target, because a static field needs
 			// no instance.
-			FieldInfo eventTextField = _ControlType.GetField("EventText", (BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
+			FieldInfo eventTextField = _ControlType.GetField("EventText", (BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) ?? _ControlType.GetField("TextChangedEvent", (BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly));
 			DbCEnsureNotNull(eventTextField);
 			// The value is cached, so every caller shares the same object instance.
 			_EventText = eventTextField.GetValue(null);
@@ -93,6 +100,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 		{
 			// Invoke wraps any exception thrown by the target in a TargetInvocationException, and
 			// the cast expects a boxed bool back.
+			if (_GetStateMethodInfo == null)
+			{
+				return (bool)(flag == 0x00000002 ? _MonoIsVisibleFieldInfo : _MonoLayoutPendingFieldInfo).GetValue(control);
+			}
 			return (bool)_GetStateMethodInfo.Invoke(control, new object[] { flag });
 		}
 
@@ -104,6 +115,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 		/// <param name="value">The state.</param>
 		internal static void SetState(Control control, int flag, bool value)
 		{
+			if (_SetStateMethodInfo == null)
+			{
+				(flag == 0x00000002 ? _MonoIsVisibleFieldInfo : _MonoLayoutPendingFieldInfo).SetValue(control, value);
+				return;
+			}
 			_SetStateMethodInfo.Invoke(control, new object[] { flag, value });
 		}
 
@@ -157,6 +173,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 		{
 			// The result is returned as object because its type is not public, and callers reach
 			// it only through reflection.
+			if (_PropertiesPropertyInfo == null)
+			{
+				return _MonoPropertyStores.GetOrCreateValue(control);
+			}
 			return _PropertiesPropertyInfo.GetValue(control, null);
 		}
 
@@ -167,6 +187,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 		/// <returns><see langword="true"/> if the control has a menu; otherwise, <see langword="false"/>.</returns>
 		internal static bool Get_HasMenu(Control control)
 		{
+			if (_HasMenuPropertyInfo == null)
+			{
+				return control is Form && ((Form)control).Menu != null;
+			}
 			return (bool)_HasMenuPropertyInfo.GetValue(control, null);
 		}
 
@@ -192,7 +216,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 		{
 			// The field is read as a byte, so the cast here and the value passed to the setter
 			// must stay byte; a boxed int would make the cast fail.
-			return (byte)_layoutSuspendCountFieldInfo.GetValue(control);
+			return System.Convert.ToByte(_layoutSuspendCountFieldInfo.GetValue(control));
 		}
 
 		/// <summary>
@@ -204,7 +228,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 		{
 			// Writing the count directly skips any layout work the control would otherwise do on
 			// suspend or resume, so the caller must keep the count balanced.
-			_layoutSuspendCountFieldInfo.SetValue(control, value);
+			_layoutSuspendCountFieldInfo.SetValue(control, System.Convert.ChangeType(value, _layoutSuspendCountFieldInfo.FieldType));
 		}
 		#endregion Fields - Nonpublic
 

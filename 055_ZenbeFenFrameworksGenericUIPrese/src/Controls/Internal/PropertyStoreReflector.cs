@@ -32,6 +32,37 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 		private readonly object _PropertyStore;
 
 		/// <summary>
+		/// Binds the methods of the Windows Forms property store; where Windows Forms has none
+		/// (Mono), those of the program's own PropertyStore, which ControlReflector then hands out.
+		/// </summary>
+		static PropertyStoreReflector()
+		{
+			_PropertyStoreType = typeof(Control).Assembly.GetType("System.Windows.Forms.PropertyStore") ?? typeof(PropertyStore);
+			BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+			System.Type outBool = typeof(bool).MakeByRefType();
+
+			_ContainsIntegerMethodInfo = _PropertyStoreType.GetMethod("ContainsInteger", flags, null, new System.Type[] { typeof(int) }, null);
+			_ContainsObjectMethodInfo = _PropertyStoreType.GetMethod("ContainsObject", flags, null, new System.Type[] { typeof(int) }, null);
+			_GetIntegerMethodInfo = _PropertyStoreType.GetMethod("GetInteger", flags, null, new System.Type[] { typeof(int) }, null);
+			_GetObjectMethodInfo = _PropertyStoreType.GetMethod("GetObject", flags, null, new System.Type[] { typeof(int) }, null);
+			_GetIntegerOutMethodInfo = _PropertyStoreType.GetMethod("GetInteger", flags, null, new System.Type[] { typeof(int), outBool }, null);
+			_GetObjectOutMethodInfo = _PropertyStoreType.GetMethod("GetObject", flags, null, new System.Type[] { typeof(int), outBool }, null);
+			_CreateKeyMethodInfo = _PropertyStoreType.GetMethod("CreateKey", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+			_SetIntegerMethodInfo = _PropertyStoreType.GetMethod("SetInteger", flags, null, new System.Type[] { typeof(int), typeof(int) }, null);
+			_SetObjectMethodInfo = _PropertyStoreType.GetMethod("SetObject", flags, null, new System.Type[] { typeof(int), typeof(object) }, null);
+
+			DbCEnsureNotNull(_ContainsIntegerMethodInfo);
+			DbCEnsureNotNull(_ContainsObjectMethodInfo);
+			DbCEnsureNotNull(_GetIntegerMethodInfo);
+			DbCEnsureNotNull(_GetObjectMethodInfo);
+			DbCEnsureNotNull(_GetIntegerOutMethodInfo);
+			DbCEnsureNotNull(_GetObjectOutMethodInfo);
+			DbCEnsureNotNull(_CreateKeyMethodInfo);
+			DbCEnsureNotNull(_SetIntegerMethodInfo);
+			DbCEnsureNotNull(_SetObjectMethodInfo);
+		}
+
+		/// <summary>
 		/// Initializes a new instance of the <see cref="PropertyStoreReflector"/> class.
 		/// </summary>
 		/// <param name="control">The <see cref="Control"/>.</param>

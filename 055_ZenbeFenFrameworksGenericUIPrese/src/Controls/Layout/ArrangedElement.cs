@@ -438,10 +438,18 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout
             // Adjusting the client rectangle with the window's style, extended style and menu flag
             // gives the full window size, including borders and caption.
             CreateParams cp = ControlReflector.Get_CreateParams(Control);
+            try
+            {
             GuiSafeNativeMethods.AdjustWindowRectEx(ref rect,
                                              cp.Style,
                                              ControlReflector.Get_HasMenu(Control),
                                              cp.ExStyle);
+            }
+            catch (DllNotFoundException)
+            {
+                // No user32 (Mono off Windows): the chrome is what the control adds to its client area.
+                return new Size(width + Control.Width - Control.ClientSize.Width, height + Control.Height - Control.ClientSize.Height);
+            }
             return rect.Size;
         }
 
