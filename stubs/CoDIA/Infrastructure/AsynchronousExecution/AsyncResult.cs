@@ -22,6 +22,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		/// <summary>The values the answer carries besides the response code.</summary>
 		public object[] ResponseParameters { get { return _ResponseParameters; } }
 
+		/// <summary>The first value the answer carries (null when it carries none).</summary>
+		public object ToObject() { return _ResponseParameters.Length > 0 ? _ResponseParameters[0] : null; }
+
 		public int RequestId { get { return _RequestId; } }
 
 		/// <summary>The error of the request, null when it succeeded.</summary>
