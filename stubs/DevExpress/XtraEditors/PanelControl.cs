@@ -107,13 +107,15 @@ namespace DevExpress.XtraEditors
 			using (GraphicsCache cache = new GraphicsCache(e))
 			{
 				GroupObjectInfoArgs info = ViewInfo;
+				AppearanceObject paint = new AppearanceObject();
+				paint.Assign(appearance);
+				if (!paint.Options.UseBackColor) { paint.BackColor = BackColor == Color.Transparent && Parent != null ? Parent.BackColor : BackColor; }
+				if (!paint.Options.UseForeColor) { paint.ForeColor = ForeColor; }
 				info.Cache = cache;
-				info.Appearance = appearance;
-				// The painter reads the control's colour through the appearance; filling it in must not
-				// raise Changed (an Invalidate from within OnPaint would paint again without end).
-				if (!appearance.Options.UseBackColor) { appearance.BeginUpdate(); appearance.BackColor = BackColor; appearance.Options.UseBackColor = false; appearance.CancelUpdate(); }
+				info.Appearance = paint;
 				Painter.DrawObject(info);
 				info.Cache = null;
+				info.Appearance = appearance;
 			}
 			base.OnPaint(e);
 		}

@@ -18,7 +18,6 @@ namespace DevExpress.XtraTreeList
 {
 	public class TreeList : Control, ISupportLookAndFeel, ISupportInitialize
 	{
-		private const int Indent = 18;
 		private readonly TreeListNodes nodes;
 		private readonly TreeListColumnCollection columns;
 		private readonly TreeListOptionsView optionsView = new TreeListOptionsView();
@@ -36,6 +35,7 @@ namespace DevExpress.XtraTreeList
 		private int lastId;
 		private int lockUpdate;
 		private int indicatorWidth = 12;
+		private int treeLevelWidth = 18;
 		private BaseEdit activeEditor;
 		private TreeListNode editorNode;
 		private TreeListColumn editorColumn;
@@ -96,7 +96,7 @@ namespace DevExpress.XtraTreeList
 		public object DataSource { get; set; }
 		public int RowHeight { get; set; }
 		public int ColumnPanelRowHeight { get; set; }
-		public int TreeLevelWidth { get { return Indent; } }
+		public int TreeLevelWidth { get { return treeLevelWidth; } set { treeLevelWidth = Math.Max(0, value); LayoutChanged(); } }
 		public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
 		public int IndicatorWidth { get { return indicatorWidth; } set { indicatorWidth = value; Invalidate(); } }
@@ -243,25 +243,32 @@ namespace DevExpress.XtraTreeList
 			return index >= 0 && index < list.Count ? list[index] : null;
 		}
 
+		/// <summary>Whether the node is shown: it and all its parents are visible and its parents expanded.</summary>
 		public bool IsNodeVisible(TreeListNode node)
 		{
-			int i = GetVisibleIndexByNode(node);
-			return i >= TopVisibleNodeIndex && i < TopVisibleNodeIndex + VisibleRowCount;
+			if (node == null || !node.Visible) { return false; }
+			for (TreeListNode p = node.ParentNode; p != null; p = p.ParentNode) { if (!p.Expanded || !p.Visible) { return false; } }
+			return true;
 		}
 
 		public int TopVisibleNodeIndex { get { return vScroll.Visible ? vScroll.Value : 0; } set { if (vScroll.Visible) { vScroll.Value = Math.Max(0, Math.Min(value, Math.Max(0, vScroll.Maximum - vScroll.LargeChange + 1))); } } }
 
 		private int VisibleRowCount { get { return Math.Max(1, (ClientSize.Height - ViewInfo.ColumnPanelHeight) / RowHeightCore); } }
 
-		/// <summary>Expands the node's parents and scrolls it into view; returns its visible index (-1: none).</summary>
+		/// <summary>Expands the parents and scrolls so the node shows; returns its visible index (-1: none).</summary>
 		public virtual int MakeNodeVisible(TreeListNode node)
+		{
+			ScrollToNode(node);
+			return GetVisibleIndexByNode(node);
+		}
+
+		private void ScrollToNode(TreeListNode node)
 		{
 			for (TreeListNode p = node == null ? null : node.ParentNode; p != null; p = p.ParentNode) { if (!p.Expanded) { p.Expanded = true; } }
 			int i = GetVisibleIndexByNode(node);
-			if (i < 0) { return i; }
+			if (i < 0) { return; }
 			if (i < TopVisibleNodeIndex) { TopVisibleNodeIndex = i; }
 			else if (i >= TopVisibleNodeIndex + VisibleRowCount) { TopVisibleNodeIndex = i - VisibleRowCount + 1; }
-			return i;
 		}
 
 		public void SetFocusedNode(TreeListNode node)
@@ -275,7 +282,7 @@ namespace DevExpress.XtraTreeList
 			focusedNode = node;
 			if (!optionsSelection.MultiSelect || (ModifierKeys & Keys.Control) == 0) { selection.Clear(); }
 			if (node != null && !selection.Contains(node)) { selection.Add(node); }
-			if (node != null) { MakeNodeVisible(node); }
+			if (node != null) { ScrollToNode(node); }
 			OnFocusedNodeChanged(new FocusedNodeChangedEventArgs(old, node));
 			if (SelectionChanged != null) { SelectionChanged(this, EventArgs.Empty); }
 			Invalidate();
@@ -369,7 +376,7 @@ namespace DevExpress.XtraTreeList
 		private int NodeIndent(TreeListNode node)
 		{
 			int level = node.Level + (optionsView.ShowRoot ? 1 : 0);
-			int x = level * Indent;
+			int x = level * treeLevelWidth;
 			if (StateImageAt(node) >= 0) { x += ImageSize(StateImageList).Width + 2; }
 			if (SelectImageAt(node) >= 0) { x += ImageSize(SelectImageList).Width + 2; }
 			return x;
@@ -404,6 +411,12 @@ namespace DevExpress.XtraTreeList
 		{
 			if (SelectImageList == null) { return -1; }
 			GetSelectImageEventArgs e = new GetSelectImageEventArgs(node, node == focusedNode);
+			if (!string.IsNullOrEmpty(ImageIndexFieldName))
+			{
+				// The node's image index is read from the field named by ImageIndexFieldName.
+				object v = node.GetValue(ImageIndexFieldName);
+				if (v is int) { e.NodeImageIndex = (int)v; }
+			}
 			if (GetSelectImage != null) { GetSelectImage(this, e); }
 			return e.NodeImageIndex;
 		}
@@ -436,7 +449,7 @@ namespace DevExpress.XtraTreeList
 		protected virtual int CalcColumnBestWidth(TreeListColumn column)
 		{
 			TreeListOperationColumnBestWidth op = new TreeListOperationColumnBestWidth(this, column);
-			if (BestFitVisibleOnly) { NodesIterator.DoLocalOperation(op, nodes); foreach (TreeListNode n in GetVisibleNodes()) { op.Execute(n); } }
+			if (BestFitVisibleOnly) { foreach (TreeListNode n in GetVisibleNodes()) { op.Execute(n); } }
 			else { NodesIterator.DoOperation(op); }
 			int header = optionsView.ShowColumns ? TextRenderer.MeasureText(column.Caption, Font).Width + 10 : 0;
 			return Math.Max(Math.Max(op.BestWidth, header), column.MinWidth);
@@ -476,8 +489,8 @@ namespace DevExpress.XtraTreeList
 					if (i == 0 && hit.Node != null)
 					{
 						int level = hit.Node.Level + (optionsView.ShowRoot ? 1 : 0);
-						int bx = x + (level - 1) * Indent;
-						if (hit.Node.HasChildren && pt.X >= bx && pt.X < bx + Indent) { hit.HitInfoType = HitInfoType.Button; }
+						int bx = x + (level - 1) * treeLevelWidth;
+						if (hit.Node.HasChildren && pt.X >= bx && pt.X < bx + treeLevelWidth) { hit.HitInfoType = HitInfoType.Button; }
 					}
 				}
 				x += widths[i];
@@ -559,16 +572,16 @@ namespace DevExpress.XtraTreeList
 				if (i == 0)
 				{
 					int level = node.Level + (optionsView.ShowRoot ? 1 : 0);
-					int bx = x + (level - 1) * Indent;
-					if (level > 0 && node.HasChildren && optionsView.ShowButtons)
+					int bx = x + (level - 1) * treeLevelWidth;
+					if (level > 0 && treeLevelWidth > 0 && node.HasChildren && optionsView.ShowButtons)
 					{
-						Rectangle b = new Rectangle(bx + (Indent - 9) / 2, y + (rowHeight - 9) / 2, 9, 9);
+						Rectangle b = new Rectangle(bx + (treeLevelWidth - 9) / 2, y + (rowHeight - 9) / 2, 9, 9);
 						g.FillRectangle(Brushes.White, b);
 						g.DrawRectangle(SystemPens.ControlDark, b);
 						g.DrawLine(SystemPens.ControlText, b.X + 2, b.Y + 4, b.Right - 2, b.Y + 4);
 						if (!node.Expanded) { g.DrawLine(SystemPens.ControlText, b.X + 4, b.Y + 2, b.X + 4, b.Bottom - 2); }
 					}
-					int ix = x + level * Indent;
+					int ix = x + level * treeLevelWidth;
 					Image state = ImageAt(StateImageList, StateImageAt(node));
 					if (StateImageList != null) { if (state != null) { g.DrawImage(state, ix, y + (rowHeight - ImageSize(StateImageList).Height) / 2, ImageSize(StateImageList).Width, ImageSize(StateImageList).Height); } if (StateImageAt(node) >= 0) { ix += ImageSize(StateImageList).Width + 2; } }
 					Image select = ImageAt(SelectImageList, SelectImageAt(node));
