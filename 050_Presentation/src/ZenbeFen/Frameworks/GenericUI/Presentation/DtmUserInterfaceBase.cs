@@ -223,7 +223,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 			catch (Exception _Exception) {
 				// Failures in the marshalling or in the logic are logged as fatal and not rethrown
 				// to the caller.
-				CoDIA.Infrastructure.Logging.Log.Fatal(this, "Unrecoverable error, automatic termination will be done.", _Exception);
+				global::CoDIA.Infrastructure.Logging.Log.Fatal(this, "Unrecoverable error, automatic termination will be done.", _Exception);
 			}
 		}
 
@@ -599,7 +599,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
             }
             catch (Exception _Exception)
             {
-                CoDIA.Infrastructure.Logging.Log.Fatal(this, "Unrecoverable error, automatic termination will be done.", _Exception);
+                global::CoDIA.Infrastructure.Logging.Log.Fatal(this, "Unrecoverable error, automatic termination will be done.", _Exception);
             }
         }
     }

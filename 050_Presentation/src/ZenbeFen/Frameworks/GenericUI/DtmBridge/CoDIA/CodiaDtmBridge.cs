@@ -1,0 +1,329 @@
+using System;
+using System.Collections.Generic;
+
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using CoDIA.Infrastructure.DesignByContract;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
+
+using ZenbeFen.Frameworks.GenericUI.Commands;
+using ZenbeFen.Frameworks.GenericUI.Configuration;
+using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
+using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
+using ZenbeFen.Frameworks.GenericUI.EddEntities;
+using ZenbeFen.Frameworks.GenericUI.Observers;
+using ZenbeFen.Frameworks.GenericUI.Presentation;
+using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
+using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common;
+
+namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
+{
+    /// <summary>
+    /// Connects a GenericUI user interface to the control port of a CoDIA DTM: the entities of the
+    /// user interface observe the port's data objects, and its commands read and write them through
+    /// the port's data access service (online the service writes to the device).
+    /// </summary>
+    public class CodiaDtmBridge : IDtmBridge, IEddCommandFactory, IDtmCommandFactory
+    {
+        private readonly CodiaDtmUserInterfaceBase _DtmUserInterface;
+        private readonly CodiaObserverManager _ObserverManager;
+        private readonly CodiaDtmInfo _DtmInfo = new CodiaDtmInfo();
+        private readonly Dictionary<string, DataObjectBase> _DataObjects = new Dictionary<string, DataObjectBase>();
+        private DataObjectContainerBase _IndexedData;
+        private IGuiConfiguration _GuiConfiguration;
+        private IGuiControlFactory _GuiControlFactory;
+        private bool _IsInitialized;
+        private bool _IsDisposed;
+        private bool _Disposing;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CodiaDtmBridge"/> class for the user interface.
+        /// </summary>
+        public CodiaDtmBridge(CodiaDtmUserInterfaceBase dtmUserInterface)
+        {
+            DbC.RequireParameterNotNull(this, dtmUserInterface);
+
+            _DtmUserInterface = dtmUserInterface;
+            _ObserverManager = new CodiaObserverManager(this);
+        }
+
+        #region CoDIA layer
+
+        /// <summary>The control port of the DTM the user interface is joined to (null until it joins).</summary>
+        public CodiaControlPort ControlPort
+        {
+            get { return _DtmUserInterface.ControlPort; }
+        }
+
+        /// <summary>The services of the control port.</summary>
+        public CodiaServiceManager ServiceManager
+        {
+            get { return ControlPort == null ? null : ControlPort.ServiceManager; }
+        }
+
+        /// <summary>The data access service of the port's data alias.</summary>
+        public IDataAccessServer DataAccessServer
+        {
+            get { return ServiceManager == null ? null : ServiceManager.DataAccessService.Server; }
+        }
+
+        /// <summary>The data objects the data access service serves (null when it serves none).</summary>
+        public DataObjectContainerBase Data
+        {
+            get
+            {
+                DataAccessServerPortBase port = DataAccessServer as DataAccessServerPortBase;
+                return port == null ? null : port.Data;
+            }
+        }
+
+        /// <summary>True while the data port is the device's online data.</summary>
+        public bool IsOnline
+        {
+            get { return DataAccessServer is DataAccessServerOnlinePortBase; }
+        }
+
+        /// <summary>The data object of the given name or path in the served data (null when there is none).</summary>
+        public DataObjectBase FindDataObject(string name)
+        {
+            DataObjectContainerBase data = Data;
+            if (data == null || String.IsNullOrEmpty(name))
+            {
+                return null;
+            }
+            if (!ReferenceEquals(data, _IndexedData))
+            {
+                _DataObjects.Clear();
+                foreach (DataObjectBase dataObject in data.Descendants())
+                {
+                    if (dataObject.Name != null && !_DataObjects.ContainsKey(dataObject.Name)) _DataObjects[dataObject.Name] = dataObject;
+                    if (dataObject.Path != null && !_DataObjects.ContainsKey(dataObject.Path)) _DataObjects[dataObject.Path] = dataObject;
+                }
+                _IndexedData = data;
+            }
+            DataObjectBase found;
+            return _DataObjects.TryGetValue(name, out found) ? found : null;
+        }
+
+        /// <summary>Called by the control port when its services or its activation change.</summary>
+        internal void OnServicesChanged()
+        {
+            _DtmInfo.SetOnline(IsOnline);
+            Log.Debug(this, IsOnline ? "Data port online" : "Data port offline");
+        }
+
+        /// <summary>Writes a value to the entity's data object through the data access service; a value the rules refuse throws.</summary>
+        public void WriteValue(IEddEntity entity, object value)
+        {
+            DbC.RequireParameterNotNull(this, entity);
+            DataObjectBase dataObject = FindDataObject(entity.EntityName);
+            DbC.Require(this, dataObject != null, "The entity " + entity.EntityName + " has no data object.");
+            DataAccessServer.WriteValue(dataObject.Path, value);
+        }
+
+        #endregion
+
+        #region IDtmBridge
+
+        public IDtmInfo DtmInfo
+        {
+            get { return _DtmInfo; }
+        }
+
+        public IDtmFunction DtmFunction(string name)
+        {
+            return null;
+        }
+
+        public string[] DtmFunctionIds
+        {
+            get { return new string[0]; }
+        }
+
+        public IObserverManager ObserverManager
+        {
+            get { return _ObserverManager; }
+        }
+
+        public IDtmCommandFactory DtmCommandFactory
+        {
+            get { return this; }
+        }
+
+        public IEddCommandFactory EddCommandFactory
+        {
+            get { return this; }
+        }
+
+        public IGuiConfiguration GuiConfiguration
+        {
+            get
+            {
+                if (_GuiConfiguration == null)
+                {
+                    _GuiConfiguration = DefaultGuiConfiguration.Instance;
+                }
+                return _GuiConfiguration;
+            }
+        }
+
+        public IDtmUserInterface DtmUserInterface
+        {
+            get { return _DtmUserInterface; }
+        }
+
+        /// <summary>The control factory the presentation settings name, created once.</summary>
+        public IGuiControlFactory GuiControlFactory
+        {
+            get
+            {
+                if (_GuiControlFactory == null)
+                {
+                    _GuiControlFactory = GuiConfiguration.PresentationSettings.GuiControlFactoryReference.CreateInstance(new object[] { this }) as IGuiControlFactory;
+                }
+                return _GuiControlFactory;
+            }
+        }
+
+        public IResourceManager ResourceManager
+        {
+            get { return ControlPort == null ? new ResourceManager() : ControlPort.ResourceManager; }
+        }
+
+        public bool PrivateDialogsAllowed
+        {
+            get { return false; }
+        }
+
+        public void Initialize(IDtmBridgeInitSettings settings)
+        {
+            if (_IsInitialized)
+            {
+                return;
+            }
+            _IsInitialized = true;
+            OnServicesChanged();
+            Initialized?.Invoke(this, EventArgs.Empty);
+        }
+
+        public bool IsInitialized
+        {
+            get { return _IsInitialized; }
+        }
+
+        public event EventHandler Initialized;
+
+        public IDtmPluginConnector CreatePluginConnector(string pluginName, object plugin, string initString)
+        {
+            return null;
+        }
+
+        public bool Disposing
+        {
+            get { return _Disposing; }
+        }
+
+        public bool IsDisposed
+        {
+            get { return _IsDisposed; }
+        }
+
+        public event EventHandler Disposed;
+
+        public void BeginDispose()
+        {
+            Dispose();
+        }
+
+        public void Dispose()
+        {
+            if (_IsDisposed)
+            {
+                return;
+            }
+            _Disposing = true;
+            _ObserverManager.Dispose();
+            _IsDisposed = true;
+            _Disposing = false;
+            Disposed?.Invoke(this, EventArgs.Empty);
+        }
+
+        #endregion
+
+        #region IEddCommandFactory
+
+        public IEddEnterCommand CreateEddEnterCommand(IEddEntity context)
+        {
+            return new CodiaEddCommand(context, null, null);
+        }
+
+        public IEddLeaveCommand CreateEddLeaveCommand(IEddEntity context)
+        {
+            return new CodiaEddCommand(context, null, null);
+        }
+
+        /// <summary>A command writing the value to the entity's data object; a refused value fails the command with the rule's reason.</summary>
+        public IEddWriteCommand CreateEddWriteCommand(IEddEntity context, object value)
+        {
+            return new CodiaEddCommand(context, value, c => WriteValue(c.Context, c.Value));
+        }
+
+        /// <summary>A command reading the entity's value again (online from the device).</summary>
+        public IEddRefreshCommand CreateEddRefreshCommand(IEddEntity context)
+        {
+            return new CodiaEddCommand(context, null, c =>
+            {
+                DataObjectBase dataObject = FindDataObject(c.Context.EntityName);
+                if (dataObject is ValueDataObjectBase) DataAccessServer.ReadValue(dataObject.Path);
+            });
+        }
+
+        public IEddExecuteCommand CreateEddExecuteCommand(IEddEntity context)
+        {
+            return new CodiaEddCommand(context, null, null);
+        }
+
+        public IEddExecuteCommand CreateEddExecuteCommand(IEddMenu context, DisplayMode displayMode)
+        {
+            return new CodiaEddCommand(context, null, null);
+        }
+
+        #endregion
+
+        #region IDtmCommandFactory
+
+        public IDtmShowHelpCommand CreateDtmShowHelpCommand(HelpOrigin helpOrigin, string helpContext)
+        {
+            return new CodiaEddCommand(null, helpContext, null);
+        }
+
+        public IDtmShowErrorMessageCommand CreateDtmShowErrorMessageCommand(string errorMessage)
+        {
+            return new CodiaEddCommand(null, errorMessage, c => Log.Error(this, c.ErrorMessage));
+        }
+
+        public IDtmCloseUserInterfaceCommand CreateDtmCloseUserInterfaceCommand()
+        {
+            return new CodiaEddCommand(null, null, c => _DtmUserInterface.FindForm()?.Close());
+        }
+
+        public IDtmFunctionInvokeCommand CreateDtmFunctionInvokeCommand(string id)
+        {
+            return new CodiaEddCommand(null, id, null);
+        }
+
+        public IDtmFunctionCancelCommand CreateDtmFunctionCancelCommand(GuiCommandFinishedEventArgs wrappedFunctionHandle)
+        {
+            return new CodiaEddCommand(null, wrappedFunctionHandle, null);
+        }
+
+        public IDtmSendModuleMessageCommand CreateDtmSendModuleMessageCommand(string targetModuleId, string name, object data)
+        {
+            return new CodiaEddCommand(null, null, null) { TargetModuleId = targetModuleId, Name = name, Data = data };
+        }
+
+        #endregion
+    }
+}

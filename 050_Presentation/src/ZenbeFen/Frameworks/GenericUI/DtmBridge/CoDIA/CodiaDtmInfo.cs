@@ -1,0 +1,36 @@
+using System;
+using System.Globalization;
+
+using ZenbeFen.Frameworks.GenericUI.Data.DtmDataTypes;
+using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
+
+namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
+{
+    /// <summary>
+    /// The state of a CoDIA DTM as its user interface shows it: connection and data source follow
+    /// the data port the control port is bound to (the device's online data or the offline dataset).
+    /// </summary>
+    public class CodiaDtmInfo : DtmInfo
+    {
+        private readonly GuiBarProgressItemSettings _ProgressBarSettings = new GuiBarProgressItemSettings();
+
+        public override GuiBarProgressItemSettings ProgressBarSettings
+        {
+            get { return _ProgressBarSettings; }
+        }
+
+        public override string GetLanguageId
+        {
+            get { return CultureInfo.CurrentUICulture.Name; }
+        }
+
+        /// <summary>Shows the DTM online (data from the device) or offline (data from the dataset).</summary>
+        public void SetOnline(bool online)
+        {
+            SetConnectionState(online ? DtmConnectionState.Connected : DtmConnectionState.Disconnected);
+            SetDataSource(new DtmDataSourceInfo(online ? DtmDataSourceType.Device : DtmDataSourceType.Dataset,
+                                                online ? DtmDataSourceState.Online : DtmDataSourceState.Ok));
+        }
+    }
+}

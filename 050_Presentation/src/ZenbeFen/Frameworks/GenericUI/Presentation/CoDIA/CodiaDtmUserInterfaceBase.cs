@@ -1,0 +1,43 @@
+using System;
+using System.ComponentModel;
+
+using CoDIA.Infrastructure.DesignByContract;
+
+using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
+
+namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
+{
+    /// <summary>
+    /// The user interface of a CoDIA DTM: a GenericUI user interface whose bridge works on the
+    /// control port the DTM joins it to.
+    /// </summary>
+    [ToolboxItem(false)]
+    public abstract class CodiaDtmUserInterfaceBase : DtmUserInterfaceBase
+    {
+        private CodiaControlPort _ControlPort;
+
+        /// <summary>The control port of the DTM (null until the DTM joins it).</summary>
+        public CodiaControlPort ControlPort
+        {
+            get { return _ControlPort; }
+        }
+
+        /// <summary>
+        /// Joins the user interface to the DTM's control port: the port's bridge is this user
+        /// interface's bridge, and the user interface is built.
+        /// </summary>
+        public void ConnectControlPort(CodiaControlPort controlPort)
+        {
+            DbC.RequireParameterNotNull(this, controlPort);
+
+            _ControlPort = controlPort;
+            GenericUI.DtmBridge.CoDIA.CodiaDtmBridge bridge = GetDtmBridge() as GenericUI.DtmBridge.CoDIA.CodiaDtmBridge;
+            if (bridge != null)
+            {
+                controlPort.DtmBridge = bridge;
+                bridge.Initialize(null);
+            }
+            InitializeUserInterface();
+        }
+    }
+}
