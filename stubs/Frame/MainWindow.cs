@@ -50,6 +50,11 @@ namespace Frame
 		{
 			try
 			{
+				if (entry.Kind == "Dataset")
+				{
+					new DeviceDtmWindow(entry.Type).Show(this);
+					return;
+				}
 				object module = Activator.CreateInstance(entry.Type, true);
 				Form window = module as Form;
 				Control control = module as Control;

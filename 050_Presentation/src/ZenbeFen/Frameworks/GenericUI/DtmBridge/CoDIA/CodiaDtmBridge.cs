@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
@@ -10,6 +11,7 @@ using CoDIA.Services.Application.DataAccess.DataAccessService;
 
 using ZenbeFen.Frameworks.GenericUI.Commands;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
+using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
@@ -27,6 +29,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
     /// </summary>
     public class CodiaDtmBridge : IDtmBridge, IEddCommandFactory, IDtmCommandFactory
     {
+        /// <summary>The control factory used when the GUI configuration names none: the DevExpress-based controls.</summary>
+        public const string DefaultGuiControlFactoryClassName = "ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.GuiControlFactory";
+        public const string DefaultGuiControlFactoryAssembly = "ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.dll";
+
         private readonly CodiaDtmUserInterfaceBase _DtmUserInterface;
         private readonly CodiaObserverManager _ObserverManager;
         private readonly CodiaDtmInfo _DtmInfo = new CodiaDtmInfo();
@@ -181,7 +187,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             {
                 if (_GuiControlFactory == null)
                 {
-                    _GuiControlFactory = GuiConfiguration.PresentationSettings.GuiControlFactoryReference.CreateInstance(new object[] { this }) as IGuiControlFactory;
+                    DynamicReference reference = GuiConfiguration.PresentationSettings.GuiControlFactoryReference;
+                    if (reference == null || reference == DynamicReference.Empty)
+                    {
+                        reference = new DynamicReference(DefaultGuiControlFactoryClassName, DefaultGuiControlFactoryAssembly);
+                        reference.AddSearchPath(Path.GetDirectoryName(typeof(CodiaDtmBridge).Assembly.Location));
+                    }
+                    _GuiControlFactory = reference.CreateInstance() as IGuiControlFactory;
                 }
                 return _GuiControlFactory;
             }
