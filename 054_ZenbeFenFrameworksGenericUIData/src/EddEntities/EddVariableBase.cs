@@ -599,6 +599,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 				case EddVariableTypeCode.DurationValue:
 				case EddVariableTypeCode.EddString:
 				case EddVariableTypeCode.OctetStringValue:
+				case EddVariableTypeCode.Ascii:
+				case EddVariableTypeCode.Password:
 														  {
 					this.DisplayFormatObserver = null;
 					this.EditFormatObserver = null;
@@ -608,6 +610,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 				}
 				case EddVariableTypeCode.FloatgValue:
 				case EddVariableTypeCode.DoubleValue:
+				case EddVariableTypeCode.Float:
+				case EddVariableTypeCode.Double:
 													 {
 					this.DisplayFormatObserver = null;
 					this.EditFormatObserver = null;
@@ -624,6 +628,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 				case EddVariableTypeCode.Unsigned64Value:
 				case EddVariableTypeCode.UnsignedValue:
 				case EddVariableTypeCode.EnumeratedValue:
+				case EddVariableTypeCode.Int8:
+				case EddVariableTypeCode.Int16:
+				case EddVariableTypeCode.Int32:
+				case EddVariableTypeCode.Int64:
+				case EddVariableTypeCode.UInt8:
+				case EddVariableTypeCode.UInt16:
+				case EddVariableTypeCode.UInt32:
+				case EddVariableTypeCode.UInt64:
 														 {
 					this.EnumItemsObserver = null;
 					InitializeObservableProperty((IObservableProperty)DisplayFormatProperty);
@@ -647,6 +659,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 				case EddVariableTypeCode.Index8Value:
 				case EddVariableTypeCode.Index16Value:
 				case EddVariableTypeCode.Index32Value:
+				case EddVariableTypeCode.Enumerated:
+				case EddVariableTypeCode.BitEnumerated:
 													  {
 					this.DisplayFormatObserver = null;
 					this.EditFormatObserver = null;

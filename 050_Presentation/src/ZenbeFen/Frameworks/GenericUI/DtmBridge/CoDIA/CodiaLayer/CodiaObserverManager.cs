@@ -172,24 +172,24 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             return items.ToArray();
         }
 
+        /// <summary>The variable type of a value data object, by the type codes the presentation's editors take.</summary>
         private static IEddVariableType GetVariableType(DataObjectBase dataObject)
         {
             ValueDataObjectBase value = (ValueDataObjectBase)dataObject;
             if (dataObject is IEDDBitEnumeratedDataObject) return new EddVariableType(EddVariableTypeCode.BitEnumerated, EddRangeInterval.Empty);
             if (dataObject is IEDDEnumeratedDataObject) return new EddVariableType(EddVariableTypeCode.Enumerated, EddRangeInterval.Empty);
             Type type = value.ValueType;
-            if (type == typeof(string)) return EddVariableType.String;
-            if (type == typeof(double)) return EddVariableType.Double;
-            if (type == typeof(float)) return EddVariableType.Float;
-            if (type == typeof(bool)) return new EddVariableType(EddVariableTypeCode.Boolean, EddRangeInterval.Empty);
-            if (type == typeof(byte)) return EddVariableType.UnsignedInteger8;
-            if (type == typeof(ushort)) return EddVariableType.UnsignedInteger16;
-            if (type == typeof(uint)) return EddVariableType.UnsignedInteger32;
-            if (type == typeof(ulong)) return EddVariableType.UnsignedInteger64;
-            if (type == typeof(sbyte)) return EddVariableType.Integer8;
-            if (type == typeof(short)) return EddVariableType.Integer16;
-            if (type == typeof(int)) return EddVariableType.Integer32;
-            if (type == typeof(long)) return EddVariableType.Integer64;
+            if (type == typeof(string)) return new EddVariableType(EddVariableTypeCode.Ascii, EddRangeInterval.Empty);
+            if (type == typeof(double)) return new EddVariableType(EddVariableTypeCode.Double, new EddRangeInterval(Double.MinValue, Double.MaxValue));
+            if (type == typeof(float)) return new EddVariableType(EddVariableTypeCode.Float, new EddRangeInterval(Single.MinValue, Single.MaxValue));
+            if (type == typeof(byte)) return new EddVariableType(EddVariableTypeCode.UInt8, new EddRangeInterval(Byte.MinValue, Byte.MaxValue));
+            if (type == typeof(ushort)) return new EddVariableType(EddVariableTypeCode.UInt16, new EddRangeInterval(UInt16.MinValue, UInt16.MaxValue));
+            if (type == typeof(uint)) return new EddVariableType(EddVariableTypeCode.UInt32, new EddRangeInterval(UInt32.MinValue, UInt32.MaxValue));
+            if (type == typeof(ulong)) return new EddVariableType(EddVariableTypeCode.UInt64, new EddRangeInterval(UInt64.MinValue, UInt64.MaxValue));
+            if (type == typeof(sbyte)) return new EddVariableType(EddVariableTypeCode.Int8, new EddRangeInterval(SByte.MinValue, SByte.MaxValue));
+            if (type == typeof(short)) return new EddVariableType(EddVariableTypeCode.Int16, new EddRangeInterval(Int16.MinValue, Int16.MaxValue));
+            if (type == typeof(int)) return new EddVariableType(EddVariableTypeCode.Int32, new EddRangeInterval(Int32.MinValue, Int32.MaxValue));
+            if (type == typeof(long)) return new EddVariableType(EddVariableTypeCode.Int64, new EddRangeInterval(Int64.MinValue, Int64.MaxValue));
             return EddVariableType.Unknown;
         }
 
