@@ -46,14 +46,25 @@ namespace Frame
 			return entry.Type.AssemblyQualifiedName + Environment.NewLine + string.Join(Environment.NewLine, lines);
 		}
 
-		private void Open(ModuleEntry entry)
+		/// <summary>Opens the first module whose part or type name contains the text (a device DTM online when asked).</summary>
+		public void Open(string name, bool online)
+		{
+			ListViewItem item = _Modules.Items.Cast<ListViewItem>().FirstOrDefault(i => ((ModuleEntry)i.Tag).ToString().Contains(name));
+			if (item == null) return;
+			item.Selected = true;
+			Form window = Open((ModuleEntry)item.Tag);
+			if (online && window is DeviceDtmWindow) ((DeviceDtmWindow)window).GoOnline();
+		}
+
+		private Form Open(ModuleEntry entry)
 		{
 			try
 			{
 				if (entry.Kind == "Dataset")
 				{
-					new DeviceDtmWindow(entry.Type).Show(this);
-					return;
+					DeviceDtmWindow device = new DeviceDtmWindow(entry.Type);
+					device.Show(this);
+					return device;
 				}
 				object module = Activator.CreateInstance(entry.Type, true);
 				Form window = module as Form;
@@ -65,11 +76,13 @@ namespace Frame
 					else window.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, Text = Describe(entry) });
 				}
 				window.Show(this);
+				return window;
 			}
 			catch (Exception e)
 			{
 				Exception inner = e is TargetInvocationException && e.InnerException != null ? e.InnerException : e;
 				MessageBox.Show(this, inner.Message, entry.Type.Name, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return null;
 			}
 		}
 	}

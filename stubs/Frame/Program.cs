@@ -10,9 +10,13 @@ namespace Frame
 		[STAThread]
 		public static void Main(string[] args)
 		{
-			string root = args.Length > 0 ? args[0] : FindRoot(AppDomain.CurrentDomain.BaseDirectory);
+			int open = Array.IndexOf(args, "--open");
+			string root = args.Length > 0 && !args[0].StartsWith("--") ? args[0] : FindRoot(AppDomain.CurrentDomain.BaseDirectory);
 			Application.EnableVisualStyles();
-			Application.Run(new MainWindow(ModuleCatalog.Scan(root)));
+			MainWindow main = new MainWindow(ModuleCatalog.Scan(root));
+			// --open NAME opens the first module whose part or type name contains NAME (--online: and goes online), as a double-click would.
+			if (open >= 0 && open + 1 < args.Length) main.Shown += (s, e) => main.Open(args[open + 1], Array.IndexOf(args, "--online") >= 0);
+			Application.Run(main);
 		}
 
 		/// <summary>The repository root: the first folder upwards that holds Parts.sln.</summary>
