@@ -6,7 +6,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
     using DevExpress.XtraTab;
 
-    using CoDIA.Infrastructure.DesignByContract;
+    using global::CoDIA.Infrastructure.DesignByContract;
 
     using ZenbeFen.Frameworks.GenericUI.Core;
     using ZenbeFen.Frameworks.GenericUI.DtmBridge;

@@ -1,7 +1,7 @@
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {
 	using System;
-	using CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Infrastructure.Localization;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
@@ -14,7 +14,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 	using ZenbeFen.Frameworks.Configuration;
 	using ZenbeFen.Frameworks.GenericUI.Configuration;
 	using ZenbeFen.Frameworks.GenericUI.Core;
-	using CoDIA.Infrastructure.DesignByContract;
+	using global::CoDIA.Infrastructure.DesignByContract;
 
 	/// <summary>
 	/// GuiBarControl subclass that presents the commands of DTM's default toolbar.

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {
 	using System.Drawing;
-	using CoDIA.Infrastructure.DesignByContract;
-	using CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Infrastructure.DesignByContract;
+	using global::CoDIA.Infrastructure.Localization;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;

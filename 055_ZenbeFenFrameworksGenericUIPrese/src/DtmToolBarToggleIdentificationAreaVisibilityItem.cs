@@ -1,7 +1,7 @@
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {
 	using System.Drawing;
-	using CoDIA.Infrastructure.DesignByContract;
+	using global::CoDIA.Infrastructure.DesignByContract;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;

@@ -15,7 +15,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
         /// </param>
         public DtmToolBarToggleNavigationAreaVisibilityItem(ZenbeFen.Frameworks.GenericUI.DtmBridge.IDtmBridge dtmBridge)
         {
-            CoDIA.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, dtmBridge);
+            global::CoDIA.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, dtmBridge);
             // Making the item a check button and starting it checked means the navigation area
             // counts as visible at first; each toggle then reports the new state.
             this.ButtonStyle = ZenbeFen.Frameworks.GenericUI.Presentation.Controls.GuiBarButtonStyle.Check;

@@ -3,7 +3,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 	using System;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using CoDIA.Infrastructure.DesignByContract;
+	using global::CoDIA.Infrastructure.DesignByContract;
 	using ZenbeFen.EddCustomStyle;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Components;

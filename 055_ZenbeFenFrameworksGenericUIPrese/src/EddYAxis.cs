@@ -2,7 +2,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {
     using System;
     using Iocomp.Classes;
-    using CoDIA.Infrastructure.DesignByContract;
+    using global::CoDIA.Infrastructure.DesignByContract;
     using EddData = ZenbeFen.Frameworks.GenericUI.Data;
     using EddDataTypes = ZenbeFen.Frameworks.GenericUI.EddDataTypes;
     using EddPresentationGuiData = ZenbeFen.Frameworks.GenericUI.Data.Presentation;

@@ -216,17 +216,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
               if (item == null) {
                 // Null entries, null labels and null values are skipped with a log entry rather
                 // than failing the whole list.
-                CoDIA.Infrastructure.Logging.Log.Error(this, "set_DataSource: enum item " + i + "/" + _DataSource.Length + " is null: will be ignored.");
+                global::CoDIA.Infrastructure.Logging.Log.Error(this, "set_DataSource: enum item " + i + "/" + _DataSource.Length + " is null: will be ignored.");
                 continue;
               }
 
               if (item.Label == null) {
-                CoDIA.Infrastructure.Logging.Log.Error(this, "set_DataSource: enum item " + i + "/" + _DataSource.Length + " Label is null: will be ignored.");
+                global::CoDIA.Infrastructure.Logging.Log.Error(this, "set_DataSource: enum item " + i + "/" + _DataSource.Length + " Label is null: will be ignored.");
                 continue;
               }
 
               if (item.Value == null) {
-                CoDIA.Infrastructure.Logging.Log.Error(this, "set_DataSource: enum item " + i + "/" + _DataSource.Length + " Value is null: will be ignored.");
+                global::CoDIA.Infrastructure.Logging.Log.Error(this, "set_DataSource: enum item " + i + "/" + _DataSource.Length + " Value is null: will be ignored.");
                 continue;
               }
 

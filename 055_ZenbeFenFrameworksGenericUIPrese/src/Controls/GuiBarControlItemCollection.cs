@@ -9,8 +9,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     //using ZenbeFen.Frameworks.GenericUI.Core.Interfaces; // no such namespace in the program; nothing in this file needs it
     using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
     using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
-    using CoDIA.Infrastructure.DesignByContract;
-    using CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Infrastructure.DesignByContract;
+    using global::CoDIA.Infrastructure.Logging;
 
     // =====
     // class

@@ -35,8 +35,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         {
             // The bridge is needed both for the enabled state below and for error reporting on
             // click.
-            CoDIA.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, dtmBridge);
-            CoDIA.Infrastructure.DesignByContract.DbC.Require(this, !ZenbeFen.Frameworks.GenericUI.Core.GuiHelper.IsNullOrEmptyString(fileName), "The 'fileName' is an empty string.");
+            global::CoDIA.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, dtmBridge);
+            global::CoDIA.Infrastructure.DesignByContract.DbC.Require(this, !ZenbeFen.Frameworks.GenericUI.Core.GuiHelper.IsNullOrEmptyString(fileName), "The 'fileName' is an empty string.");
 
             _DtmBridge = dtmBridge;
             _FileName = fileName;

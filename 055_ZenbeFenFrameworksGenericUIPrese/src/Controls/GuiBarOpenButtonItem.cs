@@ -2,7 +2,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {
     using System;
     using System.Collections;
-    using CoDIA.Infrastructure.DesignByContract;
+    using global::CoDIA.Infrastructure.DesignByContract;
     using ZenbeFen.Frameworks.GenericUI.Core;
     using ZenbeFen.Frameworks.GenericUI.DtmBridge;
     //using ZenbeFen.Frameworks.GenericUI.Core.Interfaces; // no such namespace in the program; nothing in this file needs it

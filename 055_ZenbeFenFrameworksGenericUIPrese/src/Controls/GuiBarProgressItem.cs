@@ -3,7 +3,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     #region Using Directives
 
     using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-    using CoDIA.Infrastructure.DesignByContract;
+    using global::CoDIA.Infrastructure.DesignByContract;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

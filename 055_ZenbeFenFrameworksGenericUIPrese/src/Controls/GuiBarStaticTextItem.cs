@@ -2,7 +2,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {
     using ZenbeFen.Frameworks.GenericUI.Core;
     using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-    using CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Infrastructure.Logging;
     using DevExpress.XtraBars;
     using DevExpress.XtraBars.ViewInfo;
     using DevExpress.XtraEditors.Controls;

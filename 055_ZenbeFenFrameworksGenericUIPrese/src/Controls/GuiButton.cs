@@ -6,7 +6,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
     using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Internal;
     using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-    using CoDIA.Infrastructure.DesignByContract;
+    using global::CoDIA.Infrastructure.DesignByContract;
     using DevExpress.XtraEditors;
     using System;
     using System.ComponentModel;

@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     using System.Windows.Forms;
     using System.ComponentModel;
     using Presentation.Controls;
-    using CoDIA.Infrastructure.DesignByContract;
+    using global::CoDIA.Infrastructure.DesignByContract;
     using GenericUI.Core;
     using DxControls.Controls.Layout;
     using DevExpress.XtraEditors;

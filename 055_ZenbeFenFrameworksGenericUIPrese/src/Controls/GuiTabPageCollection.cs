@@ -40,7 +40,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         /// </summary>
         public new void Add( IGuiTabPage page)
         {
-            CoDIA.Infrastructure.DesignByContract.DbC.Require( this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
+            global::CoDIA.Infrastructure.DesignByContract.DbC.Require( this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
             base.Add( (XtraTabPage)page);
         }
 
@@ -48,7 +48,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         {
             // A null array fails the contract. Each element is checked separately by Add, so a
             // rejected element does not undo the pages added before it.
-            CoDIA.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, pages);
+            global::CoDIA.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, pages);
             foreach (IGuiTabPage page in pages) 
             {
                 Add(page);
@@ -57,25 +57,25 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 
         public new bool Contains(IGuiTabPage page)
         {
-            CoDIA.Infrastructure.DesignByContract.DbC.Require(this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
+            global::CoDIA.Infrastructure.DesignByContract.DbC.Require(this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
             return base.Contains( (XtraTabPage)page);
         }
 
         public new int IndexOf(IGuiTabPage page)
         {
-            CoDIA.Infrastructure.DesignByContract.DbC.Require(this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
+            global::CoDIA.Infrastructure.DesignByContract.DbC.Require(this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
             return base.IndexOf( (XtraTabPage)page);
         }
 
         public new void Insert(int index, IGuiTabPage page)
         {
-            CoDIA.Infrastructure.DesignByContract.DbC.Require(this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
+            global::CoDIA.Infrastructure.DesignByContract.DbC.Require(this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
             base.Insert( index, (XtraTabPage)page);
         }
 
         public new void Remove(IGuiTabPage page)
         {
-            CoDIA.Infrastructure.DesignByContract.DbC.Require(this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
+            global::CoDIA.Infrastructure.DesignByContract.DbC.Require(this, page is XtraTabPage, _PageWrongBaseTypeErrorMessage);
             base.Remove( (XtraTabPage)page);
         }
 
@@ -108,7 +108,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             }
             set
             {
-                CoDIA.Infrastructure.Logging.LogDevelop.NotImplementedFail(this, "Not supported by XtraTabPageCollection.");
+                global::CoDIA.Infrastructure.Logging.LogDevelop.NotImplementedFail(this, "Not supported by XtraTabPageCollection.");
             }
         }
 

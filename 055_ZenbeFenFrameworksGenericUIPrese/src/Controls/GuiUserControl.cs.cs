@@ -8,7 +8,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
   using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
   using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
   using GenericUI.Presentation.Controls;
-  using CoDIA.Infrastructure.DesignByContract;
+  using global::CoDIA.Infrastructure.DesignByContract;
 
   public class GuiUserControl : XtraUserControl, IGuiUserControl, IGuiArrangedElementSupport {
     private ArrangedElement _ArrangedElement = null;

@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 	using System.Reflection;
 	using System.Windows.Forms;
 
-	using CoDIA.Infrastructure.DesignByContract;
+	using global::CoDIA.Infrastructure.DesignByContract;
 
 	/// <summary>
 	/// The reflector for <see cref="Control"/> class.

@@ -8,8 +8,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 	using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 
-	using CoDIA.Infrastructure.DesignByContract;
-	using CoDIA.Infrastructure.Logging;
+	using global::CoDIA.Infrastructure.DesignByContract;
+	using global::CoDIA.Infrastructure.Logging;
 
 	/// <summary>
 	/// The private layout controller used by guard services.

@@ -6,7 +6,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 
 	using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
-	using CoDIA.Infrastructure.DesignByContract;
+	using global::CoDIA.Infrastructure.DesignByContract;
 
 	/// <summary>
 	/// The reflector for <see cref="Control"/> and PropertyStore class.

@@ -9,7 +9,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout
     using System.Drawing;
     using System.Windows.Forms;
     using ZenbeFen.Frameworks.GenericUI.Core;
-    using CoDIA.Infrastructure.DesignByContract;
+    using global::CoDIA.Infrastructure.DesignByContract;
     /// <summary>
     ///  This class provides layout information about a control so that a LayoutEngine
     ///  can deal with it. It provides default implementations for basic layout-related
@@ -644,7 +644,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout
                         // The created element is stored so later lookups return the same instance.
                         element = new ArrangedElement(control);
                         store.SetObject(PropArrangedElementInstance, element);
-                        CoDIA.Infrastructure.Logging.Log.Severe(typeof(ArrangedElement), "An ArrangedElement is automatically provided for a control, but not properly initialized.");
+                        global::CoDIA.Infrastructure.Logging.Log.Severe(typeof(ArrangedElement), "An ArrangedElement is automatically provided for a control, but not properly initialized.");
                     }
                 }
 
