@@ -60,6 +60,12 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             get { return GetDataAccessService(_Mapping.DataPortAlias); }
         }
 
+        /// <summary>The subscription service of the default data port.</summary>
+        public CodiaServiceBinding<IBaseSubscriptionServer, BaseSubscriptionClient> BaseSubscriptionService
+        {
+            get { return GetBaseSubscriptionService(_Mapping.DataPortAlias); }
+        }
+
         /// <summary>The messaging service of the default messaging port.</summary>
         public CodiaServiceBinding<IMessagingServer, object> MessagingService
         {
