@@ -1,23 +1,11 @@
-using CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.EDDDataTypes.Helper;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Modules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Modules.Methods;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Modules.Conditions;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
-using CoDIA.Extension.Frameworks.DataObjects.AttributeSupport;
-using CoDIA.Extension.Frameworks.DataObjects.AttributeSupport.AttributeExtender;
-using CoDIA.Extension.Frameworks.DataObjects.AttributeSupport.AttributeExtender.ExtensionObjects;
-using CoDIA.Extension.Frameworks.DataObjects.AttributeSupport.AttributeExtender.ExtensionRelations;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Exceptions;
 using CoDIA.Infrastructure;
 using CoDIA.Services;
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.Visualization;
-using Path = CoDIA.Infrastructure.Path;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
 #pragma warning disable 162

@@ -1,13 +1,9 @@
 using System;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes.DataManagers;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Services;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Collections;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;

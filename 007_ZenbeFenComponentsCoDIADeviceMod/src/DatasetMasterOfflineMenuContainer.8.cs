@@ -2,18 +2,13 @@
 
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Services.Services;
-using CoDIA.Services.Services.ServiceContracts;
 using CoDIA.Infrastructure.DataObjects;
-using CoDIA.Infrastructure.Componentation;
-using CoDIA.Infrastructure.Componentation.Contracts;
 
 using CoDIA.BasicDataTypes.DataTypes;
-using CoDIA.Extension.Interfaces.Frameworks.Abstraction;
-using CoDIA.Services.Services.ToolServiceContracts;
 
 #endregion
 

@@ -3,28 +3,20 @@
 using System;
 using System.Resources;
 
-using CoDIA.Infrastructure.VisualTypeConverters;
-using CoDIA.Infrastructure.PropertyEditors;
 using CoDIA.BasicDataTypes;
 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.CodingStandard;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Framework.Context;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.ViewControls;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Services.Interfaces;
-using CoDIA.Services.Interfaces.Context;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Helper;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Cdi;
 using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Helper;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {

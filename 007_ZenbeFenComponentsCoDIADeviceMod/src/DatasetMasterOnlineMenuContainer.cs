@@ -2,36 +2,16 @@ using System;
 using CoDIA.Extension.Frameworks.DataObjects.Data;
 using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataContext;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Base;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Static;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Structure;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Services;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Containers;
-using CoDIA.Extension.Frameworks.DataObjects.Containers.Base;
 using CoDIA.Extension.Frameworks.DataObjects.Identification;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.General.History;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.MenuStructure;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Containers;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Structure;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Identification;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Identification.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Identification.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.UIInformation;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Services;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Static;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Structure;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific_ComplexContainers;
-using CoDIA.Extension.Frameworks.EDDDataObjects.System.DateTime.DataObjects;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Framework;
 using EDDDataTypes = CoDIA.Extension.EDDDataTypes;
@@ -39,9 +19,7 @@ using CoDIA.Extension.Interfaces;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services;
-using StructDefaultCategories = CoDIA.Extension.Frameworks.DataObjects.Enumerations.DefaultCategories;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Enumerations;
-using StructDeterminationStateEnum = CoDIA.Extension.Frameworks.EDDDataObjects.Enumerations.DeterminationState;
 using LocalTypes =  ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B;
 using static System.FormattableString;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
@@ -168,8 +146,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPageContent_Failure_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageContent_Failure_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Failure", "c0eadee8-cdf0-ac59-6f87-3a446b657896", "Failure (F)", "Failure"),
 			};
@@ -181,8 +159,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPageContent_Maintenance_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageContent_Maintenance_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MaintenanceRequired", "4a647a3f-1c3d-eac1-d1ea-aac4ebcceacc", "Maintenance required (M)", "Failure"),
 			};
@@ -194,8 +172,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPageContent_Check_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageContent_Check_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "FunctionCheck", "c7f607e3-d4f4-8fbb-d4d1-90626b544f99", "Function check (C)", "Failure"),
 			};
@@ -207,8 +185,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPageContent_OutOfSpec_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageContent_OutOfSpec_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "EventOutOfSpecification", "c0bcc7ca-3e43-0f1a-2046-0f404a0e2636", "Out of specification (S)", "Failure"),
 			};
@@ -220,8 +198,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPageContent_NotCategorized_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageContent_NotCategorized_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "NotCategorized", "566e6b4c-2cf6-9d9c-cad6-7bc4f0a8d51c", "Not categorized ", "Failure"),
 			};
@@ -233,8 +211,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Root_DiagnosticPageOk_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Submenu),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Root_DiagnosticPageOk_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "OK_UpperCase", "c3e4dbb6-b5e8-b0bd-ddd4-8fdecc5c688f", "OK", "Failure"),
 			};
@@ -285,8 +263,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] RootPageWithDeviceImage_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Main),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Main),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Root_PageWithImage_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Promag100_Online", "395aee13-f924-e2ed-fd24-d2130d12e128", "Promag 100", "Online menu"),
 			};
@@ -298,10 +276,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] OnlineDeviceMenu_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Local),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Local),
 				new ConstantEDDMenuValueListAttribute(typeof(RootOnlineMenuItemsList)),
 				new ConstantEDDMenuEntryRootAttribute(),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantLabelAttribute("DeviceModelResources", "Promag100_Online", "406aee13-f924-e2ed-fd24-d2130d12de2c", "Promag 100", "Online menu"),
 			};
 
@@ -312,8 +290,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_ProcessValuesPage_617269_337123076_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Main),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Main),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessValuesPage_617269_337123076_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "ProcessVariables", "ec103b31-0b09-d504-34eb-b0d5c4b4e3da", "Process variables", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
@@ -326,8 +304,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_EventLogBookExpert_25848623_474721937_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Local),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Local),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_EventLogBookExpert_25848623_474721937_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "EventLogbook", "12250738-29f3-6e95-9ecc-abebc4bffdd5", "Event logbook", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
@@ -340,8 +318,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_HeartbeatMonitoringResult_49131887_616407327_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Main),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Main),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatMonitoringResult_49131887_616407327_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MonitoringStatus", "9739696b-5772-e10b-0536-fdf718df193a", "Monitoring results", "no description available"),
 				new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel),
@@ -354,8 +332,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_ExpertPage_50006181_1154666680_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
 				new EDDMenuConstraintAttribute(),
-				new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Main),
-				new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
+				new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Main),
+				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Client),
 				new ConstantEDDMenuValueListAttribute(typeof(Online_ExpertPage_50006181_1154666680_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "Expert", "9db4f7b7-f9ec-90c4-a159-233930154d6b", "Expert", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),

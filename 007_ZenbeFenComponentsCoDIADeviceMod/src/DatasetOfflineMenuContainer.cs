@@ -1,4 +1,3 @@
-using CoDIA.Frameworks.DataObjectsCreator;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 

@@ -2,15 +2,11 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Data;
-using CoDIA.Extension.Frameworks.DataObjects.PersistentData;
-using CoDIA.Extension.Frameworks.DataObjects.PersistentData.PdProfile;
 using CoDIA.Extension.Frameworks.DataObjects.Validators;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Persistence;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.DataObjects.ReferenceSystem;
-using CoDIA.Extension.Interfaces.DataObjects.Constraints;
 using EDDConstraints = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
@@ -19,7 +15,6 @@ using ProtocolSpecific = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific
 using CDI = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using HART = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
-using OnlineResults = CoDIA.Extension.EDDDataTypes.OnlineCheckResults;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {

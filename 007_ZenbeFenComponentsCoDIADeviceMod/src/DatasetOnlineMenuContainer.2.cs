@@ -1,15 +1,11 @@
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.BasicDataTypes;
-using Parameters = ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Parameters;
-using Sessions = ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Sessions;
-using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Localization;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using Localization = ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {

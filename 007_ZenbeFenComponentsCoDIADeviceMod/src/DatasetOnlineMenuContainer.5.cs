@@ -1,19 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
-	using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.DataTypes;
 	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Extension.DataTypes;
-	using global::CoDIA.Extension.EDDDataTypes.Vars;
-	using global::CoDIA.Extension.EDDDataTypes.Vars.CDI;
-	using global::CoDIA.Extension.EDDDataTypes.Vars.Registry;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Diagnostics;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using global::CoDIA.Extension.Interfaces.DataObjects;
 	using global::CoDIA.Services;
 
 	/// <summary>

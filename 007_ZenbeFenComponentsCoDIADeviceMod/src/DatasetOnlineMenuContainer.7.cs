@@ -6,30 +6,21 @@ using System.Diagnostics;
 using CoDIA.BasicDataTypes;
 #endregion basic data type imports
 
-using CoDIA.Framework.DataAccess;
 
 using CoDIA.Infrastructure.Tracing;
-using CoDIA.Infrastructure.MultiLanguage;
 
-using CoDIA.Frameworks.DeviceApplicationModules.Constraints;
-using CoDIA.Frameworks.DeviceApplicationModules.Modules.Scaling;
-using CoDIA.Frameworks.DeviceApplicationModules.Modules.Conversions;
 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-using CoDIA.Frameworks.DeviceApplicationModules.Interfaces.Scaling;
-using CoDIA.Frameworks.DeviceApplicationModules.Interfaces.EquationsAndConversions;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints;
 using CoDIA.Extension.Interfaces;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Values;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B

@@ -4,18 +4,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
     using System.Linq;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.Attributes;
-    using global::CoDIA.Extension.EDDDataTypes.Base;
-    using global::CoDIA.Extension.EDDDataTypes.Enum;
-    using global::CoDIA.Extension.EDDDataTypes.Limits;
-    using global::CoDIA.Extension.Frameworks.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Primitives;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Rules;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

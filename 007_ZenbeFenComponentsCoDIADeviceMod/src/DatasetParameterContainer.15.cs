@@ -6,7 +6,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.Tokenized;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
@@ -14,10 +13,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using ZenbeFen.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.BasicDataTypes;
-using CoDIA.EddDataTypes.BasicDataTypes;
-using CoDIA.EddDataTypes.DeviceTypeInterfaces;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services;
@@ -44,13 +40,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         public EDDFloatDataObject FLOW_SimulationValue_1;
         public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
         public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
-        public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
         public EDDEnumerated16DataObject MID_ConductivityEnable_1;
         /// <summary>
         /// Nearly every parameter in this file names STD_LockingState_1 as a dependency, so the
         /// lock state controls whether most of them can be edited.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated16DataObject SU_Conductivity_1;
 
         #endregion

@@ -2,10 +2,7 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Endianness;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Operations;
-using CoDIA.Extension.Frameworks.DataObjects.EDD.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -20,11 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
 		/// These fields are named in the DependencyAttribute entries below by string only, so
 		/// renaming one means updating every dependency list that spells it out.
 		/// </summary>
-		public EDDEnumerated16DataObject  HBT_VerificationStatus_1;
-		public EDDEnumerated16DataObject  HBT_VerificationMode_1;
-		public EDDEnumerated16DataObject  HBT_VerificationOverallResult_1;
-		public EDDBitEnumerated16DataObject  STD_LockingState_1;
-		public EDDBitEnumerated32DataObject  STD_SWOptionActiveOverview_1;
 		/// <summary>
 		/// Attributes for the fifth overall-result instance. The last byte of the CDI address is
 		/// one less than the name suffix: _5 uses 4, and so on up to _8 using 7.

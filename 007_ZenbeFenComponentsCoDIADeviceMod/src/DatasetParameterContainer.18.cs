@@ -21,20 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
         /// of the class. They are still listed by name in the refresh and dependency attributes, so
         /// renaming any field breaks those string references without a compile error.
         /// </summary>
-        public EDDU8DataObject Dev_Progress_1;
-        public EDDEnumerated16DataObject HBT_VerificationSensorResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
         public EDDEnumerated16DataObject HBT_VerificationMode_1;
-        public EDDStringASCIIDataObject HBT_OperationHours_1;
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-        public EDDStringASCIIDataObject HBT_VerificationDateTime_1;
-        public EDDU16DataObject HBT_VerificationCounter_1;
-        public EDDEnumerated16DataObject HBT_PerformVerification_1;
-        public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationInputOutputResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationSystemCondResult_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Verification mode is not persistent, not printable and hidden, and it is written at user

@@ -14,7 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
-	using ZenbeFen.Components.CoDIA.DeviceModel.EDDDataType_CoDIA;
 	#endregion
 
 	public partial class DatasetParameterContainer:DataObjectContainerBase
@@ -36,13 +35,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             /// Locking state watched by several coil and measuring dependencies to decide whether
             /// those parameters may be edited.
             /// </summary>
-            public EDDBitEnumerated16DataObject STD_LockingState_1 ;
 
-            public EDDFloatDataObject SU_UserVolumeOffset_1 ;
 
             public EDDStringASCIIDataObject SU_UserVolumeText_1 ;
 
-            public EDDFloatDataObject SU_UserVolumeFactor_1 ;
 
             /// <summary>
             /// Attribute set for the totalizer value. DeviceReadableWritable(true, false) marks it

@@ -1,21 +1,16 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.DataTypes.SimpleUnions;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.RecordMembers;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ValidationEnums;
     using global::CoDIA.Extension.Frameworks.DataObjects.Validation;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Validation;
-    using global::CoDIA.Extension.Interfaces.FieldBusAbstractions;
 
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
@@ -30,11 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
         /// <summary>
         /// The item 2 event category is the third value every item 2 dependency watches, together

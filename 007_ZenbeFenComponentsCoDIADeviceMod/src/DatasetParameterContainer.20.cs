@@ -306,12 +306,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Those strings match the field names, so renaming a field without updating every string
         /// that names it would detach the dependency.
         /// </summary>
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDEnumerated16DataObject MID_ConductivityEnable_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Conductivity_1;
     }
     #endregion
 }

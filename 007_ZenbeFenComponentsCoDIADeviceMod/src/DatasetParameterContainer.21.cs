@@ -1,5 +1,4 @@
 using System;
-using CoDIA.Extension.EDD.Interfaces.Dynamic.EDDDatasets;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
@@ -27,21 +26,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// The value selected in the EPD register Adjustment Control.
         /// </summary>
         // parameter FACD41BA-CC98-E0BA-6C5C-11B04A78AF8D
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
         /// <summary>
         /// EPD Adjustment / Empty Adjustment Value <br/>
         /// The value possible to take over by the register Empty Adjustment.
         /// </summary>
         // parameter A87869A0-6C04-FCFE-C512-23BB4A6F505B
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
 
         /// <summary>
         /// EPD Adjustment / Adjustment State <br/>
         /// The state of state machine for empty/full adjustment.
         /// </summary>
         // parameter 05fc07db03b948d783edbd84c589ca47
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
 
         /// <summary>
         /// EPD Adjustment / Adjustment Control <br/>
@@ -50,14 +46,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// To stop running adjustment (enter 2)
         /// </summary>
         // parameter 36c6442a15e34135abf78cba11c38f75
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
 
         /// <summary>
         /// EPD Adjustment / Full Adjustment Value <br/>
         /// The value possible to take over by the register Full Adjustment.
         /// </summary>
         // parameter 738943FA3A6E4293AAE90598CDE7DC74
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
 
         /// <summary>
         /// Locking State <br/>
@@ -72,14 +66,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Network, Device Config and SW Lock:  The network as well as the device config and device software is locked
         /// </summary>
         // parameter E43460E48BA150F638B65BF5B6E062D4
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Overview Device Software Switch <br/>
         /// Oveview of the activated software options.
         /// </summary>
         // parameter 9c65761bb0b1f49fbce9a99602d43190
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// CorrVolume Flow Conversion / User User CorrVolume Flow Off [m3/min] <br/>

@@ -16,14 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         #region Class local Data Object Definitions
 
         public EDDI32DataObject LocalUserLevel;
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-        public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #endregion
 

@@ -21,9 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// it depends on.
         /// </summary>
         public EDDEnumerated16DataObject MID_SystemFilterMode_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// Medium temperature: a measured value on CDI address 91/97. Its unit is dynamic and

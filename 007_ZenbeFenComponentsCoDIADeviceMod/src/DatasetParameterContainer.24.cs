@@ -13,8 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B{
 public partial class DatasetParameterContainer: global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 {
 
-   public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject 
-      LocalUserLevel;
    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject 
       MID_DensityMode_1;
    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject 
@@ -27,12 +25,6 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       MID_MediumTemperatureMax_1;
    public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject 
       MID_ElecTempMin_1;
-   public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject 
-      STD_LockingState_1;
-   public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject 
-      SU_Temperature_1;
-   public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject 
-      SU_Density_1;
     /// <summary>
     /// Builds the decorators for the electrode 2 low offset. The array length must equal the number
     /// of entries filled, because an unfilled slot would stay null. Adding or removing an attribute

@@ -45,7 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// <summary>
         /// Details regarding the current device's locking state. Labelled as 'Locking_state' Description 'no description available'
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Contains all options for the enabled state (bit = 1). Labelled as 'sw_option_active_overview' Description 'no description available'

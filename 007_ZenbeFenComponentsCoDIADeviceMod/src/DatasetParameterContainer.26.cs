@@ -9,7 +9,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.Extensions;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
@@ -19,35 +18,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// Selects the system filter mode that the CIP filter delimiter depends on, so a change to
 		/// it re-evaluates that parameter.
 		/// </summary>
-		public EDDEnumerated16DataObject MID_SystemFilterMode_1;
 
-		public EDDEnumerated16DataObject MID_ConductivityAvailable_1;
 
-		public EDDEnumerated16DataObject MID_TemperatureSensorType_1;
 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-		public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
 
-		public EDDEnumerated16DataObject SU_Temperature_1;
 
-		public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
 
-		public EDDFloatDataObject SU_UserVolumeFlowPerMinuteOffset_1;
 
-		public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
 
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
-		public EDDFloatDataObject SU_UserVolumeFlowPerHourOffset_1;
 
-		public EDDEnumerated16DataObject SU_Conductivity_1;
 
-		public EDDFloatDataObject SU_UserVolumeFlowPerDayOffset_1;
 
-		public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
 
-		public EDDFloatDataObject SU_UserVolumeFlowPerSecondOffset_1;
 
 		/// <summary>
 		/// Raw volume flow is flagged device-readable only (read true, write false), so it is shown

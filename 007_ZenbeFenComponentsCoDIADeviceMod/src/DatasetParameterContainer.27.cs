@@ -20,24 +20,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
     /// Selector that MID_EPDActualValue_1 lists as its only dependency input; a change in its value
     /// can alter how the EPD reading is presented.
     /// </summary>
-    public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
       
     /// <summary>
     /// Locking state consulted by the dependency classes of almost every setting in this group, so
     /// renaming it breaks those string references.
     /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// Referenced by name only from the ECC recovery time dependency, alongside the locking state.
     /// </summary>
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
     
     /// <summary>
     /// Conductivity unit selector; the demo-mode conductivity uses a dynamic unit, range and
     /// default and names this field as a dependency input.
     /// </summary>
-    public EDDEnumerated16DataObject SU_Conductivity_1;
 
     /// <summary>
     /// ECC recovery time in seconds, hidden from view, at user level 1 to 2; the range starts at 1

@@ -6,9 +6,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.BasicInterfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.EDDDataTypes;
@@ -267,8 +265,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_1;
         public EDDU8DataObject MDI_ModuleAvailable_2;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
     }
     #endregion
 }

@@ -1,23 +1,13 @@
-using CoDIA.Dynamic;
-using CoDIA.Extension.DataTypes.ManagedDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.DynamicSystemControl;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.GUICreation;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjectRights;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DataObjectRights;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.TreeStructure;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SpecialContainer;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SpecialDoubleData;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.GlobalDependency;
 using CoDIA.Extension.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
@@ -26,10 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-		public EDDU32DataObject ModuleInfo_ActInstance;
-		public EDDU8DataObject MDI_ModuleAvailable_4;
 		public EDDU8DataObject MDI_ModuleAvailable_5;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#region Dataset Parameter
 		#region DataObject creation methods
 		#region Module 4 Parameter Attrs

@@ -2,11 +2,8 @@ using CoDIA;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ComplexDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataServices;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework;
 using CoDIA.Infrastructure;
 using CoDIA.Services;
 using CoDIA.DataTypes;
@@ -14,7 +11,6 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ComplexDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 
@@ -26,19 +22,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// Field names here are referenced as plain strings in the dependency lists below. Renaming
 		/// a field without updating those strings silently breaks the link.
 		/// </summary>
-		public EDDStringASCIIDataObject Tag;
-		public EDDEnumerated16DataObject UpDownloadDatasetParameter;
-		public EDDEnumerated16DataObject STD_UserLevel_1;
-		public EDDU16DataObject STD_AccessCode_1;
 		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 		/// <summary>
 		/// The diagnostic list unions are 32-bit enumerations. Their attribute sets use
 		/// ConstantU32DefaultAttribute so that the default matches this width.
 		/// </summary>
 		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
 		/// <summary>

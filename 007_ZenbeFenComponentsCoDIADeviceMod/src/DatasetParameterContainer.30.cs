@@ -30,8 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// </summary>
 		public EDDU32DataObject STD_LicenseCode_1;
 		public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 		
 		private static DataObjectDecoratorAttributeBase[] STD_LicenseCode_1_Attrs()
 		{
@@ -78,7 +76,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// LocalUserLevel is referenced by name from the software option enabled overview's
 		/// dependency.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
 		private static DataObjectDecoratorAttributeBase[] STD_SWOptionEnabledOverview_1_Attrs()
 		{

@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Several dependency and refresh attributes in this class name this field by string, so
         /// renaming it means changing every one of those strings as well.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Order code part 3 sits at CDI address 52 and part 1 at address 50. The regex and
@@ -310,6 +309,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// STD_AccessCode_1 names this field by string both as a dependency and as a refresh
         /// target.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
     }
 }

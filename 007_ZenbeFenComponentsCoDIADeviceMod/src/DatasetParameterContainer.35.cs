@@ -3,14 +3,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
     #region Using...
 	using System;
 	using global::CoDIA.Services.Exceptions;
-	using global::CoDIA.Strings;
-	using global::CoDIA.Resources;
 	using global::CoDIA.Infrastructure;
 	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Extension.DataTypes;
 	using global::CoDIA.Extension.Interfaces;
-	using global::CoDIA.Extension.Interfaces.Context;
-	using global::CoDIA.Extension.ConfigData;
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -20,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.EventArgs;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;

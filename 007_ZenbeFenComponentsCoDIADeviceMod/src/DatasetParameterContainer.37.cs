@@ -10,8 +10,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.DataObjects.EDDCommon;
-using FDI.EDDDataTypes.EDDDataTypes;
 using System;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
@@ -22,43 +20,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Implementation of the EDD-Variable:
         /// STD_LockingState_1
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Implementation of the EDD-Variable:
         /// SU_UserMassOffset_1
         /// </summary>
-        public EDDFloatDataObject SU_UserMassOffset_1;
 
         /// <summary>
         /// Implementation of the EDD-Variable:
         /// SU_UserCorrVolumeOffset_1
         /// </summary>
-        public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
 
         /// <summary>
         /// Implementation of the EDD-Variable:
         /// SU_UserVolumeOffset_1
         /// </summary>
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
 
         /// <summary>
         /// Implementation of the EDD-Variable:
         /// SU_UserMassFactor_1
         /// </summary>
-        public EDDFloatDataObject SU_UserMassFactor_1;
 
         /// <summary>
         /// Implementation of the EDD-Variable:
         /// SU_UserCorrVolumeFactor_1
         /// </summary>
-        public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
 
         /// <summary>
         /// Implementation of the EDD-Variable:
         /// SU_UserVolumeFactor_1
         /// </summary>
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
 
         /// <summary>
         /// Implementation of the EDD-Variable:

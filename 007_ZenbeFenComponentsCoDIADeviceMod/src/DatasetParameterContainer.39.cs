@@ -1,18 +1,5 @@
-using CoDIA.BasicDataTypes.DataContainer;
-using CoDIA.BasicDataTypes.DataContainer.AccessorAttributes;
-using CoDIA.BasicDataTypes.DataContainer.Attributes;
-using CoDIA.BasicDataTypes.DataContainer.Rules;
-using CoDIA.BasicDataTypes.DataContainer.RulesAndDependencies;
-using CoDIA.BasicDataTypes.DataContainer.RulesAndDependencies.DependencyValidator;
-using CoDIA.BasicDataTypes.DataContainer.RulesAndDependencies.Rules;
-using CoDIA.BasicDataTypes.DataContainer.RulesAndDependencies.ValidationRules;
-using CoDIA.Extension.DataTypes.DataContainer.Attributes;
-using CoDIA.Extension.DataTypes.DataContainer.Rules;
-using CoDIA.Extension.DataTypes.DataContainer.RulesAndDependencies.Rules;
-using CoDIA.Extension.DataTypes.DataContainer.RulesAndDependencies.ValidationRules;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Drawing.Design;
-using CoDIA.Extension.EDDDataTypes.RecordItem;
-using CoDIA.Extension.EDDDataTypes.VariableItem;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using Frameworks = CoDIA.Extension.Frameworks.DataObjects.Framework;
 using Attr = CoDIA.Extension.Frameworks.DataObjects.Attributes;

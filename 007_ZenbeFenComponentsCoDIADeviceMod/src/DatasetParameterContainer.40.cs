@@ -20,41 +20,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Lock- /Unlocking
         /// The locking state of the operator menu.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Mass Offset
         /// Constant value to be applied to the mass calculation to fulfill customer needs.
         /// </summary>
-        public EDDFloatDataObject SU_UserMassOffset_1;
         
         /// <summary>
         /// Corrected Volume Offset
         /// </summary>
-        public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
         
         /// <summary>
         /// Volume Offset
         /// Constant value to be applied to the volume calculation to fulfill customer needs.
         /// </summary>
-        public EDDFloatDataObject SU_UserVolumeOffset_1;
         
         /// <summary>
         /// Mass Factor
         /// Factor to be applied to the Mass calculation to fulfill customer needs.
         /// </summary>
-        public EDDFloatDataObject SU_UserMassFactor_1;
         
         /// <summary>
         /// Corrected Volume Factor
         /// </summary>
-        public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
         
         /// <summary>
         /// Volume Factor
         /// Factor to be applied to the volume calculation to fulfill customer needs.
         /// </summary>
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
         
         /// <summary>
         /// Totalizer unit

@@ -6,11 +6,7 @@ using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using BasicDataTypes;
-using Infrastructure;
-using Services;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using DeviceApplicationModules;
 
 
 
@@ -45,7 +41,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Current user level of the session, read through _String_Parameters_LocalUserLevel by the
         /// UserLevelAttribute and UserLevelValidityAttribute entries of the subcontainers.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
 
 

@@ -13,12 +13,9 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Updaters;
-using CoDIA.Extension.Frameworks.DataObjects.Updaters.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.BasicDataTypes.BasicValueTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Interfaces;
@@ -36,7 +33,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// <summary> 
         /// LocalUserLevel
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
         #endregion
 
         #region Communication
@@ -48,7 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// DependencyAttribute, so renaming it means updating those strings too, or the links to
         /// the lock state stop resolving.
         /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #region OD Memory Access
 
         #region Generic

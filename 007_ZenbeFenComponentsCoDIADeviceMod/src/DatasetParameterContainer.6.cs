@@ -21,13 +21,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// This field and the three below are named in DependencyAttribute string arrays across
 		/// this container. Their names must stay exactly as written.
 		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
 		
 		public EDDU8DataObject CDIIP_WebserverAccess_1;
 		
 		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 		
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 		
 		#region data object construction

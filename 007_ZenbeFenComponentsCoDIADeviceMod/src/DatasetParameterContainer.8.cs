@@ -28,7 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// those strings leaves entries that never refresh, or paths that point past the end.
         /// </summary>
         [DataObjectContainerArray(15)]
-        public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
         
@@ -45,7 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// factor and timestamp entries index by index, 0 through 14.
         /// </summary>
         [DataObjectContainerArray(15)]
-        public Dev_CalTimeHistoryEntriesString_1_Array[] Dev_CalTimeHistoryEntriesString_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject MID_CalibrationFactor_1;
         
@@ -53,7 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Several members here declare a dependency on STD_LockingState_1 by its name as a string,
         /// so this field name must stay stable.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_Value_1;
         

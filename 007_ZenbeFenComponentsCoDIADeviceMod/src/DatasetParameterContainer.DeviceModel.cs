@@ -1,45 +1,24 @@
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-using CoDIA.Infrastructure.AOP;
 using global::System.ComponentModel;
 using global::System.Drawing;
 using global::System.IO;
-using global::CoDIA.BasicDataTypes.Constraints;
-using global::CoDIA.BasicDataTypes.Debug;
-using global::CoDIA.BasicDataTypes.Exceptions;
-using global::CoDIA.BasicDataTypes.Relationships;
 using global::CoDIA.BasicDataTypes.Units;
-using global::CoDIA.Extension.DataTypes.DataObjectContainers;
-using global::CoDIA.Extension.DataTypes.DRFragment;
 using global::CoDIA.Extension.DataTypes.EDD;
-using global::CoDIA.Extension.DataTypes.EDD.EDDResources;
-using global::CoDIA.Extension.DataTypes.IO.Components.IOAccess;
-using global::CoDIA.Extension.DataTypes.Toolsets.Common;
-using global::CoDIA.Extension.DataTypes.Utils;
-using global::CoDIA.Extension.DataTypes.Utils.Debug;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Rules;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Factories;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using global::CoDIA.Extension.Frameworks.EDDDataTypes;
 using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using global::CoDIA.Infrastructure.Adapters;
-using global::CoDIA.Infrastructure.AOP.Attributes;
 using global::CoDIA.Infrastructure.Attributes;
-using global::CoDIA.Infrastructure.DependencyInjection;
-using global::CoDIA.Infrastructure.DependencyInjection.Framework;
-using global::CoDIA.Infrastructure.DependencyInjection.Resolving;
 using global::CoDIA.Infrastructure.Exceptions;
-using global::CoDIA.Infrastructure.Framework.Attributes;
 using global::CoDIA.Services;
 using global::CoDIA.Services.Interfaces;
 using global::System;
@@ -64,7 +43,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// Locking state field, named by string in the dependency lists of the offsets, the scale
 		/// and the selector. Renaming it breaks those references without a compile error.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 		/// <summary>
 		/// One of the eight user volume flow factors and offsets that feed the FLOW_Out1Value_1
 		/// dependency. The field order here does not matter to that list, which names them by

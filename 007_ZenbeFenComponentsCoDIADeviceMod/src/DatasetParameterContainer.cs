@@ -3,7 +3,6 @@ using System.Timers;
 using CoDIA.Extension.EDDDataTypes;
 
 using CoDIA.Extension.Frameworks.DataObjects.EventHandling;
-using CoDIA.Extension.Frameworks.DataObjects.Converter;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -23,11 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
     /// Each list item has three fields: an enumerated union value, an 8-bit event category and an
     /// ASCII timestamp. The dependency attributes below refer to these fields by name.
     /// </summary>
-    public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;			
     public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;			
-    public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;			
     public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;			
-    public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;			
     public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;			
     
     /// <summary>

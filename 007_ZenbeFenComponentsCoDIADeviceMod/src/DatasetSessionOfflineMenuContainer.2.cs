@@ -1,11 +1,6 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.EDDDataObjects.Types;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.IFormattable;
-using CoDIA.Extension.Frameworks.DataObjects.BuiltInDataTypes.LocalObjects;
-using CoDIA.Extension.Frameworks.DataObjects.BuiltInDataTypes.Parameter;
-using CoDIA.Extension.Frameworks.DataObjects.BuiltInDataTypes.LocalObjects.MenuItem;
 
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -13,18 +8,12 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Functions;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.WrapperClasses;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RuleDepAndVarFunctions;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.WrapperClasses.EDDVariableClasses;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RuleDepAndVarFunctions.EDDVariableFunctions;
 
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using Device = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Device;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
-	public partial class DatasetSessionOfflineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase
+	public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase
 	{
 		#region Offline_HeartbeatBaseSettingsExpert_384077515_109133567_1
 

@@ -1,43 +1,14 @@
 using CoDIA.Services;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Languages;
-using CoDIA.Extension.Global;
-using CoDIA.Extension.Utils;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Extensions;
-using CoDIA.Extension.Frameworks.DataObjects.Core.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Core.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Core.CoreTypes;
-using CoDIA.Extension.Frameworks.DataObjects.ComCore;
-using CoDIA.Extension.Frameworks.DataObjects.ComCore.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ComCore.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.ComCore.CoreTypes;
-using CoDIA.Extension.Frameworks.DataObjects.DataSet;
-using CoDIA.Extension.Frameworks.DataObjects.DataSet.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Device;
 using CoDIA.Extension.Frameworks.DataObjects.Device.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Device.CoreTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.TypeConstraints;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.TypeLimitations;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.CoreTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.DisplayFormats;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.Scaling;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.TypeCalculations;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.Utils;
-using CoDIA.Extension.Frameworks.DataObjects.Device.Expert.Validators;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Device.CDI;
-using TokenGenerators = CoDIA.Extension.Frameworks.DataObjects.Device.Expert.TokenGenerators;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {

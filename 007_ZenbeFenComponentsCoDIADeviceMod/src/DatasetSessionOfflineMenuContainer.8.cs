@@ -3,20 +3,11 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profinet;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.GenericProtocol;
-using CoDIA.Extension.Frameworks.Detail.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Framework;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Extension.EDDDataTypes.Extensions;
-using CoDIA.Extension.EDDDataTypes.ProtocolSpecific.CDI.GenericMemoryDevice;
-using CoDIA.Extension.EDDDataTypes.ProtocolSpecific.CDI.Profinet;
-using CoDIA.Extension.EDDDataTypes.ProtocolSpecific.Profinet;
-using CoDIA.Extension.EDDDataTypes.ProtocolSpecific.CDI.Profinet;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
     public partial class DatasetSessionOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineSessionBase

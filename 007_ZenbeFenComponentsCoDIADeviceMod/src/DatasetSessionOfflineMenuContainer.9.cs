@@ -1,13 +1,9 @@
 using CoDIA.Infrastructure;
 using CoDIA.Services;
-using CoDIA.Services.ServiceInterfaces;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Frameworks.DeviceApplicationModules;
-using CoDIA.Frameworks.DeviceApplicationModules.Reporting;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using CoDIA.Extension.DataTypes.EDD4;
-using CoDIA.Frameworks.DataSetBuilder;
+using static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using CoDIA.Extension.Frameworks.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {

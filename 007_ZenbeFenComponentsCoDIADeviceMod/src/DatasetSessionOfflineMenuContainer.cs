@@ -11,12 +11,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
     #region CoDIA
     using global::CoDIA;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.COM;
-    using global::CoDIA.Facets;
     using global::CoDIA.Framework;
     using global::CoDIA.Services;
-    using global::CoDIA.UI;
-    using global::CoDIA.WRAPPER;
     #endregion
 
     #region CoDIA Extended
@@ -30,88 +26,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ValueRestriction;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Facets;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.ModificationLoggers;
 
     // Data Objects
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DeviceConfigurator;
     using global::CoDIA.Extension.Frameworks.DataObjects.Device;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Devices;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.UI;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ValueRestriction;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Verification;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ModificationLoggers;
 
-    using global::CoDIA.Extension.Frameworks.DataObjects.UnitConfigurator;
 
     // Data Objects for Protocol specific members
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CXM;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FXX;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FFX1;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FOU;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.IO;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Monitor;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Monitor.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA.Profile;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA.Profile.Formatting;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA.Profile.Assignments;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA.Profile.Services;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA.Profile.Services.SubServices;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA.Profile.Services.SubServices.Groups;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PA.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PDP1;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PQM2;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SOLO;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SOLO.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SOLO.Framework.Assignments;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.GCT;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SPC3;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PACT;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.TAGS;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.STM;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.VIBNODE;
 
     // Functions
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Functions;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Functions.Unit;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Functions.Help;
 
     // Verification
-    using global::CoDIA.Extension.Frameworks.DataObjects.Verification;
 
     // Grouping
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Grouping.GroupingHints;
     #endregion
 
     #region EDDInterpreter
     // UI
-    using global::CoDIA.Frameworks.EDD.Interpreter.UI.DeviceConfigurator;
-    using global::CoDIA.Frameworks.EDD.Interpreter.UI.ToolingApplicationController;
 
     // Data Sets
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataSets;
-    using global::CoDIA.Frameworks.EDD.Interpreter.DataSets.UnitGroups;
 
     // Diagnostics
-    using global::CoDIA.Frameworks.EDD.Interpreter.Services.Diagnostics;
 
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.TypeConverter.ReferenceConverter;
     #endregion
 
     #region DDODeviceConfigKit
-    using global::CoDIA.DeviceConfiguratorKit.Device.ApplicationController;
-    using global::CoDIA.DeviceConfiguratorKit.Device.DataObje;
-    using global::CoDIA.DeviceConfiguratorKit.Device.DataSet;
-    using global::CoDIA.DeviceConfiguratorKit.Device.Grouping;
-    using global::CoDIA.DeviceConfiguratorKit.Device.Device;
-    using global::CoDIA.DeviceConfiguratorKit.Device.VariableContainer;
     #endregion
 
     #region Using Access Qualifiers

@@ -1,14 +1,12 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
     using System.Xml.Serialization;
     using global::CoDIA.Extension;
-    using global::CoDIA.Extension.Types;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Types;
 
 	public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOfflineDeviceModelBase {
 		/// <summary>

@@ -4,15 +4,11 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Interfaces.EDDInterpreter.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataTypes;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Infrastructure.Logging;
-using ZenbeFen.Components.CoDIA.Services;
 using System.ComponentModel;
 using CoDIA.Services;
 

@@ -13,10 +13,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         public EDDU32DataObject ModuleInfo_ActInstance;
-        public EDDU8DataObject MDI_ModuleAvailable_2;
         public EDDU8DataObject MDI_ModuleAvailable_3;
         public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Builds the attribute set for module 2's name. The array size must equal the number of
         /// entries filled in; a larger array leaves a null slot, a smaller one throws

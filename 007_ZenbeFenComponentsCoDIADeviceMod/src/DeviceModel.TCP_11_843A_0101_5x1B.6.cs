@@ -13,13 +13,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 		/// diagnostics, order code, serial number and manufacturer ID all list
 		/// "STD_LockingState_1".
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// This field is referenced by name from the dependency on
 		/// PNIO_FailSafeValueExtTemperature_1.
 		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
 
 		/// <summary>
 		/// This field is referenced by name from the dependency on PNIO_FailSafeValueExtDensity_1.

@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using DeviceModel.TCP_11_843A_0101_5x1B;
     using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Dependencies;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -1,26 +1,16 @@
 using CoDIA.Services;
-using CoDIA.DataObjects.DataTypes;
-using CoDIA.Constraints.DataTypes;
 
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ParameterList;
-using CoDIA.Extension.Frameworks.DataObjects.EngineeringAttributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ManagedObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ManagedObjects.Parameters;
-using CoDIA.Extension.Frameworks.EDDDataObjects.MandatoryExtendedManagedObjects;
-using CoDIA.Extension.Frameworks.DataObjects.MandatoryExtendedManagedObjects;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.MandatoryExtendedManagedObjects;
 using CoDIA.Extension.Frameworks.DataObjects.ManagedObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ManagedObjects.Variables;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B

@@ -8,7 +8,6 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.EventLogBook;
 using System.Drawing;
 using System.Collections.Generic;
 using CoDIA.Extension.DataTypes;

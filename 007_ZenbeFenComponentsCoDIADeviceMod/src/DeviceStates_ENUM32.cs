@@ -1,10 +1,8 @@
 using CoDIA.Services;
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.Image;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.StdDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 
-using CoDIA.Frameworks.DataObjectsCreator;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

@@ -1,33 +1,15 @@
 using System;
 using System.Linq;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.EDDDataTypes.EnumEntries;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyFulfillment;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules.Arguments;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules.Evaluation;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Rules;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services;
-using System.ComponentModel.DataAnnotations;
-using CoDIA.BasicDataTypes.ErrorHandling;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Framework.DataContainers;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataContainers;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.DependencyFulfillment;
-using CoDIA.Extension.Interfaces.Framework.Interfaces.LoggerProvider;
-using CoDIA.Services.UnitConversion;
-using Services.Calculation;
-using Services.Interfaces;
-using Schema.Domain.Settings;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {

@@ -4,34 +4,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
     using System.ComponentModel;
     using global::CoDIA.Infrastructure.Services;
     using global::CoDIA.Infrastructure.Logging;
-    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Interfaces.DataTypes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RootObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Parameters;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Taxonomy;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Diagnostics;
     using global::CoDIA.Extension.Frameworks.DataObjects.Collections;
     using global::CoDIA.Extension.Frameworks.DataObjects.Communication;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Resources;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Resources.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.InstanceData;
-    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Parameters;
-    using global::CoDIA.Extension.Frameworks.InstanceData.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Elements;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Resources;
-    using global::CoDIA.Extension.Frameworks.CallBackFramework.DataObjects.CallBacks;
-    using global::CoDIA.Extension.Frameworks.InformationModel.DataObjects;
-    using global::CoDIA.Extension.Frameworks.InformationModel.Interfaces;
-    using global::CoDIA.Extension.Frameworks.InformationModel.DataObjects.CallBacks;
-    using HDAL = global::CoDIA.Extension.Frameworks.HostAbstractionLayer;
-    using SBS = global::CoDIA.Extension.Frameworks.ScenarioBasedSimulator;
 
 
     /// <summary>

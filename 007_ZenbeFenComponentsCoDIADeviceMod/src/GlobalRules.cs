@@ -1,14 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
-	using CoDIA.Infrastructure.Logging;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDDependencies;
-	using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Interfaces.Frameworks.EDD.Framework.EDD;
-	using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceDataAreaVariableFramework;
+	using global::CoDIA.Infrastructure.Logging;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	
 	
 	//----------------------------------------------------------------------------------

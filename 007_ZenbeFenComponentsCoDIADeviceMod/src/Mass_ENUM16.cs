@@ -60,21 +60,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Builds a new list on every call; nothing is cached. The entries are shown in the order
         /// of their first argument.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
             // First argument: position 0..6, running in array order. Second argument: the device
             // code, which must match the enum member. The LocalizedString holds the resource set,
             // key and id, then the fallback text ("g") and a description. Adding a unit means
             // adding both an enum member and an entry here, with the next position (7).
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
-                new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 1089, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "GramUnitOrParam", "e1efd9e2-f5d2-84d7-c6de-414c83645892", "g", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 1088, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "kiloGramUnitOrParam", "3e60d4da-f5e3-b4b1-dedc-9dc6e4c0ab1b", "kg", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(2, 1092, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TonUnitOrParam", "e7d5d7e3-e4f4-91cf-7263-36747f5859a6", "t", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(3, 1093, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "OunceUnitOrParam", "d8dbd3fc-f7d1-9db8-d3d9-a8d1607859a0", "oz", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(4, 1094, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PoundUnitOrParam", "d7dbd3fc-f7d1-9eb2-dae4-a7d1617260ab", "lb", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(5, 1095, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ShortTonUnitOrParam", "3d63d708-d7f1-9db0-e1df-caa8f2c1ab03", "STon", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(6, 32774, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "UserMassUnitOrParam", "4859d7e0-e4f5-a4bb-d7df-a3b5f6c6ab05", "User mass", "no description available")),
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 1089, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "GramUnitOrParam", "e1efd9e2-f5d2-84d7-c6de-414c83645892", "g", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 1088, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "kiloGramUnitOrParam", "3e60d4da-f5e3-b4b1-dedc-9dc6e4c0ab1b", "kg", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(2, 1092, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "TonUnitOrParam", "e7d5d7e3-e4f4-91cf-7263-36747f5859a6", "t", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(3, 1093, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "OunceUnitOrParam", "d8dbd3fc-f7d1-9db8-d3d9-a8d1607859a0", "oz", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(4, 1094, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PoundUnitOrParam", "d7dbd3fc-f7d1-9eb2-dae4-a7d1617260ab", "lb", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(5, 1095, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ShortTonUnitOrParam", "3d63d708-d7f1-9db0-e1df-caa8f2c1ab03", "STon", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(6, 32774, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "UserMassUnitOrParam", "4859d7e0-e4f5-a4bb-d7df-a3b5f6c6ab05", "User mass", "no description available")),
                 });
             return list;
         }

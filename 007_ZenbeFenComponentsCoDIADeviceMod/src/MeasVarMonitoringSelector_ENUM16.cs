@@ -38,12 +38,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// <summary>
         /// Builds the two entries on each call. Position 0 is Off and position 1 is On.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
-                new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 33004, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Off", "4854bce6-efde-a0d9-c0e5-afbdebd8bcf5", "Off", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 33122, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "On", "47342956-673e-ef48-c0e5-afc4f4ded214", "On", "no description available")),
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 33004, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Off", "4854bce6-efde-a0d9-c0e5-afbdebd8bcf5", "Off", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 33122, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "On", "47342956-673e-ef48-c0e5-afc4f4ded214", "On", "no description available")),
                 });
             return list;
         }

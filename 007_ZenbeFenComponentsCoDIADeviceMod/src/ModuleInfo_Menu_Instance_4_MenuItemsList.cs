@@ -1,11 +1,7 @@
 using System;
-using CoDIA.Infrastructure.Interfaces;
-using CoDIA.Track.Messaging.Services.Serialization.Interfaces;
 using CoDIA.BasicDataTypes.Interfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.EDDDataTypes.Interfaces;
 
-using CoDIA.Frameworks.DataTypes.Interfaces;
 
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

@@ -78,26 +78,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// <summary>
         /// Returns twelve entries in calendar order. Each call creates a new list.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
             // Position and code advance together here. Entry n (0..11) has code 213 + n, so
             // position 5 is June, code 218. Inserting or reordering an entry breaks that offset
             // and the month arithmetic above. The display texts come from DeviceModelResources,
             // with the English name as the fallback.
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
-                new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 213, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "January", "bde7e104-e5fd-c852-4e65-507a7275649c", "January", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 214, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "February", "d2ccd8f0-f601-b0c4-c369-447786645db6", "February", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(2, 215, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "March", "e5e9db8e-848b-4f52-5165-54687962389e", "March", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(3, 216, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "April", "e5efdf8e-848b-4f52-4574-546e7d622cad", "April", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(4, 217, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "May", "7386738e-848b-4f52-5165-5b645e64643d", "May", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(5, 218, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "June", "d886738e-848b-4f52-4e79-506a704d60ab", "June", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(6, 219, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "July", "ec86738e-848b-4f52-4e79-4e7e704d60a9", "July", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(7, 220, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "August", "e8ede802-f88b-4f52-4579-497a84774a7e", "August", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(8, 221, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "September", "e5e5c6f3-f400-b4bf-b9ce-c47976704da2", "September", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(9, 222, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "October", "c2e9e7fd-e6f0-c152-5367-567473685d9c", "October", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(10, 223, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "November", "d2d4e205-e9f8-b1b7-c473-586a7e6550af", "November", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(11, 224, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "December", "d2cad8f1-e9f8-b1b7-ba69-456a7e6550af", "December", "no description available")),
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 213, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "January", "bde7e104-e5fd-c852-4e65-507a7275649c", "January", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 214, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "February", "d2ccd8f0-f601-b0c4-c369-447786645db6", "February", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(2, 215, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "March", "e5e9db8e-848b-4f52-5165-54687962389e", "March", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(3, 216, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "April", "e5efdf8e-848b-4f52-4574-546e7d622cad", "April", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(4, 217, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "May", "7386738e-848b-4f52-5165-5b645e64643d", "May", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(5, 218, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "June", "d886738e-848b-4f52-4e79-506a704d60ab", "June", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(6, 219, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "July", "ec86738e-848b-4f52-4e79-4e7e704d60a9", "July", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(7, 220, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "August", "e8ede802-f88b-4f52-4579-497a84774a7e", "August", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(8, 221, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "September", "e5e5c6f3-f400-b4bf-b9ce-c47976704da2", "September", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(9, 222, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "October", "c2e9e7fd-e6f0-c152-5367-567473685d9c", "October", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(10, 223, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "November", "d2d4e205-e9f8-b1b7-c473-586a7e6550af", "November", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(11, 224, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "December", "d2cad8f1-e9f8-b1b7-ba69-456a7e6550af", "December", "no description available")),
                 });
             return list;
         }

@@ -51,17 +51,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Builds five entries, with positions 0..4 in the order Idle, In progress, Completed,
         /// Failed, Speed detection failed.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
             // Four of the resource keys carry an _LN suffix; the Idle and speed-detection keys do
             // not. Keep the keys exactly as written so the localized lookup finds them.
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
-                new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 33296, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Idle", "d8e6b2eb-ebfc-a49d-dcd9-b67364774cb1", "Idle", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 273, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "InProgress_LN", "4b561a68-357d-281b-3721-c4e6c3c0ba02", "In progress", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(2, 2327, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Completed_LN", "454c215c-5167-fd08-ecd2-b5d2a7e6b922", "Completed", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(3, 2328, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Failed_LN", "454c1c4c-2d68-232a-3f46-1a2f21bdad1b", "Failed", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(4, 2329, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SpeedDetectionFailed", "0609f80b-21d0-6387-92ac-92bc9fa181c5", "Speed detection failed", "no description available")),
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 33296, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Idle", "d8e6b2eb-ebfc-a49d-dcd9-b67364774cb1", "Idle", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 273, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "InProgress_LN", "4b561a68-357d-281b-3721-c4e6c3c0ba02", "In progress", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(2, 2327, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Completed_LN", "454c215c-5167-fd08-ecd2-b5d2a7e6b922", "Completed", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(3, 2328, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Failed_LN", "454c1c4c-2d68-232a-3f46-1a2f21bdad1b", "Failed", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(4, 2329, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "SpeedDetectionFailed", "0609f80b-21d0-6387-92ac-92bc9fa181c5", "Speed detection failed", "no description available")),
                 });
             return list;
         }

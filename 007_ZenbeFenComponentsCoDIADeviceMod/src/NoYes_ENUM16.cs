@@ -38,12 +38,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Creates the two entries on each call, No at position 0 and Yes at position 1. Their
         /// description is "-" rather than the usual placeholder text.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
-                new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 32979, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "No", "73877379-7596-3b41-7363-30741103ea3d", "No", "-")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 33138, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Yes", "73877379-7596-3b4c-6977-415e7676ea3d", "Yes", "-")),
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 32979, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "No", "73877379-7596-3b41-7363-30741103ea3d", "No", "-")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 33138, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Yes", "73877379-7596-3b4c-6977-415e7676ea3d", "Yes", "-")),
                 });
             return list;
         }

@@ -38,12 +38,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Creates two entries on each call. Position 1 carries code 2, so position and code differ
         /// for Active.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
-                new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 0, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NotActive", "473f596e-92e9-c4c5-f0ce-82b6f4e0a206", "Not active", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 2, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Active", "d2c8d609-bafc-b5bb-bbcc-97d1fbd161a2", "Active", "-")),
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "NotActive", "473f596e-92e9-c4c5-f0ce-82b6f4e0a206", "Not active", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 2, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Active", "d2c8d609-bafc-b5bb-bbcc-97d1fbd161a2", "Active", "-")),
                 });
             return list;
         }

@@ -39,12 +39,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Creates the two entries on each call. Position 0 is Off and position 1 is On, matching
         /// OffOn_ENUM8's order.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
-                new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 33004, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Off", "73886a86-5f91-3b42-6a6a-41547769ea3d", "Off", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 33006, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "On", "73886a86-5f91-3b42-7263-31731103ea3d", "On", "no description available")),
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 33004, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Off", "73886a86-5f91-3b42-6a6a-41547769ea3d", "Off", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 33006, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "On", "73886a86-5f91-3b42-7263-31731103ea3d", "On", "no description available")),
                 });
             return list;
         }

@@ -1,9 +1,7 @@
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.ListMember;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProcessDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {

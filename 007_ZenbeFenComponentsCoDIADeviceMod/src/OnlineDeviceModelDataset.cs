@@ -1,16 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.EDD;
-    using global::CoDIA.Extension.Frameworks.EDD;
-    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.ApplicationDAI;
-    using global::CoDIA.Extension.Frameworks.EDD.DatabaseContext;
-    using global::CoDIA.BasicDataTypes.Common;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.EDD.OnlineEDD;
     using System.ComponentModel;
-    using global::CoDIA.Extension.Frameworks.EDD.Editor;
-    using global::CoDIA.Infrastructure.Variables;
 
     /// <summary>
     /// Online dataset for this device model. Parameters is created once with the instance and is

@@ -38,12 +38,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// Creates two entries on each call, Cancel at position 0 and Start at position 1. Each
         /// entry's display text doubles as the fallback if the DeviceModelResources lookup fails.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
-            CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
-                new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 32823, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "4d5fd801-d5d5-afce-bdce-c0cdbacdbc02", "Cancel", "no description available")),
-                    new CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 33158, new CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Start", "e7f2d801-d5e5-c2c1-ccdd-b3c1ebcdc013", "Start", "no description available")),
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList list = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(
+                new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 32823, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Cancel", "4d5fd801-d5d5-afce-bdce-c0cdbacdbc02", "Cancel", "no description available")),
+                    new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 33158, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Start", "e7f2d801-d5e5-c2c1-ccdd-b3c1ebcdc013", "Start", "no description available")),
                 });
             return list;
         }

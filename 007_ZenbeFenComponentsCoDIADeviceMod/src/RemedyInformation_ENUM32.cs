@@ -7,7 +7,7 @@ using CoDIA.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
-    public class RemedyInformation_ENUM32: IEDDEnumerationListProvider
+    public partial class RemedyInformation_ENUM32: IEDDEnumerationListProvider
     {
         public EnumItemsList GetList()
         {

@@ -1,12 +1,9 @@
 #region
 
-using CoDIA.Extension.DataTypes.Converter;
 using CoDIA.Extension.EDDDataTypes.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 using System;

@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.EDDDataTypes.List;
-    using global::CoDIA.Extension.Frameworks.Helpers;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     

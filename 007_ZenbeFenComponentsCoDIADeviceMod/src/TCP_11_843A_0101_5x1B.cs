@@ -4,12 +4,6 @@ using CoDIA.Extension.Frameworks.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.Exceptions;
-using CoDIA.Extension.Frameworks.ManagedObjects;
-using CoDIA.Extension.Frameworks.ManagedObjects.ModuleInformation;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.ManagedObjects;
 using CoDIA.Infrastructure.Logging;
 
 

@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
-    using ZenbeFen.Components.CoDIA.DataTypes;
     
     #pragma warning disable 1591
     

@@ -1,14 +1,9 @@
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.NativeUserInterfaceRepresentation;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.CompositeModules.EDD.EDDDataObjectModelAccess;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.DataProvider;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
-using CoDIA.Extension.EDDDataTypes.Object;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Object.Wrapper.Parameter;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B{

@@ -2,11 +2,6 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.OfflineData;
-using CoDIA.Extension.Frameworks.OfflineDataObjects.DataContainer;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Libraries.EDD.Internal;
-using CoDIA.Services.Database.Generation.Internal;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
@@ -14,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
     /// Dataset session for offline upload and download; it adds only the parameter container below
     /// to what the base menu container provides.
     /// </summary>
-    public class UpDownloadOfflineDeviceModelDatasetSession : UpDownloadDatasetOfflineMenuContainer
+    public class UpDownloadOfflineDeviceModelDatasetSession : DatasetSessionOfflineMenuContainer
     {
         #region Parameters
 

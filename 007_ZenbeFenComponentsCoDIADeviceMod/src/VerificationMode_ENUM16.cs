@@ -1,22 +1,16 @@
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.Attributes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.GenericModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.Params;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.Params.EDDParams;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.Structure;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure;
 using CoDIA.Frameworks.DeviceApplicationModules;
 using CoDIA.Frameworks.DeviceApplicationModules.Interfaces;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.LookupStores;
 using CoDIA.Services;
-using CoDIA.Application;
 
 // ReSharper disable once CheckNamespace
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B

@@ -1,4 +1,3 @@
-using CoDIA.Extension.EDDDataTypes.DataObjects.Interfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;

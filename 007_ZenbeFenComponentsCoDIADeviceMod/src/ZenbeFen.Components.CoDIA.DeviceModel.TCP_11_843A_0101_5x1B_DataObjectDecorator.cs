@@ -1,6 +1,5 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
-    using global::CoDIA.Infrastructure.Container;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

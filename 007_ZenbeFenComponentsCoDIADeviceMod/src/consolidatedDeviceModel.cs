@@ -1,15 +1,11 @@
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Frameworks.DataObjects.EntityIdentity;
-using CoDIA.Extension.Frameworks.DataObjects.UID;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Structure;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Structure.Variable;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
