@@ -33,10 +33,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             EDDEnumerated16DataObject EDDEnumerated16DataObjectArgument4 = _arguments[3] as EDDEnumerated16DataObject;
             EDDU8DataObject EDDU8DataObjectArgument0 = _arguments[4] as EDDU8DataObject;
             EDDBitEnumerated16DataObject EDDBitEnumerated16DataObjectArgument39 = _arguments[5] as EDDBitEnumerated16DataObject;
-            EDDAsciiStringDataObject EDDAsciiStringDataObjectArgument29 = _arguments[6] as EDDAsciiStringDataObject;
-            EDDAsciiStringDataObject EDDAsciiStringDataObjectArgument30 = _arguments[7] as EDDAsciiStringDataObject;
-            EDDAsciiStringDataObject EDDAsciiStringDataObjectArgument28 = _arguments[8] as EDDAsciiStringDataObject;
-            EDDAsciiStringDataObject EDDAsciiStringDataObjectArgument31 = _arguments[9] as EDDAsciiStringDataObject;
+            EDDStringASCIIDataObject EDDAsciiStringDataObjectArgument29 = _arguments[6] as EDDStringASCIIDataObject;
+            EDDStringASCIIDataObject EDDAsciiStringDataObjectArgument30 = _arguments[7] as EDDStringASCIIDataObject;
+            EDDStringASCIIDataObject EDDAsciiStringDataObjectArgument28 = _arguments[8] as EDDStringASCIIDataObject;
+            EDDStringASCIIDataObject EDDAsciiStringDataObjectArgument31 = _arguments[9] as EDDStringASCIIDataObject;
             EDDU8DataObject EDDU8DataObjectArgument15 = _arguments[10] as EDDU8DataObject;
             EDDU8DataObject EDDU8DataObjectArgument12 = _arguments[11] as EDDU8DataObject;
             EDDU8DataObject EDDU8DataObjectArgument13 = _arguments[12] as EDDU8DataObject;

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             // The user level is the lowest level allowed to see this menu. It is read against the
             // local user-level parameter named by _String_Parameters_LocalUserLevel, which every
             // menu in this class shares.
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eAccessRead);
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_EventClassConfiguration_88989553_1863636878_1_MenuItemsList));
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EventLevel", "28663c6b-5506-d6e2-0439-87a4998bbfea", "Diagnostic behavior", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eAccessRead);
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_CDIEthernetConfig_92903216_263351065_1_MenuItemsList));
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "WebServer", "e02cbfbc-c3b3-619c-9eee-c1cdb6a9b4b6", "Web server", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_HeartbeatBaseSettingsExpert_109133567_478766851_1_MenuItemsList));
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatBaseSettings", "62909fbc-c0be-54b0-3127-d917e7ed1732", "Heartbeat base settings", "no description available");
             // The int cast ties this value to the numeric order of EnumUserLevel.
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Engineer)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Engineer)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             // Factory is the user level set here, where most menus use Service or Engineer. It is
             // also passed as an int cast of the enum, so reordering EnumUserLevel changes the
             // value that gets stored.
-            result[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Factory)), _String_Parameters_LocalUserLevel);
+            result[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Factory)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eAccessRead);
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_HeartbeatVerificationResultExpert_123864685_478766851_1_MenuItemsList));
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "7aa17992-9989-2371-88cc-9eb9391e4127", "Verification results", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Engineer)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Engineer)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eAccessRead);
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_ModuleISM_128307883_474721937_1_MenuItemsList));
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorElectronicModule", "381f5e3e-5c3e-fc6c-9fc1-88ab9d8fafc9", "Sensor electronic module", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Engineer)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Engineer)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eAccessRead);
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_DeviceInfo_128587907_145686474_1_MenuItemsList));
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "07443c29-05e4-98b7-76ca-89aaa48199e6", "Device information", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_DisplayOperation_140488843_0_1_MenuItemsList_GlobalDep), new string[] {
                         "Parameters.MDI_ModuleAvailable_4"});
             result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OperationX", "bfeeea0e-d0f9-94d4-cbf4-5774683d3897", "Operation", "no description available");
-            result[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eAccessRead);
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_EventHandlingPage_148554212_1863636878_1_MenuItemsList));
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticHandling", "1a31091d-0a11-d8f7-0f58-f037c2abe2ca", "Diagnostic handling", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             // This is the only label in this part with a description other than "no description
             // available". Edit the description separately from the default text "Display 1".
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX_1", "a3b2b8fa-b4df-a0c8-99e8-9b939041406a", "Display 1", "Tooling Page #50.1");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MessageNumbers", "120e2a32-16bb-92a2-c60e-d4c5927c83de", "Message numbers", "no description available");
             // Factory is the user level set here, the same as the adjustment page. The enum is
             // cast to int, so its numeric values must stay stable.
-            result[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Factory)), _String_Parameters_LocalUserLevel);
+            result[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Factory)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eAccessRead);
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_LowFlowCutoff_164414924_223552939_1_MenuItemsList));
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "de1ec6d2-c2d6-a9d9-a8fa-bcae6f8eb7e0", "Low flow cut off", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             // First totalizer instance. The key "TotalizerX_1" and the id group fe01 follow the
             // "_1" suffix of the method name.
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "3b52392b-4112-d9f1-fe01-9c7b9ac2d01d", "Totalizer 1", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             // (fe01, fe02, fe03). Each instance needs its own id, so a copied block must not reuse
             // a sibling's id.
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "3b52392b-4112-d9f1-fe02-9c7b9ac2d01d", "Totalizer 2", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             // Third totalizer instance. The key "TotalizerX_3" and the id group fe03 both follow
             // the "_3" suffix of the method name.
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "3b52392b-4112-d9f1-fe03-9c7b9ac2d01d", "Totalizer 3", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
         
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
             result[2] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eAccessRead);
             result[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Online_EmptyPipeDetection_176744455_223552939_1_MenuItemsList));
             result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "EmptyPipeDetection", "102e0d05-2b21-a8ee-1e56-0655d3c2f3e4", "Empty pipe detection", "no description available");
-            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
+            result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(((int)(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service)), _String_Parameters_LocalUserLevel);
             return result;
         }
     }

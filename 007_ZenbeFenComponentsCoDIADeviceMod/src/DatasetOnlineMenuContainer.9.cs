@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_HeartbeatMonitoringResultExpert_1880023083_917345446_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_HeartbeatMonitoringResultExpert_1880023083_917345446_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "MonitoringStatus", "5f73a392-96a9-2b28-4a65-3e5d3bf60d33", "Monitoring results", "no description available"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
             };
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_HeartbeatVerificationResult_1944737615_430132134_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_HeartbeatVerificationResult_1944737615_430132134_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "7a9cadaf-cee4-f133-3729-e813f7e51913", "Verification results", "no description available"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
             };
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Numeric),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_Application_1969218652_1154666680_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_Application_1969218652_1154666680_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Application", "a2b3b7e2-d5ee-a5cd-c4bc-80ae9780b36b", "Application", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -79,8 +79,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Numeric),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new DynamicEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_ModuleDisplay_1972446107_474721937_1_MenuItemsList), new bool[1], new bool[1]),
-                new DependencyAttribute(typeof (DatasetOnlineMenuContainer.Online_ModuleDisplay_1972446107_474721937_1_MenuItemsList_GlobalDep), new string[] { "Parameters.MDI_ModuleAvailable_4" }),
+                new DynamicEDDMenuValueListAttribute(typeof (Online_ModuleDisplay_1972446107_474721937_1_MenuItemsList), new bool[1], new bool[1]),
+                new DependencyAttribute(typeof (Online_ModuleDisplay_1972446107_474721937_1_MenuItemsList_GlobalDep), new string[] { "Parameters.MDI_ModuleAvailable_4" }),
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleDisplay", "0831bc9d-e8d5-a5c3-d20e-b27d9a8eb5c7", "Display module ", "no description available"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
             };
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Numeric),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_HeartbeatPerformVerificationExpert_1974616543_478766851_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_HeartbeatPerformVerificationExpert_1974616543_478766851_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "73859c8b-88a2-0862-8099-9bbfac7db2c8", "Performing verification ", "no description available"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
             };
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_TotalizerPage_1989351204_456246060_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_TotalizerPage_1989351204_456246060_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "97aec3cc-e4db-85c8-c4f9-b6b39496986d", "Totalizer", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_ProcessValuesExpertPage_1999712512_1021116804_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_ProcessValuesExpertPage_1999712512_1021116804_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessVariables", "044b6e5e-3b1b-d5f0-f33f-cd1505eb1d7b", "Process variables", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new NotPrintableAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Numeric),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_Amplifier_2008152965_1290074706_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_Amplifier_2008152965_1290074706_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "MainElectronic", "a2dad7ec-eef5-6a90-93c4-92a7a07dacc8", "Main electronic", "no description available"),
                 new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)
             };
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_AdministrationPage_2025619312_396125709_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_AdministrationPage_2025619312_396125709_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Administration", "102e3628-3b26-cd06-9ef6-9db9c8abd6fa", "Administration", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_TotalInventoryCounterPage_2050341965_172049989_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_TotalInventoryCounterPage_2050341965_172049989_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "26452d66-5f4c-fc13-083f-efdbd39cb4e6", "Totalizer 1", "Page for Totalizer setup menu"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_TotalInventoryCounterPage_2050341965_172049989_2_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_TotalInventoryCounterPage_2050341965_172049989_2_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "26452d66-5f4c-fc13-083f-efdbd49cb4e6", "Totalizer 2", "Page for Totalizer setup menu"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_TotalInventoryCounterPage_2050341965_172049989_3_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_TotalInventoryCounterPage_2050341965_172049989_3_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "26452d66-5f4c-fc13-083f-efdbd59cb4e6", "Totalizer 3", "Page for Totalizer setup menu"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_Display_2_2075087496_705800689_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_Display_2_2075087496_705800689_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "DisplayX_2", "cfc2ee0f-efb3-86a3-84bc-58352a144071", "Display 2", "Tooling Page #28.2"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_HeartbeatVerificationResultExpert_2082483531_123864685_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_HeartbeatVerificationResultExpert_2082483531_123864685_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "759c7a92-9787-2675-88cc-9eb9391e4124", "Verification results", "no description available"),
                 new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
             };
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_SensorAdjustmentExpertPage_2085974822_1029847087_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_SensorAdjustmentExpertPage_2085974822_1029847087_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "7699de07-4b55-1435-1407-e9171cd92841", "Sensor adjustment", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_CalibrationPage_2092235160_1559688803_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_CalibrationPage_2092235160_1559688803_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "Calibration", "0c1a3dbb-ccae-68c0-8fea-c1d3bb8096da", "Calibration", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Pages),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.All),
-                new ConstantEDDMenuValueListAttribute(typeof (DatasetOnlineMenuContainer.Online_LowFlowCutoffPage_2097225594_164414924_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof (Online_LowFlowCutoffPage_2097225594_164414924_1_MenuItemsList)),
                 new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "bf283c3a-fd2a-6c96-c1da-addda7b7dce4", "Low flow cut off", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };

@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Check_DiagListItem2Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Check_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.NotCategorized_DiagListItem2Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(NotCategorized_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.NotCategorized_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(NotCategorized_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Failure_DiagListItem3Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Failure_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Maintenance_DiagListItem3Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Check_DiagListItem3Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Check_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),

@@ -58,7 +58,7 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
          "no description available");
       // Only a single level is passed here. Other parameters pass two levels to the same
       // attribute.
-      attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Administrator);
+      attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Administrator);
       return attrs;
     }
     /// <summary>
@@ -94,8 +94,8 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       attrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
          "MaximumValueX", "e703f2ce-c5f3-9bb0-cc7d-fe3b32525b9a", 
          "Maximum value", "All-time maximum value of electronics temperature.");
-      attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Operator, 
-         global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Administrator);
+      attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Operator, 
+         global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Administrator);
       return attrs;
     }
     /// <summary>
@@ -123,8 +123,8 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       attrs[8] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
          "NominalDiameter", "d0030ddd-d1bc-ae8f-d2e4-afa6cbb58f93", 
          "Nominal diameter", "Nominal diameter of the sensor tube. used to calculate flow values.");
-      attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Maintenance, 
-         global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Administrator);
+      attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Maintenance, 
+         global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Administrator);
       return attrs;
     }
     /// <summary>
@@ -152,7 +152,7 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       // This block uses UserLevelValidityAttribute instead of UserLevelAttribute. The two are kept
       // apart across this file, so swapping one for the other changes which attribute the
       // framework sees.
-      attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Administrator);
+      attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Administrator);
       return attrs;
     }
     private static DataObjectDecoratorAttributeBase[] MID_GainLowElectrode1_1_Attrs()
@@ -179,7 +179,7 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       attrs[9] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
          "UniversalFiller_Gain low E1", "22571a52-4141-ca2e-426b-ccd6e3c282ea", 
          "Gain low E1", "no description available");
-      attrs[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Administrator);
+      attrs[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Administrator);
       return attrs;
     }
     private static DataObjectDecoratorAttributeBase[] MID_CoatingType_1_Attrs()
@@ -199,7 +199,7 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
          "UniversalFiller_CoatingType", "457f7537-4422-21c6-cde2-719a7dceab1f", "CoatingType", 
          "no description available");
-      attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Administrator);
+      attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Administrator);
       return attrs;
     }
     /// <summary>
@@ -217,7 +217,7 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       0);
       attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("");
       attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
-      attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Administrator);
+      attrs[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Administrator);
       return attrs;
     }
     /// <summary>
@@ -252,8 +252,8 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
          "Reset min/max values", "Reset control parameter for min/max records.");
       // Operator and Service are the levels passed here. This differs from the Operator and
       // Administrator pair on the temperature record it resets.
-      attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Operator, 
-         global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Service);
+      attrs[9] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Operator, 
+         global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Service);
       return attrs;
     }
     /// <summary>
@@ -277,7 +277,7 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
          "CurrentDifferencePotential", "d3f9a9ba-b22b-092f-2723-03e919362d55", "Current difference potential", 
          "This value represents the voltage *between* the two measuring electrodes of the magmeter senor. It is the value at the present moment in time.");
-      attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Maintenance);
+      attrs[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Maintenance);
       return attrs;
     }
     /// <summary>
@@ -312,8 +312,8 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
          "ExternalDensity", "ea1214b8-c8c9-b1c1-e301-a18644365fa7", 
          "External density", "no description available");
       // Operator and Export are the levels passed here.
-      attrs[11] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Operator, 
-         global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Export);
+      attrs[11] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Operator, 
+         global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Export);
       return attrs;
     }
     private static DataObjectDecoratorAttributeBase[] MID_CoatingThickness_1_Attrs()
@@ -334,7 +334,7 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       attrs[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
          "UniversalFiller_CoatingThickness", "a837784c-493a-222e-155e-eb0e303f0b4b", 
          "CoatingThickness", "no description available");
-      attrs[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Administrator);
+      attrs[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Administrator);
       return attrs;
     }
     /// <summary>
@@ -364,7 +364,7 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
          "DemoModeVolumeFlow", "Velocity value which is simulated in demo mode."
          );
       // Export is the only level passed here.
-      attrs[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Export);
+      attrs[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Export);
       return attrs;
     }
     /// <summary>
@@ -397,7 +397,7 @@ public partial class DatasetParameterContainer: global::CoDIA.Extension.Framewor
       attrs[9] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
          "UniversalFiller_Offs. low E1", "19623a46-e75b-2019-fb16-11213bc6002e", "Offs. low E1", 
          "no description available");
-      attrs[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevel.Administrator);
+      attrs[10] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDUserLevel.Administrator);
       return attrs;
     }
 }

@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             // set.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(index: (ushort)(30),startByte: (ushort)(13), subindex: (byte)(2)),
+                new CommunicationConfigCDIReadWriteAttribute(slot: (ushort)(30),index: (ushort)(13), subIndex: (byte)(2)),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(0f),
                 new DynamicRangeAttribute(-3E+38f, 3E+38f),
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             // other limits, so the shown unit tracks TIC_TotUnit_3.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(index: (ushort)(30),startByte: (ushort)(10), subindex: (byte)(2)),
+                new CommunicationConfigCDIReadWriteAttribute(slot: (ushort)(30),index: (ushort)(10), subIndex: (byte)(2)),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(1.4E+21f),
                 new DynamicRangeAttribute(-3.4E+38f, 3.4E+38f),
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(index: (ushort)(30),startByte: (ushort)(18), subindex: (byte)(2)),
+                new CommunicationConfigCDIReadWriteAttribute(slot: (ushort)(30),index: (ushort)(18), subIndex: (byte)(2)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_PresetQuantity_3_1.html"),
                 new DynamicFloatDefaultAttribute(0f),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             // on that unit for their shown unit.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(index: (ushort)(30),startByte: (ushort)(23), subindex: (byte)(2)),
+                new CommunicationConfigCDIReadWriteAttribute(slot: (ushort)(30),index: (ushort)(23), subIndex: (byte)(2)),
                 new ConstantHelpLinkAttribute("TIC_Channel_3_1.html"),
                 new ConstantU16DefaultAttribute((ushort)(33122)),
                 new ConstantEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16)),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(readOnlyAccess: true,index: (ushort)(30),startByte: (ushort)(17), subindex: (byte)(2)),
+                new CommunicationConfigCDIReadWriteAttribute(flag: true,slot: (ushort)(30),index: (ushort)(17), subIndex: (byte)(2)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_OverflowValue_3_1.html"),
                 new ConstantRangeAttribute(-32000f, 32000f),
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(index: (ushort)(30),startByte: (ushort)(21), subindex: (byte)(2)),
+                new CommunicationConfigCDIReadWriteAttribute(slot: (ushort)(30),index: (ushort)(21), subIndex: (byte)(2)),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute((ushort)(33310)),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             // when adding entries, because they share one index and subindex.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(index: (ushort)(30),startByte: (ushort)(15), subindex: (byte)(2)),
+                new CommunicationConfigCDIReadWriteAttribute(slot: (ushort)(30),index: (ushort)(15), subIndex: (byte)(2)),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(-1.4E+21f),
                 new DynamicRangeAttribute(-3.4E+38f, 3.4E+38f),

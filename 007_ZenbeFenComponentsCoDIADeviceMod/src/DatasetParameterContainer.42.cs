@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
                 DataObjectDecoratorAttributeBaseArray[2] =
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 91, 242, 0, (global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder) 1,
-                        (global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning) 1);
+                        (global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning) 1);
                 DataObjectDecoratorAttributeBaseArray[3] =
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("");
                 // The display format is printf style, at least 6 characters wide with 4 decimals,
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
                 DataObjectDecoratorAttributeBaseArray[1] =
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 91, 101, 0, (global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder) 1,
-                        (global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning) 1);
+                        (global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning) 1);
                 DataObjectDecoratorAttributeBaseArray[2] =
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("");
                 // The bounds of plus or minus 3e+38 stay inside the float limit of about

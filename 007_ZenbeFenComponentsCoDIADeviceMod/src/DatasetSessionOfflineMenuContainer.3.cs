@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_AmpSettings_518536447_2008152965_1_MenuItemsList))                     
                     , 
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Settings", "a8c698b4-c2fe-92a7-d10d-b4a19aa53140", "Settings", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eOperator, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eOperator, _String_Parameters_LocalUserLevel)
                 }
                 // The attribute order here matches the other entries: constraint, style, access,
                 // items, label, then user level.
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Offline_Display_518804501_140488843_1_MenuItemsList), new bool[]{ false }, new bool[]{ false } ),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Display_518804501_140488843_1_MenuItemsList_GlobalDep), new string[]{"Parameters.MDI_ModuleAvailable_4"} )
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX", "cedbe5f8-ea11-967e-8255-20393b3a2d45", "Display", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_OperationTotPage_544020778_913075955_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "2a202403-c4c9-7e77-7ff3-b4c0d8cacae5", "Totalizer", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayPage_567455165_518804501_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX", "a3ccacb6-d9e8-8fa8-cdf6-acaf8c3a3142", "Display", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsExpertPage_570689384_474721937_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "2948425b-5746-f5da-f33e-bab2a69ecaca", "Diagnostics", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoPage1_594806017_128587907_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_1", "0c391a27-230f-e8da-3428-0b3e0396bd8c", "Device information 1", "Tooling Page #36.1"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ElectrodeCleaningCircuitry_623019694_678191562_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectrodeCleaningCircuit", "4c977dbe-adb3-7d81-8ad8-60720fdf0d11", "Electrode cleaning circuit", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SystemUnitsPage_629032730_1618384000_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SystemUnits", "0b372226-32b4-746d-9af7-8fdbdddbbdbf", "System units", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterExpertPage_640532812_775296938_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "80b45d90-0f4b-efd6-3662-1b4945173149", "Totalizer 1", "Page for Totalizer setup menu"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterExpertPage_640532812_775296938_2_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "80b45d90-104b-efd6-3662-1b4945173149", "Totalizer 2", "Page for Totalizer setup menu"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterExpertPage_640532812_775296938_3_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "80b45d90-114b-efd6-3662-1b4945173149", "Totalizer 3", "Page for Totalizer setup menu"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ExternalCompensation_674031161_1113231527_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ExternalCompensation", "c9ebb35d-271f-df8d-0733-fd0112201b41", "External compensation", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ElectrodeCleaningCircuitry_678191562_1023245531_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ElectrodeCleaningCircuit", "5089838b-ceb0-5e7a-88c8-6a6b7c04dc1b", "Electrode cleaning circuit", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Offline_DisplaySetup_705800689_1023245531_1_MenuItemsList), new bool[]{ false, false }, new bool[]{ false, false } ),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_DisplaySetup_705800689_1023245531_1_MenuItemsList_GlobalDep), new string[]{"Parameters.MDI_ModuleAvailable_4"} )
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX", "a1cbb1ba-add5-887d-d30e-cccc95ab8345", "Display", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -359,7 +359,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterExpert_775296938_1969218652_1_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "7476092d-d971-110e-4b6f-270e30e01422", "Totalizer 1", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;
@@ -381,7 +381,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.eOperate),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterExpert_775296938_1969218652_2_MenuItemsList)) 
                     ,new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "7477092d-d971-110e-4b6f-270e30e01422", "Totalizer 2", "no description available"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EnumMenuUserLevel.eSilent, _String_Parameters_LocalUserLevel)
                 }
                 ;
             return __returnList;

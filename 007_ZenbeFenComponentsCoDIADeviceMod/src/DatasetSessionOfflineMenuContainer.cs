@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new Base.DataObjectDecoratorAttributeBase[]
                 {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute (),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Offline_DeviceMainView_602123940_594237448_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(OfflineIdentificationAreaMenuItemsList)),
                 };
         }
         #endregion
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new Base.DataObjectDecoratorAttributeBase[]
                 {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute (),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Offline_DeviceMainView_602123940_594237448_Parameter_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(OfflineIdentificationAreaParameterItemsList)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute ("IDENTIFICATION_AREA_PARAMETERS"),
                 };
         }
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new Base.DataObjectDecoratorAttributeBase[]
                 {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute (),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Offline_DeviceMainView_602123940_594237448_ImageLeft_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(IdentificationAreaMenuImageLeftItemsList)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute ("IDENTIFICATION_AREA_LEFT_IMAGE"),
                 };
         }
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new Base.DataObjectDecoratorAttributeBase[]
                 {
                 new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute (),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(Offline_DeviceMainView_602123940_594237448_ImageRight_MenuItemsList)),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute (typeof(IdentificationAreaMenuImageRightItemsList)),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute ("IDENTIFICATION_AREA_RIGHT_IMAGE"),
                 };
         }

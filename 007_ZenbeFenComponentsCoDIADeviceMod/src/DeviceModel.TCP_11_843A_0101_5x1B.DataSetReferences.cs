@@ -1,6 +1,7 @@
 using CoDIA.Services;
 
 using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

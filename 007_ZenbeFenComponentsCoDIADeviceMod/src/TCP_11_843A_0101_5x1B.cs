@@ -2,6 +2,7 @@ using System.ComponentModel;
 
 using CoDIA.Extension.Frameworks.BaseModules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.Exceptions;
 using CoDIA.Infrastructure.Logging;

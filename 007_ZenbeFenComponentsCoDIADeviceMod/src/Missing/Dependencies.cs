@@ -195,6 +195,54 @@ public class CDIIP_WebserverOnOff_1_GlobalDep : DeviceModelDependency
 }
 
 ///<summary>
+///TCP_11_843A_0101_5x1B / Check_DiagListItem1Union_Local
+///Arguments: none.
+///</summary>
+public class Check_DiagListItem1Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Check_DiagListItem1Union_Local_MI
+///Arguments: none.
+///</summary>
+public class Check_DiagListItem1Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Check_DiagListItem2Union_Local
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Check_DiagListItem2Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Check_DiagListItem2Union_Local_MI
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Check_DiagListItem2Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Check_DiagListItem3Union_Local
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Check_DiagListItem3Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Check_DiagListItem3Union_Local_MI
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Check_DiagListItem3Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
 ///TCP_11_843A_0101_5x1B / Check_DiagListItem4Union_Local
 ///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
 ///</summary>
@@ -763,6 +811,38 @@ public class FLOW_SimulationValue_1_GlobalDep : DeviceModelDependency
 }
 
 ///<summary>
+///TCP_11_843A_0101_5x1B / Failure_DiagListItem2Union_Local
+///Arguments: none.
+///</summary>
+public class Failure_DiagListItem2Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Failure_DiagListItem2Union_Local_MI
+///Arguments: none.
+///</summary>
+public class Failure_DiagListItem2Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Failure_DiagListItem3Union_Local
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Failure_DiagListItem3Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Failure_DiagListItem3Union_Local_MI
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Failure_DiagListItem3Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
 ///TCP_11_843A_0101_5x1B / Failure_DiagListItem4Union_Local
 ///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
 ///</summary>
@@ -1147,6 +1227,46 @@ public class MID_SelectTestPoint_1_GlobalDep : DeviceModelDependency
 }
 
 ///<summary>
+///TCP_11_843A_0101_5x1B / Maintenance_DiagListItem1Union_Local_MI
+///Arguments: none.
+///</summary>
+public class Maintenance_DiagListItem1Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Maintenance_DiagListItem2Union_Local
+///Arguments: none.
+///</summary>
+public class Maintenance_DiagListItem2Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Maintenance_DiagListItem2Union_Local_MI
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Maintenance_DiagListItem3Union_Local
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Maintenance_DiagListItem3Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Maintenance_DiagListItem3Union_Local_MI
+///Arguments: SPV_DiagItem3Timestamp_1, SPV_DiagItem3EventCategory_1, SPV_DiagListItem3Union_1.
+///</summary>
+public class Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
 ///TCP_11_843A_0101_5x1B / Maintenance_DiagListItem4Union_Local
 ///Arguments: SPV_DiagItem4Timestamp_1, SPV_DiagItem4EventCategory_1, SPV_DiagListItem4Union_1.
 ///</summary>
@@ -1175,6 +1295,38 @@ public class Maintenance_DiagListItem5Union_Local_DiagnosisDep : DiagnosisDepend
 ///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
 ///</summary>
 public class Maintenance_DiagListItem5Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / NotCategorized_DiagListItem1Union_Local
+///Arguments: none.
+///</summary>
+public class NotCategorized_DiagListItem1Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / NotCategorized_DiagListItem1Union_Local_MI
+///Arguments: none.
+///</summary>
+public class NotCategorized_DiagListItem1Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / NotCategorized_DiagListItem2Union_Local
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class NotCategorized_DiagListItem2Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / NotCategorized_DiagListItem2Union_Local_MI
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class NotCategorized_DiagListItem2Union_Local_MI_DiagnosisDep : DiagnosisDependency
 {
 }
 
@@ -1223,6 +1375,38 @@ public class NotCategorized_DiagListItem5Union_Local_DiagnosisDep : DiagnosisDep
 ///Arguments: SPV_DiagItem5Timestamp_1, SPV_DiagItem5EventCategory_1, SPV_DiagListItem5Union_1.
 ///</summary>
 public class NotCategorized_DiagListItem5Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Out_Of_Specification_DiagListItem1Union_Local
+///Arguments: none.
+///</summary>
+public class Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Out_Of_Specification_DiagListItem1Union_Local_MI
+///Arguments: none.
+///</summary>
+public class Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Out_Of_Specification_DiagListItem2Union_Local
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep : DiagnosisDependency
+{
+}
+
+///<summary>
+///TCP_11_843A_0101_5x1B / Out_Of_Specification_DiagListItem2Union_Local_MI
+///Arguments: SPV_DiagItem2Timestamp_1, SPV_DiagItem2EventCategory_1, SPV_DiagListItem2Union_1.
+///</summary>
+public class Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep : DiagnosisDependency
 {
 }
 
@@ -2042,4 +2226,26 @@ public class UpDownloadDatasetParameter_GlobalDep : DeviceModelDependency
 {
 }
 
+}
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
+{
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+
+///<summary>
+///TCP_11_843A_0101_5x1B / STD_AccessCode_1: re-read when the active software options or the
+///user level change.
+///Arguments: STD_SWOptionActiveOverview_1, STD_UserLevel_1.
+///</summary>
+public class STD_AccessCode_1_Refresh : AttributeDependency
+{
+    public override void DoCalculate(CalcInfo calcInfo)
+    {
+        foreach (DataObjectBase argument in _arguments)
+        {
+            calcInfo.CheckArgument(argument);
+        }
+        calcInfo.CheckAttribute(this.DataObject as DataObjectBase, "Value");
+    }
+}
 }

@@ -14,6 +14,13 @@ namespace CoDIA.Extension.DataTypes
 		ExpertSubService = 3,
 		Operator = 1,
 		OperatorAdvanced = 2,
-		DebugExpert = 5
+		DebugExpert = 5,
+		Engineer = 3,
+		Factory = 4,
+		Service = 3,
+		ENUM_USER_LEVEL_2_LOC = 2,
+		ENUM_USER_LEVEL_4_LOC = 4,
+		ENUM_USER_LEVEL_3_LOC = 3,
+		ENUM_USER_LEVEL_5_LOC = 5
 	}
 }

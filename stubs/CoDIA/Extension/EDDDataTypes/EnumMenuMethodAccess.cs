@@ -62,6 +62,25 @@ namespace CoDIA.Extension.EDDDataTypes
 		readonly_during_device_online,
 		show,
 		staticStringNonPersistentMenu,
-		view
+		view,
+		ACCESS_READ_WRITE,
+		ACCESS_WRITE,
+		All,
+		Any_service,
+		EDDMENU_METHOD_ACCESS_VIEW,
+		ENUM_MENU_READ_WRITE,
+		INIT,
+		MENU_ACCESS_READ,
+		Menu,
+		NotDefined,
+		NotUsed,
+		OnlineAccess,
+		SRW,
+		ViewOnly,
+		WRITE,
+		eAccessRead,
+		eOperate,
+		enumMenuMethod_ReadAndWrite,
+		Client
 	}
 }

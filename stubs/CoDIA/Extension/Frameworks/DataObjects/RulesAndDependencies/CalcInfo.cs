@@ -31,6 +31,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 		}
 
 		public void CheckAttribute(DataObjectBase dataObject, System.Enum attribute) { CheckAttribute(dataObject, attribute.ToString()); }
+		public void CheckAttribute(IDataObjectBase dataObject, string attribute) { CheckAttribute(dataObject as DataObjectBase, attribute); }
 
 		/// <summary>True when the data object belongs to a dataset connected to the device.</summary>
 		public bool IsParameterOnline(DataObjectBase dataObject)

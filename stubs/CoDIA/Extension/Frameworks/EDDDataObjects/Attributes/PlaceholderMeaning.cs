@@ -3,6 +3,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
 	public enum PlaceholderMeaning
 	{
-		ArrayIndex = 1
+		ArrayIndex = 1,
+		Instance = 2
 	}
 }

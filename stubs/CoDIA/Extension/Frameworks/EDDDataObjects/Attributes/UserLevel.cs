@@ -23,6 +23,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		Plant = 1,
 		UserSpecialist = 3,
 		Technician = 2,
-		RemoteService = 3
+		RemoteService = 3,
+		NIVEAU_1_OPERATOR = 1,
+		NIVEAU_2_SPECIFIC_MAINTENANCE = 2,
+		NIVEAU_4_SPECIALIST = 4
 	}
 }

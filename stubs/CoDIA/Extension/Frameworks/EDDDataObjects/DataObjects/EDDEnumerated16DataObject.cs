@@ -25,6 +25,20 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 			if (ItemList != null && ItemList.SetItemValidity(position, isValid)) OnAttributeChanged("ItemValidity");
 		}
 
+		/// <summary>The label of the item at the position, or an empty text.</summary>
+		public LocalizedString GetItemDescription(int position)
+		{
+			if (ItemList != null)
+			{
+				foreach (IEnumListItem item in ItemList)
+				{
+					EnumListItem enumItem = item as EnumListItem;
+					if (enumItem != null && enumItem.Position == position) return enumItem.Description;
+				}
+			}
+			return new LocalizedString(string.Empty);
+		}
+
 		/// <summary>The item of the current value, or null.</summary>
 		public EnumListItem GetCurrentItem() { return ItemList == null ? null : ItemList.FindByValue(Value) as EnumListItem; }
 	}

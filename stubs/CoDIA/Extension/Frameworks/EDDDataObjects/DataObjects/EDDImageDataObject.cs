@@ -10,5 +10,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 
 		public string ResourceSet { get; set; }
 		public string ImagePath { get; set; }
+		/// <summary>The image shown (set by the model's image dependencies); sets ResourceSet and ImagePath.</summary>
+		public new LocalizedImageValue Path
+		{
+			get { return _image; }
+			set { _image = value; ResourceSet = value == null ? null : value.ResourceSet; ImagePath = value == null ? null : value.Name; }
+		}
+		private LocalizedImageValue _image;
 	}
 }

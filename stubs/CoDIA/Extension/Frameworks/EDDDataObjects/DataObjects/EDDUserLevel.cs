@@ -4,6 +4,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	public enum EDDUserLevel
 	{
 		Operator = 1,
-		Engineer = 3
+		Engineer = 3,
+		Maintenance = 2,
+		Service = 3,
+		Export = 3,
+		Administrator = 4
 	}
 }

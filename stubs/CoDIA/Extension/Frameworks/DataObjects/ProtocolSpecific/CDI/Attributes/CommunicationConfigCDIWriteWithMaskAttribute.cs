@@ -12,6 +12,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 	public class CommunicationConfigCDIWriteWithMaskAttribute : DataObjectDecoratorAttributeBase
 	{
 		public CommunicationConfigCDIWriteWithMaskAttribute(ushort slot, ushort index, byte subIndex, byte length, uint mask, byte shift) { Slot = slot; Index = index; SubIndex = subIndex; Length = length; Mask = mask; Shift = shift; }
+		public CommunicationConfigCDIWriteWithMaskAttribute(ushort slot, ushort index, byte subIndex, byte length, uint mask, ushort shift) : this(slot, index, subIndex, length, mask, (byte)shift) { }
 		public ushort Slot { get; private set; }
 		public ushort Index { get; private set; }
 		public byte SubIndex { get; private set; }
