@@ -21,20 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
         /// of the class. They are still listed by name in the refresh and dependency attributes, so
         /// renaming any field breaks those string references without a compile error.
         /// </summary>
-        public EDDU8DataObject Dev_Progress_1;
-        public EDDEnumerated16DataObject HBT_VerificationSensorResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
         public EDDEnumerated16DataObject HBT_VerificationMode_1;
-        public EDDStringASCIIDataObject HBT_OperationHours_1;
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-        public EDDStringASCIIDataObject HBT_VerificationDateTime_1;
-        public EDDU16DataObject HBT_VerificationCounter_1;
-        public EDDEnumerated16DataObject HBT_PerformVerification_1;
-        public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationInputOutputResult_1;
-        public EDDEnumerated16DataObject HBT_VerificationSystemCondResult_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
         /// <summary>
         /// Verification mode is not persistent, not printable and hidden, and it is written at user
@@ -51,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
                         new NotVisibleAttribute(),
                         new ConstantHelpLinkAttribute(""),
                         new ConstantU16DefaultAttribute(1498),
-                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.eDDL.DeviceModel.TCP_11_843A_0101_5x1B.VerificationMode_ENUM16)),
+                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.VerificationMode_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(HBT_VerificationMode_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "HBT_VerificationStatus_1"),
                         new ConstantLabelAttribute("DeviceModelResources", "VerificationMode", "4ce9fcee-c3de-b6b6-cc01-7fb3c7a3c2bf", "Verification mode", "no description available"),
@@ -95,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
                         new CommunicationConfigCDIReadWriteAttribute(true, 0x8E, 8, 0),
                         new ConstantHelpLinkAttribute("HBT_VerificationOverallResult_1_1.html"),
                         new ConstantU16DefaultAttribute(33161),
-                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.eDDL.DeviceModel.TCP_11_843A_0101_5x1B.VerificationResult_ENUM16)),
+                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.VerificationResult_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new ConstantLabelAttribute("DeviceModelResources", "OverallResult", "60386263-4551-36b2-9ceb-67c1bfd5b603", "Overall result", "no description available"),
                         new UserLevelValidityAttribute(2)
@@ -173,7 +160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
                         new CommunicationConfigCDIReadWriteAttribute(0x8E, 33, 0),
                         new ConstantHelpLinkAttribute("HBT_PerformVerification_1_1.html"),
                         new ConstantU16DefaultAttribute(32823),
-                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.eDDL.DeviceModel.TCP_11_843A_0101_5x1B.PerformVerification_ENUM16)),
+                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.PerformVerification_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(HBT_PerformVerification_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
                         new RefreshParametersAttribute(3000, "HBT_OperationHours_1", "HBT_PerformVerification_1", "Dev_Progress_1", "HBT_VerificationCounter_1", "HBT_VerificationDateTime_1", "HBT_VerificationInputOutputResult_1", "HBT_VerificationOverallResult_1", "HBT_VerificationSensElectronicResult_1", "HBT_VerificationSensorResult_1", "HBT_VerificationStatus_1", "HBT_VerificationSystemCondResult_1"),
@@ -193,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
                         new NotVisibleAttribute(),
                         new ConstantHelpLinkAttribute("HBT_VerificationSensElectronicResult_1_1.html"),
                         new ConstantU16DefaultAttribute(33161),
-                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.eDDL.DeviceModel.TCP_11_843A_0101_5x1B.VerificationResult_ENUM16)),
+                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.VerificationResult_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(HBT_VerificationSensElectronicResult_1_GlobalDep), "HBT_VerificationOverallResult_1"),
                         new ConstantLabelAttribute("DeviceModelResources", "SensorElectronicModule", "af97e0c1-b2c2-8efb-2a57-f22442480731", "Sensor electronic module", "no description available"),
@@ -212,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
                         new NotVisibleAttribute(),
                         new ConstantHelpLinkAttribute("HBT_VerificationInputOutputResult_1_1.html"),
                         new ConstantU16DefaultAttribute(33161),
-                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.eDDL.DeviceModel.TCP_11_843A_0101_5x1B.VerificationResult_ENUM16)),
+                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.VerificationResult_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(HBT_VerificationInputOutputResult_1_GlobalDep), "HBT_VerificationOverallResult_1"),
                         new ConstantLabelAttribute("DeviceModelResources", "IOModule", "4a776c67-3b30-b2c6-e0f8-86a296c5b1c8", "I/O module", "no description available"),
@@ -231,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B {
                         new NotVisibleAttribute(),
                         new ConstantHelpLinkAttribute("HBT_VerificationSystemCondResult_1_1.html"),
                         new ConstantU16DefaultAttribute(33161),
-                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.eDDL.DeviceModel.TCP_11_843A_0101_5x1B.VerificationResult_ENUM16)),
+                        new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.VerificationResult_ENUM16)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                         new DependencyAttribute(typeof(HBT_VerificationSystemCondResult_1_GlobalDep), "HBT_VerificationOverallResult_1"),
                         new ConstantLabelAttribute("DeviceModelResources", "SystemStatus", "3f687334-213f-353e-4b01-7b7fc7b8d20b", "System status", "no description available"),

@@ -1,21 +1,16 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.DataTypes.SimpleUnions;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.RecordMembers;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ValidationEnums;
     using global::CoDIA.Extension.Frameworks.DataObjects.Validation;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Validation;
-    using global::CoDIA.Extension.Interfaces.FieldBusAbstractions;
 
     public partial class DatasetParameterContainer: DataObjectContainerBase
     {
@@ -30,11 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
 
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
 
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
 
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
 
         /// <summary>
         /// The item 2 event category is the third value every item 2 dependency watches, together
@@ -54,7 +46,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Maintenance_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -74,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Check_DiagListItem2Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -93,7 +85,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Check_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -112,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -131,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -150,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.NotCategorized_DiagListItem2Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(NotCategorized_DiagListItem2Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -169,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.NotCategorized_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(NotCategorized_DiagListItem2Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem2Timestamp_1",
                             "SPV_DiagItem2EventCategory_1",
                             "SPV_DiagListItem2Union_1"}),
@@ -189,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Failure_DiagListItem3Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -208,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Failure_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -227,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Maintenance_DiagListItem3Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -246,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -265,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Check_DiagListItem3Union_Local_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),
@@ -284,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             return new DataObjectDecoratorAttributeBase[] {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new DeviceReadableWritableAttribute(true, false),
-                new DependencyAttribute(typeof(DatasetParameterContainer.Check_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
+                new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_MI_DiagnosisDep), new string[] {
                             "SPV_DiagItem3Timestamp_1",
                             "SPV_DiagItem3EventCategory_1",
                             "SPV_DiagListItem3Union_1"}),

@@ -5,8 +5,6 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions;
-using CoDIA.Infrastructure.Core.Services;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
@@ -68,7 +66,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new ConstantEDDEditDisplayFormatAttribute("6.5f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(1E-05)),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "7e9e9045-5f99-4e62-6327-0afa2afd2752", "unit", "UNIT"),
-                new DependencyAttribute(dataObjectType: typeof(TIC_HiHiLimit_2_GlobalDep),
+                new DependencyAttribute(updatedByType: typeof(TIC_HiHiLimit_2_GlobalDep),
                                   "STD_LockingState_1",
                                   "SU_UserCorrVolumeFactor_1",
                                   "SU_UserCorrVolumeOffset_1",
@@ -101,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(1E-05)),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "a8beb6a5-85b7-496c-4e3d-4975786f5a5e", "unit", "UNIT"),
-                new DependencyAttribute(dataObjectType: typeof(TIC_LimitHysteresis_2_GlobalDep),
+                new DependencyAttribute(updatedByType: typeof(TIC_LimitHysteresis_2_GlobalDep),
                                   "STD_LockingState_1",
                                   "SU_UserCorrVolumeFactor_1",
                                   "SU_UserCorrVolumeOffset_1",
@@ -133,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new ConstantEDDEditDisplayFormatAttribute("6.5f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(1E-05)),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "745c9088-6e8d-5419-0f27-0afe2a1f0739", "unit", "UNIT"),
-                new DependencyAttribute(dataObjectType: typeof(TIC_HiLimit_2_GlobalDep),
+                new DependencyAttribute(updatedByType: typeof(TIC_HiLimit_2_GlobalDep),
                                   "STD_LockingState_1",
                                   "SU_UserCorrVolumeFactor_1",
                                   "SU_UserCorrVolumeOffset_1",
@@ -167,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new ConstantEDDEditDisplayFormatAttribute("6.5f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(1E-05)),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "aaabbfa7-8998-5958-216e-68667d6b3236", "unit", "UNIT"),
-                new DependencyAttribute(dataObjectType: typeof(TIC_PresetQuantity_2_GlobalDep),
+                new DependencyAttribute(updatedByType: typeof(TIC_PresetQuantity_2_GlobalDep),
                                   "TIC_Channel_2",
                                   "STD_LockingState_1",
                                   "SU_UserCorrVolumeFactor_1",
@@ -201,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new ConstantU16DefaultAttribute((ushort)(33122)),
                 new ConstantEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(dataObjectType: typeof(TIC_Channel_2_GlobalDep),
+                new DependencyAttribute(updatedByType: typeof(TIC_Channel_2_GlobalDep),
                                   "STD_LockingState_1"),
                 new RefreshParametersAttribute(new[] {
                                   "TIC_TotUnit_2"
@@ -225,14 +223,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
             // state.
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(enableCommonPracticeRequests: true,
+                new CommunicationConfigCDIReadWriteAttribute(flag: true,
                                                (ushort)(30), (ushort)(17), (byte)(1)),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_OverflowValue_2_1.html"),
                 new ConstantRangeAttribute((float)(-32000), (float)(32000)),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(1E-05)),
-                new DependencyAttribute(dataObjectType: typeof(TIC_OverflowValue_2_GlobalDep),
+                new DependencyAttribute(updatedByType: typeof(TIC_OverflowValue_2_GlobalDep),
                                   "TIC_Channel_2",
                                   "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "TotalizerOverflowX_2", "4e3004e8-e0f3-a19a-def8-aca182bfb803", "Totalizer overflow 2", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
@@ -257,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new ConstantU16DefaultAttribute((ushort)(33310)),
                 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new DependencyAttribute(dataObjectType: typeof(TIC_InternalControl_2_GlobalDep),
+                new DependencyAttribute(updatedByType: typeof(TIC_InternalControl_2_GlobalDep),
                                   "STD_LockingState_1"),
                 new DatasetAffinityAttribute((byte)(3), _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InternalTotalizerControl", "45418755-3f64-ec32-be02-bbacbcb993f7",
@@ -284,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new ConstantEDDEditDisplayFormatAttribute("6.5f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), (float)(1E-05)),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "7e9e9045-5f99-4e62-632b-10fe30fd2752", "unit", "UNIT"),
-                new DependencyAttribute(dataObjectType: typeof(TIC_LoLoLimit_2_GlobalDep),
+                new DependencyAttribute(updatedByType: typeof(TIC_LoLoLimit_2_GlobalDep),
                                   "STD_LockingState_1",
                                   "SU_UserCorrVolumeFactor_1",
                                   "SU_UserCorrVolumeOffset_1",
