@@ -43,6 +43,9 @@ namespace Frame
 			int start = text.IndexOf("<AssemblyName>", StringComparison.Ordinal);
 			string name = start < 0 ? Path.GetFileName(folder) : text.Substring(start + 14, text.IndexOf("</AssemblyName>", StringComparison.Ordinal) - start - 14);
 			string dll = Path.Combine(bin, name + ".dll");
+			// A part the frame itself is built with (the GenericUI the device DTM windows use) is taken from the frame's folder, so that its types are one.
+			string own = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + ".dll");
+			if (File.Exists(dll) && File.Exists(own)) return Assembly.Load(AssemblyName.GetAssemblyName(own));
 			return File.Exists(dll) ? Assembly.LoadFrom(dll) : null;
 		}
 

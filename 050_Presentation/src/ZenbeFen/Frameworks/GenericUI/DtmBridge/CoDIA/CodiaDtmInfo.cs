@@ -29,6 +29,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         public void SetOnline(bool online)
         {
             SetConnectionState(online ? DtmConnectionState.Connected : DtmConnectionState.Disconnected);
+            SetDatasetState(DtmDatasetState.ModifyValidDataset);
+            // Offline there is no device to report a diagnosis; the device stand-in reports none.
+            SetDiagnosisStatus(online ? DeviceDiagnosisStatus.OutputSignalValid : DeviceDiagnosisStatus.DiagnosisDeactivated);
             SetDataSource(new DtmDataSourceInfo(online ? DtmDataSourceType.Device : DtmDataSourceType.Dataset,
                                                 online ? DtmDataSourceState.Online : DtmDataSourceState.Ok));
         }
