@@ -602,7 +602,20 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                 {
                     // GetFocus returns the focused window of the calling thread's message queue,
                     // or zero if none.
-                    IntPtr hwndCurrentActiveControl = GuiUnsafeNativeMethods.GetFocus();
+                    IntPtr hwndCurrentActiveControl;
+                    try
+                    {
+                        hwndCurrentActiveControl = GuiUnsafeNativeMethods.GetFocus();
+                    }
+                    catch (TypeLoadException)
+                    {
+                        // No user32 function (Mono off Windows): the form's own focus state answers.
+                        if (form.ContainsFocus)
+                        {
+                            this.Activate();
+                        }
+                        return;
+                    }
                     if (hwndCurrentActiveControl != IntPtr.Zero)
                     {
                         // FromHandle returns null when the focused window is not a Windows Forms
