@@ -10,7 +10,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     using DevExpress.XtraEditors.Drawing;
     using DevExpress.XtraEditors.Popup;
     using DevExpress.XtraEditors.Registrator;
-    using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraEditors.ViewInfo;
     using DxControls.Controls.Layout;
     using GenericUI.Core;

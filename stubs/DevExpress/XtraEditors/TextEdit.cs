@@ -177,7 +177,8 @@ namespace DevExpress.XtraEditors
 			maskBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
 			maskBox.CharacterCasing = p.CharacterCasing;
 			maskBox.TextAlign = p.TextAlignment;
-			if (p.Appearance.Options.UseBackColor) { maskBox.BackColor = p.Appearance.BackColor; BackColor = p.Appearance.BackColor; }
+			// A text box takes no transparent colour: a transparent appearance keeps the editor's own back colour.
+			if (p.Appearance.Options.UseBackColor && p.Appearance.BackColor.A == 255) { maskBox.BackColor = p.Appearance.BackColor; BackColor = p.Appearance.BackColor; }
 			if (p.Appearance.Options.UseForeColor) { maskBox.ForeColor = p.Appearance.ForeColor; }
 			if (p.Appearance.Options.UseFont) { maskBox.Font = p.Appearance.Font; }
 			if (p.Appearance.Options.UseTextOptions)

@@ -445,9 +445,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout
                                              ControlReflector.Get_HasMenu(Control),
                                              cp.ExStyle);
             }
-            catch (DllNotFoundException)
+            catch (TypeLoadException)
             {
-                // No user32 (Mono off Windows): the chrome is what the control adds to its client area.
+                // No user32 function (Mono off Windows): the chrome is what the control adds to its client area.
                 return new Size(width + Control.Width - Control.ClientSize.Width, height + Control.Height - Control.ClientSize.Height);
             }
             return rect.Size;
