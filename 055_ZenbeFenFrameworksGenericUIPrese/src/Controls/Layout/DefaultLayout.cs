@@ -132,25 +132,42 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout
         }
 
         /// <summary>
-        /// The size that holds every participating child with its margin.
+        /// The size that holds every participating child: a docked child by its preferred size,
+        /// stacked along its edge (a filling child below the others), any other child by its
+        /// bounds and margin.
         /// </summary>
         internal override Size GetPreferredSize(IArrangedElement container, Size proposedConstraints)
         {
-            Size size = Size.Empty;
+            Size docked = Size.Empty;
+            Size placed = Size.Empty;
             Rectangle display = container.DisplayRectangle;
             foreach (Control child in container.Children)
             {
                 ArrangedElement element = ArrangedElement.FromControl(child);
-                if (element != null && !element.ParticipatesInLayout)
+                if (element != null ? !element.ParticipatesInLayout : !child.Visible)
                 {
+                    continue;
+                }
+                DockStyle dock = element != null ? element.Dock : child.Dock;
+                if (dock != DockStyle.None)
+                {
+                    Size preferred = element != null ? element.GetPreferredSize(Size.Empty) : child.GetPreferredSize(Size.Empty);
+                    if (dock == DockStyle.Left || dock == DockStyle.Right)
+                    {
+                        docked = new Size(docked.Width + preferred.Width, Math.Max(docked.Height, preferred.Height));
+                    }
+                    else
+                    {
+                        docked = new Size(Math.Max(docked.Width, preferred.Width), docked.Height + preferred.Height);
+                    }
                     continue;
                 }
                 Rectangle bounds = child.Bounds;
                 int right = bounds.Right - display.Left + (element != null ? element.Margin.Right : 0);
                 int bottom = bounds.Bottom - display.Top + (element != null ? element.Margin.Bottom : 0);
-                size = LayoutUtils.UnionSizes(size, new Size(right, bottom));
+                placed = LayoutUtils.UnionSizes(placed, new Size(right, bottom));
             }
-            return size;
+            return LayoutUtils.UnionSizes(docked, placed);
         }
     }
 }
