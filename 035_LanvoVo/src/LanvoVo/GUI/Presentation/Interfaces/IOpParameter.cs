@@ -1,7 +1,5 @@
 using System;
 
-using PelnoLor.DataTypes.Base;
-using PelnoLor.DataTypes.Results;
 
 using PelnoLor.BaseLib.GUI.PresentationModel;
 using CoDIA.Infrastructure.Localization;

@@ -1,7 +1,5 @@
 using CoDIA.Infrastructure.Logging;
 
-using PelnoLor.DataTypes.Base;
-using PelnoLor.DataTypes.Results;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 
 namespace LanvoVo.GUI.PresentationModel.Interfaces
