@@ -22,9 +22,7 @@ namespace LanvoVo.BO
 	using CoDIA.Infrastructure.Exceptions;
 	using CoDIA.Infrastructure.Localization;
 	using CoDIA.Infrastructure.Logging;
-	using CoDIA.Infrastructure.Type;
 	using CoDIA.Services.Application.DataAccess.DataAccessService;
-	using CoDIA.Services.Application.Localization.TextStringEntryServer;
 	using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
 	using System;
 	using System.Drawing;
@@ -335,7 +333,7 @@ namespace LanvoVo.BO
 
             //print manager
             _PrintManager = new PrintManager(this);
-            _PrintManager.Initialize(ResourceManager);
+            _PrintManager.Initialize(this, ResourceManager);
         }
 
                 
@@ -785,7 +783,7 @@ namespace LanvoVo.BO
                 case BoEventIndex.CheckGo: image = resourceManager.GetImage(EventListBoImageResources.Images.ImIcons.CheckGo); break;
                 case BoEventIndex.FailureCome: image = resourceManager.GetImage(EventListBoImageResources.Images.ImIcons.FailureCome); break;
                 case BoEventIndex.FailureGo: image = resourceManager.GetImage(EventListBoImageResources.Images.ImIcons.FailureGo); break;
-                case BoEventIndex.Info: image = resourceManager.GetImage(EventListBoImageResources.Images.ImIcons.Info); break;
+                case BoEventIndex.Information: image = resourceManager.GetImage(EventListBoImageResources.Images.ImIcons.Info); break;
                 case BoEventIndex.InformationCome: image = resourceManager.GetImage(EventListBoImageResources.Images.ImIcons.InformationCome); break;
                 case BoEventIndex.InformationGo: image = resourceManager.GetImage(EventListBoImageResources.Images.ImIcons.InformationGo); break;
                 case BoEventIndex.MaintenanceCome: image = resourceManager.GetImage(EventListBoImageResources.Images.ImIcons.MaintenanceCome); break;
@@ -858,7 +856,7 @@ namespace LanvoVo.BO
         #endregion
 
         #region IBusinessObjectBase Member
-        public PelnoLor.OCPBase.Interface.Printing.IPrintManagerBase PrintManager
+        public PelnoLor.BaseLib.CALTEZO.Interfaces.Printing.IPrintManagerBase PrintManager
         {
             get { return _PrintManager; }
         }

@@ -9,28 +9,23 @@ using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Logging;
 
 using Ports = PelnoLor.BaseLib.CALTEZO.Ports;
-using EHDataObjects = PelnoLor.BaseLib.CALTEZO.DataObjects;
 using CoDIADataAccess = CoDIA.Services.Application.DataAccess;
 using EHDataAccess = PelnoLor.BaseLib.CALTEZO.DataAccess;
-using EHMarkingService = PelnoLor.BaseLib.CALTEZO.Marking;
 using EHProgressInformation = PelnoLor.BaseLib.CALTEZO.UserInteraction;
 
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.AbstractService;
 using CoDIA.Services.Implementation.Clients.Application.UserInteraction.ProgressInformationService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.BasicDataTypes;
 using CoDIADataAccessClientData = CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
-using CoDIAMarkingServices = CoDIA.Services.Markings.MarkingService;
-using CoDIAMarkingData = CoDIA.Services.Implementation.Clients.Application.Marking.MarkingService.MarkingClientData;
 using CoDIA.Infrastructure.Exceptions;
 
 
-using PelnoLor.OCPBase.Server;
-using PelnoLor.OCPBase.Interface.Server;
 
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
@@ -83,8 +78,7 @@ namespace LanvoVo.BO
         private IDataAccessServer _deviceModelAccessServer;
         private IBaseSubscriptionServer _deviceModelSubscriptionServer;
         private IBaseSubscriptionClient _deviceModelSubscriptionClient;
-        private PelnoLor.OCPBase.Server.OneClickPrintCommunicator oneClickPrintCommunicator;
-        private OneClickPrintLogic oneClickPrintLogic;
+        private OneClickPrintServer oneClickPrintCommunicator;
         
         private SyncDataAccessServer _thisDataAccessServer;
         private EHDataAccess.ProxySubscriptionServer _SubscriptionServer;
@@ -120,7 +114,7 @@ namespace LanvoVo.BO
             // it is not connected via configuration, but its the main object to access 
             // the functions of the eg module and manages the eg module state machine
             PelnoLor.BaseLib.CALTEZO.UserInteraction.FunctionExecutionManager manager
-                = ((this.MainPort) as PelnoLor.BaseLib.CALTEZO.Ports.FunctionExecutionMainPort).Manager;
+                = ((this.MainPort) as LanvoVo.BO.FunctionExecutionMainPort).Manager;
             
             // _businessObject is created only when the main port has a manager. Later steps assume
             // it exists: GetBusinessObject, oneClickPrintLogic.Initialize and the activation
@@ -189,11 +183,6 @@ namespace LanvoVo.BO
                     oneClickPrintCommunicator = null;
                 }
 
-                if (oneClickPrintLogic != null)
-                {
-                    oneClickPrintLogic.Dispose();
-                    oneClickPrintLogic = null;
-                }
             }
 
             base.Dispose(disposing);
@@ -227,15 +216,11 @@ namespace LanvoVo.BO
             _SubscriptionServer.SetServer(_deviceModelSubscriptionServer);
 
             if (oneClickPrintCommunicator == null)
-                oneClickPrintCommunicator = new PelnoLor.OCPBase.Server.OneClickPrintCommunicator();
-
-            if (oneClickPrintLogic == null)
             {
-                oneClickPrintLogic = new OneClickPrintLogic();
-                // The print logic takes the business object's PrintManager, so _businessObject
+                oneClickPrintCommunicator = new OneClickPrintServer();
+                // The print server takes the business object's PrintManager, so _businessObject
                 // must be set by this point.
-                oneClickPrintLogic.Initialize(oneClickPrintCommunicator, this._businessObject.PrintManager);
-                oneClickPrintCommunicator.Initialize(oneClickPrintLogic);
+                oneClickPrintCommunicator.Initialize(this._businessObject.PrintManager);
 
             }
 
@@ -352,7 +337,7 @@ namespace LanvoVo.BO
         {
             // The communicator assumes InitializeServicesRequest has already run. Before that it
             // is null.
-            this.oneClickPrintCommunicator.SetOneClickPrintCatalogClient(client);
+            this.oneClickPrintCommunicator.SetClient(client);
 
             return this.oneClickPrintCommunicator;
         }
@@ -362,7 +347,7 @@ namespace LanvoVo.BO
 
         public IOneClickPrintServer GetService(IOneClickPrintClient client)
         {
-            this.oneClickPrintCommunicator.SetOneClickPrintClient(client);
+            this.oneClickPrintCommunicator.SetClient(client);
 
             return this.oneClickPrintCommunicator;
         }
@@ -511,9 +496,9 @@ namespace LanvoVo.BO
                         // exception and a null value.
                         if (context.ExecutionResult.IsSuccessful() && context.ExecutionResult.Result is CoDIADataAccessClientData.ReadDataObjectsResponse
                             && (context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects.Length > 0
-                            && (context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects[0].ClientReference == requestId)
+                            && ((ReadResponseData)(context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects[0]).ClientReference == requestId)
                         {
-                            dataValue = (context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects[0].Value;
+                            dataValue = (CoDIAValue)((ReadResponseData)(context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects[0]).Value;
 
                             if (handler != null)
                                 handler(requestId, context.ExecutionResult.Result.ResponseCode, dataValue);
@@ -698,10 +683,10 @@ namespace LanvoVo.BO
                                 arrReadPath = new string[(context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects.Length];
                                 arrReadPath.Initialize();
                                 for (i = 0; i < arrReadPath.Length; i++)
-                                    arrReadPath[i] = refs[(context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects[i].ClientReference - requestId].DataObjectReference.ToString();
+                                    arrReadPath[i] = refs[((ReadResponseData)(context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects[i]).ClientReference - requestId].DataObjectReference.ToString();
 
 
-                                handler(requestId, context.ExecutionResult.Result.ResponseCode, (context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects, arrReadPath);
+                                handler(requestId, context.ExecutionResult.Result.ResponseCode, (context.ExecutionResult.Result as CoDIADataAccessClientData.ReadDataObjectsResponse).DataObjects.Cast<ReadResponseData>().ToArray(), arrReadPath);
                             }
                         }
 

@@ -1,6 +1,6 @@
 using System;
 using CoDIA.Infrastructure.Localization;
-using LanvoVo.BO.Localization;
+using static LanvoVo.BO.Localization;
 
 
 

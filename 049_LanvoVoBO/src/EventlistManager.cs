@@ -2,7 +2,7 @@ using System;
 using System.Drawing.Printing;
 
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
@@ -10,7 +10,6 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.BasicDataTypes;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-using CoDIA.Services.Application.UserInteraction.FunctionExecutionService.LocalizedResourceMessageService;
 
 
 using PelnoLor.BaseLib.CALTEZO.UserInteraction;

@@ -5,7 +5,6 @@ using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Services.AbstractService;
-using CoDIA.Services.AbstractService.Interface;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
@@ -15,13 +14,12 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.BaseLib.CALTEZO.UserInteraction;
 using PelnoLor.BaseLib.CALTEZO.UserInteraction.Parameters;
-using PelnoLor.BaseLib.CALTEZO.DataModel;
 using PelnoLor.BaseLib.CALTEZO.Ports;
 
 using LanvoVo.BO.Interfaces;
 using LanvoVo.BO.Services;
 
-using PelnoLor.OCPBase.Printing;
+using PelnoLor.BaseLib.CALTEZO.Prinitng;
 using PelnoLor.DataTypes.EL;
 
 using PelnoLor.BaseLib.CALTEZO.Interfaces;

@@ -13,7 +13,7 @@ using PelnoLor.BaseLib.CALTEZO.Interfaces;
 using PelnoLor.BaseLib.CALTEZO.Interfaces.Ports;
 using PelnoLor.BaseLib.CALTEZO.UserInteraction;
 using PelnoLor.BaseLib.CALTEZO.Ports;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
 using PelnoLor.Services.Implementations.Clients;
 using PelnoLor.Services.Interfaces;
 using PelnoLor.DataTypes.EL;

@@ -7,12 +7,11 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Frameworks.BasicDataObjects;
 using CoDIA.Frameworks.BasicDataObjects.Framework;
 
-using PelnoLor.OCPBase.Printing;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.CALTEZO.Prinitng;
+using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
 
 using LanvoVo.BO.Interfaces;
 
-using PelnoLor.DataTypes.Repeating;
 using PelnoLor.DataTypes.EL;
 
 

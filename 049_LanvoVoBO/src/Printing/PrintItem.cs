@@ -3,8 +3,8 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Localization;
 
-using PelnoLor.OCPBase.Printing;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.CALTEZO.Prinitng;
+using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
 
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
@@ -28,7 +28,7 @@ namespace LanvoVo.BO.Printing
 		/// Default constructor
 		/// </summary>
 		/// <param name="printManager">Print manager.</param>
-		public PrintItem(IPrintManagerBase printManager) : base(printManager)
+		public PrintItem(IPrintManagerBase printManager, OneClickPrintConfiguration config) : base(printManager, config)
         {
 			Log.Notice(this, "MethodEnter: PrintItem()");                    
 		}
@@ -42,7 +42,7 @@ namespace LanvoVo.BO.Printing
 		/// <param name="config">Configuration of one click print.</param>
 		/// <param name="children">Child print items.</param>
 		/// <returns>OneClickPrintItem to be constructed.</returns>
-		protected override OneClickPrintItem CreateOcpItem(OneClickPrintConfiguration config, OneClickPrintItem[] children)
+		protected override OneClickPrintItem OnCreateOcpItem(OneClickPrintConfiguration config)
 		{
             Log.Notice(this, "MethodEnter: CreateOcpItem()");
 			// The configuration must not be null; it is passed into the OneClickPrintItem
@@ -53,8 +53,7 @@ namespace LanvoVo.BO.Printing
 			// appears under the event-list title.
 			LocalizedString priority   = Localization.Printing.General.RootLabel;
             LocalizedString descripton = Localization.Printing.General.RootLabel;
-			// Child print items are passed through as given.
-			OneClickPrintItem printItem = new OneClickPrintItem(priority, descripton, config, children);
+			OneClickPrintItem printItem = new OneClickPrintItem(priority, descripton, config);
 			return printItem;
 		}
 		#endregion

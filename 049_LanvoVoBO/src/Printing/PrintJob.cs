@@ -18,10 +18,9 @@ using PelnoLor.BaseLib.CALTEZO.Interfaces;
 
 
 using LanvoVo.BO.Interfaces;
-using PelnoLor.OCPBase.Printing;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.CALTEZO.Prinitng;
+using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
 
-using PelnoLor.DataTypes.UPS;
 using PelnoLor.DataTypes.EL;
 
 namespace LanvoVo.BO.Printing
@@ -41,7 +40,7 @@ namespace LanvoVo.BO.Printing
 		#region Constructors
 
 		public PrintJob(IBusinessObjectBase businessObject, IPrintSettingsBase settings)
-			: base(settings)
+			: base(businessObject, settings)
 		{
 		    businessObjctItem = businessObject;
 
@@ -64,7 +63,7 @@ namespace LanvoVo.BO.Printing
 			// The device read is stopped before the job is marked complete, so no read event
 			// arrives for a finished job.
 			StopReadEventListTable();
-			this.Complete(true);
+			this.Complete(true, null);
 		}
         
 		protected override void OnRunError()
@@ -92,20 +91,20 @@ namespace LanvoVo.BO.Printing
 			bool pageComplete = false;
             // Render state machine: the title is drawn once in Init, then the table is drawn in
             // EmptyLine across calls until PrintTable reports that it is finished.
-            if (_RenderState == RenderState.Init)
+            if (_RenderState == RenderState.NothingRendered)
             {
                 string titleStr = businessObjctItem.ResourceManager.GetString(Localization.Printing.General.RootLabel);
                 PrintTitle(context, titleStr);
                 Log.Debug(this, "Title rendered");
-                _RenderState = RenderState.EmptyLine;
+                _RenderState = RenderState.TitleRendered;
             }
-            if (_RenderState == RenderState.EmptyLine)
+            if (_RenderState == RenderState.TitleRendered)
             {
                 if (PrintTable(context, _ParameterTable))
                 {
                     pageComplete = true;
                     Log.Debug(this, "Parameters completely rendered");
-                    _RenderState = RenderState.Done;
+                    _RenderState = RenderState.ParameterRendered;
                 }   
             }
             // Returns true only when the whole table has been rendered; false asks for another
@@ -130,7 +129,7 @@ namespace LanvoVo.BO.Printing
 
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceDiagnosticsBreakAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
 
                     if (context.ExecutionPosition != 0)
                     {
@@ -200,7 +199,7 @@ namespace LanvoVo.BO.Printing
             if (context.ExecutionResult.IsSuccessful())
               businessObject.Manager.LogOutput(LogType.Info, null, "Sequence_StartUpdateSequence passed", new object[0]);
             else
-              businessObject.Manager.LogOutput(LogType.Warning, context.ExecutionResult.Result.ResponseCode, "Sequence_StartUpdateSequence failed", new object[0]);
+              businessObject.Manager.LogOutput(LogType.Error, context.ExecutionResult.Result.ResponseCode, "Sequence_StartUpdateSequence failed", new object[0]);
             context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceFinished;
           }
 
@@ -259,7 +258,7 @@ namespace LanvoVo.BO.Printing
 					_ReadSequenceStarted = true;
 					// Busy state is what lets StopReadEventListTable and OnReadingCompletedEvent
 					// act; in any other state they do nothing.
-					_JobState = PrintJobState.Busy;
+					_JobState = PrintJobState.Reading;
 
 					Sequence_StartUpdateSequence( null, GetBusinessObjInterface() );                                                                             
 				}
@@ -275,7 +274,7 @@ namespace LanvoVo.BO.Printing
 		{
 			// Detaching only happens while Busy, and the device stop is only requested if the
 			// sequence was actually started.
-			if (_JobState == PrintJobState.Busy)
+			if (_JobState == PrintJobState.Reading)
 			{
 				if (HasBusinessObjInterface)
 				{
@@ -311,7 +310,7 @@ namespace LanvoVo.BO.Printing
                     // job simply completes as failed.
                     CoDIAException ex = new CoDIAException("There is no EventList table. Service is unavailable.");
 
-                    Complete(false);
+                    Complete(false, null);
                     LogTrace.Method.TerminateNormally(this, "ProceedAfterWaitForReadingAvailable");
                     return;
 				}
@@ -326,7 +325,7 @@ namespace LanvoVo.BO.Printing
 			catch (Exception ex)
 			{
 				//Fehlerfall
-				Complete(false);
+				Complete(false, null);
 
 				LogTrace.Method.TerminateAbnormal(this, "ProceedAfterWaitForReadingAvailable", ex.Message);
 			}
@@ -344,13 +343,13 @@ namespace LanvoVo.BO.Printing
 			{
 				if (error != null) //Fehelrfall
 				{
-					Complete(false);					
+					Complete(false, null);					
 					LogTrace.Method.TerminateNormally(this, "ProceedAfterReadEventListTable");
 					return;
 				}
                 
 				//Ausdruck der Parameter und der Basisausstattung: Schritte
-	            _RenderState           = RenderState.Init;
+	            _RenderState           = RenderState.NothingRendered;
 
                 if (HasBusinessObjInterface)
                 {
@@ -366,7 +365,7 @@ namespace LanvoVo.BO.Printing
 			catch (Exception ex)
 			{
 				//Fehlerfall
-				Complete(false);
+				Complete(false, null);
 
 				LogTrace.Method.TerminateAbnormal(this, "ProceedAfterReadRecord", ex.Message);
 			}
@@ -384,7 +383,7 @@ namespace LanvoVo.BO.Printing
 			{
 				// Ignores completions that arrive when no read is in progress, for example after a
 				// cancel.
-				if (this._JobState != PrintJobState.Busy)
+				if (this._JobState != PrintJobState.Reading)
 				{
 					Log.Warn(this, "Not reading EventList table");
 					LogTrace.Method.TerminateNormally(this, "OnReadingCompletedEvent");

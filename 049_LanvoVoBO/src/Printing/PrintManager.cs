@@ -1,7 +1,7 @@
 using CoDIA.Infrastructure.Logging;
 
-using PelnoLor.OCPBase.Printing;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.CALTEZO.Prinitng;
+using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
 
 using PelnoLor.BaseLib.CALTEZO.Interfaces;
 

@@ -1,4 +1,3 @@
-using CoDIA.Frameworks.DataObject.OcpPrintItemBuilder;
 using PelnoLor.Services.Ocp.Implementations;
 using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
 using CoDIA.Frameworks.DataObject;

@@ -6,7 +6,6 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.DataAccess;
 using PelnoLor.DataTypes.EL;
 using PelnoLor.DataTypes.Implementations;
-using PelnoLor.Services.EBoEventListService;
 using LanvoVo.BO.Interfaces;
 using System.Diagnostics;
 using CoDIA.Infrastructure.Logging;

@@ -9,6 +9,11 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		Local,
 		RootSequence,
 		SingleSequence,
-		WhenAllFinished
+		WhenAllFinished,
+		Synchronized,
+		ManualEntryExit,
+		OnOneStep,
+		Proxy,
+		Asynchronous_NotSupported
 	}
 }

@@ -22,6 +22,10 @@ namespace CoDIA.Services.Application.DataAccess
 		/// <summary>The reference of the data object (its path).</summary>
 		public object DataObject { get { return _DataObject; } }
 		public int AttributeId { get { return _AttributeId; } }
+		/// <summary>The data object reference as the callers name it (same as DataObject).</summary>
+		public object DataObjectReference { get { return _DataObject; } }
+		/// <summary>The second constructor argument as the callers name it: the client's reference for the answer.</summary>
+		public int ClientReference { get { return _AttributeId; } }
 
 		protected override void OnGetHashData(ArrayList customHashFields)
 		{

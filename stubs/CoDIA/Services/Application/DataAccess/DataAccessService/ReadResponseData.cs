@@ -12,6 +12,11 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 			Value = value;
 		}
 
+		/// <summary>With the read's own result (null: success).</summary>
+		public ReadResponseData(global::CoDIA.Infrastructure.Exceptions.CoDIAException result, int clientReference, object value) : this(clientReference, value)
+		{
+		}
+
 		public int ClientReference { get; private set; }
 		public object Value { get; private set; }
 	}

@@ -17,5 +17,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 		public object DataObject { get; private set; }
 		public int ClientReference { get; private set; }
 		public object Value { get; private set; }
+		/// <summary>The data object reference as the callers name it (same as DataObject).</summary>
+		public object DataObjectReference { get { return DataObject; } }
 	}
 }
