@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using CoDIA.BasicDataTypes;
+using DevExpress.Utils;
 
 namespace PelnoLor.BaseLib.GUI.Helper
 {
@@ -52,6 +54,28 @@ namespace PelnoLor.BaseLib.GUI.Helper
       else
         return false;
       return true;
+    }
+
+    /// <summary>
+    /// Turns the XML escapes (&amp;lt; &amp;gt; &amp;quot; &amp;apos; &amp;amp;) of a text back into their characters.
+    /// </summary>
+    public static string UnescapeXml(string text)
+    {
+      if (string.IsNullOrEmpty(text))
+        return text;
+      return text.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'").Replace("&amp;", "&");
+    }
+
+    /// <summary>
+    /// Cuts an image strip into images of the given size, with the given color made transparent.
+    /// </summary>
+    public static ImageCollection GetImageCollection(Image strip, Size imageSize, Color transparentColor)
+    {
+      ImageCollection images = new ImageCollection();
+      images.ImageSize = imageSize;
+      images.TransparentColor = transparentColor;
+      images.AddImageStrip(strip);
+      return images;
     }
   }
 }

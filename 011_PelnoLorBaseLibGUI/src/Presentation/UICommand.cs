@@ -44,6 +44,25 @@ namespace PelnoLor.BaseLib.GUI.Presentation
     }
 
     /// <summary>The bar item of the command in its bar, or null.</summary>
+    /// <summary>
+    /// The button of the command: the target's control named after it ("name" or "nameButton").
+    /// </summary>
+    public Control Button
+    {
+      get
+      {
+        if (_Target == null)
+          return null;
+        foreach (string name in new string[] { _Name, _Name + "Button" })
+        {
+          Control[] found = _Target.Controls.Find(name, true);
+          if (found.Length > 0)
+            return found[0];
+        }
+        return null;
+      }
+    }
+
     public object MenuItem
     {
       get
@@ -83,7 +102,7 @@ namespace PelnoLor.BaseLib.GUI.Presentation
     {
       for (; type != null; type = type.BaseType)
       {
-        MethodInfo method = type.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly,
+        MethodInfo method = type.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly | BindingFlags.IgnoreCase,
           null, new Type[] { typeof(object), typeof(EventArgs) }, null);
         if (method != null)
           return method;

@@ -57,7 +57,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
         /// Writes one value to a data object; the result goes to the result callback of the request
         /// id, the port alias as its argument.
         /// </summary>
-        protected void WriteDataObjectsRequest(int requestId, DataObjectReferenceValue dataObject, CoDIAValue dataValue, string portAlias)
+        protected void WriteDataObjectsRequest(int requestId, DataObjectReferenceValue dataObject, object dataValue, string portAlias)
         {
             IDataAccessServer server = _Owner.GetDataAccessService(portAlias);
             WriteRequestData[] writeData = new WriteRequestData[] { new WriteRequestData(dataObject, requestId, dataValue) };

@@ -1,5 +1,4 @@
 using CoDIA.Infrastructure.Localization;
-using PelnoLor.BaseLib.GUI.Extensions;
 
 namespace LanvoVo.GUI
 {

@@ -1,6 +1,5 @@
 using System;
 using CoDIA.Infrastructure.Localization;
-using PelnoLor.BaseLib.GUI.Extensions;
 
 namespace LanvoVo.GUI
 {

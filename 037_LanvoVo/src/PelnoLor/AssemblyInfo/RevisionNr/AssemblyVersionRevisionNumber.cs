@@ -1,4 +1,3 @@
-using CoDIA.Infrastructure.Versioning;
 
 namespace PelnoLor.AssemblyInfo.RevisionNr
 {

@@ -17,14 +17,13 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
 using LanvoVo.GUI.Presentation.Interfaces;
-using PelnoLor.BaseLib.GUI.Services.Interfaces;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.BaseLib.GUI;
 
 namespace LanvoVo.GUI.Presentation.Controls
 {
-  public partial class EventListDisplay : BaseControl, IEventListDisplay, ISupportLanguage
+  public partial class EventListDisplay : PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.BaseControl, IEventListDisplay, ISupportLanguage
   {
     /// <summary>
     /// Split of the flexible width between the Event and Description columns, in percent; the two
@@ -420,7 +419,7 @@ namespace LanvoVo.GUI.Presentation.Controls
       IResourceManager imageManager = GetUserInterface().UserInteractionProxy.ResourceManager;
       switch (obj.Severity)
       {
-        case BoIncidentSeverity.Information:
+        case BoIncidentSeverity.Info:
           return imageManager.GetImage(GuiBaseImageResources.Icons.Tree.Info16);
         case BoIncidentSeverity.Fatal:
           return imageManager.GetImage(GuiBaseImageResources.Icons.Tree.Fatal16);
