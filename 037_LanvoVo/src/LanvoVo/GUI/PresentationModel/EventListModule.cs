@@ -442,7 +442,7 @@ namespace LanvoVo.GUI.PresentationModel
 					if (result.IsSuccess())
 						UserInteractionProxy.
 							SendMessage(this,
-							28, CoDIAException.Success,
+							(int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, CoDIAException.Success,
 							_updateEventListDataCallback, requestId, result, data, args);
 				}
 				else

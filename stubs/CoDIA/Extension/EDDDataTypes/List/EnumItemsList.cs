@@ -5,8 +5,11 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace CoDIA.Extension.EDDDataTypes.List
 {
-	public class EnumItemsList : IEnumerable<IEnumListItem>
+	public class EnumItemsList : global::CoDIA.BasicDataTypes.CoDIAValue, IEnumerable<IEnumListItem>
 	{
+		/// <summary>A list is a value of the data access (the device model answers reads of enumeration lists with it).</summary>
+		public override object BoxedValue { get { return this; } }
+
 		private readonly List<IEnumListItem> _items;
 
 		public EnumItemsList(IEnumerable<IEnumListItem> items)

@@ -14,6 +14,12 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 			IsValid = true;
 		}
 
+		/// <summary>With the item's help text.</summary>
+		public EnumListItem(long position, long value, LocalizedString label, LocalizedString help) : this(position, value, label)
+		{
+			Help = help;
+		}
+
 		public int Position { get; private set; }
 		public long Value { get; private set; }
 		public LocalizedString Label { get; set; }
