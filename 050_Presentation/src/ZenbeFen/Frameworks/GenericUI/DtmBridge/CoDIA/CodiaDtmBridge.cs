@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Localization;
@@ -14,6 +16,7 @@ using ZenbeFen.Frameworks.GenericUI.Configuration;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Observers;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
@@ -113,6 +116,50 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             return _DataObjects.TryGetValue(name, out found) ? found : null;
         }
 
+        /// <summary>
+        /// The name of the device's root menu: the menu marked as the entry root, of the online menus
+        /// while online, else of the offline ones (empty when the data has none).
+        /// </summary>
+        public string RootMenuName
+        {
+            get
+            {
+                DataObjectContainerBase data = Data;
+                if (data == null)
+                {
+                    return String.Empty;
+                }
+                EDDMenuDataObject[] roots = data.Descendants().OfType<EDDMenuDataObject>().Where(m => m.IsEntryRoot).ToArray();
+                EDDMenuDataObject root = roots.FirstOrDefault(m => m.Path != null && m.Path.IndexOf(IsOnline ? "Online" : "Offline", StringComparison.Ordinal) >= 0) ?? roots.FirstOrDefault();
+                return root == null ? String.Empty : root.Name;
+            }
+        }
+
+        /// <summary>The GUI configuration of a CoDIA DTM: the default one with the device's root menu.</summary>
+        private sealed class CodiaGuiConfiguration : IGuiConfiguration
+        {
+            private readonly IGuiConfiguration _Default;
+            private readonly IDtmSettings _DtmSettings;
+
+            public CodiaGuiConfiguration(IGuiConfiguration defaultConfiguration, string rootMenu, EddAccessType rootMenuAccess)
+            {
+                _Default = defaultConfiguration;
+                IDtmSettings settings = defaultConfiguration.DtmSettings;
+                _DtmSettings = new DtmSettings(settings.CustomProductId, rootMenu, settings.DtmIdentificationAreaMenu, rootMenuAccess,
+                    settings.EditMode, settings.DirectEditModeType, settings.DefaultLanguageId, settings.ToolbarMenu);
+            }
+
+            public string ConfigurationDataPath { get { return _Default.ConfigurationDataPath; } }
+            public string ConfigurationSchemaFileName { get { return _Default.ConfigurationSchemaFileName; } }
+            public string ConfigurationFileName { get { return _Default.ConfigurationFileName; } }
+            public string ModulePath { get { return _Default.ModulePath; } }
+            public IDtmSettings DtmSettings { get { return _DtmSettings; } }
+            public IDtmHelpSettings DtmHelpSettings { get { return _Default.DtmHelpSettings; } }
+            public IPresentationSettings PresentationSettings { get { return _Default.PresentationSettings; } }
+            public IParameterPresentationSettings ParameterPresentationSettings { get { return _Default.ParameterPresentationSettings; } }
+            public string LocateHelpFile(string fileName) { return _Default.LocateHelpFile(fileName); }
+        }
+
         /// <summary>Called by the control port when its services or its activation change.</summary>
         internal void OnServicesChanged()
         {
@@ -169,7 +216,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             {
                 if (_GuiConfiguration == null)
                 {
-                    _GuiConfiguration = DefaultGuiConfiguration.Instance;
+                    _GuiConfiguration = new CodiaGuiConfiguration(DefaultGuiConfiguration.Instance, RootMenuName,
+                        ControlPort == null ? EddAccessType.read : ControlPort.DataAccessType);
                 }
                 return _GuiConfiguration;
             }
