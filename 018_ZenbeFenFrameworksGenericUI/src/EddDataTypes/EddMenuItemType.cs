@@ -14,7 +14,6 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		Separator,
 		VerticalSeparator,
 		HorizontalSeparator,
-		Entity,
 		GroupSeparator,
 		LeftSeparator,
 		RightSeparator,
@@ -23,5 +22,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		SeparatorRight,
 		SeparatorTop,
 		kRow,
+		// The entity item as the entity menu items of GenericUI.Data name it: the same kind as EddEntity.
+		Entity = EddEntity,
 	}
 }
