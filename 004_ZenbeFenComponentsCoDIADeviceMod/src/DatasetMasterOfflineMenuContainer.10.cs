@@ -3,21 +3,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 	// System
 	using System;
 	// CoDIA.Extension.Frameworks.DataObjects.Attributes
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	// CoDIA.Extension.Frameworks.DataObjects.Framework
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	// CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CoDeviceSpecific
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CoDeviceSpecific;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CoDeviceSpecific;
 	// CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 	// CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	// CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	// CoDIA.Extension.Frameworks.DataObjects.Instances
-	using CoDIA.Extension.Frameworks.DataObjects.Instances;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Instances;
 	// CoDIA.Extension.EDDDataTypes
-	using CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes;
 	
 	
 	

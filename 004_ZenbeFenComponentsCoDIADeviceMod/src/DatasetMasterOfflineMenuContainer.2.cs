@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
     using global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.DataTypes.Microsoft.IEC.Dtm;
+    // using global::CoDIA.Extension.DataTypes.Microsoft.IEC.Dtm; (a namespace that exists nowhere; as a marker it would hide System and Microsoft)
     using global::CoDIA.Extension.DataTypes.Unofficial.Profibus.Dtm;
     using global::CoDIA.Extension.DataTypes.Unofficial.Profinet.Dtm;
     using global::CoDIA.Extension.EDDDataTypes;

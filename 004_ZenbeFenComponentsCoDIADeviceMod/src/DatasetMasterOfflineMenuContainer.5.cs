@@ -1,9 +1,9 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Services.Trace;
-using CoDIA.Services.Debug;
+// using CoDIA.Services.Trace; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
+// using CoDIA.Services.Debug; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
 using CoDIA.Services.Storage;
 using CoDIA.Services.UserSessions;
-using CoDIA.Services.ExceptionHandling.Exception;
+// using CoDIA.Services.ExceptionHandling.Exception; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
 using CoDIA.Services.ExceptionHandling.EventArgsClasses;
 using CoDIA.Infrastructure.QualifiedValue;
 using CoDIA.Infrastructure.Instrument;

@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
   using System.Resources;
-  using CoDIA.Extension.EDDDataTypes;
-  using CoDIA.Extension.Frameworks.DataObjects;
-  using CoDIA.Extension.Frameworks.EDDDataObjects;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-  using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-  using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-  using CoDIA.Extension.Frameworks.DataObjects.Framework;
-  using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+  using global::CoDIA.Extension.EDDDataTypes;
+  using global::CoDIA.Extension.Frameworks.DataObjects;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+  using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+  using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+  using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+  using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
   public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
   {
     static DataObjectDecoratorAttributeBase[] Online_OutputValues_449070555_1972986891_1_Attrs()

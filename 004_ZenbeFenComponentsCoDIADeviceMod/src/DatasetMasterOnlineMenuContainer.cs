@@ -15,7 +15,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Profibu
 using global::CoDIA.Extension.Interfaces.DataTypes;
 using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects;
 using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataTypes;
-using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Exception;
+// using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Exception; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
 using global::CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.EDDDataTypes;
 using ZenbeFen.OnlineDialogs.OnlineDialogs;

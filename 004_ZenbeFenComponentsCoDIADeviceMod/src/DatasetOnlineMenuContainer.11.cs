@@ -1,19 +1,19 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B {
-    using CoDIA.Extension.Frameworks.DataObjects.Polymorphy;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Interfaces.DD;
-    using CoDIA.Extension.Systems.PublicInterfaces.Constraints;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.EDDDataTypes.Plugins;
-    using CoDIA.Extension.Interfaces.Profiles;
-    using CoDIA.Extension.Interfaces.Extensionparameters;
-    using CoDIA.BasicStructures.DataObjects.Framework;
-    using CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Polymorphy;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Interfaces.DD;
+    using global::CoDIA.Extension.Systems.PublicInterfaces.Constraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.EDDDataTypes.Plugins;
+    using global::CoDIA.Extension.Interfaces.Profiles;
+    using global::CoDIA.Extension.Interfaces.Extensionparameters;
+    using global::CoDIA.BasicStructures.DataObjects.Framework;
+    using global::CoDIA.BasicDataTypes;
 
     public partial class DatasetOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineSessionBase {
     

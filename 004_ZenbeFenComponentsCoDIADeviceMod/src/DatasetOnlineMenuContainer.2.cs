@@ -1,17 +1,17 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Services;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Frameworks;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Services;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Frameworks;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
 
 

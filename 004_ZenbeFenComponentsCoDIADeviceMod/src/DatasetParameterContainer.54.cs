@@ -4,41 +4,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     
     using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B;
     
-    using CoDIA.BasicDataTypes.Enumerated;
+    using global::CoDIA.BasicDataTypes.Enumerated;
     
-    using CoDIA.BasicDataTypes.Structured;
+    using global::CoDIA.BasicDataTypes.Structured;
     
-    using CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.DataTypes;
     
-    using CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
     
-    using CoDIA.Extension.EDDDataTypes.EnumTypes;
+    using global::CoDIA.Extension.EDDDataTypes.EnumTypes;
     
-    using CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
     
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     
-    using CoDIA.Extension.Frameworks.DataObjectsAndModules.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjectsAndModules.Attributes;
     
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     
-    using CoDIA.Extension.Frameworks.EDDDataObjects.AutomaticGeneration;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.AutomaticGeneration;
     
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RuleDependencyFramework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RuleDependencyFramework;
     
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Types;
     
-    using CoDIA.Services.Common.Localization;
+    using global::CoDIA.Services.Common.Localization;
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase

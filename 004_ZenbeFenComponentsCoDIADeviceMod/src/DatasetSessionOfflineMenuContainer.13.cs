@@ -1,34 +1,34 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ValueConstraints;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Constants;
-    using CoDIA.Extension.Frameworks.DataObjects.Processing;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.GlobalDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.User;
-    using CoDIA.Extension.Frameworks.DataObjects.User.Json.TypeAdapters;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
-    using CoDIA.Extension.Frameworks.DataObjects.Versioning;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Hart;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Hart;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Modbus;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Modbus;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Profibus;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Foundation;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Foundation;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ValueConstraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Constants;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Processing;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.GlobalDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.User;
+    using global::CoDIA.Extension.Frameworks.DataObjects.User.Json.TypeAdapters;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Versioning;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Hart;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Hart;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Modbus;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Modbus;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Profibus;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Foundation;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Foundation;
 
 public partial class DatasetSessionOfflineMenuContainer : ProfibusOfflineSessionBase
 {

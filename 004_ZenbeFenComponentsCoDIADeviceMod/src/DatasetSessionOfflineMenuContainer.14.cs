@@ -10,8 +10,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Helper;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Types.Enum;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Types.Image;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Types.Enum; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Types.Image; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
     using global::CoDIA.Extension.Frameworks.DataObjects.Types.MenuItem;
     using global::CoDIA.Extension.Frameworks.DataObjects.Types.MenuItemCollection;
     using DeviceApplicationModuleBuilder = global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;

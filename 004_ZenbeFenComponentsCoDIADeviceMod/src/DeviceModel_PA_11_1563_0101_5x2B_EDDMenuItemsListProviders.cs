@@ -4,19 +4,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     using System.Collections.Generic; 
     using System.Resources; 
       
-    using CoDIA.Extension.DataTypes.Assertions; 
-    using CoDIA.Calendar; 
-    using CoDIA.Extension.EDDDataTypes; 
-    using CoDIA.Extension.EDDDataTypes.EDD; 
-    using CoDIA.Extension.EDDDataTypes.EDDI; 
-    using CoDIA.Extension.EDDDataTypes.EDDIBaseTypeProviders; 
-    using CoDIA.Extension.EDDDataTypes.ListItem; 
-    using CoDIA.Extension.EDDDataTypes.OperationContext; 
-    using CoDIA.Extension.EDDDataTypes.SourceIdentification; 
-    using CoDIA.Extension.Frameworks.DataObjects; 
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Interfaces.ProcessInformation; 
-    using CoDIA.Services; 
+    using global::CoDIA.Extension.DataTypes.Assertions; 
+    using global::CoDIA.Calendar; 
+    using global::CoDIA.Extension.EDDDataTypes; 
+    using global::CoDIA.Extension.EDDDataTypes.EDD; 
+    using global::CoDIA.Extension.EDDDataTypes.EDDI; 
+    using global::CoDIA.Extension.EDDDataTypes.EDDIBaseTypeProviders; 
+    using global::CoDIA.Extension.EDDDataTypes.ListItem; 
+    using global::CoDIA.Extension.EDDDataTypes.OperationContext; 
+    using global::CoDIA.Extension.EDDDataTypes.SourceIdentification; 
+    using global::CoDIA.Extension.Frameworks.DataObjects; 
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Interfaces.ProcessInformation; 
+    using global::CoDIA.Services; 
     using ParameterName = System.UInt32; 
 
     #region Menu Item List Provider (synonym navigation) 

@@ -14,9 +14,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 	using System.Numerics;
 	using global::CoDIA.DataTypes.Communication;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Variable;
-	using global::CoDIA.Extension.Frameworks.DataObjects.System.Base;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.System.Base; (a namespace that exists nowhere; as a marker it would hide System and Microsoft)
 	using global::CoDIA.Extension.Frameworks.DataObjects.Device.Variable.VariableDependencies;
-	using global::CoDIA.Extension.Executor.Enum;
+	// using global::CoDIA.Extension.Executor.Enum; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
 	using global::CoDIA.Extension.Frameworks.DataObjects.Device.BlockDescribe;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Communication;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Device.Connector;

@@ -9,7 +9,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Actions;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Methods;
-using CoDIA.Extension.Enum;
+// using CoDIA.Extension.Enum; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
 using System.Collections.Generic;
 using CoDIA.Extension.EDDDataTypes.TypeConversion;
 

@@ -9,7 +9,7 @@ using CoDIA.Extension.EDDDataTypes.Constants;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.Exceptions;
 using CoDIA.BasicDataTypes.Unit;
-using CoDIA.Infrastructure.Library.Math.DataTypes;
+// using CoDIA.Infrastructure.Library.Math.DataTypes; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {

@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     using Diagnostics = System.Diagnostics;
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.EDDDataTypes.Attribute;
-    using global::CoDIA.Extension.EDDDataTypes.Enum;
+    // using global::CoDIA.Extension.EDDDataTypes.Enum; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.EDDDataTypes.Menu;
     using global::CoDIA.Extension.EDDDataTypes.Method;
