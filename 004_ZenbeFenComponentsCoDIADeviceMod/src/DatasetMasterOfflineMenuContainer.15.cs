@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
   using System;
   using System.Linq;
   using global::CoDIA.Extension.Frameworks.DataObjects;
-  using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+  using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 
   public partial class DatasetMasterOfflineMenuContainer : ProfibusOfflineDeviceModelBase
   {

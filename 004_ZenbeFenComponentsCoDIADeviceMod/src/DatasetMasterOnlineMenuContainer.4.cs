@@ -6,7 +6,7 @@ using CoDIA.Extension.EDDDataTypes.VisualisationHelper;
 using CoDIA.Extension.Frameworks.CoreDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
+using static CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Validities;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;

@@ -21,14 +21,9 @@ using global::CoDIA.Extension.EDDDataTypes;
 using ZenbeFen.OnlineDialogs.OnlineDialogs;
 using global::CoDIA.Extension.Interfaces;
 
-public class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
+public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
 {
 	
-	/// <summary>
-	/// Passed to every UserLevelValidityAttribute; it is never assigned in this class, so those
-	/// attributes receive null unless it is set elsewhere.
-	/// </summary>
-	private static readonly string _String_Parameters_LocalUserLevel;
 	
 	
 	#region DiagnosticPage_FMCS_Ok

@@ -20,14 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
   /// </summary>
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// Parameter Tag
-    /// </summary>
-    public EDDStringASCIIDataObject Tag;
-    /// <summary>
-    /// Locking state of the STANDARD block
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     ///////////////////////////////
     //AIPA_PVUpperRangeValue_2_1 //

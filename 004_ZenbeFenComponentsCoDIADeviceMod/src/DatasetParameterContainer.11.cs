@@ -18,18 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDDataObjects.EDDEnumerated8DataObject AIPA_FailSafeType_2;
         
-        /// <summary>
-        /// The out status dependency names this field by the string "AIPA_TargetMode_2". Keep the
-        /// field name and that string the same.
-        /// </summary>
-        public EDDDataObjects.EDDEnumerated8DataObject AIPA_TargetMode_2;
         
-        /// <summary>
-        /// "STD_LockingState_1" is given by string in the dependencies of the fail safe value,
-        /// alarm hysteresis, batch, upper range and lin type entries. A rename has to be made in
-        /// every one of those places.
-        /// </summary>
-        public EDDDataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         #region AIPA_LoLoAlmValue_2
 		

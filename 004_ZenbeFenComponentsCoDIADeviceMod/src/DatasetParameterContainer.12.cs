@@ -34,11 +34,9 @@ public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
 
 public EDDU32DataObject Dev_SelectedLogValue_1;
 
-public EDDU8DataObject Dev_CalHiLimitHours_1;
 
 public EDDU8DataObject Dev_CalTimeHour_1;
 
-public EDDU8DataObject Dev_CalLoLimitHours_1;
 
 public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1;
 
@@ -52,17 +50,13 @@ public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
 
 public EDDU32DataObject Dev_SelectedLogTimestamp_1;
 
-public EDDEnumerated16DataObject HBT_VerificationStatus_1;
 
 public EDDFloatDataObject MID_CalibrationFactor_1;
 
 public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1;
 
-public EDDEnumerated16DataObject PFS_OperatingMode_1;
 
-public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
 
-public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 /// <summary>
 /// The minimum of 0.00001 keeps the value strictly positive. It is readable only and shown to

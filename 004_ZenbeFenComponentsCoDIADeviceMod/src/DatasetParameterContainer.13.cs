@@ -17,23 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
         public partial class DatasetParameterContainer : DataObjectContainerBase
         {
-            /// <summary>
-            /// These fields are referenced by name in the dependency and refresh attributes below.
-            /// Those string arguments must be updated by hand if a field is renamed, or the link
-            /// silently points at nothing.
-            /// </summary>
-            public EDDI32DataObject LocalUserLevel;
-            public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
-            public EDDU8DataObject Dev_CalTimeDay_1;
-            public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
-            public EDDU32DataObject Dev_CalHistoryCounter_1;
             public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1;
-            public EDDStringASCIIDataObject Dev_CalTimeString_1;
-            public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
-            public EDDEnumerated16DataObject HBT_VerificationStatus_1;
-            public EDDFloatDataObject MID_CalibrationFactor_1;
-            public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
             public EDDFloatDataObject TOT_OutValue_1;
 
             /// <summary>

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B {
 
         public EDDEnumerated8DataObject DIPA_FailSafeType_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 /// <summary>
 /// Each *_Attrs method builds the fixed decorator set for one parameter. The array length must

@@ -22,17 +22,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
 	    public EDDStringASCIIDataObject Tag = null;
         /// <summary>
-        /// LocalUserLevel
-        /// </summary>
-	    public EDDI32DataObject LocalUserLevel = null;
-        /// <summary>
         /// STD_SWOptionActiveOverview_1
         /// </summary>
 	    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = null;
-        /// <summary>
-        /// STD_LockingState_1
-        /// </summary>
-	    public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
 		
        #region DataObjectDecoratorAttribute for OutStatus
         /// <summary>

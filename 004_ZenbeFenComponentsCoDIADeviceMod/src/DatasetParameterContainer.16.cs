@@ -35,13 +35,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDEnumerated8DataObject DIPA_FailSafeType_2;
 
-        /// <summary>
-        /// Most user-editable entries below list this field by string as a dependency source:
-        /// simulate status, target mode, batch operation, alert key, fail safe value and simulate
-        /// value. A rename must be repeated in every one of those string arrays, because a mismatch
-        /// is not caught at compile time.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region Module public static DataObject constructors

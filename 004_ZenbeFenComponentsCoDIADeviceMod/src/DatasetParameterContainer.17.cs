@@ -28,11 +28,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public partial class DatasetParameterContainer
         : DataObjectContainerBase
     {
-        /// <summary>
-        /// Its attributes come from DIPA_TagDesc_2_Attrs below, whose name does not follow the
-        /// field name.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         #region Tag
         /// <summary>
         /// Tag description in slot 7 at index 0x12. The default is exactly 32 spaces, so it has the
@@ -71,21 +66,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			};
         }
         #endregion Tag
-        /// <summary>
-        /// Read through the output channel's dependency. It is declared here so the name given as a
-        /// string there resolves to a field.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Also referenced only by name from the output channel's dependency.
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        /// <summary>
-        /// Dependency attributes refer to this field and to LocalUserLevel and
-        /// PulseFrequencyState_ActInstance by their names as strings. Renaming any of these three
-        /// fields breaks those references without a compile error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #region DOPA_OutChannel_1
         /// <summary>
         /// The output channel option list is built dynamically from

@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// DependencyAttribute. A rename must update those strings as well.
         /// </summary>
         public EDDEnumerated8DataObject DOPA_TargetMode_1;
-        /// <summary>
-        /// Several entries below name this field by the string "STD_LockingState_1" in their
-        /// DependencyAttribute. The compiler does not check those strings, so renaming this field
-        /// means updating every one of them, or the dependency no longer matches.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region DOPA_SetPointStatus_1
 

@@ -30,11 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDEnumerated8DataObject DOPA_FailSafeType_1;
 
-        /// <summary>
-        /// Locking state is the shared dependency source: every writable parameter below lists
-        /// "STD_LockingState_1" by name, so the string must stay equal to this field name.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Attributes of the  data object.

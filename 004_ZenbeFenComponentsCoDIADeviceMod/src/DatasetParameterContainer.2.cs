@@ -19,52 +19,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         /// <summary>
-        /// The Union fields hold the diagnostic list item code as a 32-bit enumeration. The
-        /// dependency attributes below name these fields by their exact string, so renaming a field
-        /// also means editing every DependencyAttribute that lists it. Nothing in the compiler will
-        /// flag the mismatch.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        /// <summary>
-        /// Event category of diagnostic item 2, stored as an 8-bit enumeration. Its name appears as
-        /// a string in the item 2 dependency lists.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
-        /// <summary>
-        /// Timestamp of diagnostic item 2, kept as an ASCII string. It is the first name in each
-        /// item 2 dependency list.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-        /// <summary>
-        /// Diagnostic list item 4 code. Its dependency lists pair it with SPV_DiagItem4Timestamp_1
-        /// and SPV_DiagItem4EventCategory_1.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        /// <summary>
-        /// Event category of diagnostic item 4, referenced by name from the item 4 dependency
-        /// lists.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-        /// <summary>
         /// Timestamp of diagnostic item 3. The item 3 factories reference it by name, whatever
         /// order the fields are declared in.
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        /// <summary>
-        /// Diagnostic list item 3 code. Eight factories below describe it, one per category and
-        /// kind: Failure, Maintenance, Check and Out_Of_Specification, each with a status variant
-        /// and an MI variant.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-        /// <summary>
-        /// Event category of diagnostic item 3, referenced by name from the item 3 dependency
-        /// lists.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-        /// <summary>
-        /// Timestamp of diagnostic item 4, referenced by name from the item 4 dependency lists.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 
         /// <summary>
         /// Builds the MI (remedy information) description of item 2 for the Check category. The MI

@@ -18,17 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
 
-        public EDDStringASCIIDataObject Tag;
 
-        /// <summary>
-        /// Referenced by name from the output channel dependency, so the name must stay as written.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
 
-        /// <summary>
-        /// Referenced by name from the output channel dependency, so the name must stay as written.
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
 
         /// <summary>
         /// Referenced by name from the out status and out value dependencies, so the name must stay
@@ -36,11 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDEnumerated8DataObject DOPA_TargetMode_2;
 
-        /// <summary>
-        /// Most dependency rules in this class name this field by its string "STD_LockingState_1".
-        /// Renaming the field breaks those links without a compile error.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// The RCAS out status sits on slot 8, index 143. It has no dependency and no dataset

@@ -14,12 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		/// <summary>
-		/// Lock state that the parameters below depend on. Their DependencyAttribute names this
-		/// field by the string "STD_LockingState_1", so renaming the field also means updating
-		/// every one of those strings.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Attributes for the input channel selector. Its default of 32989 must be one of the

@@ -17,7 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		public EDDStringASCIIDataObject Tag;
 
 		/// <summary>
 		/// The three alarm-sum parameters (slot 9, indices 127, 128 and 129) share one layout. Each
@@ -291,10 +290,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		/// </summary>
 		public EDDEnumerated8DataObject DOPA_FailSafeType_2;
 
-		/// <summary>
-		/// This field is named in the dependency of every editable parameter. Its name must stay in
-		/// step with those strings.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
     }
 }

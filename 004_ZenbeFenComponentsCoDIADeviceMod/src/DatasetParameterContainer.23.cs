@@ -257,13 +257,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			};
 		}
 
-		/// <summary>
-		/// These fields are the sources named by the dependency strings above; the strings must
-		/// match these field names exactly, or the dependency no longer resolves to the field.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
 		public EDDEnumerated8DataObject DOPA_TargetMode_3;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 	}
 }

@@ -18,7 +18,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		{
 		#region Fields
 		//PARAMETERS -------------------- BEGIN ------------------ 
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		//PARAMETERS -------------------- END ------------------
 		#endregion
 

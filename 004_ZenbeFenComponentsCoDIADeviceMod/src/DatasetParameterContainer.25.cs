@@ -19,20 +19,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        ///    Tag
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         
         /// <summary>
         ///    Fail safe type
         /// </summary>
         public EDDEnumerated8DataObject DOPA_FailSafeType_3;
         
-        /// <summary>
-        ///    User level
-        /// </summary>
-        public EDDEnumerated16DataObject DISP_UserLevel_1;
         
         /// <summary>
         ///    Value 1 at 0%
@@ -44,17 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDFloatDataObject DISP_Value01_100Percent_1;
         
-        /// <summary>
-        /// This field is named in the dependencies of the display parameters. Renaming it breaks
-        /// those string references.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         
-        /// <summary>
-        /// This field is named as a dependency source by nearly every writable parameter in this
-        /// container. Keep its name in sync with those string arrays.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         private static DataObjectDecoratorAttributeBase[] DOPA_CheckBackMask_3_Attrs()
         {

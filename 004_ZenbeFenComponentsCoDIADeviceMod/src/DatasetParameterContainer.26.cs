@@ -33,14 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject MDI_ModuleID_4;
         
-        /// <summary>
-        /// STD_LockingState_1 is named as a dependency by every parameter below except
-        /// DISP_BackupStatus_1. It is also the only dependency of DISP_PrivateCode_1 and
-        /// DISP_FixDisplayedInput_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_VolumeFlow_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_MassFlow_1;
         

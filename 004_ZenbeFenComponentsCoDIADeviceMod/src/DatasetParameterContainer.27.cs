@@ -24,10 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDEnumerated16DataObject DISP_InputSelector02_1;
         
-        /// <summary>
-        /// Selects the block sending data to the display block
-        /// </summary>
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
         
         /// <summary>
         /// Selects the block sending data to the display block
@@ -44,20 +40,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
         
-        /// <summary>
-        /// no description available
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         
         /// <summary>
         /// Language support information
         /// </summary>
         public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
         
-        /// <summary>
-        /// no description available
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Attributes for DISP_DecimalPlaces02_1

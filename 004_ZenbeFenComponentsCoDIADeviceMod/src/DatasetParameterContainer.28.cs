@@ -26,20 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		/// The names in those string lists must match these field names exactly.
 		/// </summary>
 		public EDDEnumerated16DataObject  DISP_InputSelector01_1;
-		public EDDEnumerated16DataObject  DISP_InputSelector03_1;
-		public EDDEnumerated16DataObject  DISP_StateOfCompDisplayAndDevice_1;
 		public EDDEnumerated16DataObject  DISP_LockingState_1;
-		public EDDU8DataObject  DISP_IsRestoreAvailable_1;
-		public EDDStringASCIIDataObject  DISP_DeviceDateTimestamp_1;
-		public EDDU8DataObject  DISP_IsCloneAvailable_1;
-		public EDDEnumerated16DataObject  DISP_BackupAction_1;
-		public EDDU8DataObject  MDI_ModuleAvailable_4;
-		public EDDBitEnumerated16DataObject  STD_LockingState_1;
-		public EDDEnumerated16DataObject  SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject  SU_MassFlow_1;
-		public EDDEnumerated16DataObject  TOT_Unit_1;
-		public EDDEnumerated16DataObject  TOT_Unit_2;
-		public EDDEnumerated16DataObject  TOT_Unit_3;
 
 		#endregion
 

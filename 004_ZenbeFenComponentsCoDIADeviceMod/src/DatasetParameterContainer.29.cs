@@ -24,21 +24,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
 
-        /// <summary>
-        /// This field is named as a dependency source by the monitoring delay and the minimum value
-        /// parameters.
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
-        /// <summary>
-        /// STD#LockingState
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// Volume flow
-        /// </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
 
         /// <summary>
         /// Visibility Control

@@ -16,10 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// <see cref="EDDStringASCIIDataObject"/>.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
 
         /// <summary>
         /// <see cref="EDDEnumerated16DataObject"/>.
@@ -36,20 +32,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDEnumerated16DataObject STD_UserLevel_1;
 
-        /// <summary>
-        /// <see cref="EDDStringASCIIDataObject"/>.
-        /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
 
-        /// <summary>
-        /// <see cref="EDDEnumerated8DataObject"/>.
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
 
-        /// <summary>
-        /// <see cref="EDDEnumerated32DataObject"/>.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
 
         /// <summary>
         /// Gets the object attribute declaration value for: Out_Of_Specification_DiagListItem5Union_Local_MI.

@@ -26,16 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject FLOW_FlowMonitoringSelector_1;
         public EDDFloatDataObject FLOW_MinMeasVarValue_1;
         public EDDEnumerated16DataObject FLOW_SimulationSelector_1;
         public EDDFloatDataObject FLOW_SimulationValue_1;
         public EDDEnumerated16DataObject FLOW_DensityForcing_1;
         public EDDFloatDataObject FLOW_MaxMeasVarValue_1;
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
-        public EDDEnumerated16DataObject SU_MassFlow_1;
         public EDDEnumerated16DataObject SU_Density_1;
 
         private static DataObjectDecoratorAttributeBase[] FLOW_SimulationSelector_1_Attrs()

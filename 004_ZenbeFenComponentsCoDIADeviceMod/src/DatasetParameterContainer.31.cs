@@ -277,9 +277,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new UserLevelValidityAttribute(1)
 			};
 		}
-		/// <summary>
-		/// FLOW_Out1Value_1 refers to this field by name in its dependency.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 	}
 }

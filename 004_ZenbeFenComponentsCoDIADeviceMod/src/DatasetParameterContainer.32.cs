@@ -82,11 +82,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         }
         #endregion
         #region Output 2 (HBTR_InputOutputSlot2Data1Result_8, HBTR_InputOutputSlot2Data1Result_8_GlobalDep)
-        /// <summary>
-        /// Member declarations and attribute factories are matched by name, not by their position
-        /// in this file.
-        /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
         
         /// <summary>
         /// The same layout as the "_7" result, but in slot 80 (index 29), and it depends on
@@ -135,11 +130,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         }
         #endregion
         #region Overall result (HBT_VerificationOverallResult_1, HBT_VerificationOverallResult_1_GlobalDep)
-        /// <summary>
-        /// Slot 90 holds the verification block. Each result entry below depends on the overall
-        /// result, so a change to it re-evaluates them all.
-        /// </summary>
-        public EDDEnumerated16DataObject HBT_PerformVerification_1;
         
         /// <summary>
         /// Overall result at slot 90, index 1. It is NotPersistent, so it is always read from the
@@ -198,11 +188,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         }
         #endregion
         #region Sensor (HBT_VerificationSensorResult_1, HBT_VerificationSensorResult_1_GlobalDep)
-        /// <summary>
-        /// Sensor, main electronic and I/O results sit at slot 90, indices 6, 7 and 8. All three
-        /// depend only on the overall result.
-        /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationStatus_1;
         
         /// <summary>
         /// Sensor result at slot 90, index 6. It has the same default and enumeration as the other
@@ -229,10 +214,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         }
         #endregion
         #region Output values (HBT_SetValueOut_1, HBT_SetValueOut_1_GlobalDep)
-        /// <summary>
-        /// The set value at index 32 follows the measured value at index 31.
-        /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         /// <summary>
         /// Set value at slot 90, index 32. Unlike the measured value, it declares no range
@@ -263,10 +244,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         }
         #endregion
         #region Verification mode (HBT_VerificationMode_1, HBT_VerificationMode_1_GlobalDep)
-        /// <summary>
-        /// Verification mode sits at index 25, and the measured and set values both depend on it.
-        /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationMode_1;
         
         /// <summary>
         /// Verification mode has a default of 1498, which must be a member of
@@ -296,11 +273,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         #endregion
         
         #region I/O module (HBT_VerificationInputOutputResult_1, HBT_VerificationInputOutputResult_1_GlobalDep)
-        /// <summary>
-        /// The I/O module result is at index 8, and the main electronic module result is at index
-        /// 7.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// I/O module result at slot 90, index 8. Its pattern is the same as the sensor result.

@@ -19,22 +19,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     {
         #region Public Fields
 
-        public EDDStringASCIIDataObject Tag;
 
-        /// <summary>
-        /// The monitoredValue selects the measured variable to be monitored.
-        /// </summary>
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
-        /// <summary>
-        /// The lockingState identifies the current locking condition of the device.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        /// <summary>
-        /// The temperatureUnit specifies the unit used for process and electronics temperature.
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
         #endregion
 
         #region Private Static Methods

@@ -20,13 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     {
         #region DataObject Instance setups
 
-        /// <summary>
-        /// The write lock state that every dependency-bearing parameter in this file names by this
-        /// field's string name. Renaming the field without updating those strings would detach the
-        /// lock dependencies from it. It is a 16-bit bit-enumerated object, so the lock state is
-        /// held as individual bits in one word.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Debug flags as a 32-bit value edited and displayed in hexadecimal ("#x"). The range 0 to

@@ -14,17 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
-    /// <summary>
-    /// The CurrentCoilMode dependency finds this field by the string "LocalUserLevel". Renaming the
-    /// field without changing that string breaks the dependency.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    /// <summary>
-    /// Several dependencies list this field by the string "STD_LockingState_1". These are Offtime,
-    /// LimitExciterMeasPathDeviation, SelfcheckHigh, FlowFilter, MaxV24, GainLowElectrode1 and
-    /// MaxV33. A rename must update every one of those string arrays.
-    /// </summary>
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
 
     /// <summary>
     /// The default of 20 ms lies in the range 0 to 1000 ms. Under "6.1f" it is displayed as "

@@ -19,10 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
 
 
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
         #region MID_EPDAdjustState_1.
         //@Help=auto|generic|
         private static DataObjectDecoratorAttributeBase[] MID_EPDAdjustState_1_Attrs()
@@ -61,7 +59,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         #endregion
 
 
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
         #region MID_EPDEmptyAdjustValue_1.
         //@Help=auto|generic|
         private static DataObjectDecoratorAttributeBase[] MID_EPDEmptyAdjustValue_1_Attrs()
@@ -97,10 +94,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         #endregion
 
 
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
 
 
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
 
 
         #region MID_MinV55_1.
@@ -126,10 +121,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         #endregion
 
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
 
         #region MID_AdjustUHold_1.

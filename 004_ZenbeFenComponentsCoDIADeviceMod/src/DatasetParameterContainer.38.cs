@@ -12,9 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
-        public EDDEnumerated16DataObject SU_Temperature_1;
 
         #region Attribute generation methods
 

@@ -20,11 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
 public partial class DatasetParameterContainer : DataObjectContainerBase
 {
-/// <summary>
-/// This name is also written as a string in the dependency of AIPA_HiHiLim_1. Keep the two
-/// spellings identical.
-/// </summary>
-public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 //--------------------------------------------------------------------------------
 private static DataObjectDecoratorAttributeBase[] InventoryCounter_ActInstance_Attrs()
 {

@@ -27,12 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // ---------------- Data Object definition here ------------
-        public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustState_1;
-        public EDDFloatDataObject MID_EPDEmptyAdjustValue_1;
-        public EDDFloatDataObject MID_EPDFullAdjustValue_1;
-        public EDDEnumerated16DataObject MID_EPDAdjustControl_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         // ---------------- Data Object Definition End -------------
 

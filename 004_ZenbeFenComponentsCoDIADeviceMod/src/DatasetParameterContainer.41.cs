@@ -3,17 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B {
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
-        /// <summary>
-        /// Named by the coil mode dependency. It is a local value with no bus slot attribute here,
-        /// so access rules can react to the current user level.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
-        /// <summary>
-        /// Named by the EPD adjust control dependency. A change here re-evaluates whether a new
-        /// empty pipe adjustment can be triggered.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
         
         /// <summary>
         /// These three fields are named in the refresh list of MID_EPDAdjustControl_1 and are
@@ -27,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B {
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject MID_EPDAdjustControl_1;
         
-        /// <summary>
-        /// Every parameter below names STD_LockingState_1 in its dependency attribute. Renaming
-        /// this field without updating those strings breaks each global dependency, since the link
-        /// is made by name and not by reference.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         // attributes
         private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] MID_MinV33_1_Attrs() {

@@ -23,15 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		/// </summary>
 		public EDDEnumerated16DataObject MID_EmergencyModeValidity_1;
 		/// <summary>
-		/// Nearly every entry depends on this locking state, so a change to it re-evaluates their
-		/// dependency rules.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// This is the source for the dynamic unit of MID_ElectronicsTemperature_1.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		/// <summary>
 		/// The V4.8 supply adjustment factor defaults to 1 and has no upper limit of practical
 		/// size. It is persisted but not printed, and needs user level 4.
 		/// </summary>

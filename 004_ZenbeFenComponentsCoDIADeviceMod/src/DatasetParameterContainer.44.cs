@@ -298,10 +298,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		/// </summary>
 		public EDDU8DataObject MDI_ModuleAvailable_2;
 
-		/// <summary>
-		/// Locking state that the string parameters of both slots name as a dependency.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Availability flag for slot 38, which every _3 dependency reads.

@@ -23,23 +23,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Module presence flags. Each one defaults to 1 and is the first name listed in every
-        /// DependencyAttribute of its module's parameters, so the visibility and validity of that
-        /// module's ID, name, serial number and revisions are re-evaluated when this value changes.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
         
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         
         public EDDU8DataObject MDI_ModuleAvailable_5;
         
-        /// <summary>
-        /// Listed as a second dependency only by the string parameters of the modules (name, serial
-        /// number, hardware revision), not by the numeric ones, so a change of the locking state
-        /// re-evaluates only the editable text fields.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Hardware revision string of module 3. It is addressed on PROFIBUS slot 38, index 20, the

@@ -26,20 +26,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         
-        /// <summary>
-        /// 'MDI_ModuleAvailable_5'
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_5;
         
         /// <summary>
         /// 'PHYS_IsStateWaitPrm_1'
         /// </summary>
         public EDDU8DataObject PHYS_IsStateWaitPrm_1;
         
-        /// <summary>
-        /// 'STD_LockingState_1'
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the attribute set for the module serial number at slot 42, index 24. It is hidden

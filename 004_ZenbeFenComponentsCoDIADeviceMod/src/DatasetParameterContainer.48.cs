@@ -11,20 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     /// </summary>
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// The dependency attributes below name LocalUserLevel, STD_FactoryDataValid_1 and
-        /// STD_LockingState_1 as plain strings, and each string equals a field name in this class
-        /// exactly. The compiler does not check those strings. If one of these fields is renamed,
-        /// every string that names it must be renamed with it.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject STD_FactoryDataValid_1;
-        /// <summary>
-        /// Every DependencyAttribute in this file lists STD_LockingState_1: PtaOperationCode,
-        /// TargetMode, FactoryReset and Message. Its type here is a 16-bit bit-enumerated object,
-        /// not a plain integer.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// This is the only parameter marked NotPersistentAttribute. It also has no

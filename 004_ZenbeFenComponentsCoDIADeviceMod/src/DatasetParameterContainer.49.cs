@@ -28,13 +28,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
         
-        public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1;
         
-        public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
         
-        public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1;
         
         public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
         
@@ -46,7 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         
         public EDDU16DataObject PFS_PulseSimulationValue_1;
         
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
         
         public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
         
@@ -54,11 +49,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         
         public EDDEnumerated16DataObject PFS_StateMode_1;
         
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
         
         public EDDFloatDataObject PFS_FrequencySimulationValue_1;
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         private static DataObjectDecoratorAttributeBase[] PHYS_DiagnosisMask_1_Attrs()
         {

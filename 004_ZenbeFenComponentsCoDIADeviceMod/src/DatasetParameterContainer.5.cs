@@ -21,11 +21,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 	public EDDU16DataObject AIPA_OutUnit_1;
 	public EDDStringASCIIDataObject AIPA_OutUnitText_1;
 	/// <summary>
-	/// Every dependency list in this file names this field by the string "STD_LockingState_1". The
-	/// field name and those strings have to change together.
-	/// </summary>
-	public EDDBitEnumerated16DataObject STD_LockingState_1;
-	/// <summary>
 	/// Permitted mode is read-only on the device and has no user level range, only validity at
 	/// level 1. It is left out of the up/download dataset. U8MinMaxRule is applied even though no
 	/// explicit range is given, so the rule's own bounds apply to the default of 152.

@@ -14,20 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Fields are named exactly as the dependency and refresh path strings below refer to them,
-		/// so renaming a field also requires updating every string that cites it.
-		/// </summary>
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		public EDDEnumerated16DataObject Dev_MapMeasuringModeFreq_1;
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-		public EDDEnumerated16DataObject PFS_FrequencyMeasuringMode_1;
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
-		public EDDEnumerated16DataObject PFS_StateMode_1;
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 
 		/// <summary>
 		/// Minimum output frequency, at slot 56 index 7. The range is 0 to 1000 Hz, the same as the

@@ -12,20 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-		public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
-		public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
-		public EDDU16DataObject PFS_PulseSimulationValue_1;
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
-		public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
-		public EDDEnumerated16DataObject PFS_StateMode_1;
 		public EDDFloatDataObject PFS_PulseValue_1;
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-		public EDDFloatDataObject PFS_FrequencySimulationValue_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
-		public EDDEnumerated16DataObject SU_MassFlow_1;
 		public EDDEnumerated16DataObject SU_Volume_1;
 		public EDDEnumerated16DataObject SU_Mass_1;
          

@@ -14,20 +14,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        /// <summary>
-        /// Per-instance selector for the pulse/frequency/switch output block. The pulse-out and
-        /// switch-off dependencies reach it through the absolute path
-        /// "$.Parameters.PulseFrequencyState_ActInstance", so renaming this field or moving it out
-        /// of the Parameters container breaks those bindings even though the bare field name still
-        /// compiles.
-        /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
         
         public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
         
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
         
-        public EDDEnumerated16DataObject PFS_StateMode_1;
         
         /// <summary>
         /// Written together with STD_SetWriteProtection_1 and read back through STD_LockingState_1.
@@ -36,34 +26,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B {
         /// </summary>
         public EDDU16DataObject STD_ResetWriteProtection_1;
         
-        /// <summary>
-        /// Holds the code the user enters, not a stored secret. Its range is capped at 0..9999 in
-        /// STD_AccessCode_1_Attrs, so four decimal digits at most.
-        /// </summary>
-        public EDDU16DataObject STD_AccessCode_1;
         
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
-        public EDDEnumerated16DataObject STD_UserLevel_1;
         
         public EDDU16DataObject STD_SetWriteProtection_1;
         
-        /// <summary>
-        /// Locking state that the string identity parameters (device name, serial number, order
-        /// code) and the reset-write-protection entry all depend on. Changing which of these fields
-        /// it drives means revisiting every DependencyAttribute that lists "STD_LockingState_1".
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
         
-        public EDDEnumerated16DataObject SU_MassFlow_1;
         
-        public EDDEnumerated16DataObject TOT_Unit_1;
         
-        public EDDEnumerated16DataObject TOT_Unit_2;
         
-        public EDDEnumerated16DataObject TOT_Unit_3;
         
         /// <summary>
         /// Read-only live value (readable true, writable false) at PROFIBUS slot 56, index 18,

@@ -27,23 +27,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// Write-protection reset code; RefreshParametersAttribute on STD_SetWriteProtection_1
-		/// lists this field, so the tool rereads it whenever a set-protection code is written.
-		/// </summary>
-		public EDDU16DataObject STD_ResetWriteProtection_1;
 
-		/// <summary>
-		/// Bit-enumerated overview of active software options; reread after a license code is
-		/// written, as listed in RefreshParametersAttribute on STD_LicenseCode_1.
-		/// </summary>
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
 
-		/// <summary>
-		/// Entering a code here can change the locking state, so its RefreshParametersAttribute
-		/// rereads STD_LockingState_1, the reset code and this field itself.
-		/// </summary>
-		public EDDU16DataObject STD_SetWriteProtection_1;
 
 		/// <summary>
 		/// Read-only byte flag for customer-specific preset parameters; the delete trigger declares
@@ -59,11 +44,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		/// </summary>
 		public EDDU32DataObject STD_LicenseCode_1;
 
-		/// <summary>
-		/// Bit-enumerated 16-bit locking state that most writable parameters here depend on;
-		/// several write handlers refresh it after they run.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Hidden expert trigger at slot 32, index 109; it is a separate parameter from the flag at

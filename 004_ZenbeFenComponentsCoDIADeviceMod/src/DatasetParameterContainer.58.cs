@@ -46,12 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		/// </summary>
 		public EDDU32DataObject PulseFrequencyState_ActInstance						= null;
 		/// <summary>
-		/// Several GlobalDep rules below take this locking state as an input: the simulation event,
-		/// the event classes and the alarm delay. Changing its name breaks every one of those
-		/// string references.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1						= null;
-		/// <summary>
 		/// The diagnosis 3 timestamp refreshes this field together with
 		/// SPV_DiagItem3EventCategory_1.
 		/// </summary>

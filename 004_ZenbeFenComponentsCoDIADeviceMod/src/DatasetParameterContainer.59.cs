@@ -27,13 +27,8 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 	public  EDDEnumerated32DataObject Check_DiagListItem3Union_Local_MI;
 	public  EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local;
 	public  EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local_MI;
-	public  EDDBitEnumerated16DataObject STD_LockingState_1;
-	public  EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 	public  EDDEnumerated8DataObject SPV_PreviousEventCategory_1;
-	public  EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
 	public  EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
-	public  EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-	public  EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
 	public  EDDEnumerated16DataObject SPV_ClearEventList_1;
 	public  EDDEnumerated16DataObject SU_Temperature_1;
 

@@ -16,26 +16,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// </summary>
         public EDDFloatDataObject FLOW_ForcedDensity_1;
 
-        /// <summary>
-        /// Refreshed whenever the mass unit changes.
-        /// </summary>
-        public EDDFloatDataObject PFS_PulseValue_1;
 
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
 
-        /// <summary>
-        /// Locking state that every writable global dependency in this file watches.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         public EDDEnumerated16DataObject SU_Density_1_Local;
 
         public EDDEnumerated16DataObject SU_Mass_1_Local;
 
-        /// <summary>
-        /// Totalizer unit that the preset and limit dependencies use for their dynamic units.
-        /// </summary>
-        public EDDEnumerated16DataObject TOT_Unit_1;
            /// <summary>
            /// Density unit at slot 0x30, index 0x00. Changing it refreshes FLOW_ForcedDensity_1,
            /// and the offline-unit dependency also reads SU_Density_1_Local and

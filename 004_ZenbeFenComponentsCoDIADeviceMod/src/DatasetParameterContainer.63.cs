@@ -16,18 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Fields referenced by name in the attribute lists below (dependency and refresh targets)
-        /// must keep these exact names, because they are matched as strings.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
-        /// <summary>
-        /// Locking state is the dependency source for every writable batch, tag and mode parameter
-        /// here, so changing it re-evaluates all of their global dependencies.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated8DataObject TOT_OutStatusEnumGoUnBa_1;
-        public EDDFloatDataObject TOT_OutValue_1;
         public EDDEnumerated8DataObject TOT_Set_1;
         public EDDEnumerated8DataObject TOT_TargetMode_1;
         /// <summary>

@@ -6,22 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Dependency attributes below refer to these fields by the string "STD_LockingState_1", so
-        /// renaming this field means changing those strings too; the compiler will not catch a
-        /// mismatch.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Referenced by name as "TOT_Unit_1" from the dependency of TOT_AlarmHys_1, the only
-        /// parameter of the first totalizer shown here that carries a unit.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TOT_Unit_1;
-        /// <summary>
-        /// Referenced by name as "TOT_Unit_2" from the preset, limit and channel parameters of the
-        /// second totalizer. A rename must be mirrored in those string arrays.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TOT_Unit_2;
 
         /// <summary>
         /// Builds the attributes for the first totalizer's normal mode. It is marked not

@@ -280,15 +280,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
             };
         }
 
-        /// <summary>
-        /// Fields named by the refresh and dependency attributes above. A name given there as a
-        /// string must match a field here exactly.
-        /// </summary>
-        public EDDStringASCIIDataObject Tag;
         public EDDEnumerated8DataObject TOT_OutStatusEnumGoUnBa_2;
         public EDDFloatDataObject TOT_OutValue_2;
         public EDDEnumerated8DataObject TOT_Set_2;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         public EDDEnumerated8DataObject TOT_TargetMode_2;
         public EDDU8DataObject TOT_OutStatus_2;
     }

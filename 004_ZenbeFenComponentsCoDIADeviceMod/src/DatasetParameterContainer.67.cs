@@ -45,12 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			return ddefs;
 		}
 
-		/// <summary>
-		/// Shared locking state. Almost every writable parameter here names it in its dependency,
-		/// so renaming the field breaks those string references, which are checked only at run
-		/// time.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 
 		/// <summary>
 		/// Describes the permitted block modes of the second totalizer. There is no dataset
@@ -73,11 +67,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			return ddefs;
 		}
 
-		/// <summary>
-		/// The unit field of the second totalizer, referred to by name from TOT_AlarmHys_2's
-		/// dependency.
-		/// </summary>
-		public EDDEnumerated16DataObject TOT_Unit_2;
 
 		/// <summary>
 		/// Preset value for the third totalizer, on slot 5. The slot changes along with the
@@ -150,11 +139,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			return ddefs;
 		}
 
-		/// <summary>
-		/// The unit field of the third totalizer. The limits and preset name it in their
-		/// dependencies, and TOT_Channel_3 refreshes it.
-		/// </summary>
-		public EDDEnumerated16DataObject TOT_Unit_3;
 
 		/// <summary>
 		/// Totalizer status of the third totalizer. The default of 128 must be a member of the

@@ -22,17 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {   
-        /// <summary>
-        /// Holds the current user level; every UserLevelValidity and UserLevel attribute in this
-        /// file names it through the "$.Parameters.LocalUserLevel" path, so its path must stay in
-        /// step with that string.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        /// <summary>
-        /// Holds the upload/download setting of this parameter dataset; its path is kept in
-        /// _String_UpDownloadDatasetParameter.
-        /// </summary>
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
 
         /// <summary>
         /// Attributes come from the caller's provider; the fields declared above are not created

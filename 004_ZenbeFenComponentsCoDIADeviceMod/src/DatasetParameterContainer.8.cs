@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 	{
         public EDDU16DataObject AIPA_OutUnit_2;
         public EDDStringASCIIDataObject AIPA_OutUnitText_2;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         /// <summary>
         /// Builds the decorators for the Hi alarm value. Like the other fixed-size arrays in this

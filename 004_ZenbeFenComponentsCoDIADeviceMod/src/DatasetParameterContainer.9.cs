@@ -23,15 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B {
         ///</summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject AIPA_TargetMode_2;
         
-        /// <summary>
-        ///STD_LockingState_1 - Locking state
-        ///This parameter is read-only for FEATURE_SUPPORTED_ParameterLocking is supported and reading this parameter will return the whole parameter lock  state.
-        ///This parameter is readable / writable for FEATURE_SUPPORTED_ParameterLocking is not supported and reading this parameter will return the locking state of the 4 least significant bits only.
-        ///An appropriate write into this parameter will write into the 4 least significant bits of parameter LocalParameter locking state which may influence the
-        ///parameter lock  state reported by this parameter.
-        ///SILEntry:  ALLOWED in Configuration mode ALLOWED in Normal mode
-        ///</summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         
         /// <summary>
         /// Builds the attribute set for the output decimal point. The array length must equal the

@@ -20,10 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 	using BC_ENUM16 = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject;
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public BC_I32 LocalUserLevel; //LocalUserLevel
-		public BC_ENUM32 STD_SWOptionActiveOverview_1; //STD SWOptionActiveOverview.1
-		public BC_ENUM16 STD_LockingState_1; //STD LockingState.1
-		public BC_16 TOT_Unit_3; //TOT Unit.3
 		public BC_16 HB_TrendClear_1; //HB TrendClear.1
 		
 		#region TOT_AlarmHys_3 Attributes

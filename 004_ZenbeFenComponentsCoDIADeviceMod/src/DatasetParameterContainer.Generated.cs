@@ -20,8 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     using global::CoDIA.Infrastructure;
     using global::CoDIA.Services;
     using global::CoDIA.Services.ResourceProvision;
-    using DeviceReadableAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableAttribute;
-    using DeviceWritableAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceWritableAttribute;
+    // using DeviceReadableAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableAttribute; // an alias, used nowhere, of a type that exists nowhere
+    // using DeviceWritableAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceWritableAttribute; // an alias, used nowhere, of a type that exists nowhere
     using DeviceReadableWritableAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
@@ -53,17 +53,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_CalHiLimitDays_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject HBT_VerificationStatus_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_FrequencyMeasuringMode_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject PFS_FrequencyDamping_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject PFS_OperatingMode_1;
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Not persistent, so it is not kept with the saved configuration. It has no constraints
         /// and no label, and its default is a 64-byte array whose length matches

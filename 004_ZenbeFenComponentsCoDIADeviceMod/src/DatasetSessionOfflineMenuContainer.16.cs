@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
 	using global::CoDIA.BasicDataTypes;

@@ -12,7 +12,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Parameter;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using Range = CoDIA.Extension.EDDDataTypes.ParameterValueConstraint.Range;
+// using Range = CoDIA.Extension.EDDDataTypes.ParameterValueConstraint.Range; // an alias, used nowhere, of a type that exists nowhere
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {	

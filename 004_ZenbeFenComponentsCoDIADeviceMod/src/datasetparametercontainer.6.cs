@@ -26,7 +26,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase{
 public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject
 AIPA_TargetMode_1;
-public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
 /// <summary>
 /// Each *_Attrs method builds the decorator list for one parameter; the array size must match the
 /// highest index filled, or a slot stays null or the write throws IndexOutOfRangeException.
