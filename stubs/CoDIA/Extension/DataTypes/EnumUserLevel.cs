@@ -14,6 +14,8 @@ namespace CoDIA.Extension.DataTypes
 		ExpertSubService = 3,
 		Operator = 1,
 		OperatorAdvanced = 2,
-		DebugExpert = 5
+		DebugExpert = 5,
+		BasicUserLevel = 1,
+		ExpertUserLevel = 3
 	}
 }

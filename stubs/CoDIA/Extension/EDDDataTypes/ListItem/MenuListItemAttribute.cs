@@ -7,6 +7,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		ReadOnly = 1,
 		DisplayValue = 2,
 		Hidden = 3,
-		DisplayDirectChildVariables = 4
+		DisplayDirectChildVariables = 4,
+		NotVisible = 3,
+		VARTYPE_ENUMSTRING = 2,
+		SecurityLockReadOnly = 1
 	}
 }

@@ -5,6 +5,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	{
 		USER_LEVEL_EXPERT = 3,
 		USER_LEVEL_SPECIALIST = 3,
-		USER_LEVEL_MAINTENANCE = 2
+		USER_LEVEL_MAINTENANCE = 2,
+		Service = 3,
+		Expert = 3
 	}
 }

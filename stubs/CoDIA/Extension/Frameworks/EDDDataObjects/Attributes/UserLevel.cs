@@ -23,6 +23,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		Plant = 1,
 		UserSpecialist = 3,
 		Technician = 2,
-		RemoteService = 3
+		RemoteService = 3,
+		Analyzer = 3,
+		ManufacturRead = 4,
+		EngineerWrite = 3,
+		SpecialistWrite = 3,
+		OperatorRead = 1,
+		AuthorizedClient = 2
 	}
 }

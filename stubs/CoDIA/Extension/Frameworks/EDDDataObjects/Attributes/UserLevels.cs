@@ -6,6 +6,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		Normal = 1,
 		Experienced = 2,
 		Maintenance = 2,
-		Service = 3
+		Service = 3,
+		Monitoring = 1,
+		Administrator = 4,
+		Specialist = 3,
+		DeviceExpert = 3,
+		InfoOnly = 1,
+		Operator = 1,
+		Maintainer = 2,
+		Engineer = 3,
+		AllUsers = 1
 	}
 }
