@@ -46,11 +46,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
             // sequence where they are used.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogRun),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatPerformVerification_219159983_1062946078_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "806d8c95-a8b7-68a6-afc2-5f0bfede0c3c", "Performing verification ", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "806d8c95-a8b7-68a6-afc2-5f0bfede0c3c", "Performing verification ", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Maintenance, _String_Parameters_LocalUserLevel),
             };  //// Online_HeartbeatPerformVerification_219159983_1062946078_1_Attrs
             return attrs;
@@ -66,11 +66,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogRun),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ConfigurationBackupDispExpert_238262714_244909996_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "538c7a9f-9a91-a09f-88dd-6a7e703faa3d", "Configuration backup display", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "538c7a9f-9a91-a09f-88dd-6a7e703faa3d", "Configuration backup display", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Maintenance, _String_Parameters_LocalUserLevel),
             };  //// Online_ConfigurationBackupDispExpert_238262714_244909996_1_Attrs
             return attrs;
@@ -88,14 +88,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
             // long instead. Keep each pair of arrays the same length as the other when editing.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogRun),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new DynamicEDDMenuValueListAttribute(typeof(Online_DisplaySetup_242040907_702931765_1_MenuItemsList),
                     new bool[]{false,false}, new bool[]{false,false}),
                 new DependencyAttribute(typeof(Online_DisplaySetup_242040907_702931765_1_MenuItemsList_GlobalDep),
                     "Parameters.MDI_ModuleAvailable_4"),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX", "a7b4bafa-b7d7-bed7-d8e8-9e8d2c173b69", "Display", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX", "a7b4bafa-b7d7-bed7-d8e8-9e8d2c173b69", "Display", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Monitoring, _String_Parameters_LocalUserLevel),
             };  //// Online_DisplaySetup_242040907_702931765_1_Attrs
             return attrs;
@@ -109,11 +109,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogRun),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_IOTemperature_279609114_1156743304_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModuleTemperature", "07232d2a-283e-0a29-21fc-b1ab977d78b5", "IO module temperature", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IOModuleTemperature", "07232d2a-283e-0a29-21fc-b1ab977d78b5", "IO module temperature", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Monitoring, _String_Parameters_LocalUserLevel),
             };  //// Online_IOTemperature_279609114_1156743304_1_Attrs
             return attrs;
@@ -128,11 +128,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayContainer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogInput_X_Page3_287782444_1487396856_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_1_3", "b08e7b73-a281-2b54-2015-cf160b18222b", "Analog input 1-3", "Tooling Page #85.3"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_1_3", "b08e7b73-a281-2b54-2015-cf160b18222b", "Analog input 1-3", "Tooling Page #85.3"),
                 new UserLevelValidityAttribute((int)UserLevels.Monitoring, _String_Parameters_LocalUserLevel),
             };  //// Online_AnalogInput_X_Page3_287782444_1487396856_1_Attrs
             return attrs;
@@ -147,11 +147,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayContainer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_AnalogInput_X_Page3_287782444_1487396856_2_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_2_3", "b08e7b73-a281-2c54-2015-cf160b18222b", "Analog input 2-3", "Tooling Page #85.3"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_2_3", "b08e7b73-a281-2c54-2015-cf160b18222b", "Analog input 2-3", "Tooling Page #85.3"),
                 new UserLevelValidityAttribute((int)UserLevels.Monitoring, _String_Parameters_LocalUserLevel),
             };  //// Online_AnalogInput_X_Page3_287782444_1487396856_2_Attrs
             return attrs;
@@ -166,11 +166,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayContainer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_CommonPFSPageExpert_294059236_1723160125_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PulseFrequencySwitchOutput", "816eb07a-8077-c2f1-f739-bb54242c5082", "Pulse/frequency/switch output", "Page containing the parameters of PFS independent of the PFS mode"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PulseFrequencySwitchOutput", "816eb07a-8077-c2f1-f739-bb54242c5082", "Pulse/frequency/switch output", "Page containing the parameters of PFS independent of the PFS mode"),
                 new UserLevelValidityAttribute((int)UserLevels.Monitoring, _String_Parameters_LocalUserLevel),
             };  //// Online_CommonPFSPageExpert_294059236_1723160125_1_Attrs
             return attrs;
@@ -185,11 +185,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogRun),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Operation_313309393_535775973_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerHandling", "402f0800-f0e3-9fa1-94cf-6d9d9d86b2c6", "Totalizer handling", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerHandling", "402f0800-f0e3-9fa1-94cf-6d9d9d86b2c6", "Totalizer handling", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Monitoring, _String_Parameters_LocalUserLevel),
             };  //// Online_Operation_313309393_535775973_1_Attrs
             return attrs;
@@ -205,14 +205,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
             // constraint entry, in the same position as on the amplifier settings page.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 
                 new NotPrintableAttribute(),
                 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayContainer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_Temperatures_316786800_1973923225_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Others", "a3a9c8b8-f3cd-bdbf-d4f9-923e31213d64", "Others", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Others", "a3a9c8b8-f3cd-bdbf-d4f9-923e31213d64", "Others", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Administrator, _String_Parameters_LocalUserLevel),
             };  //// Online_Temperatures_316786800_1973923225_1_Attrs
             return attrs;
@@ -229,14 +229,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
             // same parameter.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogRun),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new DynamicEDDMenuValueListAttribute(typeof(Online_ModuleDisplay_339972853_1270675639_1_MenuItemsList),
                     new bool[]{false}, new bool[]{false}),
                 new DependencyAttribute(typeof(Online_ModuleDisplay_339972853_1270675639_1_MenuItemsList_GlobalDep),
                     "Parameters.MDI_ModuleAvailable_4"),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleDisplay", "19153999-c2db-94cd-c117-b99b7087b1cf", "Display module ", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleDisplay", "19153999-c2db-94cd-c117-b99b7087b1cf", "Display module ", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Specialist, _String_Parameters_LocalUserLevel),
             };  //// Online_ModuleDisplay_339972853_1270675639_1_Attrs
             return attrs;
@@ -250,11 +250,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayContainer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayOperationPage_342721060_535775973_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OperationX", "3752243e-1309-7399-96d3-8ad3b79ece12", "Operation", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OperationX", "3752243e-1309-7399-96d3-8ad3b79ece12", "Operation", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Monitoring, _String_Parameters_LocalUserLevel),
             };  //// Online_DisplayOperationPage_342721060_535775973_1_Attrs
             return attrs;
@@ -268,11 +268,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogRun),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatVerificationResult_348369868_1062946078_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "649184c1-b7cc-7f35-342c-e70604e51c34", "Verification results", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "649184c1-b7cc-7f35-342c-e70604e51c34", "Verification results", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Maintenance, _String_Parameters_LocalUserLevel),
             };  //// Online_HeartbeatVerificationResult_348369868_1062946078_1_Attrs
             return attrs;
@@ -286,11 +286,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogRun),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatBaseSettingsExpert_376455973_199779418_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatBaseSettings", "5e979fbc-c0b2-65af-3124-db18e7ee1a2e", "Heartbeat base settings", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatBaseSettings", "5e979fbc-c0b2-65af-3124-db18e7ee1a2e", "Heartbeat base settings", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Maintenance, _String_Parameters_LocalUserLevel),
             };  //// Online_HeartbeatBaseSettingsExpert_376455973_199779418_1_Attrs
             return attrs;
@@ -304,11 +304,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DialogRun),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ModuleSensor_376910545_1270675639_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleSensor", "1db4bcae-e4c4-b9c5-e3f3-848a9685b7cf", "Sensor module", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ModuleSensor", "1db4bcae-e4c4-b9c5-e3f3-848a9685b7cf", "Sensor module", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Specialist, _String_Parameters_LocalUserLevel),
             };  //// Online_ModuleSensor_376910545_1270675639_1_Attrs
             return attrs;
@@ -322,11 +322,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayContainer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatBaseSettings_382463632_918650565_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatBaseSettings", "b3e14826-142a-91e9-1328-ca0542133c64", "Heartbeat base settings", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatBaseSettings", "b3e14826-142a-91e9-1328-ca0542133c64", "Heartbeat base settings", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Maintenance, _String_Parameters_LocalUserLevel),
             };  //// Online_HeartbeatBaseSettings_382463632_918650565_1_Attrs
             return attrs;
@@ -340,11 +340,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         {
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayContainer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_ConfigurationBackupDisplayPage_388325760_888896129_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "4d8a9e7c-998e-7390-aba8-68a07b5f7ec9", "Configuration backup display", "Tooling Page #51"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "4d8a9e7c-998e-7390-aba8-68a07b5f7ec9", "Configuration backup display", "Tooling Page #51"),
                 new UserLevelValidityAttribute((int)UserLevels.Maintenance, _String_Parameters_LocalUserLevel),
             };  //// Online_ConfigurationBackupDisplayPage_388325760_888896129_1_Attrs
             return attrs;
@@ -360,14 +360,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
             // not changed for another page using the same key.
             DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
             {
-                new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 
                 new NotPrintableAttribute(),
                 
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DisplayContainer),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DefaultAccess),
                 new ConstantEDDMenuValueListAttribute(typeof(Online_AmpSettingsPage_393412859_1503960921_1_MenuItemsList)),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Settings", "86b0cec6-c2a9-6fc4-9fee-c9dec27aa8d8", "Settings", "no description available"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Settings", "86b0cec6-c2a9-6fc4-9fee-c9dec27aa8d8", "Settings", "no description available"),
                 new UserLevelValidityAttribute((int)UserLevels.Administrator, _String_Parameters_LocalUserLevel),
             };  //// Online_AmpSettingsPage_393412859_1503960921_1_Attrs
             return attrs;
