@@ -18,19 +18,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new IEnumListItem[] 
                 {
 					new EnumListItem(
-						i:       0,
+						position:       0,
 						v:       33106,
 						s:       new LocalizedString ("DeviceModelResources", "ForwardFlow", "37192b3e-5bdc-c1d9-dacc-96dbd0e9b015", "Forward flow", "-")
 					),
 
 					new EnumListItem (
-						i:       1,
+						position:       1,
 						v:       33309,
 						s:       new LocalizedString ("DeviceModelResources", "ForwardReverseFlow", "37252951-4850-483f-3639-0653d0e9b015", "Forward/Reverse flow", "-")
 					),
 
 					new EnumListItem (
-						i:       2,
+						position:       2,
 						v:   33036,
 						s:       new LocalizedString ("DeviceModelResources", "ReverseFlowCompensation", "aba799b5-cbad-1b3d-544c-d9483b5a1463", "Reverse flow compensation", "-")
 					),

@@ -17,17 +17,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new IEnumListItem[] 
                 {
 					new EnumListItem(
-						i:       0,
+						position:       0,
 						v:       33004,
 						s:       new LocalizedString ("DeviceModelResources", "ActualValue", "4b69214f-3c35-131c-26ca-9be9dac78be1", "Actual value", "-")
 					),
 					new EnumListItem (
-						i:       1,
+						position:       1,
 						v:       33095,
 						s:       new LocalizedString ("DeviceModelResources", "DefinedValue", "3e4c1d5e-444c-07fa-2a35-f5e0eacda9c5", "Defined value", "-")
 					),
 					new EnumListItem (
-						i:       2,
+						position:       2,
 						v:       33268,
 						s:       new LocalizedString ("DeviceModelResources", "0Hz", "e2c5bce6-eaf8-c5c1-cde2-8ea4bde24a8b", "0 Hz", "no description available")
 					),

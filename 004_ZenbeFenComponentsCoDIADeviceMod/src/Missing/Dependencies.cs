@@ -721,4 +721,39 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public class TOT_Unit_2_GlobalDep : MissingGlobalDep { }
     public class TOT_Unit_2_OfflineUnitDep : FarValueDependency { }
     public class UpDownloadDatasetParameter_GlobalDep : MissingGlobalDep { }
+    public class Check_DiagListItem2Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Check_DiagListItem3Union_Local_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Check_DiagListItem3Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class DISP_AlternatingTime_1_GlobalDep : MissingGlobalDep { }
+    public class DISP_BackLight_1_GlobalDep : MissingGlobalDep { }
+    public class DISP_BackupStatus_1_GlobalDep : MissingGlobalDep { }
+    public class DISP_DecimalPlaces01_1_GlobalDep : MissingGlobalDep { }
+    public class DISP_FixDisplayedInput_1_GlobalDep : MissingGlobalDep { }
+    public class DISP_InputSelector02_1_GlobalDep : MissingGlobalDep { }
+    public class DISP_MainMeasFormat_1_GlobalDep : MissingGlobalDep { }
+    public class DISP_PrivateCode_1_GlobalDep : MissingGlobalDep { }
+    public class DISP_SeparationCharacter_1_GlobalDep : MissingGlobalDep { }
+    public class DISP_Value03_0Percent_1_GlobalDep : MissingGlobalDep { }
+    public class Failure_DiagListItem3Union_Local_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Failure_DiagListItem3Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Failure_DiagListItem4Union_Local_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Failure_DiagListItem4Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Maintenance_DiagListItem3Union_Local_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
+    public class PHYS_FactoryReset_1_GlobalDep : MissingGlobalDep { }
+    public class PHYS_Message_1_GlobalDep : MissingGlobalDep { }
+    public class PHYS_PtaOperationCode_1_GlobalDep : MissingGlobalDep { }
+    public class PHYS_TargetMode_1_GlobalDep : MissingGlobalDep { }
+    public class TOT_AlertKey_3_GlobalDep : MissingGlobalDep { }
+    public class TOT_BatchRUP_3_GlobalDep : MissingGlobalDep { }
+    public class TOT_FailSafeMode_3_GlobalDep : MissingGlobalDep { }
+    public class TOT_HiLim_3_GlobalDep : MissingGlobalDep { }
+    public class TOT_LoLoLim_3_GlobalDep : MissingGlobalDep { }
+    public class TOT_OutValue_3_GlobalDep : MissingGlobalDep { }
+    public class TOT_Unit_3_GlobalDep : MissingGlobalDep { }
+    public class TOT_Unit_3_OfflineUnitDep : FarValueDependency { }
 }
