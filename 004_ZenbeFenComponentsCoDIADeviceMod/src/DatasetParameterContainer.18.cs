@@ -76,8 +76,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "DS 102"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -137,8 +137,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                             new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                             new DependencyAttribute(typeof(DOPA_AlertKey_1_GlobalDep), "STD_LockingState_1"),
 
-                            new DatasetAffinityAttribute(classification: DatasetAffinityAttribute.DatasetClassification.Operational,
-                                                       datasetID: _String_UpDownloadDatasetParameter), // GUID
+                            new DatasetAffinityAttribute(dS: DatasetAffinityAttribute.DatasetClassification.Operational,
+                                                       name: _String_UpDownloadDatasetParameter), // GUID
 
                             // label
                             new ConstantLabelAttribute("DeviceModelResources",
@@ -148,8 +148,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -347,8 +347,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician, 
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician, 
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -407,8 +407,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                             new ConstraintAttribute(typeof (EDDEnumValidationRule)),
                             new DependencyAttribute(typeof(DOPA_InChannel_1_GlobalDep), "STD_LockingState_1"),
 
-                            new DatasetAffinityAttribute(classification: DatasetAffinityAttribute.DatasetClassification.Operational,
-                                                       datasetID: _String_UpDownloadDatasetParameter), // GUID
+                            new DatasetAffinityAttribute(dS: DatasetAffinityAttribute.DatasetClassification.Operational,
+                                                       name: _String_UpDownloadDatasetParameter), // GUID
 
                             // label
                             new ConstantLabelAttribute("DeviceModelResources",
@@ -418,8 +418,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -558,8 +558,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -687,8 +687,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                             new ConstraintAttribute(typeof(U16MinMaxRule)),
                             new DependencyAttribute(typeof(DOPA_BatchPhase_1_GlobalDep), "STD_LockingState_1"),
 
-                            new DatasetAffinityAttribute(classification: DatasetAffinityAttribute.DatasetClassification.Operational,
-                                                       datasetID: _String_UpDownloadDatasetParameter), // GUID
+                            new DatasetAffinityAttribute(dS: DatasetAffinityAttribute.DatasetClassification.Operational,
+                                                       name: _String_UpDownloadDatasetParameter), // GUID
 
                             // label
                             new ConstantLabelAttribute("DeviceModelResources",
@@ -698,8 +698,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -891,8 +891,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -947,8 +947,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                             new ConstraintAttribute(typeof (U32MinMaxRule)),
                             new DependencyAttribute(typeof(DOPA_BatchID_1_GlobalDep), "STD_LockingState_1"),
 
-                            new DatasetAffinityAttribute(classification: DatasetAffinityAttribute.DatasetClassification.Operational,
-                                                       datasetID: _String_UpDownloadDatasetParameter), // GUID
+                            new DatasetAffinityAttribute(dS: DatasetAffinityAttribute.DatasetClassification.Operational,
+                                                       name: _String_UpDownloadDatasetParameter), // GUID
 
                             // label
                             new ConstantLabelAttribute("DeviceModelResources",
@@ -958,8 +958,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };

@@ -19,20 +19,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
                     new EnumListItem(
                         position: 0,
-                        v: 0x00008037,
-                        s: new LocalizedString("DeviceModelResources", "Cancel", "dfdd97c5-bfde-bcd3-d6bb-86e2e2dcc9ac", "Cancel","no description available")
+                        value: 0x00008037,
+                        label: new LocalizedString("DeviceModelResources", "Cancel", "dfdd97c5-bfde-bcd3-d6bb-86e2e2dcc9ac", "Cancel","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 1,
-                        v: 0x000001DD,
-                        s: new LocalizedString("DeviceModelResources", "EmptyPipeAdjust", "b4c8809d-f406-3248-606b-c5476042df75", "Empty pipe adjust","no description available")
+                        value: 0x000001DD,
+                        label: new LocalizedString("DeviceModelResources", "EmptyPipeAdjust", "b4c8809d-f406-3248-606b-c5476042df75", "Empty pipe adjust","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 2,
-                        v: 0x000001DC,
-                        s: new LocalizedString("DeviceModelResources", "FullPipeAdjust", "c8c50e14-db37-3940-3432-fe4a261d2c8c", "Full pipe adjust","no description available")
+                        value: 0x000001DC,
+                        label: new LocalizedString("DeviceModelResources", "FullPipeAdjust", "c8c50e14-db37-3940-3432-fe4a261d2c8c", "Full pipe adjust","no description available")
                     ),
                 }
             );

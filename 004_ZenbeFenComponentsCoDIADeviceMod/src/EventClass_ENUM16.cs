@@ -21,26 +21,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
                     new EnumListItem(
                         position: 0,
-                        v: 0x00008212,
-                        s: new LocalizedString("DeviceModelResources", "Off", "e6c2e3f8-dfed-9cc3-c9d6-a4caba6f4cb0", "Off","no description available")
+                        value: 0x00008212,
+                        label: new LocalizedString("DeviceModelResources", "Off", "e6c2e3f8-dfed-9cc3-c9d6-a4caba6f4cb0", "Off","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 1,
-                        v: 0x00008213,
-                        s: new LocalizedString("DeviceModelResources", "Alarm", "e6bfe6e6-f0f8-8f9f-d1d8-c7d1546f4cb0", "Alarm","no description available")
+                        value: 0x00008213,
+                        label: new LocalizedString("DeviceModelResources", "Alarm", "e6bfe6e6-f0f8-8f9f-d1d8-c7d1546f4cb0", "Alarm","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 2,
-                        v: 0x00008211,
-                        s: new LocalizedString("DeviceModelResources", "Warning", "e6d5dbf7-ecf4-9ec5-c4ce-b6d6c2d8ba18", "Warning","no description available")
+                        value: 0x00008211,
+                        label: new LocalizedString("DeviceModelResources", "Warning", "e6d5dbf7-ecf4-9ec5-c4ce-b6d6c2d8ba18", "Warning","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 3,
-                        v: 0x000000B9,
-                        s: new LocalizedString("DeviceModelResources", "LogbookEntryOnly", "5545526c-2f6c-0837-b1e6-bcc6c3deb7f5", "Logbook entry only","no description available")
+                        value: 0x000000B9,
+                        label: new LocalizedString("DeviceModelResources", "LogbookEntryOnly", "5545526c-2f6c-0837-b1e6-bcc6c3deb7f5", "Logbook entry only","no description available")
                     ),
                 }
             );

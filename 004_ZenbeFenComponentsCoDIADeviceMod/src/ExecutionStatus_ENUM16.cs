@@ -20,26 +20,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
                     new EnumListItem(
                         position: 0,
-                        v: 0x00000500,
-                        s: new LocalizedString("DeviceModelResources", "Done", "d2c2ebf3-d8eb-a5ca-e1d7-3579727760b0", "Done","no description available")
+                        value: 0x00000500,
+                        label: new LocalizedString("DeviceModelResources", "Done", "d2c2ebf3-d8eb-a5ca-e1d7-3579727760b0", "Done","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 1,
-                        v: 0x000081DA,
-                        s: new LocalizedString("DeviceModelResources", "Busy", "d2c0f1f8-eceb-a3d0-e6eb-3579727760b0", "Busy","no description available")
+                        value: 0x000081DA,
+                        label: new LocalizedString("DeviceModelResources", "Busy", "d2c0f1f8-eceb-a3d0-e6eb-3579727760b0", "Busy","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 2,
-                        v: 0x00000113,
-                        s: new LocalizedString("DeviceModelResources", "VerificFailed", "344e4a54-44f1-c5ba-c9d7-a7e2d8e0c3f6", "Failed","no description available")
+                        value: 0x00000113,
+                        label: new LocalizedString("DeviceModelResources", "VerificFailed", "344e4a54-44f1-c5ba-c9d7-a7e2d8e0c3f6", "Failed","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 3,
-                        v: 0x00008189,
-                        s: new LocalizedString("DeviceModelResources", "NotDone", "d2ccebf9-b7fb-cfc0-d2c0-a4edb6e6ce16", "Not done","no description available")
+                        value: 0x00008189,
+                        label: new LocalizedString("DeviceModelResources", "NotDone", "d2ccebf9-b7fb-cfc0-d2c0-a4edb6e6ce16", "Not done","no description available")
                     ),
                 }
             );

@@ -19,8 +19,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
 					new EnumListItem(
 						position:       0,
-						v:       33106,
-						s:       new LocalizedString ("DeviceModelResources", "ForwardFlow", "37192b3e-5bdc-c1d9-dacc-96dbd0e9b015", "Forward flow", "-")
+						value:       33106,
+						label:       new LocalizedString ("DeviceModelResources", "ForwardFlow", "37192b3e-5bdc-c1d9-dacc-96dbd0e9b015", "Forward flow", "-")
 					),
 
 					new EnumListItem (

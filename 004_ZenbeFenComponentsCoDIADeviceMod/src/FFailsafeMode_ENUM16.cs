@@ -18,8 +18,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
 					new EnumListItem(
 						position:       0,
-						v:       33004,
-						s:       new LocalizedString ("DeviceModelResources", "ActualValue", "4b69214f-3c35-131c-26ca-9be9dac78be1", "Actual value", "-")
+						value:       33004,
+						label:       new LocalizedString ("DeviceModelResources", "ActualValue", "4b69214f-3c35-131c-26ca-9be9dac78be1", "Actual value", "-")
 					),
 					new EnumListItem (
 						position:       1,

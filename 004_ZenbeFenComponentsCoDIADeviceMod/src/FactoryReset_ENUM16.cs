@@ -20,26 +20,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
                     new EnumListItem(
                         position: 0,
-                        v: 0x00000001,
-                        s: new LocalizedString("DeviceModelResources", "ToDefaults", "53594d27-3e6c-0d34-221f-3a1b5f3c9e18", "to defaults","no description available")
+                        value: 0x00000001,
+                        label: new LocalizedString("DeviceModelResources", "ToDefaults", "53594d27-3e6c-0d34-221f-3a1b5f3c9e18", "to defaults","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 1,
-                        v: 0x000009CA,
-                        s: new LocalizedString("DeviceModelResources", "DeviceWarmstart", "60522c4e-3349-4446-3d52-184f6ec17308", "warmstart device","no description available")
+                        value: 0x000009CA,
+                        label: new LocalizedString("DeviceModelResources", "DeviceWarmstart", "60522c4e-3349-4446-3d52-184f6ec17308", "warmstart device","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 2,
-                        v: 0x00000A98,
-                        s: new LocalizedString("DeviceModelResources", "ResetBusAddress", "394a4d2d-5e3f-3e42-fc10-2f502c3a2302", "reset bus address","no description available")
+                        value: 0x00000A98,
+                        label: new LocalizedString("DeviceModelResources", "ResetBusAddress", "394a4d2d-5e3f-3e42-fc10-2f502c3a2302", "reset bus address","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 3,
-                        v: 0x00008037,
-                        s: new LocalizedString("DeviceModelResources", "Cancel", "e1e2caef-e3c9-c0d9-b9ce-c16a85622e9e", "Cancel","no description available")
+                        value: 0x00008037,
+                        label: new LocalizedString("DeviceModelResources", "Cancel", "e1e2caef-e3c9-c0d9-b9ce-c16a85622e9e", "Cancel","no description available")
                     ),
                 }
             );

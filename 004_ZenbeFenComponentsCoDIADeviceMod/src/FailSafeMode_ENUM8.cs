@@ -18,18 +18,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
 					new EnumListItem(
 						position:     0,
-						v:     0,
-						s:     new LocalizedString ("DeviceModelResources", "FailSafeValue", "304d1f50-3931-112f-3bc6-b6c8bcc39a0b", "Fail safe value", "-")
+						value:     0,
+						label:     new LocalizedString ("DeviceModelResources", "FailSafeValue", "304d1f50-3931-112f-3bc6-b6c8bcc39a0b", "Fail safe value", "-")
 					),
 					new EnumListItem(
 						position:     1,
-						v:     1,
-						s:     new LocalizedString ("DeviceModelResources", "FallbackValue", "3d552860-4edf-b3b7-afb2-bdd5d8c39a0a", "Fallback value", "-")
+						value:     1,
+						label:     new LocalizedString ("DeviceModelResources", "FallbackValue", "3d552860-4edf-b3b7-afb2-bdd5d8c39a0a", "Fallback value", "-")
 					),
 					new EnumListItem(
 						position: 2,
-						v: 2,
-						s: new LocalizedString("DeviceModelResources", "OffLangNeutral", "443a3e60-5742-fe2b-cfb0-a0cfdcae920d", "Off", "no description available")
+						value: 2,
+						label: new LocalizedString("DeviceModelResources", "OffLangNeutral", "443a3e60-5742-fe2b-cfb0-a0cfdcae920d", "Off", "no description available")
 					),
                 }
             );

@@ -24,32 +24,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
                     new BitEnumListItem(
                         position: 0,
-                        v: 0x01000000,
-                        s: new LocalizedString("DeviceModelResources", "CondensedStatus", "a28d7ecb-a9e1-afa2-1600-315249403c89", "Condensed status", "no description available")
+                        value: 0x01000000,
+                        label: new LocalizedString("DeviceModelResources", "CondensedStatus", "a28d7ecb-a9e1-afa2-1600-315249403c89", "Condensed status", "no description available")
                     ),
                 
                     new BitEnumListItem(
                         position: 1,
-                        v: 0x02000000,
-                        s: new LocalizedString("DeviceModelResources", "ClassicStatusDiagnosis", "d5140a3e-3949-6c78-8c85-a1bbda96a5c6", "Classic status diagnosis", "no description available")
+                        value: 0x02000000,
+                        label: new LocalizedString("DeviceModelResources", "ClassicStatusDiagnosis", "d5140a3e-3949-6c78-8c85-a1bbda96a5c6", "Classic status diagnosis", "no description available")
                     ),
                 
                     new BitEnumListItem(
                         position: 2,
-                        v: 0x04000000,
-                        s: new LocalizedString("DeviceModelResources", "DataExchangeBroadcast", "05fb1b04-c49e-9f8c-8689-7c8dc79e98ae", "Data exchange broadcast", "no description available")
+                        value: 0x04000000,
+                        label: new LocalizedString("DeviceModelResources", "DataExchangeBroadcast", "05fb1b04-c49e-9f8c-8689-7c8dc79e98ae", "Data exchange broadcast", "no description available")
                     ),
                 
                     new BitEnumListItem(
                         position: 3,
-                        v: 0x08000000,
-                        s: new LocalizedString("DeviceModelResources", "MS1ApplicationRelationship", "1900fb1c-0a1d-d8b8-fb12-e6ecf727b2eb", "MS1 application relationship", "no description available")
+                        value: 0x08000000,
+                        label: new LocalizedString("DeviceModelResources", "MS1ApplicationRelationship", "1900fb1c-0a1d-d8b8-fb12-e6ecf727b2eb", "MS1 application relationship", "no description available")
                     ),
                 
                     new BitEnumListItem(
                         position: 4,
-                        v: 0x10000000,
-                        s: new LocalizedString("DeviceModelResources", "PROFIsafeCommunication", "f1ddde02-0d48-9b90-8570-75a69da3afcc", "PROFIsafe communication", "no description available")
+                        value: 0x10000000,
+                        label: new LocalizedString("DeviceModelResources", "PROFIsafeCommunication", "f1ddde02-0d48-9b90-8570-75a69da3afcc", "PROFIsafe communication", "no description available")
                     ),
                 }
             );

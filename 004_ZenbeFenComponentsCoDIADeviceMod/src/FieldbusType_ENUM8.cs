@@ -26,98 +26,98 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
                     new EnumListItem(
                         position: 0,
-                        v: 0x00000000,
-                        s: new LocalizedString("DeviceModelResources", "NoFieldbus", "4550345d-65ee-9dd6-e5bd-bac3e5a89a0c", "No Fieldbus","no description available")
+                        value: 0x00000000,
+                        label: new LocalizedString("DeviceModelResources", "NoFieldbus", "4550345d-65ee-9dd6-e5bd-bac3e5a89a0c", "No Fieldbus","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 1,
-                        v: 0x00000001,
-                        s: new LocalizedString("DeviceModelResources", "HART", "d8ebd1e7-f1ee-97a8-c9ac-babdb7b485a6", "HART","no description available")
+                        value: 0x00000001,
+                        label: new LocalizedString("DeviceModelResources", "HART", "d8ebd1e7-f1ee-97a8-c9ac-babdb7b485a6", "HART","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 2,
-                        v: 0x00000002,
-                        s: new LocalizedString("DeviceModelResources", "PROFIBUS_PA", "383c2437-3838-e12f-3a1e-1519ebd581e7", "Profibus PA","no description available")
+                        value: 0x00000002,
+                        label: new LocalizedString("DeviceModelResources", "PROFIBUS_PA", "383c2437-3838-e12f-3a1e-1519ebd581e7", "Profibus PA","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 3,
-                        v: 0x00000003,
-                        s: new LocalizedString("DeviceModelResources", "FF_H1", "0aebd1e7-f1ee-95ad-d6a0-8cd4bca890ee", "FF H1","no description available")
+                        value: 0x00000003,
+                        label: new LocalizedString("DeviceModelResources", "FF_H1", "0aebd1e7-f1ee-95ad-d6a0-8cd4bca890ee", "FF H1","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 4,
-                        v: 0x00000004,
-                        s: new LocalizedString("DeviceModelResources", "MODBUS", "1b4125e7-f1ee-9cd6-dbba-d0e8d5af80ea", "MODBUS","no description available")
+                        value: 0x00000004,
+                        label: new LocalizedString("DeviceModelResources", "MODBUS", "1b4125e7-f1ee-9cd6-dbba-d0e8d5af80ea", "MODBUS","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 5,
-                        v: 0x00000005,
-                        s: new LocalizedString("DeviceModelResources", "PROFIBUS_DP", "383c2437-3838-e12f-3a1e-0928ebd575f6", "Profibus DP","no description available")
+                        value: 0x00000005,
+                        label: new LocalizedString("DeviceModelResources", "PROFIBUS_DP", "383c2437-3838-e12f-3a1e-0928ebd575f6", "Profibus DP","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 6,
-                        v: 0x00000006,
-                        s: new LocalizedString("DeviceModelResources", "FF_HSE", "213f17e7-f1ee-95ad-d6a0-aebad5a87706", "FF HSE","no description available")
+                        value: 0x00000006,
+                        label: new LocalizedString("DeviceModelResources", "FF_HSE", "213f17e7-f1ee-95ad-d6a0-aebad5a87706", "FF HSE","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 7,
-                        v: 0x00000007,
-                        s: new LocalizedString("DeviceModelResources", "EthernetIP", "38314650-5761-0341-5407-1ee3dbd67af6", "EtherNet/IP","no description available")
+                        value: 0x00000007,
+                        label: new LocalizedString("DeviceModelResources", "EthernetIP", "38314650-5761-0341-5407-1ee3dbd67af6", "EtherNet/IP","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 8,
-                        v: 0x00000080,
-                        s: new LocalizedString("DeviceModelResources", "NoFieldbusAndBootloader", "a8b479c9-c0b1-798c-b087-6fbb484cf057", "No Fieldbus &  bootloader","no description available")
+                        value: 0x00000080,
+                        label: new LocalizedString("DeviceModelResources", "NoFieldbusAndBootloader", "a8b479c9-c0b1-798c-b087-6fbb484cf057", "No Fieldbus &  bootloader","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 9,
-                        v: 0x00000081,
-                        s: new LocalizedString("DeviceModelResources", "HART_AndBootloader", "aebca6bb-b59c-4bfa-1e0c-de534a19ec85", "HART & bootloader","no description available")
+                        value: 0x00000081,
+                        label: new LocalizedString("DeviceModelResources", "HART_AndBootloader", "aebca6bb-b59c-4bfa-1e0c-de534a19ec85", "HART & bootloader","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 10,
-                        v: 0x00000082,
-                        s: new LocalizedString("DeviceModelResources", "PROFIBUS_PA_AndBootloader", "be15f92e-8e9f-607f-ba95-6697ad9934a0", "PROFIBUS PA & bootloader","no description available")
+                        value: 0x00000082,
+                        label: new LocalizedString("DeviceModelResources", "PROFIBUS_PA_AndBootloader", "be15f92e-8e9f-607f-ba95-6697ad9934a0", "PROFIBUS PA & bootloader","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 11,
-                        v: 0x00000083,
-                        s: new LocalizedString("DeviceModelResources", "FF_H1_AndBootloader", "b7bcaab9-d3af-4059-a8e8-bd1727400a35", "FF H1 & bootloader","no description available")
+                        value: 0x00000083,
+                        label: new LocalizedString("DeviceModelResources", "FF_H1_AndBootloader", "b7bcaab9-d3af-4059-a8e8-bd1727400a35", "FF H1 & bootloader","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 12,
-                        v: 0x00000084,
-                        s: new LocalizedString("DeviceModelResources", "MODBUS_AndBootloader", "899da2bb-cbcd-6b85-8f64-853e0c31e189", "MODBUS & bootloader","no description available")
+                        value: 0x00000084,
+                        label: new LocalizedString("DeviceModelResources", "MODBUS_AndBootloader", "899da2bb-cbcd-6b85-8f64-853e0c31e189", "MODBUS & bootloader","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 13,
-                        v: 0x00000085,
-                        s: new LocalizedString("DeviceModelResources", "PROFIBUS_DP_AndBootloader", "be15f92e-82ae-607f-ba95-6697ad9928af", "PROFIBUS DP & bootloader","no description available")
+                        value: 0x00000085,
+                        label: new LocalizedString("DeviceModelResources", "PROFIBUS_DP_AndBootloader", "be15f92e-82ae-607f-ba95-6697ad9928af", "PROFIBUS DP & bootloader","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 14,
-                        v: 0x00000086,
-                        s: new LocalizedString("DeviceModelResources", "FF_HSE_AndBootloader", "899da2bb-cbcd-6455-8165-690efd31e189", "FF HSE & bootloader","no description available")
+                        value: 0x00000086,
+                        label: new LocalizedString("DeviceModelResources", "FF_HSE_AndBootloader", "899da2bb-cbcd-6455-8165-690efd31e189", "FF HSE & bootloader","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 15,
-                        v: 0x00000087,
-                        s: new LocalizedString("DeviceModelResources", "EthernetIPAndBootloader", "ee33b5a5-8e9f-64a4-879f-9c9dbcae41cd", "EthernetIP and Bootloader","no description available")
+                        value: 0x00000087,
+                        label: new LocalizedString("DeviceModelResources", "EthernetIPAndBootloader", "ee33b5a5-8e9f-64a4-879f-9c9dbcae41cd", "EthernetIP and Bootloader","no description available")
                     ),
                 }
             );

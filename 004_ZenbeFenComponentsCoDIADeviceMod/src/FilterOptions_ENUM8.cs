@@ -23,38 +23,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 {
                     new EnumListItem(
                         position: 0,
-                        v: 0x000000FF,
-                        s: new LocalizedString("DeviceModelResources", "All", "d4f3d2f3-f3ee-d882-e0e4-aab5ebe24a80", "All","no description available")
+                        value: 0x000000FF,
+                        label: new LocalizedString("DeviceModelResources", "All", "d4f3d2f3-f3ee-d882-e0e4-aab5ebe24a80", "All","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 1,
-                        v: 0x00000000,
-                        s: new LocalizedString("DeviceModelResources", "Failure", "d4f3d2f3-f3ee-d887-d3be-acddebebbce5", "Failure (F)","no description available")
+                        value: 0x00000000,
+                        label: new LocalizedString("DeviceModelResources", "Failure", "d4f3d2f3-f3ee-d887-d3be-acddebebbce5", "Failure (F)","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 2,
-                        v: 0x00000008,
-                        s: new LocalizedString("DeviceModelResources", "FunctionCheck", "43373b59-575a-d884-d3be-c0e2e2eab3ef", "Function check (C)","no description available")
+                        value: 0x00000008,
+                        label: new LocalizedString("DeviceModelResources", "FunctionCheck", "43373b59-575a-d884-d3be-c0e2e2eab3ef", "Function check (C)","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 3,
-                        v: 0x0000000C,
-                        s: new LocalizedString("DeviceModelResources", "OutOfSpecification", "3a573c5a-5d52-3a09-3d37-2fe8cedc9df0", "Out of specification (S)","no description available")
+                        value: 0x0000000C,
+                        label: new LocalizedString("DeviceModelResources", "OutOfSpecification", "3a573c5a-5d52-3a09-3d37-2fe8cedc9df0", "Out of specification (S)","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 4,
-                        v: 0x00000004,
-                        s: new LocalizedString("DeviceModelResources", "MaintenanceRequired", "36623659-4654-4a04-3d38-1242edeaafee", "Maintenance required (M)","no description available")
+                        value: 0x00000004,
+                        label: new LocalizedString("DeviceModelResources", "MaintenanceRequired", "36623659-4654-4a04-3d38-1242edeaafee", "Maintenance required (M)","no description available")
                     ),
                 
                     new EnumListItem(
                         position: 5,
-                        v: 0x00000010,
-                        s: new LocalizedString("DeviceModelResources", "InformationX_I", "495d4262-4c4e-228a-d3c1-b9daeee8b7e1", "Information (I)","no description available")
+                        value: 0x00000010,
+                        label: new LocalizedString("DeviceModelResources", "InformationX_I", "495d4262-4c4e-228a-d3c1-b9daeee8b7e1", "Information (I)","no description available")
                     ),
                 }
             );

@@ -21,6 +21,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		{
 			UP_DOWNLOAD_DATASET = 3
 		}
+		/// <summary>The datasets by classification (the operational parameters are the up/download dataset).</summary>
+		public enum DatasetClassification
+		{
+			Operational = 3
+		}
 		public int Dataset { get; private set; }
 		public string Name { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.UpDownloadDataset = Dataset; }

@@ -36,6 +36,15 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 			Service = 3,
 			PLANNING_ENGINEER = 3
 		}
+		/// <summary>The user levels by role.</summary>
+		public static class UserLevelWrapper
+		{
+			public enum UserLevel
+			{
+				Technician = 2,
+				EngineeringExpert = 3
+			}
+		}
 		public int ReadLevel { get; private set; }
 		public int WriteLevel { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.ReadUserLevel = ReadLevel; dataObject.WriteUserLevel = WriteLevel; }
