@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "0a796627-1149-bdc8-c0c1-8c75b8bccdf6",
                     "Debug flags",
                     "no description available"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                                };
         }
 
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "8380654b-563c-4936-658c-243444251966",
                     "MinV4.8",
                     "Supervision threshold for V4.8 supply voltage."),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                                };
         }
 
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "d5181de6-826e-5448-2d7d-0f404f66529d",
                     "Adjustment V5.5",
                     @"Adjustment of V55 supply voltage"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                                };
         }
 
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "b5eed4d1-a299-858d-9590-413d51375d63",
                     "V 2.4",
                     "The measured V24 supply voltage"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                };
         }
 
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "2a3c2809-1b08-0208-f723-d5d4eb36f04c",
                     "ADC 12 Vref",
                     "no description available"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                                };
         }
 
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "c2ce7727-ec43-3b02-c54b-0b0f2220dc6e",
                     "Max. UShot dev.",
                     "no description available"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                                };
         }
 
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "b4eed4d1-a299-868d-9490-413d51375d64",
                     "V 3.3",
                     "The measured V33 supply voltage"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                };
         }
 
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "67342937-3848-fc07-d4ed-a5a088af7d24",
                     "Ext. Clock",
                     "no description available"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                                };
         }
 
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "eb12a686-3d77-4b50-6f7d-fe3b386552ad",
                     "Status",
                     "no description available"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                };
         }
 
@@ -364,7 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "621d4b5b-354d-c2e8-ccbb-927fa398b1ea",
                     "RSim coil 1",
                     "no description available"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                                };
         }
 
@@ -394,7 +394,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "5f7a7202-4a5d-252c-2352-1e201903a2cc",
                     "Flow simulation",
                     "no description available"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                                };
         }
 
@@ -428,7 +428,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "dc05fbd6-b3d2-c9c3-d57d-fe3b3b60599f",
                     "Voltage offset",
                     @"Offset value"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_3),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_3),
                };
         }
 
@@ -457,7 +457,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                     "f4e4dbc3-a6cf-8da7-97ed-aac66aa49bca",
                     "Fast ADC",
                     "no description available"),
-                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.UserLevel.UserLevel_4),
+                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.UserLevel_4),
                };
         }
 

@@ -2,6 +2,7 @@ using Collections = System.Collections;
 using Threading = System.Threading;
 using Reflection = System.Reflection;
 using EDD_Attributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using UserLevel = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel;
 using DO_Attributes = CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using DO_Profibus_Attributes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using DO_ConnAttributes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;

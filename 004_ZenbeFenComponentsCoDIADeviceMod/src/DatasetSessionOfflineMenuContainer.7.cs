@@ -14,6 +14,7 @@ using CoDIA.Frameworks.BasicDataTypesBase;
 using CoDIA.Frameworks.Extensions.EnumBase;
 using CoDIA.Extension.Attributes.Constraints;
 using CoDIA.Extension;
+using CoDIA.Extension.DataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {

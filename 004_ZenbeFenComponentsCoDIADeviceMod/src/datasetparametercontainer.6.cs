@@ -2,7 +2,7 @@ using System.Xml.Serialization;
 using System;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Rules;
+// using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Rules; (a namespace that exists nowhere; as a marker it would clash with the alias Rules of another piece)
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.StandardEDD.ApplicationProcess.Rules.SelectorModel.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.DataObjectSets;

@@ -94,6 +94,7 @@ namespace CoDIA.Extension.EDDDataTypes
 		MethodAccessRead,
 		WriteData,
 		readonly_,
-		ACCESSMODE_PUBLIC
+		ACCESSMODE_PUBLIC,
+		ACCESS_R
 	}
 }

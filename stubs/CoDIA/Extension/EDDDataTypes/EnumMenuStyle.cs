@@ -243,6 +243,8 @@ namespace CoDIA.Extension.EDDDataTypes
 		MENU_COLLECTION,
 		MENUTYPE_MENU,
 		MENUTYPE_COMMANDSEQUENCE,
-		MENUTYPE_GROUP
+		MENUTYPE_GROUP,
+		DataCollection,
+		EditParameters
 	}
 }

@@ -12,6 +12,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		RemainingParams,
 		STD_HandlingUnit,
 		Seven,
-		StaticIndexingPlaceholder
+		StaticIndexingPlaceholder,
+		ALWAYS_OFFLINE
 	}
 }

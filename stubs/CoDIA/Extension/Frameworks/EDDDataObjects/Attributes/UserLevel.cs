@@ -29,6 +29,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		EngineerWrite = 3,
 		SpecialistWrite = 3,
 		OperatorRead = 1,
-		AuthorizedClient = 2
+		AuthorizedClient = 2,
+		UserLevel_3 = 3,
+		UserLevel_4 = 4
 	}
 }

@@ -7,5 +7,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		public const int Maintenance = 2;
 		public const int SPECIALIST_LEVEL = 2;
 		public const int Service = 1;
+		public const int Operator = 1;
+		public const int Expert = 3;
+		public const int Development = 5;
 	}
 }
