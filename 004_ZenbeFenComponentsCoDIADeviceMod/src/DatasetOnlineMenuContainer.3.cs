@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 using CoDIA.BasicDataTypes;
 using CoDIA.Error;

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "IsBacklightAvailable", "5f1a6e37-fc43-fd26-1359-69bdc1b4d0d7", "Backlight", "Internal parameter, this parameter is used as indicator, if the Backlight is on or off"),
-                new UserLevelAttribute(1, UserLevel.UserLevelCodes.Admin)
+                new UserLevelAttribute(1, UserLevel.Admin)
             };
         }
 
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "AssignProcessVariable", "56608243-4c2f-e52f-1665-062324aab2e9", "Assign process variable", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "AssignProcessVariableLowFlowCutOff_TT", "b7ead8ab-8c7f-8974-9ca3-656a06163a4c", "Select process variable for low flow cut off", "no description available"),
-                new UserLevelAttribute(1, UserLevel.UserLevelCodes.Maintenance)
+                new UserLevelAttribute(1, UserLevel.Maintenance)
             };
         }
 
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "PressureShockSuppression", "dbc86b62-4550-29ee-0b5d-ea2f0e455464", "Pressure shock suppression", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "PressureShockSupression_TT", "a4b8d461-384e-f903-2e2b-100e543e438a", "Enter time frame for signal suppression (= active pressure shock suppression)", "no description available"),
-                new UserLevelAttribute(1, UserLevel.UserLevelCodes.Maintenance)
+                new UserLevelAttribute(1, UserLevel.Maintenance)
             };
         }
 
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new DependencyAttribute(typeof(FLOW_Out2Offset_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MassFlowOffset", "d00bd2d9-acd7-c3c1-d5f1-f73e3d4a7087", "Mass flow offset", "Offset of measured value #2"),
-                new UserLevelAttribute(1, UserLevel.UserLevelCodes.Maintenance)
+                new UserLevelAttribute(1, UserLevel.Maintenance)
             };
         }
 
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "ResponseTimeEmptyPipeDetection", "78bdf299-86b8-d82c-363d-182f37054453", "Response time empty pipe detection", "Delay time for measured variable monitoring"),
                 new ConstantHelpAttribute("DeviceModelResources", "ResponseTimeEPD_TT", "45774e33-15d1-2209-12ec-acc3cfd2b7c2", "Enter the time before diagnostic message S862 ''Pipe empty'' is displayed for empty pipe detection", "Delay time for measured variable monitoring"),
-                new UserLevelAttribute(1, UserLevel.UserLevelCodes.Maintenance)
+                new UserLevelAttribute(1, UserLevel.Maintenance)
             };
         }
 
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new DependencyAttribute(typeof(FLOW_Out2Scale_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MassFlowFactor", "f60edaac-bbcf-cabd-cd4f-262c515c705a", "Mass flow factor", "Scale of measured value #2"),
-                new UserLevelAttribute(1, UserLevel.UserLevelCodes.Maintenance)
+                new UserLevelAttribute(1, UserLevel.Maintenance)
             };
         }
 
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new DependencyAttribute(typeof(FLOW_Out1Offset_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "VolumeFlowOffset", "f704a8ce-cce8-acb4-d6f0-5db246586989", "Volume flow offset", "Offset of measured value #1"),
-                new UserLevelAttribute(1, UserLevel.UserLevelCodes.Maintenance)
+                new UserLevelAttribute(1, UserLevel.Maintenance)
             };
         }
 
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new DependencyAttribute(typeof(FLOW_Out1Scale_1_GlobalDep), new string[] { "STD_LockingState_1" }),
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "VolumeFlowFactor", "efe4ced5-d1b2-b7b1-cfbe-98355f557281", "Volume flow factor", "Scale of measured value #1"),
-                new UserLevelAttribute(1, UserLevel.UserLevelCodes.Maintenance)
+                new UserLevelAttribute(1, UserLevel.Maintenance)
             };
         }
 
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "InstallationDirection", "61768327-2c1b-100a-486a-19f2c5c7c3e5", "Installation direction", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "InstallationDirection_TT", "617c4548-0335-1540-3b57-e0172b0cbe11", "Set sign of flow direction to match the direction of the arrow on the sensor", "no description available"),
-                new UserLevelAttribute(1, UserLevel.UserLevelCodes.Maintenance)
+                new UserLevelAttribute(1, UserLevel.Maintenance)
             };
         }
     }

@@ -1,5 +1,6 @@
 using System.Resources;
 using System.Runtime.CompilerServices;
+using DependencyAttribute = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
@@ -74,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputXY_LangNeutral_2_1", "8988bc95-7070-694b-4b87-0eede4130a4c", "Analog input 2-1", "Tooling Page #85.1");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			// The page is read-only and gated by the Service level, checked against
 			// _String_Parameters_LocalUserLevel. The last label argument holds the page reference
 			// text shown as the description.
@@ -143,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[5] = new ConstantLabelAttribute("DeviceModelResources", "OperationX", "9ff6cbf5-df0b-97b7-c407-bbcd6c716771", "Operation", "no description available");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[6] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[6] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			// The dynamic value list passes two parallel bool arrays of three entries each, one
 			// entry per position in the item list. Adding, removing or reordering items in
 			// Offline_DisplayOperation_535775973_0_1_MenuItemsList means changing both arrays at
@@ -180,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "ConfigurationBackupDisplay", "251bc8e6-14a4-4052-4e89-90927aa36eb4", "Configuration backup display", "Tooling Page #51");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 			// Index 5 is the only place in this file that grants Maintenance. Every other page
 			// gated here requires Service.
 			return atts;
@@ -213,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "SwitchOutput", "222f2537-39a4-8c7a-c5ed-d7bad8ccc6cf", "Switch output", "no description available");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			return atts;
 		}
 
@@ -245,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "0500a3b6-baf8-a0b4-c9de-b79bb1a09eb3", "Totalizer 1", "no description available");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			// Menu style here, unlike the Page style used by the TotalizerPage3 entries, so this
 			// node groups sub-items rather than showing them as one page.
 			return atts;
@@ -278,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "0501a3b6-baf8-a0b4-c9de-b79bb1a09eb3", "Totalizer 2", "no description available");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			return atts;
 		}
 
@@ -309,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "0502a3b6-baf8-a0b4-c9de-b79bb1a09eb3", "Totalizer 3", "no description available");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			return atts;
 		}
 
@@ -340,7 +341,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_1_3", "5187301c-fe2b-ec0c-e85b-3d3c152c151c", "Totalizer 1-3", "Tooling Page #89.3");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			return atts;
 		}
 
@@ -371,7 +372,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_2_3", "5287301c-fe2b-ec0c-e85b-3d3c152c151c", "Totalizer 2-3", "Tooling Page #89.3");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			return atts;
 		}
 
@@ -401,7 +402,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_3_3", "5387301c-fe2b-ec0c-e85b-3d3c152c151c", "Totalizer 3-3", "Tooling Page #89.3");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			return atts;
 		}
 
@@ -431,7 +432,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "OutputX_2", "4f38536a-631d-1ccd-02f3-9078b0a694c6", "Output 2", "no description available");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			return atts;
 		}
 
@@ -461,7 +462,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "0b3f211b-150f-f308-1833-c3d1cbc674b0", "Device information", "no description available");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			return atts;
 		}
 
@@ -522,7 +523,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_1", "7bc371a6-aeaf-984e-4aad-523010dfee01", "Analog input 1", "Tooling Page #38");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			return atts;
 		}
 
@@ -553,7 +554,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 			atts[4] = new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_2", "7bc371a6-aeaf-984e-4aad-523110dfee01", "Analog input 2", "Tooling Page #38");
 
 			// Attribut [EDDUserLevelAttribute] : 
-			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+			atts[5] = new UserLevelValidityAttribute(global::CoDIA.Extension.DataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
 			// The returned array is built fresh on each call, so callers do not share instances
 			// between menus.
 			return atts;

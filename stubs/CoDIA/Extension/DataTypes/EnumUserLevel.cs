@@ -16,6 +16,8 @@ namespace CoDIA.Extension.DataTypes
 		OperatorAdvanced = 2,
 		DebugExpert = 5,
 		BasicUserLevel = 1,
-		ExpertUserLevel = 3
+		ExpertUserLevel = 3,
+		Service = 3,
+		Maintenance = 1
 	}
 }

@@ -31,6 +31,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		OperatorRead = 1,
 		AuthorizedClient = 2,
 		UserLevel_3 = 3,
-		UserLevel_4 = 4
+		UserLevel_4 = 4,
+		Admin = 4,
+		Operator_oder_hoeher = 1
 	}
 }
