@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician)
 
                             #endregion
                         };
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician)
 
                             #endregion
                         };

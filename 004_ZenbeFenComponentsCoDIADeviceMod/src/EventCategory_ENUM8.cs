@@ -23,42 +23,42 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 						position:       0,
 						value:       0,
 						label:       new LocalizedString ("DeviceModelResources", "OK_UpperCase", "5c274a6d-32fa-9eb8-d7b8-94d3d8ecbae7", "OK", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "ok.gif")
+						image:     new LocalizedImage ("ImageResources", "ok.gif")
 					),
 
 					new EnumListItem(
 						position:       1,
 						value:       1,
 						label:       new LocalizedString ("DeviceModelResources", "Failure", "5f564ef9-c4ec-99bf-eddb-aed3c9ddb3ee", "Failure (F)", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_failure.gif")
+						image:     new LocalizedImage ("ImageResources", "FMCS_failure.gif")
 					),
 
 					new EnumListItem(
 						position:       2,
 						value:       2,
 						label:       new LocalizedString ("DeviceModelResources", "FunctionCheck", "59522c62-2757-01b6-e3c8-8fe9f1dfbeeb", "Function check (C)", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_check.gif")
+						image:     new LocalizedImage ("ImageResources", "FMCS_check.gif")
 					),
 
 					new EnumListItem(
 						position:       3,
 						value:       8,
 						label:       new LocalizedString ("DeviceModelResources", "EventOutOfSpecification", "b398cdc8-a0d8-6a51-b883-9cb7a5c9253b", "Out of specification (S)", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_outofspec.gif")
+						image:     new LocalizedImage ("ImageResources", "FMCS_outofspec.gif")
 					),
 
 					new EnumListItem(
 						position:       4,
 						value:       4,
 						label:       new LocalizedString ("DeviceModelResources", "MaintenanceRequired", "a9aab668-4052-0823-5b32-1d285751254b", "Maintenance required (M)", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_maintenance.gif")
+						image:     new LocalizedImage ("ImageResources", "FMCS_maintenance.gif")
 					),
 
 					new EnumListItem(
 						position: 5,
 						value: 16,
 						label: new LocalizedString("DeviceModelResources", "Offline", "53524ef9-cdf1-96bf-e1d7-aed3d2e2b0ee", "Offline", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_Offline_gray.png")
+						image:     new LocalizedImage ("ImageResources", "FMCS_Offline_gray.png")
 					),
                 }
             );

@@ -25,14 +25,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 
 					new EnumListItem (
 						position:       1,
-						v:       33309,
-						s:       new LocalizedString ("DeviceModelResources", "ForwardReverseFlow", "37252951-4850-483f-3639-0653d0e9b015", "Forward/Reverse flow", "-")
+						value:       33309,
+						label:       new LocalizedString ("DeviceModelResources", "ForwardReverseFlow", "37252951-4850-483f-3639-0653d0e9b015", "Forward/Reverse flow", "-")
 					),
 
 					new EnumListItem (
 						position:       2,
-						v:   33036,
-						s:       new LocalizedString ("DeviceModelResources", "ReverseFlowCompensation", "aba799b5-cbad-1b3d-544c-d9483b5a1463", "Reverse flow compensation", "-")
+						value:   33036,
+						label:       new LocalizedString ("DeviceModelResources", "ReverseFlowCompensation", "aba799b5-cbad-1b3d-544c-d9483b5a1463", "Reverse flow compensation", "-")
 					),
                 }
             );

@@ -23,13 +23,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 					),
 					new EnumListItem (
 						position:       1,
-						v:       33095,
-						s:       new LocalizedString ("DeviceModelResources", "DefinedValue", "3e4c1d5e-444c-07fa-2a35-f5e0eacda9c5", "Defined value", "-")
+						value:       33095,
+						label:       new LocalizedString ("DeviceModelResources", "DefinedValue", "3e4c1d5e-444c-07fa-2a35-f5e0eacda9c5", "Defined value", "-")
 					),
 					new EnumListItem (
 						position:       2,
-						v:       33268,
-						s:       new LocalizedString ("DeviceModelResources", "0Hz", "e2c5bce6-eaf8-c5c1-cde2-8ea4bde24a8b", "0 Hz", "no description available")
+						value:       33268,
+						label:       new LocalizedString ("DeviceModelResources", "0Hz", "e2c5bce6-eaf8-c5c1-cde2-8ea4bde24a8b", "0 Hz", "no description available")
 					),
                 }
             );

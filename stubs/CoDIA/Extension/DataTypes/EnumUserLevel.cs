@@ -18,6 +18,6 @@ namespace CoDIA.Extension.DataTypes
 		BasicUserLevel = 1,
 		ExpertUserLevel = 3,
 		Service = 3,
-		Maintenance = 1
+		Maintenance = 2
 	}
 }

@@ -12,6 +12,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
 	public class DeviceReadableWritableAttribute : DataObjectDecoratorAttributeBase
 	{
 		public DeviceReadableWritableAttribute(bool readAccess, bool writeAccess) { ReadAccess = readAccess; WriteAccess = writeAccess; }
+		/// <summary>Readable and writable alike.</summary>
+		public DeviceReadableWritableAttribute(bool readWriteAccess) : this(readWriteAccess, readWriteAccess) { }
 		public bool ReadAccess { get; private set; }
 		public bool WriteAccess { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.IsDeviceReadable = ReadAccess; dataObject.IsDeviceWritable = WriteAccess; }

@@ -11,6 +11,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
 	public class ConstantLabelAttribute : DataObjectDecoratorAttributeBase
 	{
+		/// <summary>A text named by its resource set and guid only (no key, no default text).</summary>
+		public ConstantLabelAttribute(string resourceSet, string guid) : this(resourceSet, null, guid, null, null) { }
 		public ConstantLabelAttribute(string resourceSet, string key, string guid, string defaultText, string comment)
 		{
 			Text = new LocalizedString(resourceSet, key, guid, defaultText, comment);

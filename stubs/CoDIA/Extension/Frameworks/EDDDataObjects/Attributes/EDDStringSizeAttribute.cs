@@ -12,6 +12,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	public class EDDStringSizeAttribute : DataObjectDecoratorAttributeBase
 	{
 		public EDDStringSizeAttribute(int size) { Size = size; }
+		public EDDStringSizeAttribute(uint size) : this((int)size) { }
 		public int Size { get; private set; }
 		public override void Decorate(DataObjectBase dataObject)
 		{

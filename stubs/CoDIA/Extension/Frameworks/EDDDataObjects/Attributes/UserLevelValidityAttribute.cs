@@ -12,6 +12,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	public class UserLevelValidityAttribute : DataObjectDecoratorAttributeBase
 	{
 		public UserLevelValidityAttribute(long level, string userLevelPath = null) { Level = level; UserLevelPath = userLevelPath; }
+		public UserLevelValidityAttribute(ulong level, string userLevelPath = null) : this((long)level, userLevelPath) { }
 		public UserLevelValidityAttribute(System.Enum level, string userLevelPath = null) : this(System.Convert.ToInt64(level), userLevelPath) { }
 		public long Level { get; private set; }
 		public string UserLevelPath { get; private set; }

@@ -11,6 +11,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 		public EDDBitEnumerated16DataObject() : base(null) { }
 		public EDDBitEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
+		/// <summary>Named by its resource set, key and guid; its label and the rest come from its decorators.</summary>
+		public EDDBitEnumerated16DataObject(string resourceSet, string key, string guid) : this() { }
 
 		/// <summary>The items from the list provider (ConstantEDDBitEnumeratedListAttribute / DynamicEDDBitEnumeratedListAttribute).</summary>
 		public BitEnumItemsList ItemList { get; set; }

@@ -11,6 +11,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 		public EDDEnumerated16DataObject() : base(null) { }
 		public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
+		/// <summary>Named by its resource set, key and guid; its label and the rest come from its decorators.</summary>
+		public EDDEnumerated16DataObject(string resourceSet, string key, string guid) : this() { }
 
 		/// <summary>The items from the list provider (ConstantEDDEnumeratedListAttribute / DynamicEDDEnumeratedListAttribute).</summary>
 		public EnumItemsList ItemList { get; set; }

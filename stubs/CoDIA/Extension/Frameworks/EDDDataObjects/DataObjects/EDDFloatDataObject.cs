@@ -8,5 +8,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 		public EDDFloatDataObject() : base(null) { }
 		public EDDFloatDataObject(AttributesProvider attributes) : base(attributes) { }
+		/// <summary>Named by its resource set, key and guid; its label and the rest come from its decorators.</summary>
+		public EDDFloatDataObject(string resourceSet, string key, string guid) : this() { }
 	}
 }

@@ -8,5 +8,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 		public EDDI32DataObject() : base(null) { }
 		public EDDI32DataObject(AttributesProvider attributes) : base(attributes) { }
+		/// <summary>Named by its resource set, key and guid; its label and the rest come from its decorators.</summary>
+		public EDDI32DataObject(string resourceSet, string key, string guid) : this() { }
 	}
 }
