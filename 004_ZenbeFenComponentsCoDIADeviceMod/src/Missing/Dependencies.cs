@@ -756,4 +756,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public class TOT_OutValue_3_GlobalDep : MissingGlobalDep { }
     public class TOT_Unit_3_GlobalDep : MissingGlobalDep { }
     public class TOT_Unit_3_OfflineUnitDep : FarValueDependency { }
+
+    /// <summary>
+    /// Missing in the first commit (see README): when a user level or the private code changes,
+    /// the access code and the levels it unlocks are read again from the device (the access code
+    /// lists the same parameters in its RefreshParametersAttribute).
+    /// </summary>
+    public class STD_AccessCode_1_Refresh : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            Log.Debug(this, "Parameter: STD_AccessCode_1 start Refresh Dependency");
+            foreach (DataObjectBase argument in _arguments)
+            {
+                calcInfo.RequireArgumentRefresh(argument);
+            }
+        }
+    }
 }

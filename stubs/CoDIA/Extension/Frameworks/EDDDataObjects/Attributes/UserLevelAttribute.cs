@@ -13,6 +13,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	{
 		public UserLevelAttribute(int readLevel, int writeLevel = int.MaxValue, string userLevelPath = null) { ReadLevel = readLevel; WriteLevel = writeLevel == int.MaxValue ? readLevel : writeLevel; UserLevelPath = userLevelPath; }
 		public UserLevelAttribute(uint readLevel, uint writeLevel) : this((int)readLevel, (int)writeLevel) { }
+		public UserLevelAttribute(uint level) : this((int)level) { }
 		public UserLevelAttribute(int level, string userLevelPath) : this(level, level, userLevelPath) { }
 		/// <summary>Levels given as a user-level enumeration member (the member's number is the level).</summary>
 		public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel = null) : this(System.Convert.ToInt32(readLevel), writeLevel == null ? System.Convert.ToInt32(readLevel) : System.Convert.ToInt32(writeLevel)) { }
