@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_Record_ModeBlk_1038200485_1461225393_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_Record_ModeBlk_1038200485_1461225393_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "daf1d8eb-626a-1b48-498d-3947375d5680", "Block Mode", "Record"),
 	};
 	// The array is rebuilt on every call, so callers never share or mutate one another's attribute
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_TotalizerPage1_1461225393_558767002_2_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_TotalizerPage1_1461225393_558767002_2_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_2_1", "22150a2e-2642-c928-4d63-fd2f16e7ea28", "Totalizer 2-1", "Tooling Page #89.1"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_Record_ModeBlk_1038200485_1461225393_2_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_Record_ModeBlk_1038200485_1461225393_2_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "daf1d8eb-626a-1c48-498d-3947375d5680", "Block Mode", "Record"),
 	};
 	return attributes;
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_TotalizerPage1_1461225393_558767002_3_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_TotalizerPage1_1461225393_558767002_3_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "TotalizerXY_LangNeutral_3_1", "22150a2e-2642-c928-4d63-fd2f16e7eb28", "Totalizer 3-1", "Tooling Page #89.1"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_Record_ModeBlk_1038200485_1461225393_3_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_Record_ModeBlk_1038200485_1461225393_3_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "ModeBlkLabel", "daf1d8eb-626a-1d48-498d-3947375d5680", "Block Mode", "Record"),
 	};
 	return attributes;
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_SimulationExpertPage1_1475224514_1359339487_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_SimulationExpertPage1_1475224514_1359339487_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", "48255129-3117-edd8-0031-b8afa59cbc03", "Simulation 1", "no description available"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_AnalogInput_X_1487396856_23103618_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_AnalogInput_X_1487396856_23103618_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_1", "02fe2539-3736-1348-3f5a-f712fcb2b1b1", "Analog input 1", "no description available"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_AnalogInput_X_1487396856_23103618_2_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_AnalogInput_X_1487396856_23103618_2_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_2", "02fe2539-3736-1348-3f5a-f712fcb3b1b1", "Analog input 2", "no description available"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_Application_1493906618_199076882_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_Application_1493906618_199076882_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "Application", "a4ade6c4-05e2-b2c9-beba-9ba79980456d", "Application", "no description available"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_HeartbeatPerformVerification_1493971704_219159983_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_HeartbeatPerformVerification_1493971704_219159983_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "VerificationPerforming", "658a95b0-a8c9-7099-b1be-f20a15d20e40", "Performing verification ", "no description available"),
 		new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel),
 	};
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_AdditionalPFSPage_1493975585_25438603_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_AdditionalPFSPage_1493975585_25438603_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "AdditionalSettings", "0027142f-390f-df10-ea53-a2cfd5a9d1c9", "Additional settings", "no description available"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_AnalogInput_X_Setup_1497092110_1786210251_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_AnalogInput_X_Setup_1497092110_1786210251_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_1", "af8c6d7e-9452-f1ee-ec02-df26080c4978", "Analog input 1", "no description available"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_AnalogInput_X_Setup_1497092110_1786210251_2_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_AnalogInput_X_Setup_1497092110_1786210251_2_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "AnalogInputX_LangNeutral_2", "af8c6d7e-9453-f1ee-ec02-df26080c4978", "Analog input 2", "no description available"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_EmptyPipeDetection_1503871326_1315710978_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_EmptyPipeDetection_1503871326_1315710978_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "EmptyPipeDetection", "f5281626-0c05-bff5-0b3a-1a2e3fbeee0e", "Empty pipe detection", "no description available"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new NotPrintableAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Section),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_AmpSettings_1503960921_1983183531_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_AmpSettings_1503960921_1983183531_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "Settings", "88aac9f5-dcdc-b2d9-c4c7-8eb02d0c4468", "Settings", "no description available"),
 		new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel),
 	};
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Page),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_DigitalOutputPage3_1509252165_1299295768_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_DigitalOutputPage3_1509252165_1299295768_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "DiscreteOutputXY_LangNeutral_1_3", "4e92998b-898d-5d6e-4d8c-2a0a17180d65", "Discrete output 1-3", "Tooling Page #88.3"),
 		new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 	};
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_Record_RCASOut_843579949_1509252165_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_Record_RCASOut_843579949_1509252165_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "RcasOutD", "9c6b8462-6c7f-491a-5b70-28436422728b", "Rcas out D", "Record"),
 	};
 	return attributes;
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 		new EDDMenuConstraintAttribute(),
 		new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Record),
 		new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Unspecified),
-		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetMasterOnlineMenuContainer.Online_Record_Simulate_1238905406_1509252165_1_MenuItemsList)),
+		new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.Online_Record_Simulate_1238905406_1509252165_1_MenuItemsList)),
 		new ConstantLabelAttribute("DeviceModelResources", "Simulate", "f2fca67f-587f-4f48-2d7d-184b5e486979", "Simulate", "Record"),
 	};
 	return attributes;

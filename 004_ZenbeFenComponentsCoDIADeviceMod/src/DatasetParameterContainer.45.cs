@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new ConstantStringValidationRegexAttribute("^.{0,16}$"), 
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), 
                 new EDDStringSizeAttribute(( ushort ) ( 16 )), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleHardwareRevision_3_GlobalDep), "MDI_ModuleAvailable_3", 
+                new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_3_GlobalDep), "MDI_ModuleAvailable_3", 
                             "STD_LockingState_1"), 
                 new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "527f765a-080f-2a95-d4f1-a4b39dc8c6ef", "Hardware revision", "no description available"), 
                 new UserLevelAttribute(DataCategory.USERLEVEL_OPERATOR, DataCategory.USERLEVEL_MAINTENANCE)            } ;
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new NotVisibleAttribute(), 
                 new ConstantHelpLinkAttribute(@""), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleFirmwareBuildNumber_3_GlobalDep), "MDI_ModuleAvailable_3"), 
+                new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_3_GlobalDep), "MDI_ModuleAvailable_3"), 
                 new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "535b754b-122d-3e1c-1b56-e324fad2b8ee", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."), 
                 new UserLevelValidityAttribute(DataCategory.USERLEVEL_OPERATOR)            } ;
             return ret;
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new ConstantHelpLinkAttribute(@""), 
                 new ConstantRangeAttribute(( ushort ) ( 0 ), ( ushort ) ( 65535 )), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleID_4_GlobalDep), "MDI_ModuleAvailable_4"), 
+                new DependencyAttribute(typeof(MDI_ModuleID_4_GlobalDep), "MDI_ModuleAvailable_4"), 
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleID", "bd9f9d78-404f-491d-5b6b-3d3b5f5d507d", "Module ID", "no description available"), 
                 new UserLevelAttribute(DataCategory.USERLEVEL_OPERATOR, DataCategory.USERLEVEL_MAINTENANCE)            } ;
             return ret;
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new ConstantStringValidationRegexAttribute("^.{0,16}$"), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)), 
                 new EDDStringSizeAttribute(( ushort ) ( 16 )), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleName_4_GlobalDep), "MDI_ModuleAvailable_4", 
+                new DependencyAttribute(typeof(MDI_ModuleName_4_GlobalDep), "MDI_ModuleAvailable_4", 
                             "STD_LockingState_1"), 
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "deedfee5-aa6c-574e-5b52-2d24595560a0", "Module name", "no description available"), 
                 new UserLevelAttribute(DataCategory.USERLEVEL_OPERATOR, DataCategory.USERLEVEL_MAINTENANCE)            } ;
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new NotVisibleAttribute(), 
                 new ConstantHelpLinkAttribute(@""), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleFirmwareRevision_4_GlobalDep), "MDI_ModuleAvailable_4"), 
+                new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_4_GlobalDep), "MDI_ModuleAvailable_4"), 
                 new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "527f765a-0618-2aa9-e2e5-b4b39dc8c6ef", "Software revision", "Main *10000 + Major *100 + Minor"), 
                 new UserLevelValidityAttribute(DataCategory.USERLEVEL_OPERATOR)            } ;
             return ret;
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new ConstantStringValidationRegexAttribute("^.{0,16}$"), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)), 
                 new EDDStringSizeAttribute(( ushort ) ( 16 )), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleSerialNumber_4_GlobalDep), "MDI_ModuleAvailable_4", 
+                new DependencyAttribute(typeof(MDI_ModuleSerialNumber_4_GlobalDep), "MDI_ModuleAvailable_4", 
                             "STD_LockingState_1"), 
                 new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "d8d3fccb-afe2-c5b3-c9d8-91b9b9b8c2a6", "Serial number", "no description available"), 
                 new UserLevelAttribute(DataCategory.USERLEVEL_OPERATOR, DataCategory.USERLEVEL_MAINTENANCE)            } ;
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new NotVisibleAttribute(), 
                 new ConstantHelpLinkAttribute(@""), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleBootloaderRevision_4_GlobalDep), "MDI_ModuleAvailable_4"), 
+                new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_4_GlobalDep), "MDI_ModuleAvailable_4"), 
                 new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "546e8334-0e5f-2205-313f-0daac3cfacfa", "Bootloader revision", "no description available"), 
                 new UserLevelValidityAttribute(DataCategory.USERLEVEL_OPERATOR)            } ;
             return ret;
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new ConstantStringValidationRegexAttribute("^.{0,16}$"), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)), 
                 new EDDStringSizeAttribute(( ushort ) ( 16 )), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleHardwareRevision_4_GlobalDep), "MDI_ModuleAvailable_4", 
+                new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_4_GlobalDep), "MDI_ModuleAvailable_4", 
                             "STD_LockingState_1"), 
                 new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "527f765a-0810-2a95-d4f1-a4b39dc8c6ef", "Hardware revision", "no description available"), 
                 new UserLevelAttribute(DataCategory.USERLEVEL_OPERATOR, DataCategory.USERLEVEL_MAINTENANCE)            } ;
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new NotVisibleAttribute(), 
                 new ConstantHelpLinkAttribute(@""), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleFirmwareBuildNumber_4_GlobalDep), "MDI_ModuleAvailable_4"), 
+                new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_4_GlobalDep), "MDI_ModuleAvailable_4"), 
                 new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "535b754b-122d-3e1c-1c56-e324fad2b8ee", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."), 
                 new UserLevelValidityAttribute(DataCategory.USERLEVEL_OPERATOR)            } ;
             return ret;
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new ConstantHelpLinkAttribute(@""), 
                 new ConstantRangeAttribute(( ushort ) ( 0 ), ( ushort ) ( 65535 )), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleID_5_GlobalDep), "MDI_ModuleAvailable_5"), 
+                new DependencyAttribute(typeof(MDI_ModuleID_5_GlobalDep), "MDI_ModuleAvailable_5"), 
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleID", "bd9f9d78-404f-491e-5b6b-3d3b5f5d507d", "Module ID", "no description available"), 
                 new UserLevelAttribute(DataCategory.USERLEVEL_OPERATOR, DataCategory.USERLEVEL_MAINTENANCE)            } ;
             return ret;
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new ConstantStringValidationRegexAttribute("^.{0,16}$"), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)), 
                 new EDDStringSizeAttribute(( ushort ) ( 16 )), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleName_5_GlobalDep), "MDI_ModuleAvailable_5", 
+                new DependencyAttribute(typeof(MDI_ModuleName_5_GlobalDep), "MDI_ModuleAvailable_5", 
                             "STD_LockingState_1"), 
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "deedfee5-aa6c-574e-5b53-2d24595560a0", "Module name", "no description available"), 
                 new UserLevelAttribute(DataCategory.USERLEVEL_OPERATOR, DataCategory.USERLEVEL_MAINTENANCE)            } ;
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new NotVisibleAttribute(), 
                 new ConstantHelpLinkAttribute(@""), 
                 new ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)), 
-                new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B.DatasetParameterContainer.MDI_ModuleFirmwareRevision_5_GlobalDep), "MDI_ModuleAvailable_5"), 
+                new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_5_GlobalDep), "MDI_ModuleAvailable_5"), 
                 new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "527f765a-0619-2aa9-e2e5-b4b39dc8c6ef", "Software revision", "Main *10000 + Major *100 + Minor"), 
                 new UserLevelValidityAttribute(DataCategory.USERLEVEL_OPERATOR)            } ;
             return ret;

@@ -757,6 +757,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public class TOT_Unit_3_GlobalDep : MissingGlobalDep { }
     public class TOT_Unit_3_OfflineUnitDep : FarValueDependency { }
 
+    public class MDI_ModuleBootloaderRevision_4_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleFirmwareBuildNumber_3_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleFirmwareBuildNumber_4_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleFirmwareRevision_4_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleFirmwareRevision_5_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleHardwareRevision_3_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleHardwareRevision_4_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleID_4_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleID_5_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleName_4_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleName_5_GlobalDep : MissingGlobalDep { }
+    public class MDI_ModuleSerialNumber_4_GlobalDep : MissingGlobalDep { }
     /// <summary>
     /// Missing in the first commit (see README): when a user level or the private code changes,
     /// the access code and the levels it unlocks are read again from the device (the access code
