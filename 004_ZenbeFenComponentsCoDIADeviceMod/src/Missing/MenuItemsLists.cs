@@ -718,4 +718,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
             return items;
         }
     }
+
+    // As in the sibling model 003, with the parameters this model has.
+    internal class Download_Root_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            var items = new MenuListItem[2];
+            items[0] = new MenuMenuListItem("Download_Dataset_Restore");
+            items[1] = new MenuMenuListItem("Download_Dataset_Clone");
+            return items;
+        }
+    }
 }

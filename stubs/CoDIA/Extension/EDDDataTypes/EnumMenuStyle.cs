@@ -245,6 +245,8 @@ namespace CoDIA.Extension.EDDDataTypes
 		MENUTYPE_COMMANDSEQUENCE,
 		MENUTYPE_GROUP,
 		DataCollection,
-		EditParameters
+		EditParameters,
+		Reg2Window,
+		Row
 	}
 }
