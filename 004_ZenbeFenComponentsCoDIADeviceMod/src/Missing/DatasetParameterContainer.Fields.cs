@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject AIPA_PVUpperRangeValue_2;
         public EDDFloatDataObject AIPA_LoLoLim_2;
         public EDDFloatDataObject AIPA_OutLowerRangeValue_2;
-        public EDDU8DataObject AIPA_HiHiAlmState_2;
+        public EDDEnumerated8DataObject AIPA_HiHiAlmState_2;
         public EDDFloatDataObject AIPA_HiHiAlmValue_2;
         public EDDFloatDataObject AIPA_LoLim_2;
         public EDDU8DataObject AIPA_SimulateEnabled_2;
@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject AIPA_TagDesc_2;
         public EDDFloatDataObject AIPA_PVFTime_2;
         public EDDFloatDataObject AIPA_SimulateValue_2;
-        public EDDU8DataObject AIPA_NormalMode_2;
-        public EDDU8DataObject AIPA_SimulateEnableEnum_2;
-        public EDDU8DataObject AIPA_LoLoAlmState_2;
+        public EDDEnumerated8DataObject AIPA_NormalMode_2;
+        public EDDEnumerated8DataObject AIPA_SimulateEnableEnum_2;
+        public EDDEnumerated8DataObject AIPA_LoLoAlmState_2;
 
         // DatasetParameterContainer.11.cs
         public EDDFloatDataObject AIPA_LoLoAlmValue_2;
@@ -75,18 +75,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject DIPA_SimulateValueDigital_1;
 
         // DatasetParameterContainer.15.cs
-        public EDDU8DataObject DIPA_OutStatusEnumGoUnBa_1;
+        public EDDEnumerated8DataObject DIPA_OutStatusEnumGoUnBa_1;
         public EDDU16DataObject DIPA_Strategy_1;
         public EDDU16DataObject DIPA_BatchPhase_1;
         public EDDBitEnumerated16DataObject DIPA_DisabledStateAlarmSum_1;
-        public EDDU8DataObject DIPA_SimulateEnableEnum_1;
+        public EDDEnumerated8DataObject DIPA_SimulateEnableEnum_1;
         public EDDBitEnumerated16DataObject DIPA_UnacknowledgedStateAlarmSum_1;
         public EDDStringASCIIDataObject DIPA_TagDesc_1;
         public EDDU16DataObject DIPA_BatchRUP_1;
         public EDDU16DataObject DIPA_StRev_2;
         public EDDU32DataObject DIPA_BatchID_2;
-        public EDDU8DataObject DIPA_Invert_2;
-        public EDDU16DataObject DIPA_Channel_2;
+        public EDDEnumerated8DataObject DIPA_Invert_2;
+        public EDDEnumerated16DataObject DIPA_Channel_2;
         public EDDU8DataObject DIPA_SimulateEnabled_2;
 
         // DatasetParameterContainer.16.cs
@@ -94,15 +94,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject DIPA_PermittedMode_2;
         public EDDU8DataObject DIPA_SimulateStatus_2;
         public EDDU16DataObject DIPA_BatchOperation_2;
-        public EDDU8DataObject DIPA_NormalMode_2;
+        public EDDEnumerated8DataObject DIPA_NormalMode_2;
         public EDDU8DataObject DIPA_AlertKey_2;
         public EDDBitEnumerated16DataObject DIPA_UnreportedStateAlarmSum_2;
-        public EDDU8DataObject DIPA_ActualMode_2;
+        public EDDEnumerated8DataObject DIPA_ActualMode_2;
         public EDDBitEnumerated16DataObject DIPA_CurrentStateAlarmSum_2;
         public EDDU8DataObject DIPA_FailSafeValue_2;
         public EDDU8DataObject DIPA_OutStatus_2;
         public EDDU8DataObject DIPA_SimulateValueDigital_2;
-        public EDDU8DataObject DIPA_OutStatusEnumGoUnBa_2;
+        public EDDEnumerated8DataObject DIPA_OutStatusEnumGoUnBa_2;
 
         // DatasetParameterContainer.17.cs
         public EDDStringASCIIDataObject DIPA_TagDesc_2;
@@ -121,11 +121,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject DOPA_AlertKey_1;
         public EDDU8DataObject DOPA_OutStatus_1;
         public EDDU8DataObject DOPA_OutValueDigital_1;
-        public EDDU8DataObject DOPA_SimulateEnableEnum_1;
-        public EDDU16DataObject DOPA_InChannel_1;
-        public EDDU8DataObject DOPA_NormalMode_1;
+        public EDDEnumerated8DataObject DOPA_SimulateEnableEnum_1;
+        public EDDEnumerated16DataObject DOPA_InChannel_1;
+        public EDDEnumerated8DataObject DOPA_NormalMode_1;
         public EDDU8DataObject DOPA_RCASInStatus_1;
-        public EDDU8DataObject DOPA_ActualMode_1;
+        public EDDEnumerated8DataObject DOPA_ActualMode_1;
         public EDDU16DataObject DOPA_BatchPhase_1;
         public EDDStringASCIIDataObject DOPA_CheckBack_1;
         public EDDU8DataObject DOPA_RCASOutValueDigital_1;
@@ -151,9 +151,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject DOPA_FailSafeValue_1;
 
         // DatasetParameterContainer.2.cs
-        public EDDU32DataObject Check_DiagListItem2Union_Local_MI;
-        public EDDU32DataObject Out_Of_Specification_DiagListItem2Union_Local;
-        public EDDU32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
+        public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI;
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local;
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
 
         // DatasetParameterContainer.20.cs
         public EDDU8DataObject DOPA_RCASOutStatus_1;
@@ -162,12 +162,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU16DataObject DOPA_BatchOperation_1;
         public EDDEnumerated16DataObject DOPA_OutChannel_2;
         public EDDU8DataObject DOPA_SimulateEnabled_2;
-        public EDDU8DataObject DOPA_Invert_2;
+        public EDDEnumerated8DataObject DOPA_Invert_2;
         public EDDU8DataObject DOPA_SetPointStatus_2;
         public EDDU8DataObject DOPA_AlertKey_2;
         public EDDU8DataObject DOPA_OutStatus_2;
         public EDDU8DataObject DOPA_OutValueDigital_2;
-        public EDDU8DataObject DOPA_SimulateEnableEnum_2;
+        public EDDEnumerated8DataObject DOPA_SimulateEnableEnum_2;
 
         // DatasetParameterContainer.21.cs
         public EDDEnumerated16DataObject DOPA_InChannel_2;
@@ -276,12 +276,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated16DataObject FLOW_InstallationDirection_1;
 
         // DatasetParameterContainer.3.cs
-        public EDDU32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
-        public EDDU8DataObject DownloadMode;
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
+        public EDDEnumerated8DataObject DownloadMode;
         public EDDU16DataObject CountDownloadParameter;
         public EDDU16DataObject CountUploadParameter;
-        public EDDU16DataObject SerienNrParameter;
-        public EDDU16DataObject OfflineConfiguration_SelectionOk_Local;
+        public EDDEnumerated16DataObject SerienNrParameter;
+        public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
         public EDDU32DataObject MIDSensor_ActInstance;
         public EDDU32DataObject Supervision_ActInstance;
         public EDDU32DataObject HeartbeatTechnology_ActInstance;
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         // DatasetParameterContainer.30.cs
         public EDDFloatDataObject FLOW_LowFlowHysteresis_1;
         public EDDFloatDataObject FLOW_LowFlowLimit_1;
-        public EDDU16DataObject FLOW_PositivZeroReturn_1;
+        public EDDEnumerated16DataObject FLOW_PositivZeroReturn_1;
         public EDDFloatDataObject FLOW_Out2Value_1;
 
         // DatasetParameterContainer.31.cs
@@ -531,19 +531,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 
         // DatasetParameterContainer.48.cs
         public EDDBitEnumerated16DataObject PHYS_UnreportedStateAlarmSum_1;
-        public EDDU8DataObject PHYS_PtaOperationCode_1;
+        public EDDEnumerated8DataObject PHYS_PtaOperationCode_1;
         public EDDStringASCIIDataObject PHYS_SoftwareRev_1;
         public EDDU8DataObject PHYS_PermittedMode_1;
-        public EDDU8DataObject PHYS_CheckConfiguration_1;
+        public EDDEnumerated8DataObject PHYS_CheckConfiguration_1;
         public EDDStringASCIIDataObject PHYS_DeviceCertification_1;
-        public EDDBitEnumerated16DataObject PHYS_FeatureSupported_1;
+        public EDDBitEnumerated32DataObject PHYS_FeatureSupported_1;
         public EDDStringASCIIDataObject PHYS_ProfileRevision_1;
         public EDDU16DataObject PHYS_IdentNumber_1;
         public EDDStringASCIIDataObject PHYS_HardwareRev_1;
-        public EDDU8DataObject PHYS_TargetMode_1;
-        public EDDU16DataObject PHYS_FactoryReset_1;
+        public EDDEnumerated8DataObject PHYS_TargetMode_1;
+        public EDDEnumerated16DataObject PHYS_FactoryReset_1;
         public EDDStringASCIIDataObject PHYS_Message_1;
-        public EDDBitEnumerated16DataObject PHYS_Diagnosis_1;
+        public EDDBitEnumerated32DataObject PHYS_Diagnosis_1;
 
         // DatasetParameterContainer.49.cs
         public EDDBitEnumerated32DataObject PHYS_DiagnosisMask_1;
@@ -821,10 +821,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU16DataObject HB_MaxTrendEntries_1;
         public EDDFloatDataObject HB_TrendInterval_1;
         public EDDU32DataObject HB_OperationHours_1;
-        public EDDU16DataObject HB_InputSelector4_1;
-        public EDDU16DataObject HB_InputSelector3_1;
-        public EDDU16DataObject HB_InputSelector2_1;
-        public EDDU16DataObject HB_InputSelector1_1;
+        public EDDEnumerated16DataObject HB_InputSelector4_1;
+        public EDDEnumerated16DataObject HB_InputSelector3_1;
+        public EDDEnumerated16DataObject HB_InputSelector2_1;
+        public EDDEnumerated16DataObject HB_InputSelector1_1;
         public EDDU32DataObject HB_TrendStorageTime_1;
 
         // DatasetParameterContainer.Generated.cs
@@ -870,7 +870,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject AIPA_PVUpperRangeValue_1;
         public EDDFloatDataObject AIPA_LoLoLim_1;
         public EDDFloatDataObject AIPA_OutLowerRangeValue_1;
-        public EDDU8DataObject AIPA_HiHiAlmState_1;
+        public EDDEnumerated8DataObject AIPA_HiHiAlmState_1;
         public EDDFloatDataObject AIPA_HiHiAlmValue_1;
         public EDDFloatDataObject AIPA_LoLim_1;
     }
