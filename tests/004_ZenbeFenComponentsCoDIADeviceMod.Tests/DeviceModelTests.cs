@@ -14,6 +14,7 @@ namespace DeviceModel004.Tests
 	{
 		private const string AccessCode = "$.Parameters.STD_AccessCode_1";
 		private const string Keylock = "$.Parameters.DISP_Keylock_1";
+		private const string LockingState = "$.Parameters.STD_LockingState_1";
 
 		private static DeviceApplicationModule CreateDtm()
 		{
@@ -85,7 +86,8 @@ namespace DeviceModel004.Tests
 			DataObjectBase zeroPoint = dtm.OnlineData.Find("$.Parameters.MID_ZeroPointCorrection_1");
 			Assert.True(zeroPoint.IsDeviceWritable);
 
-			dtm.OnlineDataAccess.WriteValue("$.Parameters.STD_LockingState_1", 0x100);
+			device.Store((ValueDataObjectBase)dtm.OnlineData.Find(LockingState), new byte[] { 0x01, 0x00 });
+			dtm.OnlineDataAccess.ReadValue(LockingState);
 			Assert.False(zeroPoint.IsDeviceWritable);
 		}
 	}

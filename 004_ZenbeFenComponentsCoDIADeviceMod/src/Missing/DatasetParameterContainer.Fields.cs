@@ -265,6 +265,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject DISP_FreeText_1;
         public EDDEnumerated16DataObject DISP_DecimalPlaces04_1;
 
+        // DatasetParameterContainer.28.cs
+        public EDDFloatDataObject DISP_Contrast_1;
+
         // DatasetParameterContainer.29.cs
         public EDDEnumerated8DataObject DISP_Keylock_1;
         public EDDFloatDataObject FLOW_PressureShockSuppression_1;

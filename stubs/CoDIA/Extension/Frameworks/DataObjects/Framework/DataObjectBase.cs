@@ -27,11 +27,14 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 					if (decorator != null) decorator.Decorate(this);
 		}
 
-		/// <summary>Takes the decorators written as attributes on the field of an object built without X_Attrs().</summary>
+		/// <summary>Takes the decorators written as attributes on the field, else its X_Attrs(), of an object built without them.</summary>
 		internal void DecorateFromField(System.Reflection.FieldInfo field)
 		{
 			if (Decorators.Length > 0) return;
 			DataObjectDecoratorAttributeBase[] decorators = (DataObjectDecoratorAttributeBase[])Attribute.GetCustomAttributes(field, typeof(DataObjectDecoratorAttributeBase));
+			// An object built by its named constructor (resource set, key, guid) takes the X_Attrs() of its field.
+			System.Reflection.MethodInfo attrs = decorators.Length > 0 ? null : field.DeclaringType.GetMethod(field.Name + "_Attrs", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+			if (attrs != null) decorators = (DataObjectDecoratorAttributeBase[])attrs.Invoke(null, null) ?? decorators;
 			if (decorators.Length == 0) return;
 			Decorators = decorators;
 			foreach (DataObjectDecoratorAttributeBase decorator in decorators) decorator.Decorate(this);
