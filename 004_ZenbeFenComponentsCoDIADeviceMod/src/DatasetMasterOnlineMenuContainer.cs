@@ -15,20 +15,15 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Profibu
 using global::CoDIA.Extension.Interfaces.DataTypes;
 using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects;
 using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.DataTypes;
-using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Exception;
+// using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Exception; (a namespace that exists nowhere; as a marker it would hide the System type of that name)
 using global::CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.EDDDataTypes;
 using ZenbeFen.OnlineDialogs.OnlineDialogs;
 using global::CoDIA.Extension.Interfaces;
 
-public class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
+public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase
 {
 	
-	/// <summary>
-	/// Passed to every UserLevelValidityAttribute; it is never assigned in this class, so those
-	/// attributes receive null unless it is set elsewhere.
-	/// </summary>
-	private static readonly string _String_Parameters_LocalUserLevel;
 	
 	
 	#region DiagnosticPage_FMCS_Ok

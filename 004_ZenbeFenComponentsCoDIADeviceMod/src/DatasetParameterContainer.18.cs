@@ -20,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         /// DependencyAttribute. A rename must update those strings as well.
         /// </summary>
         public EDDEnumerated8DataObject DOPA_TargetMode_1;
-        /// <summary>
-        /// Several entries below name this field by the string "STD_LockingState_1" in their
-        /// DependencyAttribute. The compiler does not check those strings, so renaming this field
-        /// means updating every one of them, or the dependency no longer matches.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
 
         #region DOPA_SetPointStatus_1
 
@@ -82,8 +76,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "DS 102"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -143,8 +137,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                             new ConstraintAttribute(typeof (global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                             new DependencyAttribute(typeof(DOPA_AlertKey_1_GlobalDep), "STD_LockingState_1"),
 
-                            new DatasetAffinityAttribute(classification: DatasetAffinityAttribute.DatasetClassification.Operational,
-                                                       datasetID: _String_UpDownloadDatasetParameter), // GUID
+                            new DatasetAffinityAttribute(dS: DatasetAffinityAttribute.DatasetClassification.Operational,
+                                                       name: _String_UpDownloadDatasetParameter), // GUID
 
                             // label
                             new ConstantLabelAttribute("DeviceModelResources",
@@ -154,8 +148,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -226,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician)
 
                             #endregion
                         };
@@ -289,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician)
 
                             #endregion
                         };
@@ -353,8 +347,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician, 
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician, 
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -413,8 +407,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                             new ConstraintAttribute(typeof (EDDEnumValidationRule)),
                             new DependencyAttribute(typeof(DOPA_InChannel_1_GlobalDep), "STD_LockingState_1"),
 
-                            new DatasetAffinityAttribute(classification: DatasetAffinityAttribute.DatasetClassification.Operational,
-                                                       datasetID: _String_UpDownloadDatasetParameter), // GUID
+                            new DatasetAffinityAttribute(dS: DatasetAffinityAttribute.DatasetClassification.Operational,
+                                                       name: _String_UpDownloadDatasetParameter), // GUID
 
                             // label
                             new ConstantLabelAttribute("DeviceModelResources",
@@ -424,8 +418,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -564,8 +558,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -693,8 +687,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                             new ConstraintAttribute(typeof(U16MinMaxRule)),
                             new DependencyAttribute(typeof(DOPA_BatchPhase_1_GlobalDep), "STD_LockingState_1"),
 
-                            new DatasetAffinityAttribute(classification: DatasetAffinityAttribute.DatasetClassification.Operational,
-                                                       datasetID: _String_UpDownloadDatasetParameter), // GUID
+                            new DatasetAffinityAttribute(dS: DatasetAffinityAttribute.DatasetClassification.Operational,
+                                                       name: _String_UpDownloadDatasetParameter), // GUID
 
                             // label
                             new ConstantLabelAttribute("DeviceModelResources",
@@ -704,8 +698,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -897,8 +891,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };
@@ -953,8 +947,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                             new ConstraintAttribute(typeof (U32MinMaxRule)),
                             new DependencyAttribute(typeof(DOPA_BatchID_1_GlobalDep), "STD_LockingState_1"),
 
-                            new DatasetAffinityAttribute(classification: DatasetAffinityAttribute.DatasetClassification.Operational,
-                                                       datasetID: _String_UpDownloadDatasetParameter), // GUID
+                            new DatasetAffinityAttribute(dS: DatasetAffinityAttribute.DatasetClassification.Operational,
+                                                       name: _String_UpDownloadDatasetParameter), // GUID
 
                             // label
                             new ConstantLabelAttribute("DeviceModelResources",
@@ -964,8 +958,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                                                       "no description available"),
   
                             // Visibility and Validity Attributes
-                            new UserLevelAttribute(userLevel_Min: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
-                                                   userLevel_Max: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
+                            new UserLevelAttribute(readLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.Technician,
+                                                   writeLevel: (int)UserLevelAttribute.UserLevelWrapper.UserLevel.EngineeringExpert)
 
                             #endregion
                         };

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Event category list in which each item pairs a code with a caption and an icon name from
@@ -20,45 +20,45 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new IEnumListItem[] 
                 {
 					new EnumListItem(
-						i:       0,
-						v:       0,
-						s:       new LocalizedString ("DeviceModelResources", "OK_UpperCase", "5c274a6d-32fa-9eb8-d7b8-94d3d8ecbae7", "OK", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "ok.gif")
+						position:       0,
+						value:       0,
+						label:       new LocalizedString ("DeviceModelResources", "OK_UpperCase", "5c274a6d-32fa-9eb8-d7b8-94d3d8ecbae7", "OK", "no description available"),
+						image:     new LocalizedImage ("ImageResources", "ok.gif")
 					),
 
 					new EnumListItem(
-						i:       1,
-						v:       1,
-						s:       new LocalizedString ("DeviceModelResources", "Failure", "5f564ef9-c4ec-99bf-eddb-aed3c9ddb3ee", "Failure (F)", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_failure.gif")
+						position:       1,
+						value:       1,
+						label:       new LocalizedString ("DeviceModelResources", "Failure", "5f564ef9-c4ec-99bf-eddb-aed3c9ddb3ee", "Failure (F)", "no description available"),
+						image:     new LocalizedImage ("ImageResources", "FMCS_failure.gif")
 					),
 
 					new EnumListItem(
-						i:       2,
-						v:       2,
-						s:       new LocalizedString ("DeviceModelResources", "FunctionCheck", "59522c62-2757-01b6-e3c8-8fe9f1dfbeeb", "Function check (C)", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_check.gif")
+						position:       2,
+						value:       2,
+						label:       new LocalizedString ("DeviceModelResources", "FunctionCheck", "59522c62-2757-01b6-e3c8-8fe9f1dfbeeb", "Function check (C)", "no description available"),
+						image:     new LocalizedImage ("ImageResources", "FMCS_check.gif")
 					),
 
 					new EnumListItem(
-						i:       3,
-						v:       8,
-						s:       new LocalizedString ("DeviceModelResources", "EventOutOfSpecification", "b398cdc8-a0d8-6a51-b883-9cb7a5c9253b", "Out of specification (S)", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_outofspec.gif")
+						position:       3,
+						value:       8,
+						label:       new LocalizedString ("DeviceModelResources", "EventOutOfSpecification", "b398cdc8-a0d8-6a51-b883-9cb7a5c9253b", "Out of specification (S)", "no description available"),
+						image:     new LocalizedImage ("ImageResources", "FMCS_outofspec.gif")
 					),
 
 					new EnumListItem(
-						i:       4,
-						v:       4,
-						s:       new LocalizedString ("DeviceModelResources", "MaintenanceRequired", "a9aab668-4052-0823-5b32-1d285751254b", "Maintenance required (M)", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_maintenance.gif")
+						position:       4,
+						value:       4,
+						label:       new LocalizedString ("DeviceModelResources", "MaintenanceRequired", "a9aab668-4052-0823-5b32-1d285751254b", "Maintenance required (M)", "no description available"),
+						image:     new LocalizedImage ("ImageResources", "FMCS_maintenance.gif")
 					),
 
 					new EnumListItem(
-						i: 5,
-						v: 16,
-						s: new LocalizedString("DeviceModelResources", "Offline", "53524ef9-cdf1-96bf-e1d7-aed3d2e2b0ee", "Offline", "no description available"),
-						img:     new LocalizedImage ("ImageResources", "FMCS_Offline_gray.png")
+						position: 5,
+						value: 16,
+						label: new LocalizedString("DeviceModelResources", "Offline", "53524ef9-cdf1-96bf-e1d7-aed3d2e2b0ee", "Offline", "no description available"),
+						image:     new LocalizedImage ("ImageResources", "FMCS_Offline_gray.png")
 					),
                 }
             );

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Fail-safe list separate from FailSafeMode_ENUM8. Its codes are written in decimal and lie in
@@ -17,19 +17,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new IEnumListItem[] 
                 {
 					new EnumListItem(
-						i:       0,
-						v:       33004,
-						s:       new LocalizedString ("DeviceModelResources", "ActualValue", "4b69214f-3c35-131c-26ca-9be9dac78be1", "Actual value", "-")
+						position:       0,
+						value:       33004,
+						label:       new LocalizedString ("DeviceModelResources", "ActualValue", "4b69214f-3c35-131c-26ca-9be9dac78be1", "Actual value", "-")
 					),
 					new EnumListItem (
-						i:       1,
-						v:       33095,
-						s:       new LocalizedString ("DeviceModelResources", "DefinedValue", "3e4c1d5e-444c-07fa-2a35-f5e0eacda9c5", "Defined value", "-")
+						position:       1,
+						value:       33095,
+						label:       new LocalizedString ("DeviceModelResources", "DefinedValue", "3e4c1d5e-444c-07fa-2a35-f5e0eacda9c5", "Defined value", "-")
 					),
 					new EnumListItem (
-						i:       2,
-						v:       33268,
-						s:       new LocalizedString ("DeviceModelResources", "0Hz", "e2c5bce6-eaf8-c5c1-cde2-8ea4bde24a8b", "0 Hz", "no description available")
+						position:       2,
+						value:       33268,
+						label:       new LocalizedString ("DeviceModelResources", "0Hz", "e2c5bce6-eaf8-c5c1-cde2-8ea4bde24a8b", "0 Hz", "no description available")
 					),
                 }
             );

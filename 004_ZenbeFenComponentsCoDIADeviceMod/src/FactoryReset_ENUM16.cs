@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Reset command list. Cancel is listed last here but first in EPDAdjustControl_ENUM16, and it
@@ -19,27 +19,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new IEnumListItem[] 
                 {
                     new EnumListItem(
-                        i: 0,
-                        v: 0x00000001,
-                        s: new LocalizedString("DeviceModelResources", "ToDefaults", "53594d27-3e6c-0d34-221f-3a1b5f3c9e18", "to defaults","no description available")
+                        position: 0,
+                        value: 0x00000001,
+                        label: new LocalizedString("DeviceModelResources", "ToDefaults", "53594d27-3e6c-0d34-221f-3a1b5f3c9e18", "to defaults","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 1,
-                        v: 0x000009CA,
-                        s: new LocalizedString("DeviceModelResources", "DeviceWarmstart", "60522c4e-3349-4446-3d52-184f6ec17308", "warmstart device","no description available")
+                        position: 1,
+                        value: 0x000009CA,
+                        label: new LocalizedString("DeviceModelResources", "DeviceWarmstart", "60522c4e-3349-4446-3d52-184f6ec17308", "warmstart device","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 2,
-                        v: 0x00000A98,
-                        s: new LocalizedString("DeviceModelResources", "ResetBusAddress", "394a4d2d-5e3f-3e42-fc10-2f502c3a2302", "reset bus address","no description available")
+                        position: 2,
+                        value: 0x00000A98,
+                        label: new LocalizedString("DeviceModelResources", "ResetBusAddress", "394a4d2d-5e3f-3e42-fc10-2f502c3a2302", "reset bus address","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 3,
-                        v: 0x00008037,
-                        s: new LocalizedString("DeviceModelResources", "Cancel", "e1e2caef-e3c9-c0d9-b9ce-c16a85622e9e", "Cancel","no description available")
+                        position: 3,
+                        value: 0x00008037,
+                        label: new LocalizedString("DeviceModelResources", "Cancel", "e1e2caef-e3c9-c0d9-b9ce-c16a85622e9e", "Cancel","no description available")
                     ),
                 }
             );

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Fail-safe mode list whose codes equal their indices 0 to 2. Code 0 is a real choice, the
@@ -17,19 +17,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new IEnumListItem[] 
                 {
 					new EnumListItem(
-						i:     0,
-						v:     0,
-						s:     new LocalizedString ("DeviceModelResources", "FailSafeValue", "304d1f50-3931-112f-3bc6-b6c8bcc39a0b", "Fail safe value", "-")
+						position:     0,
+						value:     0,
+						label:     new LocalizedString ("DeviceModelResources", "FailSafeValue", "304d1f50-3931-112f-3bc6-b6c8bcc39a0b", "Fail safe value", "-")
 					),
 					new EnumListItem(
-						i:     1,
-						v:     1,
-						s:     new LocalizedString ("DeviceModelResources", "FallbackValue", "3d552860-4edf-b3b7-afb2-bdd5d8c39a0a", "Fallback value", "-")
+						position:     1,
+						value:     1,
+						label:     new LocalizedString ("DeviceModelResources", "FallbackValue", "3d552860-4edf-b3b7-afb2-bdd5d8c39a0a", "Fallback value", "-")
 					),
 					new EnumListItem(
-						i: 2,
-						v: 2,
-						s: new LocalizedString("DeviceModelResources", "OffLangNeutral", "443a3e60-5742-fe2b-cfb0-a0cfdcae920d", "Off", "no description available")
+						position: 2,
+						value: 2,
+						label: new LocalizedString("DeviceModelResources", "OffLangNeutral", "443a3e60-5742-fe2b-cfb0-a0cfdcae920d", "Off", "no description available")
 					),
                 }
             );

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Filter list for diagnostic categories. Its codes differ from those in EventCategory_ENUM8:
@@ -22,39 +22,39 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new IEnumListItem[] 
                 {
                     new EnumListItem(
-                        i: 0,
-                        v: 0x000000FF,
-                        s: new LocalizedString("DeviceModelResources", "All", "d4f3d2f3-f3ee-d882-e0e4-aab5ebe24a80", "All","no description available")
+                        position: 0,
+                        value: 0x000000FF,
+                        label: new LocalizedString("DeviceModelResources", "All", "d4f3d2f3-f3ee-d882-e0e4-aab5ebe24a80", "All","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 1,
-                        v: 0x00000000,
-                        s: new LocalizedString("DeviceModelResources", "Failure", "d4f3d2f3-f3ee-d887-d3be-acddebebbce5", "Failure (F)","no description available")
+                        position: 1,
+                        value: 0x00000000,
+                        label: new LocalizedString("DeviceModelResources", "Failure", "d4f3d2f3-f3ee-d887-d3be-acddebebbce5", "Failure (F)","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 2,
-                        v: 0x00000008,
-                        s: new LocalizedString("DeviceModelResources", "FunctionCheck", "43373b59-575a-d884-d3be-c0e2e2eab3ef", "Function check (C)","no description available")
+                        position: 2,
+                        value: 0x00000008,
+                        label: new LocalizedString("DeviceModelResources", "FunctionCheck", "43373b59-575a-d884-d3be-c0e2e2eab3ef", "Function check (C)","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 3,
-                        v: 0x0000000C,
-                        s: new LocalizedString("DeviceModelResources", "OutOfSpecification", "3a573c5a-5d52-3a09-3d37-2fe8cedc9df0", "Out of specification (S)","no description available")
+                        position: 3,
+                        value: 0x0000000C,
+                        label: new LocalizedString("DeviceModelResources", "OutOfSpecification", "3a573c5a-5d52-3a09-3d37-2fe8cedc9df0", "Out of specification (S)","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 4,
-                        v: 0x00000004,
-                        s: new LocalizedString("DeviceModelResources", "MaintenanceRequired", "36623659-4654-4a04-3d38-1242edeaafee", "Maintenance required (M)","no description available")
+                        position: 4,
+                        value: 0x00000004,
+                        label: new LocalizedString("DeviceModelResources", "MaintenanceRequired", "36623659-4654-4a04-3d38-1242edeaafee", "Maintenance required (M)","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 5,
-                        v: 0x00000010,
-                        s: new LocalizedString("DeviceModelResources", "InformationX_I", "495d4262-4c4e-228a-d3c1-b9daeee8b7e1", "Information (I)","no description available")
+                        position: 5,
+                        value: 0x00000010,
+                        label: new LocalizedString("DeviceModelResources", "InformationX_I", "495d4262-4c4e-228a-d3c1-b9daeee8b7e1", "Information (I)","no description available")
                     ),
                 }
             );

@@ -21,6 +21,9 @@ namespace CoDIA.Extension.DataTypes
 		ENUM_USER_LEVEL_2_LOC = 2,
 		ENUM_USER_LEVEL_4_LOC = 4,
 		ENUM_USER_LEVEL_3_LOC = 3,
-		ENUM_USER_LEVEL_5_LOC = 5
+		ENUM_USER_LEVEL_5_LOC = 5,
+		BasicUserLevel = 1,
+		ExpertUserLevel = 3,
+		Maintenance = 2
 	}
 }

@@ -13,6 +13,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		STD_HandlingUnit,
 		Seven,
 		StaticIndexingPlaceholder,
-		First
+		First,
+		ALWAYS_OFFLINE
 	}
 }

@@ -26,6 +26,11 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		{
 			APP = 3
 		}
+		/// <summary>The datasets by classification (the operational parameters are the up/download dataset).</summary>
+		public enum DatasetClassification
+		{
+			Operational = 3
+		}
 		public int Dataset { get; private set; }
 		public string Name { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.UpDownloadDataset = Dataset; }

@@ -26,6 +26,16 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		RemoteService = 3,
 		NIVEAU_1_OPERATOR = 1,
 		NIVEAU_2_SPECIFIC_MAINTENANCE = 2,
-		NIVEAU_4_SPECIALIST = 4
+		NIVEAU_4_SPECIALIST = 4,
+		Analyzer = 3,
+		ManufacturRead = 4,
+		EngineerWrite = 3,
+		SpecialistWrite = 3,
+		OperatorRead = 1,
+		AuthorizedClient = 2,
+		UserLevel_3 = 3,
+		UserLevel_4 = 4,
+		Admin = 4,
+		Operator_oder_hoeher = 1
 	}
 }
