@@ -269,7 +269,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                 // When only the layout controller has changed, the root item is handed to the
                 // injected controller and none of the docking code below runs. The assertion
                 // requires the root control to exist and already be parented here.
-                if (e is DtmDisplayAreaLogic.LayoutControllerChangedEventArgs)
+                // A root item not yet placed in this area is placed first, as on any other layout change.
+                if (e is DtmDisplayAreaLogic.LayoutControllerChangedEventArgs && rootItemControl != null && rootItemControl.Parent == this)
                 {
                     /*  NOTE: this works only if the layout was not specified yet usually 
                      *  created dynamically by UI itself. If the layout was initially defined

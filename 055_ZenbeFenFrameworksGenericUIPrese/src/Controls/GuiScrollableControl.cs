@@ -111,6 +111,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 
 			// Not selectable, so the panel does not take focus away from its children.
 			this.SetStyle(ControlStyles.Selectable, false);
+			// A transparent back colour needs the style that lets the control take one.
+			this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 			this.BackColor = Color.Transparent;
 		}
 

@@ -3,6 +3,8 @@ using System.ComponentModel;
 
 using CoDIA.Infrastructure.DesignByContract;
 
+using ZenbeFen.Frameworks.GenericUI.Configuration;
+using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
@@ -38,6 +40,21 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
                 bridge.Initialize(null);
             }
             InitializeUserInterface();
+            ShowRootMenu();
+        }
+
+        /// <summary>
+        /// Presents the DTM's root menu (the configuration's root menu) in the navigation and
+        /// display areas.
+        /// </summary>
+        public void ShowRootMenu()
+        {
+            IDtmBridge bridge = GetDtmBridge();
+            if (bridge != null && bridge.IsInitialized && !bridge.IsDisposed)
+            {
+                IDtmSettings settings = bridge.GuiConfiguration.DtmSettings;
+                DtmRootMenuManager.SetRootMenuByName(settings.RootMenu, settings.RootMenuAccess);
+            }
         }
     }
 }
