@@ -3,8 +3,10 @@ using CoDIA.Services.Implementation;
 
 using ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.StateMachineSignals;
+using StateMachineSignals = ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.StateMachineSignals;
 
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using OneClickPrintCatalogService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.Services
 {

@@ -6,6 +6,7 @@ using CoDIA.Services.Implementation;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
 using ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine;
+using StateMachineSignals = ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.StateMachineSignals;
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.Services
 {
     /// <summary>

@@ -1,4 +1,5 @@
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
+using OneClickPrintService = ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
 
 namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.Services
 {

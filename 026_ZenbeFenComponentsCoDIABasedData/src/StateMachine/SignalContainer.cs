@@ -90,8 +90,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine
         /// Each connector owns exactly one instance of each state machine, created in the
         /// constructor and never replaced.
         /// </summary>
-        private InitializationStateMachine _InitializationStateMachine;
-        private PrintStateMachine _PrintStateMachine;
+        private InitializationStateMachine.InitializationStateMachine _InitializationStateMachine;
+        private PrintStateMachine.PrintStateMachine _PrintStateMachine;
 
         #endregion
         #region Constructor
@@ -99,8 +99,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine
         {
             // Both state machines get this connector and the same PrintCatalogManager, so they can
             // route signals back through it.
-            this._InitializationStateMachine = new InitializationStateMachine(this, printCatalogManager);
-            this._PrintStateMachine = new PrintStateMachine(this, printCatalogManager, resourceManager);
+            this._InitializationStateMachine = new InitializationStateMachine.InitializationStateMachine(this, printCatalogManager);
+            this._PrintStateMachine = new PrintStateMachine.PrintStateMachine(this, printCatalogManager, resourceManager);
         }
         #endregion
 

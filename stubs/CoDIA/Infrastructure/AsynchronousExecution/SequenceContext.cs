@@ -28,7 +28,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			Completed = Finished,
 			Stopped = Finished,
 			end = Finished,
-			Execution = Running
+			Execution = Running,
+			Waiting = AfterYield,
+			Successful = Finished
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();

@@ -14,6 +14,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		ManualEntryExit,
 		OnOneStep,
 		Proxy,
-		Asynchronous_NotSupported
+		Asynchronous_NotSupported,
+		Sequential,
+		InstanceBlocking
 	}
 }

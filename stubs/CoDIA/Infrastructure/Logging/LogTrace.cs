@@ -18,6 +18,7 @@ namespace CoDIA.Infrastructure.Logging
 		}
 
 		public void Enter(object sender, string name, params object[] args) { Write("enter", sender, name, args); }
+		public void Enter(object sender) { Write("enter", sender, string.Empty, null); }
 		public void Call(object sender, string name, params object[] args) { Write("call", sender, name, args); }
 		public void Invoke(object sender, string name, params object[] args) { Write("invoke", sender, name, args); }
 		public void Disposing(object sender, params object[] args) { Write("disposing", sender, string.Empty, args); }

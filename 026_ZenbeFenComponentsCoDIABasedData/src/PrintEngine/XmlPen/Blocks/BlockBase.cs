@@ -865,6 +865,16 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 			}
 		}
 
+		/// <summary>
+		/// processes the coordinates of a block; an empty or invalid value keeps the current one
+		/// </summary>
+		protected virtual void processPositions(string x, string y, string h, string w){
+			try{ if(x != string.Empty) m_Position.X = (float)XmlConvert.ToDouble(x); } catch{ }
+			try{ if(y != string.Empty) m_Position.Y = (float)XmlConvert.ToDouble(y); } catch{ }
+			try{ if(h != string.Empty) m_Position.Height = (float)XmlConvert.ToDouble(h); } catch{ }
+			try{ if(w != string.Empty) m_Position.Width = (float)XmlConvert.ToDouble(w); } catch{ }
+		}
+
 		protected virtual void processFixedCoordinates(string x){
 
 		}
