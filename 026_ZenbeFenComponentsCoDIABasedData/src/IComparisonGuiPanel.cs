@@ -31,7 +31,12 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 		InputSelection,
 		Ready,
 		ReadingData,
-		Printing
+		Printing,
+
+		// The names the DevExpress panel uses: all inputs given, comparison running, comparison done.
+		AllInfoProvided = Ready,
+		CompareRunning = ReadingData,
+		CompareExecuted
 	}
  
 	// input selection event handler

@@ -172,6 +172,15 @@ namespace DevExpress.XtraTreeList
 			return AppendNode(nodeData, FindNodeByID(parentNodeId));
 		}
 
+		public TreeListNode AppendNode(object nodeData, int parentNodeId, int imageIndex, int selectImageIndex, int stateImageIndex)
+		{
+			TreeListNode node = AppendNode(nodeData, FindNodeByID(parentNodeId));
+			node.ImageIndex = imageIndex;
+			node.SelectImageIndex = selectImageIndex;
+			node.StateImageIndex = stateImageIndex;
+			return node;
+		}
+
 		public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
 		{
 			TreeListNode node = AppendNode(nodeData, parentNode);
