@@ -14,6 +14,12 @@ namespace PelnoLor.BaseLib.GUI.Core
 
         private GuiHelper() { }
 
+        /// <summary>
+        /// Client reference of a message that hands a ResultEventHandler and its result
+        /// (request id, result, arguments) to the form, which calls the handler on its thread.
+        /// </summary>
+        public const int DelResultEventHandler = (int)PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.BaseGUIActionIds.ACTION_RESULT_WRITECODIAVALUE;
+
         public static bool IsNullOrEmptyString(string value)
         {
             return ((value == null) || (value.Length == 0));

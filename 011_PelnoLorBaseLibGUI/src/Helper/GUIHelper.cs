@@ -53,5 +53,58 @@ namespace PelnoLor.BaseLib.GUI.Helper
         return false;
       return true;
     }
+  
+
+    /// <summary>
+    /// Replaces the five XML escapes (&amp;lt; &amp;gt; &amp;quot; &amp;apos; &amp;amp;) of a text by their characters.
+    /// </summary>
+    public static string UnescapeXml(string text)
+    {
+      if (text == null)
+        return null;
+      return text.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'").Replace("&amp;", "&");
+    }
+
+    /// <summary>
+    /// Cuts a horizontal image strip into images of the given size; the given colour is transparent.
+    /// </summary>
+    public static DevExpress.Utils.ImageCollection GetImageCollection(System.Drawing.Image strip, System.Drawing.Size imageSize, System.Drawing.Color transparentColor)
+    {
+      DevExpress.Utils.ImageCollection images = new DevExpress.Utils.ImageCollection();
+      images.ImageSize = imageSize;
+      images.TransparentColor = transparentColor;
+      images.AddImageStrip(strip);
+      return images;
+    }
+
+    /// <summary>
+    /// An image of the given size filled with the given colour and framed in black (a colour legend).
+    /// </summary>
+    public static System.Drawing.Image CreateMemoryImage(System.Drawing.Color color, System.Drawing.Size size)
+    {
+      System.Drawing.Bitmap image = new System.Drawing.Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height));
+      using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image))
+      {
+        using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(color))
+          graphics.FillRectangle(brush, 0, 0, image.Width, image.Height);
+        graphics.DrawRectangle(System.Drawing.Pens.Black, 0, 0, image.Width - 1, image.Height - 1);
+      }
+      return image;
+    }
+
+    /// <summary>
+    /// A distance in metres given in the distance unit named (m, cm, mm, ft, in); an unknown unit keeps metres.
+    /// </summary>
+    public static double GetValueInDistanceUnit(string unit, double valueInMeters)
+    {
+      switch ((unit ?? string.Empty).Trim().ToLowerInvariant())
+      {
+        case "cm": return valueInMeters * 100.0;
+        case "mm": return valueInMeters * 1000.0;
+        case "ft": return valueInMeters / 0.3048;
+        case "in": return valueInMeters / 0.0254;
+        default: return valueInMeters;
+      }
+    }
   }
 }

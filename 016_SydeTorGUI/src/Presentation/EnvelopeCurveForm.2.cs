@@ -3,27 +3,27 @@ using System.Windows.Forms;
 
 using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.EC;
-using PelnoLor.DataTypes.EC.Enums;
+// using PelnoLor.DataTypes.EC.Enums; (left out: namespace not in the repository)
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Interfaces;
-using PelnoLor.BaseLib.GUI.DiagramControl;
-using PelnoLor.BaseLib.GUI.DiagramControl.Enums;
+// using PelnoLor.BaseLib.GUI.DiagramControl; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.GUI.DiagramControl.Enums; (left out: namespace not in the repository)
 
-using CoDIA.Infrastructure.States;
+// using CoDIA.Infrastructure.States; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.Exceptions;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using CoDIA.Services.Interface;
+// using CoDIA.Services.Interface; (left out: namespace not in the repository)
 
 using PelnoLor.BaseLib.GUI.Forms;
 using PelnoLor.BaseLib.GUI.Presentation;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 
-using PelnoLor.BaseLib.GUI.CompositeControls.Diagrams;
+// using PelnoLor.BaseLib.GUI.CompositeControls.Diagrams; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.CALTEZO.Diagram;
 using PelnoLor.BaseLib.CALTEZO.Interfaces;
 using PelnoLor.BaseLib.GUI;
-using PelnoLor.BaseLib.GUI.DiagramControl;
+// using PelnoLor.BaseLib.GUI.DiagramControl; (left out: namespace not in the repository)
 using PelnoLor.DataTypes.EC.Implementations;
 using SydeTor.GUI.Core.Interfaces;
 using SydeTor.GUI.Presentation.Interfaces;

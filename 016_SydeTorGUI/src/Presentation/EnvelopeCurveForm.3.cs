@@ -6,9 +6,9 @@ using DevExpress.XtraBars;
 using CoDIA.BasicDataTypes;
 using CoDIA.BasicDataTypes.Interfaces;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
-using CoDIA.Frameworks.PlatformGUI.Infrastructure.Services;
-using CoDIA.Frameworks.PlatformGUI.Infrastructure.GAC;
-using CoDIA.Frameworks.PlatformGUI.Infrastructure.UserMessaging;
+// using CoDIA.Frameworks.PlatformGUI.Infrastructure.Services; (left out: namespace not in the repository)
+// using CoDIA.Frameworks.PlatformGUI.Infrastructure.GAC; (left out: namespace not in the repository)
+// using CoDIA.Frameworks.PlatformGUI.Infrastructure.UserMessaging; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;

@@ -7,25 +7,25 @@ using System.Windows.Forms;
 using System.Xml;
 
 using CoDIA.BasicDataTypes;
-using CoDIA.Infrastructure.Components.ComponentModel;
+// using CoDIA.Infrastructure.Components.ComponentModel; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Infrastructure.Exceptions.ApplicationManager;
+// using CoDIA.Infrastructure.Exceptions.ApplicationManager; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.UserInteraction;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
-using CoDIA.Services.Application.UserInteraction.MessagingService.InputDialog;
+// using CoDIA.Services.Application.UserInteraction.MessagingService.InputDialog; (left out: namespace not in the repository)
 
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 using PelnoLor.BaseLib.GUI.Core;
 using PelnoLor.BaseLib.GUI.Forms;
-using PelnoLor.BaseLib.GUI.Presentation.Component.Interfaces;
+// using PelnoLor.BaseLib.GUI.Presentation.Component.Interfaces; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
-using PelnoLor.BaseLib.GUI.Presentation.Vmo.Interfaces;
+// using PelnoLor.BaseLib.GUI.Presentation.Vmo.Interfaces; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
-using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.Events;
-using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.Services.Communication;
-using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.Services.Resources;
+// using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.Events; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.Services.Communication; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.Services.Resources; (left out: namespace not in the repository)
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.EC.Interfaces;
 

@@ -11,9 +11,9 @@ namespace SydeTor.GUI.Presentation
     using PelnoLor.BaseLib.GUI.Forms;
     using PelnoLor.BaseLib.GUI.Helper;
     using PelnoLor.BaseLib.GUI.Interfaces;
-    using PelnoLor.BaseLib.GUI.Interfaces.Themes;
+    // using PelnoLor.BaseLib.GUI.Interfaces.Themes; (left out: namespace not in the repository)
     using PelnoLor.BaseLib.GUI.Presentation;
-    using PelnoLor.DataTypes.CMD.Interfaces;
+    // using PelnoLor.DataTypes.CMD.Interfaces; (left out: namespace not in the repository)
     using PelnoLor.DataTypes.EC.Implementations;
     using PelnoLor.DataTypes.EC.Interfaces;
     using SydeTor.GUI.PresentationModel.Interfaces;

@@ -9,13 +9,13 @@ namespace SydeTor.GUI.Presentation
     using SydeTor.GUI.Presentation.Interfaces;
     
     using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Factory;
+    // using CoDIA.Infrastructure.Factory; (left out: namespace not in the repository)
     using CoDIA.Infrastructure.Logging;
     using CoDIA.Infrastructure.Exceptions;
     using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
     
-    using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay;
+    // using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay; (left out: a class, not a namespace)
 
 	// HINT: do not delete this partial class, because it is overwritten auto-magically!
     /// <summary>

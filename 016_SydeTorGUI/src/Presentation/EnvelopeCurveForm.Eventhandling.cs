@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Interfaces;
+// using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Interfaces; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.UserInteraction;
@@ -20,7 +20,7 @@ using SydeTor.GUI.PresentationModel.Interfaces;
 using SydeTor.GUI.Core.Interfaces;
 using PelnoLor.BaseLib.GUI.Core.Interfaces;
 using PelnoLor.DataTypes.EC;
-using PelnoLor.DataTypes.EC.DTOs;
+// using PelnoLor.DataTypes.EC.DTOs; (left out: namespace not in the repository)
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.EC.Interfaces;

@@ -10,17 +10,17 @@ namespace SydeTor.GUI.Presentation {
 	using PelnoLor.BaseLib.GUI.Core;
 	using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 	using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
-	using PelnoLor.BaseLib.GUI.CompositeControls.UI;
+	// using PelnoLor.BaseLib.GUI.CompositeControls.UI; (left out: namespace not in the repository)
 	using PelnoLor.BaseLib.GUI.PresentationModel;
 	using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
-	using PelnoLor.BaseLib.GUI.Diagram.Interfaces;
+	// using PelnoLor.BaseLib.GUI.Diagram.Interfaces; (left out: namespace not in the repository)
 	using PelnoLor.DataTypes.EC.Implementations;
 	using SydeTor.GUI.Presentation.Interfaces;
 	using SydeTor.GUI.PresentationModel.Interfaces;
 	using CoDIA.Extension.EDDDataTypes;
 	using CoDIA.Extension.EDDDataTypes.List;
 	using CoDIA.Extension.EDDDataTypes.VariableType;
-    using Resources=SydeTor.GUI.PresentationModel.Resources;
+    // using Resources=SydeTor.GUI.PresentationModel.Resources; (left out: namespace not in the repository)
 	
 	
 	/// <summary>

@@ -1,12 +1,12 @@
 using System.Xml.Serialization;
 using System.Drawing;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Infrastructure.Helper;
+// using CoDIA.Infrastructure.Helper; (left out: namespace not in the repository)
 using SydeTor.GUI.Core.Interfaces;
 using SydeTor.GUI.PresentationModel.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.BaseLib.GUI.CompositeControls.UI;
+// using PelnoLor.BaseLib.GUI.CompositeControls.UI; (left out: namespace not in the repository)
 
 namespace SydeTor.GUI.PresentationModel
 {    

@@ -11,7 +11,7 @@ namespace SydeTor.GUI.PresentationModel
     using GuiCoreInterfaces = PelnoLor.BaseLib.GUI.Core.Interfaces;
     using SydeTor.GUI.Core.Interfaces;
     using SydeTor.GUI.PresentationModel.Interfaces;
-    using PelnoLor.BaseLib.GUI.CompositeControls.UI;
+    // using PelnoLor.BaseLib.GUI.CompositeControls.UI; (left out: namespace not in the repository)
 
     using CoDIA.Extension.EDDDataTypes;
     using CoDIA.Extension.EDDDataTypes.List;

@@ -12,7 +12,7 @@ namespace SydeTor.GUI.PresentationModel {
 	using PelnoLor.DataTypes.EC;
 	using PelnoLor.DataTypes.EC.Implementations;
 	using SydeTor.GUI.PresentationModel.Interfaces;
-    using Resources=SydeTor.GUI.PresentationModel.Resources;
+    // using Resources=SydeTor.GUI.PresentationModel.Resources; (left out: namespace not in the repository)
 	
 	
 	/// <summary>

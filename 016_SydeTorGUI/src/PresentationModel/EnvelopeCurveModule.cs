@@ -11,12 +11,12 @@ using PelnoLor.BaseLib.GUI.Core.Interfaces;
 using PelnoLor.BaseLib.GUI.DataAccess;
 using PelnoLor.BaseLib.GUI.Interfaces;
 using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
-using PelnoLor.BaseLib.CALTEZO.UserInteraction.ExecutableFunction;
+// using PelnoLor.BaseLib.CALTEZO.UserInteraction.ExecutableFunction; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.CALTEZO.UserInteraction.Parameters;
-using PelnoLor.BaseLib.CALTEZO.Parameter.StringParameter;
-using PelnoLor.BaseLib.CALTEZO.Persistence;
+// using PelnoLor.BaseLib.CALTEZO.Parameter.StringParameter; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.CALTEZO.Persistence; (left out: namespace not in the repository)
 using CoDIA.BasicDataTypes;
-using CoDIA.BaseLib.CALTEZO;
+// using CoDIA.BaseLib.CALTEZO; (left out: namespace not in the repository)
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Infrastructure.Localization;
@@ -24,12 +24,12 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.AbstractService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Application.DataAccess.BaseSubscriptionService.DataRepresentation;
+// using CoDIA.Services.Application.DataAccess.BaseSubscriptionService.DataRepresentation; (left out: namespace not in the repository)
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
-using CoDIA.Services.Application.UserInteraction.ErrorLogService;
+// using CoDIA.Services.Application.UserInteraction.ErrorLogService; (left out: namespace not in the repository)
 
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Interfaces;
@@ -46,9 +46,9 @@ namespace SydeTor.GUI.PresentationModel
 {
   [OptionallyRequiredService(DataAccessPortAlias,     typeof(IProgressInformationServer))]
   [RequiredService(DataAccessPortAlias,     typeof(IBaseSubscriptionServer))]
-  [RequiredService(FunctionExecutionPortAlias,  typeof(IDataAccessServer))]
+  [RequiredService(FunctionExecutionPortName,  typeof(IDataAccessServer))]
   [RequiredService(DataAccessPortAlias,     typeof(IDataAccessServer))]
-  [RequiredService(FunctionExecutionPortAlias,  typeof(IBaseSubscriptionServer))]
+  [RequiredService(FunctionExecutionPortName,  typeof(IBaseSubscriptionServer))]
   [ControlPort]
   [RequiredService(CurveDataAccessPortAlias,    typeof(IBoRecordFilteringServer))]
   [RequiredService(DescriptionAccessPortAlias,  typeof(IDataAccessServer))]
@@ -60,10 +60,10 @@ namespace SydeTor.GUI.PresentationModel
   [RequiredService(OperationPortAlias,          typeof(IBoRecordExportingServer))]
   [RequiredService(OperationPortAlias,          typeof(IBoRecordExtractingServer))]
   [RequiredService(OperationPortAlias,          typeof(IBoPersistenceProviderServer))]
-  [RequiredService(MessagingPortAlias,          typeof(IMessagingServer))]
+  [RequiredService(MessagingPortName,         typeof(IMessagingServer))]
   [RequiredService(CurveDataAccessPortAlias,    typeof(IDataAccessServer))]
   [RequiredService(SettingsPortAlias,           typeof(IDataAccessServer))]
-  [RequiredService(FunctionExecutionPortAlias,  typeof(IFunctionExecutionServer))]
+  [RequiredService(FunctionExecutionPortName,  typeof(IFunctionExecutionServer))]
   public partial class EnvelopeCurveModule : ControlPortBase, 
                                      IEnvelopeCurveDataModel
   {
@@ -1372,6 +1372,13 @@ namespace SydeTor.GUI.PresentationModel
       this._RecordRemarksWriterCallback = callback;
       this.ServiceEvents.AddResultEvent(110, new ResultEventHandler(OnSequentialRecordRemarksWriterEvent));
       base.WriteDataAccess(110, (dataValue as StringValue), recordNumber.ToString());
+    }
+
+    public void SetSpecialBoRecordValue(ResultEventHandler callback, string curveId, IBoRecordValue dataValue)
+    {
+      this._SpecialRecordWriterCallback = callback;
+      this.ServiceEvents.AddResultEvent(111, new ResultEventHandler(OnSpecialRecordWriterEvent));
+      base.WriteDataAccess(111, (dataValue as BoRecordValue), curveId);
     }
 
     public void GetSpecialBoRecordValue(string curveId)

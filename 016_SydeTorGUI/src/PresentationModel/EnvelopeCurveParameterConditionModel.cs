@@ -20,6 +20,7 @@ namespace SydeTor.GUI.PresentationModel
     using CoDIA.Infrastructure.Exceptions;
     using CoDIA.Infrastructure.Logging;
     using CoDIA.Services.Application.DataAccess;
+    using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 
     /// <summary>
     /// Presentation model for the condition parameters of the envelope-curve screen: gathers the

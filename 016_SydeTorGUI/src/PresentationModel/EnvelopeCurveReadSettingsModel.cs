@@ -7,7 +7,7 @@ using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.EC.Interfaces;
-using SydeTor.GUI.Interfaces;
+// using SydeTor.GUI.Interfaces; (left out: namespace not in the repository)
 using SydeTor.GUI.PresentationModel.Interfaces;
 
 namespace SydeTor.GUI.PresentationModel

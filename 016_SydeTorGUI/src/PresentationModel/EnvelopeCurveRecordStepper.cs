@@ -5,7 +5,7 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Services.Envelope;
+// using CoDIA.Services.Envelope; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using PelnoLor.DataTypes.EC.Enumerations;

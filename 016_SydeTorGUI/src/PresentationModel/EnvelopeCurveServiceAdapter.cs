@@ -3,11 +3,11 @@ using System.Diagnostics;
 using System.Reflection;
 
 using CoDIA.BasicDataTypes;
-using CoDIA.Frameworks.Port;
+// using CoDIA.Frameworks.Port; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.ResultTypes;
+// using CoDIA.Infrastructure.ResultTypes; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Infrastructure.AsynchronousExecution.Model.Interfaces;
+// using CoDIA.Infrastructure.AsynchronousExecution.Model.Interfaces; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
@@ -16,16 +16,16 @@ using PelnoLor.Services;
 using PelnoLor.Services.EC;
 using PelnoLor.Services.EC.DataReferences;
 using PelnoLor.Services.EC.Interfaces;
-using PelnoLor.Services.EC.Results;
+// using PelnoLor.Services.EC.Results; (left out: namespace not in the repository)
 using PelnoLor.Services.EC.Implementations;
 using PelnoLor.Services.EC.Implementations.Clients;
-using PelnoLor.Services.EC.Implementations.Server.CoDIA;
+// using PelnoLor.Services.EC.Implementations.Server.CoDIA; (left out: namespace not in the repository)
 
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
 using System.Windows.Forms;
-using PelnoLor.BaseLib.CALTEZO.DataReferences.Interfaces;
+// using PelnoLor.BaseLib.CALTEZO.DataReferences.Interfaces; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.CALTEZO.Ports;
 using SydeTor.GUI.PresentationModel.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel;

@@ -8,31 +8,31 @@ using CoDIA.Services.Application;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Extension.EDD.Infrastructure.DataTypes.Fundamental;
-using CoDIA.Extension.EDD.Infrastructure.DataTypes.BasicDataExChange;
+// using CoDIA.Extension.EDD.Infrastructure.DataTypes.Fundamental; (left out: namespace not in the repository)
+// using CoDIA.Extension.EDD.Infrastructure.DataTypes.BasicDataExChange; (left out: namespace not in the repository)
 
 using PelnoLor.BaseLib.GUI.PresentationModel;
-using PelnoLor.BaseLib.GUI.CompositeControls.Common.Communication;
+// using PelnoLor.BaseLib.GUI.CompositeControls.Common.Communication; (left out: namespace not in the repository)
 using SydeTor.GUI.PresentationModel.Interfaces;
-using PelnoLor.BaseLib.GUI.Interfaces.PresentationModel;
-using PelnoLor.BaseLib.GUI.Interfaces.CompositeControls.DiagramControl;
+// using PelnoLor.BaseLib.GUI.Interfaces.PresentationModel; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.GUI.Interfaces.CompositeControls.DiagramControl; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.CALTEZO.DiagramBase;
 using PelnoLor.Services.EC.Interfaces;
 using PelnoLor.Services.EC.Implementations.Clients;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.BaseLib.GUI.CompositeControls.Common.ControlAssemblies;
-using PelnoLor.BaseLib.GUI.Construction;
-using PelnoLor.BaseLib.GUI.Construction.ControlStructures;
+// using PelnoLor.BaseLib.GUI.CompositeControls.Common.ControlAssemblies; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.GUI.Construction; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.GUI.Construction.ControlStructures; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.Interfaces;
-using PelnoLor.BaseLib.GUI.Interfaces.CompositeControls.ConnectionControl;
+// using PelnoLor.BaseLib.GUI.Interfaces.CompositeControls.ConnectionControl; (left out: namespace not in the repository)
 using PelnoLor.Services;
 using PelnoLor.Services.Interfaces;
 using PelnoLor.Services.Implementations.Clients;
 using PelnoLor.DataTypes;
-using PelnoLor.Infrastructure.Services;
-using PelnoLor.BaseLib.GUI.CompositeControls.Common.Structures;
-using PelnoLor.BaseLib.GUI.CompositeControls.Common.Interfaces;
+// using PelnoLor.Infrastructure.Services; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.GUI.CompositeControls.Common.Structures; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.GUI.CompositeControls.Common.Interfaces; (left out: namespace not in the repository)
 
 namespace SydeTor.GUI.PresentationModel
 {

@@ -9,7 +9,7 @@ namespace SydeTor.GUI.PresentationModel
     using CoDIA.Extension.EDDDataTypes.ListItem;
 
     using SydeTor.GUI.Core.Interfaces;
-    using SydeTor.GUI.Interfaces;
+    // using SydeTor.GUI.Interfaces; (left out: namespace not in the repository)
  
     using PelnoLor.BaseLib.GUI.Core;
  

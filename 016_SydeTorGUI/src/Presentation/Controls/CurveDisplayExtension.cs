@@ -31,6 +31,7 @@ namespace SydeTor.GUI.Presentation.Controls {
 
 	using SydeTor.GUI.Core.Interfaces;
 	using SydeTor.GUI.PresentationModel.Interfaces;
+	using SydeTor.GUI.Presentation.Interfaces;
 
 	/// <summary>
 	/// Implementation of combinational command control for curve display

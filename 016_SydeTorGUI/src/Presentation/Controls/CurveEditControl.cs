@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using SydeTor.GUI.Interfaces;
+// using SydeTor.GUI.Interfaces; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.Controls;
 
 namespace SydeTor.GUI.Presentation.Controls

@@ -10,7 +10,7 @@ using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 using Color = System.Drawing.Color;
-using BoGroup = PelnoLor.DataTypes.EC.Implementations.BoGroup;
+// using BoGroup = PelnoLor.DataTypes.EC.Implementations.BoGroup; (left out: namespace not in the repository)
 using PelnoLor.DataTypes.EC.Implementations;
 
 namespace SydeTor.GUI.Presentation.Controls

@@ -6,7 +6,7 @@ using DevExpress.XtraTreeList;
 
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
 using PelnoLor.BaseLib.GUI.Helper;
-using BoGroup = PelnoLor.DataTypes.EC.Implementations.BoGroup;
+// using BoGroup = PelnoLor.DataTypes.EC.Implementations.BoGroup; (left out: namespace not in the repository)
 using PelnoLor.DataTypes.EC.Implementations;
 
 namespace SydeTor.GUI.Presentation.Controls

@@ -13,6 +13,7 @@ using PelnoLor.BaseLib.GUI.DataAccess;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using SydeTor.GUI.Presentation.Interfaces;
 using CoDIA.Services.Application.DataAccess;
+using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Components;

@@ -9,6 +9,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		Local,
 		RootSequence,
 		SingleSequence,
-		WhenAllFinished
+		WhenAllFinished,
+		CoDIAThread
 	}
 }

@@ -1,0 +1,17 @@
+namespace SydeTor.GUI.Presentation.Interfaces
+{
+    /// <summary>
+    /// Requests of the curve display; writing a special record or the display configuration has the number of the model action that carries it out.
+    /// </summary>
+    public enum MenuCommand
+    {
+        CheckMenuCommandsHot = 3700,
+        SetDeviceStateValue = 3701,
+        SetEcEditMode = 3702,
+        SetEcErrorValue = 3703,
+        ShowEcMessageBox = 3704,
+        UpdateEcUI = 3705,
+        WriteDisplayConfig = SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.SetDisplayConfig,
+        WriteSpecialRecord = SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.SpecialRecordSetter,
+    }
+}

@@ -1,0 +1,13 @@
+namespace SydeTor.GUI.PresentationModel.Interfaces
+{
+    /// <summary>
+    /// Request ids of the answers of the form's data set, curve selection and stop dialogs.
+    /// </summary>
+    public static class RequestId
+    {
+        public const int RQID_DATASETDIALOG_CLOSE = 3800;
+        public const int RQID_DATASETDIALOG_SAVE = 3801;
+        public const int RQID_SELECTCURVEDIALOG_OUTER = 3802;
+        public const int RQID_STOPRECORDING = 3803;
+    }
+}
