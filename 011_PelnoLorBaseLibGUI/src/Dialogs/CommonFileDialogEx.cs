@@ -30,7 +30,9 @@ namespace PelnoLor.BaseLib.GUI.Dialogs
         public enum DialogType
         {
             OPEN,
-            SAVE
+            SAVE,
+            Open = OPEN,
+            Save = SAVE
         };
 
         public CommonFileDialogEx(DialogType type, IntPtr owner, string initialDir, string title, string defaultExtension,

@@ -2,5 +2,5 @@
 
 namespace DevExpress.XtraTreeList
 {
-	public enum HitInfoType { None, Empty, Column, Cell, Button, StateImage, SelectImage, RowIndicator }
+	public enum HitInfoType { None, Empty, Column, Cell, Button, StateImage, SelectImage, RowIndicator, Row }
 }

@@ -42,6 +42,15 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
             get { return _Owner; }
         }
 
+        /// <summary>
+        /// The service manager that owns this adapter (the same as Owner); the sequences look their
+        /// business object services up through it.
+        /// </summary>
+        protected ControlPortServiceManagerBase ServiceManager
+        {
+            get { return _Owner; }
+        }
+
         #region Requests
 
         /// <summary>

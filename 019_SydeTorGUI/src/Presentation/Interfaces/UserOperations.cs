@@ -21,5 +21,19 @@ namespace SydeTor.GUI.Presentation.Interfaces
         /// Value of the PersistenceAccess item of the user operations enumeration.
         /// </summary>
         PersistenceAccess,
+        None = Idle,
+        Busy,
+        ToInit,
+        ToIdle,
+        ToTransmit,
+        ToPersistence,
+        Writing,
+        DataHandling,
+        Save,
+        Reject,
+        Discard,
+        Overlapping,
+        Measure,
+        UserOperationEcIftWriteSpecialRecord,
     }
 }

@@ -7,6 +7,12 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
     {
         Idle = 0,
         Start,
-        Stop
+        Stop,
+        Initial,
+        Play,
+        GUI,
+        Displayed,
+        MeasurementIdle,
+        ReadingSelectedRecord,
     }
 }

@@ -15,7 +15,10 @@ namespace PelnoLor.ResultTypes.Interfaces
 		// Quality names the curve display looks for in the parameter text.
 		COMPROMISED,
 		QUESIONABLE,
-		INVALID
+		INVALID,
+		GoodAndQuerying,
+		GoodQualityLowLimited,
+		OtherQuality,
 	}
 
 

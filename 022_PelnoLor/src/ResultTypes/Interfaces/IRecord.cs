@@ -5,7 +5,7 @@ namespace PelnoLor.ResultTypes.Interfaces
 	/// <summary>
 	/// defines the types of records in pelnolor
 	/// </summary>
-	public enum RecordType {SequentialRec, SpecialRec, UnknownRec, TAD_C_SCAN, Sequential = SequentialRec, Special = SpecialRec}
+	public enum RecordType {SequentialRec, SpecialRec, UnknownRec, TAD_C_SCAN, Sequential = SequentialRec, Special = SpecialRec, Map, Envelope}
 
 	/// <summary>
 	/// types to access an pelnolor record

@@ -15,6 +15,8 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces
         None,
         Both,
         XDirection,
-        YDirection
+        YDirection,
+        Horizontal = XDirection,
+        Vertical = YDirection,
     }    
 }

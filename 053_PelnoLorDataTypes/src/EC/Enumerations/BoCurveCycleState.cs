@@ -11,5 +11,10 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         Executing,
         Finished,
         Canceled,
+        Ready,
+        Active,
+        DataAvailable,
+        Complete,
+        Successful,
     }
 }

@@ -12,5 +12,7 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         Never,
         ByDefault,
         OnDemand,
+        InitiallyVisible,
+        UserCannotChange,
     }
 }

@@ -11,5 +11,16 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         LessEqual,
         Greater,
         GreaterEqual,
+        EqualTo = Equal,
+        UnEqual = Unequal,
+        NotEqualTo = Unequal,
+        SmallerThen = Less,
+        SmallerThenOrEqual = LessEqual,
+        LessOrEqual = LessEqual,
+        LessThanOrEqual = LessEqual,
+        GreaterThen = Greater,
+        GreaterThenOrEqual = GreaterEqual,
+        GreaterOrEqual = GreaterEqual,
+        GreaterThanOrEqual = GreaterEqual,
     }
 }

@@ -20,5 +20,6 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         CurveWritingFailed,
         CurveWriteError,
         CurveCalculatorError,
+        OperationTerminatedDueToIdCheckFail,
     }
 }

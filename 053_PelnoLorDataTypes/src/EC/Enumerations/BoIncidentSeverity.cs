@@ -9,5 +9,8 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         Warning,
         Error,
         Fatal,
+        Information,
+        ACumulativeError,
+        AFailureCondition,
     }
 }

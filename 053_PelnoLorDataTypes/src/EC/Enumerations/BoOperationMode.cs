@@ -10,5 +10,7 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         /// </summary>
         Background,
         Foreground,
+        New,
+        Play,
     }
 }

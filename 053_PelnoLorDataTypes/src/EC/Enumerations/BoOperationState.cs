@@ -13,5 +13,13 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         Disturbed,
         Inoperable,
         Terminating,
+        Undefined,
+        Normal,
+        New,
+        Edit,
+        Changed,
+        Failed,
+        DeviceOpened,
+        RecordOpenedAndDeviceOpened,
     }
 }

@@ -8,5 +8,6 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         Readable,
         Invalid,
         Incomplete,
+        GoodAndQuerying,
     }
 }
