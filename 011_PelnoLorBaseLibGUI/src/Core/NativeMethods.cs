@@ -7,7 +7,7 @@ namespace PelnoLor.BaseLib.GUI.Core
    /// The Win32 functions and message numbers of the common file dialog, the window hooks and the
    /// dialogs (user32, comdlg32).
    /// </summary>
-   internal static class NativeMethods
+   public static class NativeMethods
    {
       // Window messages (the dialog hook receives them as ushort).
       public const ushort WM_PAINT = 0x000F;
@@ -49,5 +49,23 @@ namespace PelnoLor.BaseLib.GUI.Core
 
       [DllImport("user32.dll", CallingConvention = CallingConvention.StdCall)]
       public static extern int CallNextHookEx(int idHook, int nCode, int wParam, IntPtr lParam);
+
+      [DllImport("user32.dll")]
+      public static extern bool GetWindowRect(IntPtr hWnd, ref RECT rect);
+
+      [DllImport("user32.dll")]
+      public static extern bool GetClientRect(IntPtr hWnd, ref RECT rect);
+
+      [DllImport("user32.dll")]
+      public static extern bool MoveWindow(IntPtr hWnd, int x, int y, int width, int height, bool repaint);
+
+      [DllImport("user32.dll")]
+      public static extern IntPtr GetDlgItem(IntPtr hDlg, int controlId);
+
+      [DllImport("user32.dll")]
+      public static extern bool ScreenToClient(IntPtr hWnd, ref POINT point);
+
+      [DllImport("user32.dll")]
+      public static extern short GetKeyState(int virtualKey);
    }
 }

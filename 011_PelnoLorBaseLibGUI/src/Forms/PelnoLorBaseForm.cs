@@ -517,6 +517,14 @@ namespace PelnoLor.BaseLib.GUI.Forms
         }
 
         /// <summary>
+        /// AdaptMenu for a command that depends on the DTM's state.
+        /// </summary>
+        protected void AdaptMenu(object sender, bool enable)
+        {
+            AdaptMenu(sender, enable, false);
+        }
+
+        /// <summary>
         /// Menu entries are disabled by the function manager lock (unless independendByDTM is set),
         /// before initialization, and for roles without access. The device model lock does not
         /// affect the menu.

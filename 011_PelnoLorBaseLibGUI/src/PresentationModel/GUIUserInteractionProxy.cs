@@ -235,6 +235,14 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
         }
 
         /// <summary>
+        /// Sends a message with a successful result.
+        /// </summary>
+        public void SendMessage(object sender, int clientRefId, object[] args)
+        {
+            SendMessage(sender, clientRefId, CoDIAException.Success, args);
+        }
+
+        /// <summary>
         /// Routes the message by sender type. A null sender or a view goes to UI listeners; a model
         /// or proxy goes to model listeners only while the UI is alive. Any other sender is dropped
         /// without notice.

@@ -9,6 +9,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.UserInteraction;
+using MessagingService = CoDIA.Services.Application.UserInteraction.MessagingService;
 using PelnoLor.BaseLib.GUI.Forms;
 using PelnoLor.BaseLib.GUI.Presentation;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;

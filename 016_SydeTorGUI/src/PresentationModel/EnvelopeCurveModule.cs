@@ -212,7 +212,7 @@ namespace SydeTor.GUI.PresentationModel
     #region Constructor, destructor, Initialization
 
     public EnvelopeCurveModule() :
-           base(DataAccessPortAlias, MessagingPortAlias, FunctionExecutionPortAlias, 
+           base(DataAccessPortAlias, MessagingPortName, FunctionExecutionPortName, 
                 SettingsPortAlias, CurveDataAccessPortAlias, DescriptionAccessPortAlias, OperationPortAlias)
     {
       this._DeviceModelData = new DeviceModelData(this);
@@ -542,7 +542,7 @@ namespace SydeTor.GUI.PresentationModel
 
       // Activation removes the request queued while the port was not yet activated, and then reads
       // the current system condition union from the port configuration.
-      this.RemoveRequestFromQueue(ControlPortBase.PortNotActivatedIdentifier);
+      this.RemoveRequestFromQueue(this.PortNotActivatedIdentifier);
       _CurrentSysConditionUnion = base.GetConfigAttribute("CurrentSysConditionUnion");
     }
 

@@ -10,6 +10,7 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services.Application.UserInteraction;
+using MessagingService = CoDIA.Services.Application.UserInteraction.MessagingService;
 // using PelnoLor.BaseLib.GUI.UI; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.Dialogs;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;

@@ -40,6 +40,10 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
     /// </summary>
     void SendMessage(object sender, int clientRefId, CoDIA.Infrastructure.Exceptions.CoDIAException result,
       params object[] args);
+    /// <summary>
+    /// SendMessage with a successful result; args are the handler and its arguments.
+    /// </summary>
+    void SendMessage(object sender, int clientRefId, object[] args);
     void SendUpdateUIMessage(object sender, UpdateEventArgsBase args);
     /// <summary>
     /// Returns module information for a function manager data reference. GetFMFunctions lists the
