@@ -53,6 +53,12 @@ namespace PelnoLor.BaseLib.GUI.Presentation
       }
     }
 
+    /// <summary>The bar item of the command as a bar button, or null.</summary>
+    public DevExpress.XtraBars.BarItem Button
+    {
+      get { return MenuItem as DevExpress.XtraBars.BarItem; }
+    }
+
     public static void AddCommand(UICommand command)
     {
       _Commands.Add(command);

@@ -223,7 +223,7 @@ namespace SydeTor.GUI.Presentation
 								if (this.UserInteractionProxy.IsModalDialogPermit)
 								{
 									// Info: Create curve again
-									this.UserInteractionProxy.SendMessage(this, (int)Dialogs.InfoMessageBox, 
+									this.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtMessageBox, 
 										CoDIAException.Success, null, -1, EnvelopeCurveResources.Localization.MessageBoxes.Captions.InfoCaption, EnvelopeCurveResources.Localization.MessageBoxes.Infos.CreateMapFirst,
 										InputDialogIcon.Information, InputDialogButtons.OK, InputDialogButton.Button2);
 								}
@@ -318,7 +318,7 @@ namespace SydeTor.GUI.Presentation
 						if (this.UserInteractionProxy.IsModalDialogPermit)
 						{
 							// Exclamation: Exceeded both directions.
-							this.UserInteractionProxy.SendMessage(this, (int)Dialogs.InfoMessageBox, 
+							this.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtMessageBox, 
 								CoDIAException.Success, null, -1, 
 								EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption, 
 								EnvelopeCurveResources.Localization.MessageBoxes.Exclamations.ExceededBothDirections,
@@ -330,7 +330,7 @@ namespace SydeTor.GUI.Presentation
 						if (this.UserInteractionProxy.IsModalDialogPermit)
 						{
 							// Exclamation: Exceeded X direction.
-							this.UserInteractionProxy.SendMessage(this, (int)Dialogs.InfoMessageBox, 
+							this.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtMessageBox, 
 								CoDIAException.Success, null, -1, 
 								EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption, 
 								EnvelopeCurveResources.Localization.MessageBoxes.Exclamations.ExceededXDirection,
@@ -341,7 +341,7 @@ namespace SydeTor.GUI.Presentation
 						if (this.UserInteractionProxy.IsModalDialogPermit)
 						{
 							// Exclamation: Exceeded Y direction.
-							this.UserInteractionProxy.SendMessage(this, (int)Dialogs.InfoMessageBox, 
+							this.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtMessageBox, 
 								CoDIAException.Success, null, -1, 
 								EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption, 
 								EnvelopeCurveResources.Localization.MessageBoxes.Exclamations.ExceededYDirection,
@@ -475,7 +475,7 @@ namespace SydeTor.GUI.Presentation
 					if (interactionProxy.IsDirty && this.UserInteractionProxy.IsModalDialogPermit)
 					{
 						// info: keep unsaved changes
-						this.UserInteractionProxy.SendMessage(this, (int)Dialogs.InfoMessageBox,
+						this.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtMessageBox,
 							CoDIAException.Success, new ResultEventHandler(OnNewDataSet), 2000, 
 							EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption, 
 							EnvelopeCurveResources.Common.MsgBox.Descriptions.UnsavedCurves, 
@@ -544,7 +544,7 @@ namespace SydeTor.GUI.Presentation
 							if (interactionProxy.IsDirty)
 							{
 								// Info: keep unsaved changes
-								this.UserInteractionProxy.SendMessage(this, (int)Dialogs.InfoMessageBox, 
+								this.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtMessageBox, 
 									CoDIAException.Success, new ResultEventHandler(OnOpenDataSet), 2001, EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption, EnvelopeCurveResources.Common.MsgBox.Descriptions.UnsavedCurves,
 									InputDialogIcon.Information, InputDialogButtons.YesNo, InputDialogButton.Button2, 
 									new object[] { openFile.FileName });

@@ -43,7 +43,7 @@ namespace SydeTor.GUI.Presentation
             this.envelopeCurveDisplay.Size = new System.Drawing.Size(798, 318);
             this.envelopeCurveDisplay.TabIndex = 0;
             this.envelopeCurveDisplay.TabStop = false;
-            this.envelopeCurveDisplay.CustomLayoutEvent += new LayoutEventHandler(Display_ChangeLayout);
+            this.envelopeCurveDisplay.CustomLayoutEvent += new PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay.LayoutEventHandler(Display_ChangeLayout);
             // 
             // EnvelopeCurveForm
             // 

@@ -122,7 +122,7 @@ namespace SydeTor.GUI.Presentation {
 			this._Presentation.MenuBar.BarManager.SetPopupContextMenu(parent, this._DiagramContextMenu);
 			this._DiagramContextMenu.Manager = this._Presentation.MenuBar.BarManager;
 			this._DiagramContextMenu.Name = "DiagramContext";
-			this._DiagramContextMenu.BeforePopup += handler;
+			this._DiagramContextMenu.BeforePopup += new System.ComponentModel.CancelEventHandler(handler);
 		}
 		
 		/// <summary>

@@ -106,7 +106,7 @@ namespace SydeTor.GUI.PresentationModel
                 {
                     if(uniqueId.Equals( key ))
                     {
-                        string objRef = String.Format(
+                        string objRef = string.Format(
                             System.Globalization.CultureInfo.InvariantCulture,
                             "{0}.{1}", uniqueId, "EDDEnumerationlist" );
 
@@ -348,19 +348,19 @@ namespace SydeTor.GUI.PresentationModel
                     string[] paths = new string[3 * _ParameterList.Count ];
                     foreach(string strId in _ParameterList.Keys)
                     {
-                        string path = String.Format(
+                        string path = string.Format(
                             System.Globalization.CultureInfo.InvariantCulture,
                             "{0}.{1}", strId, "Validity" );
 
                         // validity
                         paths[count++] = path;
-                        path = String.Format(
+                        path = string.Format(
                             System.Globalization.CultureInfo.InvariantCulture,
                             "{0}.{1}", strId, "Label" );
                         
                         // label
                         paths[count++] = path;
-                        path = String.Format(
+                        path = string.Format(
                             System.Globalization.CultureInfo.InvariantCulture,
                             "{0}.{1}", strId, "Type" );
                         

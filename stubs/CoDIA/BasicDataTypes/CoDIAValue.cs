@@ -15,6 +15,9 @@ namespace CoDIA.BasicDataTypes
 		/// <summary>The value as a boxed .NET value (byte, ushort, uint, float, string, byte[] ...).</summary>
 		public abstract object BoxedValue { get; }
 
+		/// <summary>The .NET type of the value held (null when there is none).</summary>
+		public virtual Type InternalType { get { return BoxedValue == null ? null : BoxedValue.GetType(); } }
+
 		public override string ToString()
 		{
 			return BoxedValue == null ? string.Empty : Convert.ToString(BoxedValue, CultureInfo.InvariantCulture);

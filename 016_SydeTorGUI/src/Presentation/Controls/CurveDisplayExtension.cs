@@ -1005,8 +1005,8 @@ namespace SydeTor.GUI.Presentation.Controls {
 								markerInfos[idx].UniqueId = markerDesc.UniqueId;
 								markerInfos[idx].Color = markerDesc.Color;
 								markerInfos[idx].Label = markerDesc.Label;
-								markerInfos[idx].SymbolShape = markerDesc.SymbolShape;
-								markerInfos[idx].Type = markerDesc.Kind;
+								markerInfos[idx].SymbolShape = (PelnoLor.BaseLib.CALTEZO.DiagramBase.Common.SymbolShape)markerDesc.SymbolShape;
+								markerInfos[idx].Type = (PelnoLor.BaseLib.CALTEZO.DiagramBase.Common.MarkerType)markerDesc.Kind;
 								markerInfos[idx].DisplayValue = markerDesc.DisplayValue;
 								markerInfos[idx].DisplayOppositeEdge = markerDesc.DisplayOppositeEdge;
 								markerInfos[idx].ToolTipText = markerDesc.Description;
@@ -1017,8 +1017,8 @@ namespace SydeTor.GUI.Presentation.Controls {
 								targetInfos[idx].UniqueId = targetDesc.UniqueId;
 								targetInfos[idx].Color = targetDesc.Color;
 								targetInfos[idx].Label = targetDesc.Label;
-								targetInfos[idx].SymbolShape = targetDesc.SymbolShape;
-								targetInfos[idx].Kind = targetDesc.Kind;
+								targetInfos[idx].SymbolShape = (PelnoLor.BaseLib.CALTEZO.DiagramBase.Common.SymbolShape)targetDesc.SymbolShape;
+								targetInfos[idx].Kind = (PelnoLor.BaseLib.CALTEZO.Diagram.Common.TargetKind)targetDesc.Kind;
 								targetInfos[idx].DisplayValue = false;
 								targetInfos[idx].ToolTipText = targetDesc.Description;
 							} //for
@@ -1905,7 +1905,7 @@ namespace SydeTor.GUI.Presentation.Controls {
 							break;
 						// An unknown incident shows an empty message text.
 						default:
-							text = new UnlocalizedString();
+							text = new UnlocalizedString(string.Empty);
 							break;
 					} //switch
 					GetUserInterface().UserInteractionProxy.SendMessage(null, 

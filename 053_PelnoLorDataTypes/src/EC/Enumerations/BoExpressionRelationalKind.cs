@@ -12,6 +12,7 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         Greater,
         GreaterEqual,
         EqualTo = Equal,
+        Equals = Equal,
         UnEqual = Unequal,
         NotEqualTo = Unequal,
         SmallerThen = Less,

@@ -19,6 +19,12 @@ namespace CoDIA.Infrastructure.Localization
 		}
 
 		/// <summary>A blank 16 x 16 image (transparent), one per image name.</summary>
+		/// <summary>A resource object by name; the module resource files are not here, so there is none (null).</summary>
+		public object GetObject(string resourceNamespace, string id)
+		{
+			return null;
+		}
+
 		public Bitmap GetImage(LocalizedImage localizedImage)
 		{
 			string key = localizedImage == null ? string.Empty : localizedImage.ToString();
