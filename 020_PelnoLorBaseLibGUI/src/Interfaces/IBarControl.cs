@@ -35,6 +35,10 @@ namespace PelnoLor.BaseLib.GUI.Interfaces
     /// </summary>
     int DynamicOffset { get; }
     bool IsFocused { get; }
+    /// <summary>
+    /// Height of the bar in pixels (the form lays its content out below the bars).
+    /// </summary>
+    int Height { get; }
 
     void Activate(bool active, int id);
     /// <summary>

@@ -102,9 +102,19 @@ namespace DevExpress.XtraBars
 
 		public void SelectLink(BarItemLink link) { if (link != null) { link.Focus(); } }
 
+		private readonly System.Collections.Generic.Dictionary<Control, PopupMenu> popupContextMenus = new System.Collections.Generic.Dictionary<Control, PopupMenu>();
+
+		/// <summary>The context menu set for a control, or null.</summary>
+		public PopupMenu GetPopupContextMenu(Control control)
+		{
+			PopupMenu menu;
+			return control != null && popupContextMenus.TryGetValue(control, out menu) ? menu : null;
+		}
+
 		public void SetPopupContextMenu(Control control, PopupMenu menu)
 		{
 			if (control == null) { return; }
+			popupContextMenus[control] = menu;
 			control.MouseUp += delegate(object s, MouseEventArgs e) { if (e.Button == MouseButtons.Right && menu != null) { menu.ShowPopup(control.PointToScreen(e.Location)); } };
 		}
 

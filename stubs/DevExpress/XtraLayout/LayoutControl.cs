@@ -5,7 +5,7 @@ using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraLayout
 {
-	public class LayoutControl : Control, ISupportLookAndFeel
+	public class LayoutControl : Control, ISupportLookAndFeel, DevExpress.XtraEditors.IStyleController
 	{
 		private readonly UserLookAndFeel lookAndFeel;
 		private LayoutControlGroup root;
@@ -18,6 +18,9 @@ namespace DevExpress.XtraLayout
 		}
 
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+		/// <summary>The appearance the controls styled by this layout share.</summary>
+		public DevExpress.Utils.AppearanceObject Appearance { get { return appearance ?? (appearance = new DevExpress.Utils.AppearanceObject()); } }
+		private DevExpress.Utils.AppearanceObject appearance;
 		bool ISupportLookAndFeel.IgnoreChildren { get { return false; } }
 
 		public LayoutControlGroup Root { get { return root; } set { root = value ?? new LayoutControlGroup(); PerformLayout(); } }

@@ -60,6 +60,7 @@ namespace DevExpress.XtraTreeList
 		public event BeforeExpandEventHandler BeforeCollapse;
 		public event NodeEventHandler AfterExpand;
 		public event NodeEventHandler AfterCollapse;
+		public event NodeEventHandler AfterFocusNode;
 		public event NodeEventHandler NodeChanged;
 		public event GetStateImageEventHandler GetStateImage;
 		public event GetSelectImageEventHandler GetSelectImage;
@@ -189,6 +190,8 @@ namespace DevExpress.XtraTreeList
 		}
 
 		public void DeleteNode(TreeListNode node) { DeleteNodeCore(node, true); }
+		/// <summary>Deletes the selected nodes (with their children).</summary>
+		public void DeleteSelectedNodes() { foreach (TreeListNode node in selection.ToArray()) { DeleteNode(node); } }
 
 		/// <summary>Removes the node (its children go with it).</summary>
 		protected virtual void DeleteNodeCore(TreeListNode node, bool deleteChildren)
@@ -284,6 +287,7 @@ namespace DevExpress.XtraTreeList
 			if (node != null && !selection.Contains(node)) { selection.Add(node); }
 			if (node != null) { ScrollToNode(node); }
 			OnFocusedNodeChanged(new FocusedNodeChangedEventArgs(old, node));
+			if (AfterFocusNode != null) { AfterFocusNode(this, new NodeEventArgs(node)); }
 			if (SelectionChanged != null) { SelectionChanged(this, EventArgs.Empty); }
 			Invalidate();
 		}

@@ -914,7 +914,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
 
                                     // The new child is queried at once, so the tree keeps growing
                                     // one reply after another.
-                                    Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, GenerateRequestID(Node.Id), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList), Temp.Label.Value);
+                                    Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, GenerateRequestID(Node.Id), new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList), Temp.Label.Value);
                                 }
                             }
                         }
@@ -972,7 +972,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                         Unlock();
                         _ValidationInc = 0;
                         if (Presentation.UserInteractionProxy.IsOnline && Presentation.UserInteractionProxy.IsCommunicationEnabled)
-                            Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList));
+                            Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList));
                     }
                 }
             }
@@ -1341,7 +1341,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                     Unlock();
                     _ValidationInc = 0;
                     if (Presentation.UserInteractionProxy.IsOnline && Presentation.UserInteractionProxy.IsCommunicationEnabled)
-                        Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList));
+                        Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList));
                 }
                 else // returned no values... and was first occurence, close peacfully
                 {
@@ -1374,7 +1374,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                         string ParameterName = Dp.GetDataObjectReferenceValue().ToString();
                         ParameterName = ParameterName.Substring(ParameterName.IndexOf('.', 2) + 1, ParameterName.LastIndexOf('.') - ParameterName.IndexOf('.', 2) - 1);
                         Node.Tag = new ParameterMenuListItem(0, default(MenuListItemAttribute), ParameterName);
-                        Node.SetValue(treeListParamIds, Presentation.UserInteractionProxy.ResourceManager.GetString((data as LocalizedStringValue).Value));
+                        Node.SetValue(treeListParamIds, Presentation.UserInteractionProxy.ResourceManager.GetString(((object)data as LocalizedStringValue).Value));
                     }
                 }
 
