@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.Extension.EDDDataTypes.VariableType
 {
 	[Serializable]
-	public class String : EDDVariableType
+	public class String : EDDVariableType, IString
 	{
 		public String() : this(0) { }
 		public String(int size) : base(size) { }
