@@ -9,13 +9,13 @@ namespace SydeTor.GUI.Presentation
     using SydeTor.GUI.Presentation.Interfaces;
     
     using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Factory;
+    // using CoDIA.Infrastructure.Factory; (left out: namespace not in the repository)
     using CoDIA.Infrastructure.Logging;
     using CoDIA.Infrastructure.Exceptions;
     using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
     
-    using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay;
+    // using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay; (left out: a class, not a namespace)
 
 	// HINT: do not delete this partial class, because it is overwritten auto-magically!
     /// <summary>
@@ -43,7 +43,7 @@ namespace SydeTor.GUI.Presentation
             this.envelopeCurveDisplay.Size = new System.Drawing.Size(798, 318);
             this.envelopeCurveDisplay.TabIndex = 0;
             this.envelopeCurveDisplay.TabStop = false;
-            this.envelopeCurveDisplay.CustomLayoutEvent += new LayoutEventHandler(Display_ChangeLayout);
+            this.envelopeCurveDisplay.CustomLayoutEvent += new PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay.LayoutEventHandler(Display_ChangeLayout);
             // 
             // EnvelopeCurveForm
             // 

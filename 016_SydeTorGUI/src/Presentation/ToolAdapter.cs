@@ -10,17 +10,17 @@ namespace SydeTor.GUI.Presentation {
 	using PelnoLor.BaseLib.GUI.Core;
 	using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 	using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
-	using PelnoLor.BaseLib.GUI.CompositeControls.UI;
+	// using PelnoLor.BaseLib.GUI.CompositeControls.UI; (left out: namespace not in the repository)
 	using PelnoLor.BaseLib.GUI.PresentationModel;
 	using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
-	using PelnoLor.BaseLib.GUI.Diagram.Interfaces;
+	// using PelnoLor.BaseLib.GUI.Diagram.Interfaces; (left out: namespace not in the repository)
 	using PelnoLor.DataTypes.EC.Implementations;
 	using SydeTor.GUI.Presentation.Interfaces;
 	using SydeTor.GUI.PresentationModel.Interfaces;
 	using CoDIA.Extension.EDDDataTypes;
 	using CoDIA.Extension.EDDDataTypes.List;
 	using CoDIA.Extension.EDDDataTypes.VariableType;
-    using Resources=SydeTor.GUI.PresentationModel.Resources;
+    // using Resources=SydeTor.GUI.PresentationModel.Resources; (left out: namespace not in the repository)
 	
 	
 	/// <summary>
@@ -122,7 +122,7 @@ namespace SydeTor.GUI.Presentation {
 			this._Presentation.MenuBar.BarManager.SetPopupContextMenu(parent, this._DiagramContextMenu);
 			this._DiagramContextMenu.Manager = this._Presentation.MenuBar.BarManager;
 			this._DiagramContextMenu.Name = "DiagramContext";
-			this._DiagramContextMenu.BeforePopup += handler;
+			this._DiagramContextMenu.BeforePopup += new System.ComponentModel.CancelEventHandler(handler);
 		}
 		
 		/// <summary>

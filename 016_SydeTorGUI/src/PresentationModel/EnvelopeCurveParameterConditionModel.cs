@@ -20,6 +20,7 @@ namespace SydeTor.GUI.PresentationModel
     using CoDIA.Infrastructure.Exceptions;
     using CoDIA.Infrastructure.Logging;
     using CoDIA.Services.Application.DataAccess;
+    using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 
     /// <summary>
     /// Presentation model for the condition parameters of the envelope-curve screen: gathers the
@@ -105,7 +106,7 @@ namespace SydeTor.GUI.PresentationModel
                 {
                     if(uniqueId.Equals( key ))
                     {
-                        string objRef = String.Format(
+                        string objRef = string.Format(
                             System.Globalization.CultureInfo.InvariantCulture,
                             "{0}.{1}", uniqueId, "EDDEnumerationlist" );
 
@@ -347,19 +348,19 @@ namespace SydeTor.GUI.PresentationModel
                     string[] paths = new string[3 * _ParameterList.Count ];
                     foreach(string strId in _ParameterList.Keys)
                     {
-                        string path = String.Format(
+                        string path = string.Format(
                             System.Globalization.CultureInfo.InvariantCulture,
                             "{0}.{1}", strId, "Validity" );
 
                         // validity
                         paths[count++] = path;
-                        path = String.Format(
+                        path = string.Format(
                             System.Globalization.CultureInfo.InvariantCulture,
                             "{0}.{1}", strId, "Label" );
                         
                         // label
                         paths[count++] = path;
-                        path = String.Format(
+                        path = string.Format(
                             System.Globalization.CultureInfo.InvariantCulture,
                             "{0}.{1}", strId, "Type" );
                         

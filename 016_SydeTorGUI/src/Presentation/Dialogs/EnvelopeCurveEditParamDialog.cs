@@ -13,6 +13,7 @@ using PelnoLor.BaseLib.GUI.DataAccess;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using SydeTor.GUI.Presentation.Interfaces;
 using CoDIA.Services.Application.DataAccess;
+using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Components;
@@ -913,7 +914,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
 
                                     // The new child is queried at once, so the tree keeps growing
                                     // one reply after another.
-                                    Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, GenerateRequestID(Node.Id), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList), Temp.Label.Value);
+                                    Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, GenerateRequestID(Node.Id), new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList), Temp.Label.Value);
                                 }
                             }
                         }
@@ -971,7 +972,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                         Unlock();
                         _ValidationInc = 0;
                         if (Presentation.UserInteractionProxy.IsOnline && Presentation.UserInteractionProxy.IsCommunicationEnabled)
-                            Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList));
+                            Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList));
                     }
                 }
             }
@@ -1340,7 +1341,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                     Unlock();
                     _ValidationInc = 0;
                     if (Presentation.UserInteractionProxy.IsOnline && Presentation.UserInteractionProxy.IsCommunicationEnabled)
-                        Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList));
+                        Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList));
                 }
                 else // returned no values... and was first occurence, close peacfully
                 {
@@ -1373,7 +1374,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                         string ParameterName = Dp.GetDataObjectReferenceValue().ToString();
                         ParameterName = ParameterName.Substring(ParameterName.IndexOf('.', 2) + 1, ParameterName.LastIndexOf('.') - ParameterName.IndexOf('.', 2) - 1);
                         Node.Tag = new ParameterMenuListItem(0, default(MenuListItemAttribute), ParameterName);
-                        Node.SetValue(treeListParamIds, Presentation.UserInteractionProxy.ResourceManager.GetString((data as LocalizedStringValue).Value));
+                        Node.SetValue(treeListParamIds, Presentation.UserInteractionProxy.ResourceManager.GetString(((object)data as LocalizedStringValue).Value));
                     }
                 }
 

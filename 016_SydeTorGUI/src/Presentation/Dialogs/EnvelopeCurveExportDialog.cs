@@ -10,7 +10,8 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services.Application.UserInteraction;
-using PelnoLor.BaseLib.GUI.UI;
+using MessagingService = CoDIA.Services.Application.UserInteraction.MessagingService;
+// using PelnoLor.BaseLib.GUI.UI; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.Dialogs;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;

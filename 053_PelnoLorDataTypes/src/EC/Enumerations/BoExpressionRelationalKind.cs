@@ -11,5 +11,17 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         LessEqual,
         Greater,
         GreaterEqual,
+        EqualTo = Equal,
+        Equals = Equal,
+        UnEqual = Unequal,
+        NotEqualTo = Unequal,
+        SmallerThen = Less,
+        SmallerThenOrEqual = LessEqual,
+        LessOrEqual = LessEqual,
+        LessThanOrEqual = LessEqual,
+        GreaterThen = Greater,
+        GreaterThenOrEqual = GreaterEqual,
+        GreaterOrEqual = GreaterEqual,
+        GreaterThanOrEqual = GreaterEqual,
     }
 }

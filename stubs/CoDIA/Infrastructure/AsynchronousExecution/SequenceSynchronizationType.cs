@@ -14,6 +14,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		ManualEntryExit,
 		OnOneStep,
 		Proxy,
-		Asynchronous_NotSupported
+		Asynchronous_NotSupported,
+		CoDIAThread
 	}
 }
