@@ -1,4 +1,3 @@
-using CoDIA.Extension.EDDDataTypes.ItemStatus;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

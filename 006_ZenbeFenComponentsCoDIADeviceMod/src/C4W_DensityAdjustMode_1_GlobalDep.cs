@@ -1,4 +1,3 @@
-using CoDIA.Extension.EDDDataTypes.ItemStatus;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;

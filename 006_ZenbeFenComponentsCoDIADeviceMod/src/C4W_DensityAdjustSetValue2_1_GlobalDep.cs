@@ -1,5 +1,4 @@
 using System;
-using CoDIA.Extension.EDDDataTypes.ItemStatus;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,12 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B 
 {
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Infrastructure.Logging;   
-    using CoDIA.Infrastructure.Exceptions;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;   
+    using global::CoDIA.Infrastructure.Exceptions;
     
     /// <summary>
     /// Write access here depends only on the two lock bits, not on whether the parameter is online.

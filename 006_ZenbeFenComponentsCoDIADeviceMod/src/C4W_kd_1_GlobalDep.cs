@@ -1,13 +1,10 @@
 using System.ComponentModel;
 using System.Diagnostics;
 
-using CoDIA.Extension.Frameworks.ApplicationProcessModules.TransmitterHandling;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
 

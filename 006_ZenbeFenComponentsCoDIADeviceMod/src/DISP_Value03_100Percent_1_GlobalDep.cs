@@ -3,9 +3,6 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.System;
-using CoDIA.Extension.Interfaces.System.Infrastructure;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 

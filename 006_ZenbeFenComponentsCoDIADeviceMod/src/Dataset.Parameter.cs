@@ -1,13 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B 
 {
-	using global::CoDIA.Extension.EDDDataTypes.Interfaces;
-	using global::CoDIA.Extension.DataTypes.Interfaces;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Datasets;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
@@ -15,7 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Decorators;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Enums;
     /// <summary>
     /// Container V11.1051 0201 8x1B, DatasetParameterContainer
@@ -26,38 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		/// Short Tag ST_C4W_GasType_1
 		/// </summary>
 		public EDDEnumerated16DataObject C4W_GasType_1;
-		/// <summary>
-		/// Short Tag ST_C4W_Mode2OscillationControl_1
-		/// </summary>
-		public EDDU8DataObject C4W_Mode2OscillationControl_1;
-		/// <summary>
-		/// Short Tag ST_C4W_MeasCarrTubeTemp_1
-		/// </summary>
-		public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-		/// <summary>
-		/// Short Tag ST_C4W_FluidSelection_1
-		/// </summary>
-		public EDDEnumerated16DataObject C4W_FluidSelection_1;
-		/// <summary>
-		/// Short Tag ST_STD_LockingState_1
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Short Tag ST_SU_DynamicViscosity_1
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DynamicViscosity_1;
-		/// <summary>
-		/// Short Tag ST_SU_Temperature_1
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Temperature_1;
-		/// <summary>
-		/// Short Tag ST_SU_UserDynamicViscosityOffset_1
-		/// </summary>
-		public EDDFloatDataObject SU_UserDynamicViscosityOffset_1;
-		/// <summary>
-		/// Short Tag ST_SU_UserDynamicViscosityFactor_1
-		/// </summary>
-		public EDDFloatDataObject SU_UserDynamicViscosityFactor_1;
 
         /// <summary>
         /// Hidden parameter with default 415 m/s inside the range 1 to 100000. Its dependency names

@@ -2,28 +2,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
     using global::CoDIA.Frameworks.DeviceApplicationModules.BaseModules;
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.ViewDataAccessModule;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.ViewDataAccessModule.Methods;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.TypeConversion;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Base;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Rules;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceConfiguration;
-    using global::CoDIA.Extension.Interfaces.Attributes;
-    using global::CoDIA.Extension.Interfaces.Constraints;
-    using global::CoDIA.Extension.Interfaces.DataObjects;
-    using global::CoDIA.Extension.Interfaces.Framework;
-    using global::CoDIA.Infrastructure.Serialization;
     using global::CoDIA.Services.Interfaces;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDD2_0;
     using _Global = ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B;
 
     public partial class DatasetMasterOnlineMenuContainer : CDIOnlineDeviceModelBase

@@ -6,8 +6,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Interfaces.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI.CDIDataObjects;
 using Frameworks = CoDIA.Extension.Frameworks;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

@@ -5,15 +5,9 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ValueHandling;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.Bitmasks;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Extensions.StandardValueTypes;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Interfaces.Framework;
-using CoDIA.Extension.Interfaces.ProtocolSpecific.CDI;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceModelBuilder;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

@@ -2,10 +2,8 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints.Exception;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDRuleConcept.DataBase;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Services;

@@ -6,8 +6,6 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using DeviceModel.TCP_11_1051_0201_8x1B.CustomCode;
-using DeviceModel.TCP_11_1051_0201_8x1B.DeviceMenuErrors;
 using System;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
@@ -30,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_OscillationAmplitude_1528829298_882679735_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "OscillationAmplitude", "243b281c-3c22-1512-1737-554b4724b8ce", "Oscillation amplitude", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -45,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_PressureCompensation_1532306277_799557774_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "PressureCompensation", "3d3ef9f4-394e-3c0c-1b36-4e3f4744d2de", "Pressure compensation", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -61,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_CalculatedValuesPage_1560976159_185054369_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "CorrectedVolumeFlowCalc", "932c26f8-3030-3911-190d-4b1143170d3b", "Corrected volume flow calculation", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -84,7 +82,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new DynamicEDDMenuValueListAttribute(typeof(Offline_OscillationFrequency2_1576257258_882679735_1_MenuItemsList), new bool[] { false}, new bool[] { false}),
                     new DependencyAttribute(typeof(Offline_OscillationFrequency2_1576257258_882679735_1_MenuItemsList_GlobalDep), new String[] {"Parameters.C4W_Mode2OscillationControl_1" }),
                     new ConstantLabelAttribute("DeviceModelResources", "OscillationFrequency2", "56283912-3c4d-f41d-031a-72085a1b43d3", "Torsion oscillation frequency ", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -101,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_Amplifier_1594876506_1354255253_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "MainElectronic", "d1f7e6ed-cbd6-c799-ada6-cc839f961d5f", "Main electronic", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 4, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 4, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -115,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_ReservedFloats_1612751727_138479464_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "ReservedFloatX", "3d21b0b2-e50e-04da-ead7-be887aa189a3", "Reserved float", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 4, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 4, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -130,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_FormulaNames_1627550142_530754070_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Names", "baedb4cf-0204-1660-3a35-581c3b341b43", "Names", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 4, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 4, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -144,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_SensProperties_1635201968_1828870972_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "Properties", "c0d5bfa4-f8fd-0bd5-e8c6-cb9e97999c1e", "Properties", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 4, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 4, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -159,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_DampingFilterPage_1638120712_138479464_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "DampingFilter", "2d40fc1d-c9e1-f3b7-b6d0-00b1c59367a1", "Viscosity damping filter", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 4, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 4, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -173,7 +171,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutOffSelection_1652693260_1121424190_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", "4270fb2b-112f-3e09-f2fe-cd80c8c59ce9", "Low flow cut off", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -189,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayOperation_1654082446_0_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "DisplayOperation", "f217d3de-06fa-01da-e0d2-0bab9fce326c", "Display/operation", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -203,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_Totalizers_1656662337_1854475706_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "e6fbecf3-fb05-c9b3-9fa8-b42a3b390f39", "Totalizer", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -218,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_FormulaValues_1690765605_530754070_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "CalculatedValues", "372441b1-f41b-f7e9-d098-cf7aa18b80a8", "Calculated values", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 4, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 4, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -233,7 +231,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoPage1_1692626498_1961183064_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX_1", "2e17181e-3458-4326-40cd-ea797ea87e9a", "Device information 1", "Tooling Page #36.1"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -248,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_OscillationDamping_1698123121_882679735_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "OscillationDamping", "263432f3-2f48-192b-304d-f4c5ddbc80af", "Oscillation damping", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -263,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_EmptyPipeDetectionSelection_1706249590_563428578_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "PartiallyFilledPipeDetection", "83b3ceb3-93db-d86d-6e97-755e85f2f319", "Partially filled pipe detection", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
             /// <summary>
@@ -278,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                     new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)1),
                     new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessParametersPage_1708772557_1142674156_1_MenuItemsList)),
                     new ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "56450df2-2d43-3508-1011-36341dd0b7c4", "Process parameters", "no description available"),
-                    new UserLevelValidityAttribute((UInt32?) 1, _String_Parameters_LocalUserLevel),
+                    new UserLevelValidityAttribute((UInt32) 1, _String_Parameters_LocalUserLevel),
                 };
             }
     }

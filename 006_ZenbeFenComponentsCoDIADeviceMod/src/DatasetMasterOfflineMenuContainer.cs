@@ -2,21 +2,13 @@ using System.Resources;
 
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectConstraints;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Serialization;
 using CoDIA.Extension.Frameworks.DataObjects.Parameter;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menus;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Menus.Validity;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Blocks;
-using CoDIA.Extension.EDDDataTypes.StaticData.DataReference;
-using CoDIA.Extension.EDDDataTypes.StaticData.DataReferences.Parameters;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.ComplexParameters;
 using CoDIA.BasicDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

@@ -1,35 +1,17 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
-    using global::CoDIA.Extension.EDDDataTypes.MetaData;
-    using global::CoDIA.Extension.EDDDataTypes.DataObject;
     using global::CoDIA.BasicDataTypes;
     using EnumMenuStyle = global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle;
     using EnumMenuMethodAccess = global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.AttributeTarget;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Features.UI.MetaData;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DeviceModel;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DeviceModel.VariableGroups;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Features.UI;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Features.Value;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Features.Validation;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Features.Value.MetaData;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Features.Validation.MetaData;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationModels;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationModels.Adapter;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Structural;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Structural.Semantics;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Features.Communication;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Features.Communication.Transactions;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Features.Communication.Transactions.Status;
     
     
     /// <summary>

@@ -1,15 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
     using System.Xml.Serialization;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.DataTypes.Groups;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ValidDevice;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SelectionManager;
-    using global::CoDIA.Extension.Interfaces.EDDData;
     using global::CoDIA.Infrastructure;
-    using global::CoDIA.Services.ExceptionManagement;
 
     public partial class DatasetMasterOnlineMenuContainer: CDIOnlineDeviceModelBase
     {

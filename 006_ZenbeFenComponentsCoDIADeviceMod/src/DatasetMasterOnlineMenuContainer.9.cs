@@ -1,10 +1,5 @@
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
-using CoDiaMaster = CoDIA.Services.Instance.MasterEDDServices;
-using EDDSource = CoDIA.Infrastructure.EDDInfrastructure.IEDD;
-using EnumMemberList = CoDIA.Extension.EDDDataTypes.EDDEnumMemberList;
-using R = ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.DatasetMasterResources;
-using ReferenceID = CoDIA.Extension.EDDDataTypes.EDDReferenceID;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
     public partial class DatasetMasterOnlineMenuContainer: global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase

@@ -1,28 +1,25 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
-	using CoDIA.BasicDataTypes;
+	using global::CoDIA.BasicDataTypes;
 	
-	using CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes;
 	
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 	
-	using IDeviceApplicationModuleCommonSubApplicationInterface = CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.IDeviceApplicationModuleCommonSubApplicationInterface;
 	
-	using IEnvironmentInformationService = CoDIA.Services.IEnvironmentInformationService;
 	
-	using ISimulationService = CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.ISimulationService;
 	
-	using CoDIA.Infrastructure;
+	using global::CoDIA.Infrastructure;
 	
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	
 	public partial class DatasetMasterOnlineMenuContainer: CDIOnlineDeviceModelBase
 	{
@@ -40,8 +37,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SignalAsymmetryPage_782494151_193647492_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "SignalAsymmetry", "3c321242-3e5c-03d1-b5b5-0dc3ca4fae8d", 
 				         "Signal asymmetry", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 1, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 1, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_SignalAsymmetryPage_782494151_193647492_1_Attrs
 		
 		/// <summary>
@@ -53,8 +50,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuValueListAttribute(typeof(Online_CarrierTemperaturePage_793993760_166425364_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "CarrierPipeTemperature", "1d031541-2a38-2b1d-1614-4a1b4b343c3c", 
 				         "Carrier pipe temperature", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 1, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 1, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_CarrierTemperaturePage_793993760_166425364_1_Attrs
 		
 		/// <summary>
@@ -74,8 +71,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new DependencyAttribute(typeof(Online_FluidSelection_799557774_1121424190_1_MenuItemsList_GlobalDep), "Parameters.C4W_FluidSelection_1"), 
 				new ConstantLabelAttribute("DeviceModelResources", "SelectMedium", "caaccaf3-fb18-05c7-a15e-d1a097878a36", 
 				         "Select medium", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 1, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 1, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_FluidSelection_799557774_1121424190_1_Attrs
 		
 		/// <summary>
@@ -88,8 +85,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SensorInfoPage_801480322_198074752_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "SensorModule", "c5dccae1-fc17-06d6-7a95-cfa9a7843f1e", 
 				         "Sensor module", "Tooling Page #49.1"), new UserLevelValidityAttribute(
-				            userLevel: 3, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 3, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_SensorInfoPage_801480322_198074752_1_Attrs
 		
 		/// <summary>
@@ -101,8 +98,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Parameter), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_CDIEthernetConfig_816274758_399072945_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "Configuration", "392da1d5-cfee-0fd9-cbad-d887818aa2a5", "Configuration", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 1, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 1, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_CDIEthernetConfig_816274758_399072945_1_Attrs
 		
 		/// <summary>
@@ -116,8 +113,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatVerificationResult_821744891_1278170632_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "bcdab06f-6540-2d07-0cdd-4efefaf6ef3f", 
 				         "Verification results", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 2, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 2, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_HeartbeatVerificationResult_821744891_1278170632_1_Attrs
 		
 		/// <summary>
@@ -131,8 +128,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuValueListAttribute(typeof(Online_FluidSelection_840550054_799557774_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "SelectMedium", "c5dbbe06-0311-03d8-807e-d7a9a484203c", 
 				         "Select medium", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 1, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 1, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_FluidSelection_840550054_799557774_1_Attrs
 		
 		/// <summary>
@@ -144,8 +141,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Parameter), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_PageDiagnosticList_840982329_1748125528_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsList", "212bf83e-4752-f395-cebe-0bca966aa7a2", "Diagnostic list", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 1, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 1, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_PageDiagnosticList_840982329_1748125528_1_Attrs
 		
 		/// <summary>
@@ -156,8 +153,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Parameter), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_TestPointsPage_862543935_235662438_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "Testpoints", "cbeacfe1-0218-07d3-978f-dcb23bfd393c", "Testpoints", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 2, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 2, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_TestPointsPage_862543935_235662438_1_Attrs
 		
 		/// <summary>
@@ -168,8 +165,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Parameter), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_ConcentrationExpert_881498249_1336200079_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "Concentration", "2f1f1635-3be1-afdc-afb1-1edbb880abb9", "Concentration", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 2, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 2, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_ConcentrationExpert_881498249_1336200079_1_Attrs
 		
 		/// <summary>
@@ -180,8 +177,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Parameter), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_DynamicViscosity_882494086_1278632955_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "DynamicViscosity", "1d2d1a39-75f3-14e7-d6aa-e1997f8aa899", "Dynamic viscosity", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 2, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 2, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_DynamicViscosity_882494086_1278632955_1_Attrs
 		
 		/// <summary>
@@ -193,8 +190,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Parameter), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Others_892844128_1064126728_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "Others", "c9473e60-5e6e-673c-2e21-a14d6a566e71", "Others", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 4, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 4, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_Others_892844128_1064126728_1_Attrs
 		
 		static DataObjectDecoratorAttributeBase[] Online_Supervision_896275906_235662438_1_Attrs()
@@ -202,8 +199,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Parameter), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Supervision_896275906_235662438_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "Supervision", "0ef0dc0d-03d7-d7a3-a191-753a29266b5c", "Supervision", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 4, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 4, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_Supervision_896275906_235662438_1_Attrs
 		
 		/// <summary>
@@ -214,8 +211,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_902103066_1645818079_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "4c161e31-2d18-da7f-a4c2-00edcbbbaaa8", "Totalizer 1", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 1, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 1, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_TotalInventoryCounter_902103066_1645818079_1_Attrs
 		
 		/// <summary>
@@ -229,8 +226,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_902103066_1645818079_2_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "4c161e31-2d19-da7f-a4c2-00edcbbbaaa8", "Totalizer 2", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 1, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 1, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_TotalInventoryCounter_902103066_1645818079_2_Attrs
 		
 		static DataObjectDecoratorAttributeBase[] Online_TotalInventoryCounter_902103066_1645818079_3_Attrs()
@@ -238,8 +235,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			return new DataObjectDecoratorAttributeBase[]{new EDDMenuConstraintAttribute(), new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Container), new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Readonly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_TotalInventoryCounter_902103066_1645818079_3_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "4c161e31-2d1a-da7f-a4c2-00edcbbbaaa8", "Totalizer 3", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 1, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 1, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_TotalInventoryCounter_902103066_1645818079_3_Attrs
 		
 		/// <summary>
@@ -252,8 +249,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuValueListAttribute(typeof(Online_HeartbeatVerificationResultExpert_903610764_1422363970_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", "VerificationResults", "9fa256a2-88f2-caad-b721-6dfa0af1f007", 
 				         "Verification results", "no description available"), new UserLevelValidityAttribute(
-				            userLevel: 2, 
-				            userLevelAttributeName: _String_Parameters_LocalUserLevel)};
+				            level: 2, 
+				            userLevelPath: _String_Parameters_LocalUserLevel)};
 		} //Online_HeartbeatVerificationResultExpert_903610764_1422363970_1_Attrs
 		
 	} //class DatasetMasterOnlineMenuContainer

@@ -1,10 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Providers;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     public partial class DatasetOnlineMenuContainer : CDIOnlineSessionBase
     {

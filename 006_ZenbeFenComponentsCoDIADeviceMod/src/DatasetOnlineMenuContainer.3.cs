@@ -8,22 +8,13 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.ValueResponses;
-using CoDIA.Extension.Frameworks.DataObjects.Targets;
-using CoDIA.Extension.Frameworks.DataObjects.WriteableDataobjectBuilders;
 
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ParameterConstraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerations;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.SpecificConcreteTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Validation;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.CDI;
 
-using CoDIA.Framework.DataTypes;
 
-using CoDIA.Interfaces.DataObjects;
-using CoDIA.Interfaces.DataObjects.WriteableWithTransmission;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

@@ -6,7 +6,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 
-using MenuItemsList = System.Collections.Generic.List<CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ReferableItems.EDDMenuItemData>;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

@@ -2,7 +2,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Method.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes;
@@ -10,8 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     
     
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.MethodObjects;
-    using global::CoDIA.Extension.Interfaces.CustomerAccess;
     
     
     public partial class DatasetOnlineMenuContainer : CDIOnlineSessionBase {

@@ -12,18 +12,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Variables;
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        
-        /// <summary>
-        /// Used as a dependency input of the density adjust state parameter, so its value can
-        /// change what that parameter allows; it has no address attribute here and is not itself
-        /// exchanged through these settings.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// Filled and written by the framework; it must keep this exact name because attribute sets
@@ -45,22 +37,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// is refreshed, so a progress value can be shown during a running adjustment.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_Progress_1;
-        
-        /// <summary>
-        /// Several parameters list "STD_LockingState_1" as a dependency, so the locking state takes
-        /// part in deciding what those parameters allow.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// Dependency input of the temperature parameters below; those take their unit dynamically
-        /// and so follow this selection.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
-        
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityOffset_1;
-        
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityFactor_1;
         
         /// <summary>
         /// Dependency input of density setpoint 2, whose unit is dynamic and follows this

@@ -17,12 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     {
         public EDDEnumerated16DataObject C4W_TemperatureMode_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
         private static DataObjectDecoratorAttributeBase[] C4W_TargetMassFlowAssignable_1_Attrs()
         {
             // Each *_Attrs method returns one freshly built array, sized exactly to the number of

@@ -13,18 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The C4W_GasType_1 dependency lists this field by the name "LocalUserLevel". That lets
-		/// the gas-type rule react to the user level as well as to the fluid selection and locking
-		/// state.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		
-		/// <summary>
-		/// The C4W_OscDamping2Min_1 dependency refers to this field by its name as a string. Keep
-		/// the name and that string in step.
-		/// </summary>
-		public EDDU8DataObject C4W_Mode2OscillationControl_1;
 		
 		/// <summary>
 		/// The C4W_GasType_1 dependency refers to this field by its name as a string. Keep the name
@@ -32,12 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		/// </summary>
 		public EDDEnumerated16DataObject C4W_FluidSelection_1;
 		
-		/// <summary>
-		/// Dependency attributes below name this field by the string "STD_LockingState_1". Renaming
-		/// it will not update those strings, so rename them together.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-
 		/// <summary>
 		/// Each Attrs method must size its array to exactly the number of initializers listed, or
 		/// it will not compile. When you add or remove an attribute, change the count as well.

@@ -1,13 +1,10 @@
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.CoreProtocolProperties;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RuleTypes.UITypeConversion;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes_EDDEnumeratedDefinitions;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 
 
@@ -21,42 +18,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
         
         /// <summary>
-        /// LocalUserLevel is a named input to the dependencies of C4W_TemperatureCompensationMode_1
-        /// and C4W_ZeroPointAdjustState_1. Renaming this field breaks those string references
-        /// without any compiler error.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
-        
-        /// <summary>
         /// C4W_ZeroPointAdjustControl_1 is refreshed together with C4W_ZeroPointAdjustState_1 by
         /// that parameter's RefreshParametersAttribute.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_ZeroPointAdjustControl_1;
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_ZeroPointAdjustState_1;
-        
-        /// <summary>
-        /// Dev_Progress_1 is re-read on the same refresh as the zero point adjust state.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject Dev_Progress_1;
-        
-        /// <summary>
-        /// STD_LockingState_1 is referred to by name in the dependencies of several parameters, so
-        /// a rename must also update every one of those string arrays.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// STD_SWOptionActiveOverview_1 is an input for rebuilding the temperature compensation
-        /// enumeration.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        
-        /// <summary>
-        /// SU_Temperature_1 is an input to the dynamic unit, default and range of
-        /// C4W_MinElectronicsTemp_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// SU_UserPressureOffset_1, SU_UserPressureFactor_1 and SU_Pressure_1 are the three named

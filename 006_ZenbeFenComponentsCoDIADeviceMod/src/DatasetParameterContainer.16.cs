@@ -1,31 +1,14 @@
 #pragma warning disable 1591
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
-    using CoDIA_BasicDataTypes;
-    using CoDIA_Extension_DataTypes;
     
     
     public partial class DatasetParameterContainer {
         
         /// <summary>
-        /// VARIABLE: STD_LockingState_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// VARIABLE: STD_SWOptionActiveOverview_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-        
-        /// <summary>
         /// VARIABLE: SU_DynamicViscosity_1
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DynamicViscosity_1;
-        
-        /// <summary>
-        /// VARIABLE: SU_Temperature_1
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// VARIABLE: SU_UserDynamicViscosityOffset_1

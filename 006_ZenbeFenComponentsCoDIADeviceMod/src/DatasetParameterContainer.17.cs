@@ -1,4 +1,3 @@
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Decorator;
 using CoDIA.Extension.EDDDataTypes;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -9,7 +8,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.GlobalDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
@@ -24,26 +22,6 @@ using CoDIA.BasicDataTypes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase{
-/// <summary>
-/// Field declarations hold the data objects this partial class declares here; each name is the key
-/// that DependencyAttribute and RefreshParametersAttribute lists refer to by string, so renaming a
-/// field without updating those strings silently breaks the dependency or refresh link.
-/// </summary>
-public EDDI32DataObject LocalUserLevel;
-public EDDEnumerated16DataObject C4W_DensityAdjustState_1;
-public EDDFloatDataObject C4W_DensityAdjustOffset_1;
-public EDDU8DataObject C4W_Mode2OscillationControl_1;
-public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-public EDDFloatDataObject C4W_DensityAdjustFactor_1;
-public EDDEnumerated16DataObject C4W_DensityAdjustMode_1;
-public EDDEnumerated16DataObject C4W_DensityAdjustControl_1;
-public EDDU8DataObject Dev_Progress_1;
-public EDDU8DataObject Dev_CalTimeDay_1;
-public EDDBitEnumerated16DataObject STD_LockingState_1;
-public EDDEnumerated16DataObject SU_Temperature_1;
-public EDDEnumerated16DataObject SU_Concentration_1;
-public EDDFloatDataObject SU_UserConcentrationOffset_1;
-public EDDFloatDataObject SU_UserConcentrationFactor_1;
 private static DataObjectDecoratorAttributeBase[] C4W_DensityFormula_1_Attrs()
         {
 DataObjectDecoratorAttributeBase[] _dataObjectDecoratorAttributes = new DataObjectDecoratorAttributeBase[9];

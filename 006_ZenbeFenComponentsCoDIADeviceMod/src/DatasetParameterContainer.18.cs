@@ -52,8 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 
         public EDDEnumerated16DataObject Dev_NewCalFactorState_1;
 
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
         /// <summary>
         /// The regex allows from 0 to 20 characters, which matches EDDStringSizeAttribute(20); both
         /// limits have to change together. The default text is 14 characters long, so it passes

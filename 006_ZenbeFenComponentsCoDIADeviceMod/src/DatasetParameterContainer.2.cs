@@ -2,9 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Conditions;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectTrees;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
@@ -17,19 +15,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// Read-only diagnosis field for list item 2. The attribute sets below name it as the third
-        /// dependency, alongside the item 2 timestamp and event category fields.
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
 		
         #region "SPV_DiagListItem2Union_Local"
 	    /// <summary>
@@ -45,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Check_DiagListItem2Union_Local_MI_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -64,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -83,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem2Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem2Union_Local_MI_DiagnosisDep), "SPV_DiagItem2Timestamp_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagListItem2Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -105,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -124,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Failure_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -143,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -161,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Maintenance_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -179,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -197,7 +184,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Check_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -215,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem3Union_Local_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -234,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem3Union_Local_MI_DiagnosisDep), "SPV_DiagItem3Timestamp_1", "SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
@@ -255,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Failure_DiagListItem4Union_Local_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -274,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		    return new DataObjectDecoratorAttributeBase[8]
 		    {
 			    new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1_1.html"),
-			    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+			    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			    new DependencyAttribute(typeof(Failure_DiagListItem4Union_Local_MI_DiagnosisDep), "SPV_DiagItem4Timestamp_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagListItem4Union_1"),
 			    new ConstantU32DefaultAttribute(0u),
 			    new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),

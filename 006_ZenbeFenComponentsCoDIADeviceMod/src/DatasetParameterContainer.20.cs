@@ -14,10 +14,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 
 	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject DISP_UserLevel_1;
 
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
-
-	public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-
 	private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] DISP_InputSelector04_1_Attrs() {
 		global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] array = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[11];
 		// The first two arguments are the device address used to read and write this setting. Each
@@ -34,7 +30,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		// The value source for display 4 is gated only by module availability and lock state.
 		// Other settings list this selector among their own dependencies, so a change to this
 		// choice is meant to reach them.
-		array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_InputSelector04_1_GlobalDep), new string[] {
+		array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_InputSelector04_1_GlobalDep), new string[] {
 		"MDI_ModuleAvailable_4",
 		"STD_LockingState_1"});
 		// Dataset affinity 3 with _String_UpDownloadDatasetParameter places this setting in
@@ -68,7 +64,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		// The bar-graph limits depend on DISP_InputSelector01_1 because they are tied to the value
 		// chosen for display 1. The unit attribute above is dynamic for the same reason: it can
 		// follow that selection.
-		array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_Value01_0Percent_1_GlobalDep), new string[] {
+		array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_Value01_0Percent_1_GlobalDep), new string[] {
 		"DISP_InputSelector01_1",
 		"MDI_ModuleAvailable_4",
 		"STD_LockingState_1"});
@@ -88,7 +84,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		// download.
 		array[2] = new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)1);
 		array[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
-		array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_IsRestoreAvailable_1_GlobalDep), new string[] {
+		array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_IsRestoreAvailable_1_GlobalDep), new string[] {
 		"STD_LockingState_1"});
 		array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IsRestoreAvailable", "2661dfed-e11d-d8b7-c784-05ace7b19ac5", "Is restore available", "no description available");
 		array[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2);
@@ -107,7 +103,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
 		// Decimal places for display 4 depend on DISP_InputSelector04_1, the value source chosen
 		// for that same display, so the numbering of selector and decimals must stay paired.
-		array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_DecimalPlaces04_1_GlobalDep), new string[] {
+		array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_DecimalPlaces04_1_GlobalDep), new string[] {
 		"DISP_InputSelector04_1",
 		"MDI_ModuleAvailable_4",
 		"STD_LockingState_1"});
@@ -136,7 +132,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		// Header text depends on DISP_MainMeasDesignation_1 as well as module availability and
 		// lock state. Changes to the main measured value designation are listed as a trigger for
 		// re-evaluating this parameter.
-		array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_FreeText_1_GlobalDep), new string[] {
+		array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_FreeText_1_GlobalDep), new string[] {
 		"DISP_MainMeasDesignation_1",
 		"MDI_ModuleAvailable_4",
 		"STD_LockingState_1"});
@@ -174,7 +170,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		array[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33025);
 		array[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(SeparationCharacterSelector_ENUM16));
 		array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
-		array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_SeparationCharacter_1_GlobalDep), new string[] {
+		array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_SeparationCharacter_1_GlobalDep), new string[] {
 		"MDI_ModuleAvailable_4",
 		"STD_LockingState_1"});
 		array[7] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter);
@@ -196,7 +192,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		// The access code depends only on STD_LockingState_1. Unlike most display settings, it
 		// does not also depend on MDI_ModuleAvailable_4 and takes no DatasetAffinityAttribute, so
 		// it is left out of the upload and download dataset.
-		array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_AccessCode_1_GlobalDep), new string[] {
+		array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_AccessCode_1_GlobalDep), new string[] {
 		"STD_LockingState_1"});
 		// Writing an access code lists DISP_UserLevel_1 for refresh, so the shown user level is
 		// reread after a code is entered. Keep that name in step with the field declared above,
@@ -225,7 +221,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 1E-05f);
 		array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "75abb4b5-a597-995e-4956-72356e39f2e0", "unit", "UNIT");
 		// Like the 0% value, this depends on the input selector for display 1, not on selector 4.
-		array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_Value01_100Percent_1_GlobalDep), new string[] {
+		array[8] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_Value01_100Percent_1_GlobalDep), new string[] {
 		"DISP_InputSelector01_1",
 		"MDI_ModuleAvailable_4",
 		"STD_LockingState_1"});
@@ -244,7 +240,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		// likewise excluded from the dataset and has no help text entry.
 		array[2] = new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)1);
 		array[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule));
-		array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_IsCloneAvailable_1_GlobalDep), new string[] {
+		array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_IsCloneAvailable_1_GlobalDep), new string[] {
 		"STD_LockingState_1"});
 		array[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "IsCloneAvailable", "adeacb08-f3dc-ea9e-c1ba-f2a0b69b5873", "Is clone available", "no description available");
 		array[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2);
@@ -263,7 +259,7 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 		array[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)32844);
 		array[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(VisuFormatSelector_ENUM16));
 		array[6] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
-		array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.DISP_VisuFormat_1_GlobalDep), new string[] {
+		array[7] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DISP_VisuFormat_1_GlobalDep), new string[] {
 		"MDI_ModuleAvailable_4",
 		"STD_LockingState_1"});
 		array[8] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, DatasetParameterContainer._String_UpDownloadDatasetParameter);

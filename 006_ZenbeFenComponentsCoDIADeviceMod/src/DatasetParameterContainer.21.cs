@@ -26,11 +26,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     public EDDU8DataObject DISP_IsCloneAvailable_1;
     public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
     public EDDEnumerated16DataObject DISP_BackupAction_1;
-    public EDDEnumerated16DataObject DISP_UserLevel_1;
     public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-    public EDDU8DataObject MDI_ModuleAvailable_4;
     public EDDU16DataObject MDI_ModuleID_4;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
     /// <summary>
     /// The dependency covers module ID as well as availability and locking, so whether the
     /// backlight applies can depend on which display module is fitted, not just whether one is

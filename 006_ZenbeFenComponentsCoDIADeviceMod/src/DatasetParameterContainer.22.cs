@@ -4,11 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        /// <summary>
-        /// Declared here because dependency attributes below name it by the string
-        /// "LocalUserLevel"; renaming the field without updating those strings breaks the lookup.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel;
         
         /// <summary>
         /// DISP_DecimalPlaces02_1 lists this field by name as a dependency, so decimal places for
@@ -21,18 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// re-evaluated against this one flag.
         /// </summary>
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_4;
-        
-        /// <summary>
-        /// Named by every dependency in this file except DISP_UserLevel_1 and
-        /// DISP_DeviceDateTimestamp_1. Those two react only to MDI_ModuleAvailable_4.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
-        /// Only the input assembly position parameters depend on this field, together with
-        /// LocalUserLevel and STD_LockingState_1.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         /// <summary>
         /// Attribute set for decimal places of display value 1. Its siblings for other display

@@ -17,29 +17,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDI32DataObject LocalUserLevel;
-
-        /// <summary>
-        /// Oscillation control
-        /// </summary>
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
 
         /// <summary>
         /// Carrier tube temperature
         /// </summary>
         public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-
-        /// <summary>
-        /// Locking state
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-
-        /// <summary>
-        /// Concentration
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Concentration_1;
 
         /// <summary>
         /// Builds the attribute set for input-assembly slot 3. The array length must match the

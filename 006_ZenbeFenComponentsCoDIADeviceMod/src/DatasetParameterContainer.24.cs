@@ -15,17 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
   public partial class DatasetParameterContainer : DataObjectContainerBase
   {
     /// <summary>
-    /// These fields are referenced by name as strings in the dependency lists below. A rename still
-    /// compiles but leaves those lists naming a field that is gone, so the strings must be changed
-    /// along with the field names.
-    /// </summary>
-    public EDDI32DataObject LocalUserLevel;
-    public EDDU8DataObject C4W_Mode2OscillationControl_1;
-    public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-    public EDDBitEnumerated16DataObject STD_LockingState_1;
-    public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
-    public EDDEnumerated16DataObject SU_Concentration_1;
-    /// <summary>
     /// Each *_Attrs method builds a new array on every call. A caller that changes the returned
     /// array therefore does not affect other callers or later calls.
     /// </summary>

@@ -12,54 +12,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     using AttributesFramework=global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using DataObjects=global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
     using DataObjectsFramework=global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CDIAttributesPresentation = global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.Presentation;
-    using CDIDataObjectsPresentation = global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Presentation;
     using CDIAttributesRules = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using CDIRules = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CDIRulesEnum = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Rules;
     using CDIAttributesProtocolSpecific = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using CDIGlobalAttributesPresentation = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Presentation;
-    using CDIGlobalAttributesRules = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Rules;
-    using CDIAttributesDynamic = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Dynamic;
     using EDDDataObjectsAttributes = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using DescriptionAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DescriptionAttribute;
 
     /// <summary>
     ///  Represents a container of Datasets.
     /// </summary>
-    public class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
                 
-        /// <summary>
-        /// Several dependency lists refer to this field by name, so it must keep this exact
-        /// spelling.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject LocalUserLevel; 
+        // EIP_InputAssemblyConfigPos5_1
+
+        // EIP_InputAssemblyConfigPos5_1
+
+        // EIP_InputAssemblyConfigPos5_1
+
+        // EIP_InputAssemblyConfigPos5_1
+
+        // EIP_InputAssemblyConfigPos5_1
         
-        // EIP_InputAssemblyConfigPos5_1
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject C4W_Mode2OscillationControl_1; 
-
-        // EIP_InputAssemblyConfigPos5_1
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1; 
-
-        // EIP_InputAssemblyConfigPos5_1
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1; 
-
-        // EIP_InputAssemblyConfigPos5_1
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1; 
-
-        // EIP_InputAssemblyConfigPos5_1
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Concentration_1; 
-        
-        
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityOffset_1; 
         
         
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDensityFactor_1; 
         
         
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Density_1; 
-
         /// <summary>
         /// Every up/download dataset affinity in this class refers to this identifier; changing it
         /// moves all of them to a different dataset at once.

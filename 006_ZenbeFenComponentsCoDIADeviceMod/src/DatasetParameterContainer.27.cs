@@ -1,34 +1,20 @@
 using System;
 
-using CoDIA.Extension.Frameworks.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Services;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Bindings.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Bindings.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectReferences;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.DataObjectReferences;
-using CoDIA.Extension.Frameworks.DataObjects.Handlers.ProtocolSpecific.CDI.DataItemReferences;
 using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using errors = CoDIA.Extension.Frameworks.EDDDataObjects.ErrorInfos;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectReferences;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using offsets = CoDIA.Extension.Frameworks.EDDDataObjects.OffsetsAndIds;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using rules = CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
-using labels = CoDIA.Extension.Frameworks.EDDDataObjects.StringIDs;
-using specifiers = CoDIA.Extension.Frameworks.EDDDataObjects.ValidationErrorSpecifiers;
-using services = CoDIA.Extension.Frameworks.EDDDataObjects.DataContainerServices;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
@@ -43,19 +29,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
     
         // 2
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
     
         // 3
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
     
         // 4
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_DynamicViscosity_1;
     
         // 5
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserKinematicViscosityOffset_1;
     
         // 6
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Concentration_1;
     
         // 7
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserKinematicViscosityFactor_1;
@@ -67,13 +49,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_KinematicViscosity_1;
     
         // 10
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDynamicViscosityOffset_1;
     
         // 11
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserConcentrationFactor_1;
     
         // 12
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserDynamicViscosityFactor_1;
     
         #endregion
     
@@ -258,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 // 0x000F, 0x0109 Description: FF VS Attribute - Class, Format: Bit Enumerated(EDD_UNSIGNED32) - "Local" (0x00000010) The Variable is local. DEVICE_READABLE (0x00020000) The current value of the object is readable by the device., SCO 
-                new DeviceReadableWritableAttribute(readable:true, writable:false),
+                new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                 new CommunicationConfigCDIReadWriteAttribute(true, 0x12, 0x6A, 0x00),
                 // 0x000E, 0x0000 Description: FF VS Attribute - Visibility, Format: Enumerated(EDD_UNSIGNED8) - Hidden, Visible. Determines whether the Dataset parameter is visible in HART menu tree., Edit and Display Attributes, SCO 
                 new NotVisibleAttribute(),
@@ -435,7 +415,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 // 0x000F, 0x0109 Description: FF VS Attribute - Class, Format: Bit Enumerated(EDD_UNSIGNED32) - "Local" (0x00000010) The Variable is local. DEVICE_READABLE (0x00020000) The current value of the object is readable by the device., SCO 
-                new DeviceReadableWritableAttribute(readable:true, writable:false),
+                new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                 new CommunicationConfigCDIReadWriteAttribute(true, 0x12, 0x80, 0x00),
                 // 0x000E, 0x0000 Description: FF VS Attribute - Visibility, Format: Enumerated(EDD_UNSIGNED8) - Hidden, Visible. Determines whether the Dataset parameter is visible in HART menu tree., Edit and Display Attributes, SCO 
                 new NotVisibleAttribute(),
@@ -523,7 +503,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
             {
                 // 0x000F, 0x0109 Description: FF VS Attribute - Class, Format: Bit Enumerated(EDD_UNSIGNED32) - "Local" (0x00000010) The Variable is local. DEVICE_READABLE (0x00020000) The current value of the object is readable by the device., SCO 
-                new DeviceReadableWritableAttribute(readable:true, writable:false),
+                new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                 new CommunicationConfigCDIReadWriteAttribute(true, 0x12, 0x49, 0x00),
                 // 0x000E, 0x0000 Description: FF VS Attribute - Visibility, Format: Enumerated(EDD_UNSIGNED8) - Hidden, Visible. Determines whether the Dataset parameter is visible in HART menu tree., Edit and Display Attributes, SCO 
                 new NotVisibleAttribute(),

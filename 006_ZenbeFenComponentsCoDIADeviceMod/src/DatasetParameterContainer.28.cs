@@ -1,16 +1,11 @@
 using System.Resources;
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.ComplexTypes;
-using CoDIA.BasicDataTypes.Conversions;
-using CoDIA.Extension.BasicDataTypes.DataList;
-using CoDIA.Extension.BasicDataTypes.VariableTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Collections;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,15 +1,12 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
-	using FDT;
 
 	using global::CoDIA.DataTypes;
 	using global::CoDIA.Extension.EDDDataTypes;
-	using global::CoDIA.Extension.EDDDataTypes.DataMaps;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Enumeration;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -18,9 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using EDDUnitInteger = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute;
 	using EDDUnitString = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute;
-	using EDDUnitReference = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitReferenceAttribute;
 	using DR = global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.DynamicRangeAttribute;
-	using SDR = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantRangeAttribute;
 	using DDT = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
 	using CR = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute;
 

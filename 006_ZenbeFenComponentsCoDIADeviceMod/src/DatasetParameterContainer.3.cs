@@ -1,12 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.BasicDataTypes.ResourceModel;
-    using global::CoDIA.Extension.DataTypes.Library;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Values;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

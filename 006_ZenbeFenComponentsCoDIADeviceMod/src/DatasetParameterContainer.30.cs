@@ -1,18 +1,9 @@
 using System;
 using System.Xml.Serialization;
-using CoDiaPortable;
-using CoDIA.BasicDataTypes.TypeConversions;
 using CoDIA.BasicDataTypes;
 using CoDIA.Services;
-using CoDIA.Services.ParameterServices.Contracts;
 using CoDIA.Infrastructure.Logger;
-using CoDIA.Infrastructure.Config;
-using CoDIA.Infrastructure.Exception;
-using CoDIA.Infrastructure.Runtime;
-using CoDIA.Infrastructure.Initialization;
-using CoDIA.Frameworks.ObjectPooling;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DependencyProperties;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -25,16 +16,9 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.DataObjects.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Transactions;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DependencyProperties;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Transactions.Services;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework.Interfaces;
-using CoDIA.Frameworks.ObjectProcessingServices;
-using CoDIA.Services.ParameterServices.Transactions.Utilities.Services;
 using CoDIA.Frameworks.DeviceApplicationModules.BaseModules;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
@@ -47,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// link without any compiler error.
         /// </summary>
         public EDDU8DataObject C4W_Mode2OscillationControl_1;
-        public EDDU8DataObject Dev_Progress_1;
         public EDDEnumerated16DataObject HBT_VerificationInputOutputResult_1;
         public EDDU32DataObject HBT_FactoryAirOperationHours_1;
         public EDDU32DataObject HBT_FactoryWaterOperationHours_1;
@@ -59,13 +42,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         public EDDEnumerated16DataObject HBT_RecordFactoryWater_1;
         public EDDEnumerated16DataObject HBT_VerificationRigidityResult_1;
         public EDDStringASCIIDataObject HBT_OperationHours_1;
-        public EDDEnumerated16DataObject HBT_ReferenceDataStatus_1;
         public EDDEnumerated16DataObject HBT_VerificationSensElectronicResult_1;
         public EDDEnumerated16DataObject HBT_VerificationSensorResult_1;
         public EDDU32DataObject HBT_ApplicationOperationHours_1;
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
         
         private static DataObjectDecoratorAttributeBase[] HBT_DeviationLimitRigidity_1_Attrs()
          {

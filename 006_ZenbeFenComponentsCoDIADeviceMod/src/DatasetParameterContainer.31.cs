@@ -1,5 +1,4 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
-    using global::CoDIA.Extension.Frameworks.BaseModules.WorkspaceIndependentParameter;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
@@ -9,11 +8,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.DeviceModelingResources;
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.DataTypes.Framework;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Frameworks.ApplicationServices;
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::CoDIA.Infrastructure;
     using global::CoDIA.Services;
@@ -23,13 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
     /// The DataObjectContainer that keeps all the data objects in the Dataset.
     /// </summary>
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-        
-        /// <summary>
-        /// Holds the local user level. IC_Channel_1 has a dependency on this field.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel;
-        
-        public EDDU8DataObject Dev_Progress_1;
         
         public EDDEnumerated16DataObject HBT_RecordFactoryAir_1;
         
@@ -52,19 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         /// field.
         /// </summary>
         public EDDU8DataObject MDI_ModuleAvailable_1;
-        
-        /// <summary>
-        /// IC_TotUnit_1 depends on this text.
-        /// </summary>
-        public EDDStringASCIIDataObject SU_UserMassText_1;
-        
-        /// <summary>
-        /// Together with SU_UserMassFactor_1, this feeds the dependencies of IC_Value_1 and
-        /// IC_TotUnit_1.
-        /// </summary>
-        public EDDFloatDataObject SU_UserMassOffset_1;
-        
-        public EDDFloatDataObject SU_UserMassFactor_1;
         
         /// <summary>
         /// Generate the attributes for the data object HBT_OperationHours_1

@@ -10,19 +10,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        /// <summary>
-        /// This is referenced by name in the module-1 dependency lists, so renaming it breaks those
-        /// string references.
-        /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_1;
-        
-        public EDDU8DataObject MDI_ModuleAvailable_2;
-        
-        /// <summary>
-        /// This is shared by the string identity parameters of both modules as a dependency input.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
         private static DataObjectDecoratorAttributeBase[] MDI_ModuleHardwareRevision_1_Attrs()
         {
             // The array size must equal the number of entries filled below. An extra slot stays

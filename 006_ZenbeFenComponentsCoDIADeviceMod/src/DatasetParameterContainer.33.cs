@@ -1,31 +1,19 @@
  using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using CoDIA.Impl.UtilityFramework;
-using CoDIA.Impl.LogFramework;
 using CoDIA.DataTypes;
 using CoDIA.Services;
-using CoDIA.DataTypes.BasicData;
-using CoDIA.DataTypes.EDD;
-using CoDIA.Interfaces.Connection;
-using CoDIA.Frameworks.Alarms;
-using CoDIA.Utility.Frameworks.FB;
-using CoDIA.DataWatch.Utility;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.GenericDataObjects.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.GenericDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDUserLevelHandling;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
@@ -34,10 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  DataObjectContainerBase
     {
         #region ----- Parameters -----
-        public EDDU32DataObject ModuleInfo_ActInstance;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
         public EDDU8DataObject MDI_ModuleAvailable_5;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         #endregion
 
         #region ----- Parameter attributes -----
@@ -89,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleID_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4"),
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleID",
                        "455d7a57-8c7f-803b-615d-7f4e4e090ff5", "Module ID",
-                       desc: "no description available"),
+                       comment: "no description available"),
                 new UserLevelAttribute(3, 4)
             };
         }
@@ -112,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4"),
                 new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware",
                        "173b6f56-4d6a-2724-fcd2-e7bfe3c4e6c8", "Build no. software",
-                       desc: "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. " +
+                       comment: "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. " +
 						"A version change does not affect this counter it is incremented countinously."),
                 new UserLevelValidityAttribute(3)
             };
@@ -136,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4"),
                 new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision",
                        "0b265be3-14f9-f7b3-9fc8-f5c0e2e8e7d7", "Software revision",
-                       desc: "Main *10000 + Major *100 + Minor"),
+                       comment: "Main *10000 + Major *100 + Minor"),
                 new UserLevelValidityAttribute(3)
             };
         }
@@ -160,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleSerialNumber_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "SerialNumber",
                        "b4f0f6ed-faec-d4b9-bbb8-f177693d6e49", "Serial number",
-                       desc: "no description available"),
+                       comment: "no description available"),
                 new UserLevelAttribute(3, 4)
             };
         }
@@ -183,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5"),
                 new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision",
                        "136d5340-6253-50aa-c5cf-dbcbe4d7f4b1", "Bootloader revision",
-                       desc: "no description available"),
+                       comment: "no description available"),
                 new UserLevelValidityAttribute(3)
             };
         }
@@ -207,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision",
                        "0d1f5bcf-0606-e7b3-9fc8-f5c0e2e8e7d7", "Hardware revision",
-                       desc: "no description available"),
+                       comment: "no description available"),
                 new UserLevelAttribute(3, 4)
             };
         }
@@ -231,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleName_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleName",
                        "af7a8888-8c67-7024-5b55-8f716f577063", "Module name",
-                       desc: "no description available"),
+                       comment: "no description available"),
                 new UserLevelAttribute(3, 4)
             };
         }
@@ -281,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleID_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5"),
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleID",
                        "455d7a58-8c7f-803b-615d-7f4e4e090ff5", "Module ID",
-                       desc: "no description available"),
+                       comment: "no description available"),
                 new UserLevelAttribute(3, 4)
             };
         }
@@ -303,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5"),
                 new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware",
                        "173b6f56-4e6a-2724-fcd2-e7bfe3c4e6c8", "Build no. software",
-                       desc: "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. " +
+                       comment: "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. " +
 						"A version change does not affect this counter it is incremented countinously."),
                 new UserLevelValidityAttribute(3)
             };
@@ -326,7 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5"),
                 new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision",
                        "0b275be3-14f9-f7b3-9fc8-f5c0e2e8e7d7", "Software revision",
-                       desc: "Main *10000 + Major *100 + Minor"),
+                       comment: "Main *10000 + Major *100 + Minor"),
                 new UserLevelValidityAttribute(3)
             };
         }
@@ -350,7 +335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 new DependencyAttribute(typeof(MDI_ModuleSerialNumber_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "SerialNumber",
                        "b4f0f6ed-faec-d4b9-bbb8-f177693e6e49", "Serial number",
-                       desc: "no description available"),
+                       comment: "no description available"),
                 new UserLevelAttribute(3, 4)
             };
         }

@@ -8,23 +8,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase {
-        /// <summary>
-        /// Bit-enumerated 16-bit locking state. Several parameter attribute sets below name it as
-        /// the reference object of their dependency logic, so renaming this field means changing
-        /// every "STD_LockingState_1" string in the DependencyAttribute and
-        /// RefreshParametersAttribute lists too.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
-        /// Referenced by name in the refresh list of STD_ResetWriteProtection_1_Attrs, so the field
-        /// name must stay in step with that string.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_ResetWriteProtection_1;
-        /// <summary>
-        /// Also listed by name in the refresh list of STD_ResetWriteProtection_1_Attrs; a rename
-        /// that misses that string drops this field from the refresh after a reset.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject STD_SetWriteProtection_1;
 
         /// <summary>
         /// Attribute set for the locking state. It is the only set here whose CDI access is marked
@@ -34,35 +17,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_LockingState_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	isTransparent: true,
-                	address: 0,
-                	width: 41,
-                	bitOffset: 0),
+                	flag: true,
+                	slot: 0,
+                	index: 41,
+                	subIndex: 0),
 				new ConstantHelpLinkAttribute(
-                	htmlFile: "STD_LockingState_1_1.html"),
+                	helpLink: "STD_LockingState_1_1.html"),
                 new ConstantU16DefaultAttribute(
-                    defaultValue: (ushort)0),
+                    value: (ushort)0),
                 new ConstantEDDBitEnumeratedListAttribute(
                     typeof(LockingStates_BIT_ENUM16)),
                 new ConstraintAttribute(typeof(
                     EDDBitEnumValidationRule)),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "LockingStatus",
-                    itemId: "b6e0f0f8-170b-7618-463d-886874687a66",
-                    defaultLabel: "Locking status",
-                    defaultDescription: "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an."),
+                    resourceSet: "DeviceModelResources",
+                    key: "LockingStatus",
+                    guid: "b6e0f0f8-170b-7618-463d-886874687a66",
+                    defaultText: "Locking status",
+                    comment: "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an."),
                 new ConstantHelpAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "LockingStatus_TT",
-                    itemId: "bff2fa18-f8e4-9d8a-4e4d-9f647a6b784b",
-                    defaultLabel: "Indicates the write protection with the highest priority that is currently active",
-                    defaultDescription: "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an."),
+                    resourceSet: "DeviceModelResources",
+                    key: "LockingStatus_TT",
+                    guid: "bff2fa18-f8e4-9d8a-4e4d-9f647a6b784b",
+                    defaultText: "Indicates the write protection with the highest priority that is currently active",
+                    comment: "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an."),
                 new UserLevelValidityAttribute(
-                    validityMask: 1)
+                    level: 1)
             };
             return attrArray;
 		}
@@ -74,16 +57,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_ENPVersion_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                	width: 32,
-                	bitOffset: 0),
+                	slot: 0,
+                	index: 32,
+                	subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: "STD_ENPVersion_1_1.html"),
+                    helpLink: "STD_ENPVersion_1_1.html"),
                 new ConstantStringDefaultAttribute(
-                    defaultValue: "2.02.00         "),
+                    value: "2.02.00         "),
                 new ConstantStringValidationRegexAttribute(
                     "^.{0,16}$"),
                 new ConstraintAttribute(typeof(
@@ -91,13 +74,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
                 new EDDStringSizeAttribute(
                     16),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "ENPVersion",
-                    itemId: "dd828a91-8c63-762c-3541-6849685d7172",
-                    defaultLabel: "ENP version",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "ENPVersion",
+                    guid: "dd828a91-8c63-762c-3541-6849685d7172",
+                    defaultText: "ENP version",
+                    comment: "no description available"),
                 new UserLevelValidityAttribute(
-                    validityMask: 1)
+                    level: 1)
             };
             return attrArray;
 		}
@@ -110,29 +93,29 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_ManufacturerID_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                    width: 22,
-                    bitOffset: 0),
+                	slot: 0,
+                    index: 22,
+                    subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: ""),
+                    helpLink: ""),
                 new ConstantU16DefaultAttribute(
-                    defaultValue: (ushort)0x0011),
+                    value: (ushort)0x0011),
                 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
-                    minValue: (ushort)0x0000,
-                    maxValue: (ushort)0xFFFF),
+                    min: (ushort)0x0000,
+                    max: (ushort)0xFFFF),
                 new ConstraintAttribute(typeof(
                     global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
                 new DependencyAttribute(
-                    dependencyLogicType: typeof(STD_ManufacturerID_1_GlobalDep),
-                    referenceDataObjectNames: new string[] {
+                    updatedByType: typeof(STD_ManufacturerID_1_GlobalDep),
+                    updateRelevantObjectNames: new string[] {
                         "STD_LockingState_1"
                     }),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "ManufacturerID",
-                    itemId: "c0f0050b-050a-d274-8a22-794475777e58",
-                    defaultLabel: "Manufacturer ID",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "ManufacturerID",
+                    guid: "c0f0050b-050a-d274-8a22-794475777e58",
+                    defaultText: "Manufacturer ID",
+                    comment: "no description available"),
                 new UserLevelAttribute(
                     1,
                     4)
@@ -148,16 +131,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceTag_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                	width: 31,
-                	bitOffset: 0),
+                	slot: 0,
+                	index: 31,
+                	subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: "STD_ENPDeviceTag_1_1.html"),
+                    helpLink: "STD_ENPDeviceTag_1_1.html"),
                 new ConstantStringDefaultAttribute(
-                    defaultValue: "Promass 100                     "),
+                    value: "Promass 100                     "),
                 new ConstantStringValidationRegexAttribute(
                     "^.{0,32}$"),
                 new ConstraintAttribute(typeof(
@@ -165,19 +148,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
                 new EDDStringSizeAttribute(
                     32),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "DeviceTag",
-                    itemId: "c6e38077-8e99-7618-4635-775a5f3b6d5b",
-                    defaultLabel: "Device tag",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "DeviceTag",
+                    guid: "c6e38077-8e99-7618-4635-775a5f3b6d5b",
+                    defaultText: "Device tag",
+                    comment: "no description available"),
                 new ConstantHelpAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "DeviceTag_TT",
-                    itemId: "c2e1cde3-8785-4936-463c-914f4d5e6d5b",
-                    defaultLabel: "Enter tag for measuring point",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "DeviceTag_TT",
+                    guid: "c2e1cde3-8785-4936-463c-914f4d5e6d5b",
+                    defaultText: "Enter tag for measuring point",
+                    comment: "no description available"),
                 new UserLevelValidityAttribute(
-                    validityMask: 1)
+                    level: 1)
             };
             return attrArray;
         }
@@ -190,28 +173,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_UDLOperationCode_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                    width: 54,
-                    bitOffset: 0),
+                	slot: 0,
+                    index: 54,
+                    subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: ""),
+                    helpLink: ""),
                 new ConstantU16DefaultAttribute(
-                    defaultValue: (ushort)0x815A),
+                    value: (ushort)0x815A),
                 new ConstantEDDEnumeratedListAttribute(
                     typeof(UDLOperationCode_ENUM16)),
                 new ConstraintAttribute(typeof(
                     EDDEnumValidationRule)),
                 new DependencyAttribute(
-                    dependencyLogicType: typeof(STD_UDLOperationCode_1_GlobalDep),
-                    referenceDataObjectNames: new string[] {
+                    updatedByType: typeof(STD_UDLOperationCode_1_GlobalDep),
+                    updateRelevantObjectNames: new string[] {
                         "STD_LockingState_1"
                     }),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "UDLOperation",
-                    itemId: "bdeaf4fe-fd15-c3c5-b956-810b51385742",
-                    defaultLabel: "UDL operation",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "UDLOperation",
+                    guid: "bdeaf4fe-fd15-c3c5-b956-810b51385742",
+                    defaultText: "UDL operation",
+                    comment: "no description available"),
                 new UserLevelAttribute(
                     1)
             };
@@ -228,28 +211,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                	width: 36,
-                	bitOffset: 0),
+                	slot: 0,
+                	index: 36,
+                	subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: ""),
+                    helpLink: ""),
                 new ConstantU32DefaultAttribute(
-                    defaultValue: 0x000BEFFF),
+                    value: 0x000BEFFF),
                 new ConstantEDDBitEnumeratedListAttribute(
                     typeof(LanguagesSupported_BIT_ENUM32)),
                 new ConstraintAttribute(typeof(
                     EDDBitEnumValidationRule)),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "LanguagesSupported",
-                    itemId: "29ecf5eb-040a-ecc9-acda-eecbe29eeba3",
-                    defaultLabel: "Languages supported",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "LanguagesSupported",
+                    guid: "29ecf5eb-040a-ecc9-acda-eecbe29eeba3",
+                    defaultText: "Languages supported",
+                    comment: "no description available"),
                 new UserLevelValidityAttribute(
-                    validityMask: 1)
+                    level: 1)
             };
             return attrArray;
         }
@@ -261,20 +244,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_UDLRevision_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                	width: 83,
-                	bitOffset: 0),
+                	slot: 0,
+                	index: 83,
+                	subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: ""),
+                    helpLink: ""),
                 new ConstantU16DefaultAttribute(
-                    defaultValue: (ushort)1),
+                    value: (ushort)1),
                 new ConstraintAttribute(typeof(
                     global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
                 new UserLevelValidityAttribute(
-                    validityMask: 1)
+                    level: 1)
             };
             return attrArray;
         }
@@ -288,13 +271,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceSerialNumber_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                	width: 27,
-                	bitOffset: 0),
+                	slot: 0,
+                	index: 27,
+                	subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: "STD_ENPDeviceSerialNumber_1_1.html"),
+                    helpLink: "STD_ENPDeviceSerialNumber_1_1.html"),
                 new ConstantStringDefaultAttribute(
-                    defaultValue: "79AFFF16000"),
+                    value: "79AFFF16000"),
                 new ConstantStringValidationRegexAttribute(
                     "^.{0,11}$"),
                 new ConstraintAttribute(typeof(
@@ -302,16 +285,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
                 new EDDStringSizeAttribute(
                     11),
                 new DependencyAttribute(
-                    dependencyLogicType: typeof(STD_ENPDeviceSerialNumber_1_GlobalDep),
-                    referenceDataObjectNames: new string[] {
+                    updatedByType: typeof(STD_ENPDeviceSerialNumber_1_GlobalDep),
+                    updateRelevantObjectNames: new string[] {
                         "STD_LockingState_1"
                     }),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "SerialNumber",
-                    itemId: "96dbd3db-050e-e1b4-a1b4-f4b3bdaf7a66",
-                    defaultLabel: "Serial number",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "SerialNumber",
+                    guid: "96dbd3db-050e-e1b4-a1b4-f4b3bdaf7a66",
+                    defaultText: "Serial number",
+                    comment: "no description available"),
                 new UserLevelAttribute(
                     1,
                     4)
@@ -326,24 +309,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_CustomizedData_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                	width: 45,
-                	bitOffset: 0),
+                	slot: 0,
+                	index: 45,
+                	subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: ""),
+                    helpLink: ""),
                 new ConstraintAttribute(typeof(
                     global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "Customized",
-                    itemId: "d2fcfaec-d593-8b48-4622-6f4e8e7b866d",
-                    defaultLabel: "Customized",
-                    defaultDescription: "Flag für Vorhandensein von kundenspezifisch vorbelegten Parametern (im Auslieferzustand)"),
+                    resourceSet: "DeviceModelResources",
+                    key: "Customized",
+                    guid: "d2fcfaec-d593-8b48-4622-6f4e8e7b866d",
+                    defaultText: "Customized",
+                    comment: "Flag für Vorhandensein von kundenspezifisch vorbelegten Parametern (im Auslieferzustand)"),
                 new UserLevelValidityAttribute(
-                    validityMask: 3)
+                    level: 3)
             };
             return attrArray;
         }
@@ -355,16 +338,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceFirmwareRevision_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                	width: 24,
-                	bitOffset: 0),
+                	slot: 0,
+                	index: 24,
+                	subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: "STD_ENPDeviceFirmwareRevision_1_1.html"),
+                    helpLink: "STD_ENPDeviceFirmwareRevision_1_1.html"),
                 new ConstantStringDefaultAttribute(
-                    defaultValue: "01.01   "),
+                    value: "01.01   "),
                 new ConstantStringValidationRegexAttribute(
                     "^.{0,8}$"),
                 new ConstraintAttribute(typeof(
@@ -372,13 +355,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
                 new EDDStringSizeAttribute(
                     8),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "FirmwareVersion",
-                    itemId: "415f5838-3604-cac7-bad0-ee97cdb3c7df",
-                    defaultLabel: "Firmware version",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "FirmwareVersion",
+                    guid: "415f5838-3604-cac7-bad0-ee97cdb3c7df",
+                    defaultText: "Firmware version",
+                    comment: "no description available"),
                 new UserLevelValidityAttribute(
-                    validityMask: 1)
+                    level: 1)
             };
             return attrArray;
         }
@@ -390,26 +373,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_GeniXMLBuildNumber_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new NotPrintableAttribute(),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                    width: 66,
-                    bitOffset: 0),
+                	slot: 0,
+                    index: 66,
+                    subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: ""),
+                    helpLink: ""),
                 new ConstantU32DefaultAttribute(421),
                 new ConstraintAttribute(typeof(
                     global::CoDIA.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "BuildNumberXML",
-                    itemId: "bdc4fcf0-e70c-d2be-b9c5-d1babf2e5a20",
-                    defaultLabel: "XML build number",
-                    defaultDescription: "Automatic generated number"),
+                    resourceSet: "DeviceModelResources",
+                    key: "BuildNumberXML",
+                    guid: "bdc4fcf0-e70c-d2be-b9c5-d1babf2e5a20",
+                    defaultText: "XML build number",
+                    comment: "Automatic generated number"),
                 new UserLevelValidityAttribute(
-                    validityMask: 4)
+                    level: 4)
             };
             return attrArray;
         }
@@ -422,13 +405,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceOrderCodeAPS3_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                    width: 52,
-                    bitOffset: 0),
+                	slot: 0,
+                    index: 52,
+                    subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: "STD_ENPDeviceOrderCodeAPS3_1_1.html"),
+                    helpLink: "STD_ENPDeviceOrderCodeAPS3_1_1.html"),
                 new ConstantStringDefaultAttribute(
-                    defaultValue: "--------------------"),
+                    value: "--------------------"),
                 new ConstantStringValidationRegexAttribute(
                     "^.{0,20}$"),
                 new ConstraintAttribute(typeof(
@@ -436,16 +419,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
                 new EDDStringSizeAttribute(
                     20),
                 new DependencyAttribute(
-                    dependencyLogicType: typeof(STD_ENPDeviceOrderCodeAPS3_1_GlobalDep),
-                    referenceDataObjectNames: new string[] {
+                    updatedByType: typeof(STD_ENPDeviceOrderCodeAPS3_1_GlobalDep),
+                    updateRelevantObjectNames: new string[] {
                         "STD_LockingState_1"
                     }),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "ExtendedOrderCodeX_3",
-                    itemId: "081d441d-706a-15c7-8ec5-da98a98cc0ac",
-                    defaultLabel: "Extended order code 3",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "ExtendedOrderCodeX_3",
+                    guid: "081d441d-706a-15c7-8ec5-da98a98cc0ac",
+                    defaultText: "Extended order code 3",
+                    comment: "no description available"),
                 new UserLevelAttribute(
                     1,
                     3)
@@ -460,24 +443,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_ModuleID_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                	width: 9,
-                	bitOffset: 0),
+                	slot: 0,
+                	index: 9,
+                	subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: ""),
+                    helpLink: ""),
                 new ConstraintAttribute(typeof(
                     global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "ModuleID",
-                    itemId: "455d7a54-8c7f-864b-5c5d-7f4e4e090ff5",
-                    defaultLabel: "Module ID",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "ModuleID",
+                    guid: "455d7a54-8c7f-864b-5c5d-7f4e4e090ff5",
+                    defaultText: "Module ID",
+                    comment: "no description available"),
                 new UserLevelValidityAttribute(
-                    validityMask: 3)
+                    level: 3)
             };
             return attrArray;
 		}
@@ -490,18 +473,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_FactoryDataValid_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(
-                	writable: true,
-                	commitARpostCommitDAO: false),
+                	readAccess: true,
+                	writeAccess: false),
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                	width: 73,
-                	bitOffset: 0),
+                	slot: 0,
+                	index: 73,
+                	subIndex: 0),
                 new ConstantHelpLinkAttribute(
-                    htmlFile: ""),
+                    helpLink: ""),
                 new ConstraintAttribute(typeof(
                     global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new UserLevelValidityAttribute(
-                    validityMask: 3)
+                    level: 3)
             };
             return attrArray;
         }
@@ -515,19 +498,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
         private static DataObjectDecoratorAttributeBase[] STD_ResetWriteProtection_1_Attrs() {
             DataObjectDecoratorAttributeBase[] attrArray = new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute(
-                	address: 0,
-                    width: 43,
-                    bitOffset: 0),
+                	slot: 0,
+                    index: 43,
+                    subIndex: 0),
 				new ConstantHelpLinkAttribute(
-                    htmlFile: ""),
+                    helpLink: ""),
                 new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
-                    minValue: (ushort)0x0000,
-                    maxValue: (ushort)0xFFFF),
+                    min: (ushort)0x0000,
+                    max: (ushort)0xFFFF),
                 new ConstraintAttribute(typeof(
                     global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
                 new DependencyAttribute(
-                    dependencyLogicType: typeof(STD_ResetWriteProtection_1_GlobalDep),
-                    referenceDataObjectNames: new string[] {
+                    updatedByType: typeof(STD_ResetWriteProtection_1_GlobalDep),
+                    updateRelevantObjectNames: new string[] {
                         "STD_LockingState_1"
                     }),
                 new RefreshParametersAttribute(
@@ -537,17 +520,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
 						"STD_SetWriteProtection_1"
 					}),
                 new ConstantLabelAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "ResetWriteProtectionCode",
-                    itemId: "31495e6b-515c-4d32-1bc8-f8b4fad6ea7e",
-                    defaultLabel: "Reset write protection",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "ResetWriteProtectionCode",
+                    guid: "31495e6b-515c-4d32-1bc8-f8b4fad6ea7e",
+                    defaultText: "Reset write protection",
+                    comment: "no description available"),
                 new ConstantHelpAttribute(
-                    resourceManagerName: "DeviceModelResources",
-                    ptrKey: "ResetWriteProtectionCode_TT",
-                    itemId: "28606d52-4a5c-630b-3912-40eae8db90c5",
-                    defaultLabel: "Reset write protection code",
-                    defaultDescription: "no description available"),
+                    resourceSet: "DeviceModelResources",
+                    key: "ResetWriteProtectionCode_TT",
+                    guid: "28606d52-4a5c-630b-3912-40eae8db90c5",
+                    defaultText: "Reset write protection code",
+                    comment: "no description available"),
                 new UserLevelAttribute(
                     1,
                     2)

@@ -23,19 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     {
         #region Public Fields
 
-        /// <summary>
-        /// Local value the two software-option overviews depend on, rather than a value read from
-        /// the device at a fixed address.
-        /// </summary>
-        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject();
-
-        /// <summary>
-        /// Lock state that several entries depend on, among them the order code, license code,
-        /// set-write-protection and the reset trigger. Changing its members changes their
-        /// re-evaluation.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject();
-
         public EDDU8DataObject STD_CustomizedData_1 = new EDDU8DataObject();
 
         /// <summary>
@@ -59,8 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// overview, because entering a code can change both.
         /// </summary>
         public EDDU16DataObject STD_AccessCode_1 = new EDDU16DataObject();
-
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject();
 
         /// <summary>
         /// Returns a different value depending on the channel it is read through, as the German

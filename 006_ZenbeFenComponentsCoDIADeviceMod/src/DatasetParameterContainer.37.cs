@@ -60,11 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
         
         /// <summary>
-        /// Defines a instance of the EDDBitEnumerated16DataObject called STD_LockingState_1
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        /// <summary>
         /// Defines a instance of the EDDEnumerated16DataObject called SPV_ClearEventList_1
         /// </summary>
         public EDDEnumerated16DataObject SPV_ClearEventList_1;
@@ -80,11 +75,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
         
         /// <summary>
-        /// Defines a instance of the EDDEnumerated32DataObject called SPV_DiagListItem5Union_1
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        
-        /// <summary>
         /// Defines a instance of the EDDEnumerated32DataObject called SPV_DiagListItem1Union_1
         /// </summary>
         public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
@@ -94,16 +84,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// </summary>
         public EDDEnumerated8DataObject SPV_PreviousEventCategory_1;
         
-        /// <summary>
-        /// Defines a instance of the EDDEnumerated8DataObject called SPV_DiagItem5EventCategory_1
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-        
-        /// <summary>
-        /// Defines a instance of the EDDEnumerated16DataObject called SU_Temperature_1
-        /// </summary>
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        
         private static DataObjectDecoratorAttributeBase[] SPV_OperationHours_1_Attrs()
         {
             // Operating time is delivered as a 14-character string, not a number, so it follows
@@ -111,16 +91,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // shown from user level 1. The German tooltip repeats the label text.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 18), 
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 18), 
                         new ConstantHelpLinkAttribute(helpLink: "SPV_OperationHours_1_1.html"), 
-                        new ConstantStringDefaultAttribute(constantStringDefaultValue: "              "), 
-                        new ConstantStringValidationRegexAttribute(regularExpression: "^.{0,14}$"), 
+                        new ConstantStringDefaultAttribute(value: "              "), 
+                        new ConstantStringValidationRegexAttribute(pattern: "^.{0,14}$"), 
                         new ConstraintAttribute(ruleType: typeof(StringRegexValidationMatchRule)), 
-                        new EDDStringSizeAttribute(stringSize: 14), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "OperatingTime", d1: "d9f1f7d2-f011-f6bb-5822-7b557b6b7666", english: "Operating time", german: "Betriebsstundenzähler"), 
-                        new ConstantHelpAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "OperatingTime_TT", d1: "d0f9d4f1-fe06-eca7-8794-8c6b7d67786e", english: "Indicates how long the device has been in operation", german: "Betriebsstundenzähler"), 
-                        new UserLevelValidityAttribute(validityUserLevel: 1)
+                        new EDDStringSizeAttribute(size: 14), 
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "OperatingTime", guid: "d9f1f7d2-f011-f6bb-5822-7b557b6b7666", defaultText: "Operating time", comment: "Betriebsstundenzähler"), 
+                        new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "OperatingTime_TT", guid: "d0f9d4f1-fe06-eca7-8794-8c6b7d67786e", defaultText: "Indicates how long the device has been in operation", comment: "Betriebsstundenzähler"), 
+                        new UserLevelValidityAttribute(level: 1)
                     };
         }
         
@@ -133,16 +113,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // it from level 1 but need level 2 to change it.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 114), 
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 114), 
                         new ConstantHelpLinkAttribute(helpLink: "SPV_Diag834_SevStatusClass_1_1.html"), 
-                        new ConstantU8DefaultAttribute(constantU8DefaultValue: 2), 
-                        new ConstantEDDEnumeratedListAttribute(eDDEnumType: typeof(EventClass_ENUM8)), 
+                        new ConstantU8DefaultAttribute(value: 2), 
+                        new ConstantEDDEnumeratedListAttribute(listProvider: typeof(EventClass_ENUM8)), 
                         new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)), 
-                         new DependencyAttribute(globalDependencyType: typeof(SPV_Diag834_SevStatusClass_1_GlobalDep), dependentDataobjectNames: new string[] { 
+                         new DependencyAttribute(updatedByType: typeof(SPV_Diag834_SevStatusClass_1_GlobalDep), updateRelevantObjectNames: new string[] { 
                                 "STD_LockingState_1"}), 
-                        new DatasetAffinityAttribute(datasetIdentifier: 3, lblpUploadDatasetParameter: _String_UpDownloadDatasetParameter), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "AssignLevelOfEventNoX_834", d1: "d4203338-8b47-6404-3bea-1decd8c89d9d", english: "Assign behavior of diagnostic no. 834", german: "no description available"), 
-                        new UserLevelAttribute(viewingUserLevel: 1, parameterUserLevel: 2)
+                        new DatasetAffinityAttribute(dS: 3, name: _String_UpDownloadDatasetParameter), 
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "AssignLevelOfEventNoX_834", guid: "d4203338-8b47-6404-3bea-1decd8c89d9d", defaultText: "Assign behavior of diagnostic no. 834", comment: "no description available"), 
+                        new UserLevelAttribute(level: 1, userLevelPath: 2)
                     };
         }
         
@@ -155,18 +135,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // cycle.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 54), 
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 54), 
                         new ConstantHelpLinkAttribute(helpLink: "SPV_DiagItem1Timestamp_1_1.html"), 
-                        new ConstantStringDefaultAttribute(constantStringDefaultValue: "              "), 
-                        new ConstantStringValidationRegexAttribute(regularExpression: "^.{0,14}$"), 
+                        new ConstantStringDefaultAttribute(value: "              "), 
+                        new ConstantStringValidationRegexAttribute(pattern: "^.{0,14}$"), 
                         new ConstraintAttribute(ruleType: typeof(StringRegexValidationMatchRule)), 
-                        new EDDStringSizeAttribute(stringSize: 14), 
-                         new RefreshParametersAttribute(parameterNames: new string[] { 
+                        new EDDStringSizeAttribute(size: 14), 
+                         new RefreshParametersAttribute(parameters: new string[] { 
                                 "SPV_DiagItem1EventCategory_1", 
                                 "SPV_DiagListItem1Union_1"}), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "TimestampX", d1: "caf3b1ea-0b01-e9c6-c552-7e6f662c4b59", english: "Timestamp", german: "no description available"), 
-                        new UserLevelValidityAttribute(validityUserLevel: 1)
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "TimestampX", guid: "caf3b1ea-0b01-e9c6-c552-7e6f662c4b59", defaultText: "Timestamp", comment: "no description available"), 
+                        new UserLevelValidityAttribute(level: 1)
                     };
         }
         
@@ -179,17 +159,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // the global dependency. Editing requires level 5.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 69), 
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 69), 
                         new ConstantHelpLinkAttribute(helpLink: ""), 
-                        new DynamicFloatDefaultAttribute(defaultValue: 0F), 
-                        new DynamicRangeAttribute(lowerLimit: float.MinValue, upperLimit: float.MaxValue), 
+                        new DynamicFloatDefaultAttribute(value: 0F), 
+                        new DynamicRangeAttribute(min: float.MinValue, max: float.MaxValue), 
                         new ConstantEDDEditDisplayFormatAttribute(format: "6.1f"),
-                        new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule), epsilon: 1E-05F),
-                         new DynamicUnitAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "_unit", d1: "c9b5abc0-b4ac-bb6d-746f-9e28797e835f", decoratorKey: "unit", keyword: "UNIT"), 
-                         new DependencyAttribute(globalDependencyType: typeof(SPV_TemperaturePointerMax_1_GlobalDep), dependentDataobjectNames: new string[] { 
+                        new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule), arguments: 1E-05F),
+                         new DynamicUnitAttribute(resourceSet: "DeviceModelResources", key: "_unit", guid: "c9b5abc0-b4ac-bb6d-746f-9e28797e835f", defaultText: "unit", comment: "UNIT"), 
+                         new DependencyAttribute(updatedByType: typeof(SPV_TemperaturePointerMax_1_GlobalDep), updateRelevantObjectNames: new string[] { 
                                 "SU_Temperature_1"}), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "MaximumValueX", d1: "8eecddf6-0beb-f3c1-d4bb-e7d9d5cad862", english: "Maximum value", german: "Schleppzeiger Temperatur (IO-Module)"), 
-                        new UserLevelAttribute(viewingUserLevel: 1, parameterUserLevel: 5)
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "MaximumValueX", guid: "8eecddf6-0beb-f3c1-d4bb-e7d9d5cad862", defaultText: "Maximum value", comment: "Schleppzeiger Temperatur (IO-Module)"), 
+                        new UserLevelAttribute(level: 1, userLevelPath: 5)
                     };
         }
         
@@ -202,17 +182,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // set here. STD_LockingState_1 feeds its global dependency.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 9), 
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 9), 
                         new ConstantHelpLinkAttribute(helpLink: ""), 
-                        new ConstantU16DefaultAttribute(constantU16DefaultValue: 32823), 
-                        new ConstantEDDEnumeratedListAttribute(eDDEnumType: typeof(DeleteData_ENUM16)), 
+                        new ConstantU16DefaultAttribute(value: 32823), 
+                        new ConstantEDDEnumeratedListAttribute(listProvider: typeof(DeleteData_ENUM16)), 
                         new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)), 
-                         new DependencyAttribute(globalDependencyType: typeof(SPV_ClearEventList_1_GlobalDep), dependentDataobjectNames: new string[] { 
+                         new DependencyAttribute(updatedByType: typeof(SPV_ClearEventList_1_GlobalDep), updateRelevantObjectNames: new string[] { 
                                 "STD_LockingState_1"}), 
-                        new RefreshParametersAttribute(timeout: 3000, parameterNames: new string[] { 
+                        new RefreshParametersAttribute(delay: 3000, parameters: new string[] { 
                                 "SPV_ClearEventList_1"}), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "ClearEventList", d1: "b7f4ee06-ede7-f3ca-cc22-6f45775a7648", english: "Clear event list", german: "no description available"), 
-                        new UserLevelAttribute(viewingUserLevel: 3)
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "ClearEventList", guid: "b7f4ee06-ede7-f3ca-cc22-6f45775a7648", defaultText: "Clear event list", comment: "no description available"), 
+                        new UserLevelAttribute(levels: 3)
                     };
         }
         
@@ -225,13 +205,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // must be a DeviceStates_ENUM32 value.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 77), 
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 77), 
                         new ConstantHelpLinkAttribute(helpLink: "SPV_DiagListItem2Union_1_1.html"), 
-                        new ConstantU32DefaultAttribute(constantU32DefaultValue: 0), 
-                        new ConstantEDDEnumeratedListAttribute(eDDEnumType: typeof(DeviceStates_ENUM32)), 
+                        new ConstantU32DefaultAttribute(value: 0), 
+                        new ConstantEDDEnumeratedListAttribute(listProvider: typeof(DeviceStates_ENUM32)), 
                         new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)), 
-                         new DependencyAttribute(globalDependencyType: typeof(SPV_DiagListItem2Union_1_DiagnosisDep), dependentDataobjectNames: new string[] { 
+                         new DependencyAttribute(updatedByType: typeof(SPV_DiagListItem2Union_1_DiagnosisDep), updateRelevantObjectNames: new string[] { 
                                 "Failure_DiagListItem2Union_Local", 
                                 "Check_DiagListItem2Union_Local", 
                                 "Maintenance_DiagListItem2Union_Local", 
@@ -240,8 +220,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                                 "Check_DiagListItem2Union_Local_MI", 
                                 "Maintenance_DiagListItem2Union_Local_MI", 
                                 "Out_Of_Specification_DiagListItem2Union_Local_MI"}), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "DiagnosticsX_2", d1: "d8eecb06-0213-bda1-cacd-d8cc982c4e3e", english: "Diagnostics 2", german: "no description available"), 
-                        new UserLevelValidityAttribute(validityUserLevel: 1)
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "DiagnosticsX_2", guid: "d8eecb06-0213-bda1-cacd-d8cc982c4e3e", defaultText: "Diagnostics 2", comment: "no description available"), 
+                        new UserLevelValidityAttribute(level: 1)
                     };
         }
         
@@ -251,14 +231,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // refreshed through SPV_DiagItem1Timestamp_1, not on its own.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 16), 
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 16), 
                         new ConstantHelpLinkAttribute(helpLink: ""), 
-                        new ConstantU8DefaultAttribute(constantU8DefaultValue: 0), 
-                        new ConstantEDDEnumeratedListAttribute(eDDEnumType: typeof(EventCategory_ENUM8)), 
+                        new ConstantU8DefaultAttribute(value: 0), 
+                        new ConstantEDDEnumeratedListAttribute(listProvider: typeof(EventCategory_ENUM8)), 
                         new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "EventCategoryX_1", d1: "1917dcad-1afc-f3cb-7fb3-f9c9d5d9d0f7", english: "Event category 1", german: "no description available"), 
-                        new UserLevelValidityAttribute(validityUserLevel: 1)
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "EventCategoryX_1", guid: "1917dcad-1afc-f3cb-7fb3-f9c9d5d9d0f7", defaultText: "Event category 1", comment: "no description available"), 
+                        new UserLevelValidityAttribute(level: 1)
                     };
         }
         
@@ -270,17 +250,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // max entry; the unit GUID differs too, so they are resolved separately.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 72), 
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 72), 
                         new ConstantHelpLinkAttribute(helpLink: ""), 
-                        new DynamicFloatDefaultAttribute(defaultValue: 1000F), 
-                        new DynamicRangeAttribute(lowerLimit: float.MinValue, upperLimit: float.MaxValue), 
+                        new DynamicFloatDefaultAttribute(value: 1000F), 
+                        new DynamicRangeAttribute(min: float.MinValue, max: float.MaxValue), 
                         new ConstantEDDEditDisplayFormatAttribute(format: "6.1f"),
-                        new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule), epsilon: 1E-05F),
-                         new DynamicUnitAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "_unit", d1: "c9b5abc0-b4ac-bb6d-7c65-9e28797e835f", decoratorKey: "unit", keyword: "UNIT"), 
-                         new DependencyAttribute(globalDependencyType: typeof(SPV_TemperaturePointerMin_1_GlobalDep), dependentDataobjectNames: new string[] { 
+                        new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule), arguments: 1E-05F),
+                         new DynamicUnitAttribute(resourceSet: "DeviceModelResources", key: "_unit", guid: "c9b5abc0-b4ac-bb6d-7c65-9e28797e835f", defaultText: "unit", comment: "UNIT"), 
+                         new DependencyAttribute(updatedByType: typeof(SPV_TemperaturePointerMin_1_GlobalDep), updateRelevantObjectNames: new string[] { 
                                 "SU_Temperature_1"}), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "MinimumValueX", d1: "8eecddfe-01eb-f3c1-d4bb-e7d9d5d2ce62", english: "Minimum value", german: "Schleppzeiger Temperatur (IO-Module)"), 
-                        new UserLevelAttribute(viewingUserLevel: 1, parameterUserLevel: 5)
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "MinimumValueX", guid: "8eecddfe-01eb-f3c1-d4bb-e7d9d5d2ce62", defaultText: "Minimum value", comment: "Schleppzeiger Temperatur (IO-Module)"), 
+                        new UserLevelAttribute(level: 1, userLevelPath: 5)
                     };
         }
         
@@ -291,18 +271,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // SPV_PreviousSysConditionUnion_1. Those names must match the declared fields.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 11), 
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 11), 
                         new ConstantHelpLinkAttribute(helpLink: "SPV_PreviousTimestamp_1_1.html"), 
-                        new ConstantStringDefaultAttribute(constantStringDefaultValue: "              "), 
-                        new ConstantStringValidationRegexAttribute(regularExpression: "^.{0,14}$"), 
+                        new ConstantStringDefaultAttribute(value: "              "), 
+                        new ConstantStringValidationRegexAttribute(pattern: "^.{0,14}$"), 
                         new ConstraintAttribute(ruleType: typeof(StringRegexValidationMatchRule)), 
-                        new EDDStringSizeAttribute(stringSize: 14), 
-                         new RefreshParametersAttribute(parameterNames: new string[] { 
+                        new EDDStringSizeAttribute(size: 14), 
+                         new RefreshParametersAttribute(parameters: new string[] { 
                                 "SPV_PreviousEventCategory_1", 
                                 "SPV_PreviousSysConditionUnion_1"}), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "TimestampX", d1: "def1e201-fb05-faaf-5a5e-8d673c696069", english: "Timestamp", german: "no description available"), 
-                        new UserLevelValidityAttribute(validityUserLevel: 1)
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "TimestampX", guid: "def1e201-fb05-faaf-5a5e-8d673c696069", defaultText: "Timestamp", comment: "no description available"), 
+                        new UserLevelValidityAttribute(level: 1)
                     };
         }
         
@@ -314,16 +294,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // so changes to one entry should usually be mirrored in the other.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 105), 
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 105), 
                         new ConstantHelpLinkAttribute(helpLink: ""), 
-                        new ConstantU16DefaultAttribute(constantU16DefaultValue: 33297), 
-                        new ConstantEDDEnumeratedListAttribute(eDDEnumType: typeof(EventClass_ENUM16)), 
+                        new ConstantU16DefaultAttribute(value: 33297), 
+                        new ConstantEDDEnumeratedListAttribute(listProvider: typeof(EventClass_ENUM16)), 
                         new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)), 
-                         new DependencyAttribute(globalDependencyType: typeof(SPV_EventClassElecTempLow_1_GlobalDep), dependentDataobjectNames: new string[] { 
+                         new DependencyAttribute(updatedByType: typeof(SPV_EventClassElecTempLow_1_GlobalDep), updateRelevantObjectNames: new string[] { 
                                 "STD_LockingState_1"}), 
-                        new DatasetAffinityAttribute(datasetIdentifier: 3, lblpUploadDatasetParameter: _String_UpDownloadDatasetParameter), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "AssignLevelOfEventNoX_833", d1: "103f3e7e-3477-3c14-d1ee-29e1c3c0f478", english: "Assign behavior of diagnostic no. 833", german: "no description available"), 
-                        new UserLevelAttribute(viewingUserLevel: 1, parameterUserLevel: 2)
+                        new DatasetAffinityAttribute(dS: 3, name: _String_UpDownloadDatasetParameter), 
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "AssignLevelOfEventNoX_833", guid: "103f3e7e-3477-3c14-d1ee-29e1c3c0f478", defaultText: "Assign behavior of diagnostic no. 833", comment: "no description available"), 
+                        new UserLevelAttribute(level: 1, userLevelPath: 2)
                     };
         }
 
@@ -334,18 +314,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // already mixes entity indexes, with 34 for slot 5 but 54 for slot 1.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 34), 
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 34), 
                         new ConstantHelpLinkAttribute(helpLink: "SPV_DiagItem5Timestamp_1_1.html"), 
-                        new ConstantStringDefaultAttribute(constantStringDefaultValue: "              "), 
-                        new ConstantStringValidationRegexAttribute(regularExpression: "^.{0,14}$"), 
+                        new ConstantStringDefaultAttribute(value: "              "), 
+                        new ConstantStringValidationRegexAttribute(pattern: "^.{0,14}$"), 
                         new ConstraintAttribute(ruleType: typeof(StringRegexValidationMatchRule)), 
-                        new EDDStringSizeAttribute(stringSize: 14), 
-                         new RefreshParametersAttribute(parameterNames: new string[] { 
+                        new EDDStringSizeAttribute(size: 14), 
+                         new RefreshParametersAttribute(parameters: new string[] { 
                                 "SPV_DiagItem5EventCategory_1", 
                                 "SPV_DiagListItem5Union_1"}), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "TimestampX", d1: "caf3b5ea-0b01-e9c6-c552-7e6f662c4b59", english: "Timestamp", german: "no description available"), 
-                        new UserLevelValidityAttribute(validityUserLevel: 1)
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "TimestampX", guid: "caf3b5ea-0b01-e9c6-c552-7e6f662c4b59", defaultText: "Timestamp", comment: "no description available"), 
+                        new UserLevelValidityAttribute(level: 1)
                     };
         }
         
@@ -355,14 +335,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             // label. No timestamp entry in this file refreshes it.
             return new DataObjectDecoratorAttributeBase[] 
                     {
-                        new DeviceReadableWritableAttribute(readable: true, writable: false),
-                        new CommunicationConfigCDIReadWriteAttribute(entityClassId: 35, entityIndex: 92), 
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
+                        new CommunicationConfigCDIReadWriteAttribute(slot: 35, index: 92), 
                         new ConstantHelpLinkAttribute(helpLink: ""), 
-                        new ConstantU8DefaultAttribute(constantU8DefaultValue: 0), 
-                        new ConstantEDDEnumeratedListAttribute(eDDEnumType: typeof(EventCategory_ENUM8)), 
+                        new ConstantU8DefaultAttribute(value: 0), 
+                        new ConstantEDDEnumeratedListAttribute(listProvider: typeof(EventCategory_ENUM8)), 
                         new ConstraintAttribute(ruleType: typeof(EDDEnumValidationRule)), 
-                        new ConstantLabelAttribute(resourceFileBaseName: "DeviceModelResources", uniqueIdentifier: "EventCategoryX_4", d1: "1917e2ad-1afc-f3cb-7fb3-f9c9d5d9d0f7", english: "Event category 4", german: "no description available"), 
-                        new UserLevelValidityAttribute(validityUserLevel: 1)
+                        new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "EventCategoryX_4", guid: "1917e2ad-1afc-f3cb-7fb3-f9c9d5d9d0f7", defaultText: "Event category 4", comment: "no description available"), 
+                        new UserLevelValidityAttribute(level: 1)
                     };
         }
     }

@@ -2,8 +2,6 @@
 
 using System.Xml.Serialization;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DFFExchange.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ValueUI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
@@ -13,7 +11,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ValueUI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using System.Reflection;
@@ -43,16 +40,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
         /// <summary>
-        /// STD_LockingState_1 is the source named by every GlobalDep dependency in this file that
-        /// lists one. Changing its type or name affects all of those parameters at once.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        /// <summary>
         /// This field and SPV_DiagItem2EventCategory_1 are named in the RefreshParametersAttribute
         /// of SPV_DiagItem2Timestamp_1.
         /// </summary>
         public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
         #endregion Variable Declarations
 
         #region Static Variable Declarations

@@ -7,26 +7,16 @@ using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.CDI;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        /// <summary>
-        /// These fields are the data objects named by string in the dependency and refresh
-        /// attributes below. Their identifiers must stay identical to those strings, because a
-        /// mismatch is not caught at compile time.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
         public EDDFloatDataObject SPV_TemperaturePointerMax_1;
         public EDDFloatDataObject SPV_TemperaturePointerMin_1;
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
         public EDDFloatDataObject SPV_ClampingVoltagePointerMax_1;
-        public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
         public EDDFloatDataObject SPV_ClampingVoltagePointerMin_1;
         public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
         public EDDFloatDataObject SPV_TemperaturPointerAverage_1;
@@ -36,9 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// member of ResetTrackingPointer_ENUM16.
         /// </summary>
         public EDDEnumerated16DataObject SPV_ResetTrackingPointer_1;
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
         public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Every CDI read/write attribute in this file uses 35 as the first number and 0 as the

@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Rules;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
@@ -21,10 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         public EDDEnumerated32DataObject Check_DiagListItem3Union_Local_MI;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem3Union_Local_MI;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
         public EDDEnumerated8DataObject SPV_CurrentEventCategory_1;
         private static DataObjectDecoratorAttributeBase[] SPV_DiagListItem3Union_1_Attrs()
         {

@@ -1,11 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
-	using global::CoDIA.Extension.Frameworks.Common.MultiLanguage.Exceptions;
-	using global::CoDIA.Extension.Frameworks.Common.Resources.Exceptions;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjectsProtocolIndependent.Resource;
-	using global::CoDIA.Extension.Frameworks.DataObjects.MultiLanguage;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
@@ -13,10 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using Enumerations;
-	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependencies;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Rules.Constraints;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
-	using global::CoDIA.Extension.Frameworks.Common.Common;
 	public partial class DatasetParameterContainer:  DataObjectContainerBase {
 		/// <summary>
 		/// Builds the attribute set for the volume unit selection. Its list is dynamic, so the

@@ -9,14 +9,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.LowLevelCommunication;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS_DP;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using static CoDIA.Extension.DataTypes.EDDBasicTypes;
-using static CoDIA.Extension.DataTypes.PROFIBUSBasicTypes;
-using static CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIBasicTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B 
 {

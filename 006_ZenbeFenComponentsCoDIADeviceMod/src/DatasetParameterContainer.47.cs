@@ -6,15 +6,12 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Helper;
-using CoDIA.Extension.DataTypes.Helper;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Rules.Interfaces;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

@@ -17,30 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
 		#region [Container member declarations]
-		/// <summary>
-		/// The field names here are also written as plain strings in the DependencyAttribute and
-		/// RefreshParametersAttribute lists below. Renaming a field without updating those strings
-		/// breaks the links between parameters.
-		/// </summary>
-		public EDDBitEnumerated16DataObject			STD_LockingState_1;				//VR_DATASET_STD_LOCKING_STATE_1_INDEX
-		public EDDBitEnumerated32DataObject			STD_SWOptionActiveOverview_1;				//VR_DATASET_STD_SW_OPTION_ACTIVE_OVERVIEW_1_INDEX
-		/// <summary>
-		/// SU_Concentration_1 appears only as a dependency of TIC_Channel_2, so changing it
-		/// re-evaluates which channel choices are offered.
-		/// </summary>
-		public EDDEnumerated16DataObject			SU_Concentration_1;				//VR_DATASET_SU_CONCENTRATION_1_INDEX
-		/// <summary>
-		/// The six SU_User factor and offset fields are listed as dependencies of every
-		/// unit-bearing totalizer value and limit below. Any further parameter that alters the unit
-		/// conversion must be added to all of those lists.
-		/// </summary>
-		public EDDFloatDataObject			SU_UserMassOffset_1;				//VR_DATASET_SU_USER_MASS_OFFSET_1_INDEX
-		public EDDFloatDataObject			SU_UserCorrVolumeOffset_1;				//VR_DATASET_SU_USER_CORR_VOLUME_OFFSET_1_INDEX
-		public EDDFloatDataObject			SU_UserMassFactor_1;				//VR_DATASET_SU_USER_MASS_FACTOR_1_INDEX
-		public EDDFloatDataObject			SU_UserVolumeOffset_1;				//VR_DATASET_SU_USER_VOLUME_OFFSET_1_INDEX
-		public EDDFloatDataObject			SU_UserCorrVolumeFactor_1;				//VR_DATASET_SU_USER_CORR_VOLUME_FACTOR_1_INDEX
-		public EDDFloatDataObject			SU_UserVolumeFactor_1;				//VR_DATASET_SU_USER_VOLUME_FACTOR_1_INDEX
-		public EDDFloatDataObject			TIC_Value_1;				//VR_DATASET_TIC_VALUE_1_INDEX
 		public EDDEnumerated16DataObject			TIC_Channel_1;				//VR_DATASET_TIC_CHANNEL_1_INDEX
 		/// <summary>
 		/// Totalizer 1 limits depend on TIC_TotUnit_1, and totalizer 2 values and limits depend on

@@ -1,24 +1,21 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.Attributes;
-    using CoDIA.Extension.EDDDataTypes.Attributes.Standard;
-    using CoDIA.Extension.EDDDataTypes.RulesAndDependencies;
-    using CoDIA.Extension.EDDDataTypes.Rules;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Rules;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using System;
 
     #region DataObjects
     #region DatasetParameter Container
-    public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         #region Public Members
 
@@ -36,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// The default 2147483648U has only bit 31 set. TIC_Channel_3 depends on this field.
         /// </summary>
         [ConstantU32Default(2147483648U)]
-        [DynamicEDDBitEnumeratedList(typeof(STDSWOptionInfo_Bits32))]
+        [DynamicEDDBitEnumeratedList(typeof(SWOptionEnabledOverview_BIT_ENUM32))]
         [CommunicationConfigCDIReadWrite(true, 87, 0, 4)]
         [NotPrintable]
         public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
@@ -45,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// Named only in the dependency list of TIC_Channel_3.
         /// </summary>
         [ConstantU16Default(32961)]
-        [EDDEnumeratedList(typeof(SU_Concentration_ENUM16))]
+        [EDDEnumeratedList(typeof(Concentration_ENUM16))]
         [CommunicationConfigCDIReadWrite(true, 11, 26, 2)]
         [NotPrintable]
         public EDDEnumerated16DataObject SU_Concentration_1;
@@ -129,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// totalizer-3 parameter with a unit.
         /// </summary>
         [ConstantU16Default((UInt16)33071)]
-        [EDDEnumeratedList(typeof(TIC_TotUnit_ENUM16))]
+        [EDDEnumeratedList(typeof(TotalizerUnits_ENUM16))]
         [Constraint(typeof(EDDEnumValidationRule))]
         [NotPrintable]
         public EDDEnumerated16DataObject TIC_TotUnit_3;

@@ -5,15 +5,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 		using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
 		using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-		using global::CoDIA.Extension.Frameworks.DataObjects.Default;
 		using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-		using global::CoDIA.Extension.Frameworks.DataObjects.Handlers;
 		using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
-		using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Consistency;
-		using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Metadata;
 		using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
 		using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-		using global::CoDIA.Extension.Frameworks.DataObjects.Values;
 		using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 		using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 		using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -21,10 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
 	    public EDDU8DataObject CDIIP_WebserverAccess_1;
-	    public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
-	    public EDDBitEnumerated16DataObject STD_LockingState_1;
 	    public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
 		#region NonDirectAccessParameterAttributes
 

@@ -30,33 +30,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         #region Fields (Dataset parameter data)
 
 		/// <summary>
-		/// The locking state appears in every dependency below, so a change in device lock can
-		/// re-evaluate the access to every totalizer 3 setting.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
-		
-		/// <summary>
 		/// User unit texts and scaling pairs shared by all totalizers. The texts feed the unit list
 		/// of TIC_TotUnit_3, and the factors and offsets feed the limit dependencies and the
 		/// offline unit conversion.
 		/// </summary>
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_UserMassText_1;
 		
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassOffset_1;
-		
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_UserVolumeText_1;
 		
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserCorrVolumeOffset_1;
-		
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserMassFactor_1;
-		
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeOffset_1;
-		
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_UserCorrVolumeText_1;
-		
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserCorrVolumeFactor_1;
-		
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject SU_UserVolumeFactor_1;
 		
 		/// <summary>
 		/// The limits of totalizers 1 and 2 are declared here because TIC_TotUnit_3 refreshes them
@@ -97,12 +79,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_HiLimit_3;
 		
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_HiHiLimit_3;
-		
-		/// <summary>
-		/// Selected channel of totalizer 3. The unit, sum mode and control dependencies read it, so
-		/// changing it can change which units and modes are offered.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_Channel_3;
 		
 		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_PresetQuantity_3;
 
@@ -153,14 +129,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             };
         }
 		
-		/// <summary>
-		/// Hidden unit of totalizer 3 at slot 27 of block 30. A change refreshes the limit, value
-		/// and preset fields of all three totalizers, not just the third, so adding a new
-		/// unit-bearing field means adding it to the refresh list and to the OfflineUnitDep list
-		/// alike. The unit list is dynamic because its dependency reads the user mass, volume and
-		/// corrected volume texts together with TIC_Channel_3.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_TotUnit_3;
         private static DataObjectDecoratorAttributeBase[] TIC_TotUnit_3_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]

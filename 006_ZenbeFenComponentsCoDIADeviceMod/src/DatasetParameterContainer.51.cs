@@ -8,8 +8,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Tables;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.PresentationServices;
-using CoDIA.Extension.Interfaces.TableService;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

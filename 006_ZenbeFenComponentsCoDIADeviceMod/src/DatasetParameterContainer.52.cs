@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)122, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.StartAddress),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)122, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.StartAddress),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)32),
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)65535),
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)185, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.StartAddress),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)185, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.StartAddress),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3e+38f, 3e+38f),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)177, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.StartAddress),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)177, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.StartAddress),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("0"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^.{0,126}$"),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)176, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.StartAddress),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)176, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.StartAddress),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((ushort)0, (ushort)65535),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)),
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 {
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)161, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.StartAddress),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)161, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.StartAddress),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Volt_V", "78588163-7f6c-f7e9-02e4-3d0ce6e608fe", "V", "UNIT"),
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)155, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.StartAddress),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)155, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.StartAddress),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("^.{0,30}$"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)109, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.StartAddress),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)109, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.StartAddress),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3e+38f, 3e+38f),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.6f"),
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)25, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.StartAddress),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)25, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.StartAddress),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(575F),
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0F, 3.4E+38f),
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                 {
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)219, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.StartAddress),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, (ushort)219, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Dim_1_Index, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.StartAddress),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                     new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3e+38f, 3e+38f),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),

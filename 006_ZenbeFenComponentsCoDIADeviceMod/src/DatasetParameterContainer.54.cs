@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x93, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x93, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Volt_V", "78578163-7f6c-f7e9-02e3-2e0de6e608fe", "V", "UNIT"),
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				// list.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x74, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x74, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)0xFF),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				// Dropping that path would leave the parameter's state stale after a login change.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x8D, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x8D, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0x5),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(FilterStageStopbandSelection_ENUM8)),
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x96, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x96, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "7a8b9095-9975-2949-4a5f-3d0ceb060802", "Hz", "UNIT"),
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				// decimals.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(true, 0x1A, 0x46, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(true, 0x1A, 0x46, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("C4W_Damping_1_1.html"),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				// the description, and it is shown as "0.01" under the 6.2f format.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x78, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x78, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0.01f),
                         new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3E+38f, 3E+38f),
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x8E, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x8E, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0x2),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(FilterStageStopbandSelection_ENUM8)),
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				// framework. The ±3E+38 range also allows negative frequencies.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x7F, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x7F, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3E+38f, 3E+38f),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"),
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				// the description. Any mode value is accepted here.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x80, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x80, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)0xFF),
                         new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				// check. The 0.1 default lies inside that range.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]{
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x3D, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Subscript),
+                        new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1A, 0x3D, 0x0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.Array, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Subscript),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0.1f),
                         new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 3.4E+38f),

@@ -37,15 +37,15 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] C4W_ROffset_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(plugin: false,size: 26,id: 0x76,offset: 0,encoding: Placeholder.Offset,encodingSubtype: PlaceholderMeaning.Byte),
-            new ConstantHelpLinkAttribute(helpFile: ""),
+            new CommunicationConfigCDIReadWriteAttribute(flag: false,slot: 26,index: 0x76,subIndex: 0,placeholder: Placeholder.Offset,meaning: PlaceholderMeaning.Byte),
+            new ConstantHelpLinkAttribute(helpLink: ""),
             new ConstantRangeAttribute(min: -3.000000E+38F,max: 3.000000E+38F),
             new ConstantEDDEditDisplayFormatAttribute(format: "6.2f"),
-            new ConstantUnitAttribute(ResourceKey: "DeviceModelResources", KeyID: "Ohm_Ohm", GUID: "64578181-8883-f7e9-02e3-1cfb0c070805", DefaultText: "Ohm", Suffix: "UNIT"),
-            new ConstraintAttribute(validator: typeof(FloatMinMaxRule),precision: 1.00000001168609742E-05F),
-            new DependencyAttribute(antecedent: typeof(C4W_ROffset_1_GlobalDep)),
-            new DynamicLabelAttribute(DeviceModelResources: "DeviceModelResources",UniqueResourceKey: "UniversalFillerWithDimension_ROffset_Array",GUID: "3c300e40-5288-3ef5-2812-6a274d23eed0",DefaultText: "ROffset {0}", DefaultDescription: "Offset resistor for 8 channel temperature and resistance measurement.",PlaceHolderId: Placeholder.Index),
-            new UserLevelAttribute(accessLevel: 4,localUserLevel: _String_Parameters_LocalUserLevel),
+            new ConstantUnitAttribute(resourceSet: "DeviceModelResources", key: "Ohm_Ohm", guid: "64578181-8883-f7e9-02e3-1cfb0c070805", defaultText: "Ohm", comment: "UNIT"),
+            new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule),arguments: 1.00000001168609742E-05F),
+            new DependencyAttribute(updatedByType: typeof(C4W_ROffset_1_GlobalDep)),
+            new DynamicLabelAttribute(resourceSet: "DeviceModelResources",key: "UniversalFillerWithDimension_ROffset_Array",guid: "3c300e40-5288-3ef5-2812-6a274d23eed0",defaultText: "ROffset {0}", comment: "Offset resistor for 8 channel temperature and resistance measurement.",placeholder: Placeholder.Index),
+            new UserLevelAttribute(level: 4,userLevelPath: _String_Parameters_LocalUserLevel),
         };
     }
 
@@ -65,16 +65,16 @@ public class C4W_DemoModeResistanceValue_1_Array : DataObjectContainerBase
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] C4W_DemoModeResistanceValue_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute(plugin: false,size: 26,id: 0x67,offset: 0,encoding: Placeholder.Offset,encodingSubtype: PlaceholderMeaning.Byte),
-        new ConstantHelpLinkAttribute(helpFile: ""),
+        new CommunicationConfigCDIReadWriteAttribute(flag: false,slot: 26,index: 0x67,subIndex: 0,placeholder: Placeholder.Offset,meaning: PlaceholderMeaning.Byte),
+        new ConstantHelpLinkAttribute(helpLink: ""),
         new ConstantRangeAttribute(min: -3.000000E+38F,max: 3.000000E+38F),
         new ConstantEDDEditDisplayFormatAttribute(format: "6.4f"),
-        new ConstantUnitAttribute(ResourceKey: "DeviceModelResources", KeyID: "Ohm_Ohm", GUID: "c9a9e6f4-f1f6-6c4b-7039-9759764d875a", DefaultText: "Ohm", Suffix: "UNIT"),
-        new ConstraintAttribute(validator: typeof(FloatMinMaxRule),precision: 1.00000001168609742E-05F),
-        new DependencyAttribute(antecedent: typeof(C4W_DemoModeResistanceValue_1_GlobalDep),
-            dependencies: new string[] { "$.Parameters.STD_LockingState_1" }),
-        new DynamicLabelAttribute(DeviceModelResources: "DeviceModelResources",UniqueResourceKey: "UniversalFillerWithDimension_DemoModeResistanceValue_Array",GUID: "00eadb03-3038-31bf-eed2-25161401a9b1",DefaultText: "DemoModeResistanceValue {0}", DefaultDescription: "Resistance values which are simulated in demo mode.",PlaceHolderId: Placeholder.Index),
-        new UserLevelAttribute(accessLevel: 5,localUserLevel: _String_Parameters_LocalUserLevel),
+        new ConstantUnitAttribute(resourceSet: "DeviceModelResources", key: "Ohm_Ohm", guid: "c9a9e6f4-f1f6-6c4b-7039-9759764d875a", defaultText: "Ohm", comment: "UNIT"),
+        new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule),arguments: 1.00000001168609742E-05F),
+        new DependencyAttribute(updatedByType: typeof(C4W_DemoModeResistanceValue_1_GlobalDep),
+            updateRelevantObjectNames: new string[] { "$.Parameters.STD_LockingState_1" }),
+        new DynamicLabelAttribute(resourceSet: "DeviceModelResources",key: "UniversalFillerWithDimension_DemoModeResistanceValue_Array",guid: "00eadb03-3038-31bf-eed2-25161401a9b1",defaultText: "DemoModeResistanceValue {0}", comment: "Resistance values which are simulated in demo mode.",placeholder: Placeholder.Index),
+        new UserLevelAttribute(level: 5,userLevelPath: _String_Parameters_LocalUserLevel),
     };
 }
 
@@ -93,15 +93,15 @@ public class C4W_Testpoint_1_Array : DataObjectContainerBase
     /// 1.0 applies until the device is read.
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] C4W_Testpoint_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
-            new DeviceReadableWritableAttribute(deviceReadable: true,deviceWritable: false),
+            new DeviceReadableWritableAttribute(readAccess: true,writeAccess: false),
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(plugin: false,size: 26,id: 0x3c,offset: 0,encoding: Placeholder.Offset,encodingSubtype: PlaceholderMeaning.Byte),
-            new ConstantHelpLinkAttribute(helpFile: ""),
-            new ConstantFloatDefaultAttribute(@default: 1.00000000000000000E+00F),
+            new CommunicationConfigCDIReadWriteAttribute(flag: false,slot: 26,index: 0x3c,subIndex: 0,placeholder: Placeholder.Offset,meaning: PlaceholderMeaning.Byte),
+            new ConstantHelpLinkAttribute(helpLink: ""),
+            new ConstantFloatDefaultAttribute(value: 1.00000000000000000E+00F),
             new ConstantEDDEditDisplayFormatAttribute(format: "6.0f"),
-            new ConstraintAttribute(validator: typeof(FloatMinMaxRule),precision: 1.00000001168609742E-05F),
-            new DynamicLabelAttribute(DeviceModelResources: "DeviceModelResources",UniqueResourceKey: "UniversalFillerWithDimension_Testpoint_Array",GUID: "9fdb5b3c-365c-3a1a-3b15-5e4f51196522",DefaultText: "Testpoint {0}", DefaultDescription: "no description available",PlaceHolderId: Placeholder.Index),
-            new UserLevelValidityAttribute(accessLevel: 4,localUserLevel: _String_Parameters_LocalUserLevel),
+            new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule),arguments: 1.00000001168609742E-05F),
+            new DynamicLabelAttribute(resourceSet: "DeviceModelResources",key: "UniversalFillerWithDimension_Testpoint_Array",guid: "9fdb5b3c-365c-3a1a-3b15-5e4f51196522",defaultText: "Testpoint {0}", comment: "no description available",placeholder: Placeholder.Index),
+            new UserLevelValidityAttribute(level: 4,userLevelPath: _String_Parameters_LocalUserLevel),
     };
 }
 
@@ -120,17 +120,17 @@ public class C4W_fTest_1_Array : DataObjectContainerBase
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] C4W_fTest_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute(plugin: false,size: 26,id: 0x1c,offset: 0,encoding: Placeholder.Offset,encodingSubtype: PlaceholderMeaning.Byte),
-        new ConstantHelpLinkAttribute(helpFile: ""),
-        new ConstantFloatDefaultAttribute(@default: 7.38461548000000064E+02F),
+        new CommunicationConfigCDIReadWriteAttribute(flag: false,slot: 26,index: 0x1c,subIndex: 0,placeholder: Placeholder.Offset,meaning: PlaceholderMeaning.Byte),
+        new ConstantHelpLinkAttribute(helpLink: ""),
+        new ConstantFloatDefaultAttribute(value: 7.38461548000000064E+02F),
         new ConstantRangeAttribute(min: 0,max: 3.39999998168106776E+38F),
         new ConstantEDDEditDisplayFormatAttribute(format: "6.4f"),
-        new ConstantUnitAttribute(ResourceKey: "DeviceModelResources", KeyID: "Hertz_Hz", GUID: "646e9c32-2016-f7e9-02f7-21fa190802c1", DefaultText: "Hz", Suffix: "UNIT"),
-        new ConstraintAttribute(validator: typeof(FloatMinMaxRule),precision: 1.00000001168609742E-05F),
-        new DependencyAttribute(antecedent: typeof(C4W_fTest_1_GlobalDep),
-            dependencies: new string[] { "$.Parameters.STD_LockingState_1" }),
-        new DynamicLabelAttribute(DeviceModelResources: "DeviceModelResources",UniqueResourceKey: "UniversalFillerWithDimension_fTest_Array",GUID: "f3354d7a-5e2e-4819-343a-1399e3e1e2bb",DefaultText: "fTest {0}", DefaultDescription: "Frequency of the test signal.",PlaceHolderId: Placeholder.Index),
-        new UserLevelAttribute(accessLevel: 4,localUserLevel: _String_Parameters_LocalUserLevel),
+        new ConstantUnitAttribute(resourceSet: "DeviceModelResources", key: "Hertz_Hz", guid: "646e9c32-2016-f7e9-02f7-21fa190802c1", defaultText: "Hz", comment: "UNIT"),
+        new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule),arguments: 1.00000001168609742E-05F),
+        new DependencyAttribute(updatedByType: typeof(C4W_fTest_1_GlobalDep),
+            updateRelevantObjectNames: new string[] { "$.Parameters.STD_LockingState_1" }),
+        new DynamicLabelAttribute(resourceSet: "DeviceModelResources",key: "UniversalFillerWithDimension_fTest_Array",guid: "f3354d7a-5e2e-4819-343a-1399e3e1e2bb",defaultText: "fTest {0}", comment: "Frequency of the test signal.",placeholder: Placeholder.Index),
+        new UserLevelAttribute(level: 4,userLevelPath: _String_Parameters_LocalUserLevel),
         };
     }
 
@@ -149,14 +149,14 @@ public class C4W_fTest_1_Array : DataObjectContainerBase
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] C4W_SelectTestPoint_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute(plugin: false,size: 26,id: ((ushort)57), offset: 0,encoding: Placeholder.Offset,encodingSubtype: PlaceholderMeaning.Byte),
-        new ConstantHelpLinkAttribute(helpFile: ""),
+        new CommunicationConfigCDIReadWriteAttribute(flag: false,slot: 26,index: ((ushort)57), subIndex: 0,placeholder: Placeholder.Offset,meaning: PlaceholderMeaning.Byte),
+        new ConstantHelpLinkAttribute(helpLink: ""),
         new ConstantRangeAttribute(min: (ushort)0,max: (ushort)65535),
-        new ConstraintAttribute(validator: typeof(U16MinMaxRule)),
-        new DependencyAttribute(antecedent: typeof(C4W_SelectTestPoint_1_GlobalDep),
-            dependencies: new string[] { "$.Parameters.STD_LockingState_1" }),
-        new DynamicLabelAttribute(DeviceModelResources: "DeviceModelResources",UniqueResourceKey: "UniversalFillerWithDimension_SelectTestPoint_Array",GUID: "84d1dbb7-ccba-b784-994a-9b9097b84c14",DefaultText: "SelectTestPoint {0}", DefaultDescription: "Selection parameter for Testpoint Selector object.",PlaceHolderId: Placeholder.Index),
-        new UserLevelAttribute(accessLevel: 4,localUserLevel: _String_Parameters_LocalUserLevel),
+        new ConstraintAttribute(ruleType: typeof(U16MinMaxRule)),
+        new DependencyAttribute(updatedByType: typeof(C4W_SelectTestPoint_1_GlobalDep),
+            updateRelevantObjectNames: new string[] { "$.Parameters.STD_LockingState_1" }),
+        new DynamicLabelAttribute(resourceSet: "DeviceModelResources",key: "UniversalFillerWithDimension_SelectTestPoint_Array",guid: "84d1dbb7-ccba-b784-994a-9b9097b84c14",defaultText: "SelectTestPoint {0}", comment: "Selection parameter for Testpoint Selector object.",placeholder: Placeholder.Index),
+        new UserLevelAttribute(level: 4,userLevelPath: _String_Parameters_LocalUserLevel),
         };
     }
 
@@ -174,14 +174,14 @@ public class C4W_RawDamping_1_Array : DataObjectContainerBase
     /// changing it alters how this value is routed.
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] C4W_RawDamping_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
-    new DeviceReadableWritableAttribute(deviceReadable: true,deviceWritable: false),
+    new DeviceReadableWritableAttribute(readAccess: true,writeAccess: false),
     new NotPrintableAttribute(),
-    new CommunicationConfigCDIReadWriteAttribute(plugin: true,size: 26,id: (ushort)0xd8,offset: 0,encoding: Placeholder.Offset,encodingSubtype: PlaceholderMeaning.Byte),
-    new ConstantHelpLinkAttribute(helpFile: ""),
+    new CommunicationConfigCDIReadWriteAttribute(flag: true,slot: 26,index: (ushort)0xd8,subIndex: 0,placeholder: Placeholder.Offset,meaning: PlaceholderMeaning.Byte),
+    new ConstantHelpLinkAttribute(helpLink: ""),
     new ConstantEDDEditDisplayFormatAttribute(format: "6.4f"),
-    new ConstraintAttribute(validator: typeof(FloatMinMaxRule),precision: 1.00000001168609742E-05F),
-    new DynamicLabelAttribute(DeviceModelResources: "DeviceModelResources",UniqueResourceKey: "UniversalFillerWithDimension_RawDamping_Array",GUID: "8ecdc5cf-4437-35c9-3e30-4a2f6b18331f",DefaultText: "RawDamping {0}", DefaultDescription: "Raw Damping",PlaceHolderId: Placeholder.Index),
-    new UserLevelValidityAttribute(accessLevel: 4,localUserLevel: _String_Parameters_LocalUserLevel),
+    new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule),arguments: 1.00000001168609742E-05F),
+    new DynamicLabelAttribute(resourceSet: "DeviceModelResources",key: "UniversalFillerWithDimension_RawDamping_Array",guid: "8ecdc5cf-4437-35c9-3e30-4a2f6b18331f",defaultText: "RawDamping {0}", comment: "Raw Damping",placeholder: Placeholder.Index),
+    new UserLevelValidityAttribute(level: 4,userLevelPath: _String_Parameters_LocalUserLevel),
     };
 }
 
@@ -200,14 +200,14 @@ public class C4W_ExciterCurrent_1_Array : DataObjectContainerBase
     /// and its access level of 2 is the lowest in this file.
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] C4W_ExciterCurrent_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
-        new DeviceReadableWritableAttribute(deviceReadable: true,deviceWritable: false),
-        new CommunicationConfigCDIReadWriteAttribute(plugin: false,size: 26,id: 0x64,offset: 0,encoding: Placeholder.Offset,encodingSubtype: PlaceholderMeaning.Byte),
-        new ConstantHelpLinkAttribute(helpFile: "C4W_ExciterCurrent_1_1.html"),
+        new DeviceReadableWritableAttribute(readAccess: true,writeAccess: false),
+        new CommunicationConfigCDIReadWriteAttribute(flag: false,slot: 26,index: 0x64,subIndex: 0,placeholder: Placeholder.Offset,meaning: PlaceholderMeaning.Byte),
+        new ConstantHelpLinkAttribute(helpLink: "C4W_ExciterCurrent_1_1.html"),
         new ConstantEDDEditDisplayFormatAttribute(format: "6.6f"),
-        new ConstantUnitAttribute(ResourceKey: "DeviceModelResources", KeyID: "A_A", GUID: "489b94a4-8584-6c49-3336-86f80f080803", DefaultText: "A", Suffix: "UNIT"),
-        new ConstraintAttribute(validator: typeof(FloatMinMaxRule),precision:  1.00000001168609742E-05F),
-        new DynamicLabelAttribute(DeviceModelResources: "DeviceModelResources",UniqueResourceKey: "ExciterCurrentX_Array",GUID: "d3ced30b-120a-daa9-cd7a-d094f3d2e1e3",DefaultText: "Exciter current {0}", DefaultDescription: "no description available",PlaceHolderId: Placeholder.Index),
-        new UserLevelValidityAttribute(accessLevel: 2,localUserLevel: _String_Parameters_LocalUserLevel),
+        new ConstantUnitAttribute(resourceSet: "DeviceModelResources", key: "A_A", guid: "489b94a4-8584-6c49-3336-86f80f080803", defaultText: "A", comment: "UNIT"),
+        new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule),arguments:  1.00000001168609742E-05F),
+        new DynamicLabelAttribute(resourceSet: "DeviceModelResources",key: "ExciterCurrentX_Array",guid: "d3ced30b-120a-daa9-cd7a-d094f3d2e1e3",defaultText: "Exciter current {0}", comment: "no description available",placeholder: Placeholder.Index),
+        new UserLevelValidityAttribute(level: 2,userLevelPath: _String_Parameters_LocalUserLevel),
     };
 }
 
@@ -227,16 +227,16 @@ public class C4W_SweepTime_1_Array : DataObjectContainerBase
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] C4W_SweepTime_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute(plugin: false,size: 26,id: 0x71,offset: 0,encoding: Placeholder.Offset,encodingSubtype: PlaceholderMeaning.Byte),
-        new ConstantHelpLinkAttribute(helpFile: ""),
-        new ConstantFloatDefaultAttribute(@default: 2.50000000000000000E+00F),
+        new CommunicationConfigCDIReadWriteAttribute(flag: false,slot: 26,index: 0x71,subIndex: 0,placeholder: Placeholder.Offset,meaning: PlaceholderMeaning.Byte),
+        new ConstantHelpLinkAttribute(helpLink: ""),
+        new ConstantFloatDefaultAttribute(value: 2.50000000000000000E+00F),
         new ConstantRangeAttribute(min: -3.000000E+38F,max: 3.000000E+38F),
         new ConstantEDDEditDisplayFormatAttribute(format: "6.2f"),
-        new ConstantUnitAttribute(ResourceKey: "DeviceModelResources", KeyID: "Second_s", GUID: "728b8163-7f89-f7e9-02e4-44fa0b04f6f9", DefaultText: "s", Suffix: "UNIT"),
-        new ConstraintAttribute(validator: typeof(FloatMinMaxRule),precision: 1.00000001168609742E-05F),
-        new DependencyAttribute(antecedent: typeof(C4W_SweepTime_1_GlobalDep)),
-        new DynamicLabelAttribute(DeviceModelResources: "DeviceModelResources",UniqueResourceKey: "UniversalFillerWithDimension_SweepTime_Array",GUID: "9fda4c3b-484e-2b1a-2015-5c52430a6507",DefaultText: "SweepTime {0}", DefaultDescription: "Frequency sweep period [sec]",PlaceHolderId: Placeholder.Index),
-        new UserLevelAttribute(accessLevel: 4,localUserLevel: _String_Parameters_LocalUserLevel),
+        new ConstantUnitAttribute(resourceSet: "DeviceModelResources", key: "Second_s", guid: "728b8163-7f89-f7e9-02e4-44fa0b04f6f9", defaultText: "s", comment: "UNIT"),
+        new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule),arguments: 1.00000001168609742E-05F),
+        new DependencyAttribute(updatedByType: typeof(C4W_SweepTime_1_GlobalDep)),
+        new DynamicLabelAttribute(resourceSet: "DeviceModelResources",key: "UniversalFillerWithDimension_SweepTime_Array",guid: "9fda4c3b-484e-2b1a-2015-5c52430a6507",defaultText: "SweepTime {0}", comment: "Frequency sweep period [sec]",placeholder: Placeholder.Index),
+        new UserLevelAttribute(level: 4,userLevelPath: _String_Parameters_LocalUserLevel),
     };
 }
 
@@ -254,14 +254,14 @@ public class C4W_ControlState_1_Array : DataObjectContainerBase
     /// "6.0f" shows the state as an integer; for example, a stored 8.0 displays as "8".
     /// </summary>
     private static DataObjectDecoratorAttributeBase[] C4W_ControlState_1_Attrs() => new DataObjectDecoratorAttributeBase[] {
-        new DeviceReadableWritableAttribute(deviceReadable: true,deviceWritable: false),
+        new DeviceReadableWritableAttribute(readAccess: true,writeAccess: false),
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute(plugin: false,size: 26,id: 0x91,offset: 0,encoding: Placeholder.Offset,encodingSubtype: PlaceholderMeaning.Byte),
-        new ConstantHelpLinkAttribute(helpFile: ""),
+        new CommunicationConfigCDIReadWriteAttribute(flag: false,slot: 26,index: 0x91,subIndex: 0,placeholder: Placeholder.Offset,meaning: PlaceholderMeaning.Byte),
+        new ConstantHelpLinkAttribute(helpLink: ""),
         new ConstantEDDEditDisplayFormatAttribute(format: "6.0f"),
-        new ConstraintAttribute(validator: typeof(FloatMinMaxRule),precision: 1.00000001168609742E-05F),
-        new DynamicLabelAttribute(DeviceModelResources: "DeviceModelResources",UniqueResourceKey: "UniversalFillerWithDimension_ControlState_Array",GUID: "acb19e9e-eed5-7053-1f24-65463b2a693a",DefaultText: "ControlState {0}", DefaultDescription: "2:fsweep 7:Flocked 8:Flocked,Alocked  ….",PlaceHolderId: Placeholder.Index),
-        new UserLevelValidityAttribute(accessLevel: 4,localUserLevel: _String_Parameters_LocalUserLevel),
+        new ConstraintAttribute(ruleType: typeof(FloatMinMaxRule),arguments: 1.00000001168609742E-05F),
+        new DynamicLabelAttribute(resourceSet: "DeviceModelResources",key: "UniversalFillerWithDimension_ControlState_Array",guid: "acb19e9e-eed5-7053-1f24-65463b2a693a",defaultText: "ControlState {0}", comment: "2:fsweep 7:Flocked 8:Flocked,Alocked  ….",placeholder: Placeholder.Index),
+        new UserLevelValidityAttribute(level: 4,userLevelPath: _String_Parameters_LocalUserLevel),
     };
 }
 }

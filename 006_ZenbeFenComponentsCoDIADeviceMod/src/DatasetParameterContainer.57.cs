@@ -17,18 +17,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     {
 
         /// <summary>
-        /// Data object for data item: "Union" with concrete type: <see cref="EDDEnumerated32DataObject"/> and physical type:
-        /// <see cref="CoDIA.Extension.DataTypes.BasicDataTypes.Enumerated32"/>
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
-
-        /// <summary>
-        /// Data object for data item: "EventCategory" with concrete type: <see cref="EDDEnumerated8DataObject"/> and physical
-        /// type: <see cref="CoDIA.Extension.DataTypes.BasicDataTypes.Enumerated8"/>
-        /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-
-        /// <summary>
         /// Data object for data item: "EventCategory" with concrete type: <see cref="EDDEnumerated8DataObject"/> and physical
         /// type: <see cref="CoDIA.Extension.DataTypes.BasicDataTypes.Enumerated8"/>
         /// </summary>
@@ -39,12 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// <see cref="CoDIA.Extension.DataTypes.BasicDataTypes.StringASCII"/>
         /// </summary>
         public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-
-        /// <summary>
-        /// Data object for data item: "Union" with concrete type: <see cref="EDDEnumerated32DataObject"/> and physical type:
-        /// <see cref="CoDIA.Extension.DataTypes.BasicDataTypes.Enumerated32"/>
-        /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
 
         /// <summary>
         /// Data object for data item: "Timestamp" with concrete type: <see cref="EDDStringASCIIDataObject"/> and physical type:

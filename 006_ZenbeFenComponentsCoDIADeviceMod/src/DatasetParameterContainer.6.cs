@@ -13,11 +13,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
-using CoDIA.Extension.Frameworks.CoDeviceSimulation.Infrastructure.CommandSessions.Sessions.StateCommandSessions;
-using CoDIA.Extension.Frameworks.BaseModules.Server.Base;
-using CoDIA.Extension.Frameworks.CoDeviceManager.SelfConfiguration;
-using CoDIA.Extension.Frameworks.CoTransmitterServer.Services;
 using System.ComponentModel;
 using CoDIA.Extension.Frameworks;
 using System.Resources;
@@ -25,7 +20,6 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
 using CoDIA.DataObjects;
-using CoDIA.DataObjects.Utils;
 
 using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -51,11 +45,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// </summary>
         [DataObjectSimulationAttribute(SimulationAccess.Read, null, true)]
         public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
-        /// <summary>
-        /// Device lock status
-        /// </summary>
-        [DataObjectSimulationAttribute(SimulationAccess.None, null, null)]
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
         /// <summary>
         /// Actual maximal electronics temperature
         /// </summary>

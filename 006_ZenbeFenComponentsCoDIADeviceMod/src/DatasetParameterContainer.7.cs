@@ -20,38 +20,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// </summary>
         public EDDEnumerated16DataObject C4W_PressureMode_1;
 
-        public EDDEnumerated16DataObject C4W_GasType_1;
-
-        public EDDEnumerated16DataObject C4W_FluidSelection_1;
-
-        /// <summary>
-        /// Locking state. Several writable parameters (C8, input gain, pressure mode, density set
-        /// value, sound velocity coefficient) list it as a dependency, so renaming it affects all
-        /// of them.
-        /// </summary>
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-
-        public EDDEnumerated16DataObject SU_Temperature_1;
-
-        /// <summary>
-        /// The user pressure offset and factor are read together by the input pressure dependency,
-        /// along with the pressure unit selection.
-        /// </summary>
-        public EDDFloatDataObject SU_UserPressureOffset_1;
-
-        public EDDFloatDataObject SU_UserPressureFactor_1;
-
         /// <summary>
         /// The user density offset and factor appear together in both the raw density and the
         /// density set value dependency lists.
         /// </summary>
         public EDDFloatDataObject SU_UserDensityOffset_1;
-
-        public EDDEnumerated16DataObject SU_Pressure_1;
-
-        public EDDFloatDataObject SU_UserDensityFactor_1;
-
-        public EDDEnumerated16DataObject SU_Density_1;
 
         /// <summary>
         /// Each of these factories builds a fresh attribute array on every call, so changing one

@@ -4,7 +4,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EDD.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Rules;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
@@ -14,12 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
-        
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
-        
-        public EDDEnumerated16DataObject SU_Temperature_1;
         
         /// <summary>
         /// Every _Attrs method returns the decorator set for the parameter its name carries. The

@@ -9,9 +9,6 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Interfaces.DataObjects;
-using CoDIA.Extension.Interfaces.DataObjects.Descriptors;
-using CoDIA.Services.Resources;
 using CoDIA.Infrastructure;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 
@@ -30,20 +27,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			// user factor and offset parameters listed below.
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)24, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)24, subIndex:(byte)0),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(helpLink:@"C4W_FixPressure_1_1.html"), 
-                				new DynamicFloatDefaultAttribute(dynamicDefaultValue:0), 
-                new DynamicRangeAttribute(minVal:0F,
-					maxVal:1.4E+16F), 
-				new ConstantEDDEditDisplayFormatAttribute(eDDEditDisplayFormat:"6.5f"), 
+                				new DynamicFloatDefaultAttribute(value:0), 
+                new DynamicRangeAttribute(min:0F,
+					max:1.4E+16F), 
+				new ConstantEDDEditDisplayFormatAttribute(format:"6.5f"), 
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
 				new DynamicUnitAttribute(
-				 resourceAssemblyName:"DeviceModelResources",
-				 resourceBaseName:"_unit",
-				 resourceGuid:"645781a7-8e82-a12b-1324-5229392915f5",
-				 defaultUnitKey:"unit",
-				 defaultUnit:"UNIT"),
+				 resourceSet:"DeviceModelResources",
+				 key:"_unit",
+				 guid:"645781a7-8e82-a12b-1324-5229392915f5",
+				 defaultText:"unit",
+				 comment:"UNIT"),
 				new DependencyAttribute(typeof(C4W_FixPressure_1_GlobalDep), 
 					  "SU_Pressure_1",
 "C4W_PressureMode_1",
@@ -52,17 +49,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 "SU_UserPressureOffset_1"),
    				new DatasetAffinityAttribute(DatasetAffinity.UpDownload, _String_UpDownloadDatasetParameter),
 new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"PressureValue", 
-                        resourceGuid:"c5edfc0b-f791-3826-4a63-78729159875b", 
-                        defaultValue:"Pressure value",
-						descriptionDefaultValue:"Pressure in case of fixed pressure compensation."),
+						resourceSet:"DeviceModelResources",
+						key:"PressureValue", 
+                        guid:"c5edfc0b-f791-3826-4a63-78729159875b", 
+                        defaultText:"Pressure value",
+						comment:"Pressure in case of fixed pressure compensation."),
 				 
 				new ConstantHelpAttribute(
-						resourceAssemblyName:"DeviceModelResources", 
-                        resourceKeyName:"PressureValue_TT", 
-                        resourceGuid:"ccfe0df8-de9b-ab3a-743d-a9816b786d5a", 
-                        defaultValue:"Enter process pressure to be used for pressure correction", descriptionDefaultValue:"Pressure in case of fixed pressure compensation."),
+						resourceSet:"DeviceModelResources", 
+                        key:"PressureValue_TT", 
+                        guid:"ccfe0df8-de9b-ab3a-743d-a9816b786d5a", 
+                        defaultText:"Enter process pressure to be used for pressure correction", comment:"Pressure in case of fixed pressure compensation."),
 				new UserLevelAttribute(Level.Operator, Level.Cal),
 			};			
 			// A new array is built on every call, so changing the returned array does not affect
@@ -81,18 +78,18 @@ new ConstantLabelAttribute(
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)168, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)168, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(helpLink:@""), 
-				new ConstantStringValidationRegexAttribute(validationRegex:"^.{0,126}$"), 
+				new ConstantStringValidationRegexAttribute(pattern:"^.{0,126}$"), 
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), 
-				new EDDStringSizeAttribute(eDDStringSize:126),
+				new EDDStringSizeAttribute(size:126),
 				new DependencyAttribute(typeof(C4W_TemperatureAssignable_1_GlobalDep)),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_TemperatureAssignable",
-                        resourceGuid:"6ab3a8ca-cbc6-aa1f-382e-7115441e4d3b",
-                        defaultValue:"TemperatureAssignable",
-						descriptionDefaultValue:"no description available"),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_TemperatureAssignable",
+                        guid:"6ab3a8ca-cbc6-aa1f-382e-7115441e4d3b",
+                        defaultText:"TemperatureAssignable",
+						comment:"no description available"),
 new UserLevelAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.
@@ -108,18 +105,18 @@ new UserLevelAttribute(Level.Maintenance),
 			// Visibility is governed by UserLevelValidityAttribute rather than UserLevelAttribute.
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)162, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)162, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(@""), 
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001), 
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_CorrectingZeroPointStdDev",
-                        resourceGuid:"78b9debe-7bc5-7b82-9a9c-b8adb889cd06",
-                        defaultValue:"CorrectingZeroPointStdDev",
-						descriptionDefaultValue:"no description available"),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_CorrectingZeroPointStdDev",
+                        guid:"78b9debe-7bc5-7b82-9a9c-b8adb889cd06",
+                        defaultText:"CorrectingZeroPointStdDev",
+						comment:"no description available"),
 new UserLevelValidityAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.
@@ -136,26 +133,26 @@ new UserLevelValidityAttribute(Level.Maintenance),
 			// the dependency below.
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
-				new CommunicationConfigCDIReadWriteAttribute(true, compclass:(ushort)26, idx:(ushort)71, subIndex:(byte)0),
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
+				new CommunicationConfigCDIReadWriteAttribute(true, slot:(ushort)26, index:(ushort)71, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(@"C4W_ElectronicsTemperature_1_1.html"), 
-				new DynamicFloatDefaultAttribute(dynamicDefaultValue:0), 
+				new DynamicFloatDefaultAttribute(value:0), 
 				new ConstantEDDEditDisplayFormatAttribute("6.1f"), 
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001), 
 				new DynamicUnitAttribute(
-				 resourceAssemblyName:"DeviceModelResources",
-				 resourceBaseName:"_unit",
-				 resourceGuid:"c200afc2-a5aa-b18c-9b78-a464455c7b72",
-				 defaultUnitKey:"unit",
-				 defaultUnit:"UNIT"),
+				 resourceSet:"DeviceModelResources",
+				 key:"_unit",
+				 guid:"c200afc2-a5aa-b18c-9b78-a464455c7b72",
+				 defaultText:"unit",
+				 comment:"UNIT"),
 				new DependencyAttribute(typeof(C4W_ElectronicsTemperature_1_GlobalDep), 
 					  "SU_Temperature_1"),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"ElectronicTemperature",
-                        resourceGuid:"3b1e562d-8161-420e-dcc5-f2cce2c0eed5",
-                        defaultValue:"Electronic temperature",
-						descriptionDefaultValue:"no description available"),
+						resourceSet:"DeviceModelResources",
+						key:"ElectronicTemperature",
+                        guid:"3b1e562d-8161-420e-dcc5-f2cce2c0eed5",
+                        defaultText:"Electronic temperature",
+						comment:"no description available"),
 new UserLevelValidityAttribute(Level.Cal),
 			};			
 			// A new array is returned on every call.
@@ -172,19 +169,19 @@ new UserLevelValidityAttribute(Level.Cal),
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)31, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)31, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(helpLink:@""), 
-				new ConstantRangeAttribute(minVal: -3.4E+38F, maxVal: 3.4E+38F), 
+				new ConstantRangeAttribute(min: -3.4E+38F, max: 3.4E+38F), 
 				new ConstantEDDEditDisplayFormatAttribute("6.6f"), 
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
 				new DependencyAttribute(typeof(C4W_k1_1_GlobalDep), 
 					  "STD_LockingState_1"),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_k1",
-                        resourceGuid:"9b829188-9fa5-6833-405a-a4336a376151",
-                        defaultValue:"k1",
-						descriptionDefaultValue:"Sensor constant for sound velocity correction."),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_k1",
+                        guid:"9b829188-9fa5-6833-405a-a4336a376151",
+                        defaultText:"k1",
+						comment:"Sensor constant for sound velocity correction."),
 new UserLevelAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.
@@ -202,18 +199,18 @@ new UserLevelAttribute(Level.Maintenance),
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)172, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)172, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(@""), 
-				new ConstantStringValidationRegexAttribute(validationRegex:"^.{0,126}$"), 
+				new ConstantStringValidationRegexAttribute(pattern:"^.{0,126}$"), 
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), 
-				new EDDStringSizeAttribute(eDDStringSize:126),
+				new EDDStringSizeAttribute(size:126),
 				new DependencyAttribute(typeof(C4W_KinematicViscosityAssignable_1_GlobalDep)),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_KinematicViscosityAssignable",
-                        resourceGuid:"1122de1b-48da-9e4d-956f-dd91a4b2c0aa",
-                        defaultValue:"KinematicViscosityAssignable",
-						descriptionDefaultValue:"no description available"),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_KinematicViscosityAssignable",
+                        guid:"1122de1b-48da-9e4d-956f-dd91a4b2c0aa",
+                        defaultText:"KinematicViscosityAssignable",
+						comment:"no description available"),
 new UserLevelAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.
@@ -230,19 +227,19 @@ new UserLevelAttribute(Level.Maintenance),
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)160, subIndex:(byte)0), //26-160-0
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)160, subIndex:(byte)0), //26-160-0
 				new ConstantHelpLinkAttribute(@""), 
-				new ConstantStringDefaultAttribute(defaultValue:"29.2031+0.232477*RawResistance1+1.138125E-5*RawResistance1^2"), 
-				new ConstantStringValidationRegexAttribute(validationRegex:"^.{0,126}$"), 
+				new ConstantStringDefaultAttribute(value:"29.2031+0.232477*RawResistance1+1.138125E-5*RawResistance1^2"), 
+				new ConstantStringValidationRegexAttribute(pattern:"^.{0,126}$"), 
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), 
-				new EDDStringSizeAttribute(eDDStringSize:126),
+				new EDDStringSizeAttribute(size:126),
 				new DependencyAttribute(typeof(C4W_CarrierTemperatureFormula_1_GlobalDep)),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_CarrierTemperatureFormula",
-                        resourceGuid:"bdabc0b6-b5cb-845d-90be-c3a1b997b117",
-                        defaultValue:"CarrierTemperatureFormula",
-						descriptionDefaultValue:"no description available"),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_CarrierTemperatureFormula",
+                        guid:"bdabc0b6-b5cb-845d-90be-c3a1b997b117",
+                        defaultText:"CarrierTemperatureFormula",
+						comment:"no description available"),
 new UserLevelAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.
@@ -259,19 +256,19 @@ new UserLevelAttribute(Level.Maintenance),
 			// decimals; for example, 1.5 displays as 1.500000.
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)228, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)228, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(helpLink:@"C4W_ConcentrationCoefficientA2_1_1.html"), 
-				new ConstantRangeAttribute(minVal: -3E+38F, maxVal: 3E+38F), 
-				new ConstantEDDEditDisplayFormatAttribute(eDDEditDisplayFormat:"6.6f"), 
+				new ConstantRangeAttribute(min: -3E+38F, max: 3E+38F), 
+				new ConstantEDDEditDisplayFormatAttribute(format:"6.6f"), 
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
    				new DatasetAffinityAttribute(DatasetAffinity.UpDownload, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"ConcentrationCoefficientAX_2", 
-                        resourceGuid:"abc85f38-3942-3ab3-3f2e-3d3a513d5807", 
-                        defaultValue:"A2",
-						descriptionDefaultValue:@"no description available"),
-				new ConstantHelpAttribute(resourceAssemblyName:"DeviceModelResources", resourceKeyName:"ConcentrationCoefficient_TT", resourceGuid:"9c2f3a3a-3049-e42f-3f02-71414f49373c", defaultValue:"Enter the coefficient", descriptionDefaultValue:@"no description available"),
+						resourceSet:"DeviceModelResources",
+						key:"ConcentrationCoefficientAX_2", 
+                        guid:"abc85f38-3942-3ab3-3f2e-3d3a513d5807", 
+                        defaultText:"A2",
+						comment:@"no description available"),
+				new ConstantHelpAttribute(resourceSet:"DeviceModelResources", key:"ConcentrationCoefficient_TT", guid:"9c2f3a3a-3049-e42f-3f02-71414f49373c", defaultText:"Enter the coefficient", comment:@"no description available"),
 				new UserLevelAttribute(Level.Operator, Level.Cal),
 			};			
 			// A new array is returned on every call.
@@ -288,19 +285,19 @@ new UserLevelAttribute(Level.Maintenance),
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)22, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)22, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(helpLink:@""), 
-				new ConstantRangeAttribute(minVal: -3.4E+38F, maxVal: 3.4E+38F), 
+				new ConstantRangeAttribute(min: -3.4E+38F, max: 3.4E+38F), 
 				new ConstantEDDEditDisplayFormatAttribute("6.6f"), 
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
 				new DependencyAttribute(typeof(C4W_Epsilon_1_GlobalDep), 
 					  "STD_LockingState_1"),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_Epsilon",
-                        resourceGuid:"d6ddbee1-c711-e3a6-cbd2-f3678543786c",
-                        defaultValue:"Epsilon",
-						descriptionDefaultValue:"Compensation constant for Reynolds Number correction."),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_Epsilon",
+                        guid:"d6ddbee1-c711-e3a6-cbd2-f3678543786c",
+                        defaultText:"Epsilon",
+						comment:"Compensation constant for Reynolds Number correction."),
 new UserLevelAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.
@@ -318,25 +315,25 @@ new UserLevelAttribute(Level.Maintenance),
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)40, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)40, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(helpLink:@""), 
-				new ConstantFloatDefaultAttribute(defaultValue:25), 
-				new ConstantRangeAttribute(minVal: 0F, maxVal: 200F), 
+				new ConstantFloatDefaultAttribute(value:25), 
+				new ConstantRangeAttribute(min: 0F, max: 200F), 
 				new ConstantEDDEditDisplayFormatAttribute("6.1f"), 
-				new ConstantUnitAttribute( resourceAssemblyName:"DeviceModelResources",
-				 resourceBaseName:"Percent_%",
-				 resourceGuid:"728b96a4-9975-2949-27de-2e0ee6071cfd",
-				 unitKey:"%",
-				 unit:"UNIT"), 
+				new ConstantUnitAttribute( resourceSet:"DeviceModelResources",
+				 key:"Percent_%",
+				 guid:"728b96a4-9975-2949-27de-2e0ee6071cfd",
+				 defaultText:"%",
+				 comment:"UNIT"), 
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
 				new DependencyAttribute(typeof(C4W_MaxAsymmetry_1_GlobalDep), 
 					  "STD_LockingState_1"),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_MaxAsymmetry",
-                        resourceGuid:"38583b73-8518-cb6a-b893-e9d8d5ad02ea",
-                        defaultValue:"MaxAsymmetry",
-						descriptionDefaultValue:"Supervision threshold for sensor asymmetry."),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_MaxAsymmetry",
+                        guid:"38583b73-8518-cb6a-b893-e9d8d5ad02ea",
+                        defaultText:"MaxAsymmetry",
+						comment:"Supervision threshold for sensor asymmetry."),
 new UserLevelAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.
@@ -353,18 +350,18 @@ new UserLevelAttribute(Level.Maintenance),
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)223, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)223, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(helpLink:@""), 
-				new ConstantRangeAttribute(minVal: -3E+38F, maxVal: 3E+38F), 
+				new ConstantRangeAttribute(min: -3E+38F, max: 3E+38F), 
 				new ConstantEDDEditDisplayFormatAttribute("6.8f"), 
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001),
 				new DependencyAttribute(typeof(C4W_Y1_1_GlobalDep)),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_Y1",
-                        resourceGuid:"9b829188-9fa5-6833-405a-92336a37613f",
-                        defaultValue:"Y1",
-						descriptionDefaultValue:"Sensor constant for calculation of the shearrate"),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_Y1",
+                        guid:"9b829188-9fa5-6833-405a-92336a37613f",
+                        defaultText:"Y1",
+						comment:"Sensor constant for calculation of the shearrate"),
 new UserLevelAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.
@@ -381,19 +378,19 @@ new UserLevelAttribute(Level.Maintenance),
 			// offset pairs are listed so that a change to any of them re-evaluates this entry.
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
-				new DeviceReadableWritableAttribute(readable:true, writable:false),
+				new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)198, subIndex:(byte)0), //26-198-0
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)198, subIndex:(byte)0), //26-198-0
 				new ConstantHelpLinkAttribute(@""), 
-				new DynamicFloatDefaultAttribute(dynamicDefaultValue:0), 
+				new DynamicFloatDefaultAttribute(value:0), 
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"), 
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001), 
 				new DynamicUnitAttribute(
-				 resourceAssemblyName:"DeviceModelResources",
-				 resourceBaseName:"_unit",
-				 resourceGuid:"92ab88be-8f9c-843b-4576-ad7170232f26",
-				 defaultUnitKey:"unit",
-				 defaultUnit:"UNIT"),
+				 resourceSet:"DeviceModelResources",
+				 key:"_unit",
+				 guid:"92ab88be-8f9c-843b-4576-ad7170232f26",
+				 defaultText:"unit",
+				 comment:"UNIT"),
 				new DependencyAttribute(typeof(C4W_RawCorrVolumeFlow_1_GlobalDep), 
 					  "SU_CorrVolumeFlow_1",
 "SU_UserCorrVolumeFlowPerDayFact_1",
@@ -405,11 +402,11 @@ new UserLevelAttribute(Level.Maintenance),
 "SU_UserCorrVolumeFlowPerSecondFact_1",
 "SU_UserCorrVolumeFlowPerSecondOff_1"),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_RawCorrVolumeFlow",
-                        resourceGuid:"4f295f74-8857-48bf-453a-68022d0531d2",
-                        defaultValue:"RawCorrVolumeFlow",
-						descriptionDefaultValue:"no description available"),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_RawCorrVolumeFlow",
+                        guid:"4f295f74-8857-48bf-453a-68022d0531d2",
+                        defaultText:"RawCorrVolumeFlow",
+						comment:"no description available"),
 new UserLevelValidityAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.
@@ -426,18 +423,18 @@ new UserLevelValidityAttribute(Level.Maintenance),
 			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[]
 			{ 
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute(compclass:(ushort)26, idx:(ushort)250, subIndex:(byte)0),
+				new CommunicationConfigCDIReadWriteAttribute(slot:(ushort)26, index:(ushort)250, subIndex:(byte)0),
 				new ConstantHelpLinkAttribute(@""), 
-				new ConstantStringValidationRegexAttribute(validationRegex:"^.{0,126}$"), 
+				new ConstantStringValidationRegexAttribute(pattern:"^.{0,126}$"), 
 				new ConstraintAttribute(typeof(StringRegexValidationMatchRule)), 
-				new EDDStringSizeAttribute(eDDStringSize:126),
+				new EDDStringSizeAttribute(size:126),
 				new DependencyAttribute(typeof(C4W_DynViscosityTempCompAssignable_1_GlobalDep)),
  new ConstantLabelAttribute(
-						resourceAssemblyName:"DeviceModelResources",
-						resourceKeyName:"UniversalFiller_DynViscosityTempCompAssignable",
-                        resourceGuid:"2c3c3042-214d-10be-f672-835bd89f8a87",
-                        defaultValue:"DynViscosityTempCompAssignable",
-						descriptionDefaultValue:"no description available"),
+						resourceSet:"DeviceModelResources",
+						key:"UniversalFiller_DynViscosityTempCompAssignable",
+                        guid:"2c3c3042-214d-10be-f672-835bd89f8a87",
+                        defaultText:"DynViscosityTempCompAssignable",
+						comment:"no description available"),
 new UserLevelAttribute(Level.Maintenance),
 			};			
 			// A new array is returned on every call.

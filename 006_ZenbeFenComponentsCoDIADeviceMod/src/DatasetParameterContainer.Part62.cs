@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  // The CDI address pair 26/112 places Tnf in the device memory map; the Instance
                  // placeholder with ArrayMultiDimensional2 fills in the array element, so every
                  // element shares this base address and differs only by instance.
-                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 112, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 112, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""); 
                  // The 0.1 default lies inside the range below and sits well above the 1.0E-05
                  // rule tolerance, so a freshly created element passes validation without an edit.
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
                  // Address 26/218 sits next to D0 at 26/217, so the two must not be renumbered
                  // independently or one element will read the other's memory.
-                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 218, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 218, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""); 
                  attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3E+38F, 3E+38F);
                  attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  // one shorter than for the float parameters.
                  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[9];
                  attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 121, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 121, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""); 
                  // The default of 32 must stay within the ushort range given below, or a newly
                  // created element would fail its own rule.
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  // Ten slots, one for each attribute below; xSet has no default attribute.
                  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[10];
                  attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 8, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 8, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""); 
                  // The lower bound is 0 rather than negative, because the nominal excitation
                  // amplitude cannot be below zero; 3.4E+38 is near the float maximum, so
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  // of a range and a display format.
                  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[9];
                  attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 138, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 138, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""); 
                  // The default 33004 must be a member of OffOn_ENUM16; if it is not,
                  // EDDEnumValidationRule flags a fresh element as invalid.
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  // writable to it, so it is only ever read.
                  attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                  attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 148, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 148, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""); 
                  attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f");
                  attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Volt_V", "78588163-7f6c-f7e9-02e3-2e0de6e608fe", "V", "UNIT");
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  // next to the demo amplitude at 26/218.
                  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[10];
                  attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 217, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 217, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""); 
                  // The 250 default lies far inside the open float range, so it always passes the
                  // min/max rule.
@@ -299,7 +299,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  // is the one that appears in printouts; it has no range or dependency.
                  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
                  attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 153, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 153, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  // This is the only value with a real help page; an empty string elsewhere means
                  // no help link is offered.
                  attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("C4W_SpvDampingStdDev_1_1.html"); 
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[8];
                  attrs[0] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                  attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 156, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 156, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""); 
                  attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.6f");
                  attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule),1.0E-05F);
@@ -366,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                  // Eight slots: a U8 value has no display format or unit.
                  global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[8];
                  attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
-                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 125, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Instance);
+                 attrs[1] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 26, 125, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.ArrayMultiDimensional2, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Instance);
                  attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""); 
                  // The bounds 0 to 255 cover all of byte, so U8MinMaxRule cannot reject a stored
                  // value, even though the label names only 0 and 1.

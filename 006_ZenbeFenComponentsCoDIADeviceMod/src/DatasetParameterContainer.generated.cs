@@ -3,13 +3,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.TargetCapabilities.DataAvailabilityCapabilities;
-using CoDIA.Extension.Frameworks.EDDDataObjects.TargetCapabilities.EditCapabilities;
-using CoDIA.Extension.Frameworks.EDDDataObjects.TargetCapabilities.MethodCapabilities;
-using CoDIA.Extension.Frameworks.EDDDataObjects.TargetCapabilities.RecordControlCapabilities;
-using CoDIA.Extension.Frameworks.EDDDataObjects.TargetCapabilities.VariableAccessabilityCapabilities;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.IntegrationObjectAttributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

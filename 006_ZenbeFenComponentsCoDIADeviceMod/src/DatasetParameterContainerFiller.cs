@@ -11,20 +11,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using _BIT16Enum = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject.BIT16Enum;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		/// <summary>
-		/// The fields below are referenced by name in the DependencyAttribute lists. Renaming one
-		/// breaks those string references without a compile error.
-		/// </summary>
-		public EDDU8DataObject C4W_Mode2OscillationControl_1;
-		public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-		public EDDEnumerated16DataObject FLOW_RefDensityForcing_1;
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		public EDDEnumerated16DataObject SU_Temperature_1;
 		public EDDEnumerated16DataObject SU_RefDensity_1;
 
 		/// <summary>
@@ -75,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		private static DataObjectDecoratorAttributeBase[] C4W_RawFlowValue_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-			new DeviceReadableWritableAttribute(readable: true, writeable: false),
+			new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			new NotPrintableAttribute(),
 			new CommunicationConfigCDIReadWriteAttribute((UInt16)26, (UInt16)73, (byte)0),
 			new ConstantHelpLinkAttribute(""),
@@ -131,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		private static DataObjectDecoratorAttributeBase[] C4W_Amplitude2Max_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-			new DeviceReadableWritableAttribute(readable: true, writeable: false),
+			new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			new CommunicationConfigCDIReadWriteAttribute((UInt16)26, (UInt16)96, (byte)0),
 			new NotVisibleAttribute(),
 			new ConstantHelpLinkAttribute("C4W_Amplitude2Max_1_1.html"),
@@ -245,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		private static DataObjectDecoratorAttributeBase[] C4W_SpvATestSens2_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-			new DeviceReadableWritableAttribute(readable: true, writeable: false),
+			new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 			new NotPrintableAttribute(),
 			new CommunicationConfigCDIReadWriteAttribute((UInt16)26, (UInt16)213, (byte)0),
 			new ConstantHelpLinkAttribute(""),

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	            {
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0xad, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Array),
+	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0xad, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Array),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute(@"^.{0,126}$"),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::CoDIA.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	            {
 	                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(true, 0x1a, 0x45, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Array),
+	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(true, 0x1a, 0x45, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Array),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("C4W_Amplitude_1_1.html"),
 	                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "698b8163-7f3b-f7e9-02d2-3a0612fc1706", "%", "UNIT"),
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	            {
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x6c, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Array),
+	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x6c, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Array),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.0000e38f, 3.0000e38f),
 	                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	            {
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x84, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Array),
+	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x84, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Array),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.0000e38f, 3.0000e38f),
 	                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.3f"),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	            {
 	                new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(true, 0x1a, 0x44, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Array),
+	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(true, 0x1a, 0x44, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Array),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute("C4W_Frequency_1_1.html"),
 	                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.3f"),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "689f8163-7f5e-72e9-02d7-3ffa170908fe", "Hz", "UNIT"),
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	            {
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x85, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Array),
+	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x85, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Array),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0.0001f),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.0000e38f, 3.0000e38f),
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	            {
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x77, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Array),
+	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x77, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Array),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(10f),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 10313.24f),
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	            {
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x8c, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Array),
+	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0x8c, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Array),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(4),
 	                new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(FilterStageStopbandSelection_ENUM8)),
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	            return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 	            {
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
-	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0xa3, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.DataObjects.Framework.PlaceholderMeaning.Array),
+	                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(false, 0x1a, 0xa3, 0, global::CoDIA.Extension.Frameworks.DataObjects.Framework.Placeholder.FillerWithDimension, global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.PlaceholderMeaning.Array),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(12000f),
 	                new global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.0000e38f, 3.0000e38f),

@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
-	using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+	using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 
 	public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase
 	{

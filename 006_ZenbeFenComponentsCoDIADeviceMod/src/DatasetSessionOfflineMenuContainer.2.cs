@@ -6,11 +6,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Types;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.Interfaces;
-    using global::CoDIA.Extension.Interfaces.Framework;
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::CoDIA.Services;
     using System.ComponentModel;

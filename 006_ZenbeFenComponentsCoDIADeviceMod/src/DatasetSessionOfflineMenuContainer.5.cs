@@ -1,4 +1,3 @@
-using CoDIA.Infrastructure.DataContainerFramework;
 using CoDIA.Services;
 using CoDIA.BasicDataTypes;
 

@@ -4,29 +4,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
 	using System;
 	using System.Xml;
-	using global::CoDIA.Core.BaseLib;
 	using global::CoDIA.Extension.Interfaces;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.DataTypes.Basic;
 	using global::CoDIA.Extension.EDDDataTypes;
-	using global::CoDIA.Extension.DataTypes.Helper;
 	using global::CoDIA.Extension.DataTypes;
 	using global::CoDIA.Extension.DataTypes.Constraints;
-	using global::CoDIA.Extension.DataTypes.Attributes.Behavior;
-	using global::CoDIA.Extension.DataTypes.Attributes.General;
-	using global::CoDIA.Extension.DataTypes.Attributes.Semantic;
-	using global::CoDIA.Extension.DataTypes.Attributes.Visualisation;
-	using global::CoDIA.Extension.DataTypes.Attributes.Device;
-	using global::CoDIA.Extension.DataTypes.Attributes.EDDSemantic;
-	using global::CoDIA.Extension.DataTypes.Attributes.Communication;
-	using global::CoDIA.Extension.DataTypes.Attributes.Type;
-	using global::CoDIA.Extension.DataTypes.Attributes.Unit;
-	using global::CoDIA.Extension.DataTypes.Attributes.Constraints;
-	using global::CoDIA.Extension.Frameworks.CustomExceptions;
-	using global::CoDIA.Extension.DataTypes.GenericTypes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Implementation;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using global::CoDIA.Extension.EDDDataTypes.BagnodeDataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
@@ -70,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			// off and System units. To change who can see this menu, change only the first
 			// argument. The second argument is the shared _String_Parameters_LocalUserLevel value
 			// that every menu in this class compares against.
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -93,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			// The resource key "DiagnosticHandling" differs from the EDD label "Diagnostic
 			// handling". Renaming either one does not rename the other.
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticHandling", @"0728263a-4673-fecf-d2a2-ce8daa8869a1", "Diagnostic handling", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -118,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			// Skilled is required here, a different level from the Service used by several sibling
 			// menus. The levels differ from menu to menu, so none can be copied from a neighbour
 			// without checking.
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -139,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			// The key, the fallback text and the EDD label are all the same string "ADC", so a
 			// rename has to touch all three.
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ADC", @"4e634c3e-596f-6633-3d61-69241ed0dcc7", "ADC", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -158,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[2]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read);
 			attrs[3]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_LowFlowCutoffPage_437986299_956782817_1_MenuItemsList));
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "LowFlowCutoff", @"394cf321-ccdf-f4b3-c4da-d5bcd4b53cae", "Low flow cut off", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -179,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			// The resource key "SimulationX_1" does not match the visible text "Simulation 1".
 			// Searching the resources by the visible text will not find this entry.
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationX_1", @"1804b3b5-f4dc-f9d5-df9f-e899a2a09992", "Simulation 1", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -200,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[2]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read);
 			attrs[3]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_OscillationFrequency_469481726_882679735_1_MenuItemsList));
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OscillationFrequency", @"243b281c-3c27-1f0c-1148-52353f37ccce", "Oscillation frequency", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -221,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Viscosity", @"c4cbc1b9-cb08-09d9-dae5-fa96acac1639", "Viscosity", "no description available");
 			// Viscosity requires Maintenance, as Dynamic viscosity does. Keep the two in step if
 			// the viscosity menus are meant to appear together for the same users.
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -242,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			// The resource key "MeasuredValueX" differs from the visible "Measured values". Keep
 			// the key when renaming the label, or the lookup will fall back to the literal text.
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasuredValueX", @"343013f1-2249-4a05-0879-00a9c6c2d8e0", "Measured values", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -265,7 +248,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			// the "Formulas" resource changes the label of both menus, so give one its own key if
 			// they must read differently.
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Formulas", @"97d4e9c0-0c18-fde9-d096-cd233c24243f", "Formulas", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -286,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DynamicViscosity", @"5d5d0912-273c-420b-131b-43d461b0bde4", "Dynamic viscosity", "no description available");
 			// Maintenance is required, the same as the Viscosity menu above. That is a different
 			// level from the Dialog-style pages around it that use Service or Skilled.
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Maintenance, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Maintenance, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -305,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[2]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read);
 			attrs[3]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_MeasurementModePage_479783949_2014423839_1_MenuItemsList));
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MeasurementMode", @"26311f15-3c2e-2408-08c6-c5b2c4c7c5b0", "Measurement mode", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -324,7 +307,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[2]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read);
 			attrs[3]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_OutputSignals_490280226_1594876506_1_MenuItemsList));
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "OutputSignals", @"3bb0b7d3-e410-10e4-d9a7-b090a7a886ae", "Output signals", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -345,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[2]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read);
 			attrs[3]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SystemUnits_494523137_1121424190_1_MenuItemsList));
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SystemUnits", @"bbe1d9ef-0f21-f39f-8ba2-c29ab5352335", "System units", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Service, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Service, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -366,7 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InputSimulation", @"0a412422-38f9-ecd8-e4e5-fb6ca3a49caf", "Input simulation", "no description available");
 			// Development is required only for this menu in the class. Input simulation is
 			// therefore held to the Development level, unlike every other menu shown.
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Development, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Development, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -388,7 +371,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			// Dialog style and this one uses MasterDetail. Only the label resource is shared; the
 			// style, item list and identifier stay separate.
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Formulas", @"f901f8e1-c4d0-d536-3732-591e3c384a52", "Formulas", "no description available");
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -409,7 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "HeartbeatVerification", @"88b4c3b1-d1f5-6303-fe10-16dd19f1fe19", "Heartbeat Verification", "no description available");
 			// Specialist is required only for Heartbeat Verification in this class. Any change
 			// here should be made deliberately, not copied from a sibling menu.
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Specialist, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Specialist, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>
@@ -435,7 +418,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			attrs[4]= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SamplingRates", @"33030d27-2d4b-caa5-cba7-eacfe1e1b6ae", "Sampling rates", "no description available");
 			// Skilled matches the level of the Output signals menu, so the two output-related
 			// menus reach the same users.
-			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.BasicDataTypes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
+			attrs[5]= new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Skilled, _String_Parameters_LocalUserLevel);
 			return attrs;
 		}
 		/// <summary>

@@ -1,7 +1,4 @@
 using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.ProtocolSpecific.CDI.CDIBasicDataTypes;
-using CoDIA.Extension.DataTypes.ProtocolSpecific.CDI;
-using CoDIA.Extension.DataTypes.ProtocolSpecific.Frameworks.CDI;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
@@ -10,8 +7,6 @@ using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using ZenbeFen.Components.CoDIA.DeviceModel.Promass;
-using CoDIA.Extension.Frameworks.DataObjects.Tags;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks;
 

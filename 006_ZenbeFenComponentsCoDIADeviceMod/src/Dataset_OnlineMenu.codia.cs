@@ -6,13 +6,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Services;
-using CoDIA.Extension.Frameworks.EDDDataObjects.BaseClasses;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using CoDIA.Frameworks.DataObjectFramework;
-using CoDIA.Frameworks.EDDInterpreterFramework.Services;
-using CoDIA.Frameworks.DeviceApplicationModules.Base;
-using CoDIA.Frameworks.DeviceApplicationModules.Base.Interfaces;
 using CoDIA.Services;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

@@ -2,17 +2,10 @@ using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
 using System.Diagnostics;
-using ZenbeFen.Components.CoDIA.DeviceExtensions.Rule;
-using ZenbeFen.Components.CoDIA.DeviceExtensions.Dependency;
-using ZenbeFen.Components.CoDIA.DeviceExtensions.Method;
-using ZenbeFen.Components.CoDIA.DeviceExtensions.Rule;
-using ZenbeFen.Components.CoDIA.DeviceExtensions.Dependency;
-using ZenbeFen.Components.CoDIA.DeviceExtensions.Method;
 
 using System.Linq;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
-using ZenbeFen.Components.CoDIA.DeviceExtensions.Dependency;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
 using System.Diagnostics;

@@ -1,22 +1,9 @@
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.EDDGenerated;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Baseframe.ValueObjects;
-using CoDIA.Extension.Interfaces.ValueObjects;
-using CoDIA.Extension.Interfaces.ValueObjects.EDDGenerated;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Interfaces.DataObjects.Protocols.HART;
-using CoDIA.Baseframe.Services.InterchangeHelper;
-using CoDIA.Frameworks.Services.InterchangeHelper;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Frameworks.Plugins.EDDCache;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Interfaces.Protocols;
-using CoDIA.Extension.Interfaces.Translation;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.DataExchange;
-using CoDIA.ServiceComponentCommon;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

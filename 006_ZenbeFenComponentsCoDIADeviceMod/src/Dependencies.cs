@@ -2,16 +2,10 @@ using System.Diagnostics;
 
 using CoDiaDO = CoDIA.Extension.Frameworks.DataObjects;
 using CoDiaDT =global::CoDIA.Extension.Frameworks;
-using CoDiaBDT = CoDIA.Extension.Frameworks.BasicDataTypes.DataTypes;
 using CoDiaEDD = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDiaEDDT = CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 using CoDiaDevMod = CoDIA.Extension.Frameworks.EDDDataObjects.DeviceModel;
-using CoDiaEDDCA = CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationAbstraction;
 using CoDiaInter = CoDIA.Extension.Interfaces;
-using CoDiaTM = CoDIA.Extension.Frameworks.Transformation;
-using CoDiaXMI = CoDIA.Extension.Frameworks.Interface;
-using CoDiaBM = CoDIA.Extension.Frameworks.BuildingModel;
-using CoDiaDTM = CoDIA.Extension.Frameworks.DataTransport;
 
 
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

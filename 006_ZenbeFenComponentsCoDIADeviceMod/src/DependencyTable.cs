@@ -1,7 +1,6 @@
 using System;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects;

@@ -1,5 +1,4 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Services;
 using CoDIA.Infrastructure.Logging;
 using FrameworkDataObjects = CoDIA.Extension.Frameworks.DataObjects;

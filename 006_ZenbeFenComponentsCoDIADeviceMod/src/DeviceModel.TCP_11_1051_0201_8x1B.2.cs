@@ -1,23 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
-    using CoDIA.Extension.Frameworks.ApplicationComponentInteraction.Factory;
-    using CoDIA.Extension.Frameworks.HostApplicationModules.ApplicationModule.BaseModules.Online.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Backdoor;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EditObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.PropertyObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using EDDReferenceNameResolution = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.PropertyObjects.EDDReferenceNameResolution;
-    using CoDIA.Extension.Frameworks.DataObjects.ApplicationComponentSupport;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     public partial class DatasetMasterOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.CDIOnlineDeviceModelBase {
         /// <summary>
         /// The OK image uses a constant path with no dependency, so it never changes with the

@@ -1,23 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
     using global::CoDIA.Infrastructure;
-    using global::CoDIA.Infrastructure.LogDistributors;
     using global::CoDIA.Infrastructure.Diagnostics;
-    using global::CoDIA.Infrastructure.ComponentEvents;
-    using global::CoDIA.Infrastructure.BasicDataTypes;
-    using global::CoDIA.Infrastructure.LanguageRelated;
     using global::CoDIA.Infrastructure.Communication;
-    using global::CoDIA.Infrastructure.DataObjects.Framework;
-    using global::CoDIA.Infrastructure.DataObjects.Framework.DataConsistency;
-    using global::CoDIA.Services.HalfWayInterfaces;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.DataTypes;
-    using global::CoDIA.Interfaces.CoDIAComponentInterfaces;
-    using global::CoDIA.Interfaces.ModelRootComponentInterfaces;
-    using global::CoDIA.Interfaces.DeviceModelRootComponentInterfaces;
     using global::CoDIA.Frameworks.DeviceApplicationModules;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.CodeBehindModuleBuilder;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.CodeBehindModuleBuilder.Interfaces;
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects;

@@ -1,13 +1,9 @@
 using System;
 using System.Diagnostics;
-using CoDIA.Infrastructure.InformationContainers.ApplicationContext.ClientContext.UIChanger;
-using CoDIA.Infrastructure.InformationContainers.ApplicationContext.DomainContext;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ValueHandling;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Interfaces.Offline;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -15,19 +11,9 @@ using CoDIA.Extension.DataTypes.DataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
-using CoDIA.Extension.EDDDataTypes.EDDUnitTables;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Choice;
 using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B;
-using CoDIA.Extension.Frameworks.DataObjects.EDDCommunication;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.Mapping;
-using DeviceDataServicesWrapper_TCP_11_1051_0201_8x1BServices;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFIBUS;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DataObjectImplementation;
-using ZenbeFen.VariableModel.TCP_11_1051_0201_8x1B;
-using CoDIA.Extension.Frameworks.DataObjects.EDDCommunication.DataObjectExtensions;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.Constants;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

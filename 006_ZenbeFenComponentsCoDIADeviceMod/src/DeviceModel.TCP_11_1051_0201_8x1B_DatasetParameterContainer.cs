@@ -1,47 +1,22 @@
 using System.ComponentModel.Design;
 using System.Reflection;
-using CoDIA.Services.Library.CachedAddressList;
 using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.Frameworks.CommonDeclarations;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Conditionals;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.Reference;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes.MenuBased;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Collections;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectInterfaces;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Routers;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Blobs;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Images;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Miscellaneous;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.StandardCommands;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.StandardCommands.CommandResponses;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UniversalCommands;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.UniversalCommands.CommandResponses;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.CommunicationInfrastructure.DeviceAddressingInformation;
-using CoDIA.Infrastructure.CommunicationInfrastructure.Console;
-using CoDIA.Infrastructure.Console;
-using CoDIA.Infrastructure.CommunicationInfrastructure.Connector.LowLevelDiagnostics;
-using CoDIA.Infrastructure.CommunicationInfrastructure.DeviceCommunicationChannel.CommunicationChannel;
-using CoDIA.Infrastructure.CommunicationInfrastructure.DeviceCommunicationChannel.CommunicationProtocol;
-using CoDIA.Infrastructure.CommunicationInfrastructure.DeviceCommunicationChannel.HardwareCommunicationSubsystemAllocationState;
 using CoDIA.Infrastructure.DeviceCommunication;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceCommunicationAction;
-using CoDIA.Services.Library.MainDeviceModel;
-using CoDIA.Services.MainDeviceModel;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.DataTypes;
 
@@ -470,7 +445,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             //-----------------------------------------------------------------------------
             // Parameter MDI_ModuleAvailable_4 (EDD_Name: MDI_ModuleAvailable_4)
             //-----------------------------------------------------------------------------
-            public EDDU8DataObject MDI_ModuleAvailable_4;
             //-----------------------------------------------------------------------------
             // MDI_ModuleBootloaderRevision_4
             //-----------------------------------------------------------------------------
@@ -592,6 +566,5 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             //-----------------------------------------------------------------------------
             // Parameter STD_LockingState_1 (EDD_Name: STD_LockingState_1)
             //-----------------------------------------------------------------------------
-            public EDDBitEnumerated16DataObject STD_LockingState_1;
 	}
 }

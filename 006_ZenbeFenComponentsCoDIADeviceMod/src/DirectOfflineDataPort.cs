@@ -2,15 +2,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
 using CoDIA = global::CoDIA;
 using System;
-using global::CoDIA.Packages;
 using global::CoDIA.BasicDataTypes;
-using global::CoDIA.Extension.DataTypes.DataTypes1;
-using global::CoDIA.Extension.Interfaces.Interfaces1;
 using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
-using global::CoDIA.Services.Application.DataAccess.ConnectionHandlingService;
 using global::CoDIA.Services.Application.DataAccess.DataAccessService;
 using global::CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using global::CoDIA.Services.Application.DataAccess.DataSynchronizationService;
@@ -29,7 +24,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
     [ProvidedService(typeof(IBaseSubscriptionServer), typeof(IBaseSubscriptionClient))]
     [RequiredService("DataSync", typeof(IDataSynchronizationServer))]
     [PortDefinition("DirectOfflineDataPort")]
-    public class DirectOfflineDataPort : CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessServerOfflinePortBase
+    public class DirectOfflineDataPort : global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessServerOfflinePortBase
     {
         /// <summary>
         /// Set once by InitializeServicesRequest; it stays null until the framework hands over the
@@ -67,7 +62,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         /// <summary>
         /// ActivateOfflinePort
         /// </summary>
-        [CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_ActivateOfflinePort_Impl_8422314b(SequenceContext context)
         {
             // A negative position means the coroutine has not started this sequence.
@@ -96,7 +91,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         }
 
         [SequenceImplementationFound]
-        [CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_ActivateOfflinePort_Proxy_8422314b(SequenceContext context)
         {
             // The parameters are read but unused, because this sequence takes none.
@@ -110,7 +105,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         /// </summary>
         protected override void Sequence_ActivateOfflinePort(SequenceContext context)
         {
-            CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction function = new CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_ActivateOfflinePort_Proxy_8422314b);
+            global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction function = new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_ActivateOfflinePort_Proxy_8422314b);
             // A null context starts a new run; a disposed context cannot be restarted and must be
             // replaced or set to null.
             if (context == null)
@@ -126,7 +121,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
             // whatever the context holds.
             context.ContextInformation.SequenceFunction = function;
             object[] parameters = new object[] { };
-            CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
+            global::CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
         }
         #endregion Sequences Active
 
@@ -135,7 +130,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         /// <summary>
         /// DeactivateOfflinePort
         /// </summary>
-        [CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_DeactivateOfflinePort_Impl_c29172c8(SequenceContext context)
         {
             // Same guard as activation: a negative position means the sequence has not started.
@@ -162,7 +157,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         }
 
         [SequenceImplementationFound]
-        [CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_DeactivateOfflinePort_Proxy_c29172c8(SequenceContext context)
         {
             object[] parameters = context.SequenceParameters;
@@ -175,7 +170,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         /// </summary>
         protected override void Sequence_DeactivateOfflinePort(SequenceContext context)
         {
-            CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction function = new CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_DeactivateOfflinePort_Proxy_c29172c8);
+            global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction function = new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_DeactivateOfflinePort_Proxy_c29172c8);
             // A null context is replaced by a new one; a disposed one throws instead of being
             // reused.
             if (context == null)
@@ -190,7 +185,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
             // The proxy has to be set before execution starts.
             context.ContextInformation.SequenceFunction = function;
             object[] parameters = new object[] { };
-            CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
+            global::CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
         }
         #endregion Sequences Inactive
     }

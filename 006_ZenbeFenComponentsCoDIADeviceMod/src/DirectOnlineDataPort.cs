@@ -2,16 +2,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
 using CoDIA = global::CoDIA;
 using System;
-using global::CoDIA.Packages;
 using global::CoDIA.BasicDataTypes;
-using global::CoDIA.Extension.DataTypes.DataTypes1;
-using global::CoDIA.Extension.Interfaces.Interfaces1;
 using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.DataObjects;
-using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WriteBehind;
-using global::CoDIA.Services.Application.DataAccess.ConnectionHandlingService;
 using global::CoDIA.Services.Application.DataAccess.DataAccessService;
 using global::CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using global::CoDIA.Services.Application.DataAccess.DataSynchronizationService;
@@ -30,7 +24,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
     [ProvidedService(typeof(IBaseSubscriptionServer), typeof(IBaseSubscriptionClient))]
     [RequiredService("DataSync", typeof(IDataSynchronizationServer))]
     [PortDefinition("DirectOnlineDataPort")]
-    public class DirectOnlineDataPort : CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessServerOnlinePortBase
+    public class DirectOnlineDataPort : global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessServerOnlinePortBase
     {
         /// <summary>
         /// Stays null until the framework calls InitializeServicesRequest.
@@ -65,7 +59,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         /// <summary>
         /// ActivateOnlinePort
         /// </summary>
-        [CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_ActivateOnlinePort_Impl_b6e8cc82(SequenceContext context)
         {
             // A negative position means the coroutine has not started the sequence.
@@ -94,7 +88,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         }
 
         [SequenceImplementationFound]
-        [CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_ActivateOnlinePort_Proxy_b6e8cc82(SequenceContext context)
         {
             // The parameters are read but not used, because activation takes none.
@@ -108,7 +102,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         /// </summary>
         protected override void Sequence_ActivateOnlinePort(SequenceContext context)
         {
-            CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction function = new CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_ActivateOnlinePort_Proxy_b6e8cc82);
+            global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction function = new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_ActivateOnlinePort_Proxy_b6e8cc82);
             // A null context creates a new run; a disposed context throws and must be recreated or
             // set to null.
             if (context == null)
@@ -124,7 +118,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
             // context.
             context.ContextInformation.SequenceFunction = function;
             object[] parameters = new object[] { };
-            CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
+            global::CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
         }
         #endregion Sequences Active
 
@@ -133,7 +127,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         /// <summary>
         /// DeactivateOnlinePort
         /// </summary>
-        [CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_DeactivateOnlinePort_Impl_b54f64f4(SequenceContext context)
         {
             // Same start guard as activation: a negative position means the sequence was never
@@ -161,7 +155,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         }
 
         [SequenceImplementationFound]
-        [CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
+        [global::CoDIA.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
         private void Sequence_DeactivateOnlinePort_Proxy_b54f64f4(SequenceContext context)
         {
             object[] parameters = context.SequenceParameters;
@@ -173,7 +167,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
         /// </summary>
         protected override void Sequence_DeactivateOnlinePort(SequenceContext context)
         {
-            CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction function = new CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_DeactivateOnlinePort_Proxy_b54f64f4);
+            global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction function = new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_DeactivateOnlinePort_Proxy_b54f64f4);
             // A null context is replaced; a disposed context cannot run the sequence again.
             if (context == null)
             {
@@ -187,7 +181,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
             // The proxy must be in place before the coroutine executes the sequence.
             context.ContextInformation.SequenceFunction = function;
             object[] parameters = new object[] { };
-            CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
+            global::CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
         }
         #endregion Sequences Inactive
     }

@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	using global::CoDIA.Extension.EDDDataTypes.List;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Attributes;
 	using global::CoDIA.Infrastructure.Localization;
 
 	/// <summary>

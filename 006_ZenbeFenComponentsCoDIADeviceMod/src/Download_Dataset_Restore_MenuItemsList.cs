@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CoDIA.Extension.EDDDataTypes.MenuItems;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 

@@ -2,10 +2,8 @@ using System.Linq.Expressions;
 
 using CoDIA.Infrastructure.Logging;
 
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using EDDInterfaces = CoDIA.Extension.Interfaces.Frameworks.EDDInterfaces;
 using DataObjectsFramework = CoDIA.Extension.Frameworks.DataObjects.Framework;
 using EDDDataObject = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;

@@ -4,7 +4,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.EDDDataTypes.DataTypes;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

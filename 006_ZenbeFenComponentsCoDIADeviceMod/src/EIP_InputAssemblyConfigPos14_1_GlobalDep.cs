@@ -1,15 +1,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ModelEventHub;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Collections;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Infrastructure.Logging;
-    using CoDIA.Services;
-    using CoDIA.Services.EDD;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Collections;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Logging;
+    using global::CoDIA.Services;
+    using global::CoDIA.Services.EDD;
     
     
     /// <summary>
@@ -24,17 +23,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// item's validity from CycleCounter and DeviceCapabilities. Item 12 is never touched, so
         /// its validity stays as it was.
         /// </summary>
-        public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+        public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
         {
-            CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EIP_InputAssemblyConfigPos14_independentvariable = (this.DataObject as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
+            global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject EIP_InputAssemblyConfigPos14_independentvariable = (this.DataObject as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject);
 
 			// Arguments
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject CycleCounter = (this._arguments[0] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject CycleCounter = (this._arguments[0] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDI32DataObject);
 			// The argument order is fixed: 0 is CycleCounter, 1 is DeviceStatus2, 2 is
 			// DeviceCapabilities. A failed cast gives null, and the first Value read then throws.
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject DeviceStatus2 = (this._arguments[1] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject DeviceStatus2 = (this._arguments[1] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject);
 			// The capabilities are 32 bits wide, but only bits 4, 64 and 32768 are tested here.
-			CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject DeviceCapabilities = (this._arguments[2] as CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject DeviceCapabilities = (this._arguments[2] as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject);
 			Log.Debug(this, "Parameter: EIP_InputAssemblyConfigPos14_1 start WriteProtection Dependency");
 			// Registers the argument with calcInfo before its value is read.
 			calcInfo.CheckArgument(DeviceStatus2);

@@ -1,7 +1,6 @@
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
@@ -9,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	/// <summary>
 	/// AttributeDependency wird für das Handling unter den DD-Attributen verwendet.
 	/// </summary>
-	public class EIP_InputAssemblyConfigPos20_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class EIP_InputAssemblyConfigPos20_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		/// <summary>
 		/// Recomputes write access and the selectable items of this enumeration. Items 1 to 8 and
@@ -17,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 		/// the software options. Items 0 and 12 are never set here, so they keep their current
 		/// validity.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 
 		EDDEnumerated16DataObject theCollectionMember = this.DataObject as EDDEnumerated16DataObject;

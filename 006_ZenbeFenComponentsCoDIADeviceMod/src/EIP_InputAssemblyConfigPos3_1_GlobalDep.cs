@@ -1,13 +1,7 @@
-using CoDIA.Extension.EDDDataTypes.Dictionary;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceModel.EDDDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.Repositories;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.Services;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DevObjFacObjBuilder.EDDDataObjects;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
 

@@ -1,7 +1,6 @@
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.MethodArguments;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Infrastructure.Logging;
 

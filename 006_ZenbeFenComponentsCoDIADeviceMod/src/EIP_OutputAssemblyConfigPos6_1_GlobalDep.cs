@@ -1,4 +1,3 @@
-using CoDIA.Extension.Frameworks.BaseModules.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Interfaces;
 using CoDIA.Infrastructure.Logging;
@@ -6,8 +5,6 @@ using CoDIA.Extension.Frameworks;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjectProvider;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

@@ -2,7 +2,6 @@ using System;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
@@ -10,13 +9,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	/// <summary>
 	/// AttributeDependency wird für das Handling unter den DD-Attributen verwendet.
 	/// </summary>
-	public class FLOW_ForcedRefDensity_1_GlobalDep : CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+	public class FLOW_ForcedRefDensity_1_GlobalDep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		/// <summary>
 		/// Updates the unit and limits of this float from the selected density unit. It shows the
 		/// value only in one forcing mode and sets its write access from the protection bits.
 		/// </summary>
-		public override void DoCalculate(CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
+		public override void DoCalculate(global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.CalcInfo calcInfo)
 		{
 
 		EDDFloatDataObject theCollectionMember = this.DataObject as EDDFloatDataObject;
@@ -25,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			EDDBitEnumerated16DataObject arg2WriteProtection = _arguments[2] as EDDBitEnumerated16DataObject;
 			Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
             calcInfo.CheckArgument(arg0DensityUnit);
-			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = arg0DensityUnit.GetCurrentItem();
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem currentItem = arg0DensityUnit.GetCurrentItem();
 			// When no unit item is current, the unit text keeps its previous value and only an
 			// error is logged.
 			if (currentItem != null)

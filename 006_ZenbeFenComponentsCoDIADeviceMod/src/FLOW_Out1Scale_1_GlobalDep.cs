@@ -1,9 +1,7 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes.Numerics;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 

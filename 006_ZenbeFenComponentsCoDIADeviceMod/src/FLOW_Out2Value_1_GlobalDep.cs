@@ -1,10 +1,8 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes.Numerics;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 

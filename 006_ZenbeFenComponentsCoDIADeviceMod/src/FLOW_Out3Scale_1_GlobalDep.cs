@@ -1,8 +1,6 @@
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules;
-using CoDIA.Extension.Interfaces.Frameworks.DeviceApplicationModules.DeviceModel.EDDDataObjects.Implementations.DataObjects;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

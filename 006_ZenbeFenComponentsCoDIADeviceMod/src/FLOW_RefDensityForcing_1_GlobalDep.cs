@@ -1,7 +1,6 @@
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Logging;
 using System.Diagnostics;

@@ -7,12 +7,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Visitor;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectsHelper;
     using global::CoDIA.Extension.Interfaces;
     using global::CoDIA.Infrastructure.Logging;
-    using global::CoDIA.Infrastructure.XmlPersistence.Serializers;
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

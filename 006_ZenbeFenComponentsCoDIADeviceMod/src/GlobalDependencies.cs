@@ -1,14 +1,9 @@
 using System;
 using System.ComponentModel;
-using System.ComponentModel.Composition;
-using CoDIA.Extension.EDDDataTypes.Base;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Helper;
-using CoDIA.Extension.EDDDataTypes.VariableTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

@@ -1,13 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     {
         using global::CoDIA.Extension.EDDDataTypes;
-        using global::CoDIA.Extension.EDDDataTypes.BaseDataTypes;
         using global::CoDIA.Extension.EDDDataTypes.ListItem;
-        using global::CoDIA.Extension.EDDDataTypes.Services;
         using global::CoDIA.Extension.Frameworks.DataObjects;
         using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-        using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDefinition;
-        using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDefinition.ReferencedEDD;
 
         /// <summary>
         /// Each GetList call builds a new array, so a caller that edits the returned items does not

@@ -1,13 +1,9 @@
 #region << Using Directives >>
 
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.EDDBuilderDataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Descriptions;
 using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Internal;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Logging;
 #endregion

@@ -5,27 +5,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     using global::System.Collections.Generic;
     using global::System.ComponentModel;
     using global::System.Diagnostics;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Conditional;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodDataObjects.MethodInterfaces;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ItemInformation;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterDataObjects.ParameterInterfaces;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.BlockDataObjects.BlockInterfaces;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterListDataObjects.ParameterListInterfaces;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ArrayDataObjects.ArrayInterfaces;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuDataObjects.MenuInterfaces;
-    using global::CoDIA.Extension.EDDDataTypes.ArrayElement;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableListDataObjects.VariableListInterfaces;
     using global::CoDIA.Extension.EDDDataTypes.VariableList;
-    using global::CoDIA.Extension.EDDDataTypes.WriteValue;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MethodDataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ArrayDataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.BlockDataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.MenuDataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterDataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ParameterListDataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.VariableListDataObjects;
     
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
     /// <summary>
     /// Lists the Ethernet parameters of this page in display order, with each entry naming one

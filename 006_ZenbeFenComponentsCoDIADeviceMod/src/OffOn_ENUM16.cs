@@ -1,12 +1,8 @@
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Constraint;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.BitMask;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Infrastructure.Localization;
-using DeviceModel.TCP_11_1051_0201_8x1B;
-using CoDIA.Frameworks.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
 	/// <EDD> Description =861159f5eda86bf54b1e891a3cc2a75d </EDD>
     public class OffOn_ENUM16: IEDDEnumerationListProvider

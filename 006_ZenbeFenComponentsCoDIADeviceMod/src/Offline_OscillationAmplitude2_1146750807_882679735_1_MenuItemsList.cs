@@ -2,12 +2,9 @@ using CoDIA.Extension.Frameworks.DataObjects.EDDDataObjects.DataObjects;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.UIModel;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects;
-using Cora4.Infrastructure.Implementation;
-using Cora4.Services.Contracts.EDD;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

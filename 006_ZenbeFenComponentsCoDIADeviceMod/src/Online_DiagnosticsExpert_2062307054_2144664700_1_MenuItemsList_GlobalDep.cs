@@ -1,7 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
 	using System.ComponentModel;
-	using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.EDDDataTypes.List;
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 	using global::CoDIA.Extension.DataTypes;
@@ -10,10 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
-	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Constraints;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Actions;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.Constraints;
 	using global::CoDIA.Extension.EDDDataTypes.Enumerations;
 	using global::CoDIA.Infrastructure.Logging;
 

@@ -1,6 +1,3 @@
-using CoDIA.BasicDataTypes.Conversion;
-using CoDIA.BasicDataTypes.Conversion.KnownTypeConverters;
-using CoDIA.BasicDataTypes.TypeUtilities;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
@@ -8,12 +5,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Frameworks.DeviceApplicationModules;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.State;
-using CoDIA.Frameworks.DeviceApplicationModules.Builder.Context;
-using CoDIA.Extension.Frameworks.DataObjects.State.Resolver;
-using CoDIA.Frameworks.DeviceApplicationModules.Context;
 using CoDIA.Extension.Frameworks.DataObjects.Validation;
-using CoDIA.Extension.Interfaces.ErrorHandling;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

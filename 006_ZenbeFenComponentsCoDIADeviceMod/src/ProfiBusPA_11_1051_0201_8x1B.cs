@@ -1,16 +1,10 @@
 using System.ComponentModel;
 using CoDIA.Extension.Frameworks.DataObjects.Methods;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Common.Events;
-using CoDIA.Extension.Common;
-using CoDIA.Extension.Frameworks.DataObjects.Events;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Dependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Dependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.Binary;
 using CoDIA.Infrastructure.Logging;
 using Log = CoDIA.Infrastructure.Logging.Log;
 

@@ -1,13 +1,8 @@
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Handler;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Runtime;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Services.Eddl.EddlHandler;
-using CoDIA.Services.Eddl.EddlHandler.eddEngine;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Global;
 using CoDIA.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

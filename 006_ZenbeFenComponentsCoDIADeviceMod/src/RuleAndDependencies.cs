@@ -2,15 +2,7 @@ using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ExtendedObjects;
 using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Interfaces.DataObjects;
-using CoDIA.Extension.Interfaces.DatatypeService;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.EDDInterface.Ext;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Manager;
-using CoDIA.Extension.Interfaces.PresentationHints.ExtendedObjects;
-using CoDIA.Extension.Interfaces.Runtime;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure.Logging;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

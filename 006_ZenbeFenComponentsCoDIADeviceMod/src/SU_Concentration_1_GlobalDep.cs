@@ -1,13 +1,8 @@
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.DataObjects.Frameworks.Constants;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.DataObjects.Frameworks.Interfaces;
-using CoDIA.Extension.DataObjects.Search.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.DataObjects.ObjectManager;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

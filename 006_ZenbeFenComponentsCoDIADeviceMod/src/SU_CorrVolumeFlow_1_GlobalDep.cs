@@ -1,9 +1,5 @@
-using CoDIA.Extension.Frameworks.DataObjects.Aggregation;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectsCommSupport;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDProxies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 

@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
     /// <summary>
     /// When the volume-flow unit changes offline, this dependency rescales the corrected volume

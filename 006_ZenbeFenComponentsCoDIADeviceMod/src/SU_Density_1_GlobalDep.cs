@@ -1,6 +1,5 @@
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
@@ -11,8 +10,6 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.Services;
 using CoDIA.BasicDataTypes;
 
-using ZenbeFen.Components.CoDIA.DataTypes;
-using ZenbeFen.Components.CoDIA.EDDDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

@@ -3,36 +3,18 @@ using System.ComponentModel;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Frameworks;
-using CoDIA.Extension.Frameworks.EDDDataObjects.MiscDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Modules;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ValidationObjects;
 
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Data;
-using CoDIA.Extension.Frameworks.DataObjects.Data.BinaryData;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ListClasses;
-using CoDIA.Extension.Frameworks.DataObjects.MiscDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ParameterTableGroups;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Units;
-using CoDIA.Extension.Frameworks.DataObjects.ValidationObjects;
 
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Modules;
-using DataObject = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject;
 
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Agent;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Services.Helper;
 
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.MiscDataObjectEntries;
-using CoDIA.Extension.Frameworks.DataObjects.Data.BinaryData.EntryList;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Expression;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

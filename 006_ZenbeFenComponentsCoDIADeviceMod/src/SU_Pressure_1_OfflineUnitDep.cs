@@ -1,15 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.DataTypes.Frameworks.Design;
-    using global::CoDIA.Extension.Interfaces.Frameworks.BasicDataTypes.Design;
-    using global::CoDIA.Extension.Interfaces.Frameworks.Framework;
-    using global::CoDIA.Extension.Interfaces.Frameworks.ProcessData;
-    using global::CoDIA.Extension.Interfaces.Frameworks.Structure;
-    using global::CoDIA.Extension.Interfaces.Frameworks.TableModel.EDD;
-    using global::CoDIA.Services.Interfaces.Frameworks;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataObjectBases;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Infrastructure.Logging;

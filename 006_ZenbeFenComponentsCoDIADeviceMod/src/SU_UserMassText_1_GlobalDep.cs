@@ -1,9 +1,6 @@
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Values;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
 using CoDIA.Infrastructure.Logging;
 
 #pragma warning 3021 // To avoid warning for empty attributes

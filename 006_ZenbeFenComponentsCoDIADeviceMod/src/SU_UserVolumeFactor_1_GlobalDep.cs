@@ -2,15 +2,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 { 
     using global::CoDIA.Extension.BasicDataTypes;
     using global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.Events;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Events;
-    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Events;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Infrastructure.Logging;
     using global::CoDIA.Extension.Frameworks.DataObjects;

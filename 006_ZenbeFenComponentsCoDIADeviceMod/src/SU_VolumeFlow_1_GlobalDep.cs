@@ -1,9 +1,6 @@
 using System;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Values;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
 using CoDIA.Infrastructure.Logging;
 
 #pragma warning 3021 // To avoid warning for empty attributes
@@ -47,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			calcInfo.RequireArgumentRefresh(_v_SU_LocalConstructMassUnit);
 			// The label is the unit text inserted into the "{0}" pattern, so an option always
 			// shows the current mass-unit string.
-			result.SetItemDescription(80, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings",
+			result.SetItemDescription(80, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings",
 					 "NotLocalizedString",
 					 "8722cfe2-e286-499b-8caa-e80ffbbea87a",
 					 "{0}",
@@ -70,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 
 			// label of the index: 81
 			calcInfo.RequireArgumentRefresh(_v_SU_USConstructMassUnit);
-			result.SetItemDescription(81, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings",
+			result.SetItemDescription(81, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings",
 					 "NotLocalizedString",
 					 "8722cfe2-e286-499b-8caa-e80ffbbea87a",
 					 "{0}",
@@ -90,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 
 			// label of the index: 82
 			calcInfo.RequireArgumentRefresh(_v_SU_LocalMassUnit);
-			result.SetItemDescription(82, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings",
+			result.SetItemDescription(82, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings",
 					 "NotLocalizedString",
 					 "8722cfe2-e286-499b-8caa-e80ffbbea87a",
 					 "{0}",
@@ -110,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 
 			// label of the index: 83
 			calcInfo.RequireArgumentRefresh(_v_MassUnit);
-			result.SetItemDescription(83, new CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings",
+			result.SetItemDescription(83, new global::CoDIA.Infrastructure.Localization.LocalizedString("CoDIA.Extension.DataObjects.Strings",
 					 "NotLocalizedString",
 					 "8722cfe2-e286-499b-8caa-e80ffbbea87a",
 					 "{0}",

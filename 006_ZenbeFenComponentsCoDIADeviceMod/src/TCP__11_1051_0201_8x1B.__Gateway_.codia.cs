@@ -1,26 +1,9 @@
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.EDD.EDD6;
 using CoDIA.Extension.Frameworks.DataObjects.EDD;
-using CoDIA.Extension.Frameworks.DataObjects.EDD.EDD5;
-using CoDIA.Extension.Frameworks.DataObjects.EDD.EDD4;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.AbstractModel.EDDCalculations;
-using CoDIA.Extension.Frameworks.DataObjects.SIF.SIF10;
-using CoDIA.Services.Interfaces.BackgroundCommunication;
-using CoDIA.Services.Interfaces.BackgroundTasks;
-using CoDIA.Services.Interfaces.ModuleService;
-using CoDIA.Services.Interfaces.Packaging;
-using CoDIA.Services.Interfaces.ParallelProcessing;
-using CoDIA.Services.Interfaces.PropertyStorageService;
-using CoDIA.Services.Interfaces.ServiceClientPackaging;
-using CoDIA.Services.Interfaces.ServiceStatus;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.Frameworks.DataObjects.SIF.SIF8;
-using CoDIA.Extension.Frameworks.DataObjects.SIF.SIF9;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

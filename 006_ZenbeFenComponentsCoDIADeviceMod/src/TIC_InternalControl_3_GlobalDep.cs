@@ -1,16 +1,9 @@
-using CoDIA.Extension.DataTypes.UnitsEDD;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Extensions;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Types;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Types;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.Types;
-using CoDIA.Extension.Interfaces.Frameworks.EDDDataObjects.RulesAndDependencies;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.Logging;
 

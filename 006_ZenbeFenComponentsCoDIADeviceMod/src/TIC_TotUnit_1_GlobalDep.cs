@@ -3,11 +3,6 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDHandlings;
-using CoDIA.Extension.DataTypes.Data;
-using CoDIA.Extension.DataTypes.Visualisation;
-using CoDIA.Extension.BasicDataTypes.Data;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.RulesAndDependencies;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

@@ -2,13 +2,9 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Frameworks;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.ModuleType;
-using CoDIA.Infrastructure.EDDDataObjectsObjectModel.EDD.Custom.ExtensionFunctions;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.CommonAttributesAndValues;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

@@ -9,29 +9,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
 
   using global::CoDIA.Extension.Interfaces;
 
-  using global::CoDIA.Extension.Interfaces.Frameworks;
 
-  using global::CoDIA.Extension.Interfaces.Frameworks.Functions;
 
-  using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects;
 
-  using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
-  using global::CoDIA.Extension.EDDDataTypes.DDBasics;
 
   using global::CoDIA.Extension.EDDDataTypes;
 
   using global::CoDIA.Extension.EDDDataTypes.Attributes;
 
-  using global::CoDIA.Extension.EDDDataTypes.DDBasics.Attributes;
 
-  using global::CoDIA.Extension.EDDDataTypes.Attributes.HARTDevice;
 
-  using global::CoDIA.Extension.EDDDataTypes.Attributes.DeviceProfile;
 
-  using global::CoDIA.Extension.EDDDataTypes.Attributes.FOUNDATION;
 
-  using global::CoDIA.BasicDataTypes.Attributes;
 
   using global::CoDIA.Infrastructure;
 
@@ -41,17 +31,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
 
   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-  using global::CoDIA.Extension.Frameworks.EDDDataObjects.ConditionalDataObjects;
 
   using global::CoDIA.Foundation;
 
-  using global::CoDIA.EDD.EDDRequirements;
 
-  using global::CoDIA.EDD;
 
-  using global::CoDIA.Download;
 
-  using global::CoDIA.General;
 
 
 

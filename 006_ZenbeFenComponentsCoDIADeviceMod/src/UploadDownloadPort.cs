@@ -1,33 +1,22 @@
 using System;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Structure;
-using CoDIA.Extension.Frameworks.DataObjects.ConvenienceLayer;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces.FieldVariables;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure;
 //-----
-using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.Extension;
-using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.DataSync;
 //-----
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
-using CoDIA.Services.Application.Communication.UploadDownloadService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Extension.Frameworks.DataObjects.Processing;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Processing;
-using CoDIA.Extension.Frameworks.DataObjects.DataSynchronization;
 using CoDIA.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B

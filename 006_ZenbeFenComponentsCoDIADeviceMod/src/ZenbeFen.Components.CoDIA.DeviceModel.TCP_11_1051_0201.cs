@@ -2,20 +2,10 @@ using System.Resources;
 
 using CoDIA.Services;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Collection;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.AttributeValueTypes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Objects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Objects.Records;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Objects.Values;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Objects.Parameters;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Objects.ParameterLists;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Objects.DomainTransactions;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Objects.NetworkInfrastructureApplication;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.Implementations;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B {
     /// <summary>

@@ -15,31 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-		/// <summary>
-		/// Named as a string in the dependency lists of IP mode and PTP sync state. Renaming this
-		/// field breaks that link with no compile error.
-		/// </summary>
-		public EDDI32DataObject LocalUserLevel;
-		/// <summary>
-		/// Listed by name in the dependencies of subnet mask, gateway and IP address. The string
-		/// literals there must match this field name exactly.
-		/// </summary>
-		public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
-		/// <summary>
-		/// Like the DHCP field, this is referenced only by string in the DependencyAttribute lists
-		/// below.
-		/// </summary>
-		public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
-		/// <summary>
-		/// Referenced by name from most dependency lists in this class. A rename must be repeated
-		/// in every one of those string arrays.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
-		/// <summary>
-		/// Group name shared by every DatasetAffinityAttribute in this class. Changing it moves all
-		/// of these parameters into a different upload/download group at once.
-		/// </summary>
-		static private readonly string _String_UpDownloadDatasetParameter = @"UpDownloadDatasetParameter";
         /// <summary>
         /// Read-only status value at parent 17, object 17. It has no default, dataset or
         /// dependency, so it is only read back from the device and not uploaded or downloaded.
@@ -51,30 +26,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new DeviceReadableWritableAttribute(
-					isWritableWhenLocked: true
-					,isWritableWhenNotLocked: false
+					readAccess: true
+					,writeAccess: false
 				),
 				new NotPrintableAttribute()
 					,new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:17
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:17
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(U32MinMaxRule)
 					),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"ActualSubnetMask"
-					,labelKeyReference: @"c0f9e3f9-fbf3-e1ad-a7a1-05ada79be147"
+					resourceSet: @"DeviceModelResources"
+					,key: @"ActualSubnetMask"
+					,guid: @"c0f9e3f9-fbf3-e1ad-a7a1-05ada79be147"
 					,defaultText: @"Act. SubnetMask"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelValidityAttribute(
-					permissionMask : (byte)UserLevel.SERVICE
+					level : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -88,41 +63,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:11
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:11
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@"CDIIP_DeviceSubnetMask_1_1.html"
+					helpLink:@"CDIIP_DeviceSubnetMask_1_1.html"
 					),
 				new ConstantStringDefaultAttribute(
-				defaultValue:@"255.255.255.0"
+				value:@"255.255.255.0"
 					),
 				new ConstantStringValidationRegexAttribute(
-					regexValue:@"^.{0,15}$"
+					pattern:@"^.{0,15}$"
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(StringRegexValidationMatchRule)
 					),
 				new EDDStringSizeAttribute(
-					maxLen:15
+					size:15
 					),
 				new DependencyAttribute(
-					type: typeof(CDIIP_DeviceSubnetMask_1_GlobalDep)
-					,dependancies: new string[]
+					updatedByType: typeof(CDIIP_DeviceSubnetMask_1_GlobalDep)
+					,updateRelevantObjectNames: new string[]
 				{
 					 "CDIIP_DHCPClientOnOff_1"
 					,"EIP_HWIPDipSwitch_1"
 					,"STD_LockingState_1"
 				}
 				),
-				new DatasetAffinityAttribute(datasetId: 1,defGroup: _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(dS: 1,name: _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"SubnetMask"
-					,labelKeyReference: @"d4e0dcfd-04ed-cdbe-a43c-9060492a784d"
+					resourceSet: @"DeviceModelResources"
+					,key: @"SubnetMask"
+					,guid: @"d4e0dcfd-04ed-cdbe-a43c-9060492a784d"
 					,defaultText: @"Subnet mask"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
 					(byte)1
@@ -140,30 +115,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new DeviceReadableWritableAttribute(
-					isWritableWhenLocked: true
-					,isWritableWhenNotLocked: false
+					readAccess: true
+					,writeAccess: false
 				),
 				new NotPrintableAttribute()
 					,new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:42
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:42
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(U8MinMaxRule)
 					),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"UniversalFiller_WebserverAccess"
-					,labelKeyReference: @"2d755c6d-893a-49c1-1e1e-622d14b7b1d7"
+					resourceSet: @"DeviceModelResources"
+					,key: @"UniversalFiller_WebserverAccess"
+					,guid: @"2d755c6d-893a-49c1-1e1e-622d14b7b1d7"
 					,defaultText: @"WebserverAccess"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelValidityAttribute(
-					permissionMask : (byte)UserLevel.SERVICE
+					level : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -177,41 +152,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:12
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:12
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@"CDIIP_DeviceStandardGateway_1_1.html"
+					helpLink:@"CDIIP_DeviceStandardGateway_1_1.html"
 					),
 				new ConstantStringDefaultAttribute(
-				defaultValue:@"192.168.1.212"
+				value:@"192.168.1.212"
 					),
 				new ConstantStringValidationRegexAttribute(
-					regexValue:@"^.{0,15}$"
+					pattern:@"^.{0,15}$"
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(StringRegexValidationMatchRule)
 					),
 				new EDDStringSizeAttribute(
-					maxLen:15
+					size:15
 					),
 				new DependencyAttribute(
-					type: typeof(CDIIP_DeviceStandardGateway_1_GlobalDep)
-					,dependancies: new string[]
+					updatedByType: typeof(CDIIP_DeviceStandardGateway_1_GlobalDep)
+					,updateRelevantObjectNames: new string[]
 				{
 					 "CDIIP_DHCPClientOnOff_1"
 					,"EIP_HWIPDipSwitch_1"
 					,"STD_LockingState_1"
 				}
 				),
-				new DatasetAffinityAttribute(datasetId: 1,defGroup: _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(dS: 1,name: _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"DefaultGateway"
-					,labelKeyReference: @"3a579ff6-d206-d199-d3ab-d89dbfd2f5d2"
+					resourceSet: @"DeviceModelResources"
+					,key: @"DefaultGateway"
+					,guid: @"3a579ff6-d206-d199-d3ab-d89dbfd2f5d2"
 					,defaultText: @"Default gateway"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
 					(byte)1
@@ -231,34 +206,34 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:36
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:36
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@"CDIIP_WebserverOnOff_1_1.html"
+					helpLink:@"CDIIP_WebserverOnOff_1_1.html"
 					),
-				new ConstantU8DefaultAttribute(defaultValue: (byte)1),
+				new ConstantU8DefaultAttribute(value: (byte)1),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(OffOn_ENUM8)
+					listProvider: typeof(OffOn_ENUM8)
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(EDDEnumValidationRule)
 					),
 				new DependencyAttribute(
-					type: typeof(CDIIP_WebserverOnOff_1_GlobalDep)
-					,dependancies: new string[]
+					updatedByType: typeof(CDIIP_WebserverOnOff_1_GlobalDep)
+					,updateRelevantObjectNames: new string[]
 				{
 					 "STD_LockingState_1"
 				}
 				),
-				new DatasetAffinityAttribute(datasetId: 3,defGroup: _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(dS: 3,name: _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"WebserverOnOff"
-					,labelKeyReference: @"d4f004fe-05f3-c494-a1a7-e2265c506a66"
+					resourceSet: @"DeviceModelResources"
+					,key: @"WebserverOnOff"
+					,guid: @"d4f004fe-05f3-c494-a1a7-e2265c506a66"
 					,defaultText: @"Web server functionality"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
 					(byte)1
@@ -276,30 +251,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new DeviceReadableWritableAttribute(
-					isWritableWhenLocked: true
-					,isWritableWhenNotLocked: false
+					readAccess: true
+					,writeAccess: false
 				),
 				new NotPrintableAttribute()
 					,new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:16
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:16
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(U32MinMaxRule)
 					),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"ActualIPAddress"
-					,labelKeyReference: @"d1fac5df-b7e6-acad-b5c0-f5c78b565869"
+					resourceSet: @"DeviceModelResources"
+					,key: @"ActualIPAddress"
+					,guid: @"d1fac5df-b7e6-acad-b5c0-f5c78b565869"
 					,defaultText: @"Actual IP Address"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelValidityAttribute(
-					permissionMask : (byte)UserLevel.SERVICE
+					level : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -314,37 +289,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			{
 				new NotPrintableAttribute()
 					,new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:21
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:21
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
-				new ConstantU8DefaultAttribute(defaultValue: (byte)0),
+				new ConstantU8DefaultAttribute(value: (byte)0),
 				new ConstantEDDEnumeratedListAttribute(
-					enumType: typeof(OffOn_ENUM8)
+					listProvider: typeof(OffOn_ENUM8)
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(EDDEnumValidationRule)
 					),
 				new DependencyAttribute(
-					type: typeof(CDIIP_AutoIPOnOff_1_GlobalDep)
-					,dependancies: new string[]
+					updatedByType: typeof(CDIIP_AutoIPOnOff_1_GlobalDep)
+					,updateRelevantObjectNames: new string[]
 				{
 					 "STD_LockingState_1"
 				}
 				),
-				new DatasetAffinityAttribute(datasetId: 1,defGroup: _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(dS: 1,name: _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"AutoIPOnOff"
-					,labelKeyReference: @"94d7b9f7-e298-6d36-1d3a-5e6a5b786050"
+					resourceSet: @"DeviceModelResources"
+					,key: @"AutoIPOnOff"
+					,guid: @"94d7b9f7-e298-6d36-1d3a-5e6a5b786050"
 					,defaultText: @"Auto IP On/Off"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
-					userLevelMask : (byte)UserLevel.SERVICE
+					levels : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -360,39 +335,39 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new DeviceReadableWritableAttribute(
-					isWritableWhenLocked: true
-					,isWritableWhenNotLocked: false
+					readAccess: true
+					,writeAccess: false
 				),
 				new NotPrintableAttribute()
 					,new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:18
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:18
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
-				new ConstantU8DefaultAttribute(defaultValue: (byte)0),
-				new DynamicEDDEnumeratedListAttribute(enumType: typeof(IPMode_ENUM8)),
+				new ConstantU8DefaultAttribute(value: (byte)0),
+				new DynamicEDDEnumeratedListAttribute(listProvider: typeof(IPMode_ENUM8)),
 				new ConstraintAttribute(
 					ruleType: typeof(EDDEnumValidationRule)
 					),
 				new DependencyAttribute(
-					type: typeof(CDIIP_IPMode_1_GlobalDep)
-					,dependancies: new string[]
+					updatedByType: typeof(CDIIP_IPMode_1_GlobalDep)
+					,updateRelevantObjectNames: new string[]
 				{
 					 "LocalUserLevel"
 				}
 				),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"IPMode"
-					,labelKeyReference: @"607e7a54-8c7b-5724-5b3f-82f4eee3ef00"
+					resourceSet: @"DeviceModelResources"
+					,key: @"IPMode"
+					,guid: @"607e7a54-8c7b-5724-5b3f-82f4eee3ef00"
 					,defaultText: @"IP Mode"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelValidityAttribute(
-					permissionMask : (byte)UserLevel.SERVICE
+					level : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -408,35 +383,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			{
 				new NotPrintableAttribute()
 					,new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:40
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:40
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
 				new ConstantStringDefaultAttribute(
-				defaultValue:@"Debugfile.txt"
+				value:@"Debugfile.txt"
 					),
 				new ConstantStringValidationRegexAttribute(
-					regexValue:@"^.{0,32}$"
+					pattern:@"^.{0,32}$"
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(StringRegexValidationMatchRule)
 					),
 				new EDDStringSizeAttribute(
-					maxLen:32
+					size:32
 					),
-				new DatasetAffinityAttribute(datasetId: 1,defGroup: _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(dS: 1,name: _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"FileName"
-					,labelKeyReference: @"cfc4d2f0-00ec-7743-5b3c-81541b584b6f"
+					resourceSet: @"DeviceModelResources"
+					,key: @"FileName"
+					,guid: @"cfc4d2f0-00ec-7743-5b3c-81541b584b6f"
 					,defaultText: @"File name"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
-					userLevelMask : (byte)UserLevel.SERVICE
+					levels : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -451,33 +426,33 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:29
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:29
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
-				new ConstantRangeAttribute(minRange:0U
-				                          ,maxRange:4294967295U
+				new ConstantRangeAttribute(min:0U
+				                          ,max:4294967295U
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(U32MinMaxRule)
 					),
 				new DependencyAttribute(
-					type: typeof(CDIIP_ScndNameServer_1_GlobalDep)
-					,dependancies: new string[]
+					updatedByType: typeof(CDIIP_ScndNameServer_1_GlobalDep)
+					,updateRelevantObjectNames: new string[]
 				{
 					 "STD_LockingState_1"
 				}
 				),
-				new DatasetAffinityAttribute(datasetId: 1,defGroup: _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(dS: 1,name: _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"UniversalFiller_SecondaryNameServer"
-					,labelKeyReference: @"304e5f5d-547d-0e18-2b1f-35fd2a164a34"
+					resourceSet: @"DeviceModelResources"
+					,key: @"UniversalFiller_SecondaryNameServer"
+					,guid: @"304e5f5d-547d-0e18-2b1f-35fd2a164a34"
 					,defaultText: @"SecondaryNameServer"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
 					(byte)1
@@ -497,35 +472,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:37
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:37
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
 				new ConstantStringDefaultAttribute(
-				defaultValue:@"ParameterUpload.xml"
+				value:@"ParameterUpload.xml"
 					),
 				new ConstantStringValidationRegexAttribute(
-					regexValue:@"^.{0,32}$"
+					pattern:@"^.{0,32}$"
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(StringRegexValidationMatchRule)
 					),
 				new EDDStringSizeAttribute(
-					maxLen:32
+					size:32
 					),
-				new DatasetAffinityAttribute(datasetId: 1,defGroup: _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(dS: 1,name: _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"FileName"
-					,labelKeyReference: @"cdfaf2ec-feb3-c78f-b6b4-e7b7c3d8bf74"
+					resourceSet: @"DeviceModelResources"
+					,key: @"FileName"
+					,guid: @"cdfaf2ec-feb3-c78f-b6b4-e7b7c3d8bf74"
 					,defaultText: @"File name"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
-					userLevelMask : (byte)UserLevel.OPERATOR
+					levels : (byte)UserLevel.OPERATOR
 					)					
 			};
 			return newAttibutesArray;
@@ -539,39 +514,39 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             DataObjectDecoratorAttributeBase[] newAttibutesArray = new DataObjectDecoratorAttributeBase[]
 			{
 				new DeviceReadableWritableAttribute(
-					isWritableWhenLocked: true
-					,isWritableWhenNotLocked: false
+					readAccess: true
+					,writeAccess: false
 				),
 				new NotPrintableAttribute()
 					,new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:25
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:25
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
-				new ConstantU8DefaultAttribute(defaultValue: (byte)1),
-				new DynamicEDDEnumeratedListAttribute(enumType: typeof(PreciseTimeSyncState_ENUM8)),
+				new ConstantU8DefaultAttribute(value: (byte)1),
+				new DynamicEDDEnumeratedListAttribute(listProvider: typeof(PreciseTimeSyncState_ENUM8)),
 				new ConstraintAttribute(
 					ruleType: typeof(EDDEnumValidationRule)
 					),
 				new DependencyAttribute(
-					type: typeof(CDIIP_PTPSyncState_1_GlobalDep)
-					,dependancies: new string[]
+					updatedByType: typeof(CDIIP_PTPSyncState_1_GlobalDep)
+					,updateRelevantObjectNames: new string[]
 				{
 					 "LocalUserLevel"
 				}
 				),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"PTPSyncState"
-					,labelKeyReference: @"e3ead1ea-0308-e03c-4b0c-7c454a38465d"
+					resourceSet: @"DeviceModelResources"
+					,key: @"PTPSyncState"
+					,guid: @"e3ead1ea-0308-e03c-4b0c-7c454a38465d"
 					,defaultText: @"PTP Sync State"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelValidityAttribute(
-					permissionMask : (byte)UserLevel.SERVICE
+					level : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -588,43 +563,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			{
 				new NotPrintableAttribute()
 					,new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:10
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:10
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
-				new ConstantU32DefaultAttribute(defaultValue: 100U),
-				new ConstantRangeAttribute(minRange:0U
-				                          ,maxRange:1000U
+				new ConstantU32DefaultAttribute(value: 100U),
+				new ConstantRangeAttribute(min:0U
+				                          ,max:1000U
 					),
 				new ConstantUnitAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"microSecond_µs"
-					,labelKeyReference: @"73897893-8c8b-6d3b-1d41-4c59f9e3f50a"
+					resourceSet: @"DeviceModelResources"
+					,key: @"microSecond_µs"
+					,guid: @"73897893-8c8b-6d3b-1d41-4c59f9e3f50a"
 					,defaultText: @"µs"
-					,defaultKeyReference: @"UNIT"
+					,comment: @"UNIT"
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(U32MinMaxRule)
 					),
 				new DependencyAttribute(
-					type: typeof(CDIIP_PTPSyncValue_1_GlobalDep)
-					,dependancies: new string[]
+					updatedByType: typeof(CDIIP_PTPSyncValue_1_GlobalDep)
+					,updateRelevantObjectNames: new string[]
 				{
 					 "STD_LockingState_1"
 				}
 				),
 				new ConstantLabelAttribute(
-					localizerResourceName: @"DeviceModelResources"
-					,labelKey: @"PTPSyncValue"
-					,labelKeyReference: @"e3ead4da-fa14-e13c-4b0c-7c454a38465d"
+					resourceSet: @"DeviceModelResources"
+					,key: @"PTPSyncValue"
+					,guid: @"e3ead4da-fa14-e13c-4b0c-7c454a38465d"
 					,defaultText: @"PTP Sync Value"
-					,defaultDescription: @"no description available"
+					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
-					userLevelMask : (byte)UserLevel.SERVICE
+					levels : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -641,31 +616,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			{
 				new NotPrintableAttribute()
 					,new CommunicationConfigCDIReadWriteAttribute(
-					parentIndex:17
-					,objectIndex:15
-					,objectSubIndex:(byte)0
+					slot:17
+					,index:15
+					,subIndex:(byte)0
 					),
 				new ConstantHelpLinkAttribute(
-					helpTargetVal_1:@""
+					helpLink:@""
 					),
-				new ConstantRangeAttribute(minRange:0U
-				                          ,maxRange:4294967295U
+				new ConstantRangeAttribute(min:0U
+				                          ,max:4294967295U
 					),
 				new ConstraintAttribute(
 					ruleType: typeof(U32MinMaxRule)
 					),
 				new DependencyAttribute(
-					type: typeof(CDIIP_DeviceIPAddressU32_1_GlobalDep)
-					,dependancies: new string[]
+					updatedByType: typeof(CDIIP_DeviceIPAddressU32_1_GlobalDep)
+					,updateRelevantObjectNames: new string[]
 				{
 					 "CDIIP_DHCPClientOnOff_1"
 					,"EIP_HWIPDipSwitch_1"
 					,"STD_LockingState_1"
 				}
 				),
-				new DatasetAffinityAttribute(datasetId: 1,defGroup: _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(dS: 1,name: _String_UpDownloadDatasetParameter),
 				new UserLevelAttribute(
-					userLevelMask : (byte)UserLevel.SERVICE
+					levels : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;

@@ -15,6 +15,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			Executing = Running,
 			Busy = Running,
 			SequenceInExecution = Running,
+			Active = Running,
 			AfterYield,
 			CONTINUED,
 			Finished,

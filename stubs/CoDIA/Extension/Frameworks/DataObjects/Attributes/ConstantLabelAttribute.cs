@@ -19,6 +19,16 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 		/// <summary>The five texts (resource set, key, guid, default text, comment) as one array.</summary>
 		public ConstantLabelAttribute(string[] texts) : this(texts[0], texts[1], texts[2], texts[3], texts.Length > 4 ? texts[4] : null) { }
 
+		/// <summary>The guid given as its parts.</summary>
+		public ConstantLabelAttribute(string resourceSet, string key, uint a, ushort b, ushort c, byte d, byte e, byte f, byte g, byte h, byte i, byte j, byte k, string defaultText, string comment) : this(resourceSet, key, new Guid(a, b, c, d, e, f, g, h, i, j, k).ToString(), defaultText, comment) { }
+		public ConstantLabelAttribute(string resourceSet, string key, Guid guid, string defaultText, string comment) : this(resourceSet, key, guid.ToString(), defaultText, comment) { }
+		/// <summary>Without texts; the default text and comment are given as properties.</summary>
+		public ConstantLabelAttribute(string resourceSet, string key, string guid) : this(resourceSet, key, guid, null, null) { }
+		/// <summary>The default (inline) text.</summary>
+		public string Default { get { return Text.DefaultText; } set { Text = new LocalizedString(Text.ResourceSet, Text.Key, Text.Guid, value, Text.Comment); } }
+		/// <summary>The comment of the text.</summary>
+		public string ResourceDefaultDescription { get { return Text.Comment; } set { Text = new LocalizedString(Text.ResourceSet, Text.Key, Text.Guid, Text.DefaultText, value); } }
+
 		public LocalizedString Text { get; private set; }
 
 		public override void Decorate(DataObjectBase dataObject) { dataObject.Label = Text.Text; }

@@ -12,6 +12,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 	public class DynamicFloatDefaultAttribute : DataObjectDecoratorAttributeBase
 	{
 		public DynamicFloatDefaultAttribute(float value) { Value = value; }
+		/// <summary>The default with the format it is shown in.</summary>
+		public DynamicFloatDefaultAttribute(float value, string format) : this(value) { }
 		public float Value { get; private set; }
 		public override void Decorate(DataObjectBase dataObject)
 		{

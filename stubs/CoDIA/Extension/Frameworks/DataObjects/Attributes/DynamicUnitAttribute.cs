@@ -16,6 +16,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 			Text = new LocalizedString(resourceSet, key, guid, defaultText, comment);
 		}
 
+		/// <summary>The guid given as its parts.</summary>
+		public DynamicUnitAttribute(string resourceSet, string key, uint a, ushort b, ushort c, byte d, byte e, byte f, byte g, byte h, byte i, byte j, byte k, string defaultText, string comment) : this(resourceSet, key, new Guid(a, b, c, d, e, f, g, h, i, j, k).ToString(), defaultText, comment) { }
+		public DynamicUnitAttribute(string resourceSet, string key, Guid guid, string defaultText, string comment) : this(resourceSet, key, guid.ToString(), defaultText, comment) { }
+
 		public LocalizedString Text { get; private set; }
 
 		public override void Decorate(DataObjectBase dataObject) { dataObject.Unit = Text.Text; }

@@ -11,6 +11,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 	{
 		protected static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
 
+		/// <summary>The culture float texts of the device description are parsed in.</summary>
+		public static readonly System.Globalization.CultureInfo FLOAT_PARSE_CULTURE = System.Globalization.CultureInfo.InvariantCulture;
+
 		private readonly List<DataObjectBase> _children = new List<DataObjectBase>();
 		private readonly Dictionary<string, DataObjectBase> _childrenByName = new Dictionary<string, DataObjectBase>();
 

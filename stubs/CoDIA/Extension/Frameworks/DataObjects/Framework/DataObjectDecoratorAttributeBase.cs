@@ -8,5 +8,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 	{
 		/// <summary>Gives the data object what this decorator says (label, default, range, address, ...).</summary>
 		public virtual void Decorate(DataObjectBase dataObject) { }
+
+		/// <summary>The given decorators as one array.</summary>
+		public static DataObjectDecoratorAttributeBase[] CreateMany(params DataObjectDecoratorAttributeBase[] attributes) { return attributes; }
 	}
 }

@@ -8,6 +8,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 		public RefreshParametersAttribute(params string[] parameters) { Parameters = parameters ?? new string[0]; }
 		/// <summary>Parameters to read again the given milliseconds after this one is written.</summary>
 		public RefreshParametersAttribute(int delay, params string[] parameters) : this(parameters) { Delay = delay; }
+		/// <summary>The parameter names given as an object array.</summary>
+		public RefreshParametersAttribute(object[] parameters) : this(parameters == null ? null : System.Array.ConvertAll(parameters, p => (string)p)) { }
 		public int Delay { get; private set; }
 		public string[] Parameters { get; private set; }
 	}

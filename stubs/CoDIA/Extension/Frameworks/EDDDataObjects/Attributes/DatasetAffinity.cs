@@ -5,6 +5,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	{
 		DSNo1 = 1,
 		DSNo2 = 2,
-		DSNo3 = 3
+		DSNo3 = 3,
+		UpDownload = 3
 	}
 }

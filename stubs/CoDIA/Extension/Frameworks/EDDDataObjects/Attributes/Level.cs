@@ -5,6 +5,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	{
 		Operate = 1,
 		Maintain = 2,
-		Service = 3
+		Service = 3,
+		Operator = 1,
+		Maintenance = 2,
+		Cal = 3
 	}
 }

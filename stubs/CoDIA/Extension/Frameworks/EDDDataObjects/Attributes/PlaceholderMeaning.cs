@@ -3,6 +3,13 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 {
 	public enum PlaceholderMeaning
 	{
-		ArrayIndex = 1
+		ArrayIndex = 1,
+		Array = 2,
+		ArrayElement = 3,
+		Byte = 4,
+		TableIndex = 5,
+		Instance = 6,
+		StartAddress = 7,
+		Subscript = 8
 	}
 }

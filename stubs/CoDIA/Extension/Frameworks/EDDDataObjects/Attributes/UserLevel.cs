@@ -23,6 +23,14 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		Plant = 1,
 		UserSpecialist = 3,
 		Technician = 2,
-		RemoteService = 3
+		RemoteService = 3,
+		OPERATOR = 1,
+		READONLYUSER = 1,
+		ADVANCED = 2,
+		SERVICE = 3,
+		Analyst = 3,
+		HIGHEST_USER_LEVEL = 3,
+		Skilled = 2,
+		Development = 5
 	}
 }

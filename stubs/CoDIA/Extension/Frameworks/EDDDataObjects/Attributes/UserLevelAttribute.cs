@@ -15,6 +15,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		public UserLevelAttribute(int level, string userLevelPath) : this(level, level, userLevelPath) { }
 		/// <summary>Levels given as a user-level enumeration member (the member's number is the level).</summary>
 		public UserLevelAttribute(System.Enum readLevel, System.Enum writeLevel = null) : this(System.Convert.ToInt32(readLevel), writeLevel == null ? System.Convert.ToInt32(readLevel) : System.Convert.ToInt32(writeLevel)) { }
+		public UserLevelAttribute(uint readLevel, uint writeLevel) : this((int)readLevel, (int)writeLevel) { }
+		public UserLevelAttribute(UserLevels readLevel, UserLevels writeLevel) : this((int)readLevel, (int)writeLevel) { }
 		public UserLevelAttribute(System.Enum readLevel, int writeLevel) : this(System.Convert.ToInt32(readLevel), writeLevel) { }
 		public UserLevelAttribute(int readLevel, System.Enum writeLevel) : this(readLevel, System.Convert.ToInt32(writeLevel)) { }
 		/// <summary>Levels given as an array: the lowest reads, the highest writes.</summary>
@@ -34,7 +36,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 			Experienced = 2,
 			SERVICE = 3,
 			Service = 3,
-			PLANNING_ENGINEER = 3
+			PLANNING_ENGINEER = 3,
+			Operator = 1,
+			ServiceExpert = 4,
+			Development = 5
 		}
 		public int ReadLevel { get; private set; }
 		public int WriteLevel { get; private set; }

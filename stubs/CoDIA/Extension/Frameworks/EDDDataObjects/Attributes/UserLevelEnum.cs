@@ -7,5 +7,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		public const int Maintenance = 2;
 		public const int SPECIALIST_LEVEL = 2;
 		public const int Service = 1;
+		public const int DEFAULT_USERLEVEL = 1;
+		public const int STANDARD_LEVEL = 1;
+		public const int DEV_LEVEL = 5;
 	}
 }
