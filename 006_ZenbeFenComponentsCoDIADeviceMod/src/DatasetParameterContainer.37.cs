@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                                 "STD_LockingState_1"}), 
                         new DatasetAffinityAttribute(dS: 3, name: _String_UpDownloadDatasetParameter), 
                         new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "AssignLevelOfEventNoX_834", guid: "d4203338-8b47-6404-3bea-1decd8c89d9d", defaultText: "Assign behavior of diagnostic no. 834", comment: "no description available"), 
-                        new UserLevelAttribute(level: 1, userLevelPath: 2)
+                        new UserLevelAttribute(readLevel: 1, writeLevel: 2)
                     };
         }
         
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                          new DependencyAttribute(updatedByType: typeof(SPV_TemperaturePointerMax_1_GlobalDep), updateRelevantObjectNames: new string[] { 
                                 "SU_Temperature_1"}), 
                         new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "MaximumValueX", guid: "8eecddf6-0beb-f3c1-d4bb-e7d9d5cad862", defaultText: "Maximum value", comment: "Schleppzeiger Temperatur (IO-Module)"), 
-                        new UserLevelAttribute(level: 1, userLevelPath: 5)
+                        new UserLevelAttribute(readLevel: 1, writeLevel: 5)
                     };
         }
         
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                         new RefreshParametersAttribute(delay: 3000, parameters: new string[] { 
                                 "SPV_ClearEventList_1"}), 
                         new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "ClearEventList", guid: "b7f4ee06-ede7-f3ca-cc22-6f45775a7648", defaultText: "Clear event list", comment: "no description available"), 
-                        new UserLevelAttribute(levels: 3)
+                        new UserLevelAttribute(readLevel: 3)
                     };
         }
         
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                          new DependencyAttribute(updatedByType: typeof(SPV_TemperaturePointerMin_1_GlobalDep), updateRelevantObjectNames: new string[] { 
                                 "SU_Temperature_1"}), 
                         new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "MinimumValueX", guid: "8eecddfe-01eb-f3c1-d4bb-e7d9d5d2ce62", defaultText: "Minimum value", comment: "Schleppzeiger Temperatur (IO-Module)"), 
-                        new UserLevelAttribute(level: 1, userLevelPath: 5)
+                        new UserLevelAttribute(readLevel: 1, writeLevel: 5)
                     };
         }
         
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
                                 "STD_LockingState_1"}), 
                         new DatasetAffinityAttribute(dS: 3, name: _String_UpDownloadDatasetParameter), 
                         new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "AssignLevelOfEventNoX_833", guid: "103f3e7e-3477-3c14-d1ee-29e1c3c0f478", defaultText: "Assign behavior of diagnostic no. 833", comment: "no description available"), 
-                        new UserLevelAttribute(level: 1, userLevelPath: 2)
+                        new UserLevelAttribute(readLevel: 1, writeLevel: 2)
                     };
         }
 

@@ -13,6 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     using global::CoDIA.Services;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
+    using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
     
     
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase

@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
-					levels : (byte)UserLevel.SERVICE
+					readLevel : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -411,7 +411,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
-					levels : (byte)UserLevel.SERVICE
+					readLevel : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -500,7 +500,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
-					levels : (byte)UserLevel.OPERATOR
+					readLevel : (byte)UserLevel.OPERATOR
 					)					
 			};
 			return newAttibutesArray;
@@ -599,7 +599,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 					,comment: @"no description available"
 					),
 				new UserLevelAttribute(
-					levels : (byte)UserLevel.SERVICE
+					readLevel : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;
@@ -640,7 +640,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				),
 				new DatasetAffinityAttribute(dS: 1,name: _String_UpDownloadDatasetParameter),
 				new UserLevelAttribute(
-					levels : (byte)UserLevel.SERVICE
+					readLevel : (byte)UserLevel.SERVICE
 					)					
 			};
 			return newAttibutesArray;

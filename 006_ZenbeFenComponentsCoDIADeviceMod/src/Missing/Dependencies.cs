@@ -2065,4 +2065,60 @@ public class TIC_Value_2_GlobalDep : DeviceModelDependency
 public class UpDownloadDatasetParameter_GlobalDep : DeviceModelDependency
 {
 }
+///<summary>
+///TCP_11_1051_0201_8x1B / STD_AccessCode_1
+///Arguments: STD_SWOptionActiveOverview_1, STD_UserLevel_1.
+///</summary>
+public class STD_AccessCode_1_Refresh : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_1051_0201_8x1B / FLOW_LowFlowLimit_1
+///Arguments: (none).
+///</summary>
+public class FLOW_LowFlowLimit_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_1051_0201_8x1B / FLOW_MeasVarMonitoringDelay_1
+///Arguments: FLOW_MeasVarMonitoringSelector_1, STD_LockingState_1.
+///</summary>
+public class FLOW_MeasVarMonitoringDelay_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_1051_0201_8x1B / FLOW_MeasVarMonitoringSelector_1
+///Arguments: (none).
+///</summary>
+public class FLOW_MeasVarMonitoringSelector_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_1051_0201_8x1B / FLOW_ReferenceTemperature_1
+///Arguments: FLOW_RefDensityForcing_1, STD_LockingState_1, SU_Temperature_1.
+///</summary>
+public class FLOW_ReferenceTemperature_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_1051_0201_8x1B / FLOW_SimulationSelector_1
+///Arguments: SU_Concentration_1, STD_LockingState_1, STD_SWOptionActiveOverview_1.
+///</summary>
+public class FLOW_SimulationSelector_1_GlobalDep : DeviceModelDependency
+{
+}
+
+///<summary>
+///TCP_11_1051_0201_8x1B / FLOW_SimulationValue_1
+///Arguments: SU_Concentration_1, SU_CorrVolumeFlow_1, SU_Density_1, SU_DynamicViscosity_1, SU_KinematicViscosity_1, SU_MassFlow_1, SU_RefDensity_1, FLOW_SimulationSelector_1, STD_LockingState_1, SU_UserConcentrationFactor_1, SU_UserConcentrationOffset_1, SU_UserCorrVolumeFlowPerDayFact_1, SU_UserCorrVolumeFlowPerDayOff_1, SU_UserCorrVolumeFlowPerHourFact_1, SU_UserCorrVolumeFlowPerHourOff_1, SU_UserCorrVolumeFlowPerMinuteFact_1, SU_UserCorrVolumeFlowPerMinuteOff_1, SU_UserCorrVolumeFlowPerSecondFact_1, SU_UserCorrVolumeFlowPerSecondOff_1, SU_UserDensityFactor_1, SU_UserDensityOffset_1, SU_UserDynamicViscosityFactor_1, SU_UserDynamicViscosityOffset_1, SU_UserKinematicViscosityFactor_1, SU_UserKinematicViscosityOffset_1, SU_UserMassFlowPerDayFactor_1, SU_UserMassFlowPerDayOffset_1, SU_UserMassFlowPerHourFactor_1, SU_UserMassFlowPerHourOffset_1, SU_UserMassFlowPerMinuteFactor_1, SU_UserMassFlowPerMinuteOffset_1, SU_UserMassFlowPerSecondFactor_1, SU_UserMassFlowPerSecondOffset_1, SU_UserVolumeFlowPerDayFactor_1, SU_UserVolumeFlowPerDayOffset_1, SU_UserVolumeFlowPerHourFactor_1, SU_UserVolumeFlowPerHourOffset_1, SU_UserVolumeFlowPerMinuteFactor_1, SU_UserVolumeFlowPerMinuteOffset_1, SU_UserVolumeFlowPerSecondFactor_1, SU_UserVolumeFlowPerSecondOffset_1, SU_Temperature_1, SU_VolumeFlow_1.
+///</summary>
+public class FLOW_SimulationValue_1_GlobalDep : DeviceModelDependency
+{
+}
+
 }

@@ -11,6 +11,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
 	public class ConstantUnitAttribute : DataObjectDecoratorAttributeBase
 	{
+		public ConstantUnitAttribute(string resourceSet, string key, Guid guid, string defaultText, string comment) : this(resourceSet, key, guid.ToString(), defaultText, comment) { }
 		public ConstantUnitAttribute(string resourceSet, string key, string guid, string defaultText, string comment)
 		{
 			Text = new LocalizedString(resourceSet, key, guid, defaultText, comment);

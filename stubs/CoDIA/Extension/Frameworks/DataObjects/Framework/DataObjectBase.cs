@@ -5,7 +5,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-	public abstract class DataObjectBase
+	public abstract class DataObjectBase : CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase
 	{
 		/// <summary>Gives the decorators of a data object (its generated X_Attrs() method).</summary>
 		public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();

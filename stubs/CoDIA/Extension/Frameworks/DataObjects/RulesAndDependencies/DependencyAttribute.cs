@@ -13,6 +13,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 		}
 
 		/// <summary>A dependency whose arguments are named after a placeholder (which arguments the names stand for).</summary>
+		/// <summary>The names given as an object array.</summary>
+		public DependencyAttribute(Type updatedByType, object[] updateRelevantObjectNames) : this(updatedByType, updateRelevantObjectNames == null ? null : Array.ConvertAll(updateRelevantObjectNames, n => (string)n)) { }
 		public DependencyAttribute(Type updatedByType, Placeholder placeholder, params string[] updateRelevantObjectNames) : this(updatedByType, updateRelevantObjectNames)
 		{
 			Placeholder = placeholder;
