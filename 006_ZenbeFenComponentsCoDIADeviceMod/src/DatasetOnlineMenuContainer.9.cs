@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Amplifier_1594876506_1354255253_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"MainElectronic", @"f3f7acc9-c5d4-d9a9-a07e-d69e3044496a", @"Main electronic", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_ReservedFloats_1612751727_138479464_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"ReservedFloatX", @"bdbcc601-0216-17da-9283-b1a99c88b493", @"Reserved float", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_ZeroPointAdjustmentSelectionExpert_1617184171_1453271411_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"ZeroPointAdjustment", @"6a9b4ea9-aa9c-e9a9-a2b2-852cf3ce1516", @"Zero point adjustment", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_FormulaNames_1627550142_530754070_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"Names", @"c1d9e2f6-149b-6638-2c17-723c2e283260", @"Names", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SensProperties_1635201968_1828870972_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"Properties", @"ccaed9f0-0911-15c9-9f99-cea1af033848", @"Properties", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_DampingFilterPage_1638120712_138479464_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"DampingFilter", @"0a27aad4-f1f2-e2d3-d3ac-fc9b7a86a4b2", @"Viscosity damping filter", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_LowFlowCutOffSelection_1652693260_1121424190_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"LowFlowCutoff", @"0935f122-3c44-1f02-a17b-00cdafceb9e2", @"Low flow cut off", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayOperation_1654082446_0_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"DisplayOperation", @"e0e8e6ed-fe16-0dd5-dea6-d6d645516a89", @"Display/operation", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_Totalizers_1656662337_1854475706_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"TotalizerX", @"f9fddcf7-c7ee-cbab-8825-7241221e5e6e", @"Totalizer", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_FormulaValues_1690765605_530754070_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"CalculatedValues", @"4ebbd50e-f525-fc9b-a375-d893938dae96", @"Calculated values", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Expert, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_DeviceInfoPage1_1692626498_1961183064_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"DeviceInformationX_1", @"2528154b-4161-6cd0-be74-b5b0917fa589", @"Device information 1", @"Tooling Page #36.1"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_OscillationDamping_1698123121_882679735_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"OscillationDamping", @"3ffd103b-1766-5c50-c8c0-15c493949da6", @"Oscillation damping", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_EmptyPipeDetectionSelection_1706249590_563428578_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"PartiallyFilledPipeDetection", @"dbbd74ce-d6a8-9a9a-4959-bcfa07fdfa26", @"Partially filled pipe detection", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_ProcessParametersPage_1708772557_1142674156_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"ProcessParameters", @"1afc0e36-3343-3c14-0a2f-54d8caa9cdb7", @"Process parameters", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_ViscosityTemperatureCompensation_1723171653_1423871995_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"TemperatureCompensation", @"7e9e71aa-c0e3-d8b5-b092-bf7f00d62313", @"Temperature compensation", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_SystemUnitsExpertPage_1728118317_1012299316_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"SystemUnits", @"19201846-1fed-d49b-a4c0-eae3dfbac793", @"System units", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticList_1748125528_862378087_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"DiagnosticsList", @"45dfafe1-f717-14d3-a788-d28da26e9ebe", @"Diagnostic list", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
 
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.WriteOnly), 
 				new ConstantEDDMenuValueListAttribute(typeof(Online_EIPConfigurableInputAssembly_1751374784_1774353789_1_MenuItemsList)), 
 				new ConstantLabelAttribute("DeviceModelResources", @"InputAssemblyConfiguration", @"c19bb7e2-f2e4-7189-5956-96f2e7dcf222", @"Configurable input assembly ", @"no description available"), 
-				new UserLevelValidityAttribute((int)global::CoDIA.Extension.EDDDataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
+				new UserLevelValidityAttribute((int)global::CoDIA.Extension.DataTypes.EnumUserLevel.Operator, _String_Parameters_LocalUserLevel)
 			};
 		}
     }

@@ -14,6 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
+    using EnumUserLevel = global::CoDIA.Extension.DataTypes.EnumUserLevel;
     
     
     public partial class DatasetSessionOfflineMenuContainer : CDIOfflineSessionBase

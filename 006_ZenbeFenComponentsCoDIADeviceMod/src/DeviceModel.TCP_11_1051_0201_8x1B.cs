@@ -14,6 +14,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
 using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF;
+using EnumUserLevel = CoDIA.Extension.DataTypes.EnumUserLevel;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

@@ -14,6 +14,14 @@ namespace CoDIA.Extension.DataTypes
 		ExpertSubService = 3,
 		Operator = 1,
 		OperatorAdvanced = 2,
-		DebugExpert = 5
+		DebugExpert = 5,
+		Basic = 1,
+		OPERATOR = 1,
+		PARAMETER = 1,
+		DATASET_MENU = 1,
+		Skilled = 2,
+		Maintenance = 2,
+		Expert = 3,
+		Service = 3
 	}
 }

@@ -38,7 +38,7 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 			Service = 3,
 			PLANNING_ENGINEER = 3,
 			Operator = 1,
-			ServiceExpert = 4,
+			ServiceExpert = 3,
 			Development = 5
 		}
 		public int ReadLevel { get; private set; }
