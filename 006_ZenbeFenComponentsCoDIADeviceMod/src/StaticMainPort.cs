@@ -1,14 +1,18 @@
 using System;
 using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Localization;
+using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ProtocolSpecific;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
 using CoDIA.Services.Application.Communication;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
@@ -20,6 +24,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Communication;
 using System.Security.Cryptography;
 using CoDIA.Extension.Frameworks.DataObjects.Logging;
 using CoDIA.Services.Application.DataAccess;
+using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelInterface.CommunicationInterface;
 using CoDIA.Extension.Frameworks.Services;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {

@@ -7,5 +7,7 @@ namespace CoDIA.Infrastructure.Localization
 	public class UnlocalizedString : LocalizedString
 	{
 		public UnlocalizedString(string text) : base(text) { }
+		/// <summary>A text with the arguments of its placeholders.</summary>
+		public UnlocalizedString(string text, object[] args) : base(null, null, null, text, null, args) { }
 	}
 }

@@ -7,7 +7,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-	public abstract class DataObjectContainerBase : DataObjectBase
+	public abstract class DataObjectContainerBase : DataObjectBase, CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation
 	{
 		protected static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
 
@@ -123,6 +123,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			DataObjectBase child;
 			return name != null && _childrenByName.TryGetValue(name, out child) ? child : null;
 		}
+
+		CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation.FindDataObject(string path) { return Find(path); }
 
 		/// <summary>Finds a data object by path ("$.Parameters.X", "Parameters.X") from this container.</summary>
 		public DataObjectBase Find(string path)

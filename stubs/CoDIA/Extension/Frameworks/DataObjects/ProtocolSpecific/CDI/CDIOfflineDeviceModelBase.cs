@@ -10,5 +10,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
 		{
 			InitializeTree();
 		}
+
+		/// <summary>The state of the connection to the device.</summary>
+		public CDICommunicationInformation CommunicationInformation { get; } = new CDICommunicationInformation();
 	}
 }

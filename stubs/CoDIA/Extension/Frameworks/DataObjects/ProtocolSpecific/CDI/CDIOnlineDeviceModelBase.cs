@@ -13,5 +13,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
 
 		/// <summary>True while the module is connected to the device.</summary>
 		public bool IsOnline { get; set; }
+
+		/// <summary>What the connected device says it is.</summary>
+		public CDIDeviceIdentification DeviceIdentification { get; } = new CDIDeviceIdentification();
 	}
 }
