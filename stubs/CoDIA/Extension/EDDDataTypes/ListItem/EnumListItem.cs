@@ -3,7 +3,7 @@ using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
-	public class EnumListItem : IEnumListItem
+	public class EnumListItem : ListItemBase, IEnumListItem
 	{
 		public EnumListItem(long position, long value, LocalizedString label, object image = null)
 		{
@@ -20,7 +20,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		/// <summary>The item's image (a CoDIA LocalizedImage), or null.</summary>
 		public object Image { get; private set; }
 		public LocalizedString Help { get; private set; }
-		public LocalizedString Description { get { return Label ?? new LocalizedString(Value.ToString()); } }
+		public override LocalizedString Description { get { return Label ?? new LocalizedString(Value.ToString()); } }
 		public bool IsValid { get; set; }
 
 		public override string ToString() { return Description.Text; }

@@ -39,6 +39,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
 		public DataObjectDecoratorAttributeBase[] Decorators { get; private set; }
 		public string Name { get; internal set; }
+
+		/// <summary>The names of this object's attributes, as dependencies report them changed.</summary>
+		public DataObjectProperties Properties { get { return DataObjectProperties.Names; } }
 		/// <summary>Path in the dataset, e.g. "$.Parameters.SU_Temperature_1".</summary>
 		public string Path { get; internal set; }
 		public string Tag { get { return Name; } }
