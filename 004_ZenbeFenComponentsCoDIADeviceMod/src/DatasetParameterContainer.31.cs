@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33161),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.VerificationResult_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBTR_InputOutputSlot2Data1Result_1_GlobalDep), new string[]{"HBTR_InputOutputSlot2Type_1"}),
 				new ConstantLabelAttribute("DeviceModelResources", "OutputX_2", "55847c11-f718-d1ce-dd07-7b72c3a7a4c6", "Output 2", "no description available"),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new CommunicationConfigPROFIBUSSlotAttribute(66, 28),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33307),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.InputOutputSlotType_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(InputOutputSlotType_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "SlotXModulType_2", "51847c4c-d612-b1c5-e007-748ed3bca4ce", "Slot 2 Modul Type", "no description available"),
 				new UserLevelValidityAttribute(1)
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33161),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.VerificationResult_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBTR_InputOutputSlot2Data1Result_2_GlobalDep), new string[]{"HBTR_InputOutputSlot2Type_2"}),
 				new ConstantLabelAttribute("DeviceModelResources", "OutputX_2", "55847c11-f718-d1ce-dd07-7b73c3a7a4c6", "Output 2", "no description available"),
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new CommunicationConfigPROFIBUSSlotAttribute(68, 28),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33307),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.InputOutputSlotType_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(InputOutputSlotType_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "SlotXModulType_2", "51847c4c-d712-b1c5-e007-748ed3bca4ce", "Slot 2 Modul Type", "no description available"),
 				new UserLevelValidityAttribute(1)
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33161),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.VerificationResult_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBTR_InputOutputSlot2Data1Result_3_GlobalDep), new string[]{"HBTR_InputOutputSlot2Type_3"}),
 				new ConstantLabelAttribute("DeviceModelResources", "OutputX_2", "55847c11-f718-d1ce-dd07-7b74c3a7a4c6", "Output 2", "no description available"),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new CommunicationConfigPROFIBUSSlotAttribute(70, 28),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33307),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.InputOutputSlotType_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(InputOutputSlotType_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "SlotXModulType_2", "51847c4c-d812-b1c5-e007-748ed3bca4ce", "Slot 2 Modul Type", "no description available"),
 				new UserLevelValidityAttribute(1)
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33161),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.VerificationResult_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBTR_InputOutputSlot2Data1Result_4_GlobalDep), new string[]{"HBTR_InputOutputSlot2Type_4"}),
 				new ConstantLabelAttribute("DeviceModelResources", "OutputX_2", "55847c11-f718-d1ce-dd07-7b75c3a7a4c6", "Output 2", "no description available"),
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new CommunicationConfigPROFIBUSSlotAttribute(72, 28),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33307),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.InputOutputSlotType_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(InputOutputSlotType_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "SlotXModulType_2", "51847c4c-d912-b1c5-e007-748ed3bca4ce", "Slot 2 Modul Type", "no description available"),
 				new UserLevelValidityAttribute(1)
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33161),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.VerificationResult_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBTR_InputOutputSlot2Data1Result_5_GlobalDep), new string[]{"HBTR_InputOutputSlot2Type_5"}),
 				new ConstantLabelAttribute("DeviceModelResources", "OutputX_2", "55847c11-f718-d1ce-dd07-7b76c3a7a4c6", "Output 2", "no description available"),
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new CommunicationConfigPROFIBUSSlotAttribute(74, 28),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33307),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.InputOutputSlotType_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(InputOutputSlotType_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "SlotXModulType_2", "51847c4c-da12-b1c5-e007-748ed3bca4ce", "Slot 2 Modul Type", "no description available"),
 				new UserLevelValidityAttribute(1)
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33161),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.VerificationResult_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(VerificationResult_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(HBTR_InputOutputSlot2Data1Result_6_GlobalDep), new string[]{"HBTR_InputOutputSlot2Type_6"}),
 				new ConstantLabelAttribute("DeviceModelResources", "OutputX_2", "55847c11-f718-d1ce-dd07-7b77c3a7a4c6", "Output 2", "no description available"),
@@ -271,15 +271,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 				new CommunicationConfigPROFIBUSSlotAttribute(76, 28),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33307),
-				new ConstantEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.DataTypes.Enums.InputOutputSlotType_ENUM16)),
+				new ConstantEDDEnumeratedListAttribute(typeof(InputOutputSlotType_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "SlotXModulType_2", "51847c4c-db12-b1c5-e007-748ed3bca4ce", "Slot 2 Modul Type", "no description available"),
 				new UserLevelValidityAttribute(1)
 			};
 		}
-		/// <summary>
-		/// FLOW_Out1Value_1 refers to this field by name in its dependency.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_VolumeFlow_1;
 	}
 }

@@ -2,6 +2,7 @@ using Collections = System.Collections;
 using Threading = System.Threading;
 using Reflection = System.Reflection;
 using EDD_Attributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using UserLevel = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel;
 using DO_Attributes = CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using DO_Profibus_Attributes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using DO_ConnAttributes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
@@ -18,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject PHYS_HwSwBusAddressing_1;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject STD_LockingState_1;
         public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject STD_ENPDeviceTag_1;
 
 

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// List of execution states, each matched by its v code. A code outside these four has no entry
@@ -19,27 +19,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new IEnumListItem[] 
                 {
                     new EnumListItem(
-                        i: 0,
-                        v: 0x00000500,
-                        s: new LocalizedString("DeviceModelResources", "Done", "d2c2ebf3-d8eb-a5ca-e1d7-3579727760b0", "Done","no description available")
+                        position: 0,
+                        value: 0x00000500,
+                        label: new LocalizedString("DeviceModelResources", "Done", "d2c2ebf3-d8eb-a5ca-e1d7-3579727760b0", "Done","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 1,
-                        v: 0x000081DA,
-                        s: new LocalizedString("DeviceModelResources", "Busy", "d2c0f1f8-eceb-a3d0-e6eb-3579727760b0", "Busy","no description available")
+                        position: 1,
+                        value: 0x000081DA,
+                        label: new LocalizedString("DeviceModelResources", "Busy", "d2c0f1f8-eceb-a3d0-e6eb-3579727760b0", "Busy","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 2,
-                        v: 0x00000113,
-                        s: new LocalizedString("DeviceModelResources", "VerificFailed", "344e4a54-44f1-c5ba-c9d7-a7e2d8e0c3f6", "Failed","no description available")
+                        position: 2,
+                        value: 0x00000113,
+                        label: new LocalizedString("DeviceModelResources", "VerificFailed", "344e4a54-44f1-c5ba-c9d7-a7e2d8e0c3f6", "Failed","no description available")
                     ),
                 
                     new EnumListItem(
-                        i: 3,
-                        v: 0x00008189,
-                        s: new LocalizedString("DeviceModelResources", "NotDone", "d2ccebf9-b7fb-cfc0-d2c0-a4edb6e6ce16", "Not done","no description available")
+                        position: 3,
+                        value: 0x00008189,
+                        label: new LocalizedString("DeviceModelResources", "NotDone", "d2ccebf9-b7fb-cfc0-d2c0-a4edb6e6ce16", "Not done","no description available")
                     ),
                 }
             );

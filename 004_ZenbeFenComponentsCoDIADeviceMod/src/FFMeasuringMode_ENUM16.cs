@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Measuring mode list. Item i is the display position and v is the device code.
@@ -18,21 +18,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new IEnumListItem[] 
                 {
 					new EnumListItem(
-						i:       0,
-						v:       33106,
-						s:       new LocalizedString ("DeviceModelResources", "ForwardFlow", "37192b3e-5bdc-c1d9-dacc-96dbd0e9b015", "Forward flow", "-")
+						position:       0,
+						value:       33106,
+						label:       new LocalizedString ("DeviceModelResources", "ForwardFlow", "37192b3e-5bdc-c1d9-dacc-96dbd0e9b015", "Forward flow", "-")
 					),
 
 					new EnumListItem (
-						i:       1,
-						v:       33309,
-						s:       new LocalizedString ("DeviceModelResources", "ForwardReverseFlow", "37252951-4850-483f-3639-0653d0e9b015", "Forward/Reverse flow", "-")
+						position:       1,
+						value:       33309,
+						label:       new LocalizedString ("DeviceModelResources", "ForwardReverseFlow", "37252951-4850-483f-3639-0653d0e9b015", "Forward/Reverse flow", "-")
 					),
 
 					new EnumListItem (
-						i:       2,
-						v:   33036,
-						s:       new LocalizedString ("DeviceModelResources", "ReverseFlowCompensation", "aba799b5-cbad-1b3d-544c-d9483b5a1463", "Reverse flow compensation", "-")
+						position:       2,
+						value:   33036,
+						label:       new LocalizedString ("DeviceModelResources", "ReverseFlowCompensation", "aba799b5-cbad-1b3d-544c-d9483b5a1463", "Reverse flow compensation", "-")
 					),
                 }
             );

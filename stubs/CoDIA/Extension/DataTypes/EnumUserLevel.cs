@@ -22,6 +22,14 @@ namespace CoDIA.Extension.DataTypes
 		Skilled = 2,
 		Maintenance = 2,
 		Expert = 3,
-		Service = 3
+		Service = 3,
+		Engineer = 3,
+		Factory = 4,
+		ENUM_USER_LEVEL_2_LOC = 2,
+		ENUM_USER_LEVEL_4_LOC = 4,
+		ENUM_USER_LEVEL_3_LOC = 3,
+		ENUM_USER_LEVEL_5_LOC = 5,
+		BasicUserLevel = 1,
+		ExpertUserLevel = 3,
 	}
 }

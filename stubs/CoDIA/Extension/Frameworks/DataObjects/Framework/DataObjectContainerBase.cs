@@ -124,7 +124,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			return name != null && _childrenByName.TryGetValue(name, out child) ? child : null;
 		}
 
-		CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation.FindDataObject(string path) { return Find(path); }
+		IDataObjectBase CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation.FindDataObject(string path) { return Find(path); }
 
 		/// <summary>Finds a data object by path ("$.Parameters.X", "Parameters.X") from this container.</summary>
 		public DataObjectBase Find(string path)

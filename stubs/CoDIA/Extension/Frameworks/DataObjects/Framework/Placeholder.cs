@@ -34,6 +34,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		TS_ChannelTotExistingInDevice_In_Any,
 		TableIndex,
 		TwoUnderscoresID,
-		Undefined
+		Undefined,
+		First,
+		ALWAYS_OFFLINE
 	}
 }

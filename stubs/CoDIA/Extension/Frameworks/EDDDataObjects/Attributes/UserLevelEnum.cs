@@ -10,5 +10,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		public const int DEFAULT_USERLEVEL = 1;
 		public const int STANDARD_LEVEL = 1;
 		public const int DEV_LEVEL = 5;
+		public const int Operator = 1;
+		public const int Expert = 3;
+		public const int Development = 5;
 	}
 }

@@ -11,6 +11,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 		public EDDEnumerated16DataObject() : base(null) { }
 		public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
+		/// <summary>Named by its resource set, key and guid; its label and the rest come from its decorators.</summary>
+		public EDDEnumerated16DataObject(string resourceSet, string key, string guid) : this() { }
 
 		/// <summary>The items from the list provider (ConstantEDDEnumeratedListAttribute / DynamicEDDEnumeratedListAttribute).</summary>
 		public EnumItemsList ItemList { get; set; }
@@ -23,6 +25,20 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 		public void SetItemValidity(int position, bool isValid)
 		{
 			if (ItemList != null && ItemList.SetItemValidity(position, isValid)) OnAttributeChanged("ItemValidity");
+		}
+
+		/// <summary>The label of the item at the position, or an empty text.</summary>
+		public LocalizedString GetItemDescription(int position)
+		{
+			if (ItemList != null)
+			{
+				foreach (IEnumListItem item in ItemList)
+				{
+					EnumListItem enumItem = item as EnumListItem;
+					if (enumItem != null && enumItem.Position == position) return enumItem.Description;
+				}
+			}
+			return new LocalizedString(string.Empty);
 		}
 
 		/// <summary>The item of the current value, or null.</summary>

@@ -4,6 +4,6 @@ namespace CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework
 	public interface IDataObjectNavigation
 	{
 		/// <summary>The data object at the path ("Parameters.X", "$.Parameters.X"), null when there is none.</summary>
-		IDataObjectBase FindDataObject(string path);
+		CoDIA.Extension.Frameworks.DataObjects.Framework.IDataObjectBase FindDataObject(string path);
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelInterface.CommunicationInterface.IExplicitDataObjectCommunicationServer (CoDIA framework): reads data objects from the device on request, answering the requester when done.
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelInterface.CommunicationInterface
 {
