@@ -43,26 +43,6 @@ namespace PelnoLor.BaseLib.GUI.Presentation
       get { return _Container; }
     }
 
-    /// <summary>The bar item of the command in its bar, or null.</summary>
-    /// <summary>
-    /// The button of the command: the target's control named after it ("name" or "nameButton").
-    /// </summary>
-    public Control Button
-    {
-      get
-      {
-        if (_Target == null)
-          return null;
-        foreach (string name in new string[] { _Name, _Name + "Button" })
-        {
-          Control[] found = _Target.Controls.Find(name, true);
-          if (found.Length > 0)
-            return found[0];
-        }
-        return null;
-      }
-    }
-
     public object MenuItem
     {
       get
