@@ -43,26 +43,6 @@ namespace PelnoLor.BaseLib.GUI.Presentation
       get { return _Container; }
     }
 
-    /// <summary>The bar item of the command in its bar, or null.</summary>
-    /// <summary>
-    /// The button of the command: the target's control named after it ("name" or "nameButton").
-    /// </summary>
-    public Control Button
-    {
-      get
-      {
-        if (_Target == null)
-          return null;
-        foreach (string name in new string[] { _Name, _Name + "Button" })
-        {
-          Control[] found = _Target.Controls.Find(name, true);
-          if (found.Length > 0)
-            return found[0];
-        }
-        return null;
-      }
-    }
-
     public object MenuItem
     {
       get
@@ -70,6 +50,12 @@ namespace PelnoLor.BaseLib.GUI.Presentation
         IBarControl bar = _Container as IBarControl;
         return bar != null ? bar.GetItemById(_Name) : null;
       }
+    }
+
+    /// <summary>The bar item of the command as a bar button, or null.</summary>
+    public DevExpress.XtraBars.BarItem Button
+    {
+      get { return MenuItem as DevExpress.XtraBars.BarItem; }
     }
 
     public static void AddCommand(UICommand command)

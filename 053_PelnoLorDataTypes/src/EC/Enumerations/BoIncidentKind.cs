@@ -21,5 +21,6 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         CurveWriteError,
         CurveCalculatorError,
         ProzessImageError,
+        OperationTerminatedDueToIdCheckFail,
     }
 }

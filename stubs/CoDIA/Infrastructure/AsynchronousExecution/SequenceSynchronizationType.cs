@@ -16,6 +16,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		Proxy,
 		Asynchronous_NotSupported,
 		Sequential,
-		InstanceBlocking
+		InstanceBlocking,
+		CoDIAThread
 	}
 }

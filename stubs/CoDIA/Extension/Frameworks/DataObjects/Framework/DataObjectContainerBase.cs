@@ -7,9 +7,12 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-	public abstract class DataObjectContainerBase : DataObjectBase
+	public abstract class DataObjectContainerBase : DataObjectBase, CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation
 	{
 		protected static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
+
+		/// <summary>The culture float texts of the device description are parsed in.</summary>
+		public static readonly System.Globalization.CultureInfo FLOAT_PARSE_CULTURE = System.Globalization.CultureInfo.InvariantCulture;
 
 		private readonly List<DataObjectBase> _children = new List<DataObjectBase>();
 		private readonly Dictionary<string, DataObjectBase> _childrenByName = new Dictionary<string, DataObjectBase>();
@@ -120,6 +123,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			DataObjectBase child;
 			return name != null && _childrenByName.TryGetValue(name, out child) ? child : null;
 		}
+
+		IDataObjectBase CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation.FindDataObject(string path) { return Find(path); }
 
 		/// <summary>Finds a data object by path ("$.Parameters.X", "Parameters.X") from this container.</summary>
 		public DataObjectBase Find(string path)

@@ -4,6 +4,12 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	public enum PlaceholderMeaning
 	{
 		ArrayIndex = 1,
-		Instance = 2
+		Array = 2,
+		ArrayElement = 3,
+		Byte = 4,
+		TableIndex = 5,
+		Instance = 6,
+		StartAddress = 7,
+		Subscript = 8
 	}
 }
