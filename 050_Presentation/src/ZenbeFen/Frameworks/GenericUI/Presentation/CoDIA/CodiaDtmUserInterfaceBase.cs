@@ -6,6 +6,7 @@ using CoDIA.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
+using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
 {
@@ -54,6 +55,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
             {
                 IDtmSettings settings = bridge.GuiConfiguration.DtmSettings;
                 DtmRootMenuManager.SetRootMenuByName(settings.RootMenu, settings.RootMenuAccess);
+                // The navigation area shows the root menu as its navigation tree.
+                if (DtmRootMenuManager.RootMenuItem != null)
+                    SendMessage(new GuiDtmNavigationAreaAddNavigationTreeMessage(DtmRootMenuManager.RootMenuItem, true, null, null));
             }
         }
     }
