@@ -316,6 +316,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                             }
 
                             this.Controls.Add(rootItemControl);
+                            // Placed on a layout controller change, it takes this area's controller as well.
+                            if (e is DtmDisplayAreaLogic.LayoutControllerChangedEventArgs) rootItem.SetParentLayoutController(_LayoutController);
                             // With both controls on this area, z-order decides docking: the
                             // navigator is sent to the back so it is docked Top first, and the
                             // Fill root item takes the remaining space.
