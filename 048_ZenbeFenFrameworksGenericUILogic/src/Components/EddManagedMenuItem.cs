@@ -999,6 +999,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 				case EddEntityType.Variable:
 					newItem = new EddManagedVariableItem(childMenuItem, this);
 					break;
+				case EddEntityType.Image:
                 case EddEntityType.ExternalImage:
 					newItem = new EddManagedImageItem(childMenuItem, this);
 					break;
