@@ -10,6 +10,7 @@ using CoDIA.BasicDataTypes;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.ControllerAccess;
 using CoDIA.Services.Application.FunctionAccess;
+using BaseSubscriptionService = CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 
 using PelnoLor.BaseLib.GUI;
 using DortaVan.Common.Interfaces;

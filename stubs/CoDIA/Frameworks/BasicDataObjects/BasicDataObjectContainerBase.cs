@@ -41,6 +41,8 @@ namespace CoDIA.Frameworks.BasicDataObjects
 				object dataObject = Activator.CreateInstance(field.FieldType);
 				PropertyInfo nameProperty = field.FieldType.GetProperty("Name");
 				if (nameProperty != null && nameProperty.CanWrite) nameProperty.SetValue(dataObject, name + "." + field.Name, null);
+				PropertyInfo parentProperty = field.FieldType.GetProperty("Parent");
+				if (parentProperty != null && parentProperty.CanWrite) parentProperty.SetValue(dataObject, this, null);
 				StringDefaultAttribute text = (StringDefaultAttribute)Attribute.GetCustomAttribute(field, typeof(StringDefaultAttribute));
 				if (text != null) ((StringDataObject)dataObject).Value = text.Value;
 				ByteArrayDefaultAttribute bytes = (ByteArrayDefaultAttribute)Attribute.GetCustomAttribute(field, typeof(ByteArrayDefaultAttribute));
@@ -48,6 +50,12 @@ namespace CoDIA.Frameworks.BasicDataObjects
 				field.SetValue(this, dataObject);
 			}
 		}
+
+		public IBasicObject Parent { get; internal set; }
+
+		public string Tag { get { return Name.Substring(Name.LastIndexOf('.') + 1); } }
+
+		public object VariantValue { get { return this; } }
 
 		public override string ToString() { return Name; }
 	}

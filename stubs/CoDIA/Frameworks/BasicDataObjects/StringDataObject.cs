@@ -9,6 +9,12 @@ namespace CoDIA.Frameworks.BasicDataObjects
 
 		public string Value { get; set; }
 
+		public IBasicObject Parent { get; internal set; }
+
+		public string Tag { get { return Name.Substring(Name.LastIndexOf('.') + 1); } }
+
+		public object VariantValue { get { return Value; } }
+
 		public override string ToString() { return Name; }
 	}
 }

@@ -4,5 +4,14 @@ namespace CoDIA.Frameworks.BasicDataObjects.Framework
 	public interface IBasicObject
 	{
 		string Name { get; }
+
+		/// <summary>The node (container) holding this data object.</summary>
+		IBasicObject Parent { get; }
+
+		/// <summary>The data object's own name within its parent (the last part of Name).</summary>
+		string Tag { get; }
+
+		/// <summary>The value, boxed.</summary>
+		object VariantValue { get; }
 	}
 }

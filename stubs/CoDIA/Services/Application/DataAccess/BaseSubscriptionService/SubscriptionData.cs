@@ -15,5 +15,11 @@ namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService
 
 		public int ClientReference { get; private set; }
 		public CoDIAValue Value { get; private set; }
+
+		/// <summary>True when the value changed (a publication carries a new value unless the publisher says otherwise).</summary>
+		public bool ValueChanged { get; set; } = true;
+
+		/// <summary>True when the value's flags (validity, state) changed.</summary>
+		public bool FlagsChanged { get; set; }
 	}
 }
