@@ -8,5 +8,8 @@ namespace CoDIA.Infrastructure.Localization
 		string GetString(LocalizedString localizedString);
 		string GetString(string resourceNamespace, string id, string uuid, string defaultText, params object[] args);
 		Bitmap GetImage(LocalizedImage localizedImage);
+
+		/// <summary>A non-text resource of the module (resource file, name); null when the module has none.</summary>
+		object GetObject(string resourceFile, string name);
 	}
 }

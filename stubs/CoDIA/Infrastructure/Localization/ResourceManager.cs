@@ -34,5 +34,11 @@ namespace CoDIA.Infrastructure.Localization
 			}
 			return image;
 		}
+
+		/// <summary>No resource files are shipped: no object resources.</summary>
+		public object GetObject(string resourceFile, string name)
+		{
+			return null;
+		}
 	}
 }

@@ -7,5 +7,8 @@ namespace CoDIA.Infrastructure.Localization
 	public class UnlocalizedString : LocalizedString
 	{
 		public UnlocalizedString(string text) : base(text) { }
+
+		/// <summary>A text with format arguments ({0}, ...).</summary>
+		public UnlocalizedString(string text, object[] args) : base(args == null || args.Length == 0 ? text : string.Format(text, args)) { }
 	}
 }

@@ -1,0 +1,7 @@
+// Stand-in for SDKTypeLibManaged.ISDKObjectObserver (COM type library of the SDK): named in the signatures of the host's manager; called only by native code.
+namespace SDKTypeLibManaged
+{
+	public interface ISDKObjectObserver
+	{
+	}
+}
