@@ -4,9 +4,11 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class StringValue : CoDIAValue
+	public class StringValue : CoDIAValue, IStringDataType
 	{
 		public readonly string Value;
+
+		string IStringDataType.Value { get { return Value; } }
 
 		public StringValue(string value) { Value = value; }
 

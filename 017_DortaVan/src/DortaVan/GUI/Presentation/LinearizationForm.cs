@@ -10,6 +10,7 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.BasicDataTypes;
 using CoDIA.Services.Application.DataAccess;
+using BaseSubscriptionService = CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.LanguageManagement;
 using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
 

@@ -23,7 +23,7 @@ using PelnoLor.Services.Lin.DataReferences;
 namespace DortaVan.GUI.PresentationModel
 {
     /// <summary>The LinearizationModule is responsible to read or write data from or to the data access provider</summary>
-    public class LinearizationModule : ControlPortBase, ILinearizationDataModel
+    public partial class LinearizationModule : ControlPortBase, ILinearizationDataModel
     {
         #region protected / private fields
 
