@@ -9,8 +9,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.UserTypeIntegration;
-    using global::CoDIA.Extension.Frameworks.DataObjects.UserTypes.ConsistenceChecks;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.UserTypeIntegration;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.UserTypes.ConsistenceChecks;
     using global::CoDIA.Extension.Frameworks.DataObjects.Utilities;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,11 +1,11 @@
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects;
-using CoDIA.Extension.DataTypes.DataObjects;
-using CoDIA.Extension.DataTypes.BasicDataTypes;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
+using global::CoDIA.Extension.DataTypes.DataObjects;
+using global::CoDIA.Extension.DataTypes.BasicDataTypes;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

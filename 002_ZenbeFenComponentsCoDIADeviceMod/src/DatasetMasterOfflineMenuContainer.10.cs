@@ -1,23 +1,23 @@
 using CoDiaTaskLib;
-using CoDIA.Device;
-using CoDIA.Frameworks.DeviceApplicationModules.Base.DataflowModules;
-using CoDIA.Frameworks.DeviceApplicationModules.Base;
-using CoDIA.Frameworks.DeviceApplicationModules.DataflowModules;
+// using global::CoDIA.Device;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.Base.DataflowModules;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.Base;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.DataflowModules;
 
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectMemberBase;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectMemberBase;
 
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.Taggings;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Taggings;
+using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
 
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
 
 

@@ -1,18 +1,18 @@
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.GenericDataAccessors;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ReferenceAccessor;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.Interfaces.DeviceModel;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Infrastructure.Debug;
-using CoDIA.Infrastructure.Language;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.GenericDataAccessors;
+// using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.ReferenceAccessor;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+// using global::CoDIA.Extension.Frameworks.Interfaces.DeviceModel;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Interfaces;
+// using global::CoDIA.Infrastructure.Debug;
+// using global::CoDIA.Infrastructure.Language;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,14 +1,14 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Shared.Messages.Meta;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Family480.Sequences;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Shared.Messages.Meta;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Family480.Sequences;
 
     public partial class DatasetMasterOfflineMenuContainer : ProfibusOfflineDeviceModelBase
     {

@@ -1,15 +1,15 @@
-using CoDIA.Extension.Frameworks.DataObjects.Decorators;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Decorators;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.ClassAttributes;
-using CoDIA.Extension.Frameworks.DataObjects.Constraints;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ClassAttributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	public partial class DatasetMasterOfflineMenuContainer : ProfibusOfflineDeviceModelBase 

@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Menu;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Menu;
     
     
     public partial class DatasetMasterOfflineMenuContainer : ProfibusOfflineDeviceModelBase {
@@ -101,9 +101,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
             // fixed layout parts.
             result[0] = new EDDMenuConstraintAttribute();
             // Every device menu in this file is given ReadAccess only.
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
             // FlatMenu is the style used for every device menu in this file.
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinemeas_ise02ise_0_MenuItemList));
             // The label takes five values in this order: the resource set, a lookup key, an
             // identifier string, then two display texts. Here both display texts are "ISE 0". The
@@ -115,8 +115,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinefunction_blocks_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blocks_MenuItemList));
             // The function blocks menu groups the AI, AO and DO block menus defined further down,
             // as the shared name prefix shows.
@@ -127,8 +127,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinesensor_7pbb_offlinesacmeas_sac07_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlinesacmeas_sac07_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07sac", "368b5bf0-b421-11e3-ad2d-000c292c60d1", "SAC", "SAC");
             return result;
@@ -137,8 +137,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinefunction_blockspbb_offlineao_04ao04_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineao_04ao04_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "ao04ao 04", "36affaf0-b421-11e3-9dd1-000c292c60d1", "AO 04", "AO 04");
             return result;
@@ -152,8 +152,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pb_offlinesensor04identification_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinesensor04identification_MenuItemList));
             // This identifier string differs from the sensor 05 one only in a few characters.
             // Copying one into the other would make the two labels collide.
@@ -164,8 +164,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinesensor_7pbb_offlinenitratemeas_nitrate07_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlinenitratemeas_nitrate07_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate07nitrate", "36145730-b421-11e3-8cc9-000c292c60d1", "Nitrate", "Nitrate");
             return result;
@@ -174,8 +174,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pb_offlinesensor06operating_time_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinesensor06operating_time_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "op_time_totaloperating time", "36f9390a-b421-11e3-966d-000c292c60d1", "Operating time", "Operating time");
             return result;
@@ -184,8 +184,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinesensor_6pbb_offlineultrasonic_interfacemeas_uis06_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_6pbb_offlineultrasonic_interfacemeas_uis06_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_uis06ultrasonic interface", "367f26f2-b421-11e3-96b2-000c292c60d1", "Ultrasonic Interface", "Ultrasonic Interface");
             return result;
@@ -194,8 +194,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinefunction_blockspbb_offlineai_11ai11_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_11ai11_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "ai11ai 11", "35e509d1-b421-11e3-8268-000c292c60d1", "AI 11", "AI 11");
             return result;
@@ -204,8 +204,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pb_offlinesensor05identification_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinesensor05identification_MenuItemList));
             // The label key is the same as the sensor 04 identification menu above. Only the
             // identifier string is unique.
@@ -216,8 +216,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pb_offlineioanalog_output_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlineioanalog_output_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "sp_01_descranalog output", "36fc46a3-b421-11e3-9488-000c292c60d1", "Analog Output", "Analog Output");
             return result;
@@ -230,8 +230,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pb_offlinesensor04past_message_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinesensor04past_message_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "last_diag_sourcetypepast message", "36f7b265-b421-11e3-a839-000c292c60d1", "Past message", "Past message");
             return result;
@@ -244,8 +244,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pb_offlinesensor06past_message_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinesensor06past_message_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "last_diag_sourcetypepast message", "36f7b269-b421-11e3-8321-000c292c60d1", "Past message", "Past message");
             return result;
@@ -254,8 +254,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinesensor_5pbb_offlineph_orp_rhmeas_ph05_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_5pbb_offlineph_orp_rhmeas_ph05_MenuItemList));
             // Here the display text is "pH_ORP_rH" with underscores. It is shown as it stands, so
             // any spacing change has to be made in this string.
@@ -266,8 +266,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinefunction_blockspbb_offlinedo_01do01_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlinedo_01do01_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "do01do 01", "36b30830-b421-11e3-82c1-000c292c60d1", "DO 01", "DO 01");
             return result;
@@ -280,8 +280,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinesensor_2pbb_offlineturbiditymeas_turbidity02_Attrs() {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[5];
             result[0] = new EDDMenuConstraintAttribute();
-            result[1] = new ConstantEDDMenuAccessAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
-            result[2] = new ConstantEDDMenuStyleAttribute(CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
+            result[1] = new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadAccess);
+            result[2] = new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.FlatMenu);
             result[3] = new ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_2pbb_offlineturbiditymeas_turbidity02_MenuItemList));
             result[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_turbidity02turbidity", "36483872-b421-11e3-8ec7-000c292c60d1", "Turbidity", "Turbidity");
             return result;

@@ -1,10 +1,10 @@
 using CoDIA;
-using CoDIA.Infrastructure;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

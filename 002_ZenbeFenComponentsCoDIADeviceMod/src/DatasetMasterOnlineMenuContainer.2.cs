@@ -3,9 +3,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Modifiers;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Modifiers;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::CoDIA.Extension.EDDDataTypes.Profibus;
+    // using global::CoDIA.Extension.EDDDataTypes.Profibus;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     

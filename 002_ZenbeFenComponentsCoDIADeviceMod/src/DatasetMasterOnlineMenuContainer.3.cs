@@ -1,5 +1,5 @@
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -8,14 +8,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using System.ComponentModel.DataAnnotations;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Primitives;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Primitives;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Actions;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Items;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Items;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using global::CoDIA.Extension.Frameworks.CommunicationObjects.Helpers;
+    // using global::CoDIA.Extension.Frameworks.CommunicationObjects.Helpers;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
      
 

@@ -3,23 +3,23 @@ using System.CodeDom.Compiler;
 using System.Security.Permissions;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization.Formatters.Binary;
-using System.Runtime.Serialization.Formatters.Soap;
+// using System.Runtime.Serialization.Formatters.Soap;
 using System.Runtime.Serialization.Formatters;
 using System.Resources;
-using CoDIA.Extension.ComponentModel;
-using CoDIA.Extension.Exceptions;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Infrastructure;
-using CoDIA.Services;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Controls;
+// using global::CoDIA.Extension.ComponentModel;
+using global::CoDIA.Extension.Exceptions;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Controls;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase

@@ -1,17 +1,17 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
-	using CoDIA.Extension.DataTypes.EDD;
-	using CoDIA.Extension.DataTypes.Framework;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-	using CoDIA.Infrastructure;
+	using global::CoDIA.Extension.DataTypes.EDD;
+	using global::CoDIA.Extension.DataTypes.Framework;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+	using global::CoDIA.Infrastructure;
 
 	public partial class DatasetMeasuredValuesMenuContainer : ProfibusOnlineSessionBase
 	{

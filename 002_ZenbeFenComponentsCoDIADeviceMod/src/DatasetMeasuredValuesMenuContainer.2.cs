@@ -1,15 +1,15 @@
-using CoDIA.BasicDataTypes.DataObjectFactories;
-using CoDIA.BasicDataTypes.Resources;
+// using global::CoDIA.BasicDataTypes.DataObjectFactories;
+// using global::CoDIA.BasicDataTypes.Resources;
 
-using CoDIA.Extension.Adapters.DataObjectAdapters;
-using CoDIA.Extension.BasicDataTypes.DataObjectFactories.Framework;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.DataObjects;
+// using global::CoDIA.Extension.Adapters.DataObjectAdapters;
+// using global::CoDIA.Extension.BasicDataTypes.DataObjectFactories.Framework;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Interfaces.DataObjects;
 
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
-using ZenbeFen.Components.CoDIA.Extension.Framework.DataObjects;
+// using ZenbeFen.Components.CoDIA.Extension.Framework.DataObjects;
 
 
 // Disable compiler warnings regarding missing xml documentation

@@ -1,21 +1,21 @@
-using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Profibus;
-using CoDIA.Extension.Services.DataObjects.Model;
-using CoDIA.Extension.Services.DataObjects.Services;
-using CoDIA.Services;
+using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Profibus;
+// using global::CoDIA.Extension.Services.DataObjects.Model;
+// using global::CoDIA.Extension.Services.DataObjects.Services;
+using global::CoDIA.Services;
 using System.Resources;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Hart;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Services.EDD.Services;
-using CoDIA.Extension.Services.Profi.Services;
-using CoDIA.BasicDataTypes.Services;
-using CoDIA.Extension.Frameworks.FieldObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Hart;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.Services.EDD.Services;
+// using global::CoDIA.Extension.Services.Profi.Services;
+// using global::CoDIA.BasicDataTypes.Services;
+// using global::CoDIA.Extension.Frameworks.FieldObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	public partial class DatasetMeasuredValuesMenuContainer : ProfibusOnlineSessionBase

@@ -1,10 +1,10 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject;
-using CoDIA.Extension.Interfaces.DataObjects.EDD.DataTypes;
-using CoDIA.Extension.Interfaces.DataObjects.EDD.DataObjects;
-using CoDIA.Extension.Interfaces.DeviceApplicationModules.Services;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject;
+// using global::CoDIA.Extension.Interfaces.DataObjects.EDD.DataTypes;
+// using global::CoDIA.Extension.Interfaces.DataObjects.EDD.DataObjects;
+// using global::CoDIA.Extension.Interfaces.DeviceApplicationModules.Services;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using System.Security.Principal;
-using CoDIA.Extension.Interfaces.DeviceApplicationModules.CommunicationServices;
+// using global::CoDIA.Extension.Interfaces.DeviceApplicationModules.CommunicationServices;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,24 +1,24 @@
 using System.Linq.Expressions;
 
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DataTypeAttributes;
-using CoDIA.Extension.Frameworks.DataObjects.Dynamics.Attributes;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataTypeAttributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Dynamics.Attributes;
 
-using CoDIA.Interfaces.ComplexDataTypes;
+// using global::CoDIA.Interfaces.ComplexDataTypes;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDAttributes;
 
-using CoDIA.Interfaces.Collections;
+// using global::CoDIA.Interfaces.Collections;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,19 +1,19 @@
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Interfaces.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.TableComparing;
-using CoDIA.Extension.Frameworks.DataObjectExtensions.Extensions;
-using CoDIA.Extension.Frameworks.DataObjectExtensions.Extensions.Framework;
-using CoDIA.Extension.Frameworks.DataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ReadWriteJobs;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Interfaces.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Interfaces.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.TableComparing;
+// using global::CoDIA.Extension.Frameworks.DataObjectExtensions.Extensions;
+// using global::CoDIA.Extension.Frameworks.DataObjectExtensions.Extensions.Framework;
+using global::CoDIA.Extension.Frameworks.DataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ReadWriteJobs;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

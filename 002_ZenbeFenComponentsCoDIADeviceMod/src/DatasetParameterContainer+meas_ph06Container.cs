@@ -1,19 +1,19 @@
 using System;
-using CoDIA.BasicDataTypes;
-using CoDIA.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Providers;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataTypes.Attributes;
-using CoDIA.Extension.Frameworks.ModelObjects;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Providers;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataTypes.Attributes;
+// using global::CoDIA.Extension.Frameworks.ModelObjects;
 using System.Resources;
-using CoDIA.Extension.Frameworks.ModelObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
+// using global::CoDIA.Extension.Frameworks.ModelObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     /// <summary>

@@ -1,20 +1,20 @@
 using System;
-using CoDIA.Extension.Frameworks.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.EnumeratedItems;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Methods;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.Infrastructure;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EnumeratedItems;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Methods;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Services;
-using CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.BaseModules;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.EnumeratedItems;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Methods;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.Infrastructure;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EnumeratedItems;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Methods;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Services;
+using global::CoDIA.BasicDataTypes;
 using Infrastructure;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

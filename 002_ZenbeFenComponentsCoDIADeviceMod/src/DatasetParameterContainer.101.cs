@@ -1,10 +1,10 @@
 using System;
 
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ConstantList;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ConstantList;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase

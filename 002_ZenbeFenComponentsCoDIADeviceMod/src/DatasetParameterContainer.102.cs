@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ObjectContainers;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ObjectContainers;
     
     
     /// <summary>

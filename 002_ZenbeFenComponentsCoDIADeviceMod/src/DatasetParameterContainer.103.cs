@@ -1,20 +1,20 @@
 using System;
-using CoDIA.Services;
-using CoDIA.Services.Interfaces;
-using CoDIA.Extension;
-using CoDIA.Extension.Frameworks.BaseModules;
-using CoDIA.Extension.Frameworks.BaseModules.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VariableScope;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.StandardAttributes.GeneralAttributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.StandardAttributes.InterfaceAttributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.StandardAttributes.PresentationAttributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.StandardAttributes.RestrictionAttributes;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationDataObjectModel.Attributes;
-using ZenbeFen.Components.CoDIA.DataTypes;
-using Framework = CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Services;
+using global::CoDIA.Services.Interfaces;
+using global::CoDIA.Extension;
+using global::CoDIA.Extension.Frameworks.BaseModules;
+// using global::CoDIA.Extension.Frameworks.BaseModules.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.VariableScope;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.StandardAttributes.GeneralAttributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.StandardAttributes.InterfaceAttributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.StandardAttributes.PresentationAttributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.StandardAttributes.RestrictionAttributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationDataObjectModel.Attributes;
+// using ZenbeFen.Components.CoDIA.DataTypes;
+using Framework = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -6,20 +6,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.DataTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.DataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.StandardDatatypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.StandardDatatypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBlockCharacteristicOverrides;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBlockCharacteristicOverrides.DataTypes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDOptimizer;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDOptimizer.DataTypes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBlockCharacteristicOverrides;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBlockCharacteristicOverrides.DataTypes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDOptimizer;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDOptimizer.DataTypes;
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {

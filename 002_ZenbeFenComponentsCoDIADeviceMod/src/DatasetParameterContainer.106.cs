@@ -1,22 +1,22 @@
 using System;
 
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.DataTypeStates;
-using CoDIA.Extension.EDDDataTypes.DataTypeStates.Enumerated;
-using CoDIA.Extension.EDDDataTypes.EnhanceDataTypes;
-using CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.Enumerated;
-using CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.Enumerated.VariableType;
-using CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.EnhancedBitStringBits;
-using CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.Packet;
-using CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.Packet.RelationUpdate;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.EDDDataTypes.DataTypeStates;
+// using global::CoDIA.Extension.EDDDataTypes.DataTypeStates.Enumerated;
+// using global::CoDIA.Extension.EDDDataTypes.EnhanceDataTypes;
+// using global::CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.Enumerated;
+// using global::CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.Enumerated.VariableType;
+// using global::CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.EnhancedBitStringBits;
+// using global::CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.Packet;
+// using global::CoDIA.Extension.EDDDataTypes.EnhanceDataTypes.Packet.RelationUpdate;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

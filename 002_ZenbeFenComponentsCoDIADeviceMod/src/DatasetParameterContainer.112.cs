@@ -1,33 +1,33 @@
 using System;
-using CoDIA.BasicDataTypes.Protocol;
-using CoDIA.BasicDataTypes.Protocol.Framework;
-using CoDIA.DeviceCommModel.Protocol;
-using CoDIA.DeviceCommModel.Protocol.Framework;
+// using global::CoDIA.BasicDataTypes.Protocol;
+// using global::CoDIA.BasicDataTypes.Protocol.Framework;
+// using global::CoDIA.DeviceCommModel.Protocol;
+// using global::CoDIA.DeviceCommModel.Protocol.Framework;
 // For all ProtocolSpecificAttributes needed by the different attributes used for DEVICE_COMM_APPLICATION_PARAMETERS
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 // For all GenericAttributes for LinearConversion, CompositeConversion, etc.
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-using CoDIA.PresentationHints.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.PresentationHints.ProtocolSpecific.HART.Attributes ;
+// using global::CoDIA.PresentationHints.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.PresentationHints.ProtocolSpecific.HART.Attributes ;
 
 
-using CoDIA.Extension.Frameworks.LabelHandlers.LabelSources;
-using CoDIA.Extension.Frameworks.LabelHandlers.LabelProviders;
-using CoDIA.Extension.Frameworks.LabelsExConst;
-using CoDIA.Extension.Frameworks.UnitHandling.Units;
-using CoDIA.Extension.Frameworks.UnitHandling.ModelElements;
+// using global::CoDIA.Extension.Frameworks.LabelHandlers.LabelSources;
+// using global::CoDIA.Extension.Frameworks.LabelHandlers.LabelProviders;
+// using global::CoDIA.Extension.Frameworks.LabelsExConst;
+// using global::CoDIA.Extension.Frameworks.UnitHandling.Units;
+// using global::CoDIA.Extension.Frameworks.UnitHandling.ModelElements;
 
 
 // For Dependency
-using CoDIA.Extension.DataRules.JavaScriptRules;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Entries;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Comparison;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.DataRules.JavaScriptRules;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Entries;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Comparison;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 
 

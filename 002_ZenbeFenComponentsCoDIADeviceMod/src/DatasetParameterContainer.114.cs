@@ -1,16 +1,16 @@
 using System.CodeDom.Compiler;
 
-using CoDIA.Extension.DataTypes.Base;
-using CoDIA.Extension.DataTypes.EDD;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.CommonObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.UnitsAndScalings;
-using CoDIA.Extension.Frameworks.DataTypes.Helpers;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.Framework;
+using global::CoDIA.Extension.DataTypes.Base;
+using global::CoDIA.Extension.DataTypes.EDD;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.Frameworks.CommonObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.UnitsAndScalings;
+// using global::CoDIA.Extension.Frameworks.DataTypes.Helpers;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     public partial class DatasetParameterContainer :

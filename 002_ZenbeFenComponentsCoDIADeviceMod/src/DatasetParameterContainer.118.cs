@@ -6,8 +6,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using DataType = global::CoDIA.Extension.Frameworks.DataObjects.DataTypes.DataType;
-	using global::CoDIA.Core.ComponentManagement;
-	using global::CoDIA.Core.ComponentManagement.PluginSupport;
+	// using global::CoDIA.Core.ComponentManagement;
+	// using global::CoDIA.Core.ComponentManagement.PluginSupport;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;

@@ -1,17 +1,17 @@
 using System;
-using CoDiaBasicTypes = CoDIA.BasicDataTypes.Framework;
-using CoDiaDataTypes = CoDIA.Extension.DataTypes.Framework;
-using CoDiaEDDDataTypes = CoDIA.Extension.EDDDataTypes.Framework;
-using CoDiaInterfaces = CoDIA.Extension.EDDDataTypes.Interfaces;
-using CoDiaServices = CoDIA.Services.Interfaces;
-using CoDiaStaticServices = CoDIA.Services;
-using CoDiaDataObjects = CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDiaProtocolSpecific = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using CoDiaDataObjectAttributes = CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDiaEDDDataObjects = CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDiaEDDDataObjectAttributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDiaDataObjectRulesAndDependencies = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDiaDABattributes = CoDIA.Extension.Frameworks.DeviceApplicationModules.Builder.Attributes;
+using CoDiaBasicTypes = global::CoDIA.BasicDataTypes.Framework;
+using CoDiaDataTypes = global::CoDIA.Extension.DataTypes.Framework;
+using CoDiaEDDDataTypes = global::CoDIA.Extension.EDDDataTypes.Framework;
+using CoDiaInterfaces = global::CoDIA.Extension.EDDDataTypes.Interfaces;
+using CoDiaServices = global::CoDIA.Services.Interfaces;
+using CoDiaStaticServices = global::CoDIA.Services;
+using CoDiaDataObjects = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDiaProtocolSpecific = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
+using CoDiaDataObjectAttributes = global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using CoDiaEDDDataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDiaEDDDataObjectAttributes = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using CoDiaDataObjectRulesAndDependencies = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDiaDABattributes = global::CoDIA.Extension.Frameworks.DeviceApplicationModules.Builder.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -4,36 +4,36 @@ using System.ComponentModel.Design;
 using System.Drawing.Design;
 using System.Reflection.Emit;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Helper;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Services;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Helper;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Services;
 
-using CoDIA.Services;
-using CoDIA.Infrastructure;
+using global::CoDIA.Services;
+using global::CoDIA.Infrastructure;
 
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Interfaces.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataValues;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.Interfaces.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataValues;
+using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
 
-using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.DataValues;
-using CoDIA.BasicDataTypes.MachineDescriptions;
-using CoDIA.BasicDataTypes.Attributes;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.BasicDataTypes.DataValues;
+// using global::CoDIA.BasicDataTypes.MachineDescriptions;
+// using global::CoDIA.BasicDataTypes.Attributes;
 
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
 
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.DataValues;
-using CoDIA.Extension.DataTypes.Attributes;
+using global::CoDIA.Extension.DataTypes;
+// using global::CoDIA.Extension.DataTypes.DataValues;
+using global::CoDIA.Extension.DataTypes.Attributes;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Helper;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Helper;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO;
 

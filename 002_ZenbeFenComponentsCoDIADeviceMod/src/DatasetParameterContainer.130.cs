@@ -1,15 +1,15 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.Visibility;
-using CoDIA.Extension.Frameworks.BasicDataTypes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.isGEEDDObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Visibility;
+using global::CoDIA.Extension.Frameworks.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.isGEEDDObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {

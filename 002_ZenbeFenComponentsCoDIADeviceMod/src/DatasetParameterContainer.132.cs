@@ -1,15 +1,15 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Infrastructure;
-using CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Extension.EDDDataTypes;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using AttributesProvider = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider;
+using AttributesProvider = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {

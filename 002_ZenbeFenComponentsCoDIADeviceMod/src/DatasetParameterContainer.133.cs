@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
-    using CoDIA.Infrastructure;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 
 public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -1,36 +1,36 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
-    using CoDIA.Services.Operations;
-    using CoDIA.Services.Operations.ServiceOperationCallingConv;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    // using global::CoDIA.Services.Operations;
+    // using global::CoDIA.Services.Operations.ServiceOperationCallingConv;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using System;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.EDDDataObjectBuilder;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Converter;
-    using CoDIA.Extension.Frameworks.DataObjects.ElementTypes;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecorator;
-    using CoDIA.Extension.Frameworks.DataObjects.UpdateDID;
-    using CoDIA.Extension.Frameworks.DataObjects.EDDOperationsWrite;
-    using CoDIA.Extension.Frameworks.DataObjects.ReadDataRecord;
-    using CoDIA.Extension.Frameworks.DataObjects.WriteDataRecord;
-    using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Extension.Paths;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Transaction;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Builder;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.MethodStatementClasses;
-    using CoDIA.Extension.Frameworks.AExecutableObject;
-    using CoDIA.Extension.Frameworks.AExecutableObject.AOperations.ValueTypeMismatchResolverOperations;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationModules.EDDDataObjectBuilder;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Converter;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ElementTypes;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecorator;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.UpdateDID;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.EDDOperationsWrite;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ReadDataRecord;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.WriteDataRecord;
+    using global::CoDIA.Infrastructure;
+    // using global::CoDIA.Infrastructure.Extension.Paths;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Transaction;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Builder;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.MethodStatementClasses;
+    // using global::CoDIA.Extension.Frameworks.AExecutableObject;
+    // using global::CoDIA.Extension.Frameworks.AExecutableObject.AOperations.ValueTypeMismatchResolverOperations;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

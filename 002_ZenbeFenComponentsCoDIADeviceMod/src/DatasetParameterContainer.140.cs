@@ -1,9 +1,9 @@
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Services;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Services;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase

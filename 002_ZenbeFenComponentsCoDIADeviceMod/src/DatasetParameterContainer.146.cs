@@ -1,23 +1,23 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Extension.Interfaces.EDD;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces.EDD;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces.EDD.Linearization;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces.EDD.UnitRelations;
-    using CoDIA.Extension.Frameworks.Services;
-    using CoDIA.Extension.Infrastructure;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces.BuildingBlocks;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces.BuildingBlocks.Visualisation;
-    using CoDIA.Extension.Interfaces.EDD.Constants;
-    using CoDIA.Extension.Interfaces.EDD.Utilities;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+    using global::CoDIA.Extension.Interfaces;
+    // using global::CoDIA.Extension.Interfaces.EDD;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces.EDD;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces.EDD.Linearization;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces.EDD.UnitRelations;
+    using global::CoDIA.Extension.Frameworks.Services;
+    using global::CoDIA.Extension.Infrastructure;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces.BuildingBlocks;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces.BuildingBlocks.Visualisation;
+    // using global::CoDIA.Extension.Interfaces.EDD.Constants;
+    // using global::CoDIA.Extension.Interfaces.EDD.Utilities;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.DataTypes;
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -1,28 +1,28 @@
 using System;
 
-using CoDIA.BasicDataTypes;
-using CoDIA.Interfaces;
-using CoDIA.Services.ModuleArgumentTypes;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BatchEvents;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ValueUpdateHandling;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.BuiltinResolversResults;
-using CoDIA.Extension.EDDDataTypes.VariableFixedWidthValue;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.UserInterfaceDescription;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.FCT_APPLICATION;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommunicationConfiguration;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Interfaces;
+// using global::CoDIA.Services.ModuleArgumentTypes;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.BatchEvents;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.ValueUpdateHandling;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.EDDDataTypes.BuiltinResolversResults;
+// using global::CoDIA.Extension.EDDDataTypes.VariableFixedWidthValue;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.UserInterfaceDescription;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.FCT_APPLICATION;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommunicationConfiguration;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

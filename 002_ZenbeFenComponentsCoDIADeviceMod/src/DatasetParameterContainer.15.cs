@@ -1,15 +1,15 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Services;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Infrastructure;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects; 
-using CoDIA.Extension.Frameworks.DataObjects.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus; 
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes; 
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects; 
+// using global::CoDIA.Extension.Frameworks.DataObjects.BaseModules;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus; 
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes; 
 
 
 

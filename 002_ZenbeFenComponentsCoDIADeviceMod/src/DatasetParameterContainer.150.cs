@@ -1,24 +1,24 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.BasicDataTypes.Interfaces;
-using CoDIA.Infrastructure.Services.Framework;
-using CoDIA.DeviceApplicationModules.Interfaces;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Services;
-using CoDIA.Services.LocalizationServices;
-using ResourceAccessor = CoDIA.Services.LocalizationServices.ResourceAccessorBase;
-using ExceptionLogger = CoDIA.Services.LoggingServices.Logger;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Enums;
-using CoDIA.Extension.Frameworks.RealTimeOperatingSystem;
-using CoDIA.Extension.Frameworks.RealTimeOperatingSystem.Attributes;
-using CoDIA.Extension.Frameworks.ProcessDataOperatingSystem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.RealTimeOperatingSystem.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.BasicDataTypes.Interfaces;
+using global::CoDIA.Infrastructure.Services.Framework;
+// using global::CoDIA.DeviceApplicationModules.Interfaces;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Services;
+// using global::CoDIA.Services.LocalizationServices;
+using ResourceAccessor = global::CoDIA.Services.LocalizationServices.ResourceAccessorBase;
+using ExceptionLogger = global::CoDIA.Services.LoggingServices.Logger;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Enums;
+// using global::CoDIA.Extension.Frameworks.RealTimeOperatingSystem;
+// using global::CoDIA.Extension.Frameworks.RealTimeOperatingSystem.Attributes;
+// using global::CoDIA.Extension.Frameworks.ProcessDataOperatingSystem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.RealTimeOperatingSystem.RulesAndDependencies;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,15 +1,15 @@
-using CoDIA.BasicDataTypes.BaseClasses;
-using CoDIA.DataTypes.Constraints;
-using CoDIA.DataTypes.EnumerationElements;
-using CoDIA.DataTypes.ValueElements;
+// using global::CoDIA.BasicDataTypes.BaseClasses;
+// using global::CoDIA.DataTypes.Constraints;
+// using global::CoDIA.DataTypes.EnumerationElements;
+// using global::CoDIA.DataTypes.ValueElements;
 using System;
-using CoDIA.BasicDataTypes.BaseClassMembers;
-using CoDIA.BasicDataTypes.BaseInterfaces;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Enums;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.BuiltinStructures;
+// using global::CoDIA.BasicDataTypes.BaseClassMembers;
+// using global::CoDIA.BasicDataTypes.BaseInterfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Enums;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.BuiltinStructures;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -2,26 +2,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.Format;
+    // using global::CoDIA.Extension.EDDDataTypes.Format;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Query;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Query;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Transformers;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Transformers;
     using global::CoDIA.Extension.Frameworks.DataObjects.Validators;
-    using global::CoDIA.Extension.Frameworks.DataObjectsResolver;
-    using global::CoDIA.Extension.Frameworks.DataObjectsResolver.Results;
-    using global::CoDIA.Extension.Frameworks.DataObjectsResolver.Services;
-    using global::CoDIA.Extension.Frameworks.DataObjectsResolver.Shared;
-    using global::CoDIA.Extension.Frameworks.DataObjectsResolver.Tools;
+    // using global::CoDIA.Extension.Frameworks.DataObjectsResolver;
+    // using global::CoDIA.Extension.Frameworks.DataObjectsResolver.Results;
+    // using global::CoDIA.Extension.Frameworks.DataObjectsResolver.Services;
+    // using global::CoDIA.Extension.Frameworks.DataObjectsResolver.Shared;
+    // using global::CoDIA.Extension.Frameworks.DataObjectsResolver.Tools;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
-    using global::CoDIA.Services.Framework.Properties;
-    using global::CoDIA.Services.Framework.PropertiesResolver;
+    // using global::CoDIA.Services.Framework.Properties;
+    // using global::CoDIA.Services.Framework.PropertiesResolver;
     
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase

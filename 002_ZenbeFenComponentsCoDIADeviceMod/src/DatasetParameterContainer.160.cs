@@ -7,12 +7,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.BasicDataTypes;
-    using global::CoDIA.Extension.BasicDataTypes.Exchange;
-    using global::CoDIA.Extension.BasicDataTypes.Exchange.EDDIExchangeHelper;
+    // using global::CoDIA.Extension.BasicDataTypes.Exchange;
+    // using global::CoDIA.Extension.BasicDataTypes.Exchange.EDDIExchangeHelper;
     using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectValueSets;
-    using ZenbeFen.Components.CoDIA.Services;
-    using ZenbeFen.Components.CoDIA.Services.ApplicationModules.EDDIImplementations.AimStandard;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectValueSets;
+    // using ZenbeFen.Components.CoDIA.Services;
+    // using ZenbeFen.Components.CoDIA.Services.ApplicationModules.EDDIImplementations.AimStandard;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -4,17 +4,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
 	using global::CoDIA.Services;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.BasicDataTypes.BinaryDataTypes;
-	using global::CoDIA.BasicDataTypes.FloatingPointDataTypes;
-	using global::CoDIA.BasicDataTypes.StringDataTypes;
-	using global::CoDIA.BasicDataTypes.IntegerDataTypes;
-	using global::CoDIA.BasicDataTypes.TimeDataTypes;
-	using global::CoDIA.Extension.DataTypes.TimeDataTypes;
-	using global::CoDIA.Extension.DataTypes.TimeDataTypes.MeaningOfTime;
+	// using global::CoDIA.BasicDataTypes.BinaryDataTypes;
+	// using global::CoDIA.BasicDataTypes.FloatingPointDataTypes;
+	// using global::CoDIA.BasicDataTypes.StringDataTypes;
+	// using global::CoDIA.BasicDataTypes.IntegerDataTypes;
+	// using global::CoDIA.BasicDataTypes.TimeDataTypes;
+	// using global::CoDIA.Extension.DataTypes.TimeDataTypes;
+	// using global::CoDIA.Extension.DataTypes.TimeDataTypes.MeaningOfTime;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SimpleMapping.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SimpleMapping.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 

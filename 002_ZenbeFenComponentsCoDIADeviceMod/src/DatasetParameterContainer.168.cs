@@ -1,19 +1,19 @@
 using System;
 using System.Xml.Serialization;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Enhanced.Framework.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces.Exceptions;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Enhanced.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.Base.DataTypes;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Enhanced.Framework.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces.Exceptions;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Enhanced.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.Exceptions;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.Base.DataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -2,14 +2,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	using System;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Interfaces.Services;
-	using global::CoDIA.Extension.Frameworks.DataObjects.SimpleDataTypes;
+	// using global::CoDIA.Extension.Interfaces.Services;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.SimpleDataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectsContainerDecorator;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectsContainerDecorator;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Extensions;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces.RulesAndDependencies;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces.RulesAndDependencies;
 	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Services;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

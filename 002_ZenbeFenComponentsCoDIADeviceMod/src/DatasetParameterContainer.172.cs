@@ -1,19 +1,19 @@
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules;
-using CoDIA.Extension.Frameworks.DataObjects.Exceptions;
-using CoDIA.Extension.Frameworks.DataObjects.Extensions;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ClassInstanceSynonyms;
-using CoDIA.Extension.Frameworks.DataObjects.Queries;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Interfaces.DataObjects.Attributes;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules;
+using global::CoDIA.Extension.Frameworks.DataObjects.Exceptions;
+using global::CoDIA.Extension.Frameworks.DataObjects.Extensions;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ClassInstanceSynonyms;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Queries;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Interfaces;
+// using global::CoDIA.Extension.Interfaces.DataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	/// <summary>

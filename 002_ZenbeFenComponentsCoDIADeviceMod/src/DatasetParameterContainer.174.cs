@@ -1,19 +1,19 @@
 using System;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.ModuleBuilder;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectConstraints;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ComplexScreenFormats;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.PolicyConditions;
-using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetStructure;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Types;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.ModuleBuilder;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DataObjectConstraints;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.ComplexScreenFormats;
+// using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.PolicyConditions;
+// using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetStructure;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Types;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -5,27 +5,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using System.ComponentModel.Design;
     using global::CoDIA.Services;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extensions.Interfaces;
+    // using global::CoDIA.Extensions.Interfaces;
     
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.BIT;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.BIT.STRING;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.BOOLEANT;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.DURATIONVALUE;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.FIXEDFLOATTYPE;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.FLOATTYPE;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.INTEGER;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.VISIBLESTRING;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.BIT;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.BIT.STRING;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.BOOLEANT;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.DURATIONVALUE;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.FIXEDFLOATTYPE;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.FLOATTYPE;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.INTEGER;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.BasicDataTypes.VISIBLESTRING;
     using global::CoDIA.Extension.Frameworks.DeviceApplicationModules;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.PresentationEntities;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.PresentationEntities;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ApplicationSpecific;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     
     

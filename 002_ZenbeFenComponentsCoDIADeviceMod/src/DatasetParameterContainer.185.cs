@@ -2,30 +2,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	using System;
 
-  using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBinaryDataTypes;  
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDIndexedTypes;
+  // using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBinaryDataTypes;  
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDIndexedTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.User;
-	using global::CoDIA.Extension.Frameworks.DataObjects.BasicDevice;
+	// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.User;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.BasicDevice;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Frameworks;
-	using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes.Codia;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes.Codia;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBoolDataTypes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.BinaryData;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBoolDataTypes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.BinaryData;
 	using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.StringData;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.StringData;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBitEnumeratedDataTypes;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBitEnumeratedDataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Frameworks;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDFloatDataTypes;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDIntegerDataTypes;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDFloatDataTypes;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDIntegerDataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Parameters;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Data;
-  using global::CoDIA.Extension.Frameworks.DataObjects.IntegerData;
+	// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Data;
+  // using global::CoDIA.Extension.Frameworks.DataObjects.IntegerData;
 	
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase

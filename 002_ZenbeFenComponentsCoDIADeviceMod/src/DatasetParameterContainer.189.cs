@@ -7,14 +7,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Conversion;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataAccessAPI;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataCommunication;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Conversion;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.DataAccessAPI;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.DataCommunication;
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-    using global::CoDIA.Infrastructure.Data.Attributes;
+    // using global::CoDIA.Infrastructure.Data.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     

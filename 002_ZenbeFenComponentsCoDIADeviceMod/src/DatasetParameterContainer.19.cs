@@ -1,18 +1,18 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 
-    using EDDStructure = CoDIA.Extension.DataTypes.EDD.EDDStructure;
-    using EDDRecord = CoDIA.Extension.DataTypes.EDD.EDDRecord;
-    using EDDStructureRecord = CoDIA.Extension.DataTypes.EDD.EDDStructureRecord;
-    using EDDMethods = CoDIA.Extension.DataTypes.EDD.EDDMethods;
-    using EDDArray = CoDIA.Extension.DataTypes.EDD.EDDArray;
-    using EDDUnit = CoDIA.Extension.DataTypes.EDD.EDDUnit;
+    using EDDStructure = global::CoDIA.Extension.DataTypes.EDD.EDDStructure;
+    using EDDRecord = global::CoDIA.Extension.DataTypes.EDD.EDDRecord;
+    using EDDStructureRecord = global::CoDIA.Extension.DataTypes.EDD.EDDStructureRecord;
+    using EDDMethods = global::CoDIA.Extension.DataTypes.EDD.EDDMethods;
+    using EDDArray = global::CoDIA.Extension.DataTypes.EDD.EDDArray;
+    using EDDUnit = global::CoDIA.Extension.DataTypes.EDD.EDDUnit;
 
     public partial class DatasetParameterContainer
     {

@@ -1,23 +1,23 @@
 #pragma warning disable 105 //Mehrfachinclude zulässig sein, deshalb #pragma verwenden
 using System;
 
-using CoDi = CoDIA.Extension.Frameworks.DataObjects;
-using CoDiFrmwk = CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDiRuleDep = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDiPB = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDiPNIO = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINETIO;
-using CoDiHART = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
+using CoDi = global::CoDIA.Extension.Frameworks.DataObjects;
+using CoDiFrmwk = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using CoDiRuleDep = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDiPB = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using CoDiPNIO = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINETIO;
+using CoDiHART = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
-using CoDIA.DeviceModel.Framework;
-using CoDIA.DeviceModel.Framework.BasicDataTypes;
-using CoDIA.DeviceModel.Framework.BasicParameters;
-using CoDIA.DeviceModel.Framework.BlockParameters;
-using CoDIA.DeviceModel.Framework.RulesAndDependencies;
-using CoDIA.DeviceModel.Framework.EDDDataTypes;
+// using global::CoDIA.DeviceModel.Framework;
+// using global::CoDIA.DeviceModel.Framework.BasicDataTypes;
+// using global::CoDIA.DeviceModel.Framework.BasicParameters;
+// using global::CoDIA.DeviceModel.Framework.BlockParameters;
+// using global::CoDIA.DeviceModel.Framework.RulesAndDependencies;
+// using global::CoDIA.DeviceModel.Framework.EDDDataTypes;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

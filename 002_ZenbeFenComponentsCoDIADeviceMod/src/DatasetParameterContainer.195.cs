@@ -1,26 +1,26 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Base;
-    using CoDIA.Extension.Frameworks.DataObjects.BLOB.Base;
-    using CoDIA.Extension.Frameworks.DataObjects.BLOB.Helper;
-    using CoDIA.Extension.Frameworks.DataObjects.Constraints.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.LogicalEndpoints.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.LogicalEndpoints.Exceptions;
-    using CoDIA.Extension.Frameworks.DataObjects.ObjectModel;
-    using CoDIA.Extension.Frameworks.DataObjects.PCBase;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Reflection.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Relations.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Reports.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.SimpleGroups.Attributes;
-    using CoDIA.Extension.Frameworks.DynamicDataAccess;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DirectFunctions;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Base;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.BLOB.Base;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.BLOB.Helper;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Constraints.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.LogicalEndpoints.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.LogicalEndpoints.Exceptions;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ObjectModel;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.PCBase;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Reflection.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Relations.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Reports.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.SimpleGroups.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DynamicDataAccess;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DirectFunctions;
 
     public partial class DatasetParameterContainer : 
         global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase

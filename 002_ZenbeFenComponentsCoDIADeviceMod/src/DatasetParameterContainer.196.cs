@@ -1,19 +1,19 @@
 using System;
 
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Enumerated;
-using CoDIA.Extension.EDDDataTypes.Enumerated.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.EDDDataTypes.Enumerated;
+// using global::CoDIA.Extension.EDDDataTypes.Enumerated.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Channels.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Channels.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

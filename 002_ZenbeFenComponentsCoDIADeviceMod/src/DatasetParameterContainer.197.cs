@@ -1,27 +1,27 @@
 using System;
 
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.ProtocolSpecific.EDDProtocol.EDDStandard.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ISA100.Attributes;
-using CoDIA.Extension.Frameworks.ProtocolSpecific.EDDProtocol.EDDStandard.Enums;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.ProtocolSpecific.EDDProtocol.EDDStandard.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Universal.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DesignTimeSupport.CoDIANetworkSpecifications;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.ProtocolSpecific.EDDProtocol.EDDStandard.Interfaces;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ISA100.Attributes;
+// using global::CoDIA.Extension.Frameworks.ProtocolSpecific.EDDProtocol.EDDStandard.Enums;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.ProtocolSpecific.EDDProtocol.EDDStandard.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Universal.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DesignTimeSupport.CoDIANetworkSpecifications;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.Services.PropertyService.Framework;
-using CoDIA.Extension.FrameworksDesignTimeSupport.Resources;
-using CoDIA.Extension.Frameworks.DesignTimeSupport.ModuleServices;
-using CoDIA.BasicDataTypes.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ModelingInterface;
-using CoDIA.Infrastructure;
-using CoDIA.Extension.DataTypes.BaseTypes;
-using CoDIA.Extension.Frameworks.DataObjects.EDDStandard.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.Services.PropertyService.Framework;
+// using global::CoDIA.Extension.FrameworksDesignTimeSupport.Resources;
+// using global::CoDIA.Extension.Frameworks.DesignTimeSupport.ModuleServices;
+using global::CoDIA.BasicDataTypes.DataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ModelingInterface;
+using global::CoDIA.Infrastructure;
+// using global::CoDIA.Extension.DataTypes.BaseTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.EDDStandard.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

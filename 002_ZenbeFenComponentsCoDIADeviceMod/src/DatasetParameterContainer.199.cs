@@ -2,12 +2,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
     
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes.DataTypes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes.DataTypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ViewAppearance;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ViewAppearance;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.Extension.DataTypes.Complex;
+    // using global::CoDIA.Extension.DataTypes.Complex;
     using global::CoDIA.Extension.EDDDataTypes.BasicDataTypes;
-    using global::CoDIA.Extension.EDDDataTypes.ComplexDataTypes;
+    // using global::CoDIA.Extension.EDDDataTypes.ComplexDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;

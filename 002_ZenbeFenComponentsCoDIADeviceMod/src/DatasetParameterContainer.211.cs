@@ -1,20 +1,20 @@
 using System;
 
-using CoDIA.Infrastructure;
-using CoDIA.Phase3;
-using CoDIA.Stack;
-using CoDIA.EnhancedParameterHandling;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonAttributes.Attributes;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Services;
+using global::CoDIA.Infrastructure;
+// using global::CoDIA.Phase3;
+// using global::CoDIA.Stack;
+// using global::CoDIA.EnhancedParameterHandling;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommonAttributes.Attributes;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Services;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -6,7 +6,7 @@ using global::System;
 using global::System.Collections.Generic;
 using global::System.Reflection;
 
-using global::CoDIA.Extension.GeneralTypes.Framework;
+// using global::CoDIA.Extension.GeneralTypes.Framework;
 using global::CoDIA.Extension.EDDDataTypes;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;

@@ -1,16 +1,16 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Constraints.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Cyclic;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DynamicEnumerationDescription;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceTypeCapabilities;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Constraints.Constraints;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Cyclic;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DynamicEnumerationDescription;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceTypeCapabilities;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase

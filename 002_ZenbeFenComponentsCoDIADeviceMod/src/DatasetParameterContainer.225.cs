@@ -3,7 +3,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Extension.DataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.DataExtraction;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.DataExtraction;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,26 +1,26 @@
 using System;
-using CoDIA.Services.Framework;
-using CoDIA.Infrastructure.Framework;
-using CoDIA.BasicDataTypes.Framework;
-using CoDIA.Services;
-using CoDIA.Services.Framework.ReadCallback;
-using CoDIA.Infrastructure.Framework.COPs;
-using CoDIA.Services.Framework.WriteCallback;
-using CoDIA.Infrastructure.Framework.Exceptions;
-using CoDIA.Extension.Interfaces.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.DataTypes.DataObjects;
-using CoDIA.Extension.EDDDataTypes.DeviceDescription.DataObjects;
-using CoDIA.Extension.EDDDataTypes.DeviceDescription.MethodInvocationObject;
-using CoDIA.Extension.EDDDataTypes.DeviceDescription.MethodInvocationObject.ServiceIO;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDScripting;
-using CoDIA.Extension.Frameworks.UDC.DataObjects;
-using CoDIA.Extension.Frameworks.UDC.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Services.Framework;
+using global::CoDIA.Infrastructure.Framework;
+using global::CoDIA.BasicDataTypes.Framework;
+using global::CoDIA.Services;
+// using global::CoDIA.Services.Framework.ReadCallback;
+// using global::CoDIA.Infrastructure.Framework.COPs;
+// using global::CoDIA.Services.Framework.WriteCallback;
+// using global::CoDIA.Infrastructure.Framework.Exceptions;
+using global::CoDIA.Extension.Interfaces.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.DataTypes.DataObjects;
+// using global::CoDIA.Extension.EDDDataTypes.DeviceDescription.DataObjects;
+// using global::CoDIA.Extension.EDDDataTypes.DeviceDescription.MethodInvocationObject;
+// using global::CoDIA.Extension.EDDDataTypes.DeviceDescription.MethodInvocationObject.ServiceIO;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDScripting;
+// using global::CoDIA.Extension.Frameworks.UDC.DataObjects;
+// using global::CoDIA.Extension.Frameworks.UDC.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,24 +1,24 @@
 using System;
-using CoDIA.EDDDataTypes;
-using CoDIA.EDDDataTypes.DataTypes;
+// using global::CoDIA.EDDDataTypes;
+// using global::CoDIA.EDDDataTypes.DataTypes;
 
-using CoDIA.BasicDataTypes.DataTypes;
-using CoDIA.BasicDataTypes.ValueContainer;
+using global::CoDIA.BasicDataTypes.DataTypes;
+// using global::CoDIA.BasicDataTypes.ValueContainer;
 
-using CoDIA.Extension.Base.DeviceModelAccess;
+// using global::CoDIA.Extension.Base.DeviceModelAccess;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ArrayAlike;
-using CoDIA.Extension.Frameworks.DataObjects.Decorators.PropertyChangedDecorator.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.IDObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Frameworks;
-using CoDIA.Extension.Frameworks.EDDDataObjects.MenuModel;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ArrayAlike;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Decorators.PropertyChangedDecorator.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.IDObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Frameworks;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.MenuModel;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 

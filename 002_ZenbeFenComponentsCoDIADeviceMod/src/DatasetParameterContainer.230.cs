@@ -1,20 +1,20 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using CoDIA.Services;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.PARS;
-using CoDIA.Extension.Frameworks.DataObjects.PARS.PARSBasicAttribute;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.ReaderWriter;
-using DSE = CoDIA.Extension.DataTypes.ExtensionSimpleTypes;
+using global::CoDIA.Services;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.PARS;
+// using global::CoDIA.Extension.Frameworks.DataObjects.PARS.PARSBasicAttribute;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.ReaderWriter;
+using DSE = global::CoDIA.Extension.DataTypes.ExtensionSimpleTypes;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,13 +1,13 @@
 #region using BEGIN
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes.EDDCommonDataTypes.LeafComponents.DataType;
-using CoDIA.Extension.EDDDataTypes.EDDCommonDataTypes.LeafComponents.DataType.Fields;
-using CoDIA.Extension.EDDDataTypes.EDDCommonDataTypes.LeafComponents.DataType.Restrictions;
-using CoDIA.Extension.EDDDataTypes.EDDCommonDataTypes.LeafComponents.DataType.Restrictions.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.EDDDataTypes.EDDCommonDataTypes.LeafComponents.DataType;
+// using global::CoDIA.Extension.EDDDataTypes.EDDCommonDataTypes.LeafComponents.DataType.Fields;
+// using global::CoDIA.Extension.EDDDataTypes.EDDCommonDataTypes.LeafComponents.DataType.Restrictions;
+// using global::CoDIA.Extension.EDDDataTypes.EDDCommonDataTypes.LeafComponents.DataType.Restrictions.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects;
 #endregion using END
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -2,35 +2,35 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO{
 using System;
 using global::CoDIA.Extension.Interfaces;
 using global::CoDIA.Extension.DataTypes;
-using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Utilities;
+// using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Utilities;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.ClassCategories;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.ClassCategories;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Containers;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Data;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.FunctionalClasses;
-using global::CoDIA.Extension.Frameworks.EDDDataObjects.FundamentalClasses;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.FunctionalClasses;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.FundamentalClasses;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Methods;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Utilities;
-using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommunicationNetwork;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CommunicationNetwork;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-using global::CoDIA.Extension.Frameworks.DataObjects.Labels;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Labels;
 using ComDea.Definitions;
-using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Utilities;
-using global::CoDIA.DevicePackage.Extension.Frameworks.Resources;
-using global::CoDIA.Extension.Frameworks.DataObjects.ResourceObjests;
+// using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Utilities;
+// using global::CoDIA.DevicePackage.Extension.Frameworks.Resources;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ResourceObjests;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.BasicDataTypes;
 using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.RuleSchema;
-using global::CoDIA.Extension.DataExchangeCommunicationInterface;
-using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Utilities;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.RuleSchema;
+// using global::CoDIA.Extension.DataExchangeCommunicationInterface;
+// using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Utilities;
 public partial class DatasetParameterContainer : DataObjectContainerBase 
 {
  public partial class meas_oxygen03Container : DataObjectContainerBase

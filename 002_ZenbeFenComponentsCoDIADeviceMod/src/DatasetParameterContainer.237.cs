@@ -1,18 +1,18 @@
 using System;
 
-using CoDIA.Extension.Frameworks;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Extension.Frameworks;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.DeviceApplicationModules;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces;
 
-using ZenbeFen.Components.CoDIA.EDDDataType;
-using ZenbeFen.Components.CoDIA.BasicDataType;
+// using ZenbeFen.Components.CoDIA.EDDDataType;
+// using ZenbeFen.Components.CoDIA.BasicDataType;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,11 +1,11 @@
 using ZenbeFen;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

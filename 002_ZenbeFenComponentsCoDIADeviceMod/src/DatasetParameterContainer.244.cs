@@ -5,16 +5,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	using global::CoDIA;
 	using global::CoDIA.Frameworks.DeviceApplicationModules;
 	using global::CoDIA.BasicDataTypes;
-	using global::CoDIA.ComplexDataTypes;
+	// using global::CoDIA.ComplexDataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Extension;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.Extension;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceParameters;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceParameters;
 
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{

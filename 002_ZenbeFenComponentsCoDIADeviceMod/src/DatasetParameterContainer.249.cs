@@ -3,8 +3,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using System;
     using global::CoDIA;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.CodiaComponentModel;
-    using global::CoDIA.Extension.Frameworks.CustomDecoratorAttributesFramework;
+    // using global::CoDIA.CodiaComponentModel;
+    // using global::CoDIA.Extension.Frameworks.CustomDecoratorAttributesFramework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
     

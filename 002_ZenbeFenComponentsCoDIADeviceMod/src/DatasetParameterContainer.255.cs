@@ -3,8 +3,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::System;
     using global::System.Reflection;
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.BasicDataTypes.BasicDatatypesItems;
-    using global::CoDIA.BasicDataTypes.Casting;
+    // using global::CoDIA.BasicDataTypes.BasicDatatypesItems;
+    // using global::CoDIA.BasicDataTypes.Casting;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;

@@ -1,9 +1,9 @@
 using System;
 
 
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.BasicDataTypes;
 
 
 

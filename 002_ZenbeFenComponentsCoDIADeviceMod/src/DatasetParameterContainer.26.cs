@@ -12,13 +12,13 @@
 
 using System;
 using System.IO;
-using CoDiaFramework = CoDIA.Extension.Frameworks;
-using CoDiaFD = CoDIA.Frameworks.FunctionalDescription;
-using CoDiaExtensionServices = CoDIA.Extension.Services;
-using CoDiaExtensionInterfaces = CoDIA.Extension.Interfaces;
-using CoDiaExtensionDataTypes = CoDIA.Extension.DataTypes;
-using CoDiaEDDDataObjects = CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDiaDataObjects = CoDIA.Extension.Frameworks.DataObjects;
+using CoDiaFramework = global::CoDIA.Extension.Frameworks;
+using CoDiaFD = global::CoDIA.Frameworks.FunctionalDescription;
+using CoDiaExtensionServices = global::CoDIA.Extension.Services;
+using CoDiaExtensionInterfaces = global::CoDIA.Extension.Interfaces;
+using CoDiaExtensionDataTypes = global::CoDIA.Extension.DataTypes;
+using CoDiaEDDDataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using CoDiaDataObjects = global::CoDIA.Extension.Frameworks.DataObjects;
 
 #endregion
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,31 +1,31 @@
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-using CoDIA.Extension.Frameworks.ApplicationModules.Attributes;
-using CoDIA.Extension.Frameworks.ApplicationModules.Framework;
-using CoDIA.Extension.EDDDataTypes.Attributes;
+// using global::CoDIA.Extension.Frameworks.ApplicationModules.Attributes;
+// using global::CoDIA.Extension.Frameworks.ApplicationModules.Framework;
+using global::CoDIA.Extension.EDDDataTypes.Attributes;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Bulk;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RecordMemberSpecification;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.Layout;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.Range;
-using CoDIA.Extension.EDDDataTypes.Attributes.TypeConstraints;
-using CoDIA.Services;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Bulk;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.RecordMemberSpecification;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.Layout;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.Range;
+// using global::CoDIA.Extension.EDDDataTypes.Attributes.TypeConstraints;
+using global::CoDIA.Services;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.Label;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.Constraints;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes.Label;
 
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -5,13 +5,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Reporting.Formulas;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Reporting;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Reporting.Formulas;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.Reporting;
-    using global::CoDIA.Extension.Frameworks.DataObjects.HelperObjects;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Reporting.Formulas;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Reporting;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Reporting.Formulas;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.Reporting;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.HelperObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Reporting.Services;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Reporting.Services;
     
     
     #region DataSet Parameter Contianer Level

@@ -1,27 +1,27 @@
 using System;
 using System.ComponentModel;
 
-using CoDIA.BasicDataTypes;
+using global::CoDIA.BasicDataTypes;
 
-using CoDIA.Services.Framework;
-using CoDIA.Services.Validation;
-using CoDIA.Services.Computation;
-using CoDIA.Services.Internationalization;
+using global::CoDIA.Services.Framework;
+// using global::CoDIA.Services.Validation;
+// using global::CoDIA.Services.Computation;
+// using global::CoDIA.Services.Internationalization;
 
-using CoDIA.Infrastructure.Framework;
+using global::CoDIA.Infrastructure.Framework;
 
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.SimpleDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecifics.Attributes;
+using global::CoDIA.Extension.DataTypes;
+// using global::CoDIA.Extension.DataTypes.SimpleDataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecifics.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

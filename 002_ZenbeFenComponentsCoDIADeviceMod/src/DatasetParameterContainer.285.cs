@@ -8,12 +8,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectRules;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectRules;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Records;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Records;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectContainers;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectContainers;
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -1,13 +1,13 @@
 using System;
-using CoDIA.BasicDataTypes.EDD.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.DataTypes;
+// using global::CoDIA.BasicDataTypes.EDD.DataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.DataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,42 +1,42 @@
 using System;
 
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.Services.Factories;
-using CoDIA.Extension.Frameworks.Services.DataContainer.Init.Factories;
-using CoDIA.Extension.Frameworks.Services.DataContainer.Loaders;
-using CoDIA.Extension.Frameworks.Services.DataContainer.Loaders.Sources;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Loader;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Loader.Sources;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.Device;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File.Formats;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File.Formats.Json;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File.Formats.Service;
-using CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File.Formats.Xml;
-using CoDIA.Extension.Frameworks.Services.ResilienceConfigurationEntity;
-using CoDIA.Extension.Frameworks.Services.ResilienceConfigurationEntity.Implementation;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.Services.Factories;
+// using global::CoDIA.Extension.Frameworks.Services.DataContainer.Init.Factories;
+// using global::CoDIA.Extension.Frameworks.Services.DataContainer.Loaders;
+// using global::CoDIA.Extension.Frameworks.Services.DataContainer.Loaders.Sources;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Loader;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Loader.Sources;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.Device;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File.Formats;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File.Formats.Json;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File.Formats.Service;
+// using global::CoDIA.Extension.Frameworks.Services.Factories.DataContext.Persist.Targets.File.Formats.Xml;
+// using global::CoDIA.Extension.Frameworks.Services.ResilienceConfigurationEntity;
+// using global::CoDIA.Extension.Frameworks.Services.ResilienceConfigurationEntity.Implementation;
 
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.BasicDataTypes.DataObjects;
-using DataTypes = CoDIA.Extension.BasicDataTypes.DataObjects;
-using DataObjects = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.UDMService;
-using CoDIA.Extension.Interfaces.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using CoDIA.Extension.DataTypes.Resilience.Configuration;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using Framework = CoDIA.Extension.Frameworks.DataObjects.Framework;
-using Factories = CoDIA.Extension.Frameworks.Services.Factories;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.BasicDataTypes.DataObjects;
+using DataTypes = global::CoDIA.Extension.BasicDataTypes.DataObjects;
+using DataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.UDMService;
+// using global::CoDIA.Extension.Interfaces.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+// using global::CoDIA.Extension.DataTypes.Resilience.Configuration;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using Framework = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using Factories = global::CoDIA.Extension.Frameworks.Services.Factories;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Enumerations;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleExpressions;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleExpressions.DataModel;
+// using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Enumerations;
+// using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleExpressions;
+// using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleExpressions.DataModel;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

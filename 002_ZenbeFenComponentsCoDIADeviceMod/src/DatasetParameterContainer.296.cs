@@ -5,9 +5,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     
     #region Automagically generated code - Do not alter!
     
-    public partial class DatasetParameterContainer: CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer: global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
-        public partial class di01Container: CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+        public partial class di01Container: global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             /// <summary>
             /// Each *_Attrs method builds the full attribute set for one parameter of the di01
@@ -15,15 +15,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// without enlarging the array throws IndexOutOfRangeException when the method runs.
             /// Leaving a slot unfilled leaves a null entry in the returned array.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_out_d_value_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_out_d_value_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
                 // The first two numbers are the bus slot and index: this parameter sits at slot
                 // 17, index 26. The third argument is true only here, on the mode block actual
                 // value and on the static revision. Every other parameter in this block passes
                 // false.
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)26
                         , true
                         , (byte)0
@@ -32,12 +32,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // The second flag is false for the output value, the alarm summary parts, the
                 // channel, the mode block actual value and the static revision. It is true for the
                 // rest.
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
                 // The default is a single byte, so it must stay within 0 to 255.
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
                 // The resource set, key and GUID select the translated label. The two trailing
                 // strings repeat the same text, and both must be changed together to keep the
@@ -55,25 +55,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// Current 0, Unacknowledged 2, Unreported 4, Disabled 6. Changing the field width or
             /// the order would shift these offsets.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alarm_sum_disabled_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alarm_sum_disabled_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)23
                         , false
                         , (byte)6
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
 
                 // The bit list type is shared by all four alarm summary parts. Editing
                 // DS42_BitEnumerated16 changes how all of them are displayed.
-                attrs[4]=new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
+                attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
                 // The alarm summary parts carry no help attribute, which is why six slots are
                 // enough even with the bit list.
                 attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_disabled", "32147a0f-b421-11e3-b4a3-000c292c60d1", "Alarm summary.Disabled", "Alarm summary.Disabled");
@@ -86,21 +86,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// Operation follows at offset 6 and Phase at offset 8. The shown offsets leave bytes 4
             /// and 5 between Batch_ID and Operation.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_batch_operation_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_batch_operation_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)24
                         , false
                         , (byte)6
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
 
                 attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_batch_operation", "3216009f-b421-11e3-ade8-000c292c60d1", "Batch.Operation", "Batch.Operation");
 
@@ -115,20 +115,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// No offset argument is passed here, unlike the record members. The parameter is
             /// addressed by index 31 alone.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_invert_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_invert_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)31
                         , false
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
                 attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_invert", "3af48277-b421-11e3-981a-000c292c60d1", "Invert", "Invert");
 
@@ -141,20 +141,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// Like Invert, Channel and the fail safe value, the alert key is addressed by index
             /// alone, with no offset.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alert_key_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alert_key_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)20
                         , false
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
                 attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alert_key", "3af48278-b421-11e3-80b1-000c292c60d1", "Alert key", "Alert key");
 
@@ -168,21 +168,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// offset 0, Value at offset 1 and Enabled at offset 2. Each default is a byte, so the
             /// offsets advance by 1.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_simulate_d_simulate_enabled_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_simulate_d_simulate_enabled_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)40
                         , false
                         , (byte)2
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
                 attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_simulate_d_simulate_enabled", "320b5271-b421-11e3-a087-000c292c60d1", "Simulate.Simulate_Enabled", "Simulate.Simulate_Enabled");
 
@@ -196,20 +196,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// Channel is the only parameter here that is addressed by index alone, read-only and
             /// given a 16-bit default.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_channel_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_channel_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)30
                         , false
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
 
                 attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_channel", "3af48279-b421-11e3-a572-000c292c60d1", "Channel", "Channel");
 
@@ -221,23 +221,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// <summary>
             /// Unacknowledged is at offset 2 of the alarm summary record at index 23.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alarm_sum_unacknowledged_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alarm_sum_unacknowledged_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)23
                         , false
                         , (byte)2
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
 
-                attrs[4]=new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
+                attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
                 attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_unacknowledged", "32147a0d-b421-11e3-9beb-000c292c60d1", "Alarm summary.Unacknowledged", "Alarm summary.Unacknowledged");
 
                 return attrs;
@@ -247,21 +247,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// Status is at offset 0 of the simulate record at index 40. Its default of 79 differs
             /// from the 0 used by its sibling parts, and it must stay a byte value.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_simulate_d_simulate_status_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_simulate_d_simulate_status_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)40
                         , false
                         , (byte)0
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(79));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(79));
 
                 attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_simulate_d_simulate_status", "320b526f-b421-11e3-9818-000c292c60d1", "Simulate.Simulate_Status", "Simulate.Simulate_Status");
 
@@ -273,21 +273,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// <summary>
             /// Phase is at offset 8 of the batch record at index 24.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_batch_phase_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_batch_phase_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)24
                         , false
                         , (byte)8
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
 
                 attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_batch_phase", "321600a0-b421-11e3-801e-000c292c60d1", "Batch.Phase", "Batch.Phase");
 
@@ -299,23 +299,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// <summary>
             /// Current is at offset 0 of the alarm summary record at index 23.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alarm_sum_current_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alarm_sum_current_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)23
                         , false
                         , (byte)0
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
 
-                attrs[4]=new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
+                attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
                 attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_current", "32147a0c-b421-11e3-ad82-000c292c60d1", "Alarm summary.Current", "Alarm summary.Current");
 
                 return attrs;
@@ -325,27 +325,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// This method needs seven slots because the parameter carries an enumeration list as
             /// well as a help text.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_mode_blk_actual_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_mode_blk_actual_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)22
                         , true
                         , (byte)0
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
                 // The default of 8 must be one of the values that DS37_Enumerated8 can show, or
                 // the list has no matching entry for it.
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)8);
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)8);
 
                 // Display values come from DS37_Enumerated8, so editing that type changes how this
                 // parameter appears.
-                attrs[4]=new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS37_Enumerated8));
+                attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS37_Enumerated8));
                 attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_mode_blk_actual", "323792c9-b421-11e3-8225-000c292c60d1", "Mode block.Actual", "Mode block.Actual");
 
                 // The help text describes the normal mode, while the label names the actual mode.
@@ -358,20 +358,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// <summary>
             /// This method needs seven slots because of the refresh rule at slot 4.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_st_rev_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_st_rev_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)17
                         , true
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
 
                 // When the static revision is read, the parameters named here are refreshed. The
                 // names are matched as strings, so renaming a parameter without updating this list
@@ -412,25 +412,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// <summary>
             /// This method needs seven slots because of the dependency rule at slot 4.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_fsafe_value_d_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_fsafe_value_d_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)37
                         , false
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
                 // The fail safe value depends on the fail safe type. The path must match the
                 // parameter tree exactly, and di01_fsafe_value_d_global_dep supplies the rule. The
                 // help text says this value is only used when the fail safe type is 0.
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(di01_fsafe_value_d_global_dep)
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(di01_fsafe_value_d_global_dep)
                                            , "$.Parameters.di01.di01_fsafe_type"
                     );
 
@@ -444,21 +444,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// <summary>
             /// Value is at offset 1 of the simulate record at index 40.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_simulate_d_simulate_value_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_simulate_d_simulate_value_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)40
                         , false
                         , (byte)1
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
                 attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_simulate_d_simulate_value", "320b5270-b421-11e3-99f5-000c292c60d1", "Simulate.Simulate_Value", "Simulate.Simulate_Value");
 
@@ -471,23 +471,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// Batch_ID is at offset 0 of the batch record. It is the only 32-bit default in this
             /// block.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_batch_batch_id_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_batch_batch_id_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)24
                         , false
                         , (byte)0
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
                 // The (uint) cast matches the 32-bit default attribute. A 16-bit default here
                 // would not match the width implied by the offsets of the following fields.
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute((uint)0);
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute((uint)0);
 
                 attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_batch_batch_id", "3216009d-b421-11e3-a82f-000c292c60d1", "Batch.Batch_ID", "Batch.Batch_ID");
 
@@ -499,23 +499,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// <summary>
             /// Unreported is at offset 4 of the alarm summary record at index 23.
             /// </summary>
-            private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alarm_sum_unreported_Attrs()
+            private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] di01_alarm_sum_unreported_Attrs()
             {
-                CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+                global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 
-                attrs[0]=new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
+                attrs[0]=new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)17
                         , (byte)23
                         , false
                         , (byte)4
                     );
 
-                attrs[1]=new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                attrs[1]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
 
-                attrs[2]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+                attrs[2]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
-                attrs[3]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
+                attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
 
-                attrs[4]=new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
+                attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
                 attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_unreported", "32147a0e-b421-11e3-b024-000c292c60d1", "Alarm summary.Unreported", "Alarm summary.Unreported");
 
                 return attrs;

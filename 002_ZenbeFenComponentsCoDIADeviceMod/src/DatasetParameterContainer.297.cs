@@ -1,17 +1,17 @@
 using System;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Tools;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ServiceCallers.Framework;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Tools;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.ServiceCallers.Framework;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -2,18 +2,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     using System;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ModelAttributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ModelDataTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ModelAttributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ModelDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Processing;
     using global::CoDIA.Extension.Frameworks.DataObjects.Validation;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataTypes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataTypes;
     using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.EDDCommunication;
+    // using global::CoDIA.Frameworks.DeviceApplicationModules.EDDCommunication;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;  
-    using global::CoDIA.BasicDataTypes.BasicValueWithRange;
+    // using global::CoDIA.BasicDataTypes.BasicValueWithRange;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {

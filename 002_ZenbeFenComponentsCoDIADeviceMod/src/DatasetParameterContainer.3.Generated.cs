@@ -1,31 +1,31 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
-    using global::CoDIA.Extension.Interfaces.DDInterop.EDDTypes;
+    // using global::CoDIA.Extension.Interfaces.DDInterop.EDDTypes;
     using global::MicroController.EDDTypes;
     using global::System.Reflection;
     using global::CoDIA.Infrastructure;
     using global::CoDIA.Services;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.ErrorCodes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceAccess;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Transactions;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Infrastructure;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.ErrorCodes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceAccess;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Transactions;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Infrastructure;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationObjects;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.CommunicationObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Enumerations;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Communication;
-    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Functions;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Functions;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Dictionary;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Dictionary;
     using global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.Interfaces.DDInterop;
+    // using global::CoDIA.Extension.Interfaces.DDInterop;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Metadata;
     
 

@@ -5,9 +5,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using System.Xml.XPath;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Utilities;
-    using global::CoDIA.Extension.Frameworks.DataObjects.SiemensResourceProvider;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.SiemensResourceProvider;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Framework.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Framework.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 

@@ -2,9 +2,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.DataTypes.Framework;
-    using global::CoDIA.Extension.DataTypes.Framework.Value;
+    // using global::CoDIA.Extension.DataTypes.Framework.Value;
     using global::CoDIA.Extension.EDDDataTypes.Framework;
-    using global::CoDIA.Extension.EDDDataTypes.Framework.Value;
+    // using global::CoDIA.Extension.EDDDataTypes.Framework.Value;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;

@@ -1,29 +1,29 @@
 using System;
 
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.CommandLineCollection;
-using CoDIA.Extension.Frameworks.DataObjects.Factory;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Interfaces.DataObjects.BasicDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SinecH1.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Composites;
-using CoDIA.Extension.Frameworks.DataObjects.Transactions;
-using CoDIA.Extension.Frameworks.DataObjects.FunctionCallStates;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectHelpers;
-using CoDIA.Extension.DataTypes.EnumSelects;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Variables;
-using CoDIA.Extension.DataTypes.EnumSelects.EDDEnums;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.BasicDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.EDD;
-using CoDIA.Extension.Frameworks.DataObjects.BasicDataObjects.Items;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationGroups;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.CommandLineCollection;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Factory;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Interfaces.DataObjects.BasicDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SinecH1.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Composites;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Transactions;
+// using global::CoDIA.Extension.Frameworks.DataObjects.FunctionCallStates;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectHelpers;
+// using global::CoDIA.Extension.DataTypes.EnumSelects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Variables;
+// using global::CoDIA.Extension.DataTypes.EnumSelects.EDDEnums;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.BasicDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.EDD;
+// using global::CoDIA.Extension.Frameworks.DataObjects.BasicDataObjects.Items;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceApplicationGroups;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
 	public partial class di04Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {

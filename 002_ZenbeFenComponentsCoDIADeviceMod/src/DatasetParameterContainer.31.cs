@@ -1,23 +1,23 @@
 using System;
-using CoDIA.BasicDataTypes;
-using CoDIA.Services;
-using CoDIA.Infrastructure.Services.Base;
-using CoDIA.Frameworks.DeviceApplicationModules.DataObjects.Framework;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Services;
+// using global::CoDIA.Infrastructure.Services.Base;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.DataObjects.Framework;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.Visibility;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profinet.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Codia.Extension.ProtocolSpecific.DataTypes.Profibus;
-using CoDIA.Codia.Extension.ProtocolSpecific.DataTypes.Profinet;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Visibility;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profinet.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Codia.Extension.ProtocolSpecific.DataTypes.Profibus;
+// using global::CoDIA.Codia.Extension.ProtocolSpecific.DataTypes.Profinet;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
 	public partial class DatasetParameterContainer  : DataObjectContainerBase { 		

@@ -1,19 +1,19 @@
 using System;
-using CoDIA.BasicDataTypes;
-using CoDIA.Services;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Infrastructure.ComplexDataTypes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Behaviors;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ComplexDataTypes;
-using CoDIA.Extension.DataTypes;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.Interfaces;
+// using global::CoDIA.Infrastructure.ComplexDataTypes;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Behaviors;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.ComplexDataTypes;
+using global::CoDIA.Extension.DataTypes;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,22 +1,22 @@
 using System;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Services;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerated.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using ZenbeFen.Components.CoDIA.DeviceModelResources;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfibusPA.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.BitEnumerated.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.RFC2544.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HartClassic.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HartMux.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Drivetrain.Attributes;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Enumerated.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using ZenbeFen.Components.CoDIA.DeviceModelResources;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfibusPA.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.BitEnumerated.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.RFC2544.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HartClassic.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HartMux.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Drivetrain.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

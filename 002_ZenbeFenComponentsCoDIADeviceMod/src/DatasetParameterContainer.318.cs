@@ -1,24 +1,24 @@
 using System;
 using System.Resources;
-using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.CommunicationPlatform;
-using CoDIA.Extension.Interfaces.Plugins;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.DataObjectDataTypes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.OracleCodiaInterfaces;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes.EDD;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.BasicDataTypes.CommunicationPlatform;
+// using global::CoDIA.Extension.Interfaces.Plugins;
+using global::CoDIA.Extension.DataTypes;
+// using global::CoDIA.Extension.DataTypes.DataObjectDataTypes;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.OracleCodiaInterfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.EDDDataTypes.EDD;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces.Container;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Interfaces.Container;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WirelessHartBT.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces.Container;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Interfaces.Container;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WirelessHartBT.Attributes;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {

@@ -1,20 +1,20 @@
 using System;
 using System.Linq;
-using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.Dataset.Framework;
-using CoDIA.BasicDataTypes.Dataset.Framework.DataType;
-using CoDIA.DataTypes;
-using CoDIA.Extension.Interfaces.Dataset.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.MethodObjects.MethodObjects;
-using CoDIA.Extension.Frameworks.Resources;
-using CoDIA.Frameworks.DeviceResources;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using DataType = CoDIA.Extension.Frameworks.DataObjects.Framework.DataType;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.BasicDataTypes.Dataset.Framework;
+// using global::CoDIA.BasicDataTypes.Dataset.Framework.DataType;
+using global::CoDIA.DataTypes;
+// using global::CoDIA.Extension.Interfaces.Dataset.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.MethodObjects.MethodObjects;
+// using global::CoDIA.Extension.Frameworks.Resources;
+// using global::CoDIA.Frameworks.DeviceResources;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using DataType = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataType;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -7,22 +7,22 @@ using DS100 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS100;
 using DS107 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS107;
 using DS104 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS104;
 using DS106 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS106;
-using CoDIA.Extension.Interfaces.DeviceIA;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Interfaces.DeviceIA;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 using DeviceModel = ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DeviceModelSpecific;
 
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes.MetaData;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.DataTypes.DataTransferDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using ZenbeFen.Components.CoDIA.DeviceModel.Sting.Attributes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjectContainers;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.EDDDataTypes.MetaData;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.DataTypes.DataTransferDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using ZenbeFen.Components.CoDIA.DeviceModel.Sting.Attributes;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataObjectContainers;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Encryption.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Encryption.Attributes;
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 

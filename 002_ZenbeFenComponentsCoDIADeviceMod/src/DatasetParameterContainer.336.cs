@@ -3,24 +3,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using System;
     using System.CodeDom;
 
-    using CoDIA.Baseclasses;
-    using CoDIA.Extension;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.Frameworks;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.EventBroadcasting;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Serialisation;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Serialisation.Commands;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Serialisation.FormatConverting;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Fieldbus;
+    // using global::CoDIA.Baseclasses;
+    using global::CoDIA.Extension;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Frameworks;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.EventBroadcasting;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Serialisation;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Serialisation.Commands;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Serialisation.FormatConverting;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Fieldbus;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

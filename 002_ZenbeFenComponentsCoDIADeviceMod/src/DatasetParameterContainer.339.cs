@@ -1,11 +1,11 @@
 using System;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

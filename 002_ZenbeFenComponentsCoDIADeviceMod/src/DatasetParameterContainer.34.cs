@@ -3,24 +3,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectSetImplementation;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectSetImplementation;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::CoDIA.DataObjects.Frameworks;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Http.Attributes;
+    // using global::CoDIA.DataObjects.Frameworks;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Http.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EnumeratedDDTypes.Enumeration;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ValueChecking;
-    using global::CoDIA.DataObjects.ViewObject;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DI.Attributes;
-    using global::CoDIA.Extension.Frameworks.EnumeratedDDTypes.Enumeration.Attributes;
+    // using global::CoDIA.Extension.Frameworks.EnumeratedDDTypes.Enumeration;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ValueChecking;
+    // using global::CoDIA.DataObjects.ViewObject;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DI.Attributes;
+    // using global::CoDIA.Extension.Frameworks.EnumeratedDDTypes.Enumeration.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.ComparisonOutput.Attributes;
+    // using global::CoDIA.Extension.Frameworks.ComparisonOutput.Attributes;
     using System;
     
     

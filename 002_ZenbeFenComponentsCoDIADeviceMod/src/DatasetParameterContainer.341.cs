@@ -5,10 +5,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.CollectionDataObjects;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.CollectionDataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Util;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Util;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,36 +1,36 @@
-using CoDIA.BasicDataTypes;
-using CoDIA.DataTypes.Framework;
-using CoDIA.Extension.DataTypes; // DataCategories
-using CoDIA.Extension.EDDDataTypes; // Unit, UnitsTables
-using CoDIA.Extension.Frameworks.DataObjects.ConstantBuilders;
-using CoDIA.Extension.Frameworks.DataObjects.EDDConstantBuilders; // EDDLabel
-using CoDIA.Extension.Frameworks.DataObjects.EngineeringUnits; // Units
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProcessVariables;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Interfaces.DataObjects.Context;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Supporting;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.DataTypes.Framework;
+using global::CoDIA.Extension.DataTypes; // DataCategories
+using global::CoDIA.Extension.EDDDataTypes; // Unit, UnitsTables
+// using global::CoDIA.Extension.Frameworks.DataObjects.ConstantBuilders;
+using global::CoDIA.Extension.Frameworks.DataObjects.EDDConstantBuilders; // EDDLabel
+using global::CoDIA.Extension.Frameworks.DataObjects.EngineeringUnits; // Units
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProcessVariables;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Interfaces.DataObjects.Context;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Supporting;
 using System;
-using CoDIA.Integration.PredefinedDataTypes;
+// using global::CoDIA.Integration.PredefinedDataTypes;
 using System.Collections; // BitArray
-using CoDIA.Extension.Interfaces.DataObjects.ThreadSafeGetSet;
-using CoDIA.Extension.Frameworks.DataTypes;// various data types
-using ZenbeFen.Infrastructure.CoDIA.Framework.Annotations;
-using CoDIA.Integration.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Supporting.ConstantBuilders;
-using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Assemblies;
-using CoDIA.Extension.Frameworks.DataObjects.StandardDataObjects;
-using CoDIA.Infrastructure.Utils;
-using EDDDataObjects = CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SELCOM.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CAN.Attributes;
-using CoDIA.Extension.Interfaces.DataObjects.UserManagement;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Interfaces.DataObjects.ThreadSafeGetSet;
+using global::CoDIA.Extension.Frameworks.DataTypes;// various data types
+// using ZenbeFen.Infrastructure.CoDIA.Framework.Annotations;
+// using global::CoDIA.Integration.Framework;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Supporting.ConstantBuilders;
+// using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Assemblies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.StandardDataObjects;
+// using global::CoDIA.Infrastructure.Utils;
+using EDDDataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.SELCOM.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CAN.Attributes;
+// using global::CoDIA.Extension.Interfaces.DataObjects.UserManagement;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,9 +1,9 @@
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using DisplayAttribute = CoDIA.BasicDataTypes.DisplayAttribute;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using DisplayAttribute = global::CoDIA.BasicDataTypes.DisplayAttribute;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         

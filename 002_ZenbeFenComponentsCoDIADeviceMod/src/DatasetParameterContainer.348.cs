@@ -5,16 +5,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes; // Needs to be included for the design time runtime to be able to display the Property Grid with the custom UIs that this decorator attribute identifies.
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FieldComm.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FieldComm.DataTypes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.GDML.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.GDML.DataTypes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FieldComm.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FieldComm.DataTypes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.GDML.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.GDML.DataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HARTIP.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HARTIP.DataTypes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.DataTypes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HARTIP.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HARTIP.DataTypes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataTypes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	

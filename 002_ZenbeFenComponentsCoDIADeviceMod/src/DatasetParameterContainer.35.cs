@@ -6,9 +6,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.BrainTech.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.BACNET.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ModBus.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.BrainTech.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.BACNET.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.ModBus.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

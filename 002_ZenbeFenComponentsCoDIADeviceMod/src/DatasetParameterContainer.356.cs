@@ -1,18 +1,18 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.StringTypes;
-using CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.NumericTypes;
-using CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.NumericTypes.Float;
-using CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.DateTimeTypes;
-using CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.BinaryDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.NumericTypes.Signed;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.StringTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.NumericTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.NumericTypes.Float;
+// using global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.DateTimeTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.BinaryDataTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypes.NaturalDataTypes.NumericTypes.Signed;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO;
-using CoDIA.Extension.EDDDataTypes.BasicDataTypes.ArraysStructs;
+// using global::CoDIA.Extension.EDDDataTypes.BasicDataTypes.ArraysStructs;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -12,22 +12,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Meta;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Strategies;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Meta;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Strategies;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.UI.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.UI.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Validation;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Validation.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Validation.Attributes.Constraints;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Validation.Exceptions;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Validation.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Validation.Attributes.Constraints;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Validation.Exceptions;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Strategies;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.VariableTypes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework.Strategies;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.VariableTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     
     

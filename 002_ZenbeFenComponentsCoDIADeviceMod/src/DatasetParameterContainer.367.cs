@@ -2,20 +2,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
 
-    using global::CoDIA.Frameworks.Globalization;
+    // using global::CoDIA.Frameworks.Globalization;
 
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Nec;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Nec;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WorldFip;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Both;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.None;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WorldFip;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Both;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.None;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation;
-    using global::CoDIA.Extension.Frameworks.DataObjects.CommunicationModel;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.CommunicationModel;
 
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,16 +1,16 @@
 using System;
-using ZenbeFen.Components.CoDIA.BasicDataTypes;
-using ZenbeFen.Components.CoDIA.Extensions.EDD.DataTypes;
-using ZenbeFen.Components.CoDIA.Services;
+// using ZenbeFen.Components.CoDIA.BasicDataTypes;
+// using ZenbeFen.Components.CoDIA.Extensions.EDD.DataTypes;
+// using ZenbeFen.Components.CoDIA.Services;
 using CoDIA;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Validation.MinMaxValue;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Validation.MinMaxValue;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

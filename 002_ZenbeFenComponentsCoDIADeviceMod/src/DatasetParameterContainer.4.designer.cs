@@ -10,17 +10,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
   
   using global::CoDIA.Extension.Frameworks.DataObjects;
   
-  using global::CoDIA.Extension.Frameworks.DataObjects.Support.UdtCloner;
+  // using global::CoDIA.Extension.Frameworks.DataObjects.Support.UdtCloner;
   
-  using global::CoDIA.Extension.Frameworks.DataObjects.CodebehindDescriptors;
+  // using global::CoDIA.Extension.Frameworks.DataObjects.CodebehindDescriptors;
   
-  using global::CoDIA.Extension.Frameworks.DataObjects.CodebehindDescriptors.Helpers;
+  // using global::CoDIA.Extension.Frameworks.DataObjects.CodebehindDescriptors.Helpers;
   
-  using global::CoDIA.Extension.EDDDataTypes.Auto.Attributes;
+  // using global::CoDIA.Extension.EDDDataTypes.Auto.Attributes;
   
-  using global::CoDIA.Extension.EDDDataTypes.Auto.Units;
+  // using global::CoDIA.Extension.EDDDataTypes.Auto.Units;
   
-  using global::CoDIA.BasicDataTypes.AddOnInstructions.Interfaces.Dependency;
+  // using global::CoDIA.BasicDataTypes.AddOnInstructions.Interfaces.Dependency;
   
   using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
   

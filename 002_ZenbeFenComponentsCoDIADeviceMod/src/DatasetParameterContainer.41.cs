@@ -1,17 +1,17 @@
-using CoDIA.BasicDatatypes.Containers;
-using CoDIA.BasicDatatypes.ValueTypes;
-using CoDIA.Extension.DataTypes.DataObject;
-using CoDIA.Extension.EDDDataTypes.Common;
-using CoDIA.Extension.EDDDataTypes.Common.VariableTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ReferenceParameters;
-using CoDIA.Extension.Frameworks.DataObjects.Reflection;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.BasicDatatypes.Containers;
+// using global::CoDIA.BasicDatatypes.ValueTypes;
+// using global::CoDIA.Extension.DataTypes.DataObject;
+// using global::CoDIA.Extension.EDDDataTypes.Common;
+// using global::CoDIA.Extension.EDDDataTypes.Common.VariableTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ReferenceParameters;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Reflection;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     /// <summary>

@@ -1,22 +1,22 @@
 using System;
 using System.Linq;
 
-using CoDIA.BasicDataTypes.Infrastructure;
+// using global::CoDIA.BasicDataTypes.Infrastructure;
 
-using CoDIA.Infrastructure.Data;
-using CoDIA.BasicDataTypes;
+// using global::CoDIA.Infrastructure.Data;
+using global::CoDIA.BasicDataTypes;
 
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 
-using CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 
 

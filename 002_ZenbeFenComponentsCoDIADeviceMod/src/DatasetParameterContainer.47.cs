@@ -5,10 +5,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using System.Xml.Serialization;
 
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.DataTypes.BitSpecifics;
-    using global::CoDIA.EDDDataTypes;
+    // using global::CoDIA.DataTypes.BitSpecifics;
+    // using global::CoDIA.EDDDataTypes;
     using global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.DataTypes.BitSpecifics;
+    // using global::CoDIA.Extension.DataTypes.BitSpecifics;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

@@ -1,24 +1,24 @@
 using System;
-using CoDIA.DataTypes.BasicDataTypes;
-using CoDIA.Extension.DataTypes.Attributes;
-using CoDIA.Extension.DataTypes.Datatypes.Framework;
-using CoDIA.Extension.DataTypes.Datatypes.ProtocolSpecific;
-using CoDIA.Extension.DataTypes.EDDItemProperties;
-using CoDIA.Extension.Frameworks.DataObjects.Datatypes.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Datatypes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Metadata;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Datatypes.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Profibus.Datatypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Profibus.Metadata;
-using CoDIA.Extension.Frameworks.Services.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.DataTypes.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes.Attributes;
+// using global::CoDIA.Extension.DataTypes.Datatypes.Framework;
+// using global::CoDIA.Extension.DataTypes.Datatypes.ProtocolSpecific;
+// using global::CoDIA.Extension.DataTypes.EDDItemProperties;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Datatypes.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Datatypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Metadata;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Datatypes.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Profibus.Datatypes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.ProtocolSpecific.Profibus.Metadata;
+// using global::CoDIA.Extension.Frameworks.Services.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,17 +1,17 @@
 using System;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PaHART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PaHART;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.VariableSpecific;
-using CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PaHART.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PaHART;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.EDDDataTypes.VariableSpecific;
+using global::CoDIA.BasicDataTypes;
 
 
 // - DO NOT CHANGE MANUALLY -

@@ -1,15 +1,15 @@
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.CommonAttributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataType;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.CommonAttributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataType;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using System;
 using System.ComponentModel.Design;
 

@@ -1,23 +1,23 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using global::CoDIA.BasicDataTypes;
-    using global::CoDIA.BasicDataTypes.BasicCharacters;
-    using global::CoDIA.BasicDataTypes.BasicValues;
+    // using global::CoDIA.BasicDataTypes.BasicCharacters;
+    // using global::CoDIA.BasicDataTypes.BasicValues;
     using global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.DataTypes.BasicFileTypes.IMCategory.Enums;
-    using global::CoDIA.Extension.EDDDataTypes.EDDAttributes;
-    using global::CoDIA.Extension.EDDDataTypes.EDDAttributes.EDDConsistencyRule;
-    using global::CoDIA.Extension.EDDDataTypes.EDDAttributes.EDDEnums;
+    // using global::CoDIA.Extension.DataTypes.BasicFileTypes.IMCategory.Enums;
+    // using global::CoDIA.Extension.EDDDataTypes.EDDAttributes;
+    // using global::CoDIA.Extension.EDDDataTypes.EDDAttributes.EDDConsistencyRule;
+    // using global::CoDIA.Extension.EDDDataTypes.EDDAttributes.EDDEnums;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ValueTypes.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ValueTypes.Interfaces;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ValueTypes.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ValueTypes.Interfaces;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDAttributes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDAttributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     
     

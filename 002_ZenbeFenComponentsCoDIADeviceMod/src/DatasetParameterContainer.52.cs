@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Frameworks.DeviceApplicationModules;
-using CoDIA.Infrastructure;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Frameworks.DeviceApplicationModules;
+using global::CoDIA.Infrastructure;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO 

@@ -1,22 +1,22 @@
 using System;
-using CoDIA.Infrastructure;
-using CoDIA.Services;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.DataTypes;
-using CoDIA.BasicDataTypes.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.LocalDataFlow;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Synchronisation;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.EventSubscription;
-using CoDIA.Extension.Frameworks.DataObjects.Identification;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Enumerations;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.BasicDataTypes.DataTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.LocalDataFlow;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Synchronisation;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.EventSubscription;
+using global::CoDIA.Extension.Frameworks.DataObjects.Identification;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Enumerations;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 

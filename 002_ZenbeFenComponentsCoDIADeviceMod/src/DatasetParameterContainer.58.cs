@@ -1,22 +1,22 @@
 using System;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Generic.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Generic.ExtensionTypes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Infrastructure;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Generic.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.GenericWithEncode.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Generic.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation.Rules;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Generic.BasicDataTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Generic.ExtensionTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Generic.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.GenericWithEncode.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Rules;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Rules;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Generic.Rules;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation.Rules;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

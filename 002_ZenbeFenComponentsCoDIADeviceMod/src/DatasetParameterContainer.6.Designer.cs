@@ -1,7 +1,7 @@
 using System;
-using CoDIA.Extension.DataTypes;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,4 +1,4 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

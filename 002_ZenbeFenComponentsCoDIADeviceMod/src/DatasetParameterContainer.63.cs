@@ -1,21 +1,21 @@
 using System;
 using System.Linq;
-using SystemEx = CoDIA.Extension.Frameworks.DataObjects.SystemEx;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ChannelDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using SystemEx = global::CoDIA.Extension.Frameworks.DataObjects.SystemEx;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ChannelDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using System.Resources;
-using CoDIA.Services;
-using CoDIA.Infrastructure;
-using CoDIA.Extension;
-using CoDIA.Extension._DataObjectApplicationModel._DataObjectApplicationModelInterfaces;
-using CoDIA.Extension.DataTypes;
-using EngineeringUnit = CoDIA.Extension.Frameworks.EDDDataObjects.ValueEngineeringUnit.PressureEngineeringUnit;
+using global::CoDIA.Services;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Extension;
+// using global::CoDIA.Extension._DataObjectApplicationModel._DataObjectApplicationModelInterfaces;
+using global::CoDIA.Extension.DataTypes;
+using EngineeringUnit = global::CoDIA.Extension.Frameworks.EDDDataObjects.ValueEngineeringUnit.PressureEngineeringUnit;
 
 //----------------------------------------------------------
 // Used MemoryContainer and/or DataPoint Templates:

@@ -1,27 +1,27 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	using System;
-	using CoDIA.Extension.EDDDataTypes.Generated;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.DataTypes.Generated;
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Components.DataObjects.DataObjectContainers;
-	using CoDIA.Components.DataObjects.DataObjects.BasicDataTypes;
-	using CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.FixedLengthTypes;
-	using CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.FixedLengthTypes.UnsignedTypes;
-	using CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.SignedFixedLengthTypes;
-	using CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.SignedFixedLengthTypes.SignedTypes;
-	using CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.DateTimeTypes;
-	using CoDIA.Components.DataObjects.DataObjects.StructuredTypes;
-	using CoDIA.Components.DataObjects.Datasets;
-	using CoDIA.Components.DataObjects.Datasets.DatasetDigitalRuntimeDataContainers;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	// using global::CoDIA.Extension.EDDDataTypes.Generated;
+	using global::CoDIA.Extension.EDDDataTypes;
+	// using global::CoDIA.Extension.DataTypes.Generated;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	// using global::CoDIA.Components.DataObjects.DataObjectContainers;
+	// using global::CoDIA.Components.DataObjects.DataObjects.BasicDataTypes;
+	// using global::CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.FixedLengthTypes;
+	// using global::CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.FixedLengthTypes.UnsignedTypes;
+	// using global::CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.SignedFixedLengthTypes;
+	// using global::CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.SignedFixedLengthTypes.SignedTypes;
+	// using global::CoDIA.Components.DataObjects.DataObjects.BasicDataTypes.DateTimeTypes;
+	// using global::CoDIA.Components.DataObjects.DataObjects.StructuredTypes;
+	// using global::CoDIA.Components.DataObjects.Datasets;
+	// using global::CoDIA.Components.DataObjects.Datasets.DatasetDigitalRuntimeDataContainers;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 	public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{

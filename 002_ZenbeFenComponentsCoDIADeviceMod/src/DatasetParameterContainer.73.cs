@@ -1,7 +1,7 @@
 using System;
-using CoDIA.Infrastructure;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using Extension = CoDIA.Extension;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using Extension = global::CoDIA.Extension;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -4,7 +4,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.BasicDataTypes;
     	using global::CoDIA.Extension.DataTypes;
     	using global::CoDIA.Extension.EDDDataTypes;
-    	using global::CoDIA.Extension.EDDDataTypes.ProtocolSpecific.Profibus.Unitclasses;
+    	// using global::CoDIA.Extension.EDDDataTypes.ProtocolSpecific.Profibus.Unitclasses;
     	using global::CoDIA.Extension.Frameworks.DataObjects;
     	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;

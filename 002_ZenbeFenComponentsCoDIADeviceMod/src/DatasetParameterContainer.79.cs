@@ -1,20 +1,20 @@
-using CoDIA.BasicDataTypes;
-using CoDIA.DataTypes;
-using CoDIA.DataObjects.Attributes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypeLenses;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Extensions;
-using CoDIA.Extension.Frameworks.Mutation.Logger;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WIHART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using Logger = CoDIA.Extension.Frameworks.Mutation.Logger.Logger;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.DataTypes;
+// using global::CoDIA.DataObjects.Attributes;
+using global::CoDIA.Extension.DataTypes;
+// using global::CoDIA.Extension.DataTypeLenses;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Extensions;
+// using global::CoDIA.Extension.Frameworks.Mutation.Logger;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WIHART.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using Logger = global::CoDIA.Extension.Frameworks.Mutation.Logger.Logger;
 
 using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO;
 

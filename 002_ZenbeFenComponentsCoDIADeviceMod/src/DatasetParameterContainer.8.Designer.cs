@@ -1,12 +1,12 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
-    using global::CoDIA.Extension.Frameworks.ApplicationLayers;
+    // using global::CoDIA.Extension.Frameworks.ApplicationLayers;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Min_MaxValueRules;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Min_MaxValueRules;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

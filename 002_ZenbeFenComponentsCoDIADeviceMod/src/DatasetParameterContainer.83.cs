@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectReferences;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectReferences;
 
     #endregion
 

@@ -3,24 +3,24 @@ using System.ComponentModel.Composition;
 
 
 using ZenbeFen.Components.CoDIA.DeviceModel;
-using CoDIA.Infrastructure;
-using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.Attributes.StructuralTypes;
-using CoDIA.BasicDataTypes.Attributes.FurtherTypes;
-using CoDIA.BasicDataTypes.Attributes.InformationalTypes;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.DisplayAndEdit;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceAttributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.Framework;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.BasicDataTypes.Attributes.StructuralTypes;
+// using global::CoDIA.BasicDataTypes.Attributes.FurtherTypes;
+// using global::CoDIA.BasicDataTypes.Attributes.InformationalTypes;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DisplayAndEdit;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DeviceAttributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Rules;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

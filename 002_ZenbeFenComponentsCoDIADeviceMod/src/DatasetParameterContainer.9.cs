@@ -7,7 +7,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectFactory;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectFactory;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

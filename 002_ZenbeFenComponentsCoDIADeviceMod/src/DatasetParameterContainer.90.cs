@@ -3,14 +3,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     using global::CoDIA.Extension.Frameworks;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Interfaces;
-    using global::CoDIA.Extension.EDD;
+    // using global::CoDIA.Extension.EDD;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDImplLayer;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDImplLayer;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EventHandling;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.EventHandling;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataPromotionLayer;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataPromotionLayer.DefaultImplForContainers;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.DataPromotionLayer;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.DataPromotionLayer.DefaultImplForContainers;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     

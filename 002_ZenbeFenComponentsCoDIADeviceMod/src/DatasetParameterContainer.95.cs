@@ -5,22 +5,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	using global::CoDIA.Services;
 	using global::CoDIA.BasicDataTypes;
 	using global::CoDIA.Infrastructure;
-	using global::CoDIA.BuilderExtensions.Interfaces;
+	// using global::CoDIA.BuilderExtensions.Interfaces;
 	using Att = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Interfaces.DeviceApplicationModelBuilder.Extensions;
+	// using global::CoDIA.Extension.Interfaces.DeviceApplicationModelBuilder.Extensions;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
         
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.DataTypes.PrimitiveDataTypes;
+	// using global::CoDIA.Extension.DataTypes.PrimitiveDataTypes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
-	using global::CoDIA.Extension.Frameworks.UserInterfaceModel;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DevCom.Attributes;
+	// using global::CoDIA.Extension.Frameworks.UserInterfaceModel;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DevCom.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET_Slowtimeout.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINET_Slowtimeout.Attributes;
 
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase

@@ -1,10 +1,10 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Infrastructure;
-using CoDIA.Services;
-using CoDIA.Extension.Interfaces;
-using CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.BasicDataTypes;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,22 +1,22 @@
 using System;
 
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.EDDDataTypes;
 
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ObjectMemberAccessibility.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ObjectMemberIdentity.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.BaseDataTypesPS;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HARTIP.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Standard.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WirelessHART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ObjectMemberAccessibility.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ObjectMemberIdentity.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.BaseDataTypesPS;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HARTIP.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Standard.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WirelessHART.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

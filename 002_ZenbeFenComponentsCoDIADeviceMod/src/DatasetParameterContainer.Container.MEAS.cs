@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.EDDDataTypes;
 	using global::CoDIA.Extension.DataTypes;
-	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.IO;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.IO;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;

@@ -2,19 +2,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
     using CoDIA;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Enums;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Enums;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

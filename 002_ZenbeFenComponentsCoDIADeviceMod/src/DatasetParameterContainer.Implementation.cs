@@ -1,20 +1,20 @@
 using System;
-using CoDIA.Services;
-using CoDIA.Infrastructure;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.EDDChannels;
-using CoDIA.Extension.Frameworks.DataObjects.CoreDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceIntegration;
-using CoDIA.Extension.Frameworks.DataObjects.ChannelFactories;
-using CoDIA.Extension.Frameworks.DataObjects.Channels;
-using CoDIA.Extension.Frameworks.DataObjects.ChannelEndpointHandlers;
-using CoDIA.Extension.Frameworks.DataObjects.Services;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Services;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.EDDChannels;
+// using global::CoDIA.Extension.Frameworks.DataObjects.CoreDataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DeviceIntegration;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ChannelFactories;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Channels;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ChannelEndpointHandlers;
+using global::CoDIA.Extension.Frameworks.DataObjects.Services;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -10,9 +10,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     using global::CoDIA.Extension.Interfaces;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataObjects;
-    using global::CoDIA.Extension.Frameworks.Base;
+    // using global::CoDIA.Extension.Frameworks.Base;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Contract;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Contract;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DecoratorAttributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.DecoratorAttributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profinet.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EPL.Attributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EPL.Attributes;
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         public partial class meas_oxygen06Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
             private static DataObjectDecoratorAttributeBase[] meas_oxygen06_oxygen_temperature_damped_range_begin_of_range_Attrs() {

@@ -1,17 +1,17 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	using System;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using id=CoDIA.Extension.Constants.WellKnown.WellKnownIds;
-	using idExtension=CoDIA.Extension.Constants.ExtendedId;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using id=global::CoDIA.Extension.Constants.WellKnown.WellKnownIds;
+	using idExtension=global::CoDIA.Extension.Constants.ExtendedId;
 
 public partial class DatasetParameterContainer
 {

@@ -2,12 +2,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
 	
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Localization;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.Localization;
 	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Utilities;
-	using global::CoDIA.Extension.Frameworks.DataObjects.UserInterfaceSpecifications;
-	using global::CoDIA.Extension.Frameworks.DataObjects.UserInterfaceSpecifications.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Utilities;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.UserInterfaceSpecifications;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.UserInterfaceSpecifications.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	

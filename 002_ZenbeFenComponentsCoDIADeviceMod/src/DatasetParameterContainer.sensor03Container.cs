@@ -2,15 +2,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	using System;
 
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Scripting;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Runtime.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Scripting;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.Runtime.RulesAndDependencies;
 
 
 	#region DataObjectContainer

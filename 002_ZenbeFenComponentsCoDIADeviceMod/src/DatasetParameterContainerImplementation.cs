@@ -1,17 +1,17 @@
-using CoDIA.Extension.BasicDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModuleBase;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-using CoDIA.Framework.DeviceApplicationModules.DeviceApplicationModuleBuilderInterfaces.DeviceProtocolEnum;
-using CoDIA.Framework.DeviceApplicationModules.DeviceApplicationModuleBuilderInterfaces.ParameterProviderServices;
+using global::CoDIA.Extension.BasicDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.DefaultTrees;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceApplicationModuleBase;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
+// using global::CoDIA.Framework.DeviceApplicationModules.DeviceApplicationModuleBuilderInterfaces.DeviceProtocolEnum;
+// using global::CoDIA.Framework.DeviceApplicationModules.DeviceApplicationModuleBuilderInterfaces.ParameterProviderServices;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
 		/// <summary>

@@ -1,19 +1,19 @@
 using System;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.EDD.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.BaseClasses.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Device.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDParameters;
-using CoDIA.Extension.Frameworks.BaseClasses;
-using CoDIA.Extension.Frameworks.BaseClasses.RuntimeLogic.Framework;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RuntimeLogic;
+using global::CoDIA.Extension.DataTypes;
+// using global::CoDIA.Extension.EDD.DataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.BaseClasses.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Device.Framework;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDParameters;
+// using global::CoDIA.Extension.Frameworks.BaseClasses;
+// using global::CoDIA.Extension.Frameworks.BaseClasses.RuntimeLogic.Framework;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RuntimeLogic;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,20 +1,20 @@
 using System;
 using System.Linq;
-using CoDIA.BasicDataTypes.Framework;
-using CoDIA.BasicDataTypes.Framework.Values;
-using CoDIA.Extension.DataTypes.Framework.Values;
-using CoDIA.Extension.EDDDataTypes.Framework.Complex;
-using CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces.Generated.Ports.DataObject;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.EDDDataTypes.Framework.BaseTypes.Enumerated;
-using CoDIA.Extension.EDDDataTypes.Framework.BaseTypes.BitEnumerated;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using Container = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
+using global::CoDIA.BasicDataTypes.Framework;
+// using global::CoDIA.BasicDataTypes.Framework.Values;
+// using global::CoDIA.Extension.DataTypes.Framework.Values;
+// using global::CoDIA.Extension.EDDDataTypes.Framework.Complex;
+// using global::CoDIA.Frameworks.DeviceApplicationModuleBuilder.Interfaces.Generated.Ports.DataObject;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.EDDDataTypes.Framework.BaseTypes.Enumerated;
+// using global::CoDIA.Extension.EDDDataTypes.Framework.BaseTypes.BitEnumerated;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using Container = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     public partial class DatasetParameterContainer : Container

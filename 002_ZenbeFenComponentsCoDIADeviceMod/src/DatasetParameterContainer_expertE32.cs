@@ -1,27 +1,27 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	using System;
-	using Microsoft.Practices.ServiceLocation;
-	using CoDIA.Common.ApplicationInterface;
-	using CoDIA.ContractProvisioning.Attributes;
-	using CoDIA.Services.Interfaces.Compiler;
-	using CoDIA.Extension.Interfaces;
-	using CoDIA.Extension.Frameworks.NetProvider;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Common.Constants;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Common.CEDD;
-	using CoDIA.BasicDataTypes.DataTypes.Framework;
-	using CoDIA.BasicDataTypes.DataTypes;
-	using CoDIA.Extension.EDDDataTypes.DataTypes;
-	using CoDIA.Extension.DataTypes.DataTypes;
-	using CoDIA.Extension.DataTypes.DataTypes.Framework;
-	using CoDIA.BasicDataTypes.ExceptionsAndDiagnosis;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+	// using Microsoft.Practices.ServiceLocation;
+	// using global::CoDIA.Common.ApplicationInterface;
+	// using global::CoDIA.ContractProvisioning.Attributes;
+	// using global::CoDIA.Services.Interfaces.Compiler;
+	using global::CoDIA.Extension.Interfaces;
+	// using global::CoDIA.Extension.Frameworks.NetProvider;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	// using global::CoDIA.Common.Constants;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	// using global::CoDIA.Common.CEDD;
+	// using global::CoDIA.BasicDataTypes.DataTypes.Framework;
+	using global::CoDIA.BasicDataTypes.DataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.DataTypes;
+	using global::CoDIA.Extension.DataTypes.DataTypes;
+	// using global::CoDIA.Extension.DataTypes.DataTypes.Framework;
+	// using global::CoDIA.BasicDataTypes.ExceptionsAndDiagnosis;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 	
 	
 	

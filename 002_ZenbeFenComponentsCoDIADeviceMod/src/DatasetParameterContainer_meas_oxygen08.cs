@@ -1,16 +1,16 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
-    using global::CoDIA.Extension.Frameworks.CommunicationInterface;
+    // using global::CoDIA.Extension.Frameworks.CommunicationInterface;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Context;
-    using global::CoDIA.Extension.Frameworks.DataObjects.FunctionalClasses;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.FunctionalClasses;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDInfrastructure.FunctionalClasses;
+    // using global::CoDIA.Extension.Frameworks.EDDInfrastructure.FunctionalClasses;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -1,21 +1,21 @@
 using System;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Converters;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDInterpreterCommExecution;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DevicePresentation;
-using CoDIA.Extension.Interfaces.Exceptions;
-using CoDIA.Extension.Interfaces.DataConstraints;
-using CoDIA.Extension.Frameworks.DataObjects.DataContext;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Services;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Constraints;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Converters;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDInterpreterCommExecution;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DevicePresentation;
+// using global::CoDIA.Extension.Interfaces.Exceptions;
+// using global::CoDIA.Extension.Interfaces.DataConstraints;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataContext;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Services;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Constraints;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
@@ -39,22 +39,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlineultrasonic_interfacemeas_uis01_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlineultrasonic_interfacemeas_uis01_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -81,22 +81,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlinedo_04do04_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlinedo_04do04_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -127,22 +127,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -174,22 +174,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_6pbb_offlineph_orp_rhmeas_ph06_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_6pbb_offlineph_orp_rhmeas_ph06_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -216,22 +216,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_04ai04_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_04ai04_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -258,22 +258,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_4pbb_offlinenitratemeas_nitrate04_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_4pbb_offlinenitratemeas_nitrate04_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -300,22 +300,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_2pbb_offlinechlorinemeas_chlor02_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_2pbb_offlinechlorinemeas_chlor02_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -341,22 +341,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_6pbb_offlinesacmeas_sac06_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_6pbb_offlinesacmeas_sac06_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -383,22 +383,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_16ai16_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_16ai16_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -425,22 +425,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlineconductivitymeas_cond01_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlineconductivitymeas_cond01_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -467,22 +467,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_2pbb_offlineph_orp_rhmeas_ph02_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_2pbb_offlineph_orp_rhmeas_ph02_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -508,22 +508,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_10ai10_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_10ai10_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -550,22 +550,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinemeas_ise04ise_4_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinemeas_ise04ise_4_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -591,22 +591,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineph_orp_rhmeas_ph07_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineph_orp_rhmeas_ph07_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -633,22 +633,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlinesacmeas_sac01_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlinesacmeas_sac01_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -674,22 +674,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineao_03ao03_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineao_03ao03_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -715,22 +715,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineoxygenmeas_oxygen07_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineoxygenmeas_oxygen07_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -756,22 +756,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineao_02ao02_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineao_02ao02_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
@@ -798,22 +798,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlinedi_04di04_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlinedi_04di04_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5

@@ -5,10 +5,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.DataTypes;
 
     using global::CoDIA.Extension.EDDDataTypes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectSubTypes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.EDDDataObjects.Framework.RulesAndDependencies.Dependencies;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectSubTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.EDDDataObjects.Framework.RulesAndDependencies.Dependencies;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.TransactionUnits;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.TransactionUnits;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
@@ -16,8 +16,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.DataTypes.AnalysisStructures;
-    using global::CoDIA.Extension.DataTypes.AnalysisStructures.GenericAnalysisStructures;
+    // using global::CoDIA.Extension.DataTypes.AnalysisStructures;
+    // using global::CoDIA.Extension.DataTypes.AnalysisStructures.GenericAnalysisStructures;
 
     public partial class DatasetSessionOfflineMenuContainer : ProfibusOfflineSessionBase
     {

@@ -4,28 +4,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.AccessDescriptions;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.BaseDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.ConstrainedDataTypes.NumericTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.ConstrainedDataTypes.StringTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.ConstrainedDataTypes.TemporalTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.DataObjects.EDDConstraints;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.PrimitiveDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.ValueComparators;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Visitors.Framework;
-    using CoDIA.Extension.Interfaces;
-    using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Extensions;
-    using CoDIA.Services;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.AccessDescriptions;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.BaseDataTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ConstrainedDataTypes.NumericTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ConstrainedDataTypes.StringTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ConstrainedDataTypes.TemporalTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.EDDConstraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.PrimitiveDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ValueComparators;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.EDDDataTypes;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Visitors.Framework;
+    using global::CoDIA.Extension.Interfaces;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Extensions;
+    using global::CoDIA.Services;
     
     
     public partial class DatasetSessionOfflineMenuContainer : ProfibusOfflineSessionBase

@@ -1,11 +1,11 @@
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Frameworks;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Superclasses;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.FrameworkDataTypes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Frameworks;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Parameters;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Superclasses;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.FrameworkDataTypes;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO{
 	using System;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypeSupport;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.NameSpace;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DataTypeSupport;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.NameSpace;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;

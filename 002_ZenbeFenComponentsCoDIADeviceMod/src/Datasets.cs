@@ -1,16 +1,16 @@
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Completion;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.LocalConstruction;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CoDIA;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Utility;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Completion;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.LocalConstruction;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CoDIA;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Utility;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO;
 using System;
 
@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	public partial class 
 		DatasetParameterContainer
-		: CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+		: global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		#region Container Datasets
 
@@ -55,12 +55,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// Attributes for the resistivity end-of-range. The value is read from offset 4 of
 			/// subslot 0x89 in slot 15, so offset 0 of that subslot is not this value.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_resistivity_range_end_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_resistivity_range_end_of_range_Attrs()
 			{
 				// In every attribute array the dependency paths name other parameters by container
 				// and field. A renamed field has to be renamed in these strings too, because the
 				// compiler does not check them.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot : 0x89, valueIsStructureElement: false, offset : 4),
 					new DeviceReadableWritableAttribute(true, false),
@@ -84,11 +84,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// <summary>
 			/// Attributes for the concentration status.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_measurement_status_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_measurement_status_Attrs()
 			{
 				// Status is taken as a structure element at offset 4 of subslot 0x8d. Both entries
 				// using DS60_Enumerated8 decode the byte through the same shared list.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot: 0x8d, valueIsStructureElement: true, offset: 4),
 					new DeviceReadableWritableAttribute(true, false),
@@ -114,11 +114,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// Attributes for the cell constant. There is no unit or enumeration, so the float is
 			/// shown as read.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_cell_constant_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_cell_constant_Attrs()
 			{
 				// Cell constant at subslot 0x90. It depends only on the active sensor type, so it
 				// stays available whatever measuring mode is selected.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot : 0x90, valueIsStructureElement: false),
 					new DeviceReadableWritableAttribute(true, false),
@@ -142,12 +142,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// Attributes for the TDS concentration PV. The dependency list includes the TDS unit
 			/// path so that the displayed unit refreshes when that unit changes.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_tds_pv_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_tds_pv_Attrs()
 			{
 				// The PV and its status share subslot 0x8a. The float value sits at offset 0 and
 				// the status at offset 4, so a change to this slot or subslot has to be made in
 				// both places together.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot: 0x8a, valueIsStructureElement: true, offset: 0),
 					new DeviceReadableWritableAttribute(true, false),
@@ -173,11 +173,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// <summary>
 			/// Attributes for the status that belongs to the TDS PV.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_tds_measurement_status_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_tds_measurement_status_Attrs()
 			{
 				// Second half of the record at 0x8a. Offset 4 follows directly after the 4-byte
 				// float PV at offset 0, so the two offsets must stay 4 bytes apart.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot: 0x8a, valueIsStructureElement: true, offset: 4),
 					new DeviceReadableWritableAttribute(true, false),
@@ -203,12 +203,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// Attributes for the measuring mode. Its selectable values come from
 			/// meas_cond07_cond_meas_param_Enumerated8.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_meas_param_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_meas_param_Attrs()
 			{
 				// Measuring mode at subslot 0x80. Most other values in this container list this
 				// parameter as a dependency, so changing its path or enumeration affects the
 				// availability of nearly the whole channel.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot : 0x80, valueIsStructureElement: false),
 					new DeviceReadableWritableAttribute(true, false),
@@ -232,12 +232,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// <summary>
 			/// Attributes for the TDS concentration unit.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_tds_unit_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_tds_unit_Attrs()
 			{
 				// The default is given as a raw 16-bit code. It must be a member of
 				// ENUM16_PA_UNIT_Enumerated16, or the default will not match any entry in the
 				// selectable list.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot: 0x8b, valueIsStructureElement: false),
 					new DeviceReadableWritableAttribute(true, false),
@@ -263,11 +263,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// <summary>
 			/// Attributes for the temperature-compensated conductivity unit.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_tc_conductivity_unit_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_tc_conductivity_unit_Attrs()
 			{
 				// Same rule as the TDS unit: the default 1299 must exist in
 				// ENUM16_PA_UNIT_Enumerated16, which both unit entries share.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot: 0x85, valueIsStructureElement: false),
 					new DeviceReadableWritableAttribute(true, false),
@@ -293,11 +293,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// <summary>
 			/// Attributes for the concentration end-of-range.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_range_end_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_range_end_of_range_Attrs()
 			{
 				// Offset 4 of subslot 0x8f follows the same layout as the other end-of-range
 				// values in this container.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot: 0x8f, valueIsStructureElement: false, offset: 4),
 					new DeviceReadableWritableAttribute(true, false),
@@ -321,10 +321,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// <summary>
 			/// Attributes for the temperature-compensated conductivity end-of-range.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_tc_conductivity_range_end_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_tc_conductivity_range_end_of_range_Attrs()
 			{
 				// Offset 4 of subslot 0x86, matching the other end-of-range entries.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot: 0x86, valueIsStructureElement: false, offset: 4),
 					new DeviceReadableWritableAttribute(true, false),
@@ -348,11 +348,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// <summary>
 			/// Attributes for the TDS concentration begin-of-range.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_tds_range_begin_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_concentration_tds_range_begin_of_range_Attrs()
 			{
 				// Begin-of-range is read at offset 0 of its subslot. The end-of-range entries here
 				// all use offset 4.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot: 0x8c, valueIsStructureElement: false, offset: 0),
 					new DeviceReadableWritableAttribute(true, false),
@@ -376,11 +376,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// <summary>
 			/// Attributes for the damped temperature end-of-range.
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_temperature_damped_range_end_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_cond07_cond_temperature_damped_range_end_of_range_Attrs()
 			{
 				// Offset 4 of subslot 0x83. Unlike the other range limits, availability depends
 				// only on the active sensor type and not on the measuring mode.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(slot: 15, subslot : 0x83, valueIsStructureElement: false, offset : 4),
 					new DeviceReadableWritableAttribute(true, false),

@@ -1,12 +1,12 @@
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using System.ComponentModel.DataAnnotations;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

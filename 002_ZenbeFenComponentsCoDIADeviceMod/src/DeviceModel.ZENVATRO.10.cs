@@ -1,6 +1,6 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,18 +1,18 @@
 using System;
-using CoDIA.Infrastructure.Extensions;
-using Infra=CoDIA.Infrastructure;
-using CoDIA.Services;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Interfaces;
-using DeviceApplicationModule=CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using BaseModules=CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using DataObjects=CoDIA.Extension.Frameworks.DataObjects;
-using RulesAndDependencies=CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using AttributesProvider=CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider;
+using global::CoDIA.Infrastructure.Extensions;
+using Infra=global::CoDIA.Infrastructure;
+using global::CoDIA.Services;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Interfaces;
+using DeviceApplicationModule=global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BaseModules=global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using DataObjects=global::CoDIA.Extension.Frameworks.DataObjects;
+using RulesAndDependencies=global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using AttributesProvider=global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,9 +1,9 @@
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

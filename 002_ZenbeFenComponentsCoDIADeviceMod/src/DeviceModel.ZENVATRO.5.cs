@@ -2,15 +2,15 @@ using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 
-using CoDIA.Services;
-using CoDIA.DataTypes;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Services;
+using global::CoDIA.DataTypes;
+using global::CoDIA.Infrastructure.Localization;
 
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Models;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Models;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,20 +1,20 @@
 using System.Resources;
 
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.EDDDataTypes.Variables;
-using CoDIA.Extension.EDDDataTypes.Graphics;
-using CoDIA.Extension.EDDDataTypes.Graphics.Charts;
-using CoDIA.Extension.EDDDataTypes.Graphics.Constants;
-using CoDIA.Extension.EDDDataTypes.Graphics.Items;
-using CoDIA.Extension.EDDDataTypes.DISTypes;
-using CoDIA.Extension.EDDDataTypes.DISTypes.DataItems;
-using CoDIA.Extension.EDDDataTypes.Enumerations;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.Parameter;
-using CoDIA.Extension.EDDDataTypes.Qualifiers;
-using CoDIA.Extension.EDDDataTypes.Values;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension.DataTypes;
+// using global::CoDIA.Extension.EDDDataTypes.Variables;
+// using global::CoDIA.Extension.EDDDataTypes.Graphics;
+// using global::CoDIA.Extension.EDDDataTypes.Graphics.Charts;
+// using global::CoDIA.Extension.EDDDataTypes.Graphics.Constants;
+// using global::CoDIA.Extension.EDDDataTypes.Graphics.Items;
+// using global::CoDIA.Extension.EDDDataTypes.DISTypes;
+// using global::CoDIA.Extension.EDDDataTypes.DISTypes.DataItems;
+using global::CoDIA.Extension.EDDDataTypes.Enumerations;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.Parameter;
+// using global::CoDIA.Extension.EDDDataTypes.Qualifiers;
+using global::CoDIA.Extension.EDDDataTypes.Values;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -2,21 +2,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	using global::CoDIA.Infrastructure;
 	using global::CoDIA.Services;
-	using global::CoDIA.BasicDataTypes.VariableMetaInfo;
+	// using global::CoDIA.BasicDataTypes.VariableMetaInfo;
 	
 	using global::CoDIA.Extension.DataTypes;
-	using global::CoDIA.Extension.DataTypes.DataValueObjects;
-	using global::CoDIA.Extension.DataTypes.DataValueObjects.Listeners;
-	using global::CoDIA.Extension.DataTypes.DataValueObjects.Providers;
+	// using global::CoDIA.Extension.DataTypes.DataValueObjects;
+	// using global::CoDIA.Extension.DataTypes.DataValueObjects.Listeners;
+	// using global::CoDIA.Extension.DataTypes.DataValueObjects.Providers;
 	using global::CoDIA.Extension.Interfaces.DataObjects;
 	
 	using global::CoDIA.Extension.EDDDataTypes.ListItem;
 	
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataValueObjects;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataValueObjects.Listeners;
-	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataValueObjects.Providers;
-	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataValueObjects;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataValueObjects.Listeners;
+	// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataValueObjects.Providers;
+	// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 	
 	/// <summary>
 	/// Offline configuration menu for analog input block ai14. Its 34 entries run in the same order

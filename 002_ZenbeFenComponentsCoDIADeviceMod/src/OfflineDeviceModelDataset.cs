@@ -1,8 +1,8 @@
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataEntry_Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDD_Profibus_Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataEntry_Framework;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDD_Profibus_Framework;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

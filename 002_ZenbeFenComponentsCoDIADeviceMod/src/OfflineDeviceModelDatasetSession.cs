@@ -1,12 +1,12 @@
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObject.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.DataObject.DataDefinition;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.DataObject.AttributeProvider;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDItemObject;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.DataObject.DataDefinition;
-using CoDIA.Extension.EDDDataTypes.DataObject.DataDefinition.ValueContainer;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataObject.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataObject.DataDefinition;
+using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataObject.AttributeProvider;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDItemObject;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.EDDDataTypes.DataObject.DataDefinition;
+// using global::CoDIA.Extension.EDDDataTypes.DataObject.DataDefinition.ValueContainer;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

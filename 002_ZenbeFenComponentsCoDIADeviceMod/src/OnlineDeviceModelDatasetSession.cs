@@ -1,6 +1,6 @@
-using ZenbeFen.Components.CoDIA.DeviceModel.MasterFunctions;
+// using ZenbeFen.Components.CoDIA.DeviceModel.MasterFunctions;
 
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,22 +1,22 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.PropertyProviders;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataStateHandling;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataTypes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataValidation;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataValueHandling;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.PropertyProviders;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataStateHandling;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataTypes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataValidation;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataValueHandling;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using global::CoDIA.Extension.Frameworks.DataProviders;
+    // using global::CoDIA.Extension.Frameworks.DataProviders;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectSyncronization;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataContainer;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectSyncronization;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataContainer;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectServicing;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectServicing;
 
 
     public partial class DatasetParameterContainer: DataObjectContainerBase

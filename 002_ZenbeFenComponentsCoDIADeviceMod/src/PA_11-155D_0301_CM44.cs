@@ -1,19 +1,19 @@
-using CoDIA.Extension.DataTypes.AttributeValues.MultiState;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.Communication;
+// using global::CoDIA.Extension.DataTypes.AttributeValues.MultiState;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+// using global::CoDIA.Extension.Frameworks.Communication;
 
-using CoDIA.Extension.Interfaces.Supporting;
-using CoDIA.Infrastructure.Messaging;
-using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure;
-using CoDIA.Services;
-using CoDIA.Frameworks.DeviceApplicationModules;
-using CoDIA.Extension.Frameworks.DataObjects.Browsing;
+// using global::CoDIA.Extension.Interfaces.Supporting;
+// using global::CoDIA.Infrastructure.Messaging;
+using global::CoDIA.Infrastructure.Logging;
+using global::CoDIA.Infrastructure.Localization;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Services;
+using global::CoDIA.Frameworks.DeviceApplicationModules;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Browsing;
 
 
 

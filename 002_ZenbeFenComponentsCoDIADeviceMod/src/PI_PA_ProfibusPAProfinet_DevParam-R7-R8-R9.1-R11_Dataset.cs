@@ -3,28 +3,28 @@ using System;
 using System.IO.Ports;
 using System.Threading;
 
-using CoDIA.Infrastructure.DataTypes;
+// using global::CoDIA.Infrastructure.DataTypes;
 
-using CoDIA.Extension.AbstractDataTypes;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.Interfaces.Device;
-using CoDIA.Extension.Frameworks.BasicListener;
-using CoDIA.Extension.Frameworks.BasicListener.Attributes;
-using CoDIA.Extension.Frameworks.BasicListener.Operational;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
-using CoDIA.Extension.Frameworks.Constants;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.Validator;
-using CoDIA.Extension.Frameworks.DataObjects.Operational;
-using CoDIA.Extension.Frameworks.DataObjects.Operational.DataObjectEvents;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.AbstractDataTypes;
+using global::CoDIA.Extension.Interfaces;
+// using global::CoDIA.Extension.Interfaces.Device;
+// using global::CoDIA.Extension.Frameworks.BasicListener;
+// using global::CoDIA.Extension.Frameworks.BasicListener.Attributes;
+// using global::CoDIA.Extension.Frameworks.BasicListener.Operational;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
+// using global::CoDIA.Extension.Frameworks.Constants;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Validator;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Operational;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Operational.DataObjectEvents;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 #endregion
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,17 +1,17 @@
 using System;
 using System.ComponentModel;
 
-using InvariantResourceManager = CoDIA.BasicDataTypes.InvariantResourceManager;
+using InvariantResourceManager = global::CoDIA.BasicDataTypes.InvariantResourceManager;
 
-using Panel = CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.Panel;
-using CanvasPanel = CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.CanvasPanel;
-using FlowPanel = CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.FlowPanel;
-using StackPanel = CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.StackPanel;
+using Panel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.Panel;
+using CanvasPanel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.CanvasPanel;
+using FlowPanel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.FlowPanel;
+using StackPanel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.StackPanel;
 
-using DataObject = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using DataObjectContainer = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
-using CommunicationConfigPROFIBUSSlotAttribute = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute;
-using DeviceReadableWritableAttribute = CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute;
+using DataObject = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using DataObjectContainer = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
+using CommunicationConfigPROFIBUSSlotAttribute = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute;
+using DeviceReadableWritableAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,6 +1,6 @@
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Qualifiers;
-using CoDIA.Infrastructure.Enums;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Qualifiers;
+// using global::CoDIA.Infrastructure.Enums;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

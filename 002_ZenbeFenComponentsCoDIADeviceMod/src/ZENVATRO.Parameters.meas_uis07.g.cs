@@ -1,20 +1,20 @@
 using System;
 using System.Xml.Serialization;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.IO;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.ValueGetterSetter;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Runtime;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.HARTDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.ProfibusDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Constraints;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.IO;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.ValueGetterSetter;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Runtime;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.HARTDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.ProfibusDataObjects.DataObjects;
 using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

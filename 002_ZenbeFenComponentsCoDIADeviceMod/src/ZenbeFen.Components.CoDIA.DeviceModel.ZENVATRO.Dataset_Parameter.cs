@@ -1,7 +1,7 @@
 using System.Diagnostics;
-using CoDIA.Frameworks.CommonFrameworksHelpers;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Frameworks.CommonFrameworksHelpers;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,15 +1,15 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.Core;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Core;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using Core = CoDIA.Extension.Frameworks.DataObjects.Core;
-using Framework = CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Core;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Core;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using Core = global::CoDIA.Extension.Frameworks.DataObjects.Core;
+using Framework = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     #region Container Declarations 

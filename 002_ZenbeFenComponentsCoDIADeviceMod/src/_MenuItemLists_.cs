@@ -1,8 +1,8 @@
-using CoDIA.Extension.EDDDataTypes.DataCategory;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.UIData.UIItems;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.EDDDataTypes.DataCategory;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+// using global::CoDIA.Extension.EDDDataTypes.UIData.UIItems;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,17 +1,17 @@
-using CoDIA.Extension.Frameworks.DataObjects.Bases.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Bases.ProtocolSpecific.Profibus;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using System;
-using CoDIA.Extension.Frameworks.ComponentModelEx.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Bases;
-using CoDIA.Infrastructure.EDD;
-using CoDIA.Extension.Frameworks.DataObjects;
+// using global::CoDIA.Extension.Frameworks.ComponentModelEx.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Bases;
+// using global::CoDIA.Infrastructure.EDD;
+using global::CoDIA.Extension.Frameworks.DataObjects;
 using System.Linq;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

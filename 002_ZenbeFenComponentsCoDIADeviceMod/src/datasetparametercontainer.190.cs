@@ -1,25 +1,25 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension.Interfaces.DTMTechnologies;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.DataTypes.DTMTypes;
-using CoDIA.Extension.DataTypes.CommunicationTypes;
-using CoDIA.Extension.DataTypes.ControlTypes;
-using CoDIA.Extension.DataTypes.LocalizationTypes;
-using CoDIA.Extension.DataTypes.ModelTypes;
-using CoDIA.Extension.DataTypes.ParameterTypes;
-using CoDIA.Extension.DataTypes.UITypes;
-using CoDIA.Extension.DataTypes.VisualizationTypes;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.EDDTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.Extension.Interfaces.DTMTechnologies;
+using global::CoDIA.Extension.DataTypes;
+// using global::CoDIA.Extension.DataTypes.DTMTypes;
+// using global::CoDIA.Extension.DataTypes.CommunicationTypes;
+// using global::CoDIA.Extension.DataTypes.ControlTypes;
+// using global::CoDIA.Extension.DataTypes.LocalizationTypes;
+// using global::CoDIA.Extension.DataTypes.ModelTypes;
+// using global::CoDIA.Extension.DataTypes.ParameterTypes;
+// using global::CoDIA.Extension.DataTypes.UITypes;
+// using global::CoDIA.Extension.DataTypes.VisualizationTypes;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.EDDDataTypes.EDDTypes;
 	namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
 	public partial class DatasetParameterContainer: global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{

@@ -4,26 +4,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ExceptionHandling;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ExceptionHandling;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Constraints;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.FormatingAndScaling;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ImplicitCommunicationConfiguration;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ReadbackBehavior;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.SameContentAsAttributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Runtime;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.FormatingAndScaling;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ImplicitCommunicationConfiguration;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ReadbackBehavior;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.SameContentAsAttributes;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Runtime;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Access;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Access.MethodSupport;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Runtime;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Access;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Access.MethodSupport;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Runtime;
     using global::CoDIA.Extension.DataTypes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ValueBasedFunctionality;
-    using global::CoDIA.BasicDataTypes.Foundation.Core;
-    using global::CoDIA.BasicDataTypes.Application.Core;
-    using global::CoDIA.BasicDataTypes.Foundation.Core.Simple;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ValueBasedFunctionality;
+    // using global::CoDIA.BasicDataTypes.Foundation.Core;
+    // using global::CoDIA.BasicDataTypes.Application.Core;
+    // using global::CoDIA.BasicDataTypes.Foundation.Core.Simple;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -1,7 +1,7 @@
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects; 
-using CoDIA.Extension.EDDDataTypes.ListItem; 
-using CoDIA.Extension.EDDDataTypes.EDDMenuItem; 
-using CoDIA.Extension.EDDDataTypes.Common; 
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects; 
+using global::CoDIA.Extension.EDDDataTypes.ListItem; 
+// using global::CoDIA.Extension.EDDDataTypes.EDDMenuItem; 
+// using global::CoDIA.Extension.EDDDataTypes.Common; 
  
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO 
 { 

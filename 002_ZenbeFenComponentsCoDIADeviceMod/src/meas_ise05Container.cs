@@ -1,17 +1,17 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     // CommunicationConfigPROFIBUSSlotAttribute
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     // DataObjectContainerBase, DataObjectDecoratorAttributeBase
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     // NoConstraintsAttribute, ConstantU16DefaultAttribute, ConstantLabelAttribute, DynamicUnitAttribute
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     // DependencyAttribute
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     // DeviceReadableWritableAttribute
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     // DynamicEDDEnumeratedListAttribute
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {

@@ -1,17 +1,17 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
-    using global::CoDIA.BasicDataTypes.Attributes;
+    // using global::CoDIA.BasicDataTypes.Attributes;
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.EDDDataTypes.List;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Interfaces.Producer.DataProducers;
-    using global::CoDIA.Extension.Interfaces.Producer.ValueProducers;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.BaseModules.BaseTransactions;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.BaseModules.TransactionProcess;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.CoDIA.Frameworks.DataObjects;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.CoDIA.Frameworks.DataObjects.AccessKeys;
-    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.CoDIA.Frameworks.DataObjects.Interfaces;
+    // using global::CoDIA.Extension.Interfaces.Producer.DataProducers;
+    // using global::CoDIA.Extension.Interfaces.Producer.ValueProducers;
+    // using global::CoDIA.Frameworks.DeviceApplicationModules.BaseModules.BaseTransactions;
+    // using global::CoDIA.Frameworks.DeviceApplicationModules.BaseModules.TransactionProcess;
+    // using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.CoDIA.Frameworks.DataObjects;
+    // using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.CoDIA.Frameworks.DataObjects.AccessKeys;
+    // using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.CoDIA.Frameworks.DataObjects.Interfaces;
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using global::CoDIA.Infrastructure.Localization;
     

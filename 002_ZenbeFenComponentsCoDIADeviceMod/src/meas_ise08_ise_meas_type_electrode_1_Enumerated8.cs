@@ -1,13 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Builders;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Types;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
-  using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-  using CoDIA.Extension.EDDDataTypes.List;
-  using CoDIA.Extension.EDDDataTypes.ListItem;
-  using CoDIA.Infrastructure.Localization;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Builders;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Types;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Enums;
+  using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+  using global::CoDIA.Extension.EDDDataTypes.List;
+  using global::CoDIA.Extension.EDDDataTypes.ListItem;
+  using global::CoDIA.Infrastructure.Localization;
   
   public class meas_ise08_ise_meas_type_electrode_1_Enumerated8 : IEDDEnumerationListProvider
   {

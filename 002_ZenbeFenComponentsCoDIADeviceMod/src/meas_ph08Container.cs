@@ -1,23 +1,23 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
-	using CoDIA.BasicDataTypes.DataTypes;
-	using CoDIA.BasicDataTypes.DataTypes.ValueContainer;
-	using CoDIA.BasicDataTypes.DataTypes.ValueContainer.BaseTypes;
-	using CoDIA.BasicDataTypes.DataTypes.ValueContainer.BaseTypes.Constraints;
-	using CoDIA.BasicDataTypes.DataTypes.ValueContainer.BaseTypes.Enums;
-	using CoDIA.BasicDataTypes.DataTypes.ValueContainer.BaseTypes.Interfaces;
-	using CoDIA.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Extension.EDDDataTypes.DataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ModuleVariants.Interfaces;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Interfaces;
+	using global::CoDIA.BasicDataTypes.DataTypes;
+	// using global::CoDIA.BasicDataTypes.DataTypes.ValueContainer;
+	// using global::CoDIA.BasicDataTypes.DataTypes.ValueContainer.BaseTypes;
+	// using global::CoDIA.BasicDataTypes.DataTypes.ValueContainer.BaseTypes.Constraints;
+	// using global::CoDIA.BasicDataTypes.DataTypes.ValueContainer.BaseTypes.Enums;
+	// using global::CoDIA.BasicDataTypes.DataTypes.ValueContainer.BaseTypes.Interfaces;
+	// using global::CoDIA.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.DataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	// using global::CoDIA.Extension.Frameworks.DataObjects.ModuleVariants.Interfaces;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Interfaces;
 
 	public partial class DatasetParameterContainer
 		: DataObjectContainerBase

@@ -1,22 +1,22 @@
 using System;
-using CoDIA.Services.Runtime.Addressing;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.ExceptionDecorator;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.GlobalDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.GlobalRules;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using rules = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.IEC61158Type3.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.IEC61158Type9.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Native.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Native.Visitors;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DistributedIO.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using EDD = CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Services.Runtime.Addressing;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.ExceptionDecorator;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.GlobalDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.GlobalRules;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using rules = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.IEC61158Type3.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.IEC61158Type9.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Native.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Native.Visitors;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DistributedIO.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using EDD = global::CoDIA.Extension.Frameworks.EDDDataObjects;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,13 +1,13 @@
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes.LocalizationAttributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectMembers.Validation.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjectMembers.Validation;
-using CoDIA.Extension.Frameworks.DataObjects.DataSources;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.LocalizationAttributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectMembers.Validation.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectMembers.Validation;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataSources;
 using EDD.EDDV1_2_Common.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.CustomProperties;
+// using global::CoDIA.Extension.Frameworks.DataObjects.CustomProperties;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

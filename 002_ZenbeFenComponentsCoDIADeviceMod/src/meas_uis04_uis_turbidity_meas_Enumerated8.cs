@@ -1,14 +1,14 @@
 using System;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Data;
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Services.DeviceApplicationUseCaseModules;
-using CoDIA.Frameworks.DeviceApplicationModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DataAccess;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Data;
+using global::CoDIA.Infrastructure.Localization;
+// using global::CoDIA.Services.DeviceApplicationUseCaseModules;
+using global::CoDIA.Frameworks.DeviceApplicationModules;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.DataAccess;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,13 +1,13 @@
-using CoDIA.Infrastructure;
-using CoDIA.Services;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Services;
 using System.Xml.Serialization;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	/// <summary>

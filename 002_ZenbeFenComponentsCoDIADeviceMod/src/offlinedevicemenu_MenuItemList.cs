@@ -1,10 +1,10 @@
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.DataTypes.Interfaces;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.BasicDataTypes;
-using CoDIA.Infrastructure.Model;
-using CoDIA.Infrastructure;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+// using global::CoDIA.Extension.DataTypes.Interfaces;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Infrastructure.Model;
+using global::CoDIA.Infrastructure;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     /// <summary>

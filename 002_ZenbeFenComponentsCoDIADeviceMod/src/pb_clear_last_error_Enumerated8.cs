@@ -1,16 +1,16 @@
 using System.Collections.Generic;
-using CoDIA.Infrastructure;
-using CoDIA.Services;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.EDDFluentAPIModules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDMethodArguments;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDMethodAttributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDMethodInvocations;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.EDDFluentAPIModules;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDMethodArguments;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDMethodAttributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDMethodInvocations;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -1,14 +1,14 @@
 using System.Xml.Serialization;
-using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects;
-using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects.Attributes;
-using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects.ValidatedDependency;
-using ZenbeFen.Components.CoDIA.DataObjects;
-using ZenbeFen.Components.CoDIA.DataObjects.Services.DependentValueProvider;
+// using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects;
+// using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects.Attributes;
+// using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects.ValidatedDependency;
+// using ZenbeFen.Components.CoDIA.DataObjects;
+// using ZenbeFen.Components.CoDIA.DataObjects.Services.DependentValueProvider;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Characteristics;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Characteristics;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,26 +1,26 @@
 using System;
 using System.Collections.Generic;
-using CoDIA.Extension;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Services;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Frameworks.DataObjects.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.VariableObjects;
-using CoDIA.Frameworks.DataObjects.VariableObjects;
-using CoDIA.Extension.Frameworks.DataObjects.CommandObjects;
-using CoDIA.Frameworks.DataObjects.CommandObjects;
-using CoDIA.Extension.Frameworks.DataObjects.MenuObjects;
-using CoDIA.Frameworks.DataObjects.MenuObjects;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.ReferenceObjects.ParticipantIdentification;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.Infrastructures;
-using CoDIA.Infrastructure;
+using global::CoDIA.Extension;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Infrastructure.Localization;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Frameworks.DataObjects.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.VariableObjects;
+// using global::CoDIA.Frameworks.DataObjects.VariableObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.CommandObjects;
+// using global::CoDIA.Frameworks.DataObjects.CommandObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.MenuObjects;
+// using global::CoDIA.Frameworks.DataObjects.MenuObjects;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ReferenceObjects.ParticipantIdentification;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.Infrastructures;
+using global::CoDIA.Infrastructure;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

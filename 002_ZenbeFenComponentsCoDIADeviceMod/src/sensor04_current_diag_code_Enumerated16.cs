@@ -1,19 +1,19 @@
 using System;
 
-using CoDIA.BasicDataTypes;
-using CoDIA.Extension;
-using CoDIA.Infrastructure;
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Services;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.Derivation;
-using CoDIA.Extension.EDDDataTypes.ReferenceTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Modules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.MemberBases;
+using global::CoDIA.BasicDataTypes;
+using global::CoDIA.Extension;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Infrastructure.Localization;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.List;
+// using global::CoDIA.Extension.EDDDataTypes.Derivation;
+// using global::CoDIA.Extension.EDDDataTypes.ReferenceTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Modules;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.MemberBases;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -1,13 +1,13 @@
 using System;
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Infrastructure.EDDResources;
-using CoDIA.Infrastructure.EDDResources.ResourceTable;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using global::CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Infrastructure.EDDResources;
+// using global::CoDIA.Infrastructure.EDDResources.ResourceTable;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 	/// <summary>

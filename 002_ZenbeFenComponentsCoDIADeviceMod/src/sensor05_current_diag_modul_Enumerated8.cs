@@ -1,7 +1,7 @@
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.UIC;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+// using global::CoDIA.Extension.EDDDataTypes.UIC;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

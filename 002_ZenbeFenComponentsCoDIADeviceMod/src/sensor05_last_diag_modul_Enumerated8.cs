@@ -1,17 +1,17 @@
 using System.Xml.Serialization;
-using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects;
-using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects.Attributes;
-using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects.ValidatedDependency;
-using ZenbeFen.Components.CoDIA.DataObjects;
-using ZenbeFen.Components.CoDIA.DataObjects.Services.DependentValueProvider;
+// using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects;
+// using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects.Attributes;
+// using ZenbeFen.Components.CoDIA.CommunicationEngine.DataObjects.ValidatedDependency;
+// using ZenbeFen.Components.CoDIA.DataObjects;
+// using ZenbeFen.Components.CoDIA.DataObjects.Services.DependentValueProvider;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Characteristics;
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Characteristics;
+using global::CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.List;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -4,8 +4,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
     using System.Collections.Generic;
-    using global::CoDIA.Infrastructure.DataTypes;
-    using global::CoDIA.Infrastructure.DataTypes.Probabilistic;
+    // using global::CoDIA.Infrastructure.DataTypes;
+    // using global::CoDIA.Infrastructure.DataTypes.Probabilistic;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension.EDDDataTypes;
     using global::CoDIA.Extension.EDDDataTypes.List;

@@ -7,11 +7,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectInterface;
-    using global::CoDIA.Extension.Interfaces.BaseInterfaces;
-    using global::CoDIA.Extension.Interfaces.BaseInterfaces.ApplicationInterfaces;
-    using global::CoDIA.Extension.Interfaces.EDDDataTypesInterfaces;
-    using global::CoDIA.Infrastructure.DataStructures.ProcessData;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectInterface;
+    // using global::CoDIA.Extension.Interfaces.BaseInterfaces;
+    // using global::CoDIA.Extension.Interfaces.BaseInterfaces.ApplicationInterfaces;
+    // using global::CoDIA.Extension.Interfaces.EDDDataTypesInterfaces;
+    // using global::CoDIA.Infrastructure.DataStructures.ProcessData;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Infrastructure.Logging;
     using System.Reflection;

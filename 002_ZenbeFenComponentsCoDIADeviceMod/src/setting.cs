@@ -1,11 +1,11 @@
-using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.Communication.Online;
-using CoDIA.Extension.DataTypes.ListItems;
-using CoDIA.Infrastructure;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Services.DeviceModel.Instances.ParameterValues;
-using CoDIA.Extension.EDDDataTypes.ExecutionContext;
-using CoDIA.BasicDataTypes.Communication.Online;
+using global::CoDIA.BasicDataTypes;
+// using global::CoDIA.BasicDataTypes.Communication.Online;
+// using global::CoDIA.Extension.DataTypes.ListItems;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+// using global::CoDIA.Services.DeviceModel.Instances.ParameterValues;
+// using global::CoDIA.Extension.EDDDataTypes.ExecutionContext;
+// using global::CoDIA.BasicDataTypes.Communication.Online;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
