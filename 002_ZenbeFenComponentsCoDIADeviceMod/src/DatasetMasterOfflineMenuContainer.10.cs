@@ -6,7 +6,7 @@ using CoDiaTaskLib;
 
 using global::CoDIA.Extension.Frameworks.DataObjects;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectMemberBase;
 
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;

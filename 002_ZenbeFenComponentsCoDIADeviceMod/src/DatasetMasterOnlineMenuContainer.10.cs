@@ -3,7 +3,7 @@ using global::CoDIA.Infrastructure;
 using global::CoDIA.BasicDataTypes;
 using global::CoDIA.Extension.Interfaces;
 using global::CoDIA.Extension.DataTypes;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

@@ -372,11 +372,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return localRet;
             }
 
-            /// <summary>
-            /// This field has no attributes and no _Attrs method. The pH PV above still names it as
-            /// a dependency source through its path.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ph01_ph_compensated_unit = null;
 
             /// <summary>
             /// This field is named for the reference impedance, but its label and menu place it

@@ -89,7 +89,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			public EDDFloatDataObject meas_ph01_slope = new EDDFloatDataObject(new AttributesProvider(meas_ph01_slope_Attrs));
 			
 			// Enumerated16 element definition ph_temperature_damped_unit
-			public EDDEnumerated16DataObject meas_ph01_ph_temperature_damped_unit = new EDDEnumerated16DataObject(new AttributesProvider(meas_ph01_ph_temperature_damped_unit_Attrs));
 			
 			// Float element definition orp_mv_range_end_of_range
 			public EDDFloatDataObject meas_ph01_orp_mv_range_end_of_range = new EDDFloatDataObject(new AttributesProvider(meas_ph01_orp_mv_range_end_of_range_Attrs));
@@ -98,52 +97,36 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			public EDDFloatDataObject meas_ph01_ref_impedance = new EDDFloatDataObject(new AttributesProvider(meas_ph01_ref_impedance_Attrs));
 			
 			// Float element definition orp_mv_pv
-			public EDDFloatDataObject meas_ph01_orp_mv_pv = new EDDFloatDataObject(new AttributesProvider(meas_ph01_orp_mv_pv_Attrs));
 			
 			// Enumerated16 element definition orp_mv_unit
-			public EDDEnumerated16DataObject meas_ph01_orp_mv_unit = new EDDEnumerated16DataObject(new AttributesProvider(meas_ph01_orp_mv_unit_Attrs));
 			
 			// Float element definition zero_point
-			public EDDFloatDataObject meas_ph01_zero_point = new EDDFloatDataObject(new AttributesProvider(meas_ph01_zero_point_Attrs));
 			
 			// Float element definition ph_temperature_damped_pv
-			public EDDFloatDataObject meas_ph01_ph_temperature_damped_pv = new EDDFloatDataObject(new AttributesProvider(meas_ph01_ph_temperature_damped_pv_Attrs));
 			
 			// Float element definition ph_mv_damped_range_begin_of_range
-			public EDDFloatDataObject meas_ph01_ph_mv_damped_range_begin_of_range = new EDDFloatDataObject(new AttributesProvider(meas_ph01_ph_mv_damped_range_begin_of_range_Attrs));
 			
 			// Enumerated8 element definition leakage_current_measurement_status
-			public EDDEnumerated8DataObject meas_ph01_leakage_current_measurement_status = new EDDEnumerated8DataObject(new AttributesProvider(meas_ph01_leakage_current_measurement_status_Attrs));
 			
 			// Float element definition ph_temperature_damped_range_end_of_range
-			public EDDFloatDataObject meas_ph01_ph_temperature_damped_range_end_of_range = new EDDFloatDataObject(new AttributesProvider(meas_ph01_ph_temperature_damped_range_end_of_range_Attrs));
 			
 			// Enumerated8 element definition ph_temperature_damped_measurement_status
-			public EDDEnumerated8DataObject meas_ph01_ph_temperature_damped_measurement_status = new EDDEnumerated8DataObject(new AttributesProvider(meas_ph01_ph_temperature_damped_measurement_status_Attrs));
 			
 			// Float element definition rh_meas_range_begin_of_range
-			public EDDFloatDataObject meas_ph01_rh_meas_range_begin_of_range = new EDDFloatDataObject(new AttributesProvider(meas_ph01_rh_meas_range_begin_of_range_Attrs));
 			
 			// Float element definition ph_compensated_pv
-			public EDDFloatDataObject meas_ph01_ph_compensated_pv = new EDDFloatDataObject(new AttributesProvider(meas_ph01_ph_compensated_pv_Attrs));
 			
 			// Float element definition ref_impedance_range_end_of_range
-			public EDDFloatDataObject meas_ph01_ref_impedance_range_end_of_range = new EDDFloatDataObject(new AttributesProvider(meas_ph01_ref_impedance_range_end_of_range_Attrs));
 			
 			// Enumerated8 element definition orp_percent_measurement_status
-			public EDDEnumerated8DataObject meas_ph01_orp_percent_measurement_status = new EDDEnumerated8DataObject(new AttributesProvider(meas_ph01_orp_percent_measurement_status_Attrs));
 			
 			// Float element definition ph_mv_damped_range_end_of_range
-			public EDDFloatDataObject meas_ph01_ph_mv_damped_range_end_of_range = new EDDFloatDataObject(new AttributesProvider(meas_ph01_ph_mv_damped_range_end_of_range_Attrs));
 			
 			// Float element definition leakage_current_range_end_of_range
-			public EDDFloatDataObject meas_ph01_leakage_current_range_end_of_range = new EDDFloatDataObject(new AttributesProvider(meas_ph01_leakage_current_range_end_of_range_Attrs));
 			
 			// Enumerated8 element definition orp_mv_measurement_status
-			public EDDEnumerated8DataObject meas_ph01_orp_mv_measurement_status = new EDDEnumerated8DataObject(new AttributesProvider(meas_ph01_orp_mv_measurement_status_Attrs));
 			
 			// Enumerated8 element definition ph_mv_damped_measurement_status
-			public EDDEnumerated8DataObject meas_ph01_ph_mv_damped_measurement_status = new EDDEnumerated8DataObject(new AttributesProvider(meas_ph01_ph_mv_damped_measurement_status_Attrs));
 			
 			// Float element definition glas_impedance_range_end_of_range
 			public EDDFloatDataObject meas_ph01_glas_impedance_range_end_of_range = new EDDFloatDataObject(new AttributesProvider(meas_ph01_glas_impedance_range_end_of_range_Attrs));
@@ -224,16 +207,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 		{
 			
 			// Float element definition rh_meas_range_end_of_range
-			public EDDFloatDataObject meas_ph02_rh_meas_range_end_of_range;
 			
 			// Float element definition rh_meas_range_begin_of_range
-			public EDDFloatDataObject meas_ph02_rh_meas_range_begin_of_range;
 			
 			// Enumerated8 element definition rh_meas_measurement_status
-			public EDDEnumerated8DataObject meas_ph02_rh_meas_measurement_status;
 			
 			// Float element definition rh_meas_pv
-			public EDDFloatDataObject meas_ph02_rh_meas_pv;
 			
 			// Record definition rh_meas_range_record
 			private static DataObjectDecoratorAttributeBase[] meas_ph02_rh_meas_range_record_Attrs()

@@ -21,12 +21,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
 
 
-            /// <summary>
-            /// Every value in this container names sensor02_active_sensor_type as a dependency, so
-            /// each one is re-evaluated when the sensor type on the second channel changes. Status
-            /// values are 8-bit enumerations drawn from the DS60_Enumerated8 list.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph02_ph_mv_damped_measurement_status;
 
 
             /// <summary>
@@ -56,7 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDFloatDataObject meas_ph02_orp_mv_range_end_of_range;
 
 
             /// <summary>
@@ -81,7 +74,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDFloatDataObject meas_ph02_orp_mv_pv;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_orp_mv_pv_Attrs()
@@ -107,7 +99,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDEnumerated16DataObject meas_ph02_ph_temperature_damped_unit;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_ph_temperature_damped_unit_Attrs()
@@ -135,7 +126,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDEnumerated16DataObject meas_ph02_rh_meas_unit;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_rh_meas_unit_Attrs()
@@ -162,7 +152,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDEnumerated16DataObject meas_ph02_orp_mv_unit;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_orp_mv_unit_Attrs()
@@ -189,7 +178,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDFloatDataObject meas_ph02_rh_meas_range_end_of_range;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_rh_meas_range_end_of_range_Attrs()
@@ -213,7 +201,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDFloatDataObject meas_ph02_ph_mv_damped_range_end_of_range;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_ph_mv_damped_range_end_of_range_Attrs()
@@ -236,7 +223,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDEnumerated16DataObject meas_ph02_leakage_current_unit;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_leakage_current_unit_Attrs()
@@ -263,7 +249,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDFloatDataObject meas_ph02_rh_meas_range_begin_of_range;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_rh_meas_range_begin_of_range_Attrs()
@@ -286,7 +271,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDFloatDataObject meas_ph02_zero_point;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_zero_point_Attrs()
@@ -309,7 +293,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDFloatDataObject meas_ph02_leakage_current_pv;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_leakage_current_pv_Attrs()
@@ -334,7 +317,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDFloatDataObject meas_ph02_glas_impedance_range_begin_of_range;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_glas_impedance_range_begin_of_range_Attrs()
@@ -357,7 +339,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDEnumerated8DataObject meas_ph02_ph_temperature_damped_measurement_status;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_ph_temperature_damped_measurement_status_Attrs()
@@ -382,7 +363,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDFloatDataObject meas_ph02_slope;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_slope_Attrs()
@@ -405,7 +385,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             };
             }
 
-            public EDDEnumerated8DataObject meas_ph02_ref_impedance_meas_measurement_status;
 
 
             private static DataObjectDecoratorAttributeBase[] meas_ph02_ref_impedance_meas_measurement_status_Attrs()

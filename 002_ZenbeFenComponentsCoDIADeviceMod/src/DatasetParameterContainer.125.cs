@@ -2,7 +2,7 @@ using System;
 using CoDiaBasicTypes = global::CoDIA.BasicDataTypes.Framework;
 using CoDiaDataTypes = global::CoDIA.Extension.DataTypes.Framework;
 using CoDiaEDDDataTypes = global::CoDIA.Extension.EDDDataTypes.Framework;
-using CoDiaInterfaces = global::CoDIA.Extension.EDDDataTypes.Interfaces;
+// using CoDiaInterfaces = global::CoDIA.Extension.EDDDataTypes.Interfaces;
 using CoDiaServices = global::CoDIA.Services.Interfaces;
 using CoDiaStaticServices = global::CoDIA.Services;
 using CoDiaDataObjects = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -11,7 +11,7 @@ using CoDiaDataObjectAttributes = global::CoDIA.Extension.Frameworks.DataObjects
 using CoDiaEDDDataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDiaEDDDataObjectAttributes = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDiaDataObjectRulesAndDependencies = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDiaDABattributes = global::CoDIA.Extension.Frameworks.DeviceApplicationModules.Builder.Attributes;
+// using CoDiaDABattributes = global::CoDIA.Extension.Frameworks.DeviceApplicationModules.Builder.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
@@ -19,14 +19,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// Container for the dataset parameters of the device model; each nested container groups the
     /// parameters of one measurement block and builds them from the attribute arrays below.
     /// </summary>
-    public class DatasetParameterContainer : CoDiaDataObjects.DataObjectContainerBase
+    public partial class DatasetParameterContainer : CoDiaDataObjects.DataObjectContainerBase
     {
         /// <summary>
         /// Parameters of the meas_ise04 block. Names carry an electrode index 0 to 3, and
         /// dependency paths point at the matching meas_ise04_ise_meas_mode_electrode_N, so a copied
         /// method must have every index changed together.
         /// </summary>
-        public class meas_ise04Container : CoDiaDataObjects.DataObjectContainerBase
+        public partial class meas_ise04Container : CoDiaDataObjects.DataObjectContainerBase
         {
             /// <summary>
             /// Record of damped pH for electrode 2. The member names must match the names of the pv

@@ -17,45 +17,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         
         public partial class meas_ise04Container : DataObjectContainerBase {
             
-            public EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_3;
             
-            public EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_0;
             
-            public EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_1;
             
-            public EDDEnumerated16DataObject meas_ise04_ise_ph_damped_unit_3;
             
-            public EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_2;
             
-            public EDDEnumerated8DataObject meas_ise04_ise_meas_mode_electrode_1;
             
-            public EDDEnumerated8DataObject meas_ise04_ise_ph_damped_2_measurement_status;
             
-            public EDDEnumerated8DataObject meas_ise04_ise_voltage_damped_3_measurement_status;
             
-            public EDDEnumerated8DataObject meas_ise04_ise_voltage_damped_0_measurement_status;
             
-            public EDDFloatDataObject meas_ise04_ise_voltage_raw_range_3_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_ise04_ise_voltage_damped_unit_2;
             
-            public EDDEnumerated16DataObject meas_ise04_ise_voltage_damped_unit_1;
             
-            public EDDEnumerated16DataObject meas_ise04_ise_voltage_damped_unit_0;
             
-            public EDDFloatDataObject meas_ise04_ise_ph_damped_3_pv;
             
-            public EDDFloatDataObject meas_ise04_ise_ph_damped_1_pv;
             
-            public EDDFloatDataObject meas_ise04_ise_voltage_raw_range_2_end_of_range;
             
-            public EDDEnumerated8DataObject meas_ise04_ise_voltage_raw_0_measurement_status;
             
-            public EDDFloatDataObject meas_ise04_ise_ph_damped_range_3_begin_of_range;
             
-            public EDDFloatDataObject meas_ise04_ise_zeropoint_0;
             
-            public EDDFloatDataObject meas_ise04_ise_zeropoint_3;
             
             #region Attribute Methods
             

@@ -30,47 +30,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class meas_ise01Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_ph_damped_unit_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_voltage_damped_1_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_voltage_raw_3_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_voltage_raw_unit_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_voltage_raw_unit_1;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_voltage_raw_unit_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_voltage_raw_unit_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_ph_damped_3_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_concentration_damped_0_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_ph_damped_range_1_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_concentration_damped_range_1_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_slope_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_slope_1;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_slope_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_voltage_raw_0_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_1;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_1;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_voltage_damped_unit_1;
             
             /// <summary>
             /// Each *_Attrs method builds the decorator list for the field of the same name. The

@@ -9,14 +9,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 		{
 			
 			/// <summary>
-			/// Each parameter in this container is a public data-object field paired with a static
-			/// _Attrs method whose array declares its PROFIBUS slot and byte position, device
-			/// access, constraints, default, dependencies, value list and label. The field name and
-			/// the method prefix must match exactly, since the label attribute repeats the same
-			/// name as its resource key.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_0;
-			/// <summary>
 			/// Unit for the damped concentration of electrode 0, read from slot 25 at byte 86. The
 			/// default 1097 is an entry of ENUM16_PA_UNIT_Enumerated16, so it has to stay a value
 			/// that list holds. The entry is recomputed when either the electrode 0 measurement
@@ -38,12 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							};
 			}
 			/// <summary>
-			/// Unit for electrode 3, at byte 95, and the unit for electrode 2 sits at byte 92. The
-			/// spacing follows the cyclic layout of slot 25 rather than the electrode index, so
-			/// electrode 3 lies past electrode 2 even though it is declared earlier in this file.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_3;
-			/// <summary>
 			/// The dependency path names electrode_3; copying this method for another electrode
 			/// means changing both the dependency type and the mode path, or the unit will follow
 			/// the wrong electrode's mode.
@@ -60,11 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_concentration_damped_unit_3", "39f4296f-b421-11e3-bdc4-000c292c60d1", "Concentration.Unit", "Concentration.Unit"),
 							};
 			}
-			/// <summary>
-			/// Unit for electrode 2, at byte 92 with the same 1097 default, the same unit list and
-			/// the same two dependencies as the other unit entries.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise01_ise_concentration_damped_unit_2;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_concentration_damped_unit_2_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -77,13 +58,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_concentration_damped_unit_2", "39f42970-b421-11e3-a8cb-000c292c60d1", "Concentration.Unit", "Concentration.Unit"),
 							};
 			}
-			/// <summary>
-			/// Measurement status of electrode 2's damped concentration, at byte 91 with valid set
-			/// to true and lowNybbleBitPosition 4. The status therefore takes part of a byte
-			/// instead of a full one, so another value placed in that byte must use the other bit
-			/// range.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_concentration_damped_2_measurement_status;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_concentration_damped_2_measurement_status_Attrs()
 			{
 				// Unlike the unit entries, the status entries give no default attribute, and they
@@ -97,12 +71,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_concentration_damped_2_measurement_status", "322e6a71-b421-11e3-bfff-000c292c60d1", "Concentration.Status", "Concentration.Status"),
 							};
 			}
-			/// <summary>
-			/// Status of electrode 1's damped voltage, at byte 112, marked valid with the nybble at
-			/// bit 4. Its label resource is ORPmV.Status, the same label used by electrode 2's
-			/// voltage status at byte 115.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_voltage_damped_1_measurement_status;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_voltage_damped_1_measurement_status_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -114,12 +82,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_voltage_damped_1_measurement_status", "3206be43-b421-11e3-a31e-000c292c60d1", "ORPmV.Status", "ORPmV.Status"),
 							};
 			}
-			/// <summary>
-			/// End of the pH damped range for electrode 0, at byte 99. This is a float with no
-			/// value list and no default. It depends on the electrode 0 mode and the sensor type,
-			/// so whether it applies changes together with the mode.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_ph_damped_range_0_end_of_range;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_ph_damped_range_0_end_of_range_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -130,11 +92,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_range_0_end_of_range", "32178764-b421-11e3-9511-000c292c60d1", "pH.Range.End_of_Range", "pH.Range.End_of_Range"),
 							};
 			}
-			/// <summary>
-			/// Status of electrode 2's damped voltage, at byte 115. It follows the pattern of
-			/// electrode 1's entry at byte 112, three bytes further on.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_voltage_damped_2_measurement_status;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_voltage_damped_2_measurement_status_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -146,12 +103,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_voltage_damped_2_measurement_status", "32360bea-b421-11e3-bd26-000c292c60d1", "ORPmV.Status", "ORPmV.Status"),
 							};
 			}
-			/// <summary>
-			/// Beginning of the pH damped range for electrode 3, at byte 108 with
-			/// lowNybbleBitPosition 0. Electrode 2's beginning sits at byte 105, so the two are
-			/// three bytes apart in the layout.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_ph_damped_range_3_begin_of_range;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_ph_damped_range_3_begin_of_range_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -162,13 +113,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_range_3_begin_of_range", "321479dc-b421-11e3-a9cf-000c292c60d1", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range"),
 							};
 			}
-			/// <summary>
-			/// Measurement mode of electrode 3, at byte 81. The four mode entries occupy
-			/// consecutive bytes 78 to 81 for electrodes 0 to 3. Units, ranges and statuses list
-			/// these mode paths as dependencies, so renaming a mode field means changing those path
-			/// strings as well.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_3;
 			/// <summary>
 			/// A mode depends only on the active sensor type, not on another mode, so the
 			/// dependencies reach no deeper than sensor type, then mode, then the derived values.
@@ -186,11 +130,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_meas_mode_electrode_3", "39f42971-b421-11e3-bb6e-000c292c60d1", "Measurement Mode ISE4", "Measurement Mode ISE4"),
 							};
 			}
-			/// <summary>
-			/// Measurement mode of electrode 2 at byte 80, with its own enumeration type, so each
-			/// electrode's mode list can be changed separately.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_2;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_meas_mode_electrode_2_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -202,10 +141,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_meas_mode_electrode_2", "39f42972-b421-11e3-afa0-000c292c60d1", "Measurement Mode ISE3", "Measurement Mode ISE3"),
 							};
 			}
-			/// <summary>
-			/// Measurement mode of electrode 1 at byte 79, labelled ISE2.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_1;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_meas_mode_electrode_1_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -217,11 +152,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_meas_mode_electrode_1", "39f42973-b421-11e3-89b5-000c292c60d1", "Measurement Mode ISE2", "Measurement Mode ISE2"),
 							};
 			}
-			/// <summary>
-			/// Measurement mode of electrode 0 at byte 78. It is the first byte of the mode block
-			/// that the other electrode-0 entries depend on.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_mode_electrode_0;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_meas_mode_electrode_0_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -233,11 +163,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_meas_mode_electrode_0", "39f42974-b421-11e3-9b69-000c292c60d1", "Measurement Mode ISE1", "Measurement Mode ISE1"),
 							};
 			}
-			/// <summary>
-			/// Beginning of the pH damped range for electrode 2, at byte 105, bound to the
-			/// electrode 2 mode.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_ph_damped_range_2_begin_of_range;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_ph_damped_range_2_begin_of_range_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -248,12 +173,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_range_2_begin_of_range", "3212f404-b421-11e3-8d59-000c292c60d1", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range"),
 							};
 			}
-			/// <summary>
-			/// End of the raw-voltage range for electrode 3, at byte 144. It depends only on the
-			/// sensor type and not on the electrode mode, so it stays in effect whatever mode
-			/// electrode 3 is in.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise01_ise_voltage_raw_range_3_end_of_range;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_voltage_raw_range_3_end_of_range_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
@@ -264,12 +183,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_voltage_raw_range_3_end_of_range", "3232fead-b421-11e3-8965-000c292c60d1", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range"),
 							};
 			}
-			/// <summary>
-			/// Electrode type of electrode 2, at byte 131, labelled ISE3. It has its own
-			/// enumeration and depends only on the sensor type, which puts it on the same level as
-			/// the mode entries rather than under them.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise01_ise_meas_type_electrode_2;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise01_ise_meas_type_electrode_2_Attrs()
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {

@@ -40,35 +40,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			public EDDRecordDataObject meas_chlor01_chlor_temperature_damped_range_record = new EDDRecordDataObject(meas_chlor01_chlor_temperature_damped_range_record_Attrs);
 			public EDDRecordDataObject meas_chlor01_chlor_conc_ph_compensated_range_record = new EDDRecordDataObject(meas_chlor01_chlor_conc_ph_compensated_range_record_Attrs);
 			/// <summary>
-			/// Measurement status values are 8-bit enumerations, while units are 16-bit
-			/// enumerations. The widths must match the bytes the device uses for each entry, or
-			/// neighbouring values in the same record will be read from the wrong place.
-			/// </summary>
-			public EDDEnumerated8DataObject meas_chlor01_chlor_conc_ph_compensated_measurement_status = new EDDEnumerated8DataObject(meas_chlor01_chlor_conc_ph_compensated_measurement_status_Attrs);
-			public EDDEnumerated8DataObject meas_chlor01_chlor_temperature_damped_measurement_status = new EDDEnumerated8DataObject(meas_chlor01_chlor_temperature_damped_measurement_status_Attrs);
-			/// <summary>
-			/// Unit fields are separate from the value records. Changing a unit does not convert
-			/// the pv or range values already held in this container.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_chlor01_chlor_current_damped_unit = new EDDEnumerated16DataObject(meas_chlor01_chlor_current_damped_unit_Attrs);
-			public EDDFloatDataObject meas_chlor01_chlor_current_damped_range_end_of_range = new EDDFloatDataObject(meas_chlor01_chlor_current_damped_range_end_of_range_Attrs);
-			public EDDFloatDataObject meas_chlor01_chlor_current_damped_range_begin_of_range = new EDDFloatDataObject(meas_chlor01_chlor_current_damped_range_begin_of_range_Attrs);
-			public EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_begin_of_range = new EDDFloatDataObject(meas_chlor01_chlor_temperature_damped_range_begin_of_range_Attrs);
-			public EDDEnumerated16DataObject meas_chlor01_chlor_conc_ph_compensated_unit = new EDDEnumerated16DataObject(meas_chlor01_chlor_conc_ph_compensated_unit_Attrs);
-			/// <summary>
 			/// Zero point and slope are plain floats and belong to no record here. They are read
 			/// and written on their own rather than together with a pv.
 			/// </summary>
 			public EDDFloatDataObject meas_chlor01_chlor_zero_point = new EDDFloatDataObject(meas_chlor01_chlor_zero_point_Attrs);
 			public EDDEnumerated16DataObject meas_chlor01_chlor_temperature_damped_unit = new EDDEnumerated16DataObject(meas_chlor01_chlor_temperature_damped_unit_Attrs);
-			public EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_end_of_range = new EDDFloatDataObject(meas_chlor01_chlor_conc_ph_compensated_range_end_of_range_Attrs);
 			public EDDFloatDataObject meas_chlor01_chlor_slope = new EDDFloatDataObject(meas_chlor01_chlor_slope_Attrs);
-			public EDDFloatDataObject meas_chlor01_chlor_temperature_damped_pv = new EDDFloatDataObject(meas_chlor01_chlor_temperature_damped_pv_Attrs);
-			public EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range = new EDDFloatDataObject(meas_chlor01_chlor_conc_ph_compensated_range_begin_of_range_Attrs);
-			public EDDEnumerated8DataObject meas_chlor01_chlor_current_damped_measurement_status = new EDDEnumerated8DataObject(meas_chlor01_chlor_current_damped_measurement_status_Attrs);
-			public EDDFloatDataObject meas_chlor01_chlor_current_damped_pv = new EDDFloatDataObject(meas_chlor01_chlor_current_damped_pv_Attrs);
-			public EDDFloatDataObject meas_chlor01_chlor_conc_ph_compensated_pv = new EDDFloatDataObject(meas_chlor01_chlor_conc_ph_compensated_pv_Attrs);
-			public EDDFloatDataObject meas_chlor01_chlor_temperature_damped_range_end_of_range = new EDDFloatDataObject(meas_chlor01_chlor_temperature_damped_range_end_of_range_Attrs);
 			/// <summary>
 			/// This is a 16-bit unsigned revision counter for the measurement block. It is kept
 			/// apart from the measurement records.

@@ -52,25 +52,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         }
         public partial class meas_chlor06Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// These fields have no initializer in this part of the class. Code that reads them
-            /// before they are assigned gets null.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_chlor06_chlor_temperature_damped_measurement_status; 
-            public EDDFloatDataObject meas_chlor06_chlor_conc_ph_compensated_pv;
-            public EDDEnumerated16DataObject meas_chlor06_chlor_conc_ph_compensated_unit; 
-            public EDDEnumerated8DataObject meas_chlor06_chlor_current_damped_measurement_status; 
-            public EDDFloatDataObject meas_chlor06_chlor_temperature_damped_pv; 
-            public EDDFloatDataObject meas_chlor06_chlor_zero_point; 
-            public EDDFloatDataObject meas_chlor06_chlor_conc_ph_compensated_range_begin_of_range; 
-            public EDDFloatDataObject meas_chlor06_chlor_current_damped_range_end_of_range; 
-            public EDDFloatDataObject meas_chlor06_chlor_current_damped_range_begin_of_range; 
-            public EDDFloatDataObject meas_chlor06_chlor_temperature_damped_range_end_of_range; 
-            public EDDEnumerated16DataObject meas_chlor06_chlor_temperature_damped_unit;
-            public EDDFloatDataObject meas_chlor06_chlor_temperature_damped_range_begin_of_range; 
-            public EDDFloatDataObject meas_chlor06_chlor_conc_ph_compensated_range_end_of_range; 
-            public EDDFloatDataObject meas_chlor06_chlor_current_damped_pv; 
-            public EDDEnumerated8DataObject meas_chlor06_chlor_conc_ph_compensated_measurement_status;
             #region AttributesDefinition
             /// <summary>
             /// Each range record groups two float members by name, begin of range first and end of

@@ -14,28 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class meas_chlor06Container : DataObjectContainerBase
         {
             /// <summary>
-            /// The fields hold no attributes of their own. Each one is described by a static method
-            /// whose name is the field name plus "_Attrs", so renaming a field without renaming its
-            /// method separates the two.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_chlor06_chlor_temperature_damped_measurement_status;
-            public EDDFloatDataObject meas_chlor06_chlor_conc_ph_compensated_pv;
-            public EDDEnumerated16DataObject meas_chlor06_chlor_conc_ph_compensated_unit;
-            public EDDEnumerated8DataObject meas_chlor06_chlor_current_damped_measurement_status;
-            public EDDFloatDataObject meas_chlor06_chlor_temperature_damped_pv;
-            public EDDFloatDataObject meas_chlor06_chlor_zero_point;
-            public EDDFloatDataObject meas_chlor06_chlor_conc_ph_compensated_range_begin_of_range;
-            public EDDFloatDataObject meas_chlor06_chlor_current_damped_range_end_of_range;
-            public EDDFloatDataObject meas_chlor06_chlor_current_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_chlor06_chlor_temperature_damped_range_end_of_range;
-            public EDDEnumerated16DataObject meas_chlor06_chlor_temperature_damped_unit;
-            public EDDFloatDataObject meas_chlor06_chlor_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_chlor06_chlor_slope;
-            public EDDFloatDataObject meas_chlor06_chlor_conc_ph_compensated_range_end_of_range;
-            public EDDEnumerated16DataObject meas_chlor06_chlor_current_damped_unit;
-            public EDDFloatDataObject meas_chlor06_chlor_current_damped_pv;
-            public EDDEnumerated8DataObject meas_chlor06_chlor_conc_ph_compensated_measurement_status;
-            /// <summary>
             /// Attributes for the block's static revision counter at slot 22, index 121. Its
             /// refresh list names every field of this container, so when this value is read the
             /// framework is told to re-read all of them; a field added to the container and left

@@ -13,28 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	{
 		public partial class meas_chlor05Container : DataObjectContainerBase
 		{
-			/// <summary>
-			/// Fields of the chlorine measurement block for sensor channel 05. Each one is
-			/// described by a matching static _Attrs method below, and any of them can be refreshed
-			/// when the static revision changes.
-			/// </summary>
-			public EDDFloatDataObject meas_chlor05_chlor_temperature_damped_range_begin_of_range;
-			public EDDFloatDataObject meas_chlor05_chlor_zero_point;
-			public EDDEnumerated16DataObject meas_chlor05_chlor_temperature_damped_unit;
-			public EDDFloatDataObject meas_chlor05_chlor_temperature_damped_range_end_of_range;
-			public EDDFloatDataObject meas_chlor05_chlor_conc_ph_compensated_pv;
-			public EDDEnumerated8DataObject meas_chlor05_chlor_current_damped_measurement_status;
-			public EDDEnumerated16DataObject meas_chlor05_chlor_conc_ph_compensated_unit;
-			public EDDEnumerated16DataObject meas_chlor05_chlor_current_damped_unit;
-			public EDDFloatDataObject meas_chlor05_chlor_slope;
-			public EDDEnumerated8DataObject meas_chlor05_chlor_conc_ph_compensated_measurement_status;
-			public EDDFloatDataObject meas_chlor05_chlor_conc_ph_compensated_range_end_of_range;
-			public EDDEnumerated8DataObject meas_chlor05_chlor_temperature_damped_measurement_status;
-			public EDDFloatDataObject meas_chlor05_chlor_conc_ph_compensated_range_begin_of_range;
-			public EDDFloatDataObject meas_chlor05_chlor_current_damped_range_begin_of_range;
-			public EDDFloatDataObject meas_chlor05_chlor_current_damped_range_end_of_range;
-			public EDDFloatDataObject meas_chlor05_chlor_temperature_damped_pv;
-			public EDDFloatDataObject meas_chlor05_chlor_current_damped_pv;
 			#region ATTRIBUTES_METHODS 
 			/// <summary>
 			/// The attributes to be used with the EDD PhysicalEnumerated16Element object through the EDD DataObject.

@@ -332,9 +332,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
             #region Fields
 
-            public EDDFloatDataObject meas_oxygen05_oxygen_concentration_gas_range_end_of_range;
 
-            public EDDFloatDataObject meas_oxygen05_oxygen_concentration_gas_range_begin_of_range;
 
             #endregion
 

@@ -5,7 +5,7 @@ using CoDi = global::CoDIA.Extension.Frameworks.DataObjects;
 using CoDiFrmwk = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDiRuleDep = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDiPB = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDiPNIO = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINETIO;
+// using CoDiPNIO = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.PROFINETIO;
 using CoDiHART = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 
 // using global::CoDIA.DeviceModel.Framework;

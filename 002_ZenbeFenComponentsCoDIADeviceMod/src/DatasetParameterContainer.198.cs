@@ -23,15 +23,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
             public EDDU16DataObject outputcurrent04_st_rev = new EDDU16DataObject(outputcurrent04_st_rev_Attrs);
 
-            public EDDFloatDataObject outputcurrent04_pv_range_begin_of_range = new EDDFloatDataObject(outputcurrent04_pv_range_begin_of_range_Attrs);
 
-            public EDDEnumerated8DataObject outputcurrent04_pv_measurement_status = new EDDEnumerated8DataObject(outputcurrent04_pv_measurement_status_Attrs);
 
-            public EDDFloatDataObject outputcurrent04_pv_range_end_of_range = new EDDFloatDataObject(outputcurrent04_pv_range_end_of_range_Attrs);
 
-            public EDDEnumerated16DataObject outputcurrent04_pv_unit = new EDDEnumerated16DataObject(outputcurrent04_pv_unit_Attrs);
 
-            public EDDFloatDataObject outputcurrent04_pv_pv = new EDDFloatDataObject(outputcurrent04_pv_pv_Attrs);
 
             private static DataObjectDecoratorAttributeBase[] outputcurrent04_pv_range_begin_of_range_Attrs()
             {

@@ -25,90 +25,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         /// </summary>
         public partial class meas_oxygen05Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// DataObject Member holding the data of the  meas_oxygen05_oxygen_concentration_gas_unit - Concentration Gas.Unit Member and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDEnumerated16DataObject meas_oxygen05_oxygen_concentration_gas_unit;
 
-            /// <summary>
-            /// DataObject Member holding data of the meas_oxygen05_oxygen_concentration_liquid_range_end_of_range - Concentration Liquid.Range.End_of_Range Member in PROFIBUS Slot 13.173 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen05_oxygen_concentration_liquid_range_end_of_range;
 
-            /// <summary>
-            /// DataObject Member holding the data of the  meas_oxygen05_oxygen_tau_raw_unit - Tau.Unit Member in PROFIBUS Slot 13.166 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDEnumerated16DataObject meas_oxygen05_oxygen_tau_raw_unit;
 
-            /// <summary>
-            /// DataObject Member holding data of the meas_oxygen05_oxygen_saturation_pv - Saturation.PV Member in PROFIBUS Slot 13.177 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen05_oxygen_saturation_pv;
 
-            /// <summary>
-            /// DataObject Member holding data of the meas_oxygen05_oxygen_tau_raw_range_begin_of_range - Tau.Range.Begin_of_Range Member in PROFIBUS Slot 13.167 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen05_oxygen_tau_raw_range_begin_of_range;
 
-            /// <summary>
-            /// DataObject Member holding data of the meas_oxygen05_oxygen_concentration_gas_pv - Concentration Gas.PV Member in PROFIBUS Slot 13.174 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen05_oxygen_concentration_gas_pv;
 
-            /// <summary>
-            /// DataObject Member holding data of the meas_oxygen05_oxygen_saturation_range_begin_of_range - Saturation.Range.Begin_of_Range Member in PROFIBUS Slot 13.179 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen05_oxygen_saturation_range_begin_of_range;
 
-            /// <summary>
-            /// DataObject Member holding data of the meas_oxygen05_oxygen_partial_pressure_range_end_of_range - Partial Pressure.Range.End_of_Range Member in PROFIBUS Slot 13.170 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen05_oxygen_partial_pressure_range_end_of_range;
 
-            /// <summary>
-            /// DataObject Member holding the data of the  meas_oxygen05_oxygen_concentration_gas_measurement_status - Concentration Gas.Status Member in PROFIBUS Slot 13.174 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDEnumerated8DataObject meas_oxygen05_oxygen_concentration_gas_measurement_status;
 
-            /// <summary>
-            /// DataObject Member holding data of the meas_oxygen05_oxygen_concentration_gas_range_begin_of_range - Concentration Gas.Range.Begin_of_Range Member in PROFIBUS Slot 13.176 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen05_oxygen_concentration_gas_range_begin_of_range;
 
-            /// <summary>
-            /// DataObject Member holding the data of the  meas_oxygen05_oxygen_saturation_unit - Saturationi.Unit Member in PROFIBUS Slot 13.178 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDEnumerated16DataObject meas_oxygen05_oxygen_saturation_unit;
 
-            /// <summary>
-            /// DataObject Member holding the data of the  meas_oxygen05_oxygen_temperature_damped_measurement_status - Temperature.Status Member in PROFIBUS Slot 13.159 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDEnumerated8DataObject meas_oxygen05_oxygen_temperature_damped_measurement_status;
 
-            /// <summary>
-            /// DataObject Member holding data of the meas_oxygen05_oxygen_partial_pressure_range_begin_of_range - Partial Pressure.Range.Begin_of_Range Member in PROFIBUS Slot 13.170 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen05_oxygen_partial_pressure_range_begin_of_range;
 
-            /// <summary>
-            /// DataObject Member holding the data of the  meas_oxygen05_oxygen_partial_pressure_unit - Partial Pressure.Unit Member in PROFIBUS Slot 13.169 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDEnumerated16DataObject meas_oxygen05_oxygen_partial_pressure_unit;
 
-            /// <summary>
-            /// DataObject Member holding the data of the  meas_oxygen05_oxygen_partial_pressure_measurement_status - Partial Pressure.Status Member in PROFIBUS Slot 13.168 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDEnumerated8DataObject meas_oxygen05_oxygen_partial_pressure_measurement_status;
 
-            /// <summary>
-            /// DataObject Member holding the data of the  meas_oxygen05_oxygen_current_compensated_unit - Current.Unit Member in PROFIBUS Slot 13.163 and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDEnumerated16DataObject meas_oxygen05_oxygen_current_compensated_unit;
 
-            /// <summary>
-            /// DataObject Member holding the data of the  meas_oxygen05_oxygen_main_meas - Main.Meas Member and the resulting Communication Reference, OrderType, Data Length and Constraint
-            /// </summary>
-            public EDDEnumerated8DataObject meas_oxygen05_oxygen_main_meas;
 
             /// <summary>
             /// Attributes for Constraint  Concentration Liquid.Range.End_of_Range

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         /// method returns the decorator attributes for one member; the method name is the member
         /// name followed by _Attrs.
         /// </summary>
-        public class meas_ise08Container : DataObjectContainerBase 
+        public partial class meas_ise08Container : DataObjectContainerBase 
 		{
 			private static DataObjectDecoratorAttributeBase[] meas_ise08_ise_voltage_raw_1_record_Attrs()
 			{

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         /// <summary>
         /// Container-Parameter for meas_ise08
         /// </summary>
-        public class meas_ise08Container : DataObjectContainerBase
+        public partial class meas_ise08Container : DataObjectContainerBase
         {
 
             /// <summary>

@@ -201,23 +201,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
             public EDDFloatDataObject meas_ise08_ise_voltage_raw_range_2_end_of_range = new EDDFloatDataObject(meas_ise08_ise_voltage_raw_range_2_end_of_range_Attrs);
             public EDDFloatDataObject meas_ise08_ise_voltage_damped_range_2_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_range_2_begin_of_range_Attrs);
             public EDDEnumerated8DataObject meas_ise08_ise_voltage_damped_1_measurement_status = new EDDEnumerated8DataObject(meas_ise08_ise_voltage_damped_1_measurement_status_Attrs);
-            public EDDFloatDataObject meas_ise08_ise_voltage_raw_range_0_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_voltage_raw_range_0_begin_of_range_Attrs);
-            public EDDFloatDataObject meas_ise08_ise_ph_damped_range_1_end_of_range = new EDDFloatDataObject(meas_ise08_ise_ph_damped_range_1_end_of_range_Attrs);
-            public EDDFloatDataObject meas_ise08_ise_concentration_damped_range_3_end_of_range = new EDDFloatDataObject(meas_ise08_ise_concentration_damped_range_3_end_of_range_Attrs);
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_0_pv = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_0_pv_Attrs);
-            public EDDEnumerated8DataObject meas_ise08_ise_voltage_raw_3_measurement_status = new EDDEnumerated8DataObject(meas_ise08_ise_voltage_raw_3_measurement_status_Attrs);
-            public EDDEnumerated8DataObject meas_ise08_ise_voltage_damped_3_measurement_status = new EDDEnumerated8DataObject(meas_ise08_ise_voltage_damped_3_measurement_status_Attrs);
-            public EDDFloatDataObject meas_ise08_ise_concentration_damped_range_1_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_concentration_damped_range_1_begin_of_range_Attrs);
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_range_3_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_range_3_begin_of_range_Attrs);
-            public EDDFloatDataObject meas_ise08_ise_ph_damped_range_2_begin_of_range = new EDDFloatDataObject(meas_ise08_ise_ph_damped_range_2_begin_of_range_Attrs);
-            public EDDEnumerated8DataObject meas_ise08_ise_concentration_damped_2_measurement_status = new EDDEnumerated8DataObject(meas_ise08_ise_concentration_damped_2_measurement_status_Attrs);
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_2_pv = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_2_pv_Attrs);
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_1_pv = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_1_pv_Attrs);
-            /// <summary>
-            /// This is the last damped voltage value. Together with the earlier fields it completes
-            /// the value, status, unit and range set for every quantity and channel.
-            /// </summary>
-            public EDDFloatDataObject meas_ise08_ise_voltage_damped_3_pv = new EDDFloatDataObject(meas_ise08_ise_voltage_damped_3_pv_Attrs);
         }
     }
 }

@@ -18,32 +18,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     {
         public partial class meas_turbidity08Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// The turbidity unit has no Attrs method of its own here, but the turbidity process
-            /// value refers to it by path in its dependency list. Renaming this field breaks that
-            /// path string.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_turbidity08_tu_turbidity_damped_unit;
 
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_damped_range_begin_of_range;
 
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_ppm_damped_range_begin_of_range;
 
-            public EDDFloatDataObject meas_turbidity08_tu_temperature_damped_pv;
 
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_damped_pv;
 
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_percent_damped_range_begin_of_range;
 
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_cust_damped_range_begin_of_range;
 
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_ppm_damped_range_end_of_range;
 
-            /// <summary>
-            /// This field name appears verbatim in the dependency path of the temperature process
-            /// value, so a rename must also change that string.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_turbidity08_tu_temperature_damped_unit;
 
             /// <summary>
             /// Every begin-of-range value (indices 163, 166, 169, 172) is readable and not writable

@@ -12,7 +12,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 // using global::CoDIA.Extension.Frameworks.DataObjects.Decorators.PropertyChangedDecorator.Framework;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
+using static global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

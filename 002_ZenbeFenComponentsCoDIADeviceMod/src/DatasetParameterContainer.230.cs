@@ -14,7 +14,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 // using global::CoDIA.Extension.Frameworks.ReaderWriter;
-using DSE = global::CoDIA.Extension.DataTypes.ExtensionSimpleTypes;
+// using DSE = global::CoDIA.Extension.DataTypes.ExtensionSimpleTypes;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO

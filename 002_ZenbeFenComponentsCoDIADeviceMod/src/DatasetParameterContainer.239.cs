@@ -67,7 +67,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
             public EDDFloatDataObject meas_oxygen03_oxygen_partial_pressure_range_end_of_range = new EDDFloatDataObject(meas_oxygen03_oxygen_partial_pressure_range_end_of_range_Attrs);
 
-            public EDDEnumerated8DataObject meas_oxygen03_oxygen_main_meas = new EDDEnumerated8DataObject(meas_oxygen03_oxygen_main_meas_Attrs);
 
             /// <summary>
             /// Unit fields belong to no record: value records list only the pv and the status, and
@@ -85,7 +84,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
             public EDDFloatDataObject meas_oxygen03_oxygen_concentration_gas_range_begin_of_range = new EDDFloatDataObject(meas_oxygen03_oxygen_concentration_gas_range_begin_of_range_Attrs);
 
-            public EDDEnumerated16DataObject meas_oxygen03_oxygen_tau_raw_unit = new EDDEnumerated16DataObject(meas_oxygen03_oxygen_tau_raw_unit_Attrs);
 
             public EDDEnumerated8DataObject meas_oxygen03_oxygen_saturation_measurement_status = new EDDEnumerated8DataObject(meas_oxygen03_oxygen_saturation_measurement_status_Attrs);
 
@@ -112,33 +110,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
             public EDDEnumerated16DataObject meas_oxygen03_oxygen_saturation_unit = new EDDEnumerated16DataObject(meas_oxygen03_oxygen_saturation_unit_Attrs);
 
-            public EDDFloatDataObject meas_oxygen03_oxygen_concentration_gas_range_end_of_range = new EDDFloatDataObject(meas_oxygen03_oxygen_concentration_gas_range_end_of_range_Attrs);
 
-            public EDDEnumerated16DataObject meas_oxygen03_oxygen_concentration_gas_unit = new EDDEnumerated16DataObject(meas_oxygen03_oxygen_concentration_gas_unit_Attrs);
 
-            public EDDFloatDataObject meas_oxygen03_oxygen_temperature_damped_range_end_of_range = new EDDFloatDataObject(meas_oxygen03_oxygen_temperature_damped_range_end_of_range_Attrs);
 
-            public EDDEnumerated16DataObject meas_oxygen03_oxygen_temperature_damped_unit = new EDDEnumerated16DataObject(meas_oxygen03_oxygen_temperature_damped_unit_Attrs);
 
-            public EDDFloatDataObject meas_oxygen03_oxygen_concentration_liquid_range_begin_of_range = new EDDFloatDataObject(meas_oxygen03_oxygen_concentration_liquid_range_begin_of_range_Attrs);
 
-            public EDDFloatDataObject meas_oxygen03_oxygen_partial_pressure_range_begin_of_range = new EDDFloatDataObject(meas_oxygen03_oxygen_partial_pressure_range_begin_of_range_Attrs);
 
-            public EDDFloatDataObject meas_oxygen03_oxygen_concentration_liquid_pv = new EDDFloatDataObject(meas_oxygen03_oxygen_concentration_liquid_pv_Attrs);
 
-            public EDDFloatDataObject meas_oxygen03_oxygen_current_compensated_range_begin_of_range = new EDDFloatDataObject(meas_oxygen03_oxygen_current_compensated_range_begin_of_range_Attrs);
 
-            public EDDEnumerated16DataObject meas_oxygen03_oxygen_concentration_liquid_unit = new EDDEnumerated16DataObject(meas_oxygen03_oxygen_concentration_liquid_unit_Attrs);
 
-            public EDDFloatDataObject meas_oxygen03_oxygen_tau_raw_pv = new EDDFloatDataObject(meas_oxygen03_oxygen_tau_raw_pv_Attrs);
 
-            public EDDEnumerated8DataObject meas_oxygen03_oxygen_current_compensated_measurement_status = new EDDEnumerated8DataObject(meas_oxygen03_oxygen_current_compensated_measurement_status_Attrs);
 
-            public EDDEnumerated8DataObject meas_oxygen03_oxygen_temperature_damped_measurement_status = new EDDEnumerated8DataObject(meas_oxygen03_oxygen_temperature_damped_measurement_status_Attrs);
 
-            public EDDFloatDataObject meas_oxygen03_oxygen_zero_point = new EDDFloatDataObject(meas_oxygen03_oxygen_zero_point_Attrs);
 
-            public EDDEnumerated8DataObject meas_oxygen03_oxygen_tau_raw_measurement_status = new EDDEnumerated8DataObject(meas_oxygen03_oxygen_tau_raw_measurement_status_Attrs);
         }
         public partial class meas_oxygen04Container : DataObjectContainerBase
         {

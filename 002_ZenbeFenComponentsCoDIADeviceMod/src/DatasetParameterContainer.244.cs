@@ -20,38 +20,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	{
 		public partial class meas_turbidity04Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 		{
-			/// <summary>
-			/// One field per parameter of this channel. The names must match the strings in the
-			/// refresh list of meas_turbidity04_st_rev_Attrs and the
-			/// "$.Parameters.meas_turbidity04.*" dependency paths, so renaming a field means
-			/// changing those strings too.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_ppm_damped_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_temperature_damped_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_temperature_damped_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_temperature_damped_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_pv;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_pv;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_percent_damped_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_ppm_damped_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_cust_damped_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_percent_damped_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_temperature_damped_pv;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_temperature_damped_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_turbidity_switchdataset;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_damped_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_pv;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_damped_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_cust_damped_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_pv;
 
 			/// <summary>
 			/// Temperature.PV sits at slot 20, index 158, offset 0. Its status shares that index at

@@ -15,37 +15,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 		public  partial class sensor04Container : DataObjectContainerBase
 		{
 			//last_diag_modul
-			public  EDDEnumerated8DataObject sensor04_last_diag_modul;
 			//op_time_cap_sterilisations
-			public  EDDU8DataObject sensor04_op_time_cap_sterilisations;
 			//sensor_sw_version
-			public  EDDStringASCIIDataObject sensor04_sensor_sw_version;
 			//last_diag_sourcetype
-			public  EDDEnumerated8DataObject sensor04_last_diag_sourcetype;
 			//current_diag_sourcetype
-			public  EDDEnumerated8DataObject sensor04_current_diag_sourcetype;
 			//active_sensor_type
-			public  EDDEnumerated8DataObject sensor04_active_sensor_type;
 			//connected_sensor_type
-			public  EDDEnumerated8DataObject sensor04_connected_sensor_type;
 			//op_time_above_spec_temp
-			public  EDDFloatDataObject sensor04_op_time_above_spec_temp;
 			//last_diag_port
-			public  EDDU8DataObject sensor04_last_diag_port;
 			//sensor_serial
-			public  EDDStringASCIIDataObject sensor04_sensor_serial;
 			//op_time_cap_filter_changed
-			public  EDDFloatDataObject sensor04_op_time_cap_filter_changed;
 			//current_diag_ne107_status
-			public  EDDEnumerated8DataObject sensor04_current_diag_ne107_status;
 			//op_time_cap_calib_timer
-			public  EDDFloatDataObject sensor04_op_time_cap_calib_timer;
 			//op_time_cap_calibrations
-			public  EDDU16DataObject sensor04_op_time_cap_calibrations;
 			//op_time_lamp_life
-			public  EDDFloatDataObject sensor04_op_time_lamp_life;
 			//sensor_enable
-			public  EDDEnumerated8DataObject sensor04_sensor_enable;
 			/// <summary>
 			/// Each _Attrs builder returns a fixed-length array. Its length must equal the number
 			/// of attributes assigned, or a trailing slot stays null. Enable carries five: slot and
@@ -75,7 +59,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//op_time_cip_cycles
-			public  EDDU16DataObject sensor04_op_time_cip_cycles;
 			static DataObjectDecoratorAttributeBase[] sensor04_op_time_cip_cycles_Attrs()
 			{
 					DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];
@@ -89,7 +72,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//last_diag_ne107_status
-			public  EDDU8DataObject sensor04_last_diag_ne107_status;
 			static DataObjectDecoratorAttributeBase[] sensor04_last_diag_ne107_status_Attrs()
 			{
 					DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];
@@ -103,7 +85,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//number_additional_diag
-			public  EDDU8DataObject sensor04_number_additional_diag;
 			static DataObjectDecoratorAttributeBase[] sensor04_number_additional_diag_Attrs()
 			{
 					DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];
@@ -115,7 +96,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//current_diag_modul
-			public  EDDEnumerated8DataObject sensor04_current_diag_modul;
 			static DataObjectDecoratorAttributeBase[] sensor04_current_diag_modul_Attrs()
 			{
 					DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[5];
@@ -130,7 +110,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//current_diag_code
-			public  EDDEnumerated16DataObject sensor04_current_diag_code;
 			static DataObjectDecoratorAttributeBase[] sensor04_current_diag_code_Attrs()
 			{
 					DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
@@ -150,7 +129,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//op_time_sterilisations
-			public  EDDU16DataObject sensor04_op_time_sterilisations;
 			/// <summary>
 			/// Although this builder is named for st_rev, no field of that name exists in this
 			/// container, and it binds to slot 4, index 71. Its refresh list names every sensor04
@@ -174,7 +152,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//sensor_tag
-			public  EDDStringASCIIDataObject sensor04_sensor_tag;
 			/// <summary>
 			/// The builders below are placed after the field declared just before them, not after
 			/// their own field. Each one is matched to its field by its name prefix, so keep each
@@ -191,7 +168,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//op_time_total
-			public  EDDFloatDataObject sensor04_op_time_total;
 			/// <summary>
 			/// The tag is sized at 32 characters, and hardware revision further down at 16. A
 			/// longer string would not fit the size given by EDDStringSizeAttribute.
@@ -208,7 +184,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//last_diag_code
-			public  EDDEnumerated16DataObject sensor04_last_diag_code;
 			static DataObjectDecoratorAttributeBase[] sensor04_op_time_total_Attrs()
 			{
 					DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];
@@ -223,7 +198,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//current_diag_port
-			public  EDDU8DataObject sensor04_current_diag_port;
 			static DataObjectDecoratorAttributeBase[] sensor04_last_diag_code_Attrs()
 			{
 					DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[5];
@@ -238,7 +212,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//op_time_below_spec_temp
-			public  EDDFloatDataObject sensor04_op_time_below_spec_temp;
 			static DataObjectDecoratorAttributeBase[] sensor04_current_diag_port_Attrs()
 			{
 					DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];
@@ -250,7 +223,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					return attributes;
 			}
 			//sensor_hw_version
-			public  EDDStringASCIIDataObject sensor04_sensor_hw_version;
 			static DataObjectDecoratorAttributeBase[] sensor04_op_time_below_spec_temp_Attrs()
 			{
 					DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[4];

@@ -13,7 +13,7 @@
 using System;
 using System.IO;
 using CoDiaFramework = global::CoDIA.Extension.Frameworks;
-using CoDiaFD = global::CoDIA.Frameworks.FunctionalDescription;
+// using CoDiaFD = global::CoDIA.Frameworks.FunctionalDescription;
 using CoDiaExtensionServices = global::CoDIA.Extension.Services;
 using CoDiaExtensionInterfaces = global::CoDIA.Extension.Interfaces;
 using CoDiaExtensionDataTypes = global::CoDIA.Extension.DataTypes;

@@ -8,7 +8,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Enumerations;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
-using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
+using static global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using global::CoDIA.Extension.Frameworks.DataObjects.Validation;

@@ -1,5 +1,5 @@
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;

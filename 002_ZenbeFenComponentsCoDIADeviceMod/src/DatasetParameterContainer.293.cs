@@ -46,20 +46,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class meas_sac01Container
         {
 
-            /// <summary>
-            /// The field types must match the attribute sets below. Float fields take range values,
-            /// Enumerated16 fields take unit codes, and the Enumerated8 field takes the status.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac01_sac_khb_damped_range_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_sac01_sac_temperature_damped_unit;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac01_sac_temperature_damped_range_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac01_sac_sac_damped_range_begin_of_range;
-            /// <summary>
-            /// The status is 8-bit while the units are 16-bit. Changing either width must go
-            /// together with changing the enumeration type in its _Attrs method.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_sac01_sac_csb_damped_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_sac01_sac_csb_damped_unit;
 
 
             /// <summary>

@@ -270,37 +270,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 		public partial class di01Container : DataObjectContainerBase
 		{
 			
-			/// <summary>
-			/// These di01 fields have no initializers in this part. Any code that reads them before
-			/// they are assigned gets null.
-			/// </summary>
-			public EDDEnumerated8DataObject di01_out_d_status;					
 			
-			public EDDU16DataObject di01_batch_rup;					
 			
-			public EDDU8DataObject di01_out_d_value;					
 			
-			public EDDBitEnumerated16DataObject di01_alarm_sum_disabled;					
 			
-			public EDDU16DataObject di01_batch_operation;					
 			
-			public EDDU8DataObject di01_simulate_d_simulate_enabled;					
 			
-			public EDDBitEnumerated16DataObject di01_alarm_sum_unacknowledged;					
 			
-			public EDDU8DataObject di01_simulate_d_simulate_status;					
 			
-			public EDDU16DataObject di01_batch_phase;					
 			
-			public EDDBitEnumerated16DataObject di01_alarm_sum_current;					
 			
-			public EDDEnumerated8DataObject di01_mode_blk_actual;					
 			
-			public EDDU8DataObject di01_simulate_d_simulate_value;					
 			
-			public EDDU32DataObject di01_batch_batch_id;					
 			
-			public EDDBitEnumerated16DataObject di01_alarm_sum_unreported;
 			
 			
 			/// <summary>

@@ -54,27 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	        }
 	public partial class di07Container : DataObjectContainerBase
 	        {
-	            /// <summary>
-	            /// These fields are declared without initialisers. Their decorator methods follow,
-	            /// and the record methods refer to them by their exact names.
-	            /// </summary>
-	            public EDDEnumerated8DataObject di07_mode_blk_actual;
-	public EDDBitEnumerated16DataObject di07_alarm_sum_unreported;
-	public EDDEnumerated8DataObject di07_out_d_status;
-	public EDDU16DataObject di07_channel;
-	public EDDU8DataObject di07_simulate_d_simulate_value;
-	public EDDU8DataObject di07_fsafe_value_d;
-	public EDDEnumerated8DataObject di07_fsafe_type;
-	public EDDU8DataObject di07_simulate_d_simulate_enabled;
-	public EDDU8DataObject di07_out_d_value;
-	public EDDU16DataObject di07_batch_phase;
-	public EDDBitEnumerated16DataObject di07_alarm_sum_unacknowledged;
-	public EDDU8DataObject di07_simulate_d_simulate_status;
-	public EDDBitEnumerated16DataObject di07_alarm_sum_disabled;
-	public EDDBitEnumerated16DataObject di07_alarm_sum_current;
-	public EDDU16DataObject di07_batch_rup;
-	public EDDU32DataObject di07_batch_batch_id;
-	public EDDU16DataObject di07_batch_operation;
 
 	            /// <summary>
 	            /// Record member names are plain strings, so renaming a field without updating the

@@ -5,55 +5,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class di07Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
 			
-			/// <summary>
-			/// These fields are the block's parameters. The names listed by di07_st_rev must match
-			/// these field names exactly.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject di07_mode_blk_actual;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject di07_alarm_sum_unreported;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject di07_out_d_status;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di07_channel;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_simulate_d_simulate_value;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_fsafe_value_d;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject di07_fsafe_type;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_simulate_d_simulate_enabled;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_out_d_value;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_alert_key;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di07_batch_phase;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject di07_alarm_sum_unacknowledged;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject di07_target_mode;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di07_strategy;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_simulate_d_simulate_status;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject di07_alarm_sum_disabled;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject di07_alarm_sum_current;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di07_batch_rup;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject di07_batch_batch_id;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject di07_tag_desc;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di07_st_rev;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di07_batch_operation;
 			
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di07_invert;
 			/// <summary>
 			/// This builds the descriptor set for the output value. Each call returns a new array.
 			/// </summary>

@@ -16,50 +16,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     {
         public partial class inputcurrent01Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// The fields below are matched by name against the string lists in the attribute
-            /// methods, such as the refresh list and the dependency paths, so field names act as
-            /// keys.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject inputcurrent01_totalizedflowrate_unit;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_parameter_range_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_inputcurrent_range_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_parameter_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_parameter_range_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_totalizedflowrate_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_flowrate_range_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject inputcurrent01_totalizedflowrate_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_totalizedflowrate_range_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject inputcurrent01_parameter_unit;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject inputcurrent01_inputcurrent_unit;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject inputcurrent01_parameter_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject inputcurrent01_flowrate_unit;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject inputcurrent01_inputcurrent_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_inputcurrent_range_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_flowrate_range_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_totalizedflowrate_range_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject inputcurrent01_flowrate_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_inputcurrent_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject inputcurrent01_flowrate_pv;
             
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] inputcurrent01_parameter_pv_Attrs()
             {

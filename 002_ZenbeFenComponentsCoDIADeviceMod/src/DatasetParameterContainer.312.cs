@@ -122,9 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// each slot attribute is the bus address of that parameter within the block.
             /// </summary>
             public EDDU16DataObject  ai03_channel = new EDDU16DataObject(ai03_channel_Attrs);
-            public EDDU8DataObject  ai03_fsafe_type = new EDDU8DataObject(ai03_fsafe_type_Attrs);
             public EDDU16DataObject  ai03_strategy = new EDDU16DataObject(ai03_strategy_Attrs);
-            public EDDU8DataObject  ai03_mode_blk_actual = new EDDU8DataObject(ai03_mode_blk_actual_Attrs);
             public EDDFloatDataObject  ai03_hi_hi_lim = new EDDFloatDataObject(ai03_hi_hi_lim_Attrs);
             public EDDFloatDataObject  ai03_out_value = new EDDFloatDataObject(ai03_out_value_Attrs);
             public EDDFloatDataObject  ai03_out_scale_eu_at_100 = new EDDFloatDataObject(ai03_out_scale_eu_at_100_Attrs);

@@ -27,14 +27,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			public EDDRecordDataObject ai03_alarm_sum_record = new EDDRecordDataObject(ai03_alarm_sum_record_Attrs);
 			public EDDRecordDataObject ai03_out_scale_record = new EDDRecordDataObject(ai03_out_scale_record_Attrs);
 			public EDDRecordDataObject ai03_batch_record = new EDDRecordDataObject(ai03_batch_record_Attrs);
-			public EDDU16DataObject ai03_channel = new EDDU16DataObject(ai03_channel_Attrs);
 			public EDDEnumerated8DataObject ai03_fsafe_type = new EDDEnumerated8DataObject(ai03_fsafe_type_Attrs);
-			public EDDU16DataObject ai03_strategy = new EDDU16DataObject(ai03_strategy_Attrs);
 			public EDDEnumerated8DataObject ai03_mode_blk_actual = new EDDEnumerated8DataObject(ai03_mode_blk_actual_Attrs);
-			public EDDFloatDataObject ai03_hi_hi_lim = new EDDFloatDataObject(ai03_hi_hi_lim_Attrs);
-			public EDDFloatDataObject ai03_out_value = new EDDFloatDataObject(ai03_out_value_Attrs);
-			public EDDFloatDataObject ai03_out_scale_eu_at_100 = new EDDFloatDataObject(ai03_out_scale_eu_at_100_Attrs);
-			public EDDFloatDataObject ai03_pv_ftime = new EDDFloatDataObject(ai03_pv_ftime_Attrs);
 			public EDDFloatDataObject ai03_fsafe_value = new EDDFloatDataObject(ai03_fsafe_value_Attrs);
 			public EDDU8DataObject ai03_out_scale_decimal_point = new EDDU8DataObject(ai03_out_scale_decimal_point_Attrs);
 			public EDDU16DataObject ai03_batch_phase = new EDDU16DataObject(ai03_batch_phase_Attrs);

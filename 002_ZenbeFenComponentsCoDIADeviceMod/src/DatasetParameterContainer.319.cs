@@ -23,24 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class ai10Container : DataObjectContainerBase
         {
             #region DataObject Declarations
-            /// <summary>
-            /// Each field is paired with a static *_Attrs method of the same name plus "_Attrs".
-            /// Renaming one side breaks that pairing.
-            /// </summary>
-            public EDDFloatDataObject ai10_out_scale_eu_at_100;
-            public EDDFloatDataObject ai10_lo_lo_lim;
-            public EDDFloatDataObject ai10_out_value;
-            public EDDU32DataObject ai10_batch_batch_id;
-            public EDDFloatDataObject ai10_pv_scale_begin_of_range;
-            public EDDFloatDataObject ai10_pv_ftime;
-            public EDDFloatDataObject ai10_hi_lim;
-            public EDDBitEnumerated16DataObject ai10_alarm_sum_unreported;
-            public EDDBitEnumerated16DataObject ai10_alarm_sum_unacknowledged;
-            public EDDEnumerated16DataObject ai10_out_scale_units_index;
-            public EDDFloatDataObject ai10_pv_scale_end_of_range;
-            public EDDU16DataObject ai10_batch_operation;
-            public EDDU8DataObject ai10_simulate_simulate_enabled;
-            public EDDEnumerated8DataObject ai10_mode_blk_actual;
             #endregion
             
             #region Attribute Declarations

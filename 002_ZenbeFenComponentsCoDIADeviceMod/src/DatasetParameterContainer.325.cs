@@ -106,55 +106,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         
         public partial class ai15Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// These ai15 fields carry no initializer here, so each one stays null until it is
-            /// assigned elsewhere in this partial class.
-            /// </summary>
-            public EDDU16DataObject ai15_channel;
             
-            public EDDFloatDataObject ai15_alarm_hys;
             
-            public EDDFloatDataObject ai15_out_value;
             
-            public EDDFloatDataObject ai15_pv_ftime;
             
-            public EDDU16DataObject ai15_batch_rup;
             
-            public EDDFloatDataObject ai15_out_scale_eu_at_100;
             
-            public EDDU32DataObject ai15_batch_batch_id;
             
-            public EDDBitEnumerated16DataObject ai15_alarm_sum_unacknowledged;
             
-            public EDDU8DataObject ai15_out_scale_decimal_point;
             
-            public EDDBitEnumerated16DataObject ai15_alarm_sum_unreported;
             
-            public EDDBitEnumerated16DataObject ai15_alarm_sum_current;
             
-            public EDDEnumerated16DataObject ai15_out_scale_units_index;
             
-            public EDDU8DataObject ai15_simulate_simulate_enabled;
             
-            public EDDU16DataObject ai15_batch_operation;
             
-            public EDDFloatDataObject ai15_pv_scale_end_of_range;
             
-            public EDDEnumerated8DataObject ai15_out_status;
             
-            public EDDU16DataObject ai15_batch_phase;
             
-            public EDDFloatDataObject ai15_out_scale_eu_at_0;
             
-            public EDDBitEnumerated16DataObject ai15_alarm_sum_disabled;
             
-            public EDDFloatDataObject ai15_pv_scale_begin_of_range;
             
-            public EDDU8DataObject ai15_simulate_simulate_status;
             
-            public EDDEnumerated8DataObject ai15_mode_blk_actual;
             
-            public EDDFloatDataObject ai15_simulate_simulate_value;
             
             /// <summary>
             /// Record attribute builders list member names as strings. Each string has to match a

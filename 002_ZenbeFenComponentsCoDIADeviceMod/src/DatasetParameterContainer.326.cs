@@ -8,110 +8,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         /// </summary>
         public partial class ai15Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai15_batch_rup;
             
-            /// <summary>
-            /// OUT_SCALE contains the values of the lower limit and upper limit effective range.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai15_out_scale_eu_at_100;
             
-            /// <summary>
-            /// Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in
-            /// AUTO.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai15_fsafe_type;
             
-            /// <summary>
-            /// The setting for the lower warning limit in engineering units.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai15_lo_lim;
             
-            /// <summary>
-            /// The TARGET_MODE parameter indicates which mode is desired for the block.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai15_target_mode;
             
-            /// <summary>
-            /// This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ai15_batch_batch_id;
             
-            /// <summary>
-            /// Provides information about alarms according to the alarm lists bits.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject ai15_alarm_sum_unacknowledged;
             
-            /// <summary>
-            /// Default value for the OUT parameter, if a sensor or sensor electronic fault is detected.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai15_fsafe_value;
             
-            /// <summary>
-            /// OUT_SCALE contains the values of the lower limit and upper limit effective range.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai15_out_scale_decimal_point;
             
-            /// <summary>
-            /// Type of linearization.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai15_lin_type;
             
-            /// <summary>
-            /// Provides information about alarms according to the alarm lists bits.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject ai15_alarm_sum_unreported;
             
-            /// <summary>
-            /// The setting for the lower alarm limit in engineering units.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai15_lo_lo_lim;
             
-            /// <summary>
-            /// Provides information about alarms according to the alarm lists bits.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject ai15_alarm_sum_current;
             
-            /// <summary>
-            /// OUT_SCALE contains the values of the lower limit and upper limit effective range.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject ai15_out_scale_units_index;
             
-            /// <summary>
-            /// The STRATEGY parameter has a user-specified value. This assigned value can be used in
-            /// configuration or diagnostics as a key in sorting block information.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai15_strategy;
             
-            /// <summary>
-            /// The setting for the upper alarm limit in engineering units.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai15_hi_hi_lim;
             
-            /// <summary>
-            /// ALERT_KEY can contain the identification number of the plant unit. It helps to identify the
-            /// location (plant unit) of an event.
-            /// Please refer to the device manufacturer documentation for a complete description.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai15_alert_key;
             
             
             /// <summary>

@@ -23,45 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             public EDDRecordDataObject ai15_mode_blk_record = new EDDRecordDataObject(new DataObjectBase.AttributesProvider(ai15_mode_blk_record_Attrs));
             public EDDRecordDataObject ai15_batch_record = new EDDRecordDataObject(new DataObjectBase.AttributesProvider(ai15_batch_record_Attrs));
             public EDDRecordDataObject ai15_simulate_record = new EDDRecordDataObject(new DataObjectBase.AttributesProvider(ai15_simulate_record_Attrs));
-            /// <summary>
-            /// Each data object type here fixes the width and kind of value on the device side.
-            /// Changing a type without matching its slot and default attributes breaks the mapping.
-            /// </summary>
-            public EDDU16DataObject ai15_channel = new EDDU16DataObject(new DataObjectBase.AttributesProvider(ai15_channel_Attrs));
-            public EDDFloatDataObject ai15_alarm_hys = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_alarm_hys_Attrs));
-            public EDDFloatDataObject ai15_out_value = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_out_value_Attrs));
-            public EDDFloatDataObject ai15_pv_ftime = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_pv_ftime_Attrs));
-            public EDDU16DataObject ai15_batch_rup = new EDDU16DataObject(new DataObjectBase.AttributesProvider(ai15_batch_rup_Attrs));
-            public EDDFloatDataObject ai15_out_scale_eu_at_100 = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_out_scale_eu_at_100_Attrs));
-            public EDDEnumerated8DataObject ai15_fsafe_type = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(ai15_fsafe_type_Attrs));
-            public EDDFloatDataObject ai15_lo_lim = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_lo_lim_Attrs));
-            public EDDEnumerated8DataObject ai15_target_mode = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(ai15_target_mode_Attrs));
-            public EDDU32DataObject ai15_batch_batch_id = new EDDU32DataObject(new DataObjectBase.AttributesProvider(ai15_batch_batch_id_Attrs));
-            public EDDBitEnumerated16DataObject ai15_alarm_sum_unacknowledged = new EDDBitEnumerated16DataObject(new DataObjectBase.AttributesProvider(ai15_alarm_sum_unacknowledged_Attrs));
-            public EDDFloatDataObject ai15_fsafe_value = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_fsafe_value_Attrs));
-            public EDDU8DataObject ai15_out_scale_decimal_point = new EDDU8DataObject(new DataObjectBase.AttributesProvider(ai15_out_scale_decimal_point_Attrs));
-            public EDDEnumerated8DataObject ai15_lin_type = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(ai15_lin_type_Attrs));
-            public EDDBitEnumerated16DataObject ai15_alarm_sum_unreported = new EDDBitEnumerated16DataObject(new DataObjectBase.AttributesProvider(ai15_alarm_sum_unreported_Attrs));
-            public EDDFloatDataObject ai15_lo_lo_lim = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_lo_lo_lim_Attrs));
-            public EDDBitEnumerated16DataObject ai15_alarm_sum_current = new EDDBitEnumerated16DataObject(new DataObjectBase.AttributesProvider(ai15_alarm_sum_current_Attrs));
-            public EDDEnumerated16DataObject ai15_out_scale_units_index = new EDDEnumerated16DataObject(new DataObjectBase.AttributesProvider(ai15_out_scale_units_index_Attrs));
-            public EDDU16DataObject ai15_strategy = new EDDU16DataObject(new DataObjectBase.AttributesProvider(ai15_strategy_Attrs));
-            public EDDFloatDataObject ai15_hi_hi_lim = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_hi_hi_lim_Attrs));
-            public EDDU8DataObject ai15_alert_key = new EDDU8DataObject(new DataObjectBase.AttributesProvider(ai15_alert_key_Attrs));
-            public EDDU8DataObject ai15_simulate_simulate_enabled = new EDDU8DataObject(new DataObjectBase.AttributesProvider(ai15_simulate_simulate_enabled_Attrs));
-            public EDDFloatDataObject ai15_hi_lim = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_hi_lim_Attrs));
-            public EDDU16DataObject ai15_batch_operation = new EDDU16DataObject(new DataObjectBase.AttributesProvider(ai15_batch_operation_Attrs));
-            public EDDFloatDataObject ai15_pv_scale_end_of_range = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_pv_scale_end_of_range_Attrs));
-            public EDDEnumerated8DataObject ai15_out_status = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(ai15_out_status_Attrs));
-            public EDDU16DataObject ai15_batch_phase = new EDDU16DataObject(new DataObjectBase.AttributesProvider(ai15_batch_phase_Attrs));
-            public EDDU16DataObject ai15_st_rev = new EDDU16DataObject(new DataObjectBase.AttributesProvider(ai15_st_rev_Attrs));
-            public EDDFloatDataObject ai15_out_scale_eu_at_0 = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_out_scale_eu_at_0_Attrs));
-            public EDDStringASCIIDataObject ai15_tag_desc = new EDDStringASCIIDataObject(new DataObjectBase.AttributesProvider(ai15_tag_desc_Attrs));
-            public EDDBitEnumerated16DataObject ai15_alarm_sum_disabled = new EDDBitEnumerated16DataObject(new DataObjectBase.AttributesProvider(ai15_alarm_sum_disabled_Attrs));
-            public EDDFloatDataObject ai15_pv_scale_begin_of_range = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_pv_scale_begin_of_range_Attrs));
-            public EDDU8DataObject ai15_simulate_simulate_status = new EDDU8DataObject(new DataObjectBase.AttributesProvider(ai15_simulate_simulate_status_Attrs));
-            public EDDEnumerated8DataObject ai15_mode_blk_actual = new EDDEnumerated8DataObject(new DataObjectBase.AttributesProvider(ai15_mode_blk_actual_Attrs));
-            public EDDFloatDataObject ai15_simulate_simulate_value = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(ai15_simulate_simulate_value_Attrs));
 
             /// <summary>
             /// Field initializers have built every data object before this empty body runs, so

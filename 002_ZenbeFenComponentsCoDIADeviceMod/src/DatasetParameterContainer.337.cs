@@ -12,73 +12,39 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         
         public partial class ao02Container : DataObjectContainerBase {
             
-            public EDDU8DataObject ao02_alert_key;
             
-            public EDDEnumerated8DataObject ao02_out_status;
             
-            public EDDU8DataObject ao02_simulate_simulate_enabled;
             
-            public EDDU16DataObject ao02_in_channel;
             
-            public EDDBitEnumerated16DataObject ao02_alarm_sum_disabled;
             
-            public EDDFloatDataObject ao02_out_scale_eu_at_0;
             
-            public EDDEnumerated8DataObject ao02_sp_status;
             
-            public EDDU16DataObject ao02_strategy;
             
-            public EDDU8DataObject ao02_simulate_simulate_status;
             
-            public EDDU8DataObject ao02_pv_scale_decimal_point;
             
-            public EDDFloatDataObject ao02_sp_value;
             
-            public EDDEnumerated8DataObject ao02_fsafe_type;
             
-            public EDDFloatDataObject ao02_fsafe_time;
             
-            public EDDEnumerated16DataObject ao02_pv_scale_units_index;
             
-            public EDDEnumerated16DataObject ao02_out_scale_units_index;
             
-            public EDDFloatDataObject ao02_pv_scale_eu_at_100;
             
-            public EDDU8DataObject ao02_out_scale_decimal_point;
             
-            public EDDStringASCIIDataObject ao02_tag_desc;
             
-            public EDDU32DataObject ao02_batch_batch_id;
             
-            public EDDEnumerated8DataObject ao02_target_mode;
             
-            public EDDFloatDataObject ao02_pv_scale_eu_at_0;
             
-            public EDDU16DataObject ao02_out_channel;
             
-            public EDDFloatDataObject ao02_simulate_simulate_value;
             
-            public EDDEnumerated8DataObject ao02_mode_blk_actual;
             
-            public EDDBitEnumerated16DataObject ao02_alarm_sum_current;
             
-            public EDDFloatDataObject ao02_out_scale_eu_at_100;
             
-            public EDDBitEnumerated16DataObject ao02_alarm_sum_unreported;
             
-            public EDDU16DataObject ao02_batch_phase;
             
-            public EDDFloatDataObject ao02_fsafe_value;
             
-            public EDDU16DataObject ao02_st_rev;
             
-            public EDDU16DataObject ao02_batch_rup;
             
-            public EDDBitEnumerated16DataObject ao02_alarm_sum_unacknowledged;
             
-            public EDDFloatDataObject ao02_out_value;
             
-            public EDDU16DataObject ao02_batch_operation;
             
             private static DataObjectDecoratorAttributeBase[] ao02_simulate_simulate_value_Attrs() {
                 // Each _Attrs method builds the decorators for the field with the same name, minus

@@ -228,34 +228,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         
         public partial class meas_ise03Container : DataObjectContainerBase {
             
-            /// <summary>
-            /// These range values are declared without an initializer, so they are null until
-            /// assigned in another part of this partial class; the record factories below refer to
-            /// them only by name.
-            /// </summary>
-            public EDDFloatDataObject meas_ise03_ise_voltage_damped_range_2_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_1_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_0_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_3_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_2_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_2_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_voltage_damped_range_3_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_voltage_damped_range_3_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_voltage_damped_range_2_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_0_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_1_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_3_end_of_range;
 
             /// <summary>
             /// Each range record pairs a begin and an end value of the same range number, begin

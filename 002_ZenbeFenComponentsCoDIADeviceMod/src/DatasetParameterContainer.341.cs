@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     {
         public partial class meas_sac05Container : DataObjectContainerBase
         {
-            public EDDEnumerated16DataObject meas_sac05_sac_temperature_damped_unit;
             
             /// <summary>
             /// Slot 21, index 79 over PROFIBUS. The unit list is not fixed here: it is built at
@@ -39,11 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_temperature_damped_unit", "3ae9d414-b421-11e3-9ef1-000c292c60d1", "Temperature.Unit", "Temperature.Unit")};
             }
             
-            /// <summary>
-            /// End of range of the damped CSB range, held as a float rather than an enumerated
-            /// value.
-            /// </summary>
-            public EDDFloatDataObject meas_sac05_sac_csb_damped_range_end_of_range;
             
             /// <summary>
             /// Index 92 in the same slot 21. Unlike the unit, it passes a fourth slot argument of 4

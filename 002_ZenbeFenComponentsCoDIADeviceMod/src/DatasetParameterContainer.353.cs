@@ -21,77 +21,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         
         public partial class ioContainer : DataObjectContainerBase {
             
-            /// <summary>
-            /// Engineering unit of process value OUT. </summary>
-            public EDDEnumerated16DataObject io_out_06_unit;
             
-            /// <summary>
-            /// Output from DO3.Value </summary>
-            public EDDU8DataObject io_sp_d_03_value;
             
-            /// <summary>
-            /// Output from AO4.Status </summary>
-            public EDDEnumerated8DataObject io_sp_04_status;
             
-            /// <summary>
-            /// Begin of range of process value OUT. </summary>
-            public EDDFloatDataObject io_out_07_range_begin_of_range;
             
-            /// <summary>
-            /// Input to AI8.PV </summary>
-            public EDDFloatDataObject io_out_08_pv;
             
-            /// <summary>
-            /// Input to DI4.Value </summary>
-            public EDDU8DataObject io_out_d_04_value;
             
-            /// <summary>
-            /// Begin of range of process value OUT. </summary>
-            public EDDFloatDataObject io_out_02_range_begin_of_range;
             
-            /// <summary>
-            /// User defined description of the data sink for the value. </summary>
-            public EDDStringASCIIDataObject io_sp_d_01_descr;
             
-            /// <summary>
-            /// Input to DI8.Value </summary>
-            public EDDU8DataObject io_out_d_08_value;
             
-            /// <summary>
-            /// End of range of process value OUT. </summary>
-            public EDDFloatDataObject io_out_14_range_end_of_range;
             
-            /// <summary>
-            /// Input to AI9.Status </summary>
-            public EDDEnumerated8DataObject io_out_09_measurement_status;
             
-            /// <summary>
-            /// Engineering unit of process value OUT. </summary>
-            public EDDEnumerated16DataObject io_out_12_unit;
             
-            /// <summary>
-            /// Input to AI8.Status </summary>
-            public EDDEnumerated8DataObject io_out_08_measurement_status;
             
-            /// <summary>
-            /// Engineering unit of process value OUT. </summary>
-            public EDDEnumerated16DataObject io_out_14_unit;
             
-            /// <summary>
-            /// Engineering unit of the setpoint SP. </summary>
-            public EDDEnumerated16DataObject io_sp_04_unit;
             
-            /// <summary>
-            /// Input to AI2.PV </summary>
-            public EDDFloatDataObject io_out_02_pv;
             
-            /// <summary>
-            /// Output from DO6.Value </summary>
-            public EDDU8DataObject io_sp_d_06_value;
             
-            /// <summary>
-            /// Input to AI11.Status </summary>
-            public EDDEnumerated8DataObject io_out_11_measurement_status;
             
             private static DataObjectDecoratorAttributeBase[] io_out_06_unit_Attrs() {
 

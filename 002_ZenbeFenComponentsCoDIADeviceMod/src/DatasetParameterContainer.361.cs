@@ -25,12 +25,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         {
             #region meas_sac02_sac_csb_damped_pv
 
-            /// <summary>
-            /// The third slot argument is true only for the damped PV and status objects (indices
-            /// 78, 84 and 90). Range limits and units pass false, so this flag sets the process
-            /// values apart from the configuration values.
-            /// </summary>
-            public EDDFloatDataObject meas_sac02_sac_csb_damped_pv;
 
             /// <summary>
             /// The dependency lists two paths: the active sensor type and the sibling unit
@@ -66,11 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
             #region meas_sac02_sac_toc_damped_unit
 
-            /// <summary>
-            /// The TOC unit has no slot offset argument, just like the other enumerated units at
-            /// indices 82, 88 and 94. The offset argument appears only on float and status objects.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac02_sac_toc_damped_unit;
 
             /// <summary>
             /// The default 1097 is a raw unsigned 16-bit value. It has to exist in
@@ -100,12 +89,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             #endregion
             #region meas_sac02_sac_csb_damped_range_begin_of_range
 
-            /// <summary>
-            /// Range begin values use offset 0x00 and range end values use 0x04 on their own
-            /// indices, such as 92, 95, 101 and 104. So each begin/end pair can be treated as two
-            /// floats in one record.
-            /// </summary>
-            public EDDFloatDataObject meas_sac02_sac_csb_damped_range_begin_of_range;
 
             /// <summary>
             /// No constraint attribute limits the range values. A begin value above the end value
@@ -131,11 +114,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             #endregion
             #region meas_sac02_sac_bsb_damped_range_end_of_range
 
-            /// <summary>
-            /// End of range at index 101 with offset 0x04 is the second float of that record.
-            /// Moving it to 0x00 would overlap the begin value stored at the same index.
-            /// </summary>
-            public EDDFloatDataObject meas_sac02_sac_bsb_damped_range_end_of_range;
 
             private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_bsb_damped_range_end_of_range_Attrs()
             {
@@ -157,12 +135,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             #endregion
             #region meas_sac02_sac_switchdataset
 
-            /// <summary>
-            /// Dataset Switch is the only object in this container whose second access flag is
-            /// true. Every other entry here has (true, false), so a change to the access flags
-            /// affects only this one.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_sac02_sac_switchdataset;
 
             /// <summary>
             /// The selectable values come from ENUM8_SAC_SWITCHDATASET_Enumerated8, and it is
@@ -191,12 +163,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             #endregion
             #region meas_sac02_sac_toc_damped_range_begin_of_range
 
-            /// <summary>
-            /// The TOC begin of range at index 95 follows the TOC unit at index 94. As with the
-            /// other ranges, only the sensor type dependency is listed, so a unit change does not
-            /// re-evaluate this limit.
-            /// </summary>
-            public EDDFloatDataObject meas_sac02_sac_toc_damped_range_begin_of_range;
 
             private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_toc_damped_range_begin_of_range_Attrs()
             {
@@ -218,13 +184,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             #endregion
             #region meas_sac02_sac_transmission_damped_measurement_status
 
-            /// <summary>
-            /// Transmission status shares slot 18, index 84 with Transmission.PV and differs only
-            /// in the last argument: 0x04 here, 0x00 there. Both objects come from the same record,
-            /// with the float value in the first four bytes and this status after it. Changing
-            /// either index or offset separates the pair.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_sac02_sac_transmission_damped_measurement_status;
 
             private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_transmission_damped_measurement_status_Attrs()
             {
@@ -251,12 +210,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             #endregion
             #region meas_sac02_sac_temperature_damped_pv
 
-            /// <summary>
-            /// The temperature PV at index 78 uses the same pattern as the other PVs: a float at
-            /// offset 0x00, a dynamic unit, and a dependency on both the sensor type and its own
-            /// unit parameter.
-            /// </summary>
-            public EDDFloatDataObject meas_sac02_sac_temperature_damped_pv;
 
             private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_temperature_damped_pv_Attrs()
             {
@@ -290,12 +243,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
             #region meas_sac02_sac_transmission_damped_pv
 
-            /// <summary>
-            /// This value is read from slot 18, index 84 at offset 0x00. The matching status sits
-            /// in the same record at offset 0x04, so the float must keep its four-byte width for
-            /// the status offset to stay valid.
-            /// </summary>
-            public EDDFloatDataObject meas_sac02_sac_transmission_damped_pv;
 
             private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_transmission_damped_pv_Attrs()
             {
@@ -326,12 +273,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
             #region meas_sac02_sac_khb_damped_range_end_of_range
 
-            /// <summary>
-            /// The KHB end of range sits at index 104, offset 0x04, one index above the Dataset
-            /// Switch at 105. Slot indices in this container are not in declaration order, so new
-            /// entries need their index checked against every existing one.
-            /// </summary>
-            public EDDFloatDataObject meas_sac02_sac_khb_damped_range_end_of_range;
 
             private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_khb_damped_range_end_of_range_Attrs()
             {
@@ -353,11 +294,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             #endregion
             #region meas_sac02_sac_absorption_damped_unit
 
-            /// <summary>
-            /// The absorption unit default 1997 is drawn from the same ENUM16_PA_UNIT_Enumerated16
-            /// list as the other unit parameters. Only the starting value differs.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac02_sac_absorption_damped_unit;
 
             private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_absorption_damped_unit_Attrs()
             {
@@ -385,11 +321,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             #endregion
             #region meas_sac02_sac_sac_damped_unit
 
-            /// <summary>
-            /// The SAC unit default 34005 still fits in UInt16, whose maximum is 65535. The cast
-            /// keeps the literal at the width the attribute expects.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac02_sac_sac_damped_unit;
 
             private static DataObjectDecoratorAttributeBase[] meas_sac02_sac_sac_damped_unit_Attrs()
             {

@@ -96,35 +96,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             
             public EDDFloatDataObject meas_cond01_cond_resistivity_pv = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_resistivity_pv_Attrs));
             
-            public EDDEnumerated16DataObject meas_cond01_cond_resistivity_unit = new EDDEnumerated16DataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_resistivity_unit_Attrs));
             
-            /// <summary>
-            /// This is an unsigned 16-bit value, unlike the float process values and the enumerated
-            /// status and unit fields around it.
-            /// </summary>
-            public EDDU16DataObject meas_cond01_st_rev = new EDDU16DataObject(new DataObjectBase.AttributesProvider(meas_cond01_st_rev_Attrs));
             
-            public EDDFloatDataObject meas_cond01_cond_tc_conductivity_range_begin_of_range = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_tc_conductivity_range_begin_of_range_Attrs));
             
-            public EDDFloatDataObject meas_cond01_cond_temperature_damped_pv = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_temperature_damped_pv_Attrs));
             
-            public EDDFloatDataObject meas_cond01_cond_concentration_tds_range_end_of_range = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_concentration_tds_range_end_of_range_Attrs));
             
-            public EDDFloatDataObject meas_cond01_cond_temperature_damped_range_end_of_range = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_temperature_damped_range_end_of_range_Attrs));
             
-            /// <summary>
-            /// This float stands alone and is paired with no status in any value record of this
-            /// class.
-            /// </summary>
-            public EDDFloatDataObject meas_cond01_cond_cell_constant = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_cell_constant_Attrs));
             
-            public EDDEnumerated16DataObject meas_cond01_cond_concentration_tds_unit = new EDDEnumerated16DataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_concentration_tds_unit_Attrs));
             
-            public EDDEnumerated16DataObject meas_cond01_cond_temperature_damped_unit = new EDDEnumerated16DataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_temperature_damped_unit_Attrs));
             
-            public EDDEnumerated16DataObject meas_cond01_cond_concentration_unit = new EDDEnumerated16DataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_concentration_unit_Attrs));
             
-            public EDDFloatDataObject meas_cond01_cond_concentration_tds_range_begin_of_range = new EDDFloatDataObject(new DataObjectBase.AttributesProvider(meas_cond01_cond_concentration_tds_range_begin_of_range_Attrs));
         }
         
         
@@ -136,52 +117,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         ///</summary>
         public partial class meas_cond06Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Channel 6 fields mirror the channel 1 layout under the prefix meas_cond06. The
-            /// record member lists and dependency paths below name these fields by their exact
-            /// text.
-            /// </summary>
-            public EDDFloatDataObject meas_cond06_cond_concentration_range_end_of_range;
             
-            public EDDFloatDataObject meas_cond06_cond_resistivity_range_begin_of_range;
             
-            public EDDEnumerated8DataObject meas_cond06_cond_concentration_measurement_status;
             
-            public EDDEnumerated8DataObject meas_cond06_cond_meas_param;
             
-            public EDDFloatDataObject meas_cond06_cond_tc_conductivity_pv;
             
-            public EDDFloatDataObject meas_cond06_cond_temperature_damped_pv;
             
-            public EDDFloatDataObject meas_cond06_cond_concentration_tds_range_begin_of_range;
             
-            public EDDFloatDataObject meas_cond06_cond_tc_conductivity_range_begin_of_range;
             
-            public EDDFloatDataObject meas_cond06_cond_concentration_pv;
             
-            public EDDEnumerated8DataObject meas_cond06_cond_tc_conductivity_measurement_status;
             
-            public EDDFloatDataObject meas_cond06_cond_temperature_damped_range_begin_of_range;
             
-            public EDDEnumerated8DataObject meas_cond06_cond_resistivity_measurement_status;
             
-            public EDDFloatDataObject meas_cond06_cond_concentration_range_begin_of_range;
             
-            public EDDFloatDataObject meas_cond06_cond_temperature_damped_range_end_of_range;
             
-            public EDDFloatDataObject meas_cond06_cond_concentration_tds_range_end_of_range;
             
-            public EDDEnumerated8DataObject meas_cond06_cond_temperature_damped_measurement_status;
             
-            public EDDFloatDataObject meas_cond06_cond_concentration_tds_pv;
             
-            public EDDFloatDataObject meas_cond06_cond_tc_conductivity_range_end_of_range;
             
-            public EDDFloatDataObject meas_cond06_cond_resistivity_pv;
             
-            public EDDFloatDataObject meas_cond06_cond_resistivity_range_end_of_range;
             
-            public EDDEnumerated8DataObject meas_cond06_cond_concentration_tds_measurement_status;
             
             /// <summary>
             /// The TDS concentration range record carries a single member-list attribute, so its

@@ -28,41 +28,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     {
       #region DataObjects
 
-      /// <summary>DataObject 'meas_cond04_cond_tc_conductivity_unit' (Type 'ENUM16_PA_UNIT')</summary>
-      public EDDEnumerated16DataObject meas_cond04_cond_tc_conductivity_unit;
 
-      /// <summary>DataObject 'meas_cond04_cond_tc_conductivity_range_begin_of_range' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_tc_conductivity_range_begin_of_range;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_tds_measurement_status' (Type 'DS60_Enumerated8')</summary>
-      public EDDEnumerated8DataObject meas_cond04_cond_concentration_tds_measurement_status;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_measurement_status' (Type 'DS60_Enumerated8')</summary>
-      public EDDEnumerated8DataObject meas_cond04_cond_concentration_measurement_status;
 
-      /// <summary>DataObject 'meas_cond04_cond_tc_conductivity_pv' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_tc_conductivity_pv;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_tds_unit' (Type 'ENUM16_PA_UNIT')</summary>
-      public EDDEnumerated16DataObject meas_cond04_cond_concentration_tds_unit;
 
-      /// <summary>DataObject 'meas_cond04_cond_resistivity_range_begin_of_range' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_resistivity_range_begin_of_range;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_range_end_of_range' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_concentration_range_end_of_range;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_range_begin_of_range' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_concentration_range_begin_of_range;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_tds_pv' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_concentration_tds_pv;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_unit' (Type 'ENUM16_PA_UNIT')</summary>
-      public EDDEnumerated16DataObject meas_cond04_cond_concentration_unit;
 
-      /// <summary>DataObject 'meas_cond04_cond_meas_param' (Type 'meas_cond04_cond_meas_param_Enumerated8')</summary>
-      public EDDEnumerated8DataObject meas_cond04_cond_meas_param;
 
       /// <summary>
       /// Begin of the conductivity (TC) range, read from index 134 at offset 0. The third slot

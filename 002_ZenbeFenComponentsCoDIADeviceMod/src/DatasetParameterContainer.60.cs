@@ -16,29 +16,6 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.A
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     public partial class DatasetParameterContainer :            DataObjectContainerBase {
         public partial class meas_cond08Container : DataObjectContainerBase {
-            /// <summary>
-            /// One field per channel value; each field's fieldbus slot, access, dependencies, unit
-            /// list and label come from the matching static _Attrs method below, so a new field
-            /// needs its own _Attrs method under the same name plus the suffix.
-            /// </summary>
-            public EDDEnumerated16DataObject                  meas_cond08_cond_concentration_unit;
-            public EDDFloatDataObject                         meas_cond08_cond_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_resistivity_range_end_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_concentration_range_begin_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_concentration_tds_range_end_of_range;
-            public EDDEnumerated8DataObject                   meas_cond08_cond_temperature_damped_measurement_status;
-            public EDDEnumerated16DataObject                  meas_cond08_cond_tc_conductivity_unit;
-            public EDDFloatDataObject                         meas_cond08_cond_resistivity_pv;
-            public EDDEnumerated16DataObject                  meas_cond08_cond_concentration_tds_unit;
-            public EDDEnumerated16DataObject                  meas_cond08_cond_resistivity_unit;
-            public EDDFloatDataObject                         meas_cond08_cond_tc_conductivity_range_begin_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_temperature_damped_pv;
-            public EDDEnumerated8DataObject                   meas_cond08_cond_concentration_measurement_status;
-            public EDDFloatDataObject                         meas_cond08_cond_concentration_pv;
-            public EDDFloatDataObject                         meas_cond08_cond_tc_conductivity_range_end_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_resistivity_range_begin_of_range;
-            public EDDEnumerated8DataObject                   meas_cond08_cond_meas_param;
-            public EDDEnumerated16DataObject                  meas_cond08_cond_temperature_damped_unit;
 
             /// <summary>
             /// Slot 131 offset 0 holds the temperature range start. This field depends only on the

@@ -15,7 +15,7 @@ using global::CoDIA.Infrastructure;
 using global::CoDIA.Extension;
 // using global::CoDIA.Extension._DataObjectApplicationModel._DataObjectApplicationModelInterfaces;
 using global::CoDIA.Extension.DataTypes;
-using EngineeringUnit = global::CoDIA.Extension.Frameworks.EDDDataObjects.ValueEngineeringUnit.PressureEngineeringUnit;
+// using EngineeringUnit = global::CoDIA.Extension.Frameworks.EDDDataObjects.ValueEngineeringUnit.PressureEngineeringUnit;
 
 //----------------------------------------------------------
 // Used MemoryContainer and/or DataPoint Templates:

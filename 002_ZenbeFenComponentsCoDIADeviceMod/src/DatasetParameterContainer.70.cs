@@ -263,17 +263,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                             "do03_simulate_d_simulate_enabled"});
                 return result;
             }
-            /// <summary>
-            /// These fields have no initializer, so each one stays null until it is assigned.
-            /// Reading a record member before it is assigned will reach a null.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject do03_alarm_sum_disabled;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject do03_alarm_sum_current;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject do03_alarm_sum_unacknowledged;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject do03_alarm_sum_unreported;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do03_simulate_d_simulate_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do03_simulate_d_simulate_value;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject do03_simulate_d_simulate_enabled;
         }
     }
 }

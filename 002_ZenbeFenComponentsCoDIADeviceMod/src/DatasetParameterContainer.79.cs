@@ -29,15 +29,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 		public partial class pbContainer : DataObjectContainerBase
 		{
 
-			/// <summary>
-			/// Each field pairs by name with a static &lt;field&gt;_Attrs method below. All five
-			/// sit in slot 0, at indexes 110, 30, 156, 152 and 75.
-			/// </summary>
-			public EDDU8DataObject pb_last_diag_ne107_status;
-			public EDDBitEnumerated32DataObject pb_diagnosis_extension;
-			public EDDStringASCIIDataObject pb_sensor_4_software_revision;
-			public EDDStringASCIIDataObject pb_sensor_8_ser_num;
-			public EDDStringOctetDataObject pb_profile_revision;
 
 
 

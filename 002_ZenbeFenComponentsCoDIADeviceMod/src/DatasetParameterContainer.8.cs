@@ -124,9 +124,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)78, false), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DynamicEDDEnumeratedListAttribute(typeof(regulator02_control_mode_Enumerated8)), new ConstantLabelAttribute("DeviceModelResources", "regulator02_control_mode", "38ef3c91-b421-11e3-9323-000c292c60d1", "Control Mode", "Control Mode") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_control_mode' of type 'EDDEnumerated8DataObject'</summary>
-            public EDDEnumerated8DataObject regulator02_control_mode;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_output_unipolar_minus_range_end_of_range_Attrs()
             {
@@ -135,9 +132,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)87, false, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new ConstantLabelAttribute("DeviceModelResources", "regulator02_output_unipolar_minus_range_end_of_range", "32379289-b421-11e3-8327-000c292c60d1", "Output Unipoloar Minus.Range.End_of_Range", "Output Unipoloar Minus.Range.End_of_Range") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_minus_range_end_of_range' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_output_unipolar_minus_range_end_of_range;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_output_unipolar_minus_range_begin_of_range_Attrs()
             {
@@ -146,9 +140,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)87, false, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new ConstantLabelAttribute("DeviceModelResources", "regulator02_output_unipolar_minus_range_begin_of_range", "32379288-b421-11e3-91e9-000c292c60d1", "Output Unipoloar Minus.Range.Begin_of_Range", "Output Unipoloar Minus.Range.Begin_of_Range") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_minus_range_begin_of_range' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_output_unipolar_minus_range_begin_of_range;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_output_bipolar_pv_Attrs()
             {
@@ -159,9 +150,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)79, true, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(regulator02_output_bipolar_pv_global_dep), "$.Parameters.regulator02.regulator02_output_bipolar_unit"), new DynamicUnitAttribute("DeviceModelResources", "_unit", "38ef3c92-b421-11e3-8250-000c292c60d1", "unit", "UNIT"), new ConstantLabelAttribute("DeviceModelResources", "regulator02_output_bipolar_pv", "320fe627-b421-11e3-aabb-000c292c60d1", "Output Bipoloar.PV", "Output Bipoloar.PV") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_output_bipolar_pv' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_output_bipolar_pv;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_output_unipolar_plus_measurement_status_Attrs()
             {
@@ -170,9 +158,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)82, true, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), new ConstantLabelAttribute("DeviceModelResources", "regulator02_output_unipolar_plus_measurement_status", "322235e2-b421-11e3-b4f0-000c292c60d1", "Output Unipoloar +.Status", "Output Unipoloar +.Status") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_plus_measurement_status' of type 'EDDEnumerated8DataObject'</summary>
-            public EDDEnumerated8DataObject regulator02_output_unipolar_plus_measurement_status;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_output_unipolar_minus_measurement_status_Attrs()
             {
@@ -181,9 +166,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)85, true, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), new ConstantLabelAttribute("DeviceModelResources", "regulator02_output_unipolar_minus_measurement_status", "322e6a8c-b421-11e3-9d78-000c292c60d1", "Output Unipoloar -.Status", "Output Unipoloar -.Status") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_minus_measurement_status' of type 'EDDEnumerated8DataObject'</summary>
-            public EDDEnumerated8DataObject regulator02_output_unipolar_minus_measurement_status;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_p_part_Attrs()
             {
@@ -192,9 +174,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)89, false), new DeviceReadableWritableAttribute(true, true), new NoConstraintsAttribute(), new ConstantFloatDefaultAttribute((float)10), new ConstantLabelAttribute("DeviceModelResources", "regulator02_p_part", "38f0c32e-b421-11e3-a8f1-000c292c60d1", "Xp", "Xp") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_p_part' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_p_part;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_output_unipolar_minus_unit_Attrs()
             {
@@ -203,9 +182,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)86, false), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new ConstantU16DefaultAttribute(Convert.ToUInt16((ushort)1997)), new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), new ConstantLabelAttribute("DeviceModelResources", "regulator02_output_unipolar_minus_unit", "38f0c32f-b421-11e3-8361-000c292c60d1", "Output Unipoloar Minus.Unit", "Output Unipoloar Minus.Unit") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_minus_unit' of type 'EDDEnumerated16DataObject'</summary>
-            public EDDEnumerated16DataObject regulator02_output_unipolar_minus_unit;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_i_part_Attrs()
             {
@@ -214,9 +190,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)90, false), new DeviceReadableWritableAttribute(true, true), new NoConstraintsAttribute(), new ConstantLabelAttribute("DeviceModelResources", "regulator02_i_part", "38f0c330-b421-11e3-bf83-000c292c60d1", "Tn", "Tn") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_i_part' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_i_part;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_output_unipolar_plus_pv_Attrs()
             {
@@ -226,9 +199,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)82, true, (byte)0), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute(typeof(regulator02_output_unipolar_plus_pv_global_dep), "$.Parameters.regulator02.regulator02_output_unipolar_plus_unit"), new DynamicUnitAttribute("DeviceModelResources", "_unit", "38f0c331-b421-11e3-a6ce-000c292c60d1", "unit", "UNIT"), new ConstantLabelAttribute("DeviceModelResources", "regulator02_output_unipolar_plus_pv", "322235e1-b421-11e3-976c-000c292c60d1", "Output Unipoloar +.PV", "Output Unipoloar +.PV") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_plus_pv' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_output_unipolar_plus_pv;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_output_bipolar_measurement_status_Attrs()
             {
@@ -237,9 +207,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)79, true, (byte)4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), new ConstantLabelAttribute("DeviceModelResources", "regulator02_output_bipolar_measurement_status", "320fe628-b421-11e3-8b37-000c292c60d1", "Output Bipoloar.Status", "Output Bipoloar.Status") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_output_bipolar_measurement_status' of type 'EDDEnumerated8DataObject'</summary>
-            public EDDEnumerated8DataObject regulator02_output_bipolar_measurement_status;
 
             private static DataObjectDecoratorAttributeBase[] regulator02_output_unipolar_plus_unit_Attrs()
             {
@@ -248,33 +215,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigPROFIBUSSlotAttribute((byte)35, (byte)83, false), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new ConstantU16DefaultAttribute(Convert.ToUInt16((ushort)1997)), new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), new ConstantLabelAttribute("DeviceModelResources", "regulator02_output_unipolar_plus_unit", "38f0c332-b421-11e3-acab-000c292c60d1", "Output Unipoloar Plus.Unit", "Output Unipoloar Plus.Unit") };
             }
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_plus_unit' of type 'EDDEnumerated16DataObject'</summary>
-            public EDDEnumerated16DataObject regulator02_output_unipolar_plus_unit;
             
-            /// <summary>
-            /// DataObject 'regulator02_output_bipolar_range_end_of_range' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_output_bipolar_range_end_of_range;
             
-            /// <summary>
-            /// DataObject 'regulator02_output_bipolar_unit' of type 'EDDEnumerated16DataObject'</summary>
-            public EDDEnumerated16DataObject regulator02_output_bipolar_unit;
             
-            /// <summary>
-            /// DataObject 'regulator02_output_bipolar_range_begin_of_range' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_output_bipolar_range_begin_of_range;
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_plus_range_begin_of_range' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_output_unipolar_plus_range_begin_of_range;
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_plus_range_end_of_range' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_output_unipolar_plus_range_end_of_range;
             
-            /// <summary>
-            /// DataObject 'regulator02_output_unipolar_minus_pv' of type 'EDDFloatDataObject'</summary>
-            public EDDFloatDataObject regulator02_output_unipolar_minus_pv;
         }
     }
 }

@@ -138,15 +138,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 		public partial class meas_ph04Container : DataObjectContainerBase
 		{
 			/// <summary>
-			/// The ph04 fields are declared without an initializer, so they stay null unless
-			/// assigned elsewhere. Any code that reads them before assignment gets a
-			/// NullReferenceException.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph04_ph_temperature_damped_range_end_of_range; 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph04_ph_temperature_damped_range_begin_of_range; 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph04_orp_mv_range_end_of_range; 
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ph04_orp_mv_range_begin_of_range; 
-			/// <summary>
 			/// The record lists its members by field name string, in begin, end order. The strings
 			/// must match the field names exactly; a rename of the float fields that leaves these
 			/// strings unchanged silently detaches them from the record. The order sets the member

@@ -166,21 +166,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         
         public partial class meas_ph05Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// With no initializer this field is null until it is assigned. The record attributes
-            /// below name it only as a string, so its name must stay exactly as written there.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph05_glas_impedance_measurement_status;
             
-            /// <summary>
-            /// The end and begin fields are tied together only by the range record below. Renaming
-            /// either one means changing the matching string in that record as well.
-            /// </summary>
-            public EDDFloatDataObject meas_ph05_ph_temperature_damped_range_end_of_range;
 
-            public EDDFloatDataObject meas_ph05_ph_temperature_damped_range_begin_of_range;
 
-            public EDDFloatDataObject meas_ph05_glas_impedance_pv;
 
             /// <summary>
             /// Builds the attributes for the glass impedance record: one EDDRecordMembersAttribute

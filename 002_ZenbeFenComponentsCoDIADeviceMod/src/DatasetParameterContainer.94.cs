@@ -173,25 +173,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class meas_ph06Container : DataObjectContainerBase
         {
             
-            /// <summary>
-            /// The channel 6 fields have no initializers, so each stays null until something
-            /// assigns it. Any code that reads them before then gets a null reference.
-            /// </summary>
-            public EDDFloatDataObject meas_ph06_leakage_current_pv;
             
-            public EDDFloatDataObject meas_ph06_ref_impedance_meas_pv;
             
-            /// <summary>
-            /// This status field's name is the second member string in the reference impedance
-            /// record below, so the two must change together.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph06_ref_impedance_meas_measurement_status;
             
-            /// <summary>
-            /// This status field's name is the second member string in the leakage current record
-            /// below, so the two must change together.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph06_leakage_current_measurement_status;
             
             /// <summary>
             /// The record names its members by string, so renaming meas_ph06_ref_impedance_meas_pv

@@ -34,60 +34,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 		{
 			#region DataObjects
 
-			/// <summary>
-			/// Data object field meas_ph03_glas_impedance_unit
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ph03_glas_impedance_unit;
 
-			/// <summary>
-			/// Data object field meas_ph03_ph_temperature_damped_pv
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_ph_temperature_damped_pv;
 
-			/// <summary>
-			/// Data object field meas_ph03_ph_compensated_measurement_status
-			/// </summary>
-			public EDDEnumerated8DataObject meas_ph03_ph_compensated_measurement_status;
 
-			/// <summary>
-			/// Data object field meas_ph03_glas_impedance_range_end_of_range
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_glas_impedance_range_end_of_range;
 
-			/// <summary>
-			/// Data object field meas_ph03_leakage_current_unit
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ph03_leakage_current_unit;
 
-			/// <summary>
-			/// Data object field meas_ph03_ph_temperature_damped_range_end_of_range
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_ph_temperature_damped_range_end_of_range;
 
-			/// <summary>
-			/// Data object field meas_ph03_rh_meas_range_end_of_range
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_rh_meas_range_end_of_range;
 
-			/// <summary>
-			/// Data object field meas_ph03_ph_temperature_damped_unit
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ph03_ph_temperature_damped_unit;
 
-			/// <summary>
-			/// Data object field meas_ph03_leakage_current_range_begin_of_range
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_leakage_current_range_begin_of_range;
 
-			/// <summary>
-			/// Data object field meas_ph03_slope
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_slope;
 
-			/// <summary>
-			/// Data object field meas_ph03_glas_impedance_pv
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_glas_impedance_pv;
 			#endregion
 			#region Attributes
 			/// <summary>

@@ -6,12 +6,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class meas_nitrate01Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
 
-            /// <summary>
-            /// Upper range limit of the damped nitrate value. It shares slot 9, index 203 with the
-            /// begin-of-range entry and is told apart only by the last slot argument (4 here, 0
-            /// there), so the two must keep different values there.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_nitrate01_nitrate_no3_damped_range_end_of_range;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_damped_range_end_of_range_Attrs()
@@ -28,11 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Unit selector for the temperature value. The temperature PV lists this entry as a
-            /// dependency, so renaming it means updating that path string too.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_nitrate01_nitrate_temperature_damped_unit;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_temperature_damped_unit_Attrs()
@@ -53,11 +42,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Damped nitrate primary value, shown in the unit picked by
-            /// meas_nitrate01_nitrate_no3_damped_unit.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_nitrate01_nitrate_no3_damped_pv;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_damped_pv_Attrs()
@@ -76,11 +60,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Damped temperature primary value. It shares slot 9, index 198 with the temperature
-            /// status entry and is separated from it by the last argument (0 here, 4 there).
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_nitrate01_nitrate_temperature_damped_pv;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_temperature_damped_pv_Attrs()
@@ -100,11 +79,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Lower range limit of the damped nitrate value. It is paired with the end-of-range
-            /// entry on index 203 at last argument 0.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_nitrate01_nitrate_no3_damped_range_begin_of_range;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_damped_range_begin_of_range_Attrs()
@@ -121,11 +95,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Upper range limit of the nitrate-nitrogen value. It sits on index 206, while its PV
-            /// is on 204 and its unit on 205.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_nitrate01_nitrate_no3_n_damped_range_end_of_range;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_n_damped_range_end_of_range_Attrs()
@@ -143,11 +112,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Status of the temperature value, held as an 8-bit enumeration rather than the 16-bit
-            /// type used for units.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_nitrate01_nitrate_temperature_damped_measurement_status;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_temperature_damped_measurement_status_Attrs()
@@ -165,10 +129,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Unit selector for the nitrate value. The nitrate PV depends on it by path.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_nitrate01_nitrate_no3_damped_unit;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_damped_unit_Attrs()
@@ -187,11 +147,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Damped nitrate-nitrogen primary value, displayed with the unit from
-            /// meas_nitrate01_nitrate_no3_n_damped_unit.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_nitrate01_nitrate_no3_n_damped_pv;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_n_damped_pv_Attrs()
@@ -209,11 +164,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Lower range limit of the temperature value, on index 200 at last argument 0. No
-            /// end-of-range temperature entry is declared in this container.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_nitrate01_nitrate_temperature_damped_range_begin_of_range;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_temperature_damped_range_begin_of_range_Attrs()
@@ -230,11 +180,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 };
                 return attrs;
             }
-            /// <summary>
-            /// Unit selector for the nitrate-nitrogen value. It is kept separate from the nitrate
-            /// unit, so the two can differ after the shared default.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_nitrate01_nitrate_no3_n_damped_unit;
             
             /// <returns>Returns attributes for DataObject</returns>
             static private global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_n_damped_unit_Attrs()

@@ -23,37 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class meas_oxygen02Container : DataObjectContainerBase
         {
             /// <summary>
-            /// Damped temperature unit. The temperature PV below lists it as a dependency, so a
-            /// change here must be seen before the PV's unit is resolved.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_temperature_damped_unit;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_concentration_gas_unit;
-            /// <summary>
-            /// Main measurement selector. Concentration liquid unit and range, current unit, tau
-            /// range and gas PV all list it as a dependency, so changing it re-evaluates those
-            /// entries.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_oxygen02_oxygen_main_meas;
-            public EDDFloatDataObject meas_oxygen02_oxygen_saturation_range_end_of_range;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_partial_pressure_unit;
-            public EDDFloatDataObject meas_oxygen02_oxygen_slope;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_current_compensated_unit;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_concentration_liquid_unit;
-            /// <summary>
-            /// Gas concentration PV. It depends on three paths: main measurement, active sensor
-            /// type and the gas unit field, so all three must stay resolvable under the same
-            /// parameter tree.
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen02_oxygen_concentration_gas_pv;
-            public EDDFloatDataObject meas_oxygen02_oxygen_partial_pressure_range_begin_of_range;
-            public EDDFloatDataObject meas_oxygen02_oxygen_concentration_liquid_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen02_oxygen_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_oxygen02_oxygen_temperature_damped_pv;
-            public EDDFloatDataObject meas_oxygen02_oxygen_tau_raw_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen02_oxygen_partial_pressure_pv;
-            public EDDFloatDataObject meas_oxygen02_oxygen_concentration_liquid_range_begin_of_range;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_saturation_unit;
-            /// <summary>
             /// Saturation range end sits at index 179 with last argument 4. Begin and end of a
             /// range share one index and differ only in that argument, 0 versus 4, which fits two
             /// four-byte floats in one record. Moving this entry to another index or offset would

@@ -14,43 +14,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     {
         public partial class meas_ise02Container : DataObjectContainerBase
         {
-            public EDDEnumerated16DataObject meas_ise02_ise_voltage_damped_unit_1;
 
-            public EDDEnumerated16DataObject meas_ise02_ise_voltage_raw_unit_1;
 
-            public EDDEnumerated16DataObject meas_ise02_ise_voltage_raw_unit_3;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_0;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_3;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_temperature_damped_measurement_status;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_ph_damped_3_measurement_status;
 
-            public EDDFloatDataObject meas_ise02_ise_voltage_damped_1_pv;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_1;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_0;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_3;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_2;
 
-            public EDDFloatDataObject meas_ise02_ise_voltage_raw_1_pv;
 
-            public EDDFloatDataObject meas_ise02_ise_voltage_raw_3_pv;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_voltage_raw_2_measurement_status;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_voltage_damped_1_measurement_status;
 
-            public EDDFloatDataObject meas_ise02_ise_ph_damped_0_pv;
 
-            public EDDEnumerated16DataObject meas_ise02_ise_ph_damped_unit_0;
 
-            public EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_1;
 
             private static DataObjectDecoratorAttributeBase[] meas_ise02_ise_temperature_damped_measurement_status_Attrs()
             {

@@ -10,8 +10,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using id=global::CoDIA.Extension.Constants.WellKnown.WellKnownIds;
-	using idExtension=global::CoDIA.Extension.Constants.ExtendedId;
+	// using id=global::CoDIA.Extension.Constants.WellKnown.WellKnownIds;
+	// using idExtension=global::CoDIA.Extension.Constants.ExtendedId;
 
 public partial class DatasetParameterContainer
 {

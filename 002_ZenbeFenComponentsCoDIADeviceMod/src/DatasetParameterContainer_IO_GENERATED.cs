@@ -23,40 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class ioContainer : DataObjectContainerBase
         {
 
-            /// <summary>
-            /// Each field below is filled from the attribute method with the same name plus _Attrs.
-            /// Renaming a field without renaming its method breaks that pairing. Every address in
-            /// this container is in slot 33.
-            /// </summary>
-            public EDDEnumerated16DataObject io_sp_02_unit;
-            public EDDFloatDataObject io_out_16_range_end_of_range;
-            public EDDEnumerated16DataObject io_out_16_unit;
-            public EDDStringASCIIDataObject io_out_d_07_descr;
-            public EDDStringASCIIDataObject io_out_08_descr;
-            public EDDStringASCIIDataObject io_out_12_descr;
-            public EDDFloatDataObject io_out_07_pv;
-            public EDDEnumerated16DataObject io_out_13_unit;
-            /// <summary>
-            /// This float is the only analog value here that can be written. Its displayed unit
-            /// follows io_sp_02_unit.
-            /// </summary>
-            public EDDFloatDataObject io_sp_02_value;
-            /// <summary>
-            /// This is an 8-bit status read from the same record as io_out_05_pv.
-            /// </summary>
-            public EDDEnumerated8DataObject io_out_05_measurement_status;
-            public EDDFloatDataObject io_out_05_pv;
-            public EDDEnumerated16DataObject io_out_08_unit;
-            public EDDFloatDataObject io_out_04_range_begin_of_range;
-            /// <summary>
-            /// This holds one unsigned byte, written to the device as a discrete setpoint.
-            /// </summary>
-            public EDDU8DataObject io_sp_d_02_value;
-            public EDDStringASCIIDataObject io_out_d_01_descr;
-            public EDDU8DataObject io_sp_d_04_value;
-            public EDDFloatDataObject io_out_13_range_end_of_range;
-            public EDDFloatDataObject io_out_04_range_end_of_range;
-            public EDDStringASCIIDataObject io_out_d_08_descr;
 
 
             /// <summary>

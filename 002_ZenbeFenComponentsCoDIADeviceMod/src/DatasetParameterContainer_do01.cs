@@ -84,25 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
             public EDDU16DataObject do01_batch_rup = new EDDU16DataObject(do01_batch_rup_Attrs);
             public EDDU16DataObject do01_strategy = new EDDU16DataObject(do01_strategy_Attrs);
             public EDDU8DataObject do01_alert_key = new EDDU8DataObject(do01_alert_key_Attrs);
-            public EDDU8DataObject do01_sp_d_value = new EDDU8DataObject(do01_sp_d_value_Attrs);
-            public EDDU16DataObject do01_batch_operation = new EDDU16DataObject(do01_batch_operation_Attrs);
             public EDDStringASCIIDataObject do01_tag_desc = new EDDStringASCIIDataObject(do01_tag_desc_Attrs);
-            public EDDEnumerated8DataObject do01_out_d_status = new EDDEnumerated8DataObject(do01_out_d_status_Attrs);
-            public EDDBitEnumerated16DataObject do01_alarm_sum_current = new EDDBitEnumerated16DataObject(do01_alarm_sum_current_Attrs);
-            public EDDU8DataObject do01_simulate_d_simulate_enabled = new EDDU8DataObject(do01_simulate_d_simulate_enabled_Attrs);
-            public EDDEnumerated8DataObject do01_sp_d_status = new EDDEnumerated8DataObject(do01_sp_d_status_Attrs);
-            public EDDU8DataObject do01_fsafe_val_d = new EDDU8DataObject(do01_fsafe_val_d_Attrs);
-            public EDDEnumerated8DataObject do01_mode_blk_actual = new EDDEnumerated8DataObject(do01_mode_blk_actual_Attrs);
-            public EDDU16DataObject do01_in_channel = new EDDU16DataObject(do01_in_channel_Attrs);
-            public EDDU16DataObject do01_out_channel = new EDDU16DataObject(do01_out_channel_Attrs);
-            public EDDU8DataObject do01_simulate_d_simulate_value = new EDDU8DataObject(do01_simulate_d_simulate_value_Attrs);
-            public EDDU16DataObject do01_batch_phase = new EDDU16DataObject(do01_batch_phase_Attrs);
-            public EDDU8DataObject do01_invert = new EDDU8DataObject(do01_invert_Attrs);
-            public EDDFloatDataObject do01_fsafe_time = new EDDFloatDataObject(do01_fsafe_time_Attrs);
-            public EDDBitEnumerated16DataObject do01_alarm_sum_unacknowledged = new EDDBitEnumerated16DataObject(do01_alarm_sum_unacknowledged_Attrs);
-            public EDDEnumerated8DataObject do01_target_mode = new EDDEnumerated8DataObject(do01_target_mode_Attrs);
-            public EDDU8DataObject do01_simulate_d_simulate_status = new EDDU8DataObject(do01_simulate_d_simulate_status_Attrs);
-            public EDDEnumerated8DataObject do01_fsafe_type = new EDDEnumerated8DataObject(do01_fsafe_type_Attrs);
             public EDDU32DataObject do01_batch_batch_id = new EDDU32DataObject(do01_batch_batch_id_Attrs);
             /// <summary>
             /// This is the only do01 parameter whose attributes name the full set of sibling fields

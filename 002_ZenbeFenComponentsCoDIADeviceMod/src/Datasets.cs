@@ -24,30 +24,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
 		public partial class meas_cond07Container : DataObjectContainerBase
 		{
-			/// <summary>
-			/// Every value in this container lives in PROFIBUS slot 15 and is readable but not
-			/// writable. Each field is decorated by the matching _Attrs method below.
-			/// </summary>
-			public EDDFloatDataObject meas_cond07_cond_resistivity_range_end_of_range;
-			public EDDEnumerated8DataObject meas_cond07_cond_concentration_measurement_status;
-			public EDDFloatDataObject meas_cond07_cond_cell_constant;
-			/// <summary>
-			/// The unit of this PV is not fixed. It follows the TDS unit value, which is listed
-			/// among its dependencies.
-			/// </summary>
-			public EDDFloatDataObject meas_cond07_cond_concentration_tds_pv;
-			public EDDEnumerated8DataObject meas_cond07_cond_concentration_tds_measurement_status;
-			/// <summary>
-			/// Measuring mode. The other entries use it as a dependency to decide whether they
-			/// apply.
-			/// </summary>
-			public EDDEnumerated8DataObject meas_cond07_cond_meas_param;
-			public EDDEnumerated16DataObject meas_cond07_cond_concentration_tds_unit;
-			public EDDEnumerated16DataObject meas_cond07_cond_tc_conductivity_unit;
-			public EDDFloatDataObject meas_cond07_cond_concentration_range_end_of_range;
-			public EDDFloatDataObject meas_cond07_cond_tc_conductivity_range_end_of_range;
-			public EDDFloatDataObject meas_cond07_cond_concentration_tds_range_begin_of_range;
-			public EDDFloatDataObject meas_cond07_cond_temperature_damped_range_end_of_range;
 
 			#region meas_cond07_cond_resistivity_range_end_of_range
 

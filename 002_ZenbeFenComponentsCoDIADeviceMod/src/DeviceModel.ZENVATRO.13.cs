@@ -16,45 +16,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     {
         public partial class meas_ise02Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// Fields are declared in no numeric order. Only their names, which the dependency
-            /// paths refer to, need to stay stable.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_ph_damped_2_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_1;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_raw_range_3_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_concentration_damped_range_2_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_temperature_damped_unit;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_damped_range_3_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_damped_range_1_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_damped_range_0_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_raw_range_1_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_zeropoint_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_ph_damped_unit_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_1;
             
             /// <summary>
             /// Attribute builder for the damped pH primary value. Array length 6 must equal the

@@ -25,43 +25,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         /// </summary>
         public partial class meas_sac03Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// add uom Enumerate items for meas_sac03_sac_bsb_damped_unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_bsb_damped_unit;
 
-            /// <summary>
-            /// add uom Enumerate items for meas_sac03_sac_sac_damped_unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_sac_damped_unit;
 
-            /// <summary>
-            /// limit List property for meas_sac03_sac_sac_damped_pv
-            /// </summary>
-            public EDDFloatDataObject meas_sac03_sac_sac_damped_pv;
-            /// <summary>
-            /// Fake Array property for meas_sac03_sac_bsb_damped_pv
-            /// </summary>
-            public EDDFloatDataObject meas_sac03_sac_bsb_damped_pv;
-            /// <summary>
-            /// add uom Enumerate items for meas_sac03_sac_transmission_damped_unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_transmission_damped_unit;
 
-            /// <summary>
-            /// limit List property for meas_sac03_sac_temperature_damped_range_begin_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_sac03_sac_temperature_damped_range_begin_of_range;
 
-            /// <summary>
-            /// limit List property for meas_sac03_sac_khb_damped_range_begin_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_sac03_sac_khb_damped_range_begin_of_range;
 
-            /// <summary>
-            /// expansion of: DS_60
-            /// </summary>
-            public EDDEnumerated8DataObject meas_sac03_sac_doc_damped_measurement_status;
 
             /// <summary>
             /// generated data object member: Manufacturer UID

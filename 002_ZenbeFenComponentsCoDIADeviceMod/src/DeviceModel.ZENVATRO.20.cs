@@ -46,44 +46,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             
             public EDDRecordDataObject mathematic05_math_difference_range_record = new EDDRecordDataObject(mathematic05_math_difference_range_record_Attrs);
             
-            /// <summary>
-            /// Units are 16-bit enumerations, while calculation mode and measurement status are
-            /// 8-bit. Changing a field's data-object type changes its width on the bus.
-            /// </summary>
-            public EDDEnumerated16DataObject mathematic05_math_rh_calculation_unit = new EDDEnumerated16DataObject(mathematic05_math_rh_calculation_unit_Attrs);
             
-            public EDDEnumerated16DataObject mathematic05_math_difference_cond_unit = new EDDEnumerated16DataObject(mathematic05_math_difference_cond_unit_Attrs);
             
-            public EDDFloatDataObject mathematic05_math_difference_range_begin_of_range = new EDDFloatDataObject(mathematic05_math_difference_range_begin_of_range_Attrs);
             
-            public EDDFloatDataObject mathematic05_math_difference_cond_range_begin_of_range = new EDDFloatDataObject(mathematic05_math_difference_cond_range_begin_of_range_Attrs);
             
-            public EDDFloatDataObject mathematic05_math_difference_cond_range_end_of_range = new EDDFloatDataObject(mathematic05_math_difference_cond_range_end_of_range_Attrs);
             
-            public EDDFloatDataObject mathematic05_math_ph_calculation_pv = new EDDFloatDataObject(mathematic05_math_ph_calculation_pv_Attrs);
             
-            public EDDFloatDataObject mathematic05_math_ph_calculation_range_begin_of_range = new EDDFloatDataObject(mathematic05_math_ph_calculation_range_begin_of_range_Attrs);
             
-            public EDDEnumerated16DataObject mathematic05_math_difference_unit = new EDDEnumerated16DataObject(mathematic05_math_difference_unit_Attrs);
             
-            public EDDFloatDataObject mathematic05_math_degased_cond_range_end_of_range = new EDDFloatDataObject(mathematic05_math_degased_cond_range_end_of_range_Attrs);
             
-            /// <summary>
-            /// The difference PV lists this mode as a dependency.
-            /// </summary>
-            public EDDEnumerated8DataObject mathematic05_math_calculation_mode = new EDDEnumerated8DataObject(mathematic05_math_calculation_mode_Attrs);
             
-            public EDDEnumerated8DataObject mathematic05_math_difference_cond_measurement_status = new EDDEnumerated8DataObject(mathematic05_math_difference_cond_measurement_status_Attrs);
             
-            public EDDEnumerated8DataObject mathematic05_math_redundancy_measurement_status = new EDDEnumerated8DataObject(mathematic05_math_redundancy_measurement_status_Attrs);
             
-            public EDDEnumerated8DataObject mathematic05_math_ph_calculation_measurement_status = new EDDEnumerated8DataObject(mathematic05_math_ph_calculation_measurement_status_Attrs);
             
-            public EDDFloatDataObject mathematic05_math_degased_cond_pv = new EDDFloatDataObject(mathematic05_math_degased_cond_pv_Attrs);
             
-            public EDDEnumerated16DataObject mathematic05_math_ph_calculation_unit = new EDDEnumerated16DataObject(mathematic05_math_ph_calculation_unit_Attrs);
             
-            public EDDEnumerated16DataObject mathematic05_math_redundancy_unit = new EDDEnumerated16DataObject(mathematic05_math_redundancy_unit_Attrs);
             
             public EDDFloatDataObject mathematic05_math_redundancy_pv = new EDDFloatDataObject(mathematic05_math_redundancy_pv_Attrs);
             

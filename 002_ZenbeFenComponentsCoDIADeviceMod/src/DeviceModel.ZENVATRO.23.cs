@@ -181,31 +181,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         
         public partial class di08Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
             
-            /// <summary>
-            /// The fields of this container have no initializer here, unlike those in
-            /// meas_sac01Container. They hold null until something assigns them.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di08_batch_operation;
             
-            /// <summary>
-            /// Unsigned 8-bit, so the enabled flag, status and value of the simulation each lie in
-            /// 0 to 255.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di08_simulate_d_simulate_enabled;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di08_batch_phase;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di08_simulate_d_simulate_status;
             
-            /// <summary>
-            /// The batch id is unsigned 32-bit (0 to 4294967295), wider than the other batch
-            /// members, which are unsigned 16-bit (0 to 65535).
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject di08_batch_batch_id;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject di08_batch_rup;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject di08_simulate_d_simulate_value;
             
             /// <summary>
             /// Builds the attributes for the simulate record. The record members are named by

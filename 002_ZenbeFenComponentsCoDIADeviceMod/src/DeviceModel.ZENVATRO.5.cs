@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// text with causes and steps. The class holds no state, so every instance returns the same
 	/// content.
 	/// </summary>
-	public class sensor01_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+	public partial class sensor01_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
 	{	
 		/// <summary>
 		/// Builds a new list on every call, so callers may keep or change what they get without

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// code that has no entry here gets no text from this list, so every code the device can report
     /// needs an entry to be shown with its meaning.
     /// </summary>
-    public class sensor01_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
+    public partial class sensor01_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
     {
         public EnumItemsList GetList()
         {

@@ -4,7 +4,7 @@
 using System;
 using global::CoDIA.Infrastructure;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-using codwrapper = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerWrapper;
+// using codwrapper = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerWrapper;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

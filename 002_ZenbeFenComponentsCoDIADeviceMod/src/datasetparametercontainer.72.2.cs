@@ -31,7 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class do03Container : DataObjectContainerBase
         {
 
-            public EDDU8DataObject do03_sp_d_value;
 
             /// <summary>
             /// Every _Attrs method fills an array whose length must equal the number of slots
@@ -57,7 +56,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            public EDDEnumerated8DataObject do03_fsafe_type;
 
             private static DataObjectDecoratorAttributeBase[] do03_fsafe_type_Attrs()
             {
@@ -80,11 +78,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            /// <summary>
-            /// A U16 member, so its default must be built with Convert.ToUInt16 and the U16 default
-            /// attribute. Pairing a U8 default with this type would not match the data object.
-            /// </summary>
-            public EDDU16DataObject do03_batch_operation;
 
             private static DataObjectDecoratorAttributeBase[] do03_batch_operation_Attrs()
             {
@@ -103,7 +96,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            public EDDU8DataObject do03_simulate_d_simulate_status;
 
             private static DataObjectDecoratorAttributeBase[] do03_simulate_d_simulate_status_Attrs()
             {
@@ -125,7 +117,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            public EDDU8DataObject do03_simulate_d_simulate_value;
 
             private static DataObjectDecoratorAttributeBase[] do03_simulate_d_simulate_value_Attrs()
             {
@@ -140,7 +131,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            public EDDU8DataObject do03_simulate_d_simulate_enabled;
 
             private static DataObjectDecoratorAttributeBase[] do03_simulate_d_simulate_enabled_Attrs()
             {
@@ -155,7 +145,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            public EDDU8DataObject do03_out_d_value;
 
             private static DataObjectDecoratorAttributeBase[] do03_out_d_value_Attrs()
             {
@@ -175,7 +164,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            public EDDEnumerated8DataObject do03_mode_blk_actual;
 
             private static DataObjectDecoratorAttributeBase[] do03_mode_blk_actual_Attrs()
             {
@@ -196,7 +184,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            public EDDU16DataObject do03_batch_phase;
 
             private static DataObjectDecoratorAttributeBase[] do03_batch_phase_Attrs()
             {
@@ -213,7 +200,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            public EDDEnumerated8DataObject do03_out_d_status;
 
             private static DataObjectDecoratorAttributeBase[] do03_out_d_status_Attrs()
             {
@@ -233,7 +219,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
 
-            public EDDU16DataObject do03_out_channel;
 
             private static DataObjectDecoratorAttributeBase[] do03_out_channel_Attrs()
             {

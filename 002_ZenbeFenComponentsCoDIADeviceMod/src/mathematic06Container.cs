@@ -46,17 +46,14 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
         //Variables
 
         //DataObject: mathematic06_math_calculation_mode
-		public EDDEnumerated8DataObject mathematic06_math_calculation_mode;
 
 
         //Sub Parameters
 
         //DataObject: mathematic06_math_difference_cond_unit
-		public EDDEnumerated16DataObject mathematic06_math_difference_cond_unit;
 
 
         //DataObject: mathematic06_math_redundancy_measurement_status
-		public EDDEnumerated8DataObject mathematic06_math_redundancy_measurement_status;
         /// <summary>
         /// Status items (indexes 197, 209 and 212) all use the flag set to true with 4 as the last
         /// argument, and the DS60_Enumerated8 list. Keep the three consistent.
@@ -80,7 +77,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_ph_calculation_pv
-		public EDDFloatDataObject mathematic06_math_ph_calculation_pv;
         /// <summary>
         /// The PV depends on both the calculation mode and mathematic06_math_ph_calculation_unit,
         /// so changing either one makes the dependency class re-evaluate it. Its
@@ -104,7 +100,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_degased_cond_measurement_status
-		public EDDEnumerated8DataObject mathematic06_math_degased_cond_measurement_status;
         /// <summary>
         /// This status list depends only on the calculation mode, so its visibility or validity
         /// follows that single enumerated value.
@@ -128,7 +123,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_degased_cond_range_end_of_range
-		public EDDFloatDataObject mathematic06_math_degased_cond_range_end_of_range;
         /// <summary>
         /// Range end entries use the flag set to false with 4 as the last argument. Range begin
         /// entries use false with 0, so begin and end differ only in that argument.
@@ -149,7 +143,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_difference_unit
-		public EDDEnumerated16DataObject mathematic06_math_difference_unit;
         /// <summary>
         /// Unit entries pass only slot and index to the slot attribute, leaving out the fourth
         /// argument that every float and status entry gives. They default to 1997 through
@@ -175,7 +168,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_difference_cond_range_end_of_range
-		public EDDFloatDataObject mathematic06_math_difference_cond_range_end_of_range;
         /// <summary>
         /// This is the end of the range for difference conductivity at index 205, following the
         /// range-end slot pattern of false with 4.
@@ -196,7 +188,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_ph_calculation_range_begin_of_range
-		public EDDFloatDataObject mathematic06_math_ph_calculation_range_begin_of_range;
         /// <summary>
         /// The field name says pH calculation, but the label text says Redundancy.Range. The label
         /// strings are what the configuration tool shows for slot 6, index 208.
@@ -216,7 +207,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_difference_range_end_of_range
-		public EDDFloatDataObject mathematic06_math_difference_range_end_of_range;
         /// <summary>
         /// This is the end of range for Difference at index 202, next to its unit at 201.
         /// </summary>
@@ -235,7 +225,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_difference_cond_pv
-		public EDDFloatDataObject mathematic06_math_difference_cond_pv;
         /// <summary>
         /// Like the pH PV, this value depends on the calculation mode and on
         /// mathematic06_math_difference_cond_unit. That second field is declared without an
@@ -257,7 +246,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_redundancy_range_begin_of_range
-		public EDDFloatDataObject mathematic06_math_redundancy_range_begin_of_range;
         /// <summary>
         /// The field name says redundancy, but the label reads Calculated pH.Range. The label
         /// string is what the configuration tool shows for index 211.
@@ -277,7 +265,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_ph_calculation_unit
-		public EDDEnumerated16DataObject mathematic06_math_ph_calculation_unit;
         /// <summary>
         /// Unit for the calculated pH PV. A change here triggers re-evaluation of
         /// mathematic06_math_ph_calculation_pv through that PV's dependency list.
@@ -301,7 +288,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_rh_calculation_measurement_status
-		public EDDEnumerated8DataObject mathematic06_math_rh_calculation_measurement_status;
         /// <summary>
         /// Status for the rH calculation at index 212, using the same status pattern as 197 and
         /// 209.
@@ -324,7 +310,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 
 
         //DataObject: mathematic06_math_rh_calculation_unit
-		public EDDEnumerated16DataObject mathematic06_math_rh_calculation_unit;
         /// <summary>
         /// Unit for rH at index 213, the highest index used in this container.
         /// </summary>

@@ -19,73 +19,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         {
             #region DataObjects
 
-            /// <summary>
-            /// The electrode mode fields are declared in the order 2, 3, 0, 1, and the unit fields
-            /// in the order 3, 2, 1, 0. Other objects reach them only through path strings of the
-            /// form "$.Parameters.meas_ise08.&lt;field name&gt;", so the order of declaration does
-            /// not matter. The field name does: renaming one of these fields stops every Dependency
-            /// attribute whose path names it from matching, unless those strings are changed with
-            /// it. Unlike the float and status objects below, these eight fields carry no slot,
-            /// access or label attributes. Electrode 2's mode is a dependency of the pH
-            /// begin-of-range object at slot index 0x69, the concentration status at 0x5b, and the
-            /// ORP PV at 0x73.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_2;
 
-            /// <summary>
-            /// Electrode 3's mode is a dependency of the concentration end-of-range object at index
-            /// 0x60, the ORP status at 0x76 subindex 0x4, the ORP begin-of-range at 0x78, and the
-            /// ORP PV at 0x76 subindex 0x0. The status and the PV share index 0x76 and differ only
-            /// in the last slot argument, so that argument must stay as it is when either one is
-            /// edited.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_3;
 
-            /// <summary>
-            /// Electrode 0's mode is a dependency only of the ORP PV at index 0x6d among the
-            /// objects in this file. Every object that depends on an electrode mode also lists
-            /// "$.Parameters.sensor08.sensor08_active_sensor_type". Objects with no electrode mode,
-            /// such as the raw voltage range and raw voltage status, depend on that sensor type
-            /// alone.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_0;
 
-            /// <summary>
-            /// Electrode 1's mode is a dependency of the pH end-of-range at index 0x66, the
-            /// concentration begin-of-range at 0x5a, and the ORP PV at 0x70. The digit in each
-            /// dependent field's name matches the digit of the electrode mode it lists. A new
-            /// object for electrode 1 would follow the same pattern and list this field, not one
-            /// with another digit.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise08_ise_meas_mode_electrode_1;
 
-            /// <summary>
-            /// Unit 3 is the third dependency of the ORP PV at index 0x76 subindex 0x0. Each PV
-            /// that lists a unit field also has a DynamicUnit attribute, so the unit shown beside
-            /// that PV can follow this value. A 16-bit enumerated type is used here, while the
-            /// electrode modes use 8-bit types.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_3;
 
-            /// <summary>
-            /// Unit 2 is listed only by the ORP PV at index 0x73. If a unit field is dropped, it
-            /// must also be removed from the matching PV's Dependency path list.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_2;
 
-            /// <summary>
-            /// Unit 1 is listed only by the ORP PV at index 0x70. That PV also depends on electrode
-            /// 1's mode and the active sensor type. Its dependency class receives all three paths,
-            /// in the order the attribute gives them.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_1;
 
-            /// <summary>
-            /// Unit 0 is listed only by the ORP PV at index 0x6d. The four PV objects have the same
-            /// label text and differ only in their slot index, their dependency paths and their
-            /// resource identifiers. Those identifiers, not the label text, tell them apart.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ise08_ise_voltage_damped_unit_0;
 
             /// <summary>
             /// RawVoltage.Range.Begin_of_Range

@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// Supplies the fixed set of current-error codes and their texts for this device model. The
 	/// class holds no fields and no state, so any number of instances behave the same.
 	/// </summary>
-	public class pb_current_error_Enumerated16 : IEDDEnumerationListProvider
+	public partial class pb_current_error_Enumerated16 : IEDDEnumerationListProvider
 	{
 		/// <summary>
 		/// Builds a new list on every call. The array, all 216 items and their 432 localized

@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO;
 /// strings from the "DeviceModelResources" set. The class has no state, so every call builds the
 /// same list from scratch.
 /// </summary>
-public class sensor02_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+public partial class sensor02_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
 {
 	/// <summary>
 	/// Builds a new list on every call and never caches it, so a caller that changes the returned

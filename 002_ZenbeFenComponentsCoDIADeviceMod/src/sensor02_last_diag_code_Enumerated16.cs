@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// <summary>
     /// Provides a List of all EDD <c>Enumerated</c> items.
     /// </summary>
-    public class sensor02_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
+    public partial class sensor02_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
     {
         
         /// <summary>

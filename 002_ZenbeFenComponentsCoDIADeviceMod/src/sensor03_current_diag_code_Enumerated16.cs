@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// remedies. The code leads its own short label, so the number a user reads matches the number
     /// the entry carries.
     /// </summary>
-    public class sensor03_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+    public partial class sensor03_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
     {
         /// <summary>
         /// Builds a new list on every call and returns no shared instance, so a caller may keep the

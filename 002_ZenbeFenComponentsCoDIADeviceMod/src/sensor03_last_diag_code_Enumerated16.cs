@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// diagnostic event. Each entry pairs a short localized label with a longer localized
 	/// troubleshooting text. The class holds no state, so every caller sees the same list content.
 	/// </summary>
-	public class sensor03_last_diag_code_Enumerated16: IEDDEnumerationListProvider
+	public partial class sensor03_last_diag_code_Enumerated16: IEDDEnumerationListProvider
 	{
 		public EnumItemsList GetList() { return
 			new EnumItemsList( new IEnumListItem[] {

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// a raw code up to a text. Every entry is a fixed literal, so the class holds no state, and
 	/// the same list comes back on every call.
 	/// </summary>
-	public class sensor04_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+	public partial class sensor04_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
 	{
 		#region members of IEDDEnumerationListProvider
 

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// gives "261 Electr. module". Keep that prefix in step with the code when adding or editing
 	/// entries.
 	/// </summary>
-	public class sensor04_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
+	public partial class sensor04_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
 	{
 		#region IEDDEnumerationListProvider Members
 

@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// Provides the fixed set of values a sensor's current diagnostic code can take, each paired
 	/// with a short label and a longer text of causes and remedies.
 	/// </summary>
-	public class sensor05_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+	public partial class sensor05_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
 	{
 		/// <summary>
 		/// Builds a new list on every call, so callers never share one list instance and each call

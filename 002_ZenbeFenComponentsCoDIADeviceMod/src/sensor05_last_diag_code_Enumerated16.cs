@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// and a long display text. The class holds no state. Everything it provides comes from the
     /// table built in GetList.
     /// </summary>
-    public class sensor05_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
+    public partial class sensor05_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
     {
         #region IEDDEnumerationListProvider Members
         /// <summary>

@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// therefore show a readable name for whatever code the transmitter reports. The class holds no
 	/// state, so every instance returns the same list.
 	/// </summary>
-	public class sensor06_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
+	public partial class sensor06_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
 	{
 		#region IEDDListProvider Members
 

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// display as an enumeration in device configuration software. The class holds no state, so
     /// every instance returns the same content.
     /// </summary>
-    public class sensor07_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
+    public partial class sensor07_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
     {
         /// <summary>
         /// Builds a new list on every call, so callers never share one instance. Nothing in the

@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// each carries inline English text in both text arguments. This class holds no state, so any
 	/// instance gives the same list.
 	/// </summary>
-	public class sensor08_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+	public partial class sensor08_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
 	{
 		public EnumItemsList GetList()
 		{
