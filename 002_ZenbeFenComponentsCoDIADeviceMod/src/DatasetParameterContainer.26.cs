@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// field depends only on the active sensor type.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xAA, false, 0x00)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_partial_pressure_range_begin_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")]
             [CoDiaFramework.DataObjects.Attributes.ConstantLabel("DeviceModelResources", "meas_oxygen06_oxygen_partial_pressure_range_begin_of_range", "3208453f-b421-11e3-9f98-000c292c60d1", "Partial Pressure.Range.Begin_of_Range", "Partial Pressure.Range.Begin_of_Range")]
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// 0x04, so its entry follows the begin value.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xAD, false, 0x04)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_concentration_liquid_range_end_of_range_global_dep), "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas", "$.Parameters.sensor06.sensor06_active_sensor_type")]
             [CoDiaFramework.DataObjects.Attributes.ConstantLabel("DeviceModelResources", "meas_oxygen06_oxygen_concentration_liquid_range_end_of_range", "32348553-b421-11e3-9ecf-000c292c60d1", "Concentration Liquid.Range.End_of_Range", "Concentration Liquid.Range.End_of_Range")]
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// without the other makes them overlap.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xAD, false, 0x00)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_concentration_liquid_range_begin_of_range_global_dep), "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas", "$.Parameters.sensor06.sensor06_active_sensor_type")]
             [CoDiaFramework.DataObjects.Attributes.ConstantLabel("DeviceModelResources", "meas_oxygen06_oxygen_concentration_liquid_range_begin_of_range", "32348552-b421-11e3-a233-000c292c60d1", "Concentration Liquid.Range.Begin_of_Range", "Concentration Liquid.Range.Begin_of_Range")]
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// would have no label. Re-evaluation is tied only to the active sensor type.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xB2, false)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.Attributes.ConstantU16Default(0x053E)]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_saturation_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")]
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// fields use true with 0x00. Keep that pattern when adding a status or value pair.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xA5, true, 0x04)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_tau_raw_measurement_status_global_dep), "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas", "$.Parameters.sensor06.sensor06_active_sensor_type")]
             [CoDiaEDDDataObjects.Attributes.DynamicEDDEnumeratedList(typeof(DS60_Enumerated8))]
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// tied only to the active sensor type, so the measurement mode does not affect it.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xA0, false)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.Attributes.ConstantU16Default(0x03E9)]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_temperature_damped_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")]
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// on the active sensor type.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0x9E, false)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_main_meas_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")]
             [CoDiaEDDDataObjects.Attributes.DynamicEDDEnumeratedList(typeof(meas_oxygen06_oxygen_main_meas_Enumerated8))]
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// change to either one re-evaluates it.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xA3, false)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.Attributes.ConstantU16Default(0x04B9)]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_current_compensated_unit_global_dep), "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas", "$.Parameters.sensor06.sensor06_active_sensor_type")]
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// never alone.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xAB, true, 0x04)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_concentration_liquid_measurement_status_global_dep), "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas", "$.Parameters.sensor06.sensor06_active_sensor_type")]
             [CoDiaEDDDataObjects.Attributes.DynamicEDDEnumeratedList(typeof(DS60_Enumerated8))]
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// change in measurement mode alone does not re-evaluate it.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xA8, true, 0x04)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_partial_pressure_measurement_status_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")]
             [CoDiaEDDDataObjects.Attributes.DynamicEDDEnumeratedList(typeof(DS60_Enumerated8))]
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// both the measurement mode and the active sensor type.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xA2, true, 0x04)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_current_compensated_measurement_status_global_dep), "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas", "$.Parameters.sensor06.sensor06_active_sensor_type")]
             [CoDiaEDDDataObjects.Attributes.DynamicEDDEnumeratedList(typeof(DS60_Enumerated8))]
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// type.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xAB, true, 0x00)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_concentration_liquid_pv_global_dep), "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas", "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_concentration_liquid_unit")]
             [CoDiaFramework.DataObjects.Attributes.DynamicUnit("DeviceModelResources", "_unit", "3a9a7b91-b421-11e3-8dc5-000c292c60d1", "unit", "UNIT")]
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// argument 0x00. It depends only on the active sensor type.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xB3, false, 0x00)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_saturation_range_begin_of_range_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")]
             [CoDiaFramework.DataObjects.Attributes.ConstantLabel("DeviceModelResources", "meas_oxygen06_oxygen_saturation_range_begin_of_range", "321a947a-b421-11e3-a9ee-000c292c60d1", "Saturation.Range.Begin_of_Range", "Saturation.Range.Begin_of_Range")]
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// mode and the sensor type.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xAF, false)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.Attributes.ConstantU16Default(0x061A)]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_concentration_gas_unit_global_dep), "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas", "$.Parameters.sensor06.sensor06_active_sensor_type")]
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			/// path.
 			/// </summary>
 			[CoDiaFramework.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlot(0x0E, 0xB1, true, 0x00)]
-            [CoDiaEDDDataObjects.DeviceReadableWritable(isReadableFromDevice: true, isWritableToDevice: false)]
+            [CoDiaEDDDataObjects.DeviceReadableWritable(readAccess: true, writeAccess: false)]
             [CoDiaFramework.DataObjects.Attributes.NoConstraints()]
             [CoDiaFramework.DataObjects.RulesAndDependencies.Dependency(typeof(meas_oxygen06_oxygen_saturation_pv_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_saturation_unit")]
             [CoDiaFramework.DataObjects.Attributes.DynamicUnit("DeviceModelResources", "_unit", "3a9a7b93-b421-11e3-9159-000c292c60d1", "unit", "UNIT")]
