@@ -106,95 +106,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
             public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_saturation_measurement_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_oxygen06_oxygen_saturation_measurement_status_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_partial_pressure_range_begin_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_oxygen06_oxygen_partial_pressure_range_begin_of_range_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_concentration_liquid_range_end_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_oxygen06_oxygen_concentration_liquid_range_end_of_range_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_concentration_liquid_range_begin_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_oxygen06_oxygen_concentration_liquid_range_begin_of_range_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen06_oxygen_saturation_unit = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_oxygen06_oxygen_saturation_unit_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_tau_raw_measurement_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_oxygen06_oxygen_tau_raw_measurement_status_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen06_oxygen_temperature_damped_unit = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_oxygen06_oxygen_temperature_damped_unit_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_main_meas = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_oxygen06_oxygen_main_meas_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen06_oxygen_current_compensated_unit = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_oxygen06_oxygen_current_compensated_unit_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_concentration_liquid_measurement_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_oxygen06_oxygen_concentration_liquid_measurement_status_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_partial_pressure_measurement_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_oxygen06_oxygen_partial_pressure_measurement_status_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_current_compensated_measurement_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(meas_oxygen06_oxygen_current_compensated_measurement_status_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_concentration_liquid_pv = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_oxygen06_oxygen_concentration_liquid_pv_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_saturation_range_begin_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_oxygen06_oxygen_saturation_range_begin_of_range_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen06_oxygen_concentration_gas_unit = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(meas_oxygen06_oxygen_concentration_gas_unit_Attrs);
 
-            /// <summary>
-            /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary
-            /// </summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("DataObjectEmitter", "3.4.1.5")]
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_saturation_pv = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(meas_oxygen06_oxygen_saturation_pv_Attrs);
 
             /// <summary>
             /// Index for IDataObject 'meas_oxygen06' within ADIDataobjectDictionary

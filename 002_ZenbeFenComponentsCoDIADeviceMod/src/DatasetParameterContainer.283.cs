@@ -13,20 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	{
 		public partial class ai07Container : DataObjectContainerBase
 		{
-			/// <summary>
-			/// Each public field is described by the array from the matching "&lt;field&gt;_Attrs"
-			/// method. Renaming a field means renaming that method and the label key too.
-			/// </summary>
-			public EDDEnumerated8DataObject ai07_fsafe_type;
-			public  EDDFloatDataObject ai07_lo_lo_lim;
-			public EDDU16DataObject ai07_batch_rup;
-			public EDDEnumerated16DataObject ai07_out_scale_units_index;
-			public EDDFloatDataObject ai07_hi_lim;
-			public EDDEnumerated8DataObject ai07_mode_blk_actual;
-			public EDDBitEnumerated16DataObject ai07_alarm_sum_unreported;
-			public EDDFloatDataObject ai07_out_scale_eu_at_0;
-			public EDDEnumerated8DataObject ai07_out_status;
-			public EDDU16DataObject ai07_batch_operation;
 
 			/// <summary>
 			/// Builds the descriptors for the fail safe type. The array length must equal the

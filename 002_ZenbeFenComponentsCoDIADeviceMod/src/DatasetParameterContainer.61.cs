@@ -78,10 +78,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 		public partial class sensor08Container : DataObjectContainerBase
 		{
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_connected_sensor_type"
-			/// <summary>
-			/// This field is declared without an initializer, unlike the channel 8 fields above.
-			/// </summary>
-			public EDDEnumerated8DataObject sensor08_connected_sensor_type;
 			private static DataObjectDecoratorAttributeBase[] sensor08_connected_sensor_type_Attrs()
 			{
 				// Five entries, indexes 0 to 4: slot, access, constraints, enumeration list and
@@ -106,7 +102,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			#endregion DataObject
 
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_sensor_tag"
-			public EDDStringASCIIDataObject sensor08_sensor_tag;
 			private static DataObjectDecoratorAttributeBase[] sensor08_sensor_tag_Attrs()
 			{
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -122,7 +117,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			#endregion DataObject
 
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_current_diag_modul"
-			public EDDEnumerated8DataObject sensor08_current_diag_modul;
 			private static DataObjectDecoratorAttributeBase[] sensor08_current_diag_modul_Attrs()
 			{
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -139,7 +133,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			#endregion DataObject
 
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_last_diag_ne107_status"
-			public EDDU8DataObject sensor08_last_diag_ne107_status;
 			private static DataObjectDecoratorAttributeBase[] sensor08_last_diag_ne107_status_Attrs()
 			{
 				// Four entries, indexes 0 to 3. This value has no enumeration list, so the label
@@ -154,10 +147,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			#endregion DataObject
 
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_op_time_cap_calibrations"
-			/// <summary>
-			/// This is a 16-bit unsigned count, so it holds at most 65535.
-			/// </summary>
-			public EDDU16DataObject sensor08_op_time_cap_calibrations;
 			private static DataObjectDecoratorAttributeBase[] sensor08_op_time_cap_calibrations_Attrs()
 			{
 				// Four entries with the label at index 3, as for the other values without a list
@@ -172,7 +161,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			#endregion DataObject
 
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_current_diag_code"
-			public EDDEnumerated16DataObject sensor08_current_diag_code;
 			private static DataObjectDecoratorAttributeBase[] sensor08_current_diag_code_Attrs()
 			{
 				// Six entries, indexes 0 to 5. This is the only sensor 8 value with a dependency,
@@ -205,7 +193,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			#endregion DataObject
 
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_last_diag_sourcetype"
-			public EDDEnumerated8DataObject sensor08_last_diag_sourcetype;
 			private static DataObjectDecoratorAttributeBase[] sensor08_last_diag_sourcetype_Attrs()
 			{
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
@@ -221,11 +208,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			#endregion DataObject
 
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_op_time_above_spec_temp"
-			/// <summary>
-			/// This is a float, as is the total operating time below. The label gives both values
-			/// in seconds.
-			/// </summary>
-			public EDDFloatDataObject sensor08_op_time_above_spec_temp;
 			private static DataObjectDecoratorAttributeBase[] sensor08_op_time_above_spec_temp_Attrs()
 			{
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[4];
@@ -238,7 +220,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			#endregion DataObject
 
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_op_time_total"
-			public EDDFloatDataObject sensor08_op_time_total;
 			private static DataObjectDecoratorAttributeBase[] sensor08_op_time_total_Attrs()
 			{
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[4];
@@ -251,7 +232,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			#endregion DataObject
 
 			#region DataObject "$.Parameters.DatasetParameter.sensor08.sensor08_sensor_serial"
-			public EDDStringASCIIDataObject sensor08_sensor_serial;
 			private static DataObjectDecoratorAttributeBase[] sensor08_sensor_serial_Attrs()
 			{
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
