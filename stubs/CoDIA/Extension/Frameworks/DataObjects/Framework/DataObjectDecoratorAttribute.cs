@@ -1,0 +1,18 @@
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttribute (CoDIA framework): where a data object stands (its path of names), with its name, guid and data type, or the menu it shows in.
+namespace CoDIA.Extension.Frameworks.DataObjects.Framework
+{
+	public class DataObjectDecoratorAttribute : DataObjectDecoratorAttributeBase
+	{
+		public DataObjectDecoratorAttribute(string[] path, string name) : this(path, name, false, null, false, null) { }
+		public DataObjectDecoratorAttribute(string[] path, string name, bool isArray, string guid, bool isHidden, string typeName)
+		{
+			Path = path; Name = name; IsArray = isArray; Guid = guid; IsHidden = isHidden; TypeName = typeName;
+		}
+		public string[] Path { get; private set; }
+		public string Name { get; private set; }
+		public bool IsArray { get; private set; }
+		public string Guid { get; private set; }
+		public bool IsHidden { get; private set; }
+		public string TypeName { get; private set; }
+	}
+}
