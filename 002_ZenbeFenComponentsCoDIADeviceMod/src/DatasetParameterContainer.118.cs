@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using DataType = global::CoDIA.Extension.Frameworks.DataObjects.DataTypes.DataType;
+	// using DataType = global::CoDIA.Extension.Frameworks.DataObjects.DataTypes.DataType;
 	// using global::CoDIA.Core.ComponentManagement;
 	// using global::CoDIA.Core.ComponentManagement.PluginSupport;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

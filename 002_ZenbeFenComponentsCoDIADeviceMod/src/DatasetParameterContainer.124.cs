@@ -11,7 +11,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using DeviceModelResources = ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DeviceModelResources;
+// using DeviceModelResources = ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DeviceModelResources;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 { 

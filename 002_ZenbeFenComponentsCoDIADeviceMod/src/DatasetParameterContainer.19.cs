@@ -7,12 +7,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 
-    using EDDStructure = global::CoDIA.Extension.DataTypes.EDD.EDDStructure;
-    using EDDRecord = global::CoDIA.Extension.DataTypes.EDD.EDDRecord;
-    using EDDStructureRecord = global::CoDIA.Extension.DataTypes.EDD.EDDStructureRecord;
-    using EDDMethods = global::CoDIA.Extension.DataTypes.EDD.EDDMethods;
-    using EDDArray = global::CoDIA.Extension.DataTypes.EDD.EDDArray;
-    using EDDUnit = global::CoDIA.Extension.DataTypes.EDD.EDDUnit;
+    // using EDDStructure = global::CoDIA.Extension.DataTypes.EDD.EDDStructure;
+    // using EDDRecord = global::CoDIA.Extension.DataTypes.EDD.EDDRecord;
+    // using EDDStructureRecord = global::CoDIA.Extension.DataTypes.EDD.EDDStructureRecord;
+    // using EDDMethods = global::CoDIA.Extension.DataTypes.EDD.EDDMethods;
+    // using EDDArray = global::CoDIA.Extension.DataTypes.EDD.EDDArray;
+    // using EDDUnit = global::CoDIA.Extension.DataTypes.EDD.EDDUnit;
 
     public partial class DatasetParameterContainer
     {

@@ -24,7 +24,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 // using global::CoDIA.Extension.BasicDataTypes.DataObjects;
-using DataTypes = global::CoDIA.Extension.BasicDataTypes.DataObjects;
+// using DataTypes = global::CoDIA.Extension.BasicDataTypes.DataObjects;
 using DataObjects = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 // using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Services.UDMService;
@@ -32,7 +32,7 @@ using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleB
 // using global::CoDIA.Extension.DataTypes.Resilience.Configuration;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using Framework = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-using Factories = global::CoDIA.Extension.Frameworks.Services.Factories;
+// using Factories = global::CoDIA.Extension.Frameworks.Services.Factories;
 
 // using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Enumerations;
 // using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RuleExpressions;

@@ -12,7 +12,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 // using global::CoDIA.Frameworks.DeviceResources;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using DataType = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataType;
+// using DataType = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataType;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 

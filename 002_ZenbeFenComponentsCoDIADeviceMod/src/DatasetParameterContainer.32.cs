@@ -1,12 +1,12 @@
 using System;
 
 using DS102 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS102;
-using DS103 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS103;
-using DS105 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS105;
-using DS100 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS100;
-using DS107 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS107;
-using DS104 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS104;
-using DS106 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS106;
+// using DS103 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS103;
+// using DS105 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS105;
+// using DS100 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS100;
+// using DS107 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS107;
+// using DS104 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS104;
+// using DS106 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS106;
 // using global::CoDIA.Extension.Interfaces.DeviceIA;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using global::CoDIA.Extension.EDDDataTypes;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using DisplayAttribute = global::CoDIA.BasicDataTypes.DisplayAttribute;
+// using DisplayAttribute = global::CoDIA.BasicDataTypes.DisplayAttribute;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         

@@ -3,9 +3,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using System;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     
-    using BasicDataTypes = global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypeCreator.BasicDataTypes;
+    // using BasicDataTypes = global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypeCreator.BasicDataTypes;
 
-    using DataTypes = global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypeCreator.DataTypes;
+    // using DataTypes = global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypeCreator.DataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectTypes;

@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using SystemEx = global::CoDIA.Extension.Frameworks.DataObjects.SystemEx;
+// using SystemEx = global::CoDIA.Extension.Frameworks.DataObjects.SystemEx;
 using global::CoDIA.BasicDataTypes;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;

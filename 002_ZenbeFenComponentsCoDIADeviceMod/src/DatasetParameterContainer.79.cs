@@ -14,7 +14,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attri
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FF.Attributes;
 // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.WIHART.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using Logger = global::CoDIA.Extension.Frameworks.Mutation.Logger.Logger;
+// using Logger = global::CoDIA.Extension.Frameworks.Mutation.Logger.Logger;
 
 using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO;
 

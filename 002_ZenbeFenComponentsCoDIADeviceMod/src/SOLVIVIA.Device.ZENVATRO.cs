@@ -1,12 +1,12 @@
 using System;
 using System.ComponentModel;
 
-using InvariantResourceManager = global::CoDIA.BasicDataTypes.InvariantResourceManager;
+// using InvariantResourceManager = global::CoDIA.BasicDataTypes.InvariantResourceManager;
 
-using Panel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.Panel;
-using CanvasPanel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.CanvasPanel;
-using FlowPanel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.FlowPanel;
-using StackPanel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.StackPanel;
+// using Panel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.Panel;
+// using CanvasPanel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.CanvasPanel;
+// using FlowPanel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.FlowPanel;
+// using StackPanel = global::CoDIA.Extension.Frameworks.EDDDataObjects.Visualization.StackPanel;
 
 using DataObject = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 using DataObjectContainer = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;

@@ -8,7 +8,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.DataObjects;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using Core = global::CoDIA.Extension.Frameworks.DataObjects.Core;
+// using Core = global::CoDIA.Extension.Frameworks.DataObjects.Core;
 using Framework = global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
