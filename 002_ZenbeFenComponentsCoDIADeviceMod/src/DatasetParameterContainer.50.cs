@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
 				   ConstantU16Default((ushort)1291U),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_resistivity_unit_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_cond_resistivity_unit_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   DynamicEDDEnumeratedList(typeof(ENUM16_PA_UNIT_Enumerated16)),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_resistivity_unit", "393b87d1-b421-11e3-b41e-000c292c60d1", "Resistivity.Unit", "Resistivity.Unit")
 				   ]
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
 				   ConstantU16Default((ushort)0U),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_st_rev_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_st_rev_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   RefreshParameters("meas_cond01_cond_meas_param", "meas_cond01_cond_tc_conductivity_range_end_of_range", "meas_cond01_cond_concentration_pv", "meas_cond01_cond_tc_conductivity_measurement_status", "meas_cond01_cond_concentration_tds_pv", "meas_cond01_cond_temperature_damped_measurement_status", "meas_cond01_cond_resistivity_range_begin_of_range", "meas_cond01_cond_concentration_range_end_of_range", "meas_cond01_cond_temperature_damped_range_begin_of_range", "meas_cond01_cond_concentration_measurement_status", "meas_cond01_cond_concentration_tds_measurement_status", "meas_cond01_cond_resistivity_range_end_of_range", "meas_cond01_cond_concentration_range_begin_of_range", "meas_cond01_cond_tc_conductivity_unit", "meas_cond01_cond_resistivity_measurement_status", "meas_cond01_cond_tc_conductivity_pv", "meas_cond01_cond_resistivity_pv", "meas_cond01_cond_resistivity_unit", "meas_cond01_cond_tc_conductivity_range_begin_of_range", "meas_cond01_cond_temperature_damped_pv", "meas_cond01_cond_concentration_tds_range_end_of_range", "meas_cond01_cond_temperature_damped_range_end_of_range", "meas_cond01_cond_cell_constant", "meas_cond01_cond_concentration_tds_unit", "meas_cond01_cond_temperature_damped_unit", "meas_cond01_cond_concentration_unit", "meas_cond01_cond_concentration_tds_range_begin_of_range"),
 				   ConstantLabel("DeviceModelResources", "st_rev", "393b87d2-b421-11e3-a6b4-000c292c60d1", "ST_REV", "ST_REV"),
 				   ConstantHelp("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   CommunicationConfigPROFIBUSSlot((byte)9U, (byte)134U, false, (byte)0U),
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_tc_conductivity_range_begin_of_range_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_cond_tc_conductivity_range_begin_of_range_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_tc_conductivity_range_begin_of_range", "322ff11f-b421-11e3-b314-000c292c60d1", "Conductivity(TC).Range.Begin_of_Range", "Conductivity(TC).Range.Begin_of_Range")
 				   ]
 				public EDDFloatDataObject meas_cond01_cond_tc_conductivity_range_begin_of_range;
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   CommunicationConfigPROFIBUSSlot((byte)9U, (byte)129U, true, (byte)0U),
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_temperature_damped_pv_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_cond01.meas_cond01_cond_temperature_damped_unit"),
+				   Dependency(typeof(meas_cond01_cond_temperature_damped_pv_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_cond01.meas_cond01_cond_temperature_damped_unit"),
 				   DynamicUnit("DeviceModelResources", "_unit", "393b87d3-b421-11e3-a76a-000c292c60d1", "unit", "UNIT"),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_temperature_damped_pv", "32284ff1-b421-11e3-8fa6-000c292c60d1", "Temperature.PV", "Temperature.PV")
 				   ]
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   CommunicationConfigPROFIBUSSlot((byte)9U, (byte)140U, false, (byte)4U),
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_concentration_tds_range_end_of_range_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_cond_concentration_tds_range_end_of_range_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_concentration_tds_range_end_of_range", "320b5288-b421-11e3-959f-000c292c60d1", "Concentration(TDS).Range.End_of_Range", "Concentration(TDS).Range.End_of_Range")
 				   ]
 				public EDDFloatDataObject meas_cond01_cond_concentration_tds_range_end_of_range;
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   CommunicationConfigPROFIBUSSlot((byte)9U, (byte)131U, false, (byte)4U),
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_temperature_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_cond_temperature_damped_range_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_temperature_damped_range_end_of_range", "32379265-b421-11e3-a88d-000c292c60d1", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
 				   ]
 				public EDDFloatDataObject meas_cond01_cond_temperature_damped_range_end_of_range;
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   CommunicationConfigPROFIBUSSlot((byte)9U, (byte)144U, false),
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_cell_constant_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_cond_cell_constant_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_cell_constant", "393d0e6e-b421-11e3-a826-000c292c60d1", "Cell constant", "Cell constant")
 				   ]
 				public EDDFloatDataObject meas_cond01_cond_cell_constant;
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
 				   ConstantU16Default((ushort)34018U),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_concentration_tds_unit_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_cond_concentration_tds_unit_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   DynamicEDDEnumeratedList(typeof(ENUM16_PA_UNIT_Enumerated16)),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_concentration_tds_unit", "393d0e6f-b421-11e3-8dea-000c292c60d1", "Concentration(TDS).Unit", "Concentration(TDS).Unit")
 				   ]
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
 				   ConstantU16Default((ushort)1001U),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_temperature_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_cond_temperature_damped_unit_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   DynamicEDDEnumeratedList(typeof(ENUM16_PA_UNIT_Enumerated16)),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_temperature_damped_unit", "393d0e70-b421-11e3-b3c0-000c292c60d1", "Temperature.Unit", "Temperature.Unit")
 				   ]
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
 				   ConstantU16Default((ushort)1342U),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_concentration_unit_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_cond_concentration_unit_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   DynamicEDDEnumeratedList(typeof(ENUM16_PA_UNIT_Enumerated16)),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_concentration_unit", "393d0e71-b421-11e3-8e95-000c292c60d1", "Concentration.Unit", "Concentration.Unit")
 				   ]
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   CommunicationConfigPROFIBUSSlot((byte)9U, (byte)140U, false, (byte)0U),
 				   DeviceReadableWritable(true, false),
 				   NoConstraints(),
-				   Dependency(typeof(DatasetParameterContainer.meas_cond01_cond_concentration_tds_range_begin_of_range_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
+				   Dependency(typeof(meas_cond01_cond_concentration_tds_range_begin_of_range_global_dep), "$.Parameters.meas_cond01.meas_cond01_cond_meas_param", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 				   ConstantLabel("DeviceModelResources", "meas_cond01_cond_concentration_tds_range_begin_of_range", "320b5287-b421-11e3-b1fb-000c292c60d1", "Concentration(TDS).Range.Begin_of_Range", "Concentration(TDS).Range.Begin_of_Range")
 				   ]
 				public EDDFloatDataObject meas_cond01_cond_concentration_tds_range_begin_of_range;
