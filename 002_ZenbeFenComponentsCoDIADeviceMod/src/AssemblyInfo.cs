@@ -1,6 +1,6 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
-// using CoDIA.Extension.Frameworks.DataObjects.AssemblyInfoAttributes;
+using CoDIA.Extension.Frameworks.DataObjects.AssemblyInfoAttributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 
 // General Information about an assembly is controlled through the following 

@@ -6,6 +6,7 @@ using global::CoDIA.Extension.DataTypes.DataObjects;
 using global::CoDIA.Extension.DataTypes.BasicDataTypes;
 using global::CoDIA.BasicDataTypes;
 using global::CoDIA.Extension.Interfaces.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

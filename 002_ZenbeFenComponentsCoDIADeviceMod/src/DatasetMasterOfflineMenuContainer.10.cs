@@ -1,4 +1,4 @@
-using CoDiaTaskLib;
+// using CoDiaTaskLib;
 // using global::CoDIA.Device;
 // using global::CoDIA.Frameworks.DeviceApplicationModules.Base.DataflowModules;
 // using global::CoDIA.Frameworks.DeviceApplicationModules.Base;

@@ -15,7 +15,7 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.Methods;
 using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using global::CoDIA.Services;
 using global::CoDIA.BasicDataTypes;
-using Infrastructure;
+// using Infrastructure;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     public partial class DatasetParameterContainer: DataObjectContainerBase

@@ -7,7 +7,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using Services.Language;
+// using Services.Language;
 // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Interfaces;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 // using global::CoDIA.Extension.Frameworks.DataObjects.ForeignDevices.Characteristics;

@@ -21,7 +21,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 // using global::CoDIA.Extension.Frameworks.DataObjects.Labels;
-using ComDea.Definitions;
+// using ComDea.Definitions;
 // using ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Utilities;
 // using global::CoDIA.DevicePackage.Extension.Frameworks.Resources;
 // using global::CoDIA.Extension.Frameworks.DataObjects.ResourceObjests;

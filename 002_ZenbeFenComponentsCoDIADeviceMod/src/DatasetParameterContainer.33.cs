@@ -1,6 +1,6 @@
 using System;
 using System.Resources;
-using Codia.Extension.Frameworks.DeviceLanguageResourceAccess;
+// using Codia.Extension.Frameworks.DeviceLanguageResourceAccess;
 // using global::CoDIA.BasicDataTypes.Imp;
 using global::CoDIA.Extension.Frameworks.DataObjects;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;

@@ -17,9 +17,9 @@ using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 // using global::CoDIA.Services.Manager.DatasetService;
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 // using global::CoDIA.Infrastructure.ComponentModel;
-using CoreModule.DataTypeModule;
-using CommonModule.DataTypeModule;
-using scGlobalDataTypes;
+// using CoreModule.DataTypeModule;
+// using CommonModule.DataTypeModule;
+// using scGlobalDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// Offline data set for this device model, so it can be configured without a live connection;
     /// holds one parameter container and one PROFIBUS block container.
     /// </summary>
-    public class OfflineDeviceModelDataset : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataEntry_Framework.DatasetMasterOfflineMenuContainer
+    public class OfflineDeviceModelDataset : DatasetMasterOfflineMenuContainer
     {
 
         /// <summary>

@@ -6,7 +6,7 @@ using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 // using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectMembers.Validation.Attributes;
 // using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectMembers.Validation;
 // using global::CoDIA.Extension.Frameworks.DataObjects.DataSources;
-using EDD.EDDV1_2_Common.DataTypes;
+// using EDD.EDDV1_2_Common.DataTypes;
 // using global::CoDIA.Extension.Frameworks.DataObjects.CustomProperties;
 
 
