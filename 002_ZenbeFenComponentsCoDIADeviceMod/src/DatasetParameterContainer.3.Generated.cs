@@ -2,7 +2,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     using System;
     // using global::CoDIA.Extension.Interfaces.DDInterop.EDDTypes;
-    using global::MicroController.EDDTypes;
+    // using global::MicroController.EDDTypes;
     using global::System.Reflection;
     using global::CoDIA.Infrastructure;
     using global::CoDIA.Services;

@@ -1,6 +1,6 @@
 using System;
 
-using DS102 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS102;
+// using DS102 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS102;
 // using DS103 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS103;
 // using DS105 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS105;
 // using DS100 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS100;
@@ -10,7 +10,7 @@ using DS102 = ZenbeFen.Components.CoDIA.DeviceModel.PA.Datasets.DS102;
 // using global::CoDIA.Extension.Interfaces.DeviceIA;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
-using DeviceModel = ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DeviceModelSpecific;
+// using DeviceModel = ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DeviceModelSpecific;
 
 using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 // using global::CoDIA.Extension.EDDDataTypes.MetaData;
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new CommunicationConfigPROFIBUSSlotAttribute(0x21,0xD0,true,(byte)0x1),
 					new DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(),
-					new ConstantEDDEnumeratedListAttribute(typeof(DS102.Enumerated8)),
+					new ConstantEDDEnumeratedListAttribute(typeof(DS102_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "alarmrelay_relay_state_status", "3212f403-b421-11e3-a29b-000c292c60d1", "Relay State.Status", "Relay State.Status")
 				};
 				return attributes;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Resources;
-using ScopeType = System.Collections.Generic.Dictionary<global::CoDIA.BasicDataTypes.Identifier,object>;
+// using ScopeType = System.Collections.Generic.Dictionary<global::CoDIA.BasicDataTypes.Identifier,object>;
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;

@@ -3,8 +3,8 @@ using global::CoDIA.BasicDataTypes;
 using global::CoDIA.Extension.DataTypes; // DataCategories
 using global::CoDIA.Extension.EDDDataTypes; // Unit, UnitsTables
 // using global::CoDIA.Extension.Frameworks.DataObjects.ConstantBuilders;
-using global::CoDIA.Extension.Frameworks.DataObjects.EDDConstantBuilders; // EDDLabel
-using global::CoDIA.Extension.Frameworks.DataObjects.EngineeringUnits; // Units
+// using global::CoDIA.Extension.Frameworks.DataObjects.EDDConstantBuilders; // EDDLabel
+// using global::CoDIA.Extension.Frameworks.DataObjects.EngineeringUnits; // Units
 using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 // using global::CoDIA.Extension.Frameworks.DataObjects.ProcessVariables;
 using global::CoDIA.Extension.Frameworks.EDDDataObjects;

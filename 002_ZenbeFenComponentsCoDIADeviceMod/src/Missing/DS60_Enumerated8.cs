@@ -1,9 +1,9 @@
 // DS60_Enumerated8, the status list the measurement statuses of this model name but the first commit lacks: built as the
 // PA status quality list of the sibling PROFIBUS PA model 003 (Good 128, Uncertain 64, Bad 0).
-using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

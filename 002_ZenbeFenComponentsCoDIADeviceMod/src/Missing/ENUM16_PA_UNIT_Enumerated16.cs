@@ -1,9 +1,9 @@
 // ENUM16_PA_UNIT_Enumerated16, the PA unit list the unit parameters of this model name but the first commit lacks: built as the
 // unit lists of the sibling liquid-analyser model 001 (all alike, the PROFIBUS PA unit codes).
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
