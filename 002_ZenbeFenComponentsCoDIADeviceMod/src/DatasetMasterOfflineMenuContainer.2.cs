@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pb_offlinesensor07identification_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "sensor_tagidentification", "36f4a51b-b421-11e3-80b3-000c292c60d1", "Identification", "Identification" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "sensor_tagidentification", "36f4a51b-b421-11e3-80b3-000c292c60d1", "Identification", "Identification" )
             };
 
             // A new array is built on every call. Anything a caller does to the returned array
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_8pbb_offlineph_orp_rhmeas_ph08_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_ph08ph_orp_rh", "36208c32-b421-11e3-80f8-000c292c60d1", "pH_ORP_rH", "pH_ORP_rH" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_ph08ph_orp_rh", "36208c32-b421-11e3-80f8-000c292c60d1", "pH_ORP_rH", "pH_ORP_rH" )
             };
 
             // Returns the attribute set for the sensor 8 pH/ORP/rH menu.
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinefunction_blockspbb_offlineai_01ai01_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ai01ai 01", "358c8991-b421-11e3-a40b-000c292c60d1", "AI 01", "AI 01" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ai01ai 01", "358c8991-b421-11e3-a40b-000c292c60d1", "AI 01", "AI 01" )
             };
 
             // Returns the attribute set for the AI 01 function block menu.
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_1pbb_offlineturbiditymeas_turbidity01_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_turbidity01turbidity", "3635e8f2-b421-11e3-a7f1-000c292c60d1", "Turbidity", "Turbidity" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_turbidity01turbidity", "3635e8f2-b421-11e3-a7f1-000c292c60d1", "Turbidity", "Turbidity" )
             };
 
             // Returns the attribute set for the sensor 1 turbidity menu.
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_1pbb_offlinechlorinemeas_chlor01_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_chlor01chlorine", "362cc132-b421-11e3-9eb7-000c292c60d1", "Chlorine", "Chlorine" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_chlor01chlorine", "362cc132-b421-11e3-9eb7-000c292c60d1", "Chlorine", "Chlorine" )
             };
 
             // Returns the attribute set for the sensor 1 chlorine menu.
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_8pbb_offlineoxygenmeas_oxygen08_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_oxygen08oxygen", "36252013-b421-11e3-9881-000c292c60d1", "Oxygen", "Oxygen" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_oxygen08oxygen", "36252013-b421-11e3-9881-000c292c60d1", "Oxygen", "Oxygen" )
             };
 
             // Returns the attribute set for the sensor 8 oxygen menu.
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinefunction_blockspbb_offlinedi_03di03_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "di03di 03", "3655f411-b421-11e3-b2ff-000c292c60d1", "DI 03", "DI 03" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "di03di 03", "3655f411-b421-11e3-b2ff-000c292c60d1", "DI 03", "DI 03" )
             };
 
             // Returns the attribute set for the DI 03 menu.
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_2pbb_offlineconductivitymeas_cond02_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_cond02conductivity", "35cfad11-b421-11e3-a257-000c292c60d1", "Conductivity", "Conductivity" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_cond02conductivity", "35cfad11-b421-11e3-a257-000c292c60d1", "Conductivity", "Conductivity" )
             };
 
             // Returns the attribute set for the sensor 2 conductivity menu.
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_6pbb_offlinenitratemeas_nitrate06_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_nitrate06nitrate", "36069b91-b421-11e3-b734-000c292c60d1", "Nitrate", "Nitrate" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_nitrate06nitrate", "36069b91-b421-11e3-b734-000c292c60d1", "Nitrate", "Nitrate" )
             };
 
             // Returns the attribute set for the sensor 6 nitrate menu.
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pb_offlinesensor03operating_time_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "op_time_totaloperating time", "36f93904-b421-11e3-adb8-000c292c60d1", "Operating time", "Operating time" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "op_time_totaloperating time", "36f93904-b421-11e3-adb8-000c292c60d1", "Operating time", "Operating time" )
             };
 
             // Returns the attribute set for the sensor 03 operating time menu.
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinefunction_blockspbb_offlinedi_06di06_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "di06di 06", "3675ff31-b421-11e3-aab9-000c292c60d1", "DI 06", "DI 06" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "di06di 06", "3675ff31-b421-11e3-aab9-000c292c60d1", "DI 06", "DI 06" )
             };
 
             // Returns the attribute set for the DI 06 menu.
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pb_offlinesensor08operating_time_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "op_time_totaloperating time", "36f9390e-b421-11e3-8731-000c292c60d1", "Operating time", "Operating time" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "op_time_totaloperating time", "36f9390e-b421-11e3-8731-000c292c60d1", "Operating time", "Operating time" )
             };
 
             // Returns the attribute set for the sensor 08 operating time menu.
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pb_offlinemeas_ise03ise_0_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ise_slope_0ise 0", "36fabfcb-b421-11e3-84e1-000c292c60d1", "ISE 0", "ISE 0" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ise_slope_0ise 0", "36fabfcb-b421-11e3-84e1-000c292c60d1", "ISE 0", "ISE 0" )
             };
 
             // Returns the attribute set for the ISE 0 menu.
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_8pbb_offlineultrasonic_interfacemeas_uis08_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_uis08ultrasonic interface", "3692fd13-b421-11e3-bd5b-000c292c60d1", "Ultrasonic Interface", "Ultrasonic Interface" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_uis08ultrasonic interface", "3692fd13-b421-11e3-bd5b-000c292c60d1", "Ultrasonic Interface", "Ultrasonic Interface" )
             };
 
             // Returns the attribute set for the sensor 8 ultrasonic interface menu.
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pb_offlinemeas_ise03ise_2_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ise_meas_mode_electrode_1ise 2", "36f31e84-b421-11e3-92ad-000c292c60d1", "ISE 2", "ISE 2" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ise_meas_mode_electrode_1ise 2", "36f31e84-b421-11e3-92ad-000c292c60d1", "ISE 2", "ISE 2" )
             };
 
             // Returns the attribute set for the ISE 2 menu.
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_2pbb_offlinenitratemeas_nitrate02_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_nitrate02nitrate", "35d440f2-b421-11e3-a640-000c292c60d1", "Nitrate", "Nitrate" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_nitrate02nitrate", "35d440f2-b421-11e3-a640-000c292c60d1", "Nitrate", "Nitrate" )
             };
 
             // Returns the attribute set for the sensor 2 nitrate menu.
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinefunction_blockspbb_offlineai_13ai13_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ai13ai 13", "35fefa72-b421-11e3-b80a-000c292c60d1", "AI 13", "AI 13" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "ai13ai 13", "35fefa72-b421-11e3-b80a-000c292c60d1", "AI 13", "AI 13" )
             };
 
             // Returns the attribute set for the AI 13 menu.
@@ -310,7 +310,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_4pbb_offlineph_orp_rhmeas_ph04_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_ph04ph_orp_rh", "35ecaaf2-b421-11e3-b7dc-000c292c60d1", "pH_ORP_rH", "pH_ORP_rH" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_ph04ph_orp_rh", "35ecaaf2-b421-11e3-b7dc-000c292c60d1", "pH_ORP_rH", "pH_ORP_rH" )
             };
 
             // Returns the attribute set for the sensor 4 pH/ORP/rH menu.
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pb_offlinesensor01identification_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "sensor_tagidentification", "36f4a50f-b421-11e3-bbe4-000c292c60d1", "Identification", "Identification" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "sensor_tagidentification", "36f4a50f-b421-11e3-bbe4-000c292c60d1", "Identification", "Identification" )
             };
 
             // Returns the attribute set for the sensor 01 identification menu.
@@ -342,7 +342,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.Read ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute( global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.ValueList ),
                 new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute( typeof(offline_pbb_offlinesensor_7pbb_offlineconductivitymeas_cond07_MenuItemList) ),
-                new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_cond07conductivity", "360e3cb2-b421-11e3-bdab-000c292c60d1", "Conductivity", "Conductivity" )
+                new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( "DeviceModelResources", "meas_cond07conductivity", "360e3cb2-b421-11e3-bdab-000c292c60d1", "Conductivity", "Conductivity" )
             };
 
             // Returns the attribute set for the sensor 7 conductivity menu.

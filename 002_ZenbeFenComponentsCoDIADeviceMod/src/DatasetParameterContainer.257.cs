@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // parameter. The last two arguments carry the same display text. Copying a getter
                 // without changing the key and GUID would make two parameters share one label
                 // entry.
-                Attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_last_diag_modul", "3ab77978-b421-11e3-96fe-000c292c60d1", "Source Modul Slot", "Source Modul Slot");
+                Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_last_diag_modul", "3ab77978-b421-11e3-96fe-000c292c60d1", "Source Modul Slot", "Source Modul Slot");
                 return Attrs;
             }
             
@@ -60,13 +60,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // into one path each. An edit must keep every path whole, or the dependency points
                 // at a name that does not exist. The paths come in four pairs, with and without
                 // the _MI suffix.
-                Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_DiagListItem6Union_1_DiagnosisDep), "$.Parameters.DiagnosisRootPage.Failure_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Check_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Maintenance_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Out_Of_Specification_DiagListItem6Union_Lo" +
+                Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SPV_DiagListItem6Union_1_DiagnosisDep), "$.Parameters.DiagnosisRootPage.Failure_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Check_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Maintenance_DiagListItem6Union_Local", "$.Parameters.DiagnosisRootPage.Out_Of_Specification_DiagListItem6Union_Lo" +
                             "cal", "$.Parameters.DiagnosisRootPage.Failure_DiagListItem6Union_Local_MI", "$.Parameters.DiagnosisRootPage.Check_DiagListItem6Union_Local_MI", "$.Parameters.DiagnosisRootPage.Maintenance_DiagListItem6Union_Local_MI", "$.Parameters.DiagnosisRootPage.Out_Of_Specification_DiagListItem6Union_Lo" +
                             "cal_MI");
                 // The code uses a 16-bit enumerated list, while the other enumerated parameters
                 // here use 8-bit lists.
                 Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(sensor05_current_diag_code_Enumerated16));
-                Attrs[5] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_current_diag_code", "3ab77979-b421-11e3-ae15-000c292c60d1", "Diagnosis Code", "Diagnosis Code");
+                Attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_current_diag_code", "3ab77979-b421-11e3-ae15-000c292c60d1", "Diagnosis Code", "Diagnosis Code");
                 return Attrs;
             }
             
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(5)), ((byte)(87)), true);
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_current_diag_port", "3ab7797a-b421-11e3-a7d5-000c292c60d1", "Source Port Number", "Source Port Number");
+                Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_current_diag_port", "3ab7797a-b421-11e3-a7d5-000c292c60d1", "Source Port Number", "Source Port Number");
                 return Attrs;
             }
             
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DynamicEDDEnumeratedListAttribute(typeof(sensor05_sensor_enable_Enumerated8));
-                Attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_sensor_enable", "3ab7797b-b421-11e3-bd12-000c292c60d1", "Enabled", "Enabled");
+                Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_sensor_enable", "3ab7797b-b421-11e3-bd12-000c292c60d1", "Enabled", "Enabled");
                 return Attrs;
             }
             
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(5)), ((byte)(104)), false);
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_cap_calibrations", "3ab7797c-b421-11e3-9863-000c292c60d1", "Number Cap Calibrations", "Number Cap Calibrations");
+                Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_cap_calibrations", "3ab7797c-b421-11e3-9863-000c292c60d1", "Number Cap Calibrations", "Number Cap Calibrations");
                 return Attrs;
             }
             
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(5)), ((byte)(106)), false);
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_cap_sterilisations", "3ab7797d-b421-11e3-be3b-000c292c60d1", "Number Cap Sterilizations", "Number Cap Sterilizations");
+                Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_cap_sterilisations", "3ab7797d-b421-11e3-be3b-000c292c60d1", "Number Cap Sterilizations", "Number Cap Sterilizations");
                 return Attrs;
             }
             
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(5)), ((byte)(91)), true);
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_number_additional_diag", "3ab9000f-b421-11e3-bf15-000c292c60d1", "Number additional diagnosis", "Number additional diagnosis");
+                Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_number_additional_diag", "3ab9000f-b421-11e3-bf15-000c292c60d1", "Number additional diagnosis", "Number additional diagnosis");
                 return Attrs;
             }
             
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[2] = new NoConstraintsAttribute();
                 // The string size is 16 here, half the 32 given for the tag at index 81.
                 Attrs[3] = new EDDStringSizeAttribute(((System.UInt32)(16)));
-                Attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_sensor_serial", "3ab90010-b421-11e3-bf21-000c292c60d1", "Serial number", "Serial number");
+                Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_sensor_serial", "3ab90010-b421-11e3-bf21-000c292c60d1", "Serial number", "Serial number");
                 return Attrs;
             }
             
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[2] = new NoConstraintsAttribute();
                 // The size is 32, twice that of the serial number.
                 Attrs[3] = new EDDStringSizeAttribute(((System.UInt32)(32)));
-                Attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_sensor_tag", "3ab90011-b421-11e3-a457-000c292c60d1", "Tag description", "Tag description");
+                Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_sensor_tag", "3ab90011-b421-11e3-a457-000c292c60d1", "Tag description", "Tag description");
                 return Attrs;
             }
             
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(5)), ((byte)(105)), false);
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_cap_calib_timer", "3ab90012-b421-11e3-83a4-000c292c60d1", "Cap Calibration Timer", "Cap Calibration Timer");
+                Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_cap_calib_timer", "3ab90012-b421-11e3-83a4-000c292c60d1", "Cap Calibration Timer", "Cap Calibration Timer");
                 return Attrs;
             }
             
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DynamicEDDEnumeratedListAttribute(typeof(sensor05_active_sensor_type_Enumerated8));
-                Attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_active_sensor_type", "3ab90013-b421-11e3-a34a-000c292c60d1", "Configured sensor", "Configured sensor");
+                Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_active_sensor_type", "3ab90013-b421-11e3-a34a-000c292c60d1", "Configured sensor", "Configured sensor");
                 return Attrs;
             }
             
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(5)), ((byte)(99)), false);
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_above_spec_temp", "3ab90014-b421-11e3-a514-000c292c60d1", "Above specified temperature/s", "Above specified temperature/s");
+                Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_above_spec_temp", "3ab90014-b421-11e3-a514-000c292c60d1", "Above specified temperature/s", "Above specified temperature/s");
                 return Attrs;
             }
             
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // This shared enumerated type is not specific to sensor05. Changing it affects
                 // every parameter that refers to it.
                 Attrs[3] = new DynamicEDDEnumeratedListAttribute(typeof(ENUM8_DIAG_SOURCETYPE_Enumerated8));
-                Attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_last_diag_sourcetype", "3ab90015-b421-11e3-bc99-000c292c60d1", "Source Modul Type", "Source Modul Type");
+                Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_last_diag_sourcetype", "3ab90015-b421-11e3-bc99-000c292c60d1", "Source Modul Type", "Source Modul Type");
                 return Attrs;
             }
             
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(5)), ((byte)(94)), true);
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_last_diag_port", "3ab90016-b421-11e3-a245-000c292c60d1", "Source Port Number", "Source Port Number");
+                Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_last_diag_port", "3ab90016-b421-11e3-a245-000c292c60d1", "Source Port Number", "Source Port Number");
                 return Attrs;
             }
             
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DynamicEDDEnumeratedListAttribute(typeof(ENUM8_DIAG_SOURCETYPE_Enumerated8));
-                Attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_current_diag_sourcetype", "3ab90017-b421-11e3-9609-000c292c60d1", "Source Modul Type", "Source Modul Type");
+                Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_current_diag_sourcetype", "3ab90017-b421-11e3-9609-000c292c60d1", "Source Modul Type", "Source Modul Type");
                 return Attrs;
             }
             
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(5)), ((byte)(101)), false);
                 Attrs[1] = new DeviceReadableWritableAttribute(true, false);
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_lamp_life", "3ab90018-b421-11e3-bac1-000c292c60d1", "Lamp life/s", "Lamp life/s");
+                Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "sensor05_op_time_lamp_life", "3ab90018-b421-11e3-bac1-000c292c60d1", "Lamp life/s", "Lamp life/s");
                 return Attrs;
             }
             #endregion

@@ -42,9 +42,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // The resource set, key and GUID select the translated label. The two trailing
                 // strings repeat the same text, and both must be changed together to keep the
                 // fallback consistent.
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_out_d_value", "320844ef-b421-11e3-9c3d-000c292c60d1", "Out.Value", "Out.Value");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_out_d_value", "320844ef-b421-11e3-9c3d-000c292c60d1", "Out.Value", "Out.Value");
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_OUT_D", "8836307c-677f-4b47-a225-dc640575a9e2", "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.", "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_OUT_D", "8836307c-677f-4b47-a225-dc640575a9e2", "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.", "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.");
 
                 return attrs;
             }
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
                 // The alarm summary parts carry no help attribute, which is why six slots are
                 // enough even with the bit list.
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_disabled", "32147a0f-b421-11e3-b4a3-000c292c60d1", "Alarm summary.Disabled", "Alarm summary.Disabled");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_disabled", "32147a0f-b421-11e3-b4a3-000c292c60d1", "Alarm summary.Disabled", "Alarm summary.Disabled");
 
                 return attrs;
             }
@@ -102,11 +102,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
 
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_batch_operation", "3216009f-b421-11e3-ade8-000c292c60d1", "Batch.Operation", "Batch.Operation");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_batch_operation", "3216009f-b421-11e3-ade8-000c292c60d1", "Batch.Operation", "Batch.Operation");
 
                 // This help key and text are shared with Batch_ID and Phase. Editing the resource
                 // entry changes the help for all three.
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_BATCH", "18d847e2-d8f1-4f36-8a81-998ece35d40b", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_BATCH", "18d847e2-d8f1-4f36-8a81-998ece35d40b", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
 
                 return attrs;
             }
@@ -130,9 +130,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_invert", "3af48277-b421-11e3-981a-000c292c60d1", "Invert", "Invert");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_invert", "3af48277-b421-11e3-981a-000c292c60d1", "Invert", "Invert");
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_INVERT", "c4d00da2-c0bd-4f86-be5a-7cdf531ca394", "Indicates whether the input value of the PV_D should be logically inverted before it is stored in the OUT_D.", "Indicates whether the input value of the PV_D should be logically inverted before it is stored in the OUT_D.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_INVERT", "c4d00da2-c0bd-4f86-be5a-7cdf531ca394", "Indicates whether the input value of the PV_D should be logically inverted before it is stored in the OUT_D.", "Indicates whether the input value of the PV_D should be logically inverted before it is stored in the OUT_D.");
 
                 return attrs;
             }
@@ -156,9 +156,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alert_key", "3af48278-b421-11e3-80b1-000c292c60d1", "Alert key", "Alert key");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alert_key", "3af48278-b421-11e3-80b1-000c292c60d1", "Alert key", "Alert key");
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ALERT_KEY", "1a197633-f3eb-4203-a8b4-a4aaae328866", "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ALERT_KEY", "1a197633-f3eb-4203-a8b4-a4aaae328866", "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.");
 
                 return attrs;
             }
@@ -184,10 +184,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_simulate_d_simulate_enabled", "320b5271-b421-11e3-a087-000c292c60d1", "Simulate.Simulate_Enabled", "Simulate.Simulate_Enabled");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_simulate_d_simulate_enabled", "320b5271-b421-11e3-a087-000c292c60d1", "Simulate.Simulate_Enabled", "Simulate.Simulate_Enabled");
 
                 // This help key is shared by all three simulate parts.
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_SIMULATE_D", "ec29cffe-a212-44fd-835f-bbcff8eb2c54", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_SIMULATE_D", "ec29cffe-a212-44fd-835f-bbcff8eb2c54", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.");
 
                 return attrs;
             }
@@ -211,9 +211,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
 
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_channel", "3af48279-b421-11e3-a572-000c292c60d1", "Channel", "Channel");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_channel", "3af48279-b421-11e3-a572-000c292c60d1", "Channel", "Channel");
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_CHANNEL", "ea8e28e2-98f9-491a-a160-bc49edf57438", "Reference to the active Transducer Block which provides the measurement value to the Function Block.", "Reference to the active Transducer Block which provides the measurement value to the Function Block.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_CHANNEL", "ea8e28e2-98f9-491a-a160-bc49edf57438", "Reference to the active Transducer Block which provides the measurement value to the Function Block.", "Reference to the active Transducer Block which provides the measurement value to the Function Block.");
 
                 return attrs;
             }
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
 
                 attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_unacknowledged", "32147a0d-b421-11e3-9beb-000c292c60d1", "Alarm summary.Unacknowledged", "Alarm summary.Unacknowledged");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_unacknowledged", "32147a0d-b421-11e3-9beb-000c292c60d1", "Alarm summary.Unacknowledged", "Alarm summary.Unacknowledged");
 
                 return attrs;
             }
@@ -263,9 +263,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(79));
 
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_simulate_d_simulate_status", "320b526f-b421-11e3-9818-000c292c60d1", "Simulate.Simulate_Status", "Simulate.Simulate_Status");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_simulate_d_simulate_status", "320b526f-b421-11e3-9818-000c292c60d1", "Simulate.Simulate_Status", "Simulate.Simulate_Status");
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_SIMULATE_D", "ec29cffe-a212-44fd-835f-bbcff8eb2c54", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_SIMULATE_D", "ec29cffe-a212-44fd-835f-bbcff8eb2c54", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.");
 
                 return attrs;
             }
@@ -289,9 +289,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(Convert.ToUInt16(0));
 
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_batch_phase", "321600a0-b421-11e3-801e-000c292c60d1", "Batch.Phase", "Batch.Phase");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_batch_phase", "321600a0-b421-11e3-801e-000c292c60d1", "Batch.Phase", "Batch.Phase");
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_BATCH", "18d847e2-d8f1-4f36-8a81-998ece35d40b", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_BATCH", "18d847e2-d8f1-4f36-8a81-998ece35d40b", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
 
                 return attrs;
             }
@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
 
                 attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_current", "32147a0c-b421-11e3-ad82-000c292c60d1", "Alarm summary.Current", "Alarm summary.Current");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_current", "32147a0c-b421-11e3-ad82-000c292c60d1", "Alarm summary.Current", "Alarm summary.Current");
 
                 return attrs;
             }
@@ -346,11 +346,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // Display values come from DS37_Enumerated8, so editing that type changes how this
                 // parameter appears.
                 attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS37_Enumerated8));
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_mode_blk_actual", "323792c9-b421-11e3-8225-000c292c60d1", "Mode block.Actual", "Mode block.Actual");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_mode_blk_actual", "323792c9-b421-11e3-8225-000c292c60d1", "Mode block.Actual", "Mode block.Actual");
 
                 // The help text describes the normal mode, while the label names the actual mode.
                 // Both come from the shared PA_MODE_BLK entry.
-                attrs[6]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block.");
+                attrs[6]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_MODE_BLK", "0d051792-adf4-497f-a24d-188289a2cfa9", "The normal mode is the desired operating mode of the block.", "The normal mode is the desired operating mode of the block.");
 
                 return attrs;
             }
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // silently drops it from the refresh. The static revision does not list itself.
                 // Per the help text, the device changes this value whenever static data are
                 // written, which is why it drives the refresh of the other parameters.
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("di01_out_d_status"
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("di01_out_d_status"
                                            , "di01_batch_rup"
                                            , "di01_out_d_value"
                                            , "di01_alarm_sum_disabled"
@@ -402,9 +402,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                            , "di01_strategy"
                     );
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_st_rev", "3af60910-b421-11e3-920e-000c292c60d1", "Static Revision No.", "Static Revision No.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_st_rev", "3af60910-b421-11e3-920e-000c292c60d1", "Static Revision No.", "Static Revision No.");
 
-                attrs[6]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
+                attrs[6]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
 
                 return attrs;
             }
@@ -434,9 +434,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                            , "$.Parameters.di01.di01_fsafe_type"
                     );
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_fsafe_value_d", "3af60911-b421-11e3-95e0-000c292c60d1", "Fail safe value", "Fail safe value");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_fsafe_value_d", "3af60911-b421-11e3-95e0-000c292c60d1", "Fail safe value", "Fail safe value");
 
-                attrs[6]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DO_FSAFE_VAL_D", "5e17c940-bc87-4df6-af0f-631a3730c75b", "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.", "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.");
+                attrs[6]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DO_FSAFE_VAL_D", "5e17c940-bc87-4df6-af0f-631a3730c75b", "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.", "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.");
 
                 return attrs;
             }
@@ -460,9 +460,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
 
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_simulate_d_simulate_value", "320b5270-b421-11e3-99f5-000c292c60d1", "Simulate.Simulate_Value", "Simulate.Simulate_Value");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_simulate_d_simulate_value", "320b5270-b421-11e3-99f5-000c292c60d1", "Simulate.Simulate_Value", "Simulate.Simulate_Value");
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_SIMULATE_D", "ec29cffe-a212-44fd-835f-bbcff8eb2c54", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_SIMULATE_D", "ec29cffe-a212-44fd-835f-bbcff8eb2c54", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.");
 
                 return attrs;
             }
@@ -489,9 +489,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // would not match the width implied by the offsets of the following fields.
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute((uint)0);
 
-                attrs[4]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_batch_batch_id", "3216009d-b421-11e3-a82f-000c292c60d1", "Batch.Batch_ID", "Batch.Batch_ID");
+                attrs[4]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_batch_batch_id", "3216009d-b421-11e3-a82f-000c292c60d1", "Batch.Batch_ID", "Batch.Batch_ID");
 
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_BATCH", "18d847e2-d8f1-4f36-8a81-998ece35d40b", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_DI_BATCH", "18d847e2-d8f1-4f36-8a81-998ece35d40b", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.");
 
                 return attrs;
             }
@@ -516,7 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 attrs[3]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0);
 
                 attrs[4]=new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16));
-                attrs[5]=new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_unreported", "32147a0e-b421-11e3-b024-000c292c60d1", "Alarm summary.Unreported", "Alarm summary.Unreported");
+                attrs[5]=new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "di01_alarm_sum_unreported", "32147a0e-b421-11e3-b024-000c292c60d1", "Alarm summary.Unreported", "Alarm summary.Unreported");
 
                 return attrs;
             }

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_uis01ultrasonic interface","3632dbb2-b421-11e3-a474-000c292c60d1","Ultrasonic Interface", "Ultrasonic Interface"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_uis01ultrasonic interface","3632dbb2-b421-11e3-a474-000c292c60d1","Ultrasonic Interface", "Ultrasonic Interface"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","do04do 04","36c24a72-b421-11e3-88a4-000c292c60d1","DO 04", "DO 04"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","do04do 04","36c24a72-b421-11e3-88a4-000c292c60d1","DO 04", "DO 04"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -147,12 +147,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07_global_dep),new string[] {"$.Parameters.sensor07.sensor07_active_sensor_type"}), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07_global_dep),new string[] {"$.Parameters.sensor07.sensor07_active_sensor_type"}), 
 
                                             #endregion attribute_instance_5
                                             #region attribute_instance_6
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise07ise","36bf3d32-b421-11e3-9a6b-000c292c60d1","ISE", "ISE"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise07ise","36bf3d32-b421-11e3-9a6b-000c292c60d1","ISE", "ISE"), 
 
                                             #endregion attribute_instance_6 
                                     #endregion Attribute Instances
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph06ph_orp_rh","36038e51-b421-11e3-bc27-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph06ph_orp_rh","36038e51-b421-11e3-bc27-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai04ai 04","35a05fb2-b421-11e3-8e02-000c292c60d1","AI 04", "AI 04"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai04ai 04","35a05fb2-b421-11e3-8e02-000c292c60d1","AI 04", "AI 04"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_nitrate04nitrate","35efb830-b421-11e3-aa9e-000c292c60d1","Nitrate", "Nitrate"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_nitrate04nitrate","35efb830-b421-11e3-aa9e-000c292c60d1","Nitrate", "Nitrate"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_chlor02chlorine","363f10b0-b421-11e3-85bb-000c292c60d1","Chlorine", "Chlorine"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_chlor02chlorine","363f10b0-b421-11e3-85bb-000c292c60d1","Chlorine", "Chlorine"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac06sac","367c19b2-b421-11e3-9e9f-000c292c60d1","SAC", "SAC"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac06sac","367c19b2-b421-11e3-9e9f-000c292c60d1","SAC", "SAC"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -403,7 +403,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai16ai 16","36282d51-b421-11e3-9dc2-000c292c60d1","AI 16", "AI 16"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai16ai 16","36282d51-b421-11e3-9dc2-000c292c60d1","AI 16", "AI 16"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -445,7 +445,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_cond01conductivity","35bd5d91-b421-11e3-b004-000c292c60d1","Conductivity", "Conductivity"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_cond01conductivity","35bd5d91-b421-11e3-b004-000c292c60d1","Conductivity", "Conductivity"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -487,7 +487,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph02ph_orp_rh","35d2ba53-b421-11e3-9e7c-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph02ph_orp_rh","35d2ba53-b421-11e3-9e7c-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -528,7 +528,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai10ai 10","35d74e32-b421-11e3-92b3-000c292c60d1","AI 10", "AI 10"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai10ai 10","35d74e32-b421-11e3-92b3-000c292c60d1","AI 10", "AI 10"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -570,7 +570,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ise_meas_mode_electrode_3ise 4","36f4a525-b421-11e3-a0aa-000c292c60d1","ISE 4", "ISE 4"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ise_meas_mode_electrode_3ise 4","36f4a525-b421-11e3-a0aa-000c292c60d1","ISE 4", "ISE 4"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -611,7 +611,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph07ph_orp_rh","361149f2-b421-11e3-b6dc-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph07ph_orp_rh","361149f2-b421-11e3-b6dc-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -653,7 +653,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac01sac","36315510-b421-11e3-b244-000c292c60d1","SAC", "SAC"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac01sac","36315510-b421-11e3-b244-000c292c60d1","SAC", "SAC"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -694,7 +694,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ao03ao 03","36ab6711-b421-11e3-97db-000c292c60d1","AO 03", "AO 03"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ao03ao 03","36ab6711-b421-11e3-97db-000c292c60d1","AO 03", "AO 03"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -735,7 +735,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_oxygen07oxygen","36176470-b421-11e3-82f6-000c292c60d1","Oxygen", "Oxygen"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_oxygen07oxygen","36176470-b421-11e3-82f6-000c292c60d1","Oxygen", "Oxygen"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -776,7 +776,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ao02ao 02","36a54c91-b421-11e3-99e2-000c292c60d1","AO 02", "AO 02"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ao02ao 02","36a54c91-b421-11e3-99e2-000c292c60d1","AO 02", "AO 02"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -818,7 +818,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","di04di 04","3660a270-b421-11e3-ad29-000c292c60d1","DI 04", "DI 04"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","di04di 04","3660a270-b421-11e3-ad29-000c292c60d1","DI 04", "DI 04"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances

@@ -17,13 +17,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			EnumItemsList list = new EnumItemsList(new IEnumListItem[]
 			{
 				new EnumListItem(0, (UInt32) ENUM8_DPV0_FAULT_Enumerated8_List.E_DPV0Fault_NoFault,
-					new CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"DPV0Fault_NoFault", @"4dae4c47-4d1e-4314-8296-06bcf9738b7d", @"No fault", @"No fault")),
+					new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"DPV0Fault_NoFault", @"4dae4c47-4d1e-4314-8296-06bcf9738b7d", @"No fault", @"No fault")),
 				new EnumListItem(1, (UInt32) ENUM8_DPV0_FAULT_Enumerated8_List.E_DPV0Fault_ParameterFault,
-					new CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"DPV0Fault_ParameterFault", @"0d8540b1-989d-4474-b3ca-92191a211181", @"Parameter fault", @"Parameter fault")),
+					new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"DPV0Fault_ParameterFault", @"0d8540b1-989d-4474-b3ca-92191a211181", @"Parameter fault", @"Parameter fault")),
 				new EnumListItem(2, (UInt32) ENUM8_DPV0_FAULT_Enumerated8_List.E_DPV0Fault_ConfigurationFault,
-					new CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"DPV0Fault_ConfigurationFault", @"8070e4ae-b614-46a2-8462-29326b508f8f", @"Configuration fault", @"Configuration fault")),
+					new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"DPV0Fault_ConfigurationFault", @"8070e4ae-b614-46a2-8462-29326b508f8f", @"Configuration fault", @"Configuration fault")),
 				new EnumListItem(3, (UInt32) ENUM8_DPV0_FAULT_Enumerated8_List.E_DPV0Fault_ParameterConfigurationFault,
-					new CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"DPV0Fault_ParameterConfigurationFault", @"3417287e-f119-40ad-944a-670e446c0001", @"Parameter & configuration fault", @"Parameter & configuration fault")),
+					new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"DPV0Fault_ParameterConfigurationFault", @"3417287e-f119-40ad-944a-670e446c0001", @"Parameter & configuration fault", @"Parameter & configuration fault")),
 			});
 			return list;
 		}

@@ -20,13 +20,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			EnumItemsList list = new EnumItemsList(new IEnumListItem[]
 			{
 				new EnumListItem(0, (UInt32) meas_cond06_cond_meas_param_Enumerated8_List.E_CondMeasParam_Cond,
-					new CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Conductivity", @"8aa9885e-5363-4df3-9cd4-95c77dd7eeab", @"Conductivity", @"Conductivity")),
+					new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Conductivity", @"8aa9885e-5363-4df3-9cd4-95c77dd7eeab", @"Conductivity", @"Conductivity")),
 				new EnumListItem(1, (UInt32) meas_cond06_cond_meas_param_Enumerated8_List.E_CondMeasParam_Conc,
-					new CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Concentration", @"01923e9c-cf52-42f7-862b-aff289fe4765", @"Concentration", @"Concentration")),
+					new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Concentration", @"01923e9c-cf52-42f7-862b-aff289fe4765", @"Concentration", @"Concentration")),
 				new EnumListItem(2, (UInt32) meas_cond06_cond_meas_param_Enumerated8_List.E_CondMeasParam_Resist,
-					new CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Resistance", @"86f0b518-b82e-4563-9888-8bc32996ee80", @"Resistance", @"Resistance")),
+					new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"Resistance", @"86f0b518-b82e-4563-9888-8bc32996ee80", @"Resistance", @"Resistance")),
 				new EnumListItem(3, (UInt32) meas_cond06_cond_meas_param_Enumerated8_List.E_CondMeasParam_TDS,
-					new CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"TDS", @"a0966b8e-4525-4d3e-b259-785d68fb9baa", @"TDS", @"TDS")),
+					new global::CoDIA.Infrastructure.Localization.LocalizedString(@"DeviceModelResources", @"TDS", @"a0966b8e-4525-4d3e-b259-785d68fb9baa", @"TDS", @"TDS")),
 			});
 			return list;
 		}
