@@ -114,6 +114,24 @@ namespace CoDIA.Extension.EDDDataTypes
 		WriteData,
 		readonly_,
 		ACCESSMODE_PUBLIC,
-		ACCESS_R
+		ACCESS_R,
+		DeviceSpecific,
+		Direct,
+		EDDDefault,
+		EDD_MENU_METHOD_READ,
+		Get,
+		Invisible,
+		ManualStart,
+		NoConstraint,
+		NoRestrictions,
+		Normal,
+		NotSpecified,
+		RestrictRead,
+		SelfModifiableOnly,
+		WriteAndReadAccess,
+		WriteAndReadAfterWrite,
+		both,
+		readWrite,
+		staticAccess
 	}
 }

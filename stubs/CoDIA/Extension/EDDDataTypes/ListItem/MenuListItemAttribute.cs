@@ -10,6 +10,11 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		DisplayDirectChildVariables = 4,
 		NotVisible = 3,
 		VARTYPE_ENUMSTRING = 2,
-		SecurityLockReadOnly = 1
+		SecurityLockReadOnly = 1,
+		HideWhenPointingTo = 8,
+		IsEditAllowedAsText = 16,
+		IsValid = 32,
+		IsVisible = 64,
+		ReportingValue = 128
 	}
 }
