@@ -61,8 +61,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: true,
                             offset: ((byte)(0x0))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_ph_damped_1_pv_global_dep),
@@ -70,17 +70,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             "$.Parameters.sensor05.sensor05_active_sensor_type",
                             "$.Parameters.meas_ise05.meas_ise05_ise_ph_damped_unit_1"),
                     new DynamicUnitAttribute(
-                            resourceKey: "DeviceModelResources",
-                            unitNamePrefixField: "_unit",
-                            unitReferenceURI: "3a268411-b421-11e3-9977-000c292c60d1",
-                            comment: "unit",
-                            help: "UNIT"),
+                            resourceSet: "DeviceModelResources",
+                            key: "_unit",
+                            guid: "3a268411-b421-11e3-9977-000c292c60d1",
+                            defaultText: "unit",
+                            comment: "UNIT"),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_ph_damped_1_pv",
-                            referenceURI: "3232fe5e-b421-11e3-9f31-000c292c60d1",
-                            englishLabel: "pH.PV",
-                            germanLabel: "pH.PV"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_ph_damped_1_pv",
+                            guid: "3232fe5e-b421-11e3-9f31-000c292c60d1",
+                            defaultText: "pH.PV",
+                            comment: "pH.PV"),
                 };
             }
 
@@ -100,21 +100,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: true,
                             offset: ((byte)(0x4))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_voltage_damped_1_measurement_status_global_dep),
                             "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_1",
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(
-                            underlyingType: typeof(DS60_Enumerated8)),
+                            listProvider: typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_voltage_damped_1_measurement_status",
-                            referenceURI: "3206be4f-b421-11e3-85b4-000c292c60d1",
-                            englishLabel: "ORPmV.Status",
-                            germanLabel: "ORPmV.Status"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_voltage_damped_1_measurement_status",
+                            guid: "3206be4f-b421-11e3-85b4-000c292c60d1",
+                            defaultText: "ORPmV.Status",
+                            comment: "ORPmV.Status"),
                 };
             }
 
@@ -133,21 +133,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: true,
                             offset: ((byte)(0x4))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_ph_damped_3_measurement_status_global_dep),
                             "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_3",
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(
-                            underlyingType: typeof(DS60_Enumerated8)),
+                            listProvider: typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_ph_damped_3_measurement_status",
-                            referenceURI: "3229d707-b421-11e3-acf2-000c292c60d1",
-                            englishLabel: "pH.Status",
-                            germanLabel: "pH.Status"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_ph_damped_3_measurement_status",
+                            guid: "3229d707-b421-11e3-acf2-000c292c60d1",
+                            defaultText: "pH.Status",
+                            comment: "pH.Status"),
                 };
             }
 
@@ -167,8 +167,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: true,
                             offset: ((byte)(0x0))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_concentration_damped_1_pv_global_dep),
@@ -176,17 +176,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             "$.Parameters.sensor05.sensor05_active_sensor_type",
                             "$.Parameters.meas_ise05.meas_ise05_ise_concentration_damped_unit_1"),
                     new DynamicUnitAttribute(
-                            resourceKey: "DeviceModelResources",
-                            unitNamePrefixField: "_unit",
-                            unitReferenceURI: "3a268412-b421-11e3-872b-000c292c60d1",
-                            comment: "unit",
-                            help: "UNIT"),
+                            resourceSet: "DeviceModelResources",
+                            key: "_unit",
+                            guid: "3a268412-b421-11e3-872b-000c292c60d1",
+                            defaultText: "unit",
+                            comment: "UNIT"),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_concentration_damped_1_pv",
-                            referenceURI: "321f284c-b421-11e3-a6b5-000c292c60d1",
-                            englishLabel: "Concentration.PV",
-                            germanLabel: "Concentration.PV"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_concentration_damped_1_pv",
+                            guid: "321f284c-b421-11e3-a6b5-000c292c60d1",
+                            defaultText: "Concentration.PV",
+                            comment: "Concentration.PV"),
                 };
             }
 
@@ -208,18 +208,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: false,
                             offset: ((byte)(0x0))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_voltage_raw_range_3_begin_of_range_global_dep),
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_voltage_raw_range_3_begin_of_range",
-                            referenceURI: "3232feb4-b421-11e3-bff9-000c292c60d1",
-                            englishLabel: "RawVoltage.Range.Begin_of_Range",
-                            germanLabel: "RawVoltage.Range.Begin_of_Range"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_voltage_raw_range_3_begin_of_range",
+                            guid: "3232feb4-b421-11e3-bff9-000c292c60d1",
+                            defaultText: "RawVoltage.Range.Begin_of_Range",
+                            comment: "RawVoltage.Range.Begin_of_Range"),
                 };
             }
 
@@ -238,20 +238,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: true,
                             offset: ((byte)(0x4))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_voltage_raw_3_measurement_status_global_dep),
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(
-                            underlyingType: typeof(DS60_Enumerated8)),
+                            listProvider: typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_voltage_raw_3_measurement_status",
-                            referenceURI: "3208452a-b421-11e3-bdcf-000c292c60d1",
-                            englishLabel: "Raw voltage.Status",
-                            germanLabel: "Raw voltage.Status"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_voltage_raw_3_measurement_status",
+                            guid: "3208452a-b421-11e3-bdcf-000c292c60d1",
+                            defaultText: "Raw voltage.Status",
+                            comment: "Raw voltage.Status"),
                 };
             }
 
@@ -270,18 +270,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: false,
                             offset: ((byte)(0x0))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_temperature_damped_range_begin_of_range_global_dep),
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_temperature_damped_range_begin_of_range",
-                            referenceURI: "3226c97a-b421-11e3-84b4-000c292c60d1",
-                            englishLabel: "Temperature.Range.Begin_of_Range",
-                            germanLabel: "Temperature.Range.Begin_of_Range"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_temperature_damped_range_begin_of_range",
+                            guid: "3226c97a-b421-11e3-84b4-000c292c60d1",
+                            defaultText: "Temperature.Range.Begin_of_Range",
+                            comment: "Temperature.Range.Begin_of_Range"),
                 };
             }
 
@@ -299,18 +299,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: false,
                             offset: ((byte)(0x4))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_voltage_raw_range_3_end_of_range_global_dep),
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_voltage_raw_range_3_end_of_range",
-                            referenceURI: "3232feb5-b421-11e3-a32d-000c292c60d1",
-                            englishLabel: "RawVoltage.Range.End_of_Range",
-                            germanLabel: "RawVoltage.Range.End_of_Range"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_voltage_raw_range_3_end_of_range",
+                            guid: "3232feb5-b421-11e3-a32d-000c292c60d1",
+                            defaultText: "RawVoltage.Range.End_of_Range",
+                            comment: "RawVoltage.Range.End_of_Range"),
                 };
             }
 
@@ -329,21 +329,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: true,
                             offset: ((byte)(0x4))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_concentration_damped_1_measurement_status_global_dep),
                             "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_1",
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(
-                            underlyingType: typeof(DS60_Enumerated8)),
+                            listProvider: typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_concentration_damped_1_measurement_status",
-                            referenceURI: "321f284d-b421-11e3-bed0-000c292c60d1",
-                            englishLabel: "Concentration.Status",
-                            germanLabel: "Concentration.Status"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_concentration_damped_1_measurement_status",
+                            guid: "321f284d-b421-11e3-bed0-000c292c60d1",
+                            defaultText: "Concentration.Status",
+                            comment: "Concentration.Status"),
                 };
             }
 
@@ -361,19 +361,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: false,
                             offset: ((byte)(0x4))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_ph_damped_range_2_end_of_range_global_dep),
                             "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_2",
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_ph_damped_range_2_end_of_range",
-                            referenceURI: "3212f40d-b421-11e3-8d23-000c292c60d1",
-                            englishLabel: "pH.Range.End_of_Range",
-                            germanLabel: "pH.Range.End_of_Range"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_ph_damped_range_2_end_of_range",
+                            guid: "3212f40d-b421-11e3-8d23-000c292c60d1",
+                            defaultText: "pH.Range.End_of_Range",
+                            comment: "pH.Range.End_of_Range"),
                 };
             }
 
@@ -392,21 +392,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: true,
                             offset: ((byte)(0x4))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_voltage_damped_0_measurement_status_global_dep),
                             "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_0",
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(
-                            underlyingType: typeof(DS60_Enumerated8)),
+                            listProvider: typeof(DS60_Enumerated8)),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_voltage_damped_0_measurement_status",
-                            referenceURI: "323792b7-b421-11e3-aff9-000c292c60d1",
-                            englishLabel: "ORPmV.Status",
-                            germanLabel: "ORPmV.Status"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_voltage_damped_0_measurement_status",
+                            guid: "323792b7-b421-11e3-aff9-000c292c60d1",
+                            defaultText: "ORPmV.Status",
+                            comment: "ORPmV.Status"),
                 };
             }
 
@@ -424,19 +424,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: false,
                             offset: ((byte)(0x4))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_voltage_damped_range_2_end_of_range_global_dep),
                             "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_2",
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_voltage_damped_range_2_end_of_range",
-                            referenceURI: "322ff138-b421-11e3-a317-000c292c60d1",
-                            englishLabel: "ORPmV.Range.End_of_Range",
-                            germanLabel: "ORPmV.Range.End_of_Range"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_voltage_damped_range_2_end_of_range",
+                            guid: "322ff138-b421-11e3-a317-000c292c60d1",
+                            defaultText: "ORPmV.Range.End_of_Range",
+                            comment: "ORPmV.Range.End_of_Range"),
                 };
             }
 
@@ -454,19 +454,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             slotTransferProhibited: false,
                             offset: ((byte)(0x0))),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_concentration_damped_range_3_begin_of_range_global_dep),
                             "$.Parameters.meas_ise05.meas_ise05_ise_meas_mode_electrode_3",
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_concentration_damped_range_3_begin_of_range",
-                            referenceURI: "3220af17-b421-11e3-a9d2-000c292c60d1",
-                            englishLabel: "Concentration.Range.Begin_of_Range",
-                            germanLabel: "Concentration.Range.Begin_of_Range"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_concentration_damped_range_3_begin_of_range",
+                            guid: "3220af17-b421-11e3-a9d2-000c292c60d1",
+                            defaultText: "Concentration.Range.Begin_of_Range",
+                            comment: "Concentration.Range.Begin_of_Range"),
                 };
             }
 
@@ -486,22 +486,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             index: 0x86,
                             slotTransferProhibited: false),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(
-                            defaultValue: ((ushort)(0x4D8))),
+                            value: ((ushort)(0x4D8))),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_voltage_raw_unit_0_global_dep),
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(
-                            underlyingType: typeof(ENUM16_PA_UNIT_Enumerated16)),
+                            listProvider: typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_voltage_raw_unit_0",
-                            referenceURI: "3a268413-b421-11e3-a667-000c292c60d1",
-                            englishLabel: "RawVoltage.Unit",
-                            germanLabel: "RawVoltage.Unit"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_voltage_raw_unit_0",
+                            guid: "3a268413-b421-11e3-a667-000c292c60d1",
+                            defaultText: "RawVoltage.Unit",
+                            comment: "RawVoltage.Unit"),
                 };
             }
 
@@ -519,22 +519,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             index: 0x8C,
                             slotTransferProhibited: false),
                     new DeviceReadableWritableAttribute(
-                            read: true,
-                            write: false),
+                            readAccess: true,
+                            writeAccess: false),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(
-                            defaultValue: ((ushort)(0x4D8))),
+                            value: ((ushort)(0x4D8))),
                     new DependencyAttribute(
                             typeof(meas_ise05_ise_voltage_raw_unit_2_global_dep),
                             "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(
-                            underlyingType: typeof(ENUM16_PA_UNIT_Enumerated16)),
+                            listProvider: typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new ConstantLabelAttribute(
-                            resourceKey: "DeviceModelResources",
-                            label: "meas_ise05_ise_voltage_raw_unit_2",
-                            referenceURI: "3a268414-b421-11e3-9c87-000c292c60d1",
-                            englishLabel: "RawVoltage.Unit",
-                            germanLabel: "RawVoltage.Unit"),
+                            resourceSet: "DeviceModelResources",
+                            key: "meas_ise05_ise_voltage_raw_unit_2",
+                            guid: "3a268414-b421-11e3-9c87-000c292c60d1",
+                            defaultText: "RawVoltage.Unit",
+                            comment: "RawVoltage.Unit"),
                 };
             }
             #endregion

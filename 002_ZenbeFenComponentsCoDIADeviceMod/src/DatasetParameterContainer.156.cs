@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// true here would make this parameter part of the write set.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 86, valid: false),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1097),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_unit_0_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_0", "$.Parameters.sensor01.sensor01_active_sensor_type"),
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 95, valid: false),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1097),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_unit_3_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_3", "$.Parameters.sensor01.sensor01_active_sensor_type"),
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 92, valid: false),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)1097),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_unit_2_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2", "$.Parameters.sensor01.sensor01_active_sensor_type"),
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// take their values from DS60_Enumerated8.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 91, valid: true, lowNybbleBitPosition: 4),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_2_measurement_status_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 112, valid: true, lowNybbleBitPosition: 4),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_damped_1_measurement_status_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_1", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 99, valid: false, lowNybbleBitPosition: 4),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_range_0_end_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_0", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_range_0_end_of_range", "32178764-b421-11e3-9511-000c292c60d1", "pH.Range.End_of_Range", "pH.Range.End_of_Range"),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 115, valid: true, lowNybbleBitPosition: 4),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_damped_2_measurement_status_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 108, valid: false, lowNybbleBitPosition: 0),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_range_3_begin_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_3", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_range_3_begin_of_range", "321479dc-b421-11e3-a9cf-000c292c60d1", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range"),
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// names count from 0 throughout this file.
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 81, valid: false),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_mode_electrode_3_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise01_ise_meas_mode_electrode_3_Enumerated8)),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 80, valid: false),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_mode_electrode_2_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise01_ise_meas_mode_electrode_2_Enumerated8)),
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 79, valid: false),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_mode_electrode_1_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise01_ise_meas_mode_electrode_1_Enumerated8)),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 78, valid: false),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_mode_electrode_0_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise01_ise_meas_mode_electrode_0_Enumerated8)),
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 105, valid: false, lowNybbleBitPosition: 0),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_range_2_begin_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_range_2_begin_of_range", "3212f404-b421-11e3-8d59-000c292c60d1", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range"),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 144, valid: false, lowNybbleBitPosition: 4),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_raw_range_3_end_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_voltage_raw_range_3_end_of_range", "3232fead-b421-11e3-8965-000c292c60d1", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range"),
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 							new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slotIndex: 25, bytePosition: 131, valid: false),
-							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: false),
+							new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 							new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 							new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_meas_type_electrode_2_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 							new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise01_ise_meas_type_electrode_2_Enumerated8)),

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 163, false, 0),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(
 						"DeviceModelResources",
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 164, true, 4),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "inputcurrent06_parameter_measurement_status", "3232fe92-b421-11e3-bd79-000c292c60d1", "Parameter.Status", "Parameter.Status" )
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 168, false),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(1034),
 					new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 158, true, 0),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof (inputcurrent06_inputcurrent_pv_global_dep), "$.Parameters.inputcurrent06.inputcurrent06_inputcurrent_unit"),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "3a15bb33-b421-11e3-af2f-000c292c60d1", "unit", "UNIT"),
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 167, true, 0),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof (inputcurrent06_totalizedflowrate_pv_global_dep), "$.Parameters.inputcurrent06.inputcurrent06_totalizedflowrate_unit"),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "3a15bb34-b421-11e3-9189-000c292c60d1", "unit", "UNIT"),
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 162, false),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(1347),
 					new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 166, false, 4),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(
 						"DeviceModelResources", 
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 161, true, 0),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof (inputcurrent06_flowrate_pv_global_dep), "$.Parameters.inputcurrent06.inputcurrent06_flowrate_unit"),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "3a1741d0-b421-11e3-be8f-000c292c60d1", "unit", "UNIT"),
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 151, true),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(Convert.ToUInt16(0)),
 					new RefreshParametersAttribute("inputcurrent06_parameter_range_begin_of_range", "inputcurrent06_totalizedflowrate_measurement_status", "inputcurrent06_parameter_unit", "inputcurrent06_inputcurrent_measurement_status", "inputcurrent06_totalizedflowrate_range_begin_of_range", "inputcurrent06_flowrate_measurement_status", "inputcurrent06_flowrate_range_end_of_range", "inputcurrent06_inputcurrent_unit", "inputcurrent06_totalizedflowrate_range_end_of_range", "inputcurrent06_flowrate_range_begin_of_range", "inputcurrent06_parameter_measurement_status", "inputcurrent06_totalizedflowrate_unit", "inputcurrent06_inputcurrent_pv", "inputcurrent06_totalizedflowrate_pv", "inputcurrent06_flowrate_unit", "inputcurrent06_parameter_range_end_of_range", "inputcurrent06_flowrate_pv", "inputcurrent06_inputcurrent_range_end_of_range", "inputcurrent06_inputcurrent_range_begin_of_range", "inputcurrent06_parameter_pv"),
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 160, false, 4),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(
 						"DeviceModelResources",
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 160, false, 0),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(
 						"DeviceModelResources",
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				var decoratorList = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(6, 164, true, 0),
-					new DeviceReadableWritableAttribute(enableRead: true, enableWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof (inputcurrent06_parameter_pv_global_dep), "$.Parameters.inputcurrent06.inputcurrent06_parameter_unit"),
 					new DynamicUnitAttribute("DeviceModelResources", "_unit", "3a1741d2-b421-11e3-8e6f-000c292c60d1", "unit", "UNIT"),

@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor06_chlor_temperature_damped_measurement_status_global_dep),new string[]{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
 					new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-					new ConstantLabelAttribute(resManager:"DeviceModelResources",uniqueResId:"meas_chlor06_chlor_temperature_damped_measurement_status",uniqueIdString:"322ce421-b421-11e3-85c6-000c292c60d1",displayText:"Temperature.Status",description:"Temperature.Status"),
+					new ConstantLabelAttribute(resourceSet:"DeviceModelResources",key:"meas_chlor06_chlor_temperature_damped_measurement_status",guid:"322ce421-b421-11e3-85c6-000c292c60d1",defaultText:"Temperature.Status",comment:"Temperature.Status"),
                 };
             }
             /// <summary>
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor06_chlor_conc_ph_compensated_pv_global_dep),new string[]{"$.Parameters.sensor06.sensor06_active_sensor_type","$.Parameters.meas_chlor06.meas_chlor06_chlor_conc_ph_compensated_unit"}),
 					new DynamicUnitAttribute("DeviceModelResources","_unit","3a1bd5ae-b421-11e3-9ab2-000c292c60d1","unit","UNIT"),
-					new ConstantLabelAttribute(resManager:"DeviceModelResources",uniqueResId:"meas_chlor06_chlor_conc_ph_compensated_pv",uniqueIdString:"32190dcb-b421-11e3-9849-000c292c60d1",displayText:"pH.PV",description:"pH.PV"),
+					new ConstantLabelAttribute(resourceSet:"DeviceModelResources",key:"meas_chlor06_chlor_conc_ph_compensated_pv",guid:"32190dcb-b421-11e3-9849-000c292c60d1",defaultText:"pH.PV",comment:"pH.PV"),
                 };
             }
             /// <summary>
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new ConstantU16DefaultAttribute(1097),
                     new DependencyAttribute(typeof(meas_chlor06_chlor_conc_ph_compensated_unit_global_dep),new string[]{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
 					new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resManager:"DeviceModelResources",uniqueResId:"meas_chlor06_chlor_conc_ph_compensated_unit",uniqueIdString:"3a1bd5af-b421-11e3-a042-000c292c60d1",displayText:"pH.Unit",description:"pH.Unit"),
+					new ConstantLabelAttribute(resourceSet:"DeviceModelResources",key:"meas_chlor06_chlor_conc_ph_compensated_unit",guid:"3a1bd5af-b421-11e3-a042-000c292c60d1",defaultText:"pH.Unit",comment:"pH.Unit"),
                 };
             }
             /// <summary>
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor06_chlor_current_damped_measurement_status_global_dep),new string[]{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
 					new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-					new ConstantLabelAttribute(resManager:"DeviceModelResources",uniqueResId:"meas_chlor06_chlor_current_damped_measurement_status",uniqueIdString:"3217874b-b421-11e3-86b6-000c292c60d1",displayText:"Current.Status",description:"Current.Status"),
+					new ConstantLabelAttribute(resourceSet:"DeviceModelResources",key:"meas_chlor06_chlor_current_damped_measurement_status",guid:"3217874b-b421-11e3-86b6-000c292c60d1",defaultText:"Current.Status",comment:"Current.Status"),
                 };
             }
             /// <summary>
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor06_chlor_temperature_damped_pv_global_dep),new string[]{"$.Parameters.sensor06.sensor06_active_sensor_type","$.Parameters.meas_chlor06.meas_chlor06_chlor_temperature_damped_unit"}),
 					new DynamicUnitAttribute("DeviceModelResources","_unit","3a1bd5b0-b421-11e3-ae3f-000c292c60d1","unit","UNIT"),
-					new ConstantLabelAttribute(resManager:"DeviceModelResources",uniqueResId:"meas_chlor06_chlor_temperature_damped_pv",uniqueIdString:"322ce420-b421-11e3-a24f-000c292c60d1",displayText:"Temperature.PV",description:"Temperature.PV"),
+					new ConstantLabelAttribute(resourceSet:"DeviceModelResources",key:"meas_chlor06_chlor_temperature_damped_pv",guid:"322ce420-b421-11e3-a24f-000c292c60d1",defaultText:"Temperature.PV",comment:"Temperature.PV"),
                 };
             }
             /// <summary>
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor06_chlor_zero_point_global_dep),new string[]{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
-					new ConstantLabelAttribute(resManager:"DeviceModelResources",uniqueResId:"meas_chlor06_chlor_zero_point",uniqueIdString:"3a1bd5b1-b421-11e3-a48e-000c292c60d1",displayText:"Zero point",description:"Zero point"),
+					new ConstantLabelAttribute(resourceSet:"DeviceModelResources",key:"meas_chlor06_chlor_zero_point",guid:"3a1bd5b1-b421-11e3-a48e-000c292c60d1",defaultText:"Zero point",comment:"Zero point"),
                 };
             }
             /// <summary>
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(true,false),
 					new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_chlor06_chlor_conc_ph_compensated_range_begin_of_range_global_dep),new string[]{"$.Parameters.sensor06.sensor06_active_sensor_type"}),
-					new ConstantLabelAttribute(resManager:"DeviceModelResources",uniqueResId:"meas_chlor06_chlor_conc_ph_compensated_range_begin_of_range",uniqueIdString:"32116ce7-b421-11e3-b9e4-000c292c60d1",displayText:"pH.Range.Begin_of_Range",description:"pH.Range.Begin_of_Range"),
+					new ConstantLabelAttribute(resourceSet:"DeviceModelResources",key:"meas_chlor06_chlor_conc_ph_compensated_range_begin_of_range",guid:"32116ce7-b421-11e3-b9e4-000c292c60d1",defaultText:"pH.Range.Begin_of_Range",comment:"pH.Range.Begin_of_Range"),
                 };
             }
             #endregion

@@ -51,8 +51,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         0
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -61,18 +61,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         "$.Parameters.meas_turbidity08.meas_turbidity08_tu_turbidity_cust_damped_unit"
                     ), 
                     new DynamicUnitAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "_unit",
-                        labelID: "3b2e7e31-b421-11e3-902e-000c292c60d1",
-                        resourceKey: "unit",
-                        defaultValue: "UNIT"
+                        resourceSet: "DeviceModelResources",
+                        key: "_unit",
+                        guid: "3b2e7e31-b421-11e3-902e-000c292c60d1",
+                        defaultText: "unit",
+                        comment: "UNIT"
                     ), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_cust_damped_pv",
-                        labelID: "32160083-b421-11e3-8492-000c292c60d1",
-                        resourceKey: "CUST.PV",
-                        defaultValue: "CUST.PV"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_cust_damped_pv",
+                        guid: "32160083-b421-11e3-8492-000c292c60d1",
+                        defaultText: "CUST.PV",
+                        comment: "CUST.PV"
                     ), 
                 };
 
@@ -98,8 +98,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         false
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: true
+                        readAccess: true, 
+                        writeAccess: true
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -108,11 +108,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     ), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ENUM8_TURBIDITY_SWITCHDATASET_Enumerated8)), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_turbidity_switchdataset",
-                        labelID: "3b2e7e32-b421-11e3-ac2e-000c292c60d1",
-                        resourceKey: "Dataset Switch",
-                        defaultValue: "Dataset Switch"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_turbidity_switchdataset",
+                        guid: "3b2e7e32-b421-11e3-ac2e-000c292c60d1",
+                        defaultText: "Dataset Switch",
+                        comment: "Dataset Switch"
                     ), 
                 };
 
@@ -138,8 +138,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         4
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -148,11 +148,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     ), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_ppm_damped_measurement_status",
-                        labelID: "32116cdb-b421-11e3-b3dd-000c292c60d1",
-                        resourceKey: "ppm.Status",
-                        defaultValue: "ppm.Status"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_ppm_damped_measurement_status",
+                        guid: "32116cdb-b421-11e3-b3dd-000c292c60d1",
+                        defaultText: "ppm.Status",
+                        comment: "ppm.Status"
                     ), 
                 };
 
@@ -179,8 +179,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         4
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -189,11 +189,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     ), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_percent_damped_measurement_status",
-                        labelID: "321da198-b421-11e3-bc60-000c292c60d1",
-                        resourceKey: "Turbidity%.Status",
-                        defaultValue: "Turbidity%.Status"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_percent_damped_measurement_status",
+                        guid: "321da198-b421-11e3-bc60-000c292c60d1",
+                        defaultText: "Turbidity%.Status",
+                        comment: "Turbidity%.Status"
                     ), 
                 };
 
@@ -218,8 +218,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         false
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new ConstantU16DefaultAttribute(34013), 
@@ -229,11 +229,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     ), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_damped_unit",
-                        labelID: "3b2e7e33-b421-11e3-8238-000c292c60d1",
-                        resourceKey: "Turbidity.Unit",
-                        defaultValue: "Turbidity.Unit"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_damped_unit",
+                        guid: "3b2e7e33-b421-11e3-8238-000c292c60d1",
+                        defaultText: "Turbidity.Unit",
+                        comment: "Turbidity.Unit"
                     ), 
                 };
 
@@ -258,8 +258,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         false
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new ConstantU16DefaultAttribute(1097), 
@@ -269,11 +269,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     ), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_percent_damped_unit",
-                        labelID: "3b2e7e34-b421-11e3-b673-000c292c60d1",
-                        resourceKey: "Turbidity Percent.Unit",
-                        defaultValue: "Turbidity Percent.Unit"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_percent_damped_unit",
+                        guid: "3b2e7e34-b421-11e3-b673-000c292c60d1",
+                        defaultText: "Turbidity Percent.Unit",
+                        comment: "Turbidity Percent.Unit"
                     ), 
                 };
 
@@ -300,8 +300,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         4
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -309,11 +309,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         "$.Parameters.sensor08.sensor08_active_sensor_type"
                     ), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_temperature_damped_range_end_of_range",
-                        labelID: "322ff11e-b421-11e3-b052-000c292c60d1",
-                        resourceKey: "Temperature.Range.End_of_Range",
-                        defaultValue: "Temperature.Range.End_of_Range"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_temperature_damped_range_end_of_range",
+                        guid: "322ff11e-b421-11e3-b052-000c292c60d1",
+                        defaultText: "Temperature.Range.End_of_Range",
+                        comment: "Temperature.Range.End_of_Range"
                     ), 
                 };
 
@@ -339,8 +339,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         4
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -349,11 +349,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     ), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_temperature_damped_measurement_status",
-                        labelID: "321a9496-b421-11e3-8ad1-000c292c60d1",
-                        resourceKey: "Temperature.Status",
-                        defaultValue: "Temperature.Status"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_temperature_damped_measurement_status",
+                        guid: "321a9496-b421-11e3-8ad1-000c292c60d1",
+                        defaultText: "Temperature.Status",
+                        comment: "Temperature.Status"
                     ), 
                 };
 
@@ -377,8 +377,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         false
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new ConstantU16DefaultAttribute(1097), 
@@ -388,11 +388,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     ), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_ppm_damped_unit",
-                        labelID: "3b2e7e35-b421-11e3-a8ac-000c292c60d1",
-                        resourceKey: "ppm.Unit",
-                        defaultValue: "ppm.Unit"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_ppm_damped_unit",
+                        guid: "3b2e7e35-b421-11e3-a8ac-000c292c60d1",
+                        defaultText: "ppm.Unit",
+                        comment: "ppm.Unit"
                     ), 
                 };
 
@@ -419,8 +419,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         true
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new ConstantU16DefaultAttribute(System.Convert.ToUInt16(0)), 
@@ -457,18 +457,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         "meas_turbidity08_tu_temperature_damped_unit"
                     ), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "st_rev",
-                        labelID: "3b2e7e36-b421-11e3-937a-000c292c60d1",
-                        resourceKey: "ST_REV",
-                        defaultValue: "ST_REV"
+                        resourceSet: "DeviceModelResources",
+                        key: "st_rev",
+                        guid: "3b2e7e36-b421-11e3-937a-000c292c60d1",
+                        defaultText: "ST_REV",
+                        comment: "ST_REV"
                     ), 
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "PA_ST_REV",
-                        labelID: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
-                        resourceKey: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
-                        defaultValue: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_ST_REV",
+                        guid: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
+                        defaultText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
+                        comment: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."
                     ), 
                 };
 
@@ -496,8 +496,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         0
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -506,18 +506,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         "$.Parameters.meas_turbidity08.meas_turbidity08_tu_turbidity_percent_damped_unit"
                     ), 
                     new DynamicUnitAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "_unit",
-                        labelID: "3b3004d1-b421-11e3-984f-000c292c60d1",
-                        resourceKey: "unit",
-                        defaultValue: "UNIT"
+                        resourceSet: "DeviceModelResources",
+                        key: "_unit",
+                        guid: "3b3004d1-b421-11e3-984f-000c292c60d1",
+                        defaultText: "unit",
+                        comment: "UNIT"
                     ), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_percent_damped_pv",
-                        labelID: "321da197-b421-11e3-859b-000c292c60d1",
-                        resourceKey: "Turbidity%.PV",
-                        defaultValue: "Turbidity%.PV"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_percent_damped_pv",
+                        guid: "321da197-b421-11e3-859b-000c292c60d1",
+                        defaultText: "Turbidity%.PV",
+                        comment: "Turbidity%.PV"
                     ), 
                 };
 
@@ -543,8 +543,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         4
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -552,11 +552,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         "$.Parameters.sensor08.sensor08_active_sensor_type"
                     ), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_damped_range_end_of_range",
-                        labelID: "32190de3-b421-11e3-9e46-000c292c60d1",
-                        resourceKey: "Turbidity.Range.End_of_Range",
-                        defaultValue: "Turbidity.Range.End_of_Range"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_damped_range_end_of_range",
+                        guid: "32190de3-b421-11e3-9e46-000c292c60d1",
+                        defaultText: "Turbidity.Range.End_of_Range",
+                        comment: "Turbidity.Range.End_of_Range"
                     ), 
                 };
 
@@ -582,8 +582,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         4
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -592,11 +592,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     ), 
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_cust_damped_measurement_status",
-                        labelID: "32160084-b421-11e3-8a43-000c292c60d1",
-                        resourceKey: "CUST.Status",
-                        defaultValue: "CUST.Status"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_cust_damped_measurement_status",
+                        guid: "32160084-b421-11e3-8a43-000c292c60d1",
+                        defaultText: "CUST.Status",
+                        comment: "CUST.Status"
                     ), 
                 };
 
@@ -622,8 +622,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         4
                     ),
                     new DeviceReadableWritableAttribute(
-                        canRead: true, 
-                        canWrite: false
+                        readAccess: true, 
+                        writeAccess: false
                     ), 
                     new NoConstraintsAttribute(), 
                     new DependencyAttribute(
@@ -631,11 +631,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         "$.Parameters.sensor08.sensor08_active_sensor_type"
                     ), 
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        baseName: "meas_turbidity08_tu_turbidity_cust_damped_range_end_of_range",
-                        labelID: "321a94c4-b421-11e3-8755-000c292c60d1",
-                        resourceKey: "CUST.Range.End_of_Range",
-                        defaultValue: "CUST.Range.End_of_Range"
+                        resourceSet: "DeviceModelResources",
+                        key: "meas_turbidity08_tu_turbidity_cust_damped_range_end_of_range",
+                        guid: "321a94c4-b421-11e3-8755-000c292c60d1",
+                        defaultText: "CUST.Range.End_of_Range",
+                        comment: "CUST.Range.End_of_Range"
                     ), 
                 };
 

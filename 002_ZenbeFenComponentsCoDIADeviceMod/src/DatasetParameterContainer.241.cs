@@ -29,8 +29,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_main_meas_global_dep), paths : new string[] {"$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new DynamicEDDEnumeratedListAttribute(eddEnumeratedDataType : typeof(meas_oxygen04_oxygen_main_meas_Enumerated8)),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_main_meas", ID : "396ad531-b421-11e3-87b4-000c292c60d1", elementName : "Measurement Mode", fallbackValue : "Measurement Mode")
+					new DynamicEDDEnumeratedListAttribute(listProvider : typeof(meas_oxygen04_oxygen_main_meas_Enumerated8)),
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_main_meas", guid : "396ad531-b421-11e3-87b4-000c292c60d1", defaultText : "Measurement Mode", comment : "Measurement Mode")
 				};
 			}
 			
@@ -49,8 +49,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute((ushort)1342),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_saturation_unit_global_dep), paths : new string[] {"$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new DynamicEDDEnumeratedListAttribute(eddEnumeratedDataType : typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_saturation_unit", ID : "396ad532-b421-11e3-9968-000c292c60d1", elementName : "Saturationi.Unit", fallbackValue : "Saturationi.Unit")
+					new DynamicEDDEnumeratedListAttribute(listProvider : typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_saturation_unit", guid : "396ad532-b421-11e3-9968-000c292c60d1", defaultText : "Saturationi.Unit", comment : "Saturationi.Unit")
 				};
 			}
 			
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_saturation_range_begin_of_range_global_dep), paths : new string[] {"$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_saturation_range_begin_of_range", ID : "321a9476-b421-11e3-bf82-000c292c60d1", elementName : "Saturation.Range.Begin_of_Range", fallbackValue : "Saturation.Range.Begin_of_Range")
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_saturation_range_begin_of_range", guid : "321a9476-b421-11e3-bf82-000c292c60d1", defaultText : "Saturation.Range.Begin_of_Range", comment : "Saturation.Range.Begin_of_Range")
 				};
 			}
 			
@@ -87,8 +87,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute((ushort)1054),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_tau_raw_unit_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new DynamicEDDEnumeratedListAttribute(eddEnumeratedDataType : typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_tau_raw_unit", ID : "396ad533-b421-11e3-b1cd-000c292c60d1", elementName : "Tau.Unit", fallbackValue : "Tau.Unit")
+					new DynamicEDDEnumeratedListAttribute(listProvider : typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_tau_raw_unit", guid : "396ad533-b421-11e3-b1cd-000c292c60d1", defaultText : "Tau.Unit", comment : "Tau.Unit")
 				};
 			}
 			
@@ -106,8 +106,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_current_compensated_measurement_status_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new DynamicEDDEnumeratedListAttribute(eddEnumeratedDataType : typeof(DS60_Enumerated8)),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_measurement_status", ID : "320fe614-b421-11e3-bddb-000c292c60d1", elementName : "Current.Status", fallbackValue : "Current.Status")
+					new DynamicEDDEnumeratedListAttribute(listProvider : typeof(DS60_Enumerated8)),
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_measurement_status", guid : "320fe614-b421-11e3-bddb-000c292c60d1", defaultText : "Current.Status", comment : "Current.Status")
 				};
 			}
 			
@@ -123,8 +123,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_concentration_liquid_measurement_status_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new DynamicEDDEnumeratedListAttribute(eddEnumeratedDataType : typeof(DS60_Enumerated8)),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_concentration_liquid_measurement_status", ID : "320e5fb3-b421-11e3-a70b-000c292c60d1", elementName : "Concentration Liquid.Status", fallbackValue : "Concentration Liquid.Status")
+					new DynamicEDDEnumeratedListAttribute(listProvider : typeof(DS60_Enumerated8)),
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_concentration_liquid_measurement_status", guid : "320e5fb3-b421-11e3-a70b-000c292c60d1", defaultText : "Concentration Liquid.Status", comment : "Concentration Liquid.Status")
 				};
 			}
 			
@@ -143,8 +143,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_current_compensated_pv_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_current_compensated_unit"}),
-					new DynamicUnitAttribute(resourceName : "DeviceModelResources", key : "_unit", ID : "396ad534-b421-11e3-9ba3-000c292c60d1", elementName : "unit", fallbackValue : "UNIT"),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_pv", ID : "320fe613-b421-11e3-874e-000c292c60d1", elementName : "Current.PV", fallbackValue : "Current.PV")
+					new DynamicUnitAttribute(resourceSet : "DeviceModelResources", key : "_unit", guid : "396ad534-b421-11e3-9ba3-000c292c60d1", defaultText : "unit", comment : "UNIT"),
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_pv", guid : "320fe613-b421-11e3-874e-000c292c60d1", defaultText : "Current.PV", comment : "Current.PV")
 				};
 			}
 			
@@ -162,8 +162,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute((ushort)1209),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_current_compensated_unit_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new DynamicEDDEnumeratedListAttribute(eddEnumeratedDataType : typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_unit", ID : "396ad535-b421-11e3-b766-000c292c60d1", elementName : "Current.Unit", fallbackValue : "Current.Unit")
+					new DynamicEDDEnumeratedListAttribute(listProvider : typeof(ENUM16_PA_UNIT_Enumerated16)),
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_unit", guid : "396ad535-b421-11e3-b766-000c292c60d1", defaultText : "Current.Unit", comment : "Current.Unit")
 				};
 			}
 			
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_partial_pressure_range_begin_of_range_global_dep), paths : new string[] {"$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_partial_pressure_range_begin_of_range", ID : "3208453b-b421-11e3-8113-000c292c60d1", elementName : "Partial Pressure.Range.Begin_of_Range", fallbackValue : "Partial Pressure.Range.Begin_of_Range")
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_partial_pressure_range_begin_of_range", guid : "3208453b-b421-11e3-8113-000c292c60d1", defaultText : "Partial Pressure.Range.Begin_of_Range", comment : "Partial Pressure.Range.Begin_of_Range")
 				};
 			}
 			
@@ -196,8 +196,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_concentration_gas_measurement_status_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new DynamicEDDEnumeratedListAttribute(eddEnumeratedDataType : typeof(DS60_Enumerated8)),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_concentration_gas_measurement_status", ID : "3220aef9-b421-11e3-b7f9-000c292c60d1", elementName : "Concentration Gas.Status", fallbackValue : "Concentration Gas.Status")
+					new DynamicEDDEnumeratedListAttribute(listProvider : typeof(DS60_Enumerated8)),
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_concentration_gas_measurement_status", guid : "3220aef9-b421-11e3-b7f9-000c292c60d1", defaultText : "Concentration Gas.Status", comment : "Concentration Gas.Status")
 				};
 			}
 			
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_temperature_damped_range_begin_of_range_global_dep), paths : new string[] {"$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_temperature_damped_range_begin_of_range", ID : "320e5f9d-b421-11e3-b5f1-000c292c60d1", elementName : "Temperature.Range.Begin_of_Range", fallbackValue : "Temperature.Range.Begin_of_Range")
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_temperature_damped_range_begin_of_range", guid : "320e5f9d-b421-11e3-b5f1-000c292c60d1", defaultText : "Temperature.Range.Begin_of_Range", comment : "Temperature.Range.Begin_of_Range")
 				};
 			}
 			
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_concentration_liquid_range_end_of_range_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_concentration_liquid_range_end_of_range", ID : "3234854f-b421-11e3-b25e-000c292c60d1", elementName : "Concentration Liquid.Range.End_of_Range", fallbackValue : "Concentration Liquid.Range.End_of_Range")
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_concentration_liquid_range_end_of_range", guid : "3234854f-b421-11e3-b25e-000c292c60d1", defaultText : "Concentration Liquid.Range.End_of_Range", comment : "Concentration Liquid.Range.End_of_Range")
 				};
 			}
 			
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_tau_raw_range_end_of_range_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_tau_raw_range_end_of_range", ID : "32379291-b421-11e3-8dd2-000c292c60d1", elementName : "Tau.Range.End_of_Range", fallbackValue : "Tau.Range.End_of_Range")
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_tau_raw_range_end_of_range", guid : "32379291-b421-11e3-8dd2-000c292c60d1", defaultText : "Tau.Range.End_of_Range", comment : "Tau.Range.End_of_Range")
 				};
 			}
 			
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_current_compensated_range_begin_of_range_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_range_begin_of_range", ID : "320e5f5a-b421-11e3-8452-000c292c60d1", elementName : "Current.Range.Begin_of_Range", fallbackValue : "Current.Range.Begin_of_Range")
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_range_begin_of_range", guid : "320e5f5a-b421-11e3-8452-000c292c60d1", defaultText : "Current.Range.Begin_of_Range", comment : "Current.Range.Begin_of_Range")
 				};
 			}
 			
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_current_compensated_range_end_of_range_global_dep), paths : new string[] {"$.Parameters.meas_oxygen04.meas_oxygen04_oxygen_main_meas", "$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_range_end_of_range", ID : "320e5f5b-b421-11e3-8e85-000c292c60d1", elementName : "Current.Range.End_of_Range", fallbackValue : "Current.Range.End_of_Range")
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_current_compensated_range_end_of_range", guid : "320e5f5b-b421-11e3-8e85-000c292c60d1", defaultText : "Current.Range.End_of_Range", comment : "Current.Range.End_of_Range")
 				};
 			}
 			/// <summary>
@@ -294,7 +294,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new DeviceReadableWritableAttribute(isReadOnly : true),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(requirementType : typeof(meas_oxygen04_oxygen_temperature_damped_range_end_of_range_global_dep), paths : new string[] {"$.Parameters.sensor04.sensor04_active_sensor_type"}),
-					new ConstantLabelAttribute(resourceName : "DeviceModelResources", key : "meas_oxygen04_oxygen_temperature_damped_range_end_of_range", ID : "320e5f9e-b421-11e3-9c37-000c292c60d1", elementName : "Temperature.Range.End_of_Range", fallbackValue : "Temperature.Range.End_of_Range")
+					new ConstantLabelAttribute(resourceSet : "DeviceModelResources", key : "meas_oxygen04_oxygen_temperature_damped_range_end_of_range", guid : "320e5f9e-b421-11e3-9c37-000c292c60d1", defaultText : "Temperature.Range.End_of_Range", comment : "Temperature.Range.End_of_Range")
 				};
 			}
 		}

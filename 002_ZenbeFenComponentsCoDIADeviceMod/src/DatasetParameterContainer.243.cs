@@ -71,13 +71,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // The tool can read this unit but never write it. The default and the enumerated
                 // list only shape how the value is shown.
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 // The default is a raw unit code from the ENUM16_PA_UNIT list, not a text. It must
                 // stay a valid ushort entry of that list, or the selection shows no match. The
                 // percent and cust units use the same code.
-                resultAttrs[3] = new ConstantU16DefaultAttribute(DefaultValue: (ushort)1097);
+                resultAttrs[3] = new ConstantU16DefaultAttribute(value: (ushort)1097);
                 // When the active sensor type changes, this unit is re-evaluated through its
                 // global_dep type. The path must name an existing parameter, or the dependency
                 // never fires.
@@ -89,11 +89,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // here changes which codes can be shown for ppm.
                 resultAttrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
                 resultAttrs[6] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_ppm_damped_unit",
-                    TguiID: "390c3a71-b421-11e3-9858-000c292c60d1",
-                    DefaultText: "ppm.Unit",
-                    DefaultDescription: "ppm.Unit");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_ppm_damped_unit",
+                    guid: "390c3a71-b421-11e3-9858-000c292c60d1",
+                    defaultText: "ppm.Unit",
+                    comment: "ppm.Unit");
                 return resultAttrs;
             }
             /// <summary>
@@ -110,19 +110,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: false,
                     RecordIndex: 0);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 resultAttrs[3] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_temperature_damped_range_begin_of_range_global_dep),
                     DependeePathes: new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[4] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_temperature_damped_range_begin_of_range",
-                    TguiID: "322ff115-b421-11e3-bcb9-000c292c60d1",
-                    DefaultText: "Temperature.Range.Begin_of_Range",
-                    DefaultDescription: "Temperature.Range.Begin_of_Range");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_temperature_damped_range_begin_of_range",
+                    guid: "322ff115-b421-11e3-bcb9-000c292c60d1",
+                    defaultText: "Temperature.Range.Begin_of_Range",
+                    comment: "Temperature.Range.Begin_of_Range");
                 return resultAttrs;
             }
             /// <summary>
@@ -138,21 +138,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Slot: 159,
                     Pv: false);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
-                resultAttrs[3] = new ConstantU16DefaultAttribute(DefaultValue: (ushort)1001);
+                resultAttrs[3] = new ConstantU16DefaultAttribute(value: (ushort)1001);
                 resultAttrs[4] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_temperature_damped_unit_global_dep),
                     DependeePathes: new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
                 resultAttrs[6] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_temperature_damped_unit",
-                    TguiID: "390c3a72-b421-11e3-8bb6-000c292c60d1",
-                    DefaultText: "Temperature.Unit",
-                    DefaultDescription: "Temperature.Unit");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_temperature_damped_unit",
+                    guid: "390c3a72-b421-11e3-8bb6-000c292c60d1",
+                    defaultText: "Temperature.Unit",
+                    comment: "Temperature.Unit");
                 return resultAttrs;
             }
             /// <summary>
@@ -168,19 +168,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: false,
                     RecordIndex: 4);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 resultAttrs[3] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_temperature_damped_range_end_of_range_global_dep),
                     DependeePathes: new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[4] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_temperature_damped_range_end_of_range",
-                    TguiID: "322ff116-b421-11e3-9c99-000c292c60d1",
-                    DefaultText: "Temperature.Range.End_of_Range",
-                    DefaultDescription: "Temperature.Range.End_of_Range");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_temperature_damped_range_end_of_range",
+                    guid: "322ff116-b421-11e3-9c99-000c292c60d1",
+                    defaultText: "Temperature.Range.End_of_Range",
+                    comment: "Temperature.Range.End_of_Range");
                 return resultAttrs;
             }
             /// <summary>
@@ -196,8 +196,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: true,
                     RecordIndex: 0);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 // This PV depends on its own unit parameter as well as on the sensor type. When
                 // the unit changes, the PV is re-evaluated, so the unit shown beside the value
@@ -217,11 +217,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     "unit",
                     "UNIT");
                 resultAttrs[5] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_ppm_damped_pv",
-                    TguiID: "32116cce-b421-11e3-a077-000c292c60d1",
-                    DefaultText: "ppm.PV",
-                    DefaultDescription: "ppm.PV");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_ppm_damped_pv",
+                    guid: "32116cce-b421-11e3-a077-000c292c60d1",
+                    defaultText: "ppm.PV",
+                    comment: "ppm.PV");
                 return resultAttrs;
             }
             /// <summary>
@@ -237,19 +237,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: false,
                     RecordIndex: 4);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 resultAttrs[3] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_turbidity_percent_damped_range_end_of_range_global_dep),
                     DependeePathes: new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[4] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_percent_damped_range_end_of_range",
-                    TguiID: "321c1b4c-b421-11e3-a462-000c292c60d1",
-                    DefaultText: "Turbidity Percent.Range.End_of_Range",
-                    DefaultDescription: "Turbidity Percent.Range.End_of_Range");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_percent_damped_range_end_of_range",
+                    guid: "321c1b4c-b421-11e3-a462-000c292c60d1",
+                    defaultText: "Turbidity Percent.Range.End_of_Range",
+                    comment: "Turbidity Percent.Range.End_of_Range");
                 return resultAttrs;
             }
             /// <summary>
@@ -265,8 +265,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: true,
                     RecordIndex: 0);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 resultAttrs[3] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_turbidity_percent_damped_pv_global_dep),
@@ -280,11 +280,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     "unit",
                     "UNIT");
                 resultAttrs[5] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_percent_damped_pv",
-                    TguiID: "321c1b5e-b421-11e3-aefe-000c292c60d1",
-                    DefaultText: "Turbidity%.PV",
-                    DefaultDescription: "Turbidity%.PV");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_percent_damped_pv",
+                    guid: "321c1b5e-b421-11e3-aefe-000c292c60d1",
+                    defaultText: "Turbidity%.PV",
+                    comment: "Turbidity%.PV");
                 return resultAttrs;
             }
             /// <summary>
@@ -299,19 +299,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: false,
                     RecordIndex: 0);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 resultAttrs[3] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range_global_dep),
                     DependeePathes: new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[4] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range",
-                    TguiID: "322235c6-b421-11e3-bbae-000c292c60d1",
-                    DefaultText: "ppm.Range.Begin_of_Range",
-                    DefaultDescription: "ppm.Range.Begin_of_Range");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range",
+                    guid: "322235c6-b421-11e3-bbae-000c292c60d1",
+                    defaultText: "ppm.Range.Begin_of_Range",
+                    comment: "ppm.Range.Begin_of_Range");
                 return resultAttrs;
             }
             /// <summary>
@@ -327,19 +327,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: false,
                     RecordIndex: 0);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 resultAttrs[3] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_turbidity_damped_range_begin_of_range_global_dep),
                     DependeePathes: new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[4] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_damped_range_begin_of_range",
-                    TguiID: "32190dda-b421-11e3-98c8-000c292c60d1",
-                    DefaultText: "Turbidity.Range.Begin_of_Range",
-                    DefaultDescription: "Turbidity.Range.Begin_of_Range");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_damped_range_begin_of_range",
+                    guid: "32190dda-b421-11e3-98c8-000c292c60d1",
+                    defaultText: "Turbidity.Range.Begin_of_Range",
+                    comment: "Turbidity.Range.Begin_of_Range");
                 return resultAttrs;
             }
             /// <summary>
@@ -355,8 +355,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: true,
                     RecordIndex: 4);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 resultAttrs[3] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_turbidity_percent_damped_measurement_status_global_dep),
@@ -366,11 +366,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // outside that list has no text.
                 resultAttrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
                 resultAttrs[5] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_percent_damped_measurement_status",
-                    TguiID: "321c1b5f-b421-11e3-a4ca-000c292c60d1",
-                    DefaultText: "Turbidity%.Status",
-                    DefaultDescription: "Turbidity%.Status");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_percent_damped_measurement_status",
+                    guid: "321c1b5f-b421-11e3-a4ca-000c292c60d1",
+                    defaultText: "Turbidity%.Status",
+                    comment: "Turbidity%.Status");
                 return resultAttrs;
             }
             /// <summary>
@@ -385,8 +385,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: true,
                     RecordIndex: 4);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 resultAttrs[3] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_turbidity_ppm_damped_measurement_status_global_dep),
@@ -394,11 +394,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
                 resultAttrs[5] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_ppm_damped_measurement_status",
-                    TguiID: "32116ccf-b421-11e3-bbeb-000c292c60d1",
-                    DefaultText: "ppm.Status",
-                    DefaultDescription: "ppm.Status");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_ppm_damped_measurement_status",
+                    guid: "32116ccf-b421-11e3-bbeb-000c292c60d1",
+                    defaultText: "ppm.Status",
+                    comment: "ppm.Status");
                 return resultAttrs;
             }
             /// <summary>
@@ -413,19 +413,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Pv: false,
                     RecordIndex: 4);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
                 resultAttrs[3] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_turbidity_damped_range_end_of_range_global_dep),
                     DependeePathes: new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[4] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_damped_range_end_of_range",
-                    TguiID: "32190ddb-b421-11e3-ac90-000c292c60d1",
-                    DefaultText: "Turbidity.Range.End_of_Range",
-                    DefaultDescription: "Turbidity.Range.End_of_Range");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_damped_range_end_of_range",
+                    guid: "32190ddb-b421-11e3-ac90-000c292c60d1",
+                    defaultText: "Turbidity.Range.End_of_Range",
+                    comment: "Turbidity.Range.End_of_Range");
                 return resultAttrs;
             }
             /// <summary>
@@ -440,21 +440,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Slot: 165,
                     Pv: false);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
-                resultAttrs[3] = new ConstantU16DefaultAttribute(DefaultValue: (ushort)1097);
+                resultAttrs[3] = new ConstantU16DefaultAttribute(value: (ushort)1097);
                 resultAttrs[4] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_turbidity_cust_damped_unit_global_dep),
                     DependeePathes: new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
                 resultAttrs[6] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_cust_damped_unit",
-                    TguiID: "390dc111-b421-11e3-8ab0-000c292c60d1",
-                    DefaultText: "CUST.Unit",
-                    DefaultDescription: "CUST.Unit");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_cust_damped_unit",
+                    guid: "390dc111-b421-11e3-8ab0-000c292c60d1",
+                    defaultText: "CUST.Unit",
+                    comment: "CUST.Unit");
                 return resultAttrs;
             }
             /// <summary>
@@ -470,21 +470,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     Slot: 171,
                     Pv: false);
                 resultAttrs[1] = new DeviceReadableWritableAttribute(
-                    Readable: true,
-                    Writable: false);
+                    readAccess: true,
+                    writeAccess: false);
                 resultAttrs[2] = new NoConstraintsAttribute();
-                resultAttrs[3] = new ConstantU16DefaultAttribute(DefaultValue: (ushort)1097);
+                resultAttrs[3] = new ConstantU16DefaultAttribute(value: (ushort)1097);
                 resultAttrs[4] = new DependencyAttribute(
                     DependeeType: typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_turbidity04_tu_turbidity_percent_damped_unit_global_dep),
                     DependeePathes: new string[] {
                             "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 resultAttrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
                 resultAttrs[6] = new ConstantLabelAttribute(
-                    TextResourceFilename: "DeviceModelResources",
-                    TextKey: "meas_turbidity04_tu_turbidity_percent_damped_unit",
-                    TguiID: "390dc112-b421-11e3-8d35-000c292c60d1",
-                    DefaultText: "Turbidity Percent.Unit",
-                    DefaultDescription: "Turbidity Percent.Unit");
+                    resourceSet: "DeviceModelResources",
+                    key: "meas_turbidity04_tu_turbidity_percent_damped_unit",
+                    guid: "390dc112-b421-11e3-8d35-000c292c60d1",
+                    defaultText: "Turbidity Percent.Unit",
+                    comment: "Turbidity Percent.Unit");
                 return resultAttrs;
             }
         }

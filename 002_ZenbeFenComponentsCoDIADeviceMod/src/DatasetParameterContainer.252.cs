@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 94 /* 0x5E (94) */, IsAcyclic: true),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_last_diag_port", @"3aa8373a-b421-11e3-b511-000c292c60d1", "Source Port Number", "Source Port Number")
                 };
@@ -99,9 +99,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 84 /* 0x54 (84) */, IsAcyclic: false),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new EDDStringSizeAttribute(Size: 16),
+					new EDDStringSizeAttribute(size: 16),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_sensor_sw_version", @"3aa8373b-b421-11e3-aca2-000c292c60d1", "Software revision", "Software revision")
                 };
 
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 87 /* 0x57 (87) */, IsAcyclic: true),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_current_diag_port", @"3aa8373c-b421-11e3-87d9-000c292c60d1", "Source Port Number", "Source Port Number")
                 };
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 107 /* 0x6B (107) */, IsAcyclic: false),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_op_time_cap_filter_changed", @"3aa9bdcf-b421-11e3-9ca6-000c292c60d1", "Number Cap Filter changes", "Number Cap Filter changes")
                 };
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 98 /* 0x62 (98) */, IsAcyclic: false),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_op_time_total", @"3aa9bdd0-b421-11e3-9ba8-000c292c60d1", "Total/s", "Total/s")
                 };
@@ -165,9 +165,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 82 /* 0x52 (82) */, IsAcyclic: false),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new EDDStringSizeAttribute(Size: 16),
+					new EDDStringSizeAttribute(size: 16),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_sensor_serial", @"3aa9bdd1-b421-11e3-ac62-000c292c60d1", "Serial number", "Serial number")
                 };
 
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 89 /* 0x59 (89) */, IsAcyclic: true),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(SPV_DiagListItem2Union_1_DiagnosisDep), new String[] { 
 						"$.Parameters.DiagnosisRootPage.Failure_DiagListItem2Union_Local", 
@@ -205,9 +205,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 83 /* 0x53 (83) */, IsAcyclic: false),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new EDDStringSizeAttribute(Size: 16),
+					new EDDStringSizeAttribute(size: 16),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_sensor_hw_version", @"3aa9bdd3-b421-11e3-a2be-000c292c60d1", "Hardware revision", "Hardware revision")
                 };
 
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 104 /* 0x68 (104) */, IsAcyclic: false),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_op_time_cap_calibrations", @"3aa9bdd4-b421-11e3-95e0-000c292c60d1", "Number Cap Calibrations", "Number Cap Calibrations")
                 };
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 106 /* 0x6A (106) */, IsAcyclic: false),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_op_time_cap_sterilisations", @"3aa9bdd5-b421-11e3-a04a-000c292c60d1", "Number Cap Sterilizations", "Number Cap Sterilizations")
                 };
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 86 /* 0x56 (86) */, IsAcyclic: true),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new DynamicEDDEnumeratedListAttribute(typeof(sensor01_current_diag_modul_Enumerated8)),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_current_diag_modul", @"3aa9bdd6-b421-11e3-857e-000c292c60d1", "Source Modul Slot", "Source Modul Slot")
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 99 /* 0x63 (99) */, IsAcyclic: false),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_op_time_above_spec_temp", @"3aa9bdd7-b421-11e3-bd1c-000c292c60d1", "Above specified temperature/s", "Above specified temperature/s")
                 };
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 88 /* 0x58 (88) */, IsAcyclic: true),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new DynamicEDDEnumeratedListAttribute(typeof(ENUM8_NE107_Enumerated8)),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_current_diag_ne107_status", @"3aa9bdd8-b421-11e3-87b9-000c292c60d1", "Status Signal (NE107)", "Status Signal (NE107)")
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 				{
 					new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 1, Index: 100 /* 0x64 (100) */, IsAcyclic: false),
-					new DeviceReadableWritableAttribute(IsDeviceReadable: true, IsDeviceWritable: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"sensor01_op_time_below_spec_temp", @"3aab4470-b421-11e3-aacf-000c292c60d1", "Below specified temperature/s", "Below specified temperature/s")
                 };

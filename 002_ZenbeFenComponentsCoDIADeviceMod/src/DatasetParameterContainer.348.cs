@@ -37,10 +37,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// value open.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 186, isBitEnumerated: false, bitEnumeratedBitPos: 0),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: true),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_sp_d_07_value", idName: "32160089-b421-11e3-ac9b-000c292c60d1", defaultValue: "Output from DO7.Value", resourceValue: "Output from DO7.Value"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_SP_D", idName: "6b5d7db4-aca2-4c58-a4a9-182172039719", defaultValue: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", resourceValue: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_sp_d_07_value", guid: "32160089-b421-11e3-ac9b-000c292c60d1", defaultText: "Output from DO7.Value", comment: "Output from DO7.Value"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_SP_D", guid: "6b5d7db4-aca2-4c58-a4a9-182172039719", defaultText: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", comment: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number."), 
 				}; 
 			}
 
@@ -56,11 +56,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// resource changes the help for all of them.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 130, isBitEnumerated: true, bitEnumeratedBitPos: 4),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),  
 					new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_14_measurement_status", idName: "322ce455-b421-11e3-b452-000c292c60d1", defaultValue: "Input to AI14.Status", resourceValue: "Input to AI14.Status"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT", idName: "2c4e9732-830d-46f4-a65a-52674112359b", defaultValue: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", resourceValue: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_14_measurement_status", guid: "322ce455-b421-11e3-b452-000c292c60d1", defaultText: "Input to AI14.Status", comment: "Input to AI14.Status"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT", guid: "2c4e9732-830d-46f4-a65a-52674112359b", defaultText: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", comment: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number."), 
 				}; 
 			}
 
@@ -74,10 +74,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// PA_TB_IO_OUT help.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 134, isBitEnumerated: true, bitEnumeratedBitPos: 0),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_15_pv", idName: "322ce429-b421-11e3-b18f-000c292c60d1", defaultValue: "Input to AI15.PV", resourceValue: "Input to AI15.PV"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT", idName: "2c4e9732-830d-46f4-a65a-52674112359b", defaultValue: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", resourceValue: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_15_pv", guid: "322ce429-b421-11e3-b18f-000c292c60d1", defaultText: "Input to AI15.PV", comment: "Input to AI15.PV"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT", guid: "2c4e9732-830d-46f4-a65a-52674112359b", defaultText: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", comment: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number."), 
 				}; 
 			}
 
@@ -91,10 +91,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// text must stay generic.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 112, isBitEnumerated: false, bitEnumeratedBitPos: 0),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_09_range_begin_of_range", idName: "322b5db6-b421-11e3-bead-000c292c60d1", defaultValue: "Range.Begin_of_Range", resourceValue: "Range.Begin_of_Range"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_RANGE", idName: "881dcb51-3913-45a6-985a-7416398eecf7", defaultValue: "Range of process value OUT.", resourceValue: "Range of process value OUT."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_09_range_begin_of_range", guid: "322b5db6-b421-11e3-bead-000c292c60d1", defaultText: "Range.Begin_of_Range", comment: "Range.Begin_of_Range"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_RANGE", guid: "881dcb51-3913-45a6-985a-7416398eecf7", defaultText: "Range of process value OUT.", comment: "Range of process value OUT."), 
 				}; 
 			}
 
@@ -109,11 +109,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// here, so the attribute's default applies.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 133, isBitEnumerated: false),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(), 
 					new EDDStringSizeAttribute(size: 60),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_14_descr", idName: "3b22493c-b421-11e3-8692-000c292c60d1", defaultValue: "Input to AI14", resourceValue: "Input to AI14"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_DESCRIPTION", idName: "044d982a-409f-466a-90f3-5a219316feed", defaultValue: "Description of the data source for the value.", resourceValue: "Description of the data source for the value."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_14_descr", guid: "3b22493c-b421-11e3-8692-000c292c60d1", defaultText: "Input to AI14", comment: "Input to AI14"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_DESCRIPTION", guid: "044d982a-409f-466a-90f3-5a219316feed", defaultText: "Description of the data source for the value.", comment: "Description of the data source for the value."), 
 				}; 
 			}
 
@@ -127,10 +127,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// channel means changing all three.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 86, isBitEnumerated: true, bitEnumeratedBitPos: 0),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_03_pv", idName: "3226c94f-b421-11e3-944d-000c292c60d1", defaultValue: "Input to AI3.PV", resourceValue: "Input to AI3.PV"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT", idName: "2c4e9732-830d-46f4-a65a-52674112359b", defaultValue: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", resourceValue: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_03_pv", guid: "3226c94f-b421-11e3-944d-000c292c60d1", defaultText: "Input to AI3.PV", comment: "Input to AI3.PV"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT", guid: "2c4e9732-830d-46f4-a65a-52674112359b", defaultText: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", comment: "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number."), 
 				}; 
 			}
 
@@ -143,10 +143,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// help text covers begin and end.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 80, isBitEnumerated: false, bitEnumeratedBitPos: 4),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_01_range_end_of_range", idName: "322b5db9-b421-11e3-835a-000c292c60d1", defaultValue: "Range.End_of_Range", resourceValue: "Range.End_of_Range"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_RANGE", idName: "881dcb51-3913-45a6-985a-7416398eecf7", defaultValue: "Range of process value OUT.", resourceValue: "Range of process value OUT."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_01_range_end_of_range", guid: "322b5db9-b421-11e3-835a-000c292c60d1", defaultText: "Range.End_of_Range", comment: "Range.End_of_Range"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_RANGE", guid: "881dcb51-3913-45a6-985a-7416398eecf7", defaultText: "Range of process value OUT.", comment: "Range of process value OUT."), 
 				}; 
 			}
 
@@ -158,10 +158,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// Read-only range start at offset 140, with the shared OUT range help.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 140, isBitEnumerated: false, bitEnumeratedBitPos: 0),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_16_range_begin_of_range", idName: "32285022-b421-11e3-82eb-000c292c60d1", defaultValue: "Range.Begin_of_Range", resourceValue: "Range.Begin_of_Range"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_RANGE", idName: "881dcb51-3913-45a6-985a-7416398eecf7", defaultValue: "Range of process value OUT.", resourceValue: "Range of process value OUT."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_16_range_begin_of_range", guid: "32285022-b421-11e3-82eb-000c292c60d1", defaultText: "Range.Begin_of_Range", comment: "Range.Begin_of_Range"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_RANGE", guid: "881dcb51-3913-45a6-985a-7416398eecf7", defaultText: "Range of process value OUT.", comment: "Range of process value OUT."), 
 				}; 
 			}
 
@@ -176,11 +176,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// separate from the OUT description help.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 165, isBitEnumerated: false),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: true),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 					new NoConstraintsAttribute(), 
 					new EDDStringSizeAttribute(size: 32),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_sp_02_descr", idName: "3b22493d-b421-11e3-b99c-000c292c60d1", defaultValue: "Output from AO2", resourceValue: "Output from AO2"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_SP_DESCRIPTION", idName: "0bb62c35-48fa-420e-b582-d812f3dc202c", defaultValue: "User defined description of the data sink for the value.", resourceValue: "User defined description of the data sink for the value."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_sp_02_descr", guid: "3b22493d-b421-11e3-b99c-000c292c60d1", defaultText: "Output from AO2", comment: "Output from AO2"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_SP_DESCRIPTION", guid: "0bb62c35-48fa-420e-b582-d812f3dc202c", defaultText: "User defined description of the data sink for the value.", comment: "User defined description of the data sink for the value."), 
 				}; 
 			}
 
@@ -193,10 +193,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// 134.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 132, isBitEnumerated: false, bitEnumeratedBitPos: 0),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_14_range_begin_of_range", idName: "320fe606-b421-11e3-9aad-000c292c60d1", defaultValue: "Range.Begin_of_Range", resourceValue: "Range.Begin_of_Range"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_RANGE", idName: "881dcb51-3913-45a6-985a-7416398eecf7", defaultValue: "Range of process value OUT.", resourceValue: "Range of process value OUT."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_14_range_begin_of_range", guid: "320fe606-b421-11e3-9aad-000c292c60d1", defaultText: "Range.Begin_of_Range", comment: "Range.Begin_of_Range"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_RANGE", guid: "881dcb51-3913-45a6-985a-7416398eecf7", defaultText: "Range of process value OUT.", comment: "Range of process value OUT."), 
 				}; 
 			}
 
@@ -209,10 +209,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// not the OUT range help id, so the two families must not be swapped when copying.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 172, isBitEnumerated: false, bitEnumeratedBitPos: 4),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_sp_04_range_end_of_range", idName: "323177df-b421-11e3-8165-000c292c60d1", defaultValue: "Range.End_of_Range", resourceValue: "Range.End_of_Range"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_SP_RANGE", idName: "10c32521-cd6e-4dc6-9f09-aedbcaf754b1", defaultValue: "Range (min, max) of the setpoint SP.", resourceValue: "Range (min, max) of the setpoint SP."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_sp_04_range_end_of_range", guid: "323177df-b421-11e3-8165-000c292c60d1", defaultText: "Range.End_of_Range", comment: "Range.End_of_Range"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_SP_RANGE", guid: "10c32521-cd6e-4dc6-9f09-aedbcaf754b1", defaultText: "Range (min, max) of the setpoint SP.", comment: "Range (min, max) of the setpoint SP."), 
 				}; 
 			}
 
@@ -226,11 +226,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// DS101_Enumerated8, so the two list types are not interchangeable.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 178, isBitEnumerated: false, bitEnumeratedBitPos: 1),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: true),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS102_Enumerated8)),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_sp_d_03_status", idName: "3209cbbd-b421-11e3-bb3b-000c292c60d1", defaultValue: "Output from DO3.Status", resourceValue: "Output from DO3.Status"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_SP_D", idName: "6b5d7db4-aca2-4c58-a4a9-182172039719", defaultValue: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", resourceValue: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_sp_d_03_status", guid: "3209cbbd-b421-11e3-bb3b-000c292c60d1", defaultText: "Output from DO3.Status", comment: "Output from DO3.Status"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_SP_D", guid: "6b5d7db4-aca2-4c58-a4a9-182172039719", defaultText: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", comment: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number."), 
 				}; 
 			}
 
@@ -245,12 +245,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// change with it to stay consistent.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 103, isBitEnumerated: false),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(), 
 					new ConstantU16DefaultAttribute(1997), 
 					new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_07_unit", idName: "3b22493e-b421-11e3-aabd-000c292c60d1", defaultValue: "Unit", resourceValue: "Unit"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_UNIT", idName: "219336f6-4326-4880-ba7d-8ff2a3b3c966", defaultValue: "Engineering unit of process value OUT.", resourceValue: "Engineering unit of process value OUT."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_07_unit", guid: "3b22493e-b421-11e3-aabd-000c292c60d1", defaultText: "Unit", comment: "Unit"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_UNIT", guid: "219336f6-4326-4880-ba7d-8ff2a3b3c966", defaultText: "Engineering unit of process value OUT.", comment: "Engineering unit of process value OUT."), 
 				}; 
 			}
 
@@ -264,11 +264,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// both texts read the same.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 145, isBitEnumerated: false),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(), 
 					new EDDStringSizeAttribute(size: 60),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_d_02_descr", idName: "3b22493f-b421-11e3-86da-000c292c60d1", defaultValue: "Input to DI2", resourceValue: "Input to DI2"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_D_DESCRIPTION", idName: "d28867ce-5c66-46d5-ab19-e7889363401e", defaultValue: "Description of the data source for the value.", resourceValue: "Description of the data source for the value."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_d_02_descr", guid: "3b22493f-b421-11e3-86da-000c292c60d1", defaultText: "Input to DI2", comment: "Input to DI2"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_D_DESCRIPTION", guid: "d28867ce-5c66-46d5-ab19-e7889363401e", defaultText: "Description of the data source for the value.", comment: "Description of the data source for the value."), 
 				}; 
 			}
 
@@ -281,12 +281,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// list as the other unit parameters.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 83, isBitEnumerated: false),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(), 
 					new ConstantU16DefaultAttribute(1997), 
 					new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_02_unit", idName: "3b224940-b421-11e3-8193-000c292c60d1", defaultValue: "Unit", resourceValue: "Unit"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_UNIT", idName: "219336f6-4326-4880-ba7d-8ff2a3b3c966", defaultValue: "Engineering unit of process value OUT.", resourceValue: "Engineering unit of process value OUT."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_02_unit", guid: "3b224940-b421-11e3-8193-000c292c60d1", defaultText: "Unit", comment: "Unit"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_UNIT", guid: "219336f6-4326-4880-ba7d-8ff2a3b3c966", defaultText: "Engineering unit of process value OUT.", comment: "Engineering unit of process value OUT."), 
 				}; 
 			}
 
@@ -300,11 +300,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// offers editing.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 166, isBitEnumerated: false, bitEnumeratedBitPos: 4),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: true),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 					new NoConstraintsAttribute(),
 					new ConstantEDDEnumeratedListAttribute(typeof(DS101_Enumerated8)),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_sp_03_status", idName: "3223bc60-b421-11e3-9905-000c292c60d1", defaultValue: "Output from AO3.Status", resourceValue: "Output from AO3.Status"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_SP", idName: "36939161-33f1-42b2-940e-366afed8e469", defaultValue: "Analog setpoint. This parameter is connected to an Analog Output Function Block (AO) with the same number.", resourceValue: "Analog setpoint. This parameter is connected to an Analog Output Function Block (AO) with the same number."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_sp_03_status", guid: "3223bc60-b421-11e3-9905-000c292c60d1", defaultText: "Output from AO3.Status", comment: "Output from AO3.Status"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_SP", guid: "36939161-33f1-42b2-940e-366afed8e469", defaultText: "Analog setpoint. This parameter is connected to an Analog Output Function Block (AO) with the same number.", comment: "Analog setpoint. This parameter is connected to an Analog Output Function Block (AO) with the same number."), 
 				}; 
 			}
 
@@ -317,10 +317,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// offset is 112, the same offset used by the range start above.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 112, isBitEnumerated: false, bitEnumeratedBitPos: 4),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_09_range_end_of_range", idName: "322b5db7-b421-11e3-880f-000c292c60d1", defaultValue: "Range.End_of_Range", resourceValue: "Range.End_of_Range"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_RANGE", idName: "881dcb51-3913-45a6-985a-7416398eecf7", defaultValue: "Range of process value OUT.", resourceValue: "Range of process value OUT."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_09_range_end_of_range", guid: "322b5db7-b421-11e3-880f-000c292c60d1", defaultText: "Range.End_of_Range", comment: "Range.End_of_Range"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_RANGE", guid: "881dcb51-3913-45a6-985a-7416398eecf7", defaultText: "Range of process value OUT.", comment: "Range of process value OUT."), 
 				}; 
 			}
 
@@ -333,10 +333,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// shares the PA_TB_IO_SP_D help.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 188, isBitEnumerated: false, bitEnumeratedBitPos: 0),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: true),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 					new NoConstraintsAttribute(),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_sp_d_08_value", idName: "320537da-b421-11e3-b9f1-000c292c60d1", defaultValue: "Output from DO8.Value", resourceValue: "Output from DO8.Value"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_SP_D", idName: "6b5d7db4-aca2-4c58-a4a9-182172039719", defaultValue: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", resourceValue: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_sp_d_08_value", guid: "320537da-b421-11e3-b9f1-000c292c60d1", defaultText: "Output from DO8.Value", comment: "Output from DO8.Value"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_SP_D", guid: "6b5d7db4-aca2-4c58-a4a9-182172039719", defaultText: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", comment: "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number."), 
 				}; 
 			}
 
@@ -350,12 +350,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// parameters.
 				return new DataObjectDecoratorAttributeBase[] {
 					new CommunicationConfigPROFIBUSSlotAttribute(parameterIndex: 33, offset: 79, isBitEnumerated: false),
-					new DeviceReadableWritableAttribute(canRead: true, canWrite: false),
+					new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new NoConstraintsAttribute(), 
 					new ConstantU16DefaultAttribute(1997), 
 					new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
-					new ConstantLabelAttribute(resourceTypeName: "DeviceModelResources", resourceName: "io_out_01_unit", idName: "3b23cfcf-b421-11e3-92dc-000c292c60d1", defaultValue: "Unit", resourceValue: "Unit"), 
-					new ConstantHelpAttribute(resourceTypeName: "DeviceModelResources", resourceName: "PA_TB_IO_OUT_UNIT", idName: "219336f6-4326-4880-ba7d-8ff2a3b3c966", defaultValue: "Engineering unit of process value OUT.", resourceValue: "Engineering unit of process value OUT."), 
+					new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "io_out_01_unit", guid: "3b23cfcf-b421-11e3-92dc-000c292c60d1", defaultText: "Unit", comment: "Unit"), 
+					new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TB_IO_OUT_UNIT", guid: "219336f6-4326-4880-ba7d-8ff2a3b3c966", defaultText: "Engineering unit of process value OUT.", comment: "Engineering unit of process value OUT."), 
 				}; 
 			}
 		}

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 118, true, 0);
 				// Inputs flow from the device into the function block, so only read access is
 				// declared here.
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantLabelAttribute("DeviceModelResources", "io_out_11_pv", "320e5f64-b421-11e3-a3c7-000c292c60d1", "Input to AI11.PV", "Input to AI11.PV");
 				// This help key and text are shared by the PV and status entries of every AI
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 			{
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[6];
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 169, false);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
 				array[2] = new NoConstraintsAttribute();
 				// Writable output descriptions are limited to 32 characters. Read-only input
 				// descriptions allow 60.
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// The discrete value takes one byte, so its status is read at offset 1 rather than
 				// 4.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 154, true, 1);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				// Discrete status values, for both DI and DO, are listed through
 				// DS102_Enumerated8.
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// A description has no offset argument, so the string occupies its whole index.
 				// This is DI6's base index 152 plus one.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 153, false);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				// Text read back from the device may be up to 60 characters long.
 				array[3] = new EDDStringSizeAttribute(60);
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// AI9 gives 74 + 36 = 110. Its range parameter lies two indices further on, at
 				// 112.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 110, true, 0);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantLabelAttribute("DeviceModelResources", "io_out_09_pv", "322b5d9b-b421-11e3-98f7-000c292c60d1", "Input to AI9.PV", "Input to AI9.PV");
 				array[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT", "2c4e9732-830d-46f4-a65a-52674112359b", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.");
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[6];
 				// DI6's status shares index 152 with its value, at byte 1.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 152, true, 1);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantEDDEnumeratedListAttribute(typeof(DS102_Enumerated8));
 				array[4] = new ConstantLabelAttribute("DeviceModelResources", "io_out_d_06_status", "320e5f53-b421-11e3-9cf3-000c292c60d1", "Input to DI6.Status", "Input to DI6.Status");
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[6];
 				// AI2 gives 74 + 8 = 82. Its description sits three indices past the start, at 85.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 85, false);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new EDDStringSizeAttribute(60);
 				array[4] = new ConstantLabelAttribute("DeviceModelResources", "io_out_02_descr", "3b23cfd8-b421-11e3-949e-000c292c60d1", "Input to AI2", "Input to AI2");
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// Discrete outputs use two indices per channel, starting at 172 + 2·n. DO6 gives
 				// 184, so its description is at 185.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 185, false);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new EDDStringSizeAttribute(32);
 				array[4] = new ConstantLabelAttribute("DeviceModelResources", "io_sp_d_06_descr", "3b23cfd9-b421-11e3-8b1d-000c292c60d1", "Output from DO6", "Output from DO6");
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// This is AI10's own PV index, 74 + 40 = 114, and its status is read from byte 4
 				// of it.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 114, true, 4);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				// Only this analog status uses the dynamic enumeration list with DS60_Enumerated8.
 				// Its choices are therefore not fixed like the DS101 and DS102 lists.
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// is read at byte 4 and the begin at byte 0, so the two offsets must stay 4 bytes
 				// apart.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 124, false, 4);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantLabelAttribute("DeviceModelResources", "io_out_12_range_end_of_range", "321a94b1-b421-11e3-961c-000c292c60d1", "Range.End_of_Range", "Range.End_of_Range");
 				array[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// setpoint value.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 162, false, 4);
 				// Output status is writable, unlike input status.
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
 				array[2] = new NoConstraintsAttribute();
 				// Analog output status uses DS101_Enumerated8, which differs from the DS102 list
 				// used for discrete status.
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// AI5 gives 74 + 20 + 2 = 96 for the range parameter, with the begin value at byte
 				// 0.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 96, false, 0);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantLabelAttribute("DeviceModelResources", "io_out_05_range_begin_of_range", "32379244-b421-11e3-901b-000c292c60d1", "Range.Begin_of_Range", "Range.Begin_of_Range");
 				array[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// AI8 gives 74 + 32 + 2 = 108 for the range parameter, with the end value at byte
 				// 4.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 108, false, 4);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantLabelAttribute("DeviceModelResources", "io_out_08_range_end_of_range", "321479d2-b421-11e3-aaae-000c292c60d1", "Range.End_of_Range", "Range.End_of_Range");
 				array[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// This pairs with io_out_12_range_end_of_range at the same index 124. Moving one
 				// of the two without the other splits the record.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 124, false, 0);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantLabelAttribute("DeviceModelResources", "io_out_12_range_begin_of_range", "321a94b0-b421-11e3-9640-000c292c60d1", "Range.Begin_of_Range", "Range.Begin_of_Range");
 				array[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// DI3 gives 140 + 6 = 146. The value is at byte 0, and its status follows at byte
 				// 1 of the same index.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 146, true, 0);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantLabelAttribute("DeviceModelResources", "io_out_d_03_value", "32190de4-b421-11e3-aa6f-000c292c60d1", "Input to DI3.Value", "Input to DI3.Value");
 				array[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_D", "726ff512-e3a0-425d-a2cf-4c5e5a2e0b67", "Discrete process value, e.g. state of relay output. This parameter is connected to the Digital Input Function Block (DI) with the same number.", "Discrete process value, e.g. state of relay output. This parameter is connected to the Digital Input Function Block (DI) with the same number.");
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[6];
 				// DO6's status is at byte 1 of index 184, next to the one-byte setpoint.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 184, false, 1);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantEDDEnumeratedListAttribute(typeof(DS102_Enumerated8));
 				array[4] = new ConstantLabelAttribute("DeviceModelResources", "io_sp_d_06_status", "3212f33d-b421-11e3-b40b-000c292c60d1", "Output from DO6.Status", "Output from DO6.Status");
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[6];
 				// DO3 gives 172 + 6 = 178, so its description is at 179.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 179, false);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new EDDStringSizeAttribute(32);
 				array[4] = new ConstantLabelAttribute("DeviceModelResources", "io_sp_d_03_descr", "3b23cfda-b421-11e3-9492-000c292c60d1", "Output from DO3", "Output from DO3");
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[6];
 				// AO1 gives 154 + 4 = 158, with the status at byte 4.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 158, false, 4);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: true);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantEDDEnumeratedListAttribute(typeof(DS101_Enumerated8));
 				array[4] = new ConstantLabelAttribute("DeviceModelResources", "io_sp_01_status", "321479d0-b421-11e3-9f6f-000c292c60d1", "Output from AO1.Status", "Output from AO1.Status");
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// AI6 gives 74 + 24 + 2 = 100 for the range parameter, with the end value at byte
 				// 4.
 				array[0] = new CommunicationConfigPROFIBUSSlotAttribute(33, 100, false, 4);
-				array[1] = new DeviceReadableWritableAttribute(canRead: true, canWrite: false);
+				array[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
 				array[2] = new NoConstraintsAttribute();
 				array[3] = new ConstantLabelAttribute("DeviceModelResources", "io_out_06_range_end_of_range", "32348525-b421-11e3-9a6a-000c292c60d1", "Range.End_of_Range", "Range.End_of_Range");
 				array[4] = new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.");

@@ -37,8 +37,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("4", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -86,8 +86,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("1", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -134,8 +134,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // Read-only, like the other alarm summary members shown here, so the tool does not
                 // offer it for writing.
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: false);
+                        readAccess: true, 
+                        writeAccess: false);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -171,8 +171,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("0", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -210,8 +210,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("0", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -254,8 +254,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // Read-only in the tool even though the other whole-index configuration parameters
                 // here are writable.
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: false);
+                        readAccess: true, 
+                        writeAccess: false);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -292,8 +292,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("2", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -332,8 +332,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         slotRead: false);
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -376,8 +376,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("0", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -418,8 +418,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         slotRead: false);
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -458,8 +458,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("0", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: false);
+                        readAccess: true, 
+                        writeAccess: false);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -493,8 +493,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         slotRead: false);
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -538,8 +538,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("2", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: false);
+                        readAccess: true, 
+                        writeAccess: false);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -572,8 +572,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("8", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -614,8 +614,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         slotRead: true);
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: false);
+                        readAccess: true, 
+                        writeAccess: false);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -686,8 +686,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         bitOffset: System.Byte.Parse("0", System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture));
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: false);
+                        readAccess: true, 
+                        writeAccess: false);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 
@@ -724,8 +724,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                         slotRead: false);
 
                 attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
-                        Readable: true, 
-                        Writable: true);
+                        readAccess: true, 
+                        writeAccess: true);
 
                 attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 

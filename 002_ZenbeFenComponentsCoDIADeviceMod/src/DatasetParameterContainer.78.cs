@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
                 new EDDStringSizeAttribute(size: 16),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_display_ser_num", uniqueIdString: "396f6921-b421-11e3-bc36-000c292c60d1", definitionString: "Display", usualString: "Display"),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_display_ser_num", guid: "396f6921-b421-11e3-bc36-000c292c60d1", defaultText: "Display", comment: "Display"),
              };
         }
         /// <summary>
@@ -44,8 +44,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
                 new EDDStringSizeAttribute(size: 16),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_enp_version", uniqueIdString: "396f6922-b421-11e3-8938-000c292c60d1", definitionString: "ENP version", usualString: "ENP version"),
-                new ConstantHelpAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "PA_PB_ENP_VERSION", uniqueIdString: "a8fe93ae-b0fd-4741-9766-e78fbf2863ef", definitionString: "Version of the ENP (electronic name plate).", usualString: "Version of the ENP (electronic name plate)."),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_enp_version", guid: "396f6922-b421-11e3-8938-000c292c60d1", defaultText: "ENP version", comment: "ENP version"),
+                new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_PB_ENP_VERSION", guid: "a8fe93ae-b0fd-4741-9766-e78fbf2863ef", defaultText: "Version of the ENP (electronic name plate).", comment: "Version of the ENP (electronic name plate)."),
              };
         }
         private static DataObjectDecoratorAttributeBase[] pb_sensor_1_software_revision_Attrs()
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
                 new EDDStringSizeAttribute(size: 16),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_sensor_1_software_revision", uniqueIdString: "396f6923-b421-11e3-b5a4-000c292c60d1", definitionString: "Sensor 1", usualString: "Sensor 1"),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_sensor_1_software_revision", guid: "396f6923-b421-11e3-b5a4-000c292c60d1", defaultText: "Sensor 1", comment: "Sensor 1"),
              };
         }
 
@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new DeviceReadableWritableAttribute(isWritable: false),
             new NoConstraintsAttribute(),
             new DynamicEDDEnumeratedListAttribute(typeof(pb_last_error_Enumerated16)),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_last_error", uniqueIdString: "396f6924-b421-11e3-a80f-000c292c60d1", definitionString: "Diagnosis code", usualString: "Diagnosis code"),
-            new ConstantHelpAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "PA_PB_LAST_ERROR", uniqueIdString: "49411596-1a2e-4bbf-b687-eb354ae95da7", definitionString: "This parameter contains the error/warning code that disappeared last.", usualString: "This parameter contains the error/warning code that disappeared last."),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_last_error", guid: "396f6924-b421-11e3-a80f-000c292c60d1", defaultText: "Diagnosis code", comment: "Diagnosis code"),
+            new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_PB_LAST_ERROR", guid: "49411596-1a2e-4bbf-b687-eb354ae95da7", defaultText: "This parameter contains the error/warning code that disappeared last.", comment: "This parameter contains the error/warning code that disappeared last."),
            };
         }
 
@@ -100,8 +100,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             "$.Parameters.DiagnosisRootPage.Out_Of_Specification_DiagListItem1Union_Local_MI"
             ),
             new DynamicEDDEnumeratedListAttribute(typeof(pb_current_error_Enumerated16)),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_current_error", uniqueIdString: "396f6925-b421-11e3-80ba-000c292c60d1", definitionString: "Diagnosis code", usualString: "Diagnosis code"),
-            new ConstantHelpAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "PA_PB_CURRENT_ERROR", uniqueIdString: "87ac6246-4410-457b-ad43-ec46073ad638", definitionString: "This parameter contains the device specific error/warning code. When more than one error is active the error with the highest priority is available in this parameter.", usualString: "This parameter contains the device specific error/warning code. When more than one error is active the error with the highest priority is available in this parameter."),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_current_error", guid: "396f6925-b421-11e3-80ba-000c292c60d1", defaultText: "Diagnosis code", comment: "Diagnosis code"),
+            new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_PB_CURRENT_ERROR", guid: "87ac6246-4410-457b-ad43-ec46073ad638", defaultText: "This parameter contains the device specific error/warning code. When more than one error is active the error with the highest priority is available in this parameter.", comment: "This parameter contains the device specific error/warning code. When more than one error is active the error with the highest priority is available in this parameter."),
            };
         }
         /// <summary>
@@ -116,9 +116,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new CommunicationConfigPROFIBUSSlotAttribute(subindex:0, index:77, mustBePublic:false),
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
-                new ConstantU16DefaultAttribute(defaultValueAsUInt16: 5469),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_ident_number", uniqueIdString: "396f6926-b421-11e3-af51-000c292c60d1", definitionString: "Identnumber(dez)", usualString: "Identnumber(dez)"),
-                new ConstantHelpAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "PA_PB_IDENT_NUMBER", uniqueIdString: "8b208ae1-1e9a-47e5-a00a-ddd543cc0996", definitionString: "Active PROFIBUS Identnumber in decimal notation.", usualString: "Active PROFIBUS Identnumber in decimal notation."),
+                new ConstantU16DefaultAttribute(value: 5469),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_ident_number", guid: "396f6926-b421-11e3-af51-000c292c60d1", defaultText: "Identnumber(dez)", comment: "Identnumber(dez)"),
+                new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_PB_IDENT_NUMBER", guid: "8b208ae1-1e9a-47e5-a00a-ddd543cc0996", defaultText: "Active PROFIBUS Identnumber in decimal notation.", comment: "Active PROFIBUS Identnumber in decimal notation."),
              };
         }
         private static DataObjectDecoratorAttributeBase[] pb_fmsy1_modul_ser_num_Attrs()
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
                 new EDDStringSizeAttribute(size: 16),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_fmsy1_modul_ser_num", uniqueIdString: "396f6927-b421-11e3-bad4-000c292c60d1", definitionString: "FMSY1 modul", usualString: "FMSY1 modul"),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_fmsy1_modul_ser_num", guid: "396f6927-b421-11e3-bad4-000c292c60d1", defaultText: "FMSY1 modul", comment: "FMSY1 modul"),
              };
         }
         private static DataObjectDecoratorAttributeBase[] pb_power_supply_ser_num_Attrs()
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
                 new EDDStringSizeAttribute(size: 16),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_power_supply_ser_num", uniqueIdString: "396f6928-b421-11e3-a160-000c292c60d1", definitionString: "Power supply modul", usualString: "Power supply modul"),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_power_supply_ser_num", guid: "396f6928-b421-11e3-a160-000c292c60d1", defaultText: "Power supply modul", comment: "Power supply modul"),
              };
         }
 
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new DeviceReadableWritableAttribute(hasProtectedWrite: true),
             new NoConstraintsAttribute(),
             new DynamicEDDEnumeratedListAttribute(typeof(ENUM8_BOOL_YESNO_INVERTED_Enumerated8)),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_local_op_ena", uniqueIdString: "396f6929-b421-11e3-9d3a-000c292c60d1", definitionString: "Enable local operation", usualString: "Enable local operation"),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_local_op_ena", guid: "396f6929-b421-11e3-9d3a-000c292c60d1", defaultText: "Enable local operation", comment: "Enable local operation"),
            };
         }
 
@@ -168,9 +168,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new CommunicationConfigPROFIBUSSlotAttribute(subindex:0, index:23, mustBePublic: false),
             new DeviceReadableWritableAttribute(isWritable: false),
             new NoConstraintsAttribute(),
-            new ConstantU16DefaultAttribute(defaultValueAsUInt16: 0),
+            new ConstantU16DefaultAttribute(value: 0),
             new DynamicEDDBitEnumeratedListAttribute(typeof(DS42_BitEnumerated16)),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_alarm_sum_current", uniqueIdString: "322b5d87-b421-11e3-bd14-000c292c60d1", definitionString: "Alarm summary.Current", usualString: "Alarm summary.Current"),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_alarm_sum_current", guid: "322b5d87-b421-11e3-bd14-000c292c60d1", defaultText: "Alarm summary.Current", comment: "Alarm summary.Current"),
            };
         }
         /// <summary>
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
                 new EDDStringSizeAttribute(size: 16),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_extension_modul_7_ser_num", uniqueIdString: "396f692a-b421-11e3-8086-000c292c60d1", definitionString: "Modul slot 6", usualString: "Modul slot 6"),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_extension_modul_7_ser_num", guid: "396f692a-b421-11e3-8086-000c292c60d1", defaultText: "Modul slot 6", comment: "Modul slot 6"),
              };
         }
 
@@ -198,10 +198,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new CommunicationConfigPROFIBUSSlotAttribute(subindex:0, index:29, doesTriggerUpdateOfAcyclicData: true, mustBePublic: false),
             new DeviceReadableWritableAttribute(isWritable: false),
             new NoConstraintsAttribute(),
-            new ConstantU32DefaultAttribute(defaultValueAsUInt32: 0),
+            new ConstantU32DefaultAttribute(value: 0),
             new DynamicEDDBitEnumeratedListAttribute(typeof(OCTET_STRING_4_BitEnumerated32)),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_diagnosis", uniqueIdString: "396f692b-b421-11e3-b559-000c292c60d1", definitionString: "Diagnosis", usualString: "Diagnosis"),
-            new ConstantHelpAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "PA_PB_DIAGNOSIS", uniqueIdString: "e871201a-d37e-4f90-8fb8-646733085f92", definitionString: "PA-Profile diagnose information.  More than one message possible at once.", usualString: "PA-Profile diagnose information.  More than one message possible at once."),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_diagnosis", guid: "396f692b-b421-11e3-b559-000c292c60d1", defaultText: "Diagnosis", comment: "Diagnosis"),
+            new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_PB_DIAGNOSIS", guid: "e871201a-d37e-4f90-8fb8-646733085f92", defaultText: "PA-Profile diagnose information.  More than one message possible at once.", comment: "PA-Profile diagnose information.  More than one message possible at once."),
            };
         }
         private static DataObjectDecoratorAttributeBase[] pb_sensor_5_ser_num_Attrs()
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
                 new EDDStringSizeAttribute(size: 16),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_sensor_5_ser_num", uniqueIdString: "396f692c-b421-11e3-9ba9-000c292c60d1", definitionString: "Sensor 5", usualString: "Sensor 5"),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_sensor_5_ser_num", guid: "396f692c-b421-11e3-9ba9-000c292c60d1", defaultText: "Sensor 5", comment: "Sensor 5"),
              };
         }
         /// <summary>
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
                 new EDDStringSizeAttribute(size: 32),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_order_code", uniqueIdString: "396f692d-b421-11e3-ae1a-000c292c60d1", definitionString: "Order code", usualString: "Order code"),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_order_code", guid: "396f692d-b421-11e3-ae1a-000c292c60d1", defaultText: "Order code", comment: "Order code"),
              };
         }
 
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new DeviceReadableWritableAttribute(isWritable: false),
             new NoConstraintsAttribute(),
             new DynamicEDDEnumeratedListAttribute(typeof(ENUM8_BOOL_YESNO_Enumerated8)),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_daylight_saving_active", uniqueIdString: "396f692e-b421-11e3-b51f-000c292c60d1", definitionString: "Daylight saving", usualString: "Daylight saving"),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_daylight_saving_active", guid: "396f692e-b421-11e3-b51f-000c292c60d1", defaultText: "Daylight saving", comment: "Daylight saving"),
            };
         }
         private static DataObjectDecoratorAttributeBase[] pb_sensor_6_ser_num_Attrs()
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new DeviceReadableWritableAttribute(isWritable: false),
                 new NoConstraintsAttribute(),
                 new EDDStringSizeAttribute(size: 16),
-                new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_sensor_6_ser_num", uniqueIdString: "396f692f-b421-11e3-bbc9-000c292c60d1", definitionString: "Sensor 6", usualString: "Sensor 6"),
+                new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_sensor_6_ser_num", guid: "396f692f-b421-11e3-bbc9-000c292c60d1", defaultText: "Sensor 6", comment: "Sensor 6"),
              };
         }
 
@@ -266,10 +266,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new CommunicationConfigPROFIBUSSlotAttribute(subindex:0, index:21, mustBePublic:false),
             new DeviceReadableWritableAttribute(hasProtectedWrite: true),
             new NoConstraintsAttribute(),
-            new ConstantU8DefaultAttribute(defaultValueAsUInt8: 8),
+            new ConstantU8DefaultAttribute(value: 8),
             new DynamicEDDEnumeratedListAttribute(typeof(ENUM8_TARGET_MODE_Enumerated8)),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_target_mode", uniqueIdString: "396f6930-b421-11e3-a30f-000c292c60d1", definitionString: "Target mode", usualString: "Target mode"),
-            new ConstantHelpAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "PA_TARGET_MODE", uniqueIdString: "b18742f6-234a-4684-89f7-3e03c0bb1965", definitionString: "The TARGET_MODE parameter indicates which mode is desired for the block.", usualString: "The TARGET_MODE parameter indicates which mode is desired for the block."),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_target_mode", guid: "396f6930-b421-11e3-a30f-000c292c60d1", defaultText: "Target mode", comment: "Target mode"),
+            new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TARGET_MODE", guid: "b18742f6-234a-4684-89f7-3e03c0bb1965", defaultText: "The TARGET_MODE parameter indicates which mode is desired for the block.", comment: "The TARGET_MODE parameter indicates which mode is desired for the block."),
            };
         }
 
@@ -282,9 +282,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new CommunicationConfigPROFIBUSSlotAttribute(subindex:0, index:181, mustBePublic:false),
             new DeviceReadableWritableAttribute(isWritable: false),
             new NoConstraintsAttribute(),
-            new ConstantU8DefaultAttribute(defaultValueAsUInt8: 0),
+            new ConstantU8DefaultAttribute(value: 0),
             new DynamicEDDEnumeratedListAttribute(typeof(ENUM8_DEVICE_ID_NUM_Enumerated8)),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_device_id_num", uniqueIdString: "396f6931-b421-11e3-a62d-000c292c60d1", definitionString: "Device ID", usualString: "Device ID"),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_device_id_num", guid: "396f6931-b421-11e3-a62d-000c292c60d1", defaultText: "Device ID", comment: "Device ID"),
            };
         }
 
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new CommunicationConfigPROFIBUSSlotAttribute(subindex:0, index:102, doesTriggerUpdateOfAcyclicData: true, mustBePublic:false),
             new DeviceReadableWritableAttribute(isWritable: false),
             new NoConstraintsAttribute(),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_current_diag_port", uniqueIdString: "396f6932-b421-11e3-bd42-000c292c60d1", definitionString: "Source Port Number", usualString: "Source Port Number"),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_current_diag_port", guid: "396f6932-b421-11e3-bd42-000c292c60d1", defaultText: "Source Port Number", comment: "Source Port Number"),
            };
         }
 
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new DeviceReadableWritableAttribute(isWritable: false),
             new NoConstraintsAttribute(),
             new DynamicEDDEnumeratedListAttribute(typeof(ENUM8_DPV0_STATE_Enumerated8)),
-            new ConstantLabelAttribute(namespaceString: "DeviceModelResources", tableReferenceString: "pb_dpv0_state", uniqueIdString: "396f6933-b421-11e3-963a-000c292c60d1", definitionString: "DPV0 state", usualString: "DPV0 state"),
+            new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "pb_dpv0_state", guid: "396f6933-b421-11e3-963a-000c292c60d1", defaultText: "DPV0 state", comment: "DPV0 state"),
            };
         }
         }

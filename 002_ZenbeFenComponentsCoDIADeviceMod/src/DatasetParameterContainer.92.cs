@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // status reads from offset 4. If either offset changes, both readings must be
                 // checked so they still decode separate bytes of the same record.
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(90), true, (byte)(4));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Lists the paths whose changes trigger the dependency type. This keeps the status
                 // tied to which sensor is active on channel five.
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // index. The false flag also differs from the PV and status entries, which pass
                 // true.
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(85), false);
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_ph_compensated_unit_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 // The enumerated list must match the value width. Units use the 16-bit list, while
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // End-of-range values sit at offset 4 of their index. Where a begin-of-range value
                 // exists at the same index, it sits at offset 0.
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(98), false, (byte)(4));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_glas_impedance_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph05_glas_impedance_range_end_of_range", "321a94fa-b421-11e3-a3df-000c292c60d1", "GLAS_IMPEDANCE_RANGE.End_of_Range", "GLAS_IMPEDANCE_RANGE.End_of_Range");
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // Offset 0 at index 81 marks the start of the record. Readings that share an index
                 // each take their own offset.
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(81), true, (byte)(0));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The PV depends on the active sensor type and also on its own unit parameter.
                 // When the unit changes, the dependency type is notified, so the unit shown
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // Offset 4 at index 80 holds the upper bound, and the lower bound is at offset 0.
                 // These two offsets must stay distinct.
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(80), false, (byte)(4));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_ph_temperature_damped_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ph_temperature_damped_range_end_of_range", "323177b9-b421-11e3-9fb7-000c292c60d1", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range");
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5];
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(101), false, (byte)(0));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_leakage_current_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph05_leakage_current_range_begin_of_range", "32178733-b421-11e3-8cc8-000c292c60d1", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range");
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // Offset 0 holds the value and offset 4 holds the status (see
                 // meas_ph05_orp_mv_measurement_status_Attrs).
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(90), true, (byte)(0));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The second path ties the shown unit to meas_ph05_orp_mv_unit.
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_orp_mv_pv_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_ph05.meas_ph05_orp_mv_unit" });
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5];
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(92), false, (byte)(4));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_orp_mv_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph05_orp_mv_range_end_of_range", "322ce435-b421-11e3-9aec-000c292c60d1", "ORPmV.Range.End_of_Range", "ORPmV.Range.End_of_Range");
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(94), false);
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Supplies the default unit code taken from ENUM16_PA_UNIT_Enumerated16. The
                 // default must be a code that list contains.
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
                 // Offset 4 at index 87 holds the status, and the value is at offset 0.
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(87), true, (byte)(4));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_rh_meas_measurement_status_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(79), false);
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Supplies the default temperature unit code. It has to exist in the 16-bit unit
                 // list assigned at index 5.
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(105), true, (byte)(4));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_ref_impedance_meas_measurement_status_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(99), true, (byte)(4));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_leakage_current_measurement_status_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
                 // Offset 0 at index 87 holds the value, and the status is at offset 4.
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(87), true, (byte)(0));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_rh_meas_pv_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_ph05.meas_ph05_rh_meas_unit" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "398031f4-b421-11e3-8f96-000c292c60d1", "unit", "UNIT");
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[5];
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(107), false, (byte)(4));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_ref_impedance_range_end_of_range_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ref_impedance_range_end_of_range", "32254340-b421-11e3-9439-000c292c60d1", "Leakage current.Range.End_of_Range", "Leakage current.Range.End_of_Range");
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // Offset 0 holds the lower bound, and the upper bound is at offset 4 of the same
                 // index.
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(13), (byte)(80), false, (byte)(0));
-                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWriteable: false);
+                result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph05_ph_temperature_damped_range_begin_of_range_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph05_ph_temperature_damped_range_begin_of_range", "323177b8-b421-11e3-b49a-000c292c60d1", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range");

@@ -34,9 +34,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // device-writable is false throughout.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x53, isReadable: false),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
-                        new ConstantU16DefaultAttribute(defaultIndexValue: 0x3e9),
+                        new ConstantU16DefaultAttribute(value: 0x3e9),
                         new DependencyAttribute(typeof(meas_ise07_ise_temperature_damped_unit_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_temperature_damped_unit", "39e7f474-b421-11e3-8081-000c292c60d1", "Temperature.Unit", "Temperature.Unit")};
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // sensor type.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x69, isReadable: false, subIndex: 4),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_range_2_end_of_range_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2", "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_ph_damped_range_2_end_of_range", "3212f411-b421-11e3-9e47-000c292c60d1", "pH.Range.End_of_Range", "pH.Range.End_of_Range")};
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // mode.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x85, isReadable: true, subIndex: 0),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_0_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_ise07.meas_ise07_ise_voltage_raw_unit_0"),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "39e97b0f-b421-11e3-b6eb-000c292c60d1", "unit", "UNIT"),
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // this value.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x87, isReadable: false, subIndex: 4),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_range_0_end_of_range_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_raw_range_0_end_of_range", "32317801-b421-11e3-b6aa-000c292c60d1", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range")};
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // past unit 0x74.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x75, isReadable: false, subIndex: 4),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_range_2_end_of_range_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2", "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_range_2_end_of_range", "322ff13c-b421-11e3-a730-000c292c60d1", "ORPmV.Range.End_of_Range", "ORPmV.Range.End_of_Range")};
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // the electrodes apart.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x8e, isReadable: true, subIndex: 0),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_3_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_ise07.meas_ise07_ise_voltage_raw_unit_3"),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "39e97b10-b421-11e3-a4bc-000c292c60d1", "unit", "UNIT"),
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // path matched to the suffix in the parameter name.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x8b, isReadable: true, subIndex: 0),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_voltage_raw_2_pv_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_ise07.meas_ise07_ise_voltage_raw_unit_2"),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "39e97b11-b421-11e3-8ae2-000c292c60d1", "unit", "UNIT"),
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // has no fixed starting unit here.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x65, isReadable: false),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_unit_1_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1", "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // DynamicUnitAttribute.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x58, isReadable: true, subIndex: 0),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_concentration_damped_1_pv_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1", "$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_ise07.meas_ise07_ise_concentration_damped_unit_1"),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "39e97b13-b421-11e3-9ebb-000c292c60d1", "unit", "UNIT"),
@@ -187,9 +187,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // entry depends on electrode 0's measuring mode, matching the _0 suffix.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x6e, isReadable: false),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
-                        new ConstantU16DefaultAttribute(defaultIndexValue: 0x4d8),
+                        new ConstantU16DefaultAttribute(value: 0x4d8),
                         new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_unit_0_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_0", "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_unit_0", "39e97b14-b421-11e3-be76-000c292c60d1", "ORPmV.Unit", "ORPmV.Unit")};
@@ -204,9 +204,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // makes the electrodes start in different units.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x71, isReadable: false),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
-                        new ConstantU16DefaultAttribute(defaultIndexValue: 0x4d8),
+                        new ConstantU16DefaultAttribute(value: 0x4d8),
                         new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_unit_1_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_1", "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_unit_1", "39e97b15-b421-11e3-9459-000c292c60d1", "ORPmV.Unit", "ORPmV.Unit")};
@@ -221,9 +221,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // record at 0x75.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x74, isReadable: false),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
-                        new ConstantU16DefaultAttribute(defaultIndexValue: 0x4d8),
+                        new ConstantU16DefaultAttribute(value: 0x4d8),
                         new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_unit_2_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2", "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_unit_2", "39e97b16-b421-11e3-bca5-000c292c60d1", "ORPmV.Unit", "ORPmV.Unit")};
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // different records.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x75, isReadable: false, subIndex: 0),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_voltage_damped_range_2_begin_of_range_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_2", "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_voltage_damped_range_2_begin_of_range", "322ff13b-b421-11e3-9ff5-000c292c60d1", "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range")};
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // the unit and range entries are not.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x6a, isReadable: true, subIndex: 4),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_3_measurement_status_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_3", "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // sub-index 0 of 0x6c.
                 return new DataObjectDecoratorAttributeBase[] {
                         new CommunicationConfigPROFIBUSSlotAttribute(slot: 0x1f, index: 0x6c, isReadable: false, subIndex: 0),
-                        new DeviceReadableWritableAttribute(deviceReadableEnabled: true, deviceWritableEnabled: false),
+                        new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                         new NoConstraintsAttribute(),
                         new DependencyAttribute(typeof(meas_ise07_ise_ph_damped_range_3_begin_of_range_global_dep), "$.Parameters.meas_ise07.meas_ise07_ise_meas_mode_electrode_3", "$.Parameters.sensor07.sensor07_active_sensor_type"),
                         new ConstantLabelAttribute("DeviceModelResources", "meas_ise07_ise_ph_damped_range_3_begin_of_range", "321479e8-b421-11e3-8560-000c292c60d1", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range")};

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:140, isCyclicAcyclic : false, Offset : 4),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_16_range_end_of_range", "32285023-b421-11e3-9866-000c292c60d1", "Range.End_of_Range", "Range.End_of_Range"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.")
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:139, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantU16DefaultAttribute((UInt16)1997),
                                     new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -73,9 +73,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:155, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_d_07_descr", "3b25567d-b421-11e3-a50f-000c292c60d1", "Input to DI7", "Input to DI7"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_D_DESCRIPTION", "d28867ce-5c66-46d5-ab19-e7889363401e", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };
@@ -92,9 +92,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:109, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_08_descr", "3b26dd0f-b421-11e3-bf42-000c292c60d1", "Input to AI8", "Input to AI8"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_DESCRIPTION", "044d982a-409f-466a-90f3-5a219316feed", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };
@@ -110,9 +110,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:125, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_12_descr", "3b26dd10-b421-11e3-a186-000c292c60d1", "Input to AI12", "Input to AI12"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_DESCRIPTION", "044d982a-409f-466a-90f3-5a219316feed", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:102, isCyclicAcyclic : true, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_07_pv", "3226c982-b421-11e3-a432-000c292c60d1", "Input to AI7.PV", "Input to AI7.PV"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT", "2c4e9732-830d-46f4-a65a-52674112359b", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.")
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:127, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantU16DefaultAttribute((UInt16)1997),
                                     new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:162, isCyclicAcyclic : false, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                     new NoConstraintsAttribute(),
                                     new DependencyAttribute(typeof(io_sp_02_value_global_dep), new[] { "$.Parameters.io.io_sp_02_unit" }),
                                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "3b26dd12-b421-11e3-9154-000c292c60d1", "unit", "UNIT"),
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:94, isCyclicAcyclic : true, Offset : 4),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_05_measurement_status", "3229d69e-b421-11e3-8535-000c292c60d1", "Input to AI5.Status", "Input to AI5.Status"),
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:94, isCyclicAcyclic : true, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_05_pv", "3229d69d-b421-11e3-8ad5-000c292c60d1", "Input to AI5.PV", "Input to AI5.PV"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT", "2c4e9732-830d-46f4-a65a-52674112359b", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.")
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:107, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantU16DefaultAttribute((UInt16)1997),
                                     new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:92, isCyclicAcyclic : false, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_04_range_begin_of_range", "32348558-b421-11e3-94cb-000c292c60d1", "Range.Begin_of_Range", "Range.Begin_of_Range"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.")
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:176, isCyclicAcyclic : false, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_sp_d_02_value", "3209cbba-b421-11e3-a88d-000c292c60d1", "Output from DO2.Value", "Output from DO2.Value"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP_D", "6b5d7db4-aca2-4c58-a4a9-182172039719", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.")
@@ -277,9 +277,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:143, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_d_01_descr", "3b26dd14-b421-11e3-a613-000c292c60d1", "Input to DI1", "Input to DI1"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_D_DESCRIPTION", "d28867ce-5c66-46d5-ab19-e7889363401e", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:180, isCyclicAcyclic : false, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_sp_d_04_value", "323177f2-b421-11e3-ab9f-000c292c60d1", "Output from DO4.Value", "Output from DO4.Value"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP_D", "6b5d7db4-aca2-4c58-a4a9-182172039719", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.")
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:128, isCyclicAcyclic : false, Offset : 4),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_13_range_end_of_range", "32285025-b421-11e3-b631-000c292c60d1", "Range.End_of_Range", "Range.End_of_Range"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.")
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:92, isCyclicAcyclic : false, Offset : 4),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_04_range_end_of_range", "32348559-b421-11e3-adc5-000c292c60d1", "Range.End_of_Range", "Range.End_of_Range"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.")
@@ -347,9 +347,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:157, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_d_08_descr", "3b26dd15-b421-11e3-9542-000c292c60d1", "Input to DI8", "Input to DI8"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_D_DESCRIPTION", "d28867ce-5c66-46d5-ab19-e7889363401e", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };

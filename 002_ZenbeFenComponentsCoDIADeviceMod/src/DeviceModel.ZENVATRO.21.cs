@@ -24,13 +24,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_rh_calculation_measurement_status_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
-                        eddDataObjectType: typeof(DS60_Enumerated8)),
+                        listProvider: typeof(DS60_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_rh_calculation_measurement_status",
-                        id: "32160095-b421-11e3-82ef-000c292c60d1",
-                        defaultSingular: "rH calculated.Status",
-                        defaultPlural: "rH calculated.Status"),
+                        guid: "32160095-b421-11e3-82ef-000c292c60d1",
+                        defaultText: "rH calculated.Status",
+                        comment: "rH calculated.Status"),
                 };
             }
 
@@ -53,11 +53,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_ph_calculation_range_end_of_range_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_ph_calculation_range_end_of_range",
-                        id: "32190db7-b421-11e3-855b-000c292c60d1",
-                        defaultSingular: "Redundancy.Range.End_of_Range",
-                        defaultPlural: "Redundancy.Range.End_of_Range"),
+                        guid: "32190db7-b421-11e3-855b-000c292c60d1",
+                        defaultText: "Redundancy.Range.End_of_Range",
+                        comment: "Redundancy.Range.End_of_Range"),
                 };
             }
 
@@ -80,11 +80,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_redundancy_range_end_of_range_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_redundancy_range_end_of_range",
-                        id: "32116cb0-b421-11e3-9014-000c292c60d1",
-                        defaultSingular: "Calculated pH.Range.End_of_Range",
-                        defaultPlural: "Calculated pH.Range.End_of_Range"),
+                        guid: "32116cb0-b421-11e3-9014-000c292c60d1",
+                        defaultText: "Calculated pH.Range.End_of_Range",
+                        comment: "Calculated pH.Range.End_of_Range"),
                 };
             }
 
@@ -107,17 +107,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_redundancy_pv_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode", "$.Parameters.mathematic04.mathematic04_math_redundancy_unit"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "_unit",
-                        id: "3ac227d5-b421-11e3-866e-000c292c60d1",
-                        defaultSingular: "unit",
-                        defaultPlural: "UNIT"),
+                        guid: "3ac227d5-b421-11e3-866e-000c292c60d1",
+                        defaultText: "unit",
+                        comment: "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_redundancy_pv",
-                        id: "3237924f-b421-11e3-92f3-000c292c60d1",
-                        defaultSingular: "Redundancy.PV",
-                        defaultPlural: "Redundancy.PV"),
+                        guid: "3237924f-b421-11e3-92f3-000c292c60d1",
+                        defaultText: "Redundancy.PV",
+                        comment: "Redundancy.PV"),
                 };
             }
 
@@ -137,18 +137,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         getable: true, setable: false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-                        constantDefault: (ushort)1997),
+                        value: (ushort)1997),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         dependencyType: typeof(mathematic04_math_difference_unit_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
-                        eddDataObjectType: typeof(ENUM16_PA_UNIT_Enumerated16)),
+                        listProvider: typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_difference_unit",
-                        id: "3ac227d6-b421-11e3-acef-000c292c60d1",
-                        defaultSingular: "Difference.Unit",
-                        defaultPlural: "Difference.Unit"),
+                        guid: "3ac227d6-b421-11e3-acef-000c292c60d1",
+                        defaultText: "Difference.Unit",
+                        comment: "Difference.Unit"),
                 };
             }
 
@@ -169,13 +169,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         getable: true, setable: true),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
-                        eddDataObjectType: typeof(mathematic04_math_calculation_mode_Enumerated8)),
+                        listProvider: typeof(mathematic04_math_calculation_mode_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_calculation_mode",
-                        id: "3ac227d7-b421-11e3-8761-000c292c60d1",
-                        defaultSingular: "Calculation Mode",
-                        defaultPlural: "Calculation Mode"),
+                        guid: "3ac227d7-b421-11e3-8761-000c292c60d1",
+                        defaultText: "Calculation Mode",
+                        comment: "Calculation Mode"),
                 };
             }
 
@@ -197,17 +197,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_difference_pv_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode", "$.Parameters.mathematic04.mathematic04_math_difference_unit"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "_unit",
-                        id: "3ac3ae70-b421-11e3-b1a1-000c292c60d1",
-                        defaultSingular: "unit",
-                        defaultPlural: "UNIT"),
+                        guid: "3ac3ae70-b421-11e3-b1a1-000c292c60d1",
+                        defaultText: "unit",
+                        comment: "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_difference_pv",
-                        id: "3209cbaf-b421-11e3-aa6d-000c292c60d1",
-                        defaultSingular: "Difference.PV",
-                        defaultPlural: "Difference.PV"),
+                        guid: "3209cbaf-b421-11e3-aa6d-000c292c60d1",
+                        defaultText: "Difference.PV",
+                        comment: "Difference.PV"),
                 };
             }
 
@@ -226,18 +226,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         getable: true, setable: false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-                        constantDefault: (ushort)1997),
+                        value: (ushort)1997),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         dependencyType: typeof(mathematic04_math_difference_cond_unit_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
-                        eddDataObjectType: typeof(ENUM16_PA_UNIT_Enumerated16)),
+                        listProvider: typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_difference_cond_unit",
-                        id: "3ac3ae71-b421-11e3-9522-000c292c60d1",
-                        defaultSingular: "Difference Conductivity.Unit",
-                        defaultPlural: "Difference Conductivity.Unit"),
+                        guid: "3ac3ae71-b421-11e3-9522-000c292c60d1",
+                        defaultText: "Difference Conductivity.Unit",
+                        comment: "Difference Conductivity.Unit"),
                 };
             }
 
@@ -255,18 +255,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         getable: true, setable: false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-                        constantDefault: (ushort)1997),
+                        value: (ushort)1997),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         dependencyType: typeof(mathematic04_math_ph_calculation_unit_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
-                        eddDataObjectType: typeof(ENUM16_PA_UNIT_Enumerated16)),
+                        listProvider: typeof(ENUM16_PA_UNIT_Enumerated16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_ph_calculation_unit",
-                        id: "3ac3ae72-b421-11e3-8324-000c292c60d1",
-                        defaultSingular: "Calculated pH.Unit",
-                        defaultPlural: "Calculated pH.Unit"),
+                        guid: "3ac3ae72-b421-11e3-8324-000c292c60d1",
+                        defaultText: "Calculated pH.Unit",
+                        comment: "Calculated pH.Unit"),
                 };
             }
 
@@ -288,11 +288,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_redundancy_range_begin_of_range_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_redundancy_range_begin_of_range",
-                        id: "32116caf-b421-11e3-b3be-000c292c60d1",
-                        defaultSingular: "Calculated pH.Range.Begin_of_Range",
-                        defaultPlural: "Calculated pH.Range.Begin_of_Range"),
+                        guid: "32116caf-b421-11e3-b3be-000c292c60d1",
+                        defaultText: "Calculated pH.Range.Begin_of_Range",
+                        comment: "Calculated pH.Range.Begin_of_Range"),
                 };
             }
 
@@ -313,11 +313,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_degased_cond_range_end_of_range_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_degased_cond_range_end_of_range",
-                        id: "3226c98c-b421-11e3-92ab-000c292c60d1",
-                        defaultSingular: "Degased Conductivity.Range.End_of_Range",
-                        defaultPlural: "Degased Conductivity.Range.End_of_Range"),
+                        guid: "3226c98c-b421-11e3-92ab-000c292c60d1",
+                        defaultText: "Degased Conductivity.Range.End_of_Range",
+                        comment: "Degased Conductivity.Range.End_of_Range"),
                 };
             }
 
@@ -338,11 +338,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_difference_range_end_of_range_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_difference_range_end_of_range",
-                        id: "32254332-b421-11e3-b5fb-000c292c60d1",
-                        defaultSingular: "Difference.Range.End_of_Range",
-                        defaultPlural: "Difference.Range.End_of_Range"),
+                        guid: "32254332-b421-11e3-b5fb-000c292c60d1",
+                        defaultText: "Difference.Range.End_of_Range",
+                        comment: "Difference.Range.End_of_Range"),
                 };
             }
 
@@ -365,21 +365,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         getable: true, setable: false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(
-                        constantDefault: System.Convert.ToUInt16(0)),
+                        value: System.Convert.ToUInt16(0)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(
                         parameterPaths: new string[]{"mathematic04_math_redundancy_measurement_status", "mathematic04_math_rh_calculation_range_end_of_range", "mathematic04_math_degased_cond_range_begin_of_range", "mathematic04_math_rh_calculation_unit", "mathematic04_math_difference_measurement_status", "mathematic04_math_difference_cond_measurement_status", "mathematic04_math_difference_cond_range_end_of_range", "mathematic04_math_difference_cond_pv", "mathematic04_math_ph_calculation_pv", "mathematic04_math_difference_cond_range_begin_of_range", "mathematic04_math_ph_calculation_measurement_status", "mathematic04_math_degased_cond_measurement_status", "mathematic04_math_rh_calculation_range_begin_of_range", "mathematic04_math_redundancy_unit", "mathematic04_math_degased_cond_unit", "mathematic04_math_difference_range_begin_of_range", "mathematic04_math_rh_calculation_measurement_status", "mathematic04_math_ph_calculation_range_end_of_range", "mathematic04_math_redundancy_range_end_of_range", "mathematic04_math_redundancy_pv", "mathematic04_math_difference_unit", "mathematic04_math_calculation_mode", "mathematic04_math_difference_pv", "mathematic04_math_difference_cond_unit", "mathematic04_math_ph_calculation_unit", "mathematic04_math_redundancy_range_begin_of_range", "mathematic04_math_degased_cond_range_end_of_range", "mathematic04_math_difference_range_end_of_range", "mathematic04_math_degased_cond_pv", "mathematic04_math_rh_calculation_pv", "mathematic04_math_ph_calculation_range_begin_of_range"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "st_rev",
-                        id: "3ac3ae73-b421-11e3-a76d-000c292c60d1",
-                        defaultSingular: "ST_REV",
-                        defaultPlural: "ST_REV"),
+                        guid: "3ac3ae73-b421-11e3-a76d-000c292c60d1",
+                        defaultText: "ST_REV",
+                        comment: "ST_REV"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(
-                        resourceType: "DeviceModelResources",
-                        smallString: "PA_ST_REV",
-                        id: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
-                        defaultHelpText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
-                        defaultLongHelpText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_ST_REV",
+                        guid: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
+                        defaultText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
+                        comment: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
                 };
             }
 
@@ -401,17 +401,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_degased_cond_pv_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode", "$.Parameters.mathematic04.mathematic04_math_degased_cond_unit"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "_unit",
-                        id: "3ac3ae74-b421-11e3-9ff5-000c292c60d1",
-                        defaultSingular: "unit",
-                        defaultPlural: "UNIT"),
+                        guid: "3ac3ae74-b421-11e3-9ff5-000c292c60d1",
+                        defaultText: "unit",
+                        comment: "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_degased_cond_pv",
-                        id: "32360bc8-b421-11e3-a3ff-000c292c60d1",
-                        defaultSingular: "Degased Conductivity.PV",
-                        defaultPlural: "Degased Conductivity.PV"),
+                        guid: "32360bc8-b421-11e3-a3ff-000c292c60d1",
+                        defaultText: "Degased Conductivity.PV",
+                        comment: "Degased Conductivity.PV"),
                 };
             }
 
@@ -433,17 +433,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         dependencyType: typeof(mathematic04_math_rh_calculation_pv_global_dep),
                         dependencyPath: new string[] { "$.Parameters.mathematic04.mathematic04_math_calculation_mode", "$.Parameters.mathematic04.mathematic04_math_rh_calculation_unit"}),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "_unit",
-                        id: "3ac3ae75-b421-11e3-b865-000c292c60d1",
-                        defaultSingular: "unit",
-                        defaultPlural: "UNIT"),
+                        guid: "3ac3ae75-b421-11e3-b865-000c292c60d1",
+                        defaultText: "unit",
+                        comment: "UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
-                        resourceType: "DeviceModelResources",
+                        resourceSet: "DeviceModelResources",
                         key: "mathematic04_math_rh_calculation_pv",
-                        id: "32160094-b421-11e3-8cb0-000c292c60d1",
-                        defaultSingular: "rH calculated.PV",
-                        defaultPlural: "rH calculated.PV"),
+                        guid: "32160094-b421-11e3-8cb0-000c292c60d1",
+                        defaultText: "rH calculated.PV",
+                        comment: "rH calculated.PV"),
                 };
             }
 
