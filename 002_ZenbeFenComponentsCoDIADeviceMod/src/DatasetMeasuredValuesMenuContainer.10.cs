@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
                 new DynamicEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_4___ise_MenuItemList)),
-                new DependencyAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_4___ise_global_dep), @"$.Parameters.sensor04.sensor04_active_sensor_type"),
+                new DependencyAttribute(typeof(online_pbb_obsersensor_4___ise_global_dep), @"$.Parameters.sensor04.sensor04_active_sensor_type"),
                 new ConstantLabelAttribute("DeviceModelResources", @"meas_ise04sensor 4 - ise", "3899c98f-b421-11e3-92bf-000c292c60d1", "Sensor 4 - ISE", "Sensor 4 - ISE")
                 };
         }
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
                 new DynamicEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_observe_menu_MenuItemList)),
-                new DependencyAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_observe_menu_global_dep), @"$.Parameters.sensor01.sensor01_active_sensor_type", @"$.Parameters.sensor02.sensor02_active_sensor_type", @"$.Parameters.sensor03.sensor03_active_sensor_type", @"$.Parameters.sensor04.sensor04_active_sensor_type", @"$.Parameters.sensor05.sensor05_active_sensor_type", @"$.Parameters.sensor06.sensor06_active_sensor_type", @"$.Parameters.sensor07.sensor07_active_sensor_type", @"$.Parameters.sensor08.sensor08_active_sensor_type"),
+                new DependencyAttribute(typeof(online_observe_menu_global_dep), @"$.Parameters.sensor01.sensor01_active_sensor_type", @"$.Parameters.sensor02.sensor02_active_sensor_type", @"$.Parameters.sensor03.sensor03_active_sensor_type", @"$.Parameters.sensor04.sensor04_active_sensor_type", @"$.Parameters.sensor05.sensor05_active_sensor_type", @"$.Parameters.sensor06.sensor06_active_sensor_type", @"$.Parameters.sensor07.sensor07_active_sensor_type", @"$.Parameters.sensor08.sensor08_active_sensor_type"),
                 new ConstantLabelAttribute("DeviceModelResources", @"observe_menu", "3239192d-b421-11e3-a76a-000c292c60d1", "Observe Liquiline CM44x", "Observe Liquiline CM44x")
                 };
         }

@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // Depends only on the active sensor type, while the status, unit, value and pH
                 // range entries depend on this mode entry as well. A change to the sensor type
                 // therefore reaches them both directly and through this entry.
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_mode_electrode_1_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_meas_mode_electrode_1_global_dep), new string[] {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 // The selectable modes come from a list type of their own for this electrode, not
                 // from the shared DS60 list used by the status entries.
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // The order of the paths does not change which entries are listed. Each path uses
                 // the form "$.Parameters.<container>.<entry>" and must name an existing entry
                 // exactly, or the dependency cannot resolve.
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_ph_damped_2_measurement_status_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_ph_damped_2_measurement_status_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 // All status entries share the DS60 list, so a change to that list alters the
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(118)), true, ((byte)(4)));
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_3_measurement_status_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_3_measurement_status_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.DS60_Enumerated8));
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(109)), true, ((byte)(4)));
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_0_measurement_status_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_0_measurement_status_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.DS60_Enumerated8));
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(144)), false, ((byte)(0)));
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_raw_range_3_begin_of_range_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_raw_range_3_begin_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_raw_range_3_begin_of_range", "3232feb2-b421-11e3-aa26-000c292c60d1", "RawVoltage.Range.Begin_of_Range", "RawVoltage.Range.Begin_of_Range");
                 return Attrs;
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // The default unit code 1240 is the same for each voltage unit entry. It must be a
                 // member of the PA unit list set below, or the default has no matching choice.
                 Attrs[3] = new ConstantU16DefaultAttribute(((ushort)(1240)));
-                Attrs[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_unit_2_global_dep), new string[] {
+                Attrs[4] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_unit_2_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_2",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 // Unit choices come from the shared 16-bit PA unit list, which matches the
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new ConstantU16DefaultAttribute(((ushort)(1240)));
-                Attrs[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_unit_1_global_dep), new string[] {
+                Attrs[4] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_unit_1_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 Attrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.ENUM16_PA_UNIT_Enumerated16));
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new ConstantU16DefaultAttribute(((ushort)(1240)));
-                Attrs[4] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_damped_unit_0_global_dep), new string[] {
+                Attrs[4] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_unit_0_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 Attrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.ENUM16_PA_UNIT_Enumerated16));
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(106)), true, ((byte)(0)));
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_ph_damped_3_pv_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_ph_damped_3_pv_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type",
                                 "$.Parameters.meas_ise04.meas_ise04_ise_ph_damped_unit_3"});
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(100)), true, ((byte)(0)));
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_ph_damped_1_pv_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_ph_damped_1_pv_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type",
                                 "$.Parameters.meas_ise04.meas_ise04_ise_ph_damped_unit_1"});
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(141)), false, ((byte)(4)));
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_raw_range_2_end_of_range_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_raw_range_2_end_of_range_global_dep), new string[] {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_raw_range_2_end_of_range", "3206be81-b421-11e3-bd77-000c292c60d1", "RawVoltage.Range.End_of_Range", "RawVoltage.Range.End_of_Range");
                 return Attrs;
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(133)), true, ((byte)(4)));
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_voltage_raw_0_measurement_status_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_raw_0_measurement_status_global_dep), new string[] {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.DS60_Enumerated8));
                 Attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_raw_0_measurement_status", "320e5f71-b421-11e3-8c43-000c292c60d1", "Raw voltage.Status", "Raw voltage.Status");
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(108)), false, ((byte)(0)));
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_ph_damped_range_3_begin_of_range_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_ph_damped_range_3_begin_of_range_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_ph_damped_range_3_begin_of_range", "321479e2-b421-11e3-bb5c-000c292c60d1", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range");
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(125)), true);
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_zeropoint_0_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_zeropoint_0_global_dep), new string[] {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 // The label "Zero point" is identical for all electrodes. Only the resource key
                 // identifies which electrode an entry belongs to.
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(28)), ((byte)(128)), true);
                 Attrs[1] = new DeviceReadableWritableAttribute(((bool)(true)), ((bool)(false)));
                 Attrs[2] = new NoConstraintsAttribute();
-                Attrs[3] = new DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_zeropoint_3_global_dep), new string[] {
+                Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_zeropoint_3_global_dep), new string[] {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_zeropoint_3", "39cc7d31-b421-11e3-a9b5-000c292c60d1", "Zero point", "Zero point");
                 return Attrs;

@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 176, false, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_concentration_gas_range_end_of_range_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_gas_range_end_of_range_global_dep), new string[]
                     {
                         "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 177, true, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_saturation_measurement_status_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_saturation_measurement_status_global_dep), new string[]
                     {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"
                     }),
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 168, true, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_partial_pressure_measurement_status_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_partial_pressure_measurement_status_global_dep), new string[]
                     {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"
                     }),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 167, false, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_tau_raw_range_end_of_range_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_tau_raw_range_end_of_range_global_dep), new string[]
                     {
                         "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 159, true, 0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_temperature_damped_pv_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_temperature_damped_pv_global_dep), new string[]
                     {
                         "$.Parameters.sensor07.sensor07_active_sensor_type",
                         "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_temperature_damped_unit"
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 179, false, 0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_saturation_range_begin_of_range_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_saturation_range_begin_of_range_global_dep), new string[]
                     {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"
                     }),
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 162, true, 0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_current_compensated_pv_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_current_compensated_pv_global_dep), new string[]
                     {
                         "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas",
                         "$.Parameters.sensor07.sensor07_active_sensor_type",
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 161, false, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_temperature_damped_range_end_of_range_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_temperature_damped_range_end_of_range_global_dep), new string[]
                     {
                         "$.Parameters.sensor07.sensor07_active_sensor_type"
                     }),
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 165, true, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_tau_raw_measurement_status_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_tau_raw_measurement_status_global_dep), new string[]
                     {
                         "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"
@@ -342,7 +342,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 174, true, 0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_concentration_gas_pv_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_gas_pv_global_dep), new string[]
                     {
                         "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas",
                         "$.Parameters.sensor07.sensor07_active_sensor_type",
@@ -364,7 +364,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 174, true, 4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_concentration_gas_measurement_status_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_gas_measurement_status_global_dep), new string[]
                     {
                         "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"
@@ -390,7 +390,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1097),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_oxygen07Container.meas_oxygen07_oxygen_concentration_liquid_unit_global_dep), new string[]
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_concentration_liquid_unit_global_dep), new string[]
                     {
                         "$.Parameters.meas_oxygen07.meas_oxygen07_oxygen_main_meas",
                         "$.Parameters.sensor07.sensor07_active_sensor_type"

@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_range_0_begin_of_range_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_voltage_damped_range_0_begin_of_range_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// ConstantLabel
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_concentration_damped_range_1_begin_of_range_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_concentration_damped_range_1_begin_of_range_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// ConstantLabel
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_concentration_damped_range_0_begin_of_range_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_concentration_damped_range_0_begin_of_range_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// ConstantLabel
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_range_2_begin_of_range_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_voltage_damped_range_2_begin_of_range_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// ConstantLabel
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_range_1_end_of_range_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_ph_damped_range_1_end_of_range_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// ConstantLabel
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_range_0_begin_of_range_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_ph_damped_range_0_begin_of_range_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// ConstantLabel
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_raw_range_0_begin_of_range_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_voltage_raw_range_0_begin_of_range_global_dep),
 						"$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// ConstantLabel
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_raw_range_3_end_of_range_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_voltage_raw_range_3_end_of_range_global_dep),
 						"$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// ConstantLabel
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_unit_1_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_1_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// DynamicEDDEnumeratedList
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_unit_0_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_0_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// DynamicEDDEnumeratedList
@@ -376,7 +376,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_unit_3_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_3_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// DynamicEDDEnumeratedList
@@ -408,7 +408,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_unit_2_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_ph_damped_unit_2_global_dep),
 						"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2", "$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// DynamicEDDEnumeratedList
@@ -441,7 +441,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_zeropoint_0_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_zeropoint_0_global_dep),
 						"$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// ConstantLabel
@@ -471,7 +471,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_1_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_1_global_dep),
 						"$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// DynamicEDDEnumeratedList
@@ -504,7 +504,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_0_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_0_global_dep),
 						"$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// DynamicEDDEnumeratedList
@@ -536,7 +536,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),//=============================================
 					// Dependency
 					//=============================================
-					new DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_3_global_dep),
+					new DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_3_global_dep),
 						"$.Parameters.sensor03.sensor03_active_sensor_type"),
 					//=============================================
 					// DynamicEDDEnumeratedList

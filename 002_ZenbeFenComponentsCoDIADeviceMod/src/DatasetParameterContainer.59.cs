@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(34018);
                 // The unit is recomputed whenever the measuring parameter or the active sensor
                 // type changes, so both paths must stay valid names in the parameter tree.
-                result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_concentration_tds_unit_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
+                result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_unit_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 // The selectable units come from ENUM16_PA_UNIT_Enumerated16, the same list the
                 // temperature unit uses.
                 result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Listing the TDS unit as a third dependency lets the shown unit follow a change
                 // to meas_cond05_cond_concentration_tds_unit without re-reading the value.
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_concentration_tds_pv_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_cond05.meas_cond05_cond_concentration_tds_unit" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_pv_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_cond05.meas_cond05_cond_concentration_tds_unit" });
                 // The unit text is resolved at run time rather than fixed, which is why the
                 // dependency above includes the unit parameter.
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "394c50b3-b421-11e3-9f2e-000c292c60d1", "unit", "UNIT");
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 137, false, 4);
                 result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_resistivity_range_end_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_resistivity_range_end_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_resistivity_range_end_of_range", "320b5240-b421-11e3-b2bc-000c292c60d1", "Resistivity.Range.End_of_Range", "Resistivity.Range.End_of_Range");
                 return result;
             }
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 138, true, 4);
                 result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_concentration_tds_measurement_status_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_measurement_status_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 // The status is shown through the DS60_Enumerated8 list, an 8-bit enumeration,
                 // unlike the 16-bit unit lists.
                 result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 140, false, 4);
                 result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_concentration_tds_range_end_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_range_end_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_concentration_tds_range_end_of_range", "320b5290-b421-11e3-8ccf-000c292c60d1", "Concentration(TDS).Range.End_of_Range", "Concentration(TDS).Range.End_of_Range");
                 return result;
             }
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Depends on meas_cond05_cond_concentration_unit rather than the TDS unit;
                 // swapping the two paths would show the wrong unit.
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_concentration_pv_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_cond05.meas_cond05_cond_concentration_unit" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_concentration_pv_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_cond05.meas_cond05_cond_concentration_unit" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "394dd74f-b421-11e3-ab10-000c292c60d1", "unit", "UNIT");
                 result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_concentration_pv", "321da1cc-b421-11e3-b223-000c292c60d1", "Concentration.PV", "Concentration.PV");
                 return result;
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 143, false, 4);
                 result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_concentration_range_end_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_concentration_range_end_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_concentration_range_end_of_range", "32285012-b421-11e3-b4b9-000c292c60d1", "Concentration.Range.End_of_Range", "Concentration.Range.End_of_Range");
                 return result;
             }
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 143, false, 0);
                 result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_concentration_range_begin_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_concentration_range_begin_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_concentration_range_begin_of_range", "32285011-b421-11e3-a2cc-000c292c60d1", "Concentration.Range.Begin_of_Range", "Concentration.Range.Begin_of_Range");
                 return result;
             }
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 134, false, 4);
                 result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_tc_conductivity_range_end_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_tc_conductivity_range_end_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_tc_conductivity_range_end_of_range", "322ff128-b421-11e3-b535-000c292c60d1", "Conductivity(TC).Range.End_of_Range", "Conductivity(TC).Range.End_of_Range");
                 return result;
             }
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(13, 140, false, 0);
                 result[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_concentration_tds_range_begin_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_range_begin_of_range_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_concentration_tds_range_begin_of_range", "320b528f-b421-11e3-938e-000c292c60d1", "Concentration(TDS).Range.Begin_of_Range", "Concentration(TDS).Range.Begin_of_Range");
                 return result;
             }
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(1001);
                 // A single dependency path; adding the measuring parameter here would make the
                 // temperature unit re-evaluate on every measuring parameter change.
-                result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_temperature_damped_unit_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
+                result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_temperature_damped_unit_global_dep), new string[] { "$.Parameters.sensor05.sensor05_active_sensor_type" });
                 result[5] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16));
                 result[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_temperature_damped_unit", "394dd750-b421-11e3-b47e-000c292c60d1", "Temperature.Unit", "Temperature.Unit");
                 return result;
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The third path, meas_cond05_cond_tc_conductivity_unit, keeps the shown unit in
                 // step with the selected conductivity unit.
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_cond05Container.meas_cond05_cond_tc_conductivity_pv_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_cond05.meas_cond05_cond_tc_conductivity_unit" });
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_cond05_cond_tc_conductivity_pv_global_dep), new string[] { "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_cond05.meas_cond05_cond_tc_conductivity_unit" });
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "394dd751-b421-11e3-ba94-000c292c60d1", "unit", "UNIT");
                 result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_tc_conductivity_pv", "323177cc-b421-11e3-a49b-000c292c60d1", "Conductivity(TC).PV", "Conductivity(TC).PV");
                 return result;

@@ -505,7 +505,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // path string must match that parameter's name exactly, or the dependency cannot
                 // find its source. The help text below states that the value only takes effect
                 // when FSAFE_TYPE is 0.
-                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.do04Container.do04_fsafe_val_d_global_dep), "$.Parameters.do04.do04_fsafe_type");
+                attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(do04_fsafe_val_d_global_dep), "$.Parameters.do04.do04_fsafe_type");
 
                 attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 

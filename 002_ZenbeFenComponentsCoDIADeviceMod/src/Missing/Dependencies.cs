@@ -5,6 +5,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class ai01_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai02_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai03_fsafe_value_global_dep : MissingGlobalDep { }
+    public class ai04_fsafe_value_global_dep : MissingGlobalDep { }
+    public class ai05_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai06_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai07_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai08_fsafe_value_global_dep : MissingGlobalDep { }
@@ -16,6 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class ai14_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai15_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai16_fsafe_value_global_dep : MissingGlobalDep { }
+    public class ao01_fsafe_value_global_dep : MissingGlobalDep { }
     public class ao02_fsafe_value_global_dep : MissingGlobalDep { }
     public class ao03_fsafe_value_global_dep : MissingGlobalDep { }
     public class ao04_fsafe_value_global_dep : MissingGlobalDep { }
@@ -24,6 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class di03_fsafe_value_d_global_dep : MissingGlobalDep { }
     public class di04_fsafe_value_d_global_dep : MissingGlobalDep { }
     public class di05_fsafe_value_d_global_dep : MissingGlobalDep { }
+    public class di06_fsafe_value_d_global_dep : MissingGlobalDep { }
     public class di07_fsafe_value_d_global_dep : MissingGlobalDep { }
     public class di08_fsafe_value_d_global_dep : MissingGlobalDep { }
     public class do01_fsafe_val_d_global_dep : MissingGlobalDep { }
@@ -34,10 +38,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class do06_fsafe_val_d_global_dep : MissingGlobalDep { }
     public class do07_fsafe_val_d_global_dep : MissingGlobalDep { }
     public class do08_fsafe_val_d_global_dep : MissingGlobalDep { }
+    public class inputbinary01_flowrate_totalized_pv_global_dep : MissingGlobalDep { }
     public class inputbinary02_rainfall_per_time_pv_global_dep : MissingGlobalDep { }
     public class inputbinary02_rainfall_totalized_pv_global_dep : MissingGlobalDep { }
     public class inputbinary03_rainfall_per_time_pv_global_dep : MissingGlobalDep { }
+    public class inputbinary05_flowrate_totalized_pv_global_dep : MissingGlobalDep { }
     public class inputbinary05_rainfall_per_time_pv_global_dep : MissingGlobalDep { }
+    public class inputbinary05_rainfall_totalized_pv_global_dep : MissingGlobalDep { }
     public class inputbinary06_rainfall_totalized_pv_global_dep : MissingGlobalDep { }
     public class inputbinarymodule03_inputpfm_pv_global_dep : MissingGlobalDep { }
     public class inputcurrent01_parameter_pv_global_dep : MissingGlobalDep { }
@@ -49,38 +56,69 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class inputcurrent05_inputcurrent_pv_global_dep : MissingGlobalDep { }
     public class inputcurrent05_parameter_pv_global_dep : MissingGlobalDep { }
     public class inputcurrent05_totalizedflowrate_pv_global_dep : MissingGlobalDep { }
+    public class inputcurrent06_inputcurrent_pv_global_dep : MissingGlobalDep { }
     public class io_sp_01_value_global_dep : MissingGlobalDep { }
     public class io_sp_02_value_global_dep : MissingGlobalDep { }
     public class io_sp_03_value_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_degased_cond_measurement_status_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_degased_cond_pv_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_degased_cond_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class mathematic01_math_degased_cond_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_degased_cond_unit_global_dep : MissingGlobalDep { }
     public class mathematic01_math_difference_cond_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic01_math_difference_cond_pv_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_difference_cond_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_difference_cond_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic01_math_difference_cond_unit_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_difference_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic01_math_difference_pv_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_difference_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class mathematic01_math_difference_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_difference_unit_global_dep : MissingGlobalDep { }
     public class mathematic01_math_ph_calculation_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic01_math_ph_calculation_pv_global_dep : MissingGlobalDep { }
     public class mathematic01_math_ph_calculation_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_ph_calculation_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic01_math_ph_calculation_unit_global_dep : MissingGlobalDep { }
     public class mathematic01_math_redundancy_measurement_status_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_redundancy_pv_global_dep : MissingGlobalDep { }
     public class mathematic01_math_redundancy_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_redundancy_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_redundancy_unit_global_dep : MissingGlobalDep { }
     public class mathematic01_math_rh_calculation_measurement_status_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_rh_calculation_pv_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_rh_calculation_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class mathematic01_math_rh_calculation_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic01_math_rh_calculation_unit_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_degased_cond_measurement_status_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_degased_cond_pv_global_dep : MissingGlobalDep { }
     public class mathematic02_math_degased_cond_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class mathematic02_math_degased_cond_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_degased_cond_unit_global_dep : MissingGlobalDep { }
     public class mathematic02_math_difference_cond_measurement_status_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_difference_cond_pv_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_difference_cond_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class mathematic02_math_difference_cond_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_difference_cond_unit_global_dep : MissingGlobalDep { }
     public class mathematic02_math_difference_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic02_math_difference_pv_global_dep : MissingGlobalDep { }
     public class mathematic02_math_difference_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_difference_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_difference_unit_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_ph_calculation_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic02_math_ph_calculation_pv_global_dep : MissingGlobalDep { }
     public class mathematic02_math_ph_calculation_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class mathematic02_math_ph_calculation_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_ph_calculation_unit_global_dep : MissingGlobalDep { }
     public class mathematic02_math_redundancy_measurement_status_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_redundancy_pv_global_dep : MissingGlobalDep { }
     public class mathematic02_math_redundancy_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_redundancy_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic02_math_redundancy_unit_global_dep : MissingGlobalDep { }
     public class mathematic02_math_rh_calculation_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic02_math_rh_calculation_pv_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_rh_calculation_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_rh_calculation_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic02_math_rh_calculation_unit_global_dep : MissingGlobalDep { }
     public class mathematic03_math_degased_cond_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic03_math_degased_cond_pv_global_dep : MissingGlobalDep { }
@@ -662,6 +700,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise02_ise_concentration_damped_0_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_1_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_concentration_damped_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_3_pv_global_dep : MissingGlobalDep { }
@@ -687,15 +726,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise02_ise_meas_type_electrode_3_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_0_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_0_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_ph_damped_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_1_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_ph_damped_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_3_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_ph_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_ph_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_range_2_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_range_3_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_ph_damped_range_3_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_unit_0_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_unit_1_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_ph_damped_unit_2_global_dep : MissingGlobalDep { }
@@ -703,20 +747,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise02_ise_slope_0_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_slope_1_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_slope_2_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_slope_3_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_temperature_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_temperature_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_temperature_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_0_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_voltage_damped_0_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_2_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_voltage_damped_3_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_voltage_damped_3_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_voltage_damped_range_2_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_3_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_3_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_unit_0_global_dep : MissingGlobalDep { }
@@ -724,10 +774,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise02_ise_voltage_damped_unit_2_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_unit_3_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_raw_0_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_voltage_raw_0_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_voltage_raw_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_raw_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_raw_2_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_voltage_raw_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_raw_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_raw_3_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_voltage_raw_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_raw_range_0_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_raw_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_raw_range_1_end_of_range_global_dep : MissingGlobalDep { }
@@ -854,9 +908,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise04_ise_concentration_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_concentration_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_concentration_damped_3_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_concentration_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_concentration_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_concentration_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_concentration_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_concentration_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_concentration_damped_range_2_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_concentration_damped_range_3_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_concentration_damped_range_3_end_of_range_global_dep : MissingGlobalDep { }
@@ -878,6 +934,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise04_ise_ph_damped_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_2_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_ph_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_3_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
@@ -891,7 +948,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise04_ise_ph_damped_unit_1_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_unit_2_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_unit_3_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_slope_0_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_slope_1_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_slope_2_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_slope_3_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_temperature_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
@@ -900,6 +960,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise04_ise_voltage_damped_0_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_0_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_1_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_voltage_damped_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_3_measurement_status_global_dep : MissingGlobalDep { }
@@ -910,6 +971,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise04_ise_voltage_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_range_2_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_voltage_damped_range_3_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_range_3_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_unit_0_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_damped_unit_1_global_dep : MissingGlobalDep { }
@@ -917,6 +979,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise04_ise_voltage_damped_unit_3_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_raw_0_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_raw_0_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_voltage_raw_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_raw_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_raw_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_raw_2_pv_global_dep : MissingGlobalDep { }
@@ -935,6 +998,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise04_ise_voltage_raw_unit_2_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_voltage_raw_unit_3_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_zeropoint_0_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_zeropoint_1_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_zeropoint_2_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_zeropoint_3_global_dep : MissingGlobalDep { }
     public class meas_ise04_st_rev_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_0_measurement_status_global_dep : MissingGlobalDep { }
@@ -944,12 +1009,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise05_ise_concentration_damped_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_3_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_concentration_damped_3_pv_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_concentration_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_range_2_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_range_3_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_concentration_damped_range_3_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_unit_0_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_unit_1_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_concentration_damped_unit_2_global_dep : MissingGlobalDep { }
@@ -960,6 +1028,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise05_ise_meas_mode_electrode_3_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_meas_type_electrode_0_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_meas_type_electrode_1_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_meas_type_electrode_2_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_meas_type_electrode_3_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_ph_damped_0_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_ph_damped_0_pv_global_dep : MissingGlobalDep { }
@@ -970,6 +1039,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise05_ise_ph_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_ph_damped_3_pv_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_ph_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_ph_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_ph_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_ph_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_ph_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
@@ -980,10 +1050,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise05_ise_ph_damped_unit_1_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_ph_damped_unit_2_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_ph_damped_unit_3_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_slope_0_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_slope_1_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_slope_2_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_slope_3_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_temperature_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_temperature_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_temperature_damped_unit_global_dep : MissingGlobalDep { }
@@ -1007,7 +1079,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise05_ise_voltage_damped_unit_1_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_damped_unit_2_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_damped_unit_3_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_voltage_raw_0_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_0_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_voltage_raw_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_2_pv_global_dep : MissingGlobalDep { }
@@ -1015,21 +1089,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise05_ise_voltage_raw_3_pv_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_range_0_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_voltage_raw_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_range_2_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_range_2_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_range_3_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_range_3_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_unit_0_global_dep : MissingGlobalDep { }
+    public class meas_ise05_ise_voltage_raw_unit_1_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_unit_2_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_voltage_raw_unit_3_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_zeropoint_0_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_zeropoint_1_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_zeropoint_2_global_dep : MissingGlobalDep { }
     public class meas_ise05_ise_zeropoint_3_global_dep : MissingGlobalDep { }
+    public class meas_ise05_st_rev_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_0_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_0_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_1_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_concentration_damped_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_3_measurement_status_global_dep : MissingGlobalDep { }
@@ -1055,10 +1133,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise06_ise_meas_type_electrode_2_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_meas_type_electrode_3_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_0_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_ph_damped_0_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_1_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_ph_damped_1_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_ph_damped_2_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_ph_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_3_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_ph_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
@@ -1069,16 +1152,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise06_ise_ph_damped_unit_1_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_unit_2_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_unit_3_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_slope_0_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_slope_1_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_slope_2_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_slope_3_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_temperature_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_temperature_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_temperature_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_0_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_voltage_damped_0_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_voltage_damped_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_2_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_voltage_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_3_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
@@ -1086,6 +1174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise06_ise_voltage_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_voltage_damped_range_2_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_range_3_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_range_3_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_damped_unit_0_global_dep : MissingGlobalDep { }
@@ -1108,6 +1197,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ise06_ise_voltage_raw_range_2_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_raw_range_3_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_raw_range_3_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_voltage_raw_unit_0_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_voltage_raw_unit_1_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_voltage_raw_unit_2_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_voltage_raw_unit_3_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_zeropoint_0_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_zeropoint_1_global_dep : MissingGlobalDep { }
@@ -1608,26 +1700,40 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_oxygen05_oxygen_concentration_gas_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_concentration_gas_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_concentration_gas_unit_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_concentration_liquid_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_concentration_liquid_pv_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_concentration_liquid_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_concentration_liquid_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_concentration_liquid_unit_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_current_compensated_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_current_compensated_pv_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_current_compensated_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_current_compensated_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_current_compensated_unit_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_main_meas_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_partial_pressure_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_partial_pressure_pv_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_partial_pressure_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_partial_pressure_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_partial_pressure_unit_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_saturation_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_saturation_pv_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_saturation_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_saturation_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_saturation_unit_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_slope_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_tau_raw_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_tau_raw_pv_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_tau_raw_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_tau_raw_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_tau_raw_unit_global_dep : MissingGlobalDep { }
     public class meas_oxygen05_oxygen_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_temperature_damped_pv_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_temperature_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_temperature_damped_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_temperature_damped_unit_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_oxygen_zero_point_global_dep : MissingGlobalDep { }
+    public class meas_oxygen05_st_rev_global_dep : MissingGlobalDep { }
     public class meas_oxygen06_oxygen_concentration_gas_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_oxygen06_oxygen_concentration_gas_pv_global_dep : MissingGlobalDep { }
     public class meas_oxygen06_oxygen_concentration_gas_range_begin_of_range_global_dep : MissingGlobalDep { }
@@ -1747,7 +1853,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_oxygen08_st_rev_global_dep : MissingGlobalDep { }
     public class meas_ph01_glas_impedance_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph01_glas_impedance_pv_global_dep : MissingGlobalDep { }
+    public class meas_ph01_glas_impedance_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph01_glas_impedance_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph01_glas_impedance_unit_global_dep : MissingGlobalDep { }
     public class meas_ph01_leakage_current_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph01_leakage_current_pv_global_dep : MissingGlobalDep { }
     public class meas_ph01_leakage_current_range_begin_of_range_global_dep : MissingGlobalDep { }
@@ -1756,8 +1864,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ph01_orp_mv_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph01_orp_mv_pv_global_dep : MissingGlobalDep { }
     public class meas_ph01_orp_mv_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph01_orp_mv_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph01_orp_mv_unit_global_dep : MissingGlobalDep { }
     public class meas_ph01_orp_percent_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ph01_orp_percent_pv_global_dep : MissingGlobalDep { }
     public class meas_ph01_orp_percent_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph01_orp_percent_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph01_orp_percent_unit_global_dep : MissingGlobalDep { }
@@ -1775,6 +1885,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ph01_ph_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ph01_ph_temperature_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph01_ph_temperature_damped_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph01_ph_temperature_damped_unit_global_dep : MissingGlobalDep { }
+    public class meas_ph01_ref_impedance_global_dep : MissingGlobalDep { }
+    public class meas_ph01_ref_impedance_meas_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph01_ref_impedance_meas_pv_global_dep : MissingGlobalDep { }
     public class meas_ph01_ref_impedance_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph01_ref_impedance_range_end_of_range_global_dep : MissingGlobalDep { }
@@ -1783,6 +1896,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ph01_rh_meas_pv_global_dep : MissingGlobalDep { }
     public class meas_ph01_rh_meas_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph01_rh_meas_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph01_rh_meas_unit_global_dep : MissingGlobalDep { }
+    public class meas_ph01_slope_global_dep : MissingGlobalDep { }
     public class meas_ph01_st_rev_global_dep : MissingGlobalDep { }
     public class meas_ph01_zero_point_global_dep : MissingGlobalDep { }
     public class meas_ph02_glas_impedance_measurement_status_global_dep : MissingGlobalDep { }
@@ -2079,25 +2194,37 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ph07_slope_global_dep : MissingGlobalDep { }
     public class meas_ph07_st_rev_global_dep : MissingGlobalDep { }
     public class meas_ph07_zero_point_global_dep : MissingGlobalDep { }
+    public class meas_ph08_glas_impedance_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph08_glas_impedance_pv_global_dep : MissingGlobalDep { }
+    public class meas_ph08_glas_impedance_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_glas_impedance_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_glas_impedance_unit_global_dep : MissingGlobalDep { }
     public class meas_ph08_leakage_current_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph08_leakage_current_pv_global_dep : MissingGlobalDep { }
+    public class meas_ph08_leakage_current_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_leakage_current_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_leakage_current_unit_global_dep : MissingGlobalDep { }
     public class meas_ph08_orp_mv_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ph08_orp_mv_pv_global_dep : MissingGlobalDep { }
     public class meas_ph08_orp_mv_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_orp_mv_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_orp_mv_unit_global_dep : MissingGlobalDep { }
+    public class meas_ph08_orp_percent_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph08_orp_percent_pv_global_dep : MissingGlobalDep { }
+    public class meas_ph08_orp_percent_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_orp_percent_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph08_orp_percent_unit_global_dep : MissingGlobalDep { }
+    public class meas_ph08_ph_compensated_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ph08_ph_compensated_pv_global_dep : MissingGlobalDep { }
     public class meas_ph08_ph_compensated_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph08_ph_compensated_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_ph_compensated_unit_global_dep : MissingGlobalDep { }
     public class meas_ph08_ph_mv_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph08_ph_mv_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ph08_ph_mv_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_ph_mv_damped_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph08_ph_mv_damped_unit_global_dep : MissingGlobalDep { }
+    public class meas_ph08_ph_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph08_ph_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ph08_ph_temperature_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_ph_temperature_damped_range_end_of_range_global_dep : MissingGlobalDep { }
@@ -2109,7 +2236,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_ph08_ref_impedance_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_ref_impedance_unit_global_dep : MissingGlobalDep { }
     public class meas_ph08_rh_meas_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ph08_rh_meas_pv_global_dep : MissingGlobalDep { }
+    public class meas_ph08_rh_meas_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph08_rh_meas_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph08_rh_meas_unit_global_dep : MissingGlobalDep { }
+    public class meas_ph08_slope_global_dep : MissingGlobalDep { }
     public class meas_ph08_st_rev_global_dep : MissingGlobalDep { }
     public class meas_ph08_zero_point_global_dep : MissingGlobalDep { }
     public class meas_sac01_sac_absorption_damped_measurement_status_global_dep : MissingGlobalDep { }
