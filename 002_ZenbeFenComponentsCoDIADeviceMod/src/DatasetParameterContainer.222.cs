@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;

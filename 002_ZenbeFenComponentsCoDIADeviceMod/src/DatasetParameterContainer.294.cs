@@ -18,6 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     // using global::CoDIA.Extension.Frameworks.DataObjects.Validations;
     // using global::CoDIA.Extension.Frameworks.DataObjects.Validations.EDDValidations;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;

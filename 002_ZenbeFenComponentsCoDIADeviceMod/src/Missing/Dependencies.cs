@@ -1532,11 +1532,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class meas_nitrate08_nitrate_no3_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_nitrate08_nitrate_no3_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_nitrate08_nitrate_no3_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_nitrate08_nitrate_no3_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_nitrate08_nitrate_no3_damped_unit_global_dep : MissingGlobalDep { }
+    public class meas_nitrate08_nitrate_no3_n_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_nitrate08_nitrate_no3_n_damped_pv_global_dep : MissingGlobalDep { }
+    public class meas_nitrate08_nitrate_no3_n_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_nitrate08_nitrate_no3_n_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_nitrate08_nitrate_no3_n_damped_unit_global_dep : MissingGlobalDep { }
+    public class meas_nitrate08_nitrate_switchdataset_global_dep : MissingGlobalDep { }
+    public class meas_nitrate08_nitrate_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_nitrate08_nitrate_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_nitrate08_nitrate_temperature_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_nitrate08_nitrate_temperature_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_nitrate08_nitrate_temperature_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_nitrate08_st_rev_global_dep : MissingGlobalDep { }
     public class meas_oxygen01_oxygen_concentration_gas_measurement_status_global_dep : MissingGlobalDep { }
