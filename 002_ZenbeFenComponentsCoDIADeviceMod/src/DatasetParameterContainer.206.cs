@@ -1,9 +1,9 @@
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         /// method returns the decorator attributes for one member; the method name is the member
         /// name followed by _Attrs.
         /// </summary>
-        public class meas_ise08Container : DataObjectContainerBase 
+        public partial class meas_ise08Container : DataObjectContainerBase 
 		{
 			private static DataObjectDecoratorAttributeBase[] meas_ise08_ise_voltage_raw_1_record_Attrs()
 			{

@@ -2,121 +2,19 @@
 
 using System;
 
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 #endregion
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     public partial class DatasetParameterContainer {
         public partial class mathematic01Container : DataObjectContainerBase {
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 1 bytes
-            /// </summary>
-            public EDDEnumerated8DataObject mathematic01_math_calculation_mode;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_redundancy_range_end_of_range;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_degased_cond_range_begin_of_range;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 2 bytes
-            /// </summary>
-            public EDDEnumerated16DataObject mathematic01_math_difference_unit;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 2 bytes
-            /// </summary>
-            public EDDEnumerated16DataObject mathematic01_math_degased_cond_unit;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_difference_cond_range_end_of_range;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_ph_calculation_range_end_of_range;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 2 bytes
-            /// </summary>
-            public EDDEnumerated16DataObject mathematic01_math_rh_calculation_unit;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_difference_cond_range_begin_of_range;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_difference_range_begin_of_range;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_rh_calculation_range_begin_of_range;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 1 bytes
-            /// </summary>
-            public EDDEnumerated8DataObject mathematic01_math_difference_measurement_status;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_redundancy_pv;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_rh_calculation_pv;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 2 bytes
-            /// </summary>
-            public EDDEnumerated16DataObject mathematic01_math_redundancy_unit;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 1 bytes
-            /// </summary>
-            public EDDEnumerated8DataObject mathematic01_math_degased_cond_measurement_status;
-            /// <summary>
-            /// PROFIBUS slot #1, no access groups
-            /// 
-            /// Size: 4 bytes
-            /// </summary>
-            public EDDFloatDataObject mathematic01_math_degased_cond_pv;
 
             /// <summary>
             /// Built as a fresh array on every call, so callers never share one instance. Every

@@ -1,21 +1,21 @@
 using System;
 using System.Linq;
-using System.ServiceModel;
+// using System.ServiceModel;
 using System.Text;
-using CoDIA.Services;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.Builtin;
-using CoDIA.Extension.EDDDataTypes.Builtin.Utils;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.SpecialTypes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using  CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Interfaces.MessageBus;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.EDDDataTypes;
+// using global::CoDIA.Extension.EDDDataTypes.Builtin;
+// using global::CoDIA.Extension.EDDDataTypes.Builtin.Utils;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.SpecialTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using  global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Interfaces.MessageBus;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
@@ -122,9 +122,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             /// each slot attribute is the bus address of that parameter within the block.
             /// </summary>
             public EDDU16DataObject  ai03_channel = new EDDU16DataObject(ai03_channel_Attrs);
-            public EDDU8DataObject  ai03_fsafe_type = new EDDU8DataObject(ai03_fsafe_type_Attrs);
             public EDDU16DataObject  ai03_strategy = new EDDU16DataObject(ai03_strategy_Attrs);
-            public EDDU8DataObject  ai03_mode_blk_actual = new EDDU8DataObject(ai03_mode_blk_actual_Attrs);
             public EDDFloatDataObject  ai03_hi_hi_lim = new EDDFloatDataObject(ai03_hi_hi_lim_Attrs);
             public EDDFloatDataObject  ai03_out_value = new EDDFloatDataObject(ai03_out_value_Attrs);
             public EDDFloatDataObject  ai03_out_scale_eu_at_100 = new EDDFloatDataObject(ai03_out_scale_eu_at_100_Attrs);

@@ -3,24 +3,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     using global::CoDIA.Extension.DataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectSetImplementation;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectSetImplementation;
     using global::CoDIA.BasicDataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using global::CoDIA.DataObjects.Frameworks;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Http.Attributes;
+    // using global::CoDIA.DataObjects.Frameworks;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Http.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EnumeratedDDTypes.Enumeration;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ValueChecking;
-    using global::CoDIA.DataObjects.ViewObject;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DI.Attributes;
-    using global::CoDIA.Extension.Frameworks.EnumeratedDDTypes.Enumeration.Attributes;
+    // using global::CoDIA.Extension.Frameworks.EnumeratedDDTypes.Enumeration;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ValueChecking;
+    // using global::CoDIA.DataObjects.ViewObject;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.DI.Attributes;
+    // using global::CoDIA.Extension.Frameworks.EnumeratedDDTypes.Enumeration.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.ComparisonOutput.Attributes;
+    // using global::CoDIA.Extension.Frameworks.ComparisonOutput.Attributes;
     using System;
     
     
@@ -228,34 +228,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
         
         public partial class meas_ise03Container : DataObjectContainerBase {
             
-            /// <summary>
-            /// These range values are declared without an initializer, so they are null until
-            /// assigned in another part of this partial class; the record factories below refer to
-            /// them only by name.
-            /// </summary>
-            public EDDFloatDataObject meas_ise03_ise_voltage_damped_range_2_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_1_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_0_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_3_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_2_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_2_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_voltage_damped_range_3_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_voltage_damped_range_3_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_voltage_damped_range_2_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_0_end_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_1_begin_of_range;
             
-            public EDDFloatDataObject meas_ise03_ise_ph_damped_range_3_end_of_range;
 
             /// <summary>
             /// Each range record pairs a begin and an end value of the same range number, begin

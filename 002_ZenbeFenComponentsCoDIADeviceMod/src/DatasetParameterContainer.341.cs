@@ -5,10 +5,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.CollectionDataObjects;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.Framework.CollectionDataObjects;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
-    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Util;
+    // using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Util;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     {
         public partial class meas_sac05Container : DataObjectContainerBase
         {
-            public EDDEnumerated16DataObject meas_sac05_sac_temperature_damped_unit;
             
             /// <summary>
             /// Slot 21, index 79 over PROFIBUS. The unit list is not fixed here: it is built at
@@ -39,11 +38,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                             new ConstantLabelAttribute("DeviceModelResources", "meas_sac05_sac_temperature_damped_unit", "3ae9d414-b421-11e3-9ef1-000c292c60d1", "Temperature.Unit", "Temperature.Unit")};
             }
             
-            /// <summary>
-            /// End of range of the damped CSB range, held as a float rather than an enumerated
-            /// value.
-            /// </summary>
-            public EDDFloatDataObject meas_sac05_sac_csb_damped_range_end_of_range;
             
             /// <summary>
             /// Index 92 in the same slot 21. Unlike the unit, it passes a fourth slot argument of 4

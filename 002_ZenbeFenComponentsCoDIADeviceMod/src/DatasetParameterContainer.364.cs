@@ -3,14 +3,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using System;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     
-    using BasicDataTypes = global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypeCreator.BasicDataTypes;
+    // using BasicDataTypes = global::CoDIA.Extension.Frameworks.DataObjects.BasicDataTypeCreator.BasicDataTypes;
 
-    using DataTypes = global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypeCreator.DataTypes;
+    // using DataTypes = global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDDataTypeCreator.DataTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.DataObjectTypes;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using global::CoDIA.Extension.Frameworks.InterfaceAdapter.Framework;
+    // using global::CoDIA.Extension.Frameworks.InterfaceAdapter.Framework;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;

@@ -1,22 +1,22 @@
 using System;
-using CoDIA.Infrastructure;
-using CoDIA.Services;
-using CoDIA.Extension.Interfaces;
-using CoDIA.Extension.DataTypes;
-using CoDIA.BasicDataTypes.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.LocalDataFlow;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Synchronisation;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.EventSubscription;
-using CoDIA.Extension.Frameworks.DataObjects.Identification;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Enumerations;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Services;
+using global::CoDIA.Extension.Interfaces;
+using global::CoDIA.Extension.DataTypes;
+using global::CoDIA.BasicDataTypes.DataTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjects.LocalDataFlow;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Synchronisation;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.EventSubscription;
+using global::CoDIA.Extension.Frameworks.DataObjects.Identification;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Enumerations;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
 
@@ -28,41 +28,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     {
       #region DataObjects
 
-      /// <summary>DataObject 'meas_cond04_cond_tc_conductivity_unit' (Type 'ENUM16_PA_UNIT')</summary>
-      public EDDEnumerated16DataObject meas_cond04_cond_tc_conductivity_unit;
 
-      /// <summary>DataObject 'meas_cond04_cond_tc_conductivity_range_begin_of_range' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_tc_conductivity_range_begin_of_range;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_tds_measurement_status' (Type 'DS60_Enumerated8')</summary>
-      public EDDEnumerated8DataObject meas_cond04_cond_concentration_tds_measurement_status;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_measurement_status' (Type 'DS60_Enumerated8')</summary>
-      public EDDEnumerated8DataObject meas_cond04_cond_concentration_measurement_status;
 
-      /// <summary>DataObject 'meas_cond04_cond_tc_conductivity_pv' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_tc_conductivity_pv;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_tds_unit' (Type 'ENUM16_PA_UNIT')</summary>
-      public EDDEnumerated16DataObject meas_cond04_cond_concentration_tds_unit;
 
-      /// <summary>DataObject 'meas_cond04_cond_resistivity_range_begin_of_range' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_resistivity_range_begin_of_range;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_range_end_of_range' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_concentration_range_end_of_range;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_range_begin_of_range' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_concentration_range_begin_of_range;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_tds_pv' (Type 'FLOAT')</summary>
-      public EDDFloatDataObject meas_cond04_cond_concentration_tds_pv;
 
-      /// <summary>DataObject 'meas_cond04_cond_concentration_unit' (Type 'ENUM16_PA_UNIT')</summary>
-      public EDDEnumerated16DataObject meas_cond04_cond_concentration_unit;
 
-      /// <summary>DataObject 'meas_cond04_cond_meas_param' (Type 'meas_cond04_cond_meas_param_Enumerated8')</summary>
-      public EDDEnumerated8DataObject meas_cond04_cond_meas_param;
 
       /// <summary>
       /// Begin of the conductivity (TC) range, read from index 134 at offset 0. The third slot

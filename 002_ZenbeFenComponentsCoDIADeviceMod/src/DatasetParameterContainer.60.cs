@@ -1,44 +1,21 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Validators;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Validators;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Attributes;
 
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
     public partial class DatasetParameterContainer :            DataObjectContainerBase {
         public partial class meas_cond08Container : DataObjectContainerBase {
-            /// <summary>
-            /// One field per channel value; each field's fieldbus slot, access, dependencies, unit
-            /// list and label come from the matching static _Attrs method below, so a new field
-            /// needs its own _Attrs method under the same name plus the suffix.
-            /// </summary>
-            public EDDEnumerated16DataObject                  meas_cond08_cond_concentration_unit;
-            public EDDFloatDataObject                         meas_cond08_cond_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_resistivity_range_end_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_concentration_range_begin_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_concentration_tds_range_end_of_range;
-            public EDDEnumerated8DataObject                   meas_cond08_cond_temperature_damped_measurement_status;
-            public EDDEnumerated16DataObject                  meas_cond08_cond_tc_conductivity_unit;
-            public EDDFloatDataObject                         meas_cond08_cond_resistivity_pv;
-            public EDDEnumerated16DataObject                  meas_cond08_cond_concentration_tds_unit;
-            public EDDEnumerated16DataObject                  meas_cond08_cond_resistivity_unit;
-            public EDDFloatDataObject                         meas_cond08_cond_tc_conductivity_range_begin_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_temperature_damped_pv;
-            public EDDEnumerated8DataObject                   meas_cond08_cond_concentration_measurement_status;
-            public EDDFloatDataObject                         meas_cond08_cond_concentration_pv;
-            public EDDFloatDataObject                         meas_cond08_cond_tc_conductivity_range_end_of_range;
-            public EDDFloatDataObject                         meas_cond08_cond_resistivity_range_begin_of_range;
-            public EDDEnumerated8DataObject                   meas_cond08_cond_meas_param;
-            public EDDEnumerated16DataObject                  meas_cond08_cond_temperature_damped_unit;
 
             /// <summary>
             /// Slot 131 offset 0 holds the temperature range start. This field depends only on the

@@ -1,20 +1,20 @@
 using System;
-using CoDIA.Services;
-using CoDIA.Infrastructure;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.EDDChannels;
-using CoDIA.Extension.Frameworks.DataObjects.CoreDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DeviceIntegration;
-using CoDIA.Extension.Frameworks.DataObjects.ChannelFactories;
-using CoDIA.Extension.Frameworks.DataObjects.Channels;
-using CoDIA.Extension.Frameworks.DataObjects.ChannelEndpointHandlers;
-using CoDIA.Extension.Frameworks.DataObjects.Services;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Services;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+// using global::CoDIA.Extension.Frameworks.DataObjects.EDDChannels;
+// using global::CoDIA.Extension.Frameworks.DataObjects.CoreDataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DeviceIntegration;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ChannelFactories;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Channels;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ChannelEndpointHandlers;
+using global::CoDIA.Extension.Frameworks.DataObjects.Services;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
@@ -22,37 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     {
         public partial class meas_oxygen02Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Damped temperature unit. The temperature PV below lists it as a dependency, so a
-            /// change here must be seen before the PV's unit is resolved.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_temperature_damped_unit;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_concentration_gas_unit;
-            /// <summary>
-            /// Main measurement selector. Concentration liquid unit and range, current unit, tau
-            /// range and gas PV all list it as a dependency, so changing it re-evaluates those
-            /// entries.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_oxygen02_oxygen_main_meas;
-            public EDDFloatDataObject meas_oxygen02_oxygen_saturation_range_end_of_range;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_partial_pressure_unit;
-            public EDDFloatDataObject meas_oxygen02_oxygen_slope;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_current_compensated_unit;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_concentration_liquid_unit;
-            /// <summary>
-            /// Gas concentration PV. It depends on three paths: main measurement, active sensor
-            /// type and the gas unit field, so all three must stay resolvable under the same
-            /// parameter tree.
-            /// </summary>
-            public EDDFloatDataObject meas_oxygen02_oxygen_concentration_gas_pv;
-            public EDDFloatDataObject meas_oxygen02_oxygen_partial_pressure_range_begin_of_range;
-            public EDDFloatDataObject meas_oxygen02_oxygen_concentration_liquid_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen02_oxygen_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_oxygen02_oxygen_temperature_damped_pv;
-            public EDDFloatDataObject meas_oxygen02_oxygen_tau_raw_range_end_of_range;
-            public EDDFloatDataObject meas_oxygen02_oxygen_partial_pressure_pv;
-            public EDDFloatDataObject meas_oxygen02_oxygen_concentration_liquid_range_begin_of_range;
-            public EDDEnumerated16DataObject meas_oxygen02_oxygen_saturation_unit;
             /// <summary>
             /// Saturation range end sits at index 179 with last argument 4. Begin and end of a
             /// range share one index and differ only in that argument, 0 versus 4, which fits two

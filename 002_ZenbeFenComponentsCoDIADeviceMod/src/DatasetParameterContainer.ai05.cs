@@ -1,25 +1,25 @@
 using System;
-using CoDIA.Extension.Frameworks.DataObjectDecoratorExtensionModules.Forms.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Interfaces;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Frameworks.DeviceApplicationModules.Attributes.DescriptorOverviewDialog;
-using CoDIA.Frameworks.DeviceApplicationModules.ComponentModel.ZENVATRO;
-using CoDIA.Frameworks.DeviceApplicationModules.DescriptorDescriptionDialog.Attributes;
-using CoDIA.Frameworks.DeviceApplicationModules.PAProfile4.Dataset;
-using CoDIA.Frameworks.DeviceApplicationModules.Runtime;
-using CoDIA.Services.Manager.DatasetService;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Infrastructure.ComponentModel;
-using CoreModule.DataTypeModule;
-using CommonModule.DataTypeModule;
-using scGlobalDataTypes;
+// using global::CoDIA.Extension.Frameworks.DataObjectDecoratorExtensionModules.Forms.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.Interfaces;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.Attributes.DescriptorOverviewDialog;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.ComponentModel.ZENVATRO;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.DescriptorDescriptionDialog.Attributes;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.PAProfile4.Dataset;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.Runtime;
+// using global::CoDIA.Services.Manager.DatasetService;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+// using global::CoDIA.Infrastructure.ComponentModel;
+// using CoreModule.DataTypeModule;
+// using CommonModule.DataTypeModule;
+// using scGlobalDataTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {

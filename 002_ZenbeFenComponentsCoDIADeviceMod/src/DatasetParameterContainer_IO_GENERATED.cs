@@ -1,19 +1,19 @@
 using System;
-using CoDIA.Extension.DataTypes;
-using CoDIA.Extension.EDD.DataTypes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.BaseClasses.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Device.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDDParameters;
-using CoDIA.Extension.Frameworks.BaseClasses;
-using CoDIA.Extension.Frameworks.BaseClasses.RuntimeLogic.Framework;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RuntimeLogic;
+using global::CoDIA.Extension.DataTypes;
+// using global::CoDIA.Extension.EDD.DataTypes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.BaseClasses.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Device.Framework;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDParameters;
+// using global::CoDIA.Extension.Frameworks.BaseClasses;
+// using global::CoDIA.Extension.Frameworks.BaseClasses.RuntimeLogic.Framework;
+// using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RuntimeLogic;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
@@ -23,40 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         public partial class ioContainer : DataObjectContainerBase
         {
 
-            /// <summary>
-            /// Each field below is filled from the attribute method with the same name plus _Attrs.
-            /// Renaming a field without renaming its method breaks that pairing. Every address in
-            /// this container is in slot 33.
-            /// </summary>
-            public EDDEnumerated16DataObject io_sp_02_unit;
-            public EDDFloatDataObject io_out_16_range_end_of_range;
-            public EDDEnumerated16DataObject io_out_16_unit;
-            public EDDStringASCIIDataObject io_out_d_07_descr;
-            public EDDStringASCIIDataObject io_out_08_descr;
-            public EDDStringASCIIDataObject io_out_12_descr;
-            public EDDFloatDataObject io_out_07_pv;
-            public EDDEnumerated16DataObject io_out_13_unit;
-            /// <summary>
-            /// This float is the only analog value here that can be written. Its displayed unit
-            /// follows io_sp_02_unit.
-            /// </summary>
-            public EDDFloatDataObject io_sp_02_value;
-            /// <summary>
-            /// This is an 8-bit status read from the same record as io_out_05_pv.
-            /// </summary>
-            public EDDEnumerated8DataObject io_out_05_measurement_status;
-            public EDDFloatDataObject io_out_05_pv;
-            public EDDEnumerated16DataObject io_out_08_unit;
-            public EDDFloatDataObject io_out_04_range_begin_of_range;
-            /// <summary>
-            /// This holds one unsigned byte, written to the device as a discrete setpoint.
-            /// </summary>
-            public EDDU8DataObject io_sp_d_02_value;
-            public EDDStringASCIIDataObject io_out_d_01_descr;
-            public EDDU8DataObject io_sp_d_04_value;
-            public EDDFloatDataObject io_out_13_range_end_of_range;
-            public EDDFloatDataObject io_out_04_range_end_of_range;
-            public EDDStringASCIIDataObject io_out_d_08_descr;
 
 
             /// <summary>
@@ -69,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:140, isCyclicAcyclic : false, Offset : 4),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_16_range_end_of_range", "32285023-b421-11e3-9866-000c292c60d1", "Range.End_of_Range", "Range.End_of_Range"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.")
@@ -87,7 +53,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:139, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantU16DefaultAttribute((UInt16)1997),
                                     new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -107,9 +73,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:155, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_d_07_descr", "3b25567d-b421-11e3-a50f-000c292c60d1", "Input to DI7", "Input to DI7"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_D_DESCRIPTION", "d28867ce-5c66-46d5-ab19-e7889363401e", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };
@@ -126,9 +92,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:109, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_08_descr", "3b26dd0f-b421-11e3-bf42-000c292c60d1", "Input to AI8", "Input to AI8"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_DESCRIPTION", "044d982a-409f-466a-90f3-5a219316feed", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };
@@ -144,9 +110,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:125, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_12_descr", "3b26dd10-b421-11e3-a186-000c292c60d1", "Input to AI12", "Input to AI12"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_DESCRIPTION", "044d982a-409f-466a-90f3-5a219316feed", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };
@@ -163,7 +129,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:102, isCyclicAcyclic : true, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_07_pv", "3226c982-b421-11e3-a432-000c292c60d1", "Input to AI7.PV", "Input to AI7.PV"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT", "2c4e9732-830d-46f4-a65a-52674112359b", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.")
@@ -180,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:127, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantU16DefaultAttribute((UInt16)1997),
                                     new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -202,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:162, isCyclicAcyclic : false, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                     new NoConstraintsAttribute(),
                                     new DependencyAttribute(typeof(io_sp_02_value_global_dep), new[] { "$.Parameters.io.io_sp_02_unit" }),
                                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "3b26dd12-b421-11e3-9154-000c292c60d1", "unit", "UNIT"),
@@ -220,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:94, isCyclicAcyclic : true, Offset : 4),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8)),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_05_measurement_status", "3229d69e-b421-11e3-8535-000c292c60d1", "Input to AI5.Status", "Input to AI5.Status"),
@@ -238,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:94, isCyclicAcyclic : true, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_05_pv", "3229d69d-b421-11e3-8ad5-000c292c60d1", "Input to AI5.PV", "Input to AI5.PV"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT", "2c4e9732-830d-46f4-a65a-52674112359b", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.", "Measurement value of sensor or other analog value. This parameter is connected to the Analog Input Function Block (AI) with the same number.")
@@ -255,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:107, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantU16DefaultAttribute((UInt16)1997),
                                     new DynamicEDDEnumeratedListAttribute(typeof(ENUM16_PA_UNIT_Enumerated16)),
@@ -276,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:92, isCyclicAcyclic : false, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_04_range_begin_of_range", "32348558-b421-11e3-94cb-000c292c60d1", "Range.Begin_of_Range", "Range.Begin_of_Range"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.")
@@ -294,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:176, isCyclicAcyclic : false, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_sp_d_02_value", "3209cbba-b421-11e3-a88d-000c292c60d1", "Output from DO2.Value", "Output from DO2.Value"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP_D", "6b5d7db4-aca2-4c58-a4a9-182172039719", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.")
@@ -311,9 +277,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:143, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_d_01_descr", "3b26dd14-b421-11e3-a613-000c292c60d1", "Input to DI1", "Input to DI1"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_D_DESCRIPTION", "d28867ce-5c66-46d5-ab19-e7889363401e", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };
@@ -330,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:180, isCyclicAcyclic : false, Offset : 0),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_sp_d_04_value", "323177f2-b421-11e3-ab9f-000c292c60d1", "Output from DO4.Value", "Output from DO4.Value"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_SP_D", "6b5d7db4-aca2-4c58-a4a9-182172039719", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.", "Discrete setpoint. Values >=1 are interpreted as 1. This parameter is connected to an Discrete Output Function Block (DO) with the same number.")
@@ -348,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:128, isCyclicAcyclic : false, Offset : 4),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_13_range_end_of_range", "32285025-b421-11e3-b631-000c292c60d1", "Range.End_of_Range", "Range.End_of_Range"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.")
@@ -365,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:92, isCyclicAcyclic : false, Offset : 4),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_04_range_end_of_range", "32348559-b421-11e3-adc5-000c292c60d1", "Range.End_of_Range", "Range.End_of_Range"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_RANGE", "881dcb51-3913-45a6-985a-7416398eecf7", "Range of process value OUT.", "Range of process value OUT.")
@@ -381,9 +347,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 var attrs = new DataObjectDecoratorAttributeBase[]
                                 {
                                     new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber:33, IndexNumber:157, isCyclicAcyclic : false),
-                                    new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+                                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                     new NoConstraintsAttribute(),
-                                    new EDDStringSizeAttribute(maxStringSize:60),
+                                    new EDDStringSizeAttribute(size:60),
                                     new ConstantLabelAttribute("DeviceModelResources", "io_out_d_08_descr", "3b26dd15-b421-11e3-9542-000c292c60d1", "Input to DI8", "Input to DI8"),
                                     new ConstantHelpAttribute("DeviceModelResources", "PA_TB_IO_OUT_D_DESCRIPTION", "d28867ce-5c66-46d5-ab19-e7889363401e", "Description of the data source for the value.", "Description of the data source for the value.")
                                 };

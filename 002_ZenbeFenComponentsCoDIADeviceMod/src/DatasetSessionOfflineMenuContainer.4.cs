@@ -1,21 +1,21 @@
 using System;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Converters;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDInterpreterCommExecution;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DevicePresentation;
-using CoDIA.Extension.Interfaces.Exceptions;
-using CoDIA.Extension.Interfaces.DataConstraints;
-using CoDIA.Extension.Frameworks.DataObjects.DataContext;
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.Framework.Services;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Constraints;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Converters;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDInterpreterCommExecution;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.DevicePresentation;
+// using global::CoDIA.Extension.Interfaces.Exceptions;
+// using global::CoDIA.Extension.Interfaces.DataConstraints;
+// using global::CoDIA.Extension.Frameworks.DataObjects.DataContext;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Services;
+// using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Constraints;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
@@ -39,27 +39,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlineultrasonic_interfacemeas_uis01_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlineultrasonic_interfacemeas_uis01_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_uis01ultrasonic interface","3632dbb2-b421-11e3-a474-000c292c60d1","Ultrasonic Interface", "Ultrasonic Interface"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_uis01ultrasonic interface","3632dbb2-b421-11e3-a474-000c292c60d1","Ultrasonic Interface", "Ultrasonic Interface"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -81,27 +81,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlinedo_04do04_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlinedo_04do04_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","do04do 04","36c24a72-b421-11e3-88a4-000c292c60d1","DO 04", "DO 04"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","do04do 04","36c24a72-b421-11e3-88a4-000c292c60d1","DO 04", "DO 04"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -127,32 +127,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07_global_dep),new string[] {"$.Parameters.sensor07.sensor07_active_sensor_type"}), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineisemeas_ise07_global_dep),new string[] {"$.Parameters.sensor07.sensor07_active_sensor_type"}), 
 
                                             #endregion attribute_instance_5
                                             #region attribute_instance_6
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise07ise","36bf3d32-b421-11e3-9a6b-000c292c60d1","ISE", "ISE"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise07ise","36bf3d32-b421-11e3-9a6b-000c292c60d1","ISE", "ISE"), 
 
                                             #endregion attribute_instance_6 
                                     #endregion Attribute Instances
@@ -174,27 +174,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_6pbb_offlineph_orp_rhmeas_ph06_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_6pbb_offlineph_orp_rhmeas_ph06_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph06ph_orp_rh","36038e51-b421-11e3-bc27-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph06ph_orp_rh","36038e51-b421-11e3-bc27-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -216,27 +216,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_04ai04_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_04ai04_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai04ai 04","35a05fb2-b421-11e3-8e02-000c292c60d1","AI 04", "AI 04"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai04ai 04","35a05fb2-b421-11e3-8e02-000c292c60d1","AI 04", "AI 04"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -258,27 +258,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_4pbb_offlinenitratemeas_nitrate04_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_4pbb_offlinenitratemeas_nitrate04_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_nitrate04nitrate","35efb830-b421-11e3-aa9e-000c292c60d1","Nitrate", "Nitrate"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_nitrate04nitrate","35efb830-b421-11e3-aa9e-000c292c60d1","Nitrate", "Nitrate"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -300,27 +300,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_2pbb_offlinechlorinemeas_chlor02_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_2pbb_offlinechlorinemeas_chlor02_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_chlor02chlorine","363f10b0-b421-11e3-85bb-000c292c60d1","Chlorine", "Chlorine"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_chlor02chlorine","363f10b0-b421-11e3-85bb-000c292c60d1","Chlorine", "Chlorine"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -341,27 +341,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_6pbb_offlinesacmeas_sac06_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_6pbb_offlinesacmeas_sac06_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac06sac","367c19b2-b421-11e3-9e9f-000c292c60d1","SAC", "SAC"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac06sac","367c19b2-b421-11e3-9e9f-000c292c60d1","SAC", "SAC"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -383,27 +383,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_16ai16_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_16ai16_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai16ai 16","36282d51-b421-11e3-9dc2-000c292c60d1","AI 16", "AI 16"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai16ai 16","36282d51-b421-11e3-9dc2-000c292c60d1","AI 16", "AI 16"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -425,27 +425,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlineconductivitymeas_cond01_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlineconductivitymeas_cond01_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_cond01conductivity","35bd5d91-b421-11e3-b004-000c292c60d1","Conductivity", "Conductivity"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_cond01conductivity","35bd5d91-b421-11e3-b004-000c292c60d1","Conductivity", "Conductivity"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -467,27 +467,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_2pbb_offlineph_orp_rhmeas_ph02_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_2pbb_offlineph_orp_rhmeas_ph02_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph02ph_orp_rh","35d2ba53-b421-11e3-9e7c-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph02ph_orp_rh","35d2ba53-b421-11e3-9e7c-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -508,27 +508,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_10ai10_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineai_10ai10_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai10ai 10","35d74e32-b421-11e3-92b3-000c292c60d1","AI 10", "AI 10"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ai10ai 10","35d74e32-b421-11e3-92b3-000c292c60d1","AI 10", "AI 10"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -550,27 +550,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinemeas_ise04ise_4_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pb_offlinemeas_ise04ise_4_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ise_meas_mode_electrode_3ise 4","36f4a525-b421-11e3-a0aa-000c292c60d1","ISE 4", "ISE 4"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ise_meas_mode_electrode_3ise 4","36f4a525-b421-11e3-a0aa-000c292c60d1","ISE 4", "ISE 4"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -591,27 +591,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineph_orp_rhmeas_ph07_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineph_orp_rhmeas_ph07_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph07ph_orp_rh","361149f2-b421-11e3-b6dc-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ph07ph_orp_rh","361149f2-b421-11e3-b6dc-000c292c60d1","pH_ORP_rH", "pH_ORP_rH"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -633,27 +633,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlinesacmeas_sac01_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_1pbb_offlinesacmeas_sac01_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac01sac","36315510-b421-11e3-b244-000c292c60d1","SAC", "SAC"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_sac01sac","36315510-b421-11e3-b244-000c292c60d1","SAC", "SAC"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -674,27 +674,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineao_03ao03_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineao_03ao03_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ao03ao 03","36ab6711-b421-11e3-97db-000c292c60d1","AO 03", "AO 03"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ao03ao 03","36ab6711-b421-11e3-97db-000c292c60d1","AO 03", "AO 03"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -715,27 +715,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineoxygenmeas_oxygen07_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinesensor_7pbb_offlineoxygenmeas_oxygen07_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_oxygen07oxygen","36176470-b421-11e3-82f6-000c292c60d1","Oxygen", "Oxygen"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_oxygen07oxygen","36176470-b421-11e3-82f6-000c292c60d1","Oxygen", "Oxygen"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -756,27 +756,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineao_02ao02_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlineao_02ao02_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ao02ao 02","36a54c91-b421-11e3-99e2-000c292c60d1","AO 02", "AO 02"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","ao02ao 02","36a54c91-b421-11e3-99e2-000c292c60d1","AO 02", "AO 02"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances
@@ -798,27 +798,27 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     #region Attribute Instances
                                             #region attribute_instance_1
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(), 
 
                                             #endregion attribute_instance_1
                                             #region attribute_instance_2
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite), 
 
                                             #endregion attribute_instance_2
                                             #region attribute_instance_3
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EnumMenuStyle.GroupedAndClusteredTable), 
 
                                             #endregion attribute_instance_3
                                             #region attribute_instance_4
 
-                                            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlinedi_04di04_MenuItemList)), 
+                                            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(offline_pbb_offlinefunction_blockspbb_offlinedi_04di04_MenuItemList)), 
 
                                             #endregion attribute_instance_4
                                             #region attribute_instance_5
 
-                                            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","di04di 04","3660a270-b421-11e3-ad29-000c292c60d1","DI 04", "DI 04"), 
+                                            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","di04di 04","3660a270-b421-11e3-ad29-000c292c60d1","DI 04", "DI 04"), 
 
                                             #endregion attribute_instance_5 
                                     #endregion Attribute Instances

@@ -1,16 +1,16 @@
 using System;
 using System.Collections.Generic;
-using CoDIA.Infrastructure;
-using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Rules;
-using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using global::CoDIA.Infrastructure;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Rules;
+using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
@@ -25,43 +25,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         /// </summary>
         public partial class meas_sac03Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// add uom Enumerate items for meas_sac03_sac_bsb_damped_unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_bsb_damped_unit;
 
-            /// <summary>
-            /// add uom Enumerate items for meas_sac03_sac_sac_damped_unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_sac_damped_unit;
 
-            /// <summary>
-            /// limit List property for meas_sac03_sac_sac_damped_pv
-            /// </summary>
-            public EDDFloatDataObject meas_sac03_sac_sac_damped_pv;
-            /// <summary>
-            /// Fake Array property for meas_sac03_sac_bsb_damped_pv
-            /// </summary>
-            public EDDFloatDataObject meas_sac03_sac_bsb_damped_pv;
-            /// <summary>
-            /// add uom Enumerate items for meas_sac03_sac_transmission_damped_unit
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac03_sac_transmission_damped_unit;
 
-            /// <summary>
-            /// limit List property for meas_sac03_sac_temperature_damped_range_begin_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_sac03_sac_temperature_damped_range_begin_of_range;
 
-            /// <summary>
-            /// limit List property for meas_sac03_sac_khb_damped_range_begin_of_range
-            /// </summary>
-            public EDDFloatDataObject meas_sac03_sac_khb_damped_range_begin_of_range;
 
-            /// <summary>
-            /// expansion of: DS_60
-            /// </summary>
-            public EDDEnumerated8DataObject meas_sac03_sac_doc_damped_measurement_status;
 
             /// <summary>
             /// generated data object member: Manufacturer UID

@@ -2,15 +2,15 @@ using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 
-using CoDIA.Services;
-using CoDIA.DataTypes;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Services;
+using global::CoDIA.DataTypes;
+using global::CoDIA.Infrastructure.Localization;
 
-using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Models;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.Models;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// text with causes and steps. The class holds no state, so every instance returns the same
 	/// content.
 	/// </summary>
-	public class sensor01_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+	public partial class sensor01_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
 	{	
 		/// <summary>
 		/// Builds a new list on every call, so callers may keep or change what they get without

@@ -1,8 +1,8 @@
-using CoDIA.Extension.Frameworks.DataObjects;
-using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects;
-using CoDIA.Extension.Frameworks.EDDDataObjects.DataEntry_Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.EDD_Profibus_Framework;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DataObjects.DataObjects.Framework;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataEntry_Framework;
+// using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDD_Profibus_Framework;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// Offline data set for this device model, so it can be configured without a live connection;
     /// holds one parameter container and one PROFIBUS block container.
     /// </summary>
-    public class OfflineDeviceModelDataset : global::CoDIA.Extension.Frameworks.EDDDataObjects.DataEntry_Framework.DatasetMasterOfflineMenuContainer
+    public class OfflineDeviceModelDataset : DatasetMasterOfflineMenuContainer
     {
 
         /// <summary>

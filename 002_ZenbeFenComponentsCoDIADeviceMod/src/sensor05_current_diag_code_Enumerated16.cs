@@ -1,8 +1,8 @@
 using System.CodeDom.Compiler;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
@@ -10,7 +10,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// Provides the fixed set of values a sensor's current diagnostic code can take, each paired
 	/// with a short label and a longer text of causes and remedies.
 	/// </summary>
-	public class sensor05_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+	public partial class sensor05_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
 	{
 		/// <summary>
 		/// Builds a new list on every call, so callers never share one list instance and each call

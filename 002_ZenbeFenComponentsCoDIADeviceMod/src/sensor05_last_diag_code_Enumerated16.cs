@@ -1,8 +1,8 @@
 using System;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Infrastructure.Localization;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// and a long display text. The class holds no state. Everything it provides comes from the
     /// table built in GetList.
     /// </summary>
-    public class sensor05_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
+    public partial class sensor05_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
     {
         #region IEDDEnumerationListProvider Members
         /// <summary>

@@ -7,11 +7,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectInterface;
-    using global::CoDIA.Extension.Interfaces.BaseInterfaces;
-    using global::CoDIA.Extension.Interfaces.BaseInterfaces.ApplicationInterfaces;
-    using global::CoDIA.Extension.Interfaces.EDDDataTypesInterfaces;
-    using global::CoDIA.Infrastructure.DataStructures.ProcessData;
+    // using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjectInterface;
+    // using global::CoDIA.Extension.Interfaces.BaseInterfaces;
+    // using global::CoDIA.Extension.Interfaces.BaseInterfaces.ApplicationInterfaces;
+    // using global::CoDIA.Extension.Interfaces.EDDDataTypesInterfaces;
+    // using global::CoDIA.Infrastructure.DataStructures.ProcessData;
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Infrastructure.Logging;
     using System.Reflection;
@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     /// display as an enumeration in device configuration software. The class holds no state, so
     /// every instance returns the same content.
     /// </summary>
-    public class sensor07_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
+    public partial class sensor07_last_diag_code_Enumerated16 : IEDDEnumerationListProvider
     {
         /// <summary>
         /// Builds a new list on every call, so callers never share one instance. Nothing in the

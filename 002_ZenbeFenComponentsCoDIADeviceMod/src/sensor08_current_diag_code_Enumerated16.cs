@@ -1,8 +1,8 @@
 using System;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 {
@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 	/// each carries inline English text in both text arguments. This class holds no state, so any
 	/// instance gives the same list.
 	/// </summary>
-	public class sensor08_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
+	public partial class sensor08_current_diag_code_Enumerated16 : IEDDEnumerationListProvider
 	{
 		public EnumItemsList GetList()
 		{
