@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserai_04ai04_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserai_04ai04_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"ai04ai 04", "37628211-b421-11e3-9e4e-000c292c60d1", "AI 04", "AI 04")
                 };
         }
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_5___ph_orp_rh_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_5___ph_orp_rh_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"meas_ph05sensor 5 - ph_orp_rh", "37d80030-b421-11e3-827d-000c292c60d1", "Sensor 5 - pH_ORP_rH", "Sensor 5 - pH_ORP_rH")
                 };
         }
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new DynamicEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_4___ise_MenuItemList)),
+                new DynamicEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_4___ise_MenuItemList)),
                 new DependencyAttribute(typeof(online_pbb_obsersensor_4___ise_global_dep), @"$.Parameters.sensor04.sensor04_active_sensor_type"),
                 new ConstantLabelAttribute("DeviceModelResources", @"meas_ise04sensor 4 - ise", "3899c98f-b421-11e3-92bf-000c292c60d1", "Sensor 4 - ISE", "Sensor 4 - ISE")
                 };
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_3___sac_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_3___sac_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"meas_sac03sensor 3 - sac", "382758b0-b421-11e3-aeb3-000c292c60d1", "Sensor 3 - SAC", "Sensor 3 - SAC")
                 };
         }
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_4___ultrasonic_interface_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_4___ultrasonic_interface_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"meas_uis04sensor 4 - ultrasonic interface", "3839a830-b421-11e3-a7aa-000c292c60d1", "Sensor 4 - Ultrasonic Interface", "Sensor 4 - Ultrasonic Interface")
                 };
         }
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_4___ph_orp_rh_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_4___ph_orp_rh_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"meas_ph04sensor 4 - ph_orp_rh", "37cd51cf-b421-11e3-84d1-000c292c60d1", "Sensor 4 - pH_ORP_rH", "Sensor 4 - pH_ORP_rH")
                 };
         }
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserai_10ai10_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserai_10ai10_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"ai10ai 10", "37b66e72-b421-11e3-9b5f-000c292c60d1", "AI 10", "AI 10")
                 };
         }
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserdi_06di06_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserdi_06di06_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"di06di 06", "3848ea72-b421-11e3-8958-000c292c60d1", "DI 06", "DI 06")
                 };
         }
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new DynamicEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_observe_menu_MenuItemList)),
+                new DynamicEDDMenuValueListAttribute(typeof(online_observe_menu_MenuItemList)),
                 new DependencyAttribute(typeof(online_observe_menu_global_dep), @"$.Parameters.sensor01.sensor01_active_sensor_type", @"$.Parameters.sensor02.sensor02_active_sensor_type", @"$.Parameters.sensor03.sensor03_active_sensor_type", @"$.Parameters.sensor04.sensor04_active_sensor_type", @"$.Parameters.sensor05.sensor05_active_sensor_type", @"$.Parameters.sensor06.sensor06_active_sensor_type", @"$.Parameters.sensor07.sensor07_active_sensor_type", @"$.Parameters.sensor08.sensor08_active_sensor_type"),
                 new ConstantLabelAttribute("DeviceModelResources", @"observe_menu", "3239192d-b421-11e3-a76a-000c292c60d1", "Observe Liquiline CM44x", "Observe Liquiline CM44x")
                 };
@@ -339,7 +339,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsermathematicpbb_obserchannel_1mathematic01_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsermathematicpbb_obserchannel_1mathematic01_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"mathematic01channel 1", "3723f270-b421-11e3-85f5-000c292c60d1", "Channel 1", "Channel 1")
                 };
         }
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_5___conductivity_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_5___conductivity_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"meas_cond05sensor 5 - conductivity", "37d4f2f0-b421-11e3-b6da-000c292c60d1", "Sensor 5 - Conductivity", "Sensor 5 - Conductivity")
                 };
         }
@@ -377,7 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsercurrent_inputpbb_obserchannel_4inputcurrent04_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsercurrent_inputpbb_obserchannel_4inputcurrent04_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"inputcurrent04channel 4", "375ae0f1-b421-11e3-97c7-000c292c60d1", "Channel 4", "Channel 4")
                 };
         }
@@ -396,7 +396,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_4___turbidity_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_4___turbidity_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"meas_turbidity04sensor 4 - turbidity", "382ef9cf-b421-11e3-beec-000c292c60d1", "Sensor 4 - Turbidity", "Sensor 4 - Turbidity")
                 };
         }
