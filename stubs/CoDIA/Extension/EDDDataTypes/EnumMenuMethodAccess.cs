@@ -148,7 +148,6 @@ namespace CoDIA.Extension.EDDDataTypes
 		ManualStart,
 		NoConstraint,
 		NoRestrictions,
-		Normal,
 		NotSpecified,
 		RestrictRead,
 		SelfModifiableOnly,

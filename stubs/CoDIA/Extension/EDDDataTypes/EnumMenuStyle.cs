@@ -372,7 +372,6 @@ namespace CoDIA.Extension.EDDDataTypes
 		FolderMenu,
 		GroupedAndClusteredTable,
 		Groups,
-		Horizontal,
 		Image,
 		Instrument,
 		Item,

@@ -41,10 +41,5 @@ namespace CoDIA.Infrastructure.Localization
 			return image;
 		}
 
-		/// <summary>No resource files are shipped: no object resources.</summary>
-		public object GetObject(string resourceFile, string name)
-		{
-			return null;
-		}
 	}
 }
