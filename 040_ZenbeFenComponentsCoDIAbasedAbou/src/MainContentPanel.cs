@@ -19,7 +19,7 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using static CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 using ZenbeFen.Components.CoDIAbased.AboutBoxDialog.EnvironmentInformation;
 #endregion
 

@@ -139,7 +139,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
                 delegate(ExecutionResult answer)
                 {
                     DataAccessClientData.ReadDataObjectsResponse response = answer.Result as DataAccessClientData.ReadDataObjectsResponse;
-                    object[] values = (response != null) ? response.DataObjects : new object[0];
+                    object[] values = (response != null) ? System.Array.ConvertAll(response.DataObjects, d => d.Value) : new object[0];
                     if (multi)
                     {
                         ReadResponseData[] data = new ReadResponseData[values.Length];

@@ -13,6 +13,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		private static readonly object _RunLock = new object();
 		private static readonly Dictionary<int, SequenceContext> _Waiting = new Dictionary<int, SequenceContext>();
 		private static readonly Dictionary<int, ExecutionResult> _Arrived = new Dictionary<int, ExecutionResult>();
+		private static readonly Dictionary<SequenceContext, SequenceWaitHandle> _WaitHandles = new Dictionary<SequenceContext, SequenceWaitHandle>();
 		private static int _LastRequestIdentifier;
 
 		internal static int NewRequestIdentifier()
@@ -91,10 +92,33 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
 		private static void Finish(SequenceContext context, Exception error)
 		{
-			lock (_Lock) { _Waiting.Remove(context.RequestIdentifier); }
+			SequenceWaitHandle handle;
+			lock (_Lock)
+			{
+				_Waiting.Remove(context.RequestIdentifier);
+				if (_WaitHandles.TryGetValue(context, out handle)) handle.Finished.Set();
+			}
 			context.Dispose();
 			if (context.Parent != null)
 				ContinueSequence(context.Parent.RequestIdentifier, error ?? (object)context.SequenceResult);
+		}
+
+		/// <summary>Prepares to wait for the sequence of the context, before it is started.</summary>
+		public static SequenceWaitHandle BeginWait(SequenceContext context)
+		{
+			if (context == null) throw new ArgumentNullException("context");
+			SequenceWaitHandle handle = new SequenceWaitHandle(context);
+			lock (_Lock) { _WaitHandles[context] = handle; }
+			return handle;
+		}
+
+		/// <summary>Waits until the sequence has finished (its answers come from other threads while it waits).</summary>
+		public static void EndWait(SequenceWaitHandle handle)
+		{
+			if (handle == null) throw new ArgumentNullException("handle");
+			if (!handle.Context.IsDisposed() && handle.Context.ExecutionState != SequenceContext.SequenceExecutionState.Finished)
+				handle.Finished.WaitOne();
+			lock (_Lock) { _WaitHandles.Remove(handle.Context); }
 		}
 
 		/// <summary>Sequence debugging support of the CoDIA tools (inactive here).</summary>

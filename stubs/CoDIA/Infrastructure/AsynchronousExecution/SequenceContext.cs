@@ -27,7 +27,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			executing = Running,
 			Completed = Finished,
 			Stopped = Finished,
-			end = Finished
+			end = Finished,
+			Finishing = Finished
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();

@@ -9,6 +9,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		Local,
 		RootSequence,
 		SingleSequence,
-		WhenAllFinished
+		WhenAllFinished,
+		Normal,
+		Synchronized
 	}
 }

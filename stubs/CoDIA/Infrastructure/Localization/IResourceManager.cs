@@ -8,5 +8,6 @@ namespace CoDIA.Infrastructure.Localization
 		string GetString(LocalizedString localizedString);
 		string GetString(string resourceNamespace, string id, string uuid, string defaultText, params object[] args);
 		Bitmap GetImage(LocalizedImage localizedImage);
+		Bitmap GetImage(string resourceNamespace, string id, string uuid, string description);
 	}
 }

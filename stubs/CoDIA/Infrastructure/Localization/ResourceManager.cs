@@ -34,5 +34,11 @@ namespace CoDIA.Infrastructure.Localization
 			}
 			return image;
 		}
+	
+		/// <summary>The image named by its resource set and key (a blank placeholder, see above).</summary>
+		public Bitmap GetImage(string resourceNamespace, string id, string uuid, string description)
+		{
+			return GetImage(new LocalizedImage(resourceNamespace, id, uuid, description));
+		}
 	}
 }

@@ -4,6 +4,8 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 	public enum DataAccessMode
 	{
 		Online,
-		Offline
+		Offline,
+		ReadOnly,
+		Read = ReadOnly
 	}
 }

@@ -1,5 +1,7 @@
 // Stand-in for CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData (CoDIA framework): the typed answers of the data access service.
+using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
 
 namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService
 {
@@ -14,11 +16,21 @@ namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAcces
 
 		public sealed class ReadDataObjectsResponse : ServiceClientBaseData
 		{
-			public readonly object[] DataObjects;
+			/// <summary>The values read, each with the client's reference (a plain value answered by a server gets its index).</summary>
+			public readonly ReadResponseData[] DataObjects;
 
 			public ReadDataObjectsResponse(int requestId, CoDIAException result, object[] dataObjects) : base(requestId, result)
 			{
-				DataObjects = dataObjects ?? new object[0];
+				dataObjects = dataObjects ?? new object[0];
+				DataObjects = new ReadResponseData[dataObjects.Length];
+				for (int i = 0; i < dataObjects.Length; i++)
+					DataObjects[i] = dataObjects[i] as ReadResponseData ?? new ReadResponseData(i, dataObjects[i]);
+			}
+
+			/// <summary>The response a waiting sequence was continued with.</summary>
+			public static ReadDataObjectsResponse FromResult(ExecutionResult executionResult)
+			{
+				return executionResult == null ? null : executionResult.Result as ReadDataObjectsResponse;
 			}
 		}
 

@@ -1,0 +1,8 @@
+// Stand-in for the CoDIA namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.Systems (CoDIA framework): named by using directives of the parts.
+namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.Systems
+{
+	/// <summary>Documents the namespace (as the CoDIA assemblies do).</summary>
+	internal sealed class NamespaceDoc
+	{
+	}
+}
