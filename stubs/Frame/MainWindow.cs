@@ -66,6 +66,12 @@ namespace Frame
 					device.Show(this);
 					return device;
 				}
+				if (entry.Kind == "Control" && typeof(ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA.CodiaDtmUserInterfaceBase).IsAssignableFrom(entry.Type))
+				{
+					ComponentDtmWindow component = new ComponentDtmWindow(entry.Type);
+					component.Show(this);
+					return component;
+				}
 				object module = Activator.CreateInstance(entry.Type, true);
 				Form window = module as Form;
 				Control control = module as Control;

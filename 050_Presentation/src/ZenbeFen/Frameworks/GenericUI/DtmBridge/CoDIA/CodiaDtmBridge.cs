@@ -169,7 +169,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             {
                 if (_GuiConfiguration == null)
                 {
-                    _GuiConfiguration = DefaultGuiConfiguration.Instance;
+                    _GuiConfiguration = CodiaGuiConfiguration.Load(_DtmUserInterface) ?? DefaultGuiConfiguration.Instance;
                 }
                 return _GuiConfiguration;
             }

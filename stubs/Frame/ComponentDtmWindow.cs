@@ -1,0 +1,40 @@
+// Stand-in for the FDT frame application: the window of a component DTM (a module of a [Control] user interface and its [ControlPort]). The frame creates
+// both, binds the port's required services (the BO data port to the host's information) and joins the user interface to the port.
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
+using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
+
+namespace Frame
+{
+	public class ComponentDtmWindow : Form
+	{
+		public CodiaControlPort ControlPort { get; private set; }
+		public CodiaDtmUserInterfaceBase UserInterface { get; private set; }
+		public HostInformationServer HostInformation { get; private set; }
+
+		/// <summary>Creates the component DTM whose user interface is the given [Control] type.</summary>
+		public ComponentDtmWindow(Type controlType)
+		{
+			Type portType = controlType.Assembly.GetTypes().First(t => t.IsDefined(typeof(ControlPortAttribute), false));
+			Text = controlType.Assembly.GetName().Name;
+			Size = new Size(800, 600);
+			HostInformation = new HostInformationServer();
+			ControlPort = (CodiaControlPort)Activator.CreateInstance(portType);
+			ControlPort.ModuleName = Text;
+			RequiredServices services = new RequiredServices();
+			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true))
+				services.Add(required.Alias, HostInformation);
+			ControlPort.Start(services);
+			UserInterface = (CodiaDtmUserInterfaceBase)Activator.CreateInstance(controlType);
+			UserInterface.Dock = DockStyle.Fill;
+			Controls.Add(UserInterface);
+			UserInterface.ConnectControlPort(ControlPort);
+			ControlPort.ActivatePort();
+		}
+	}
+}

@@ -1,0 +1,71 @@
+// Stand-in for the FDT frame application: the host's and the device application's information a component DTM reads over its BO data port
+// ("HostInformation.*" of the frame and its user, "DeviceApplicationInformation.*" of the device DTM the component belongs to).
+using System;
+using System.Collections.Generic;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+
+namespace Frame
+{
+	public class HostInformationServer : IDataAccessServer
+	{
+		/// <summary>The values by path; a path the frame does not know reads as an empty text.</summary>
+		public Dictionary<string, CoDIAValue> Values { get; } = new Dictionary<string, CoDIAValue>();
+
+		public HostInformationServer()
+		{
+			Values["HostInformation.UserInformation.UserName"] = new StringValue(Environment.UserName);
+			Values["HostInformation.UserInformation.UserLevel.Id"] = new StringValue("3");
+			Values["HostInformation.UserInformation.UserLevel.Text"] = new StringValue("Maintenance");
+			Values["HostInformation.UserInformation.ProjectName"] = new StringValue("Frame");
+			Values["HostInformation.DeviceFunctionsInformation.OnlineFunctionsEnabled"] = new StringValue("True");
+			Values["HostInformation.DeviceFunctionsInformation.PrivateDialogsEnabled"] = new StringValue("True");
+			Values["DeviceApplicationInformation.DeviceName"] = new StringValue("Device stand-in");
+			Values["DeviceApplicationInformation.Version"] = new StringValue("1.0.0");
+			Values["DeviceApplicationInformation.Date"] = new DateTimeValue(new DateTime(2026, 1, 1));
+		}
+
+		public object ReadValue(string path)
+		{
+			CoDIAValue value;
+			return Values.TryGetValue(path, out value) ? value : new StringValue(string.Empty);
+		}
+
+		public void WriteValue(string path, object value)
+		{
+			Values[path] = value as CoDIAValue ?? new StringValue(Convert.ToString(value));
+		}
+
+		public void SetAccessModeRequest(int requestId, DataAccessMode accessMode)
+		{
+			CoRoutine.ContinueSequence(requestId, new DataAccessClientData.SetAccessModeResponse(requestId, null));
+		}
+
+		/// <summary>Answers each value with the client reference the reader gave it (the data reference's second argument).</summary>
+		public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
+		{
+			List<object> values = new List<object>();
+			foreach (DataReference reference in dataReferences ?? new DataReference[0])
+				values.Add(new ReadResponseData(reference.AttributeId, ReadValue(Convert.ToString(reference.DataObject))));
+			CoRoutine.ContinueSequence(requestId, new DataAccessClientData.ReadDataObjectsResponse(requestId, null, values.ToArray()));
+		}
+
+		public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
+		{
+			List<int> written = new List<int>();
+			foreach (WriteRequestData data in writeRequestDatas ?? new WriteRequestData[0])
+			{
+				WriteValue(Convert.ToString(data.DataObject), data.Value);
+				written.Add(data.ClientReference);
+			}
+			CoRoutine.ContinueSequence(requestId, new DataAccessClientData.WriteDataObjectsResponse(requestId, null, written.ToArray()));
+		}
+
+		public void CommitRequest(int requestId) { CoRoutine.ContinueSequence(requestId, new DataAccessClientData.CommitResponse(requestId, null)); }
+		public void RollbackRequest(int requestId) { CoRoutine.ContinueSequence(requestId, new DataAccessClientData.RollbackResponse(requestId, null)); }
+		public void FreezeRequest(int requestId) { CoRoutine.ContinueSequence(requestId, new DataAccessClientData.FreezeResponse(requestId, null)); }
+	}
+}
