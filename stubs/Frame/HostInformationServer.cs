@@ -1,5 +1,5 @@
 // Stand-in for the FDT frame application: the host's and the device application's information a component DTM reads over its BO data port
-// ("HostInformation.*" of the frame and its user, "DeviceApplicationInformation.*" of the device DTM the component belongs to).
+// ("UserInformation.*", "DeviceFunctionsInformation.*" of the frame and its user, "DeviceApplicationInformation.*" of the device DTM the component belongs to).
 using System;
 using System.Collections.Generic;
 using CoDIA.BasicDataTypes;
@@ -17,12 +17,12 @@ namespace Frame
 
 		public HostInformationServer()
 		{
-			Values["HostInformation.UserInformation.UserName"] = new StringValue(Environment.UserName);
-			Values["HostInformation.UserInformation.UserLevel.Id"] = new StringValue("3");
-			Values["HostInformation.UserInformation.UserLevel.Text"] = new StringValue("Maintenance");
-			Values["HostInformation.UserInformation.ProjectName"] = new StringValue("Frame");
-			Values["HostInformation.DeviceFunctionsInformation.OnlineFunctionsEnabled"] = new StringValue("True");
-			Values["HostInformation.DeviceFunctionsInformation.PrivateDialogsEnabled"] = new StringValue("True");
+			Values["UserInformation.UserName"] = new StringValue(Environment.UserName);
+			Values["UserInformation.UserLevel.Id"] = new StringValue("3");
+			Values["UserInformation.UserLevel.Text"] = new StringValue("Maintenance");
+			Values["UserInformation.ProjectName"] = new StringValue("Frame");
+			Values["DeviceFunctionsInformation.OnlineFunctionsEnabled"] = new StringValue("True");
+			Values["DeviceFunctionsInformation.PrivateDialogsEnabled"] = new StringValue("True");
 			Values["DeviceApplicationInformation.DeviceName"] = new StringValue("Device stand-in");
 			Values["DeviceApplicationInformation.Version"] = new StringValue("1.0.0");
 			Values["DeviceApplicationInformation.Date"] = new DateTimeValue(new DateTime(2026, 1, 1));
