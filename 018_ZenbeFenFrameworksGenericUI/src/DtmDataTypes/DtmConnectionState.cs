@@ -14,5 +14,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		Disconnected,
 		DisconnectedDisturbed,
 		Online,
+		/// <summary>
+		/// Physical: the physical connection to the device is established.
+		/// </summary>
+		Physical,
+		/// <summary>
+		/// OnlineWithoutFactoryData: online, the device's factory data is not read.
+		/// </summary>
+		OnlineWithoutFactoryData,
 	}
 }

@@ -14,5 +14,9 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		ReadWrite,
 		read,
 		Accessible,
+		/// <summary>
+		/// eCached: reads the values cached in the DTM.
+		/// </summary>
+		eCached,
 	}
 }

@@ -33,6 +33,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 			get;
 		}
 		event EventHandler GuiLockLevelChanged;
+
+		/// <summary>
+		/// The control that runs calls (Invoke/BeginInvoke) on the user interface's thread.
+		/// </summary>
+		System.Windows.Forms.Control SynchronizeInvoke {
+			get;
+		}
 		void BeginGuiLock();
 		void EndGuiLock();
 

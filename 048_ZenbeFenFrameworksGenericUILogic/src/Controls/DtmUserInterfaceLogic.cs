@@ -178,6 +178,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
     #region IGuiInteractionManager members
     [Browsable(false)]
     public int GuiLockLevel { get { return Control.GuiLockLevel; } }
+    public System.Windows.Forms.Control SynchronizeInvoke { get { return Control.SynchronizeInvoke; } }
     public event EventHandler GuiLockLevelChanged { add { Control.GuiLockLevelChanged += value; } remove { Control.GuiLockLevelChanged -= value; } }
     public void BeginGuiLock()
     {

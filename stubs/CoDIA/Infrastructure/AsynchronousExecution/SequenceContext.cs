@@ -28,7 +28,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			Completed = Finished,
 			Stopped = Finished,
 			end = Finished,
-			Finishing = Finished
+			Finishing = Finished,
+			Execute = Running,
+			RunAsynchronous = Running
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();

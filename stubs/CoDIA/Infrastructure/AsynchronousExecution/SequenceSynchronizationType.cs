@@ -11,6 +11,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		SingleSequence,
 		WhenAllFinished,
 		Normal,
-		Synchronized
+		Synchronized,
+		Serial
 	}
 }

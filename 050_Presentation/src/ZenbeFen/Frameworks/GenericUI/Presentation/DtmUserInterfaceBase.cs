@@ -278,6 +278,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 		#region IGuiLockManagement interface implementation
 
 		/// <seealso cref="IGuiLockManagement.GuiLockLevel"/>
+		/// <seealso cref="IDtmUserInterface.SynchronizeInvoke"/>
+		public Control SynchronizeInvoke {
+			get { return this; }
+		}
+
 		public int GuiLockLevel {
 			get {
 				return _GuiLockLevel;

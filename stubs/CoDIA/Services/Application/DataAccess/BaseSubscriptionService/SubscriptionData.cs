@@ -15,5 +15,8 @@ namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService
 
 		public int ClientReference { get; private set; }
 		public CoDIAValue Value { get; private set; }
+
+		/// <summary>True when the value changed (a publication); false when it is only reported.</summary>
+		public bool ValueChanged { get; set; } = true;
 	}
 }

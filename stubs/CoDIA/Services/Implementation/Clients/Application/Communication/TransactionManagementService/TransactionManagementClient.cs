@@ -12,6 +12,9 @@ namespace CoDIA.Services.Implementation.Clients.Application.Communication.Transa
 {
 	public class TransactionManagementClient : StimulusServiceBase, ITransactionManagementClient
 	{
+		/// <summary>Raised when the connection is aborted (AbortConnectionResponse without a waiting request).</summary>
+		public event global::CoDIA.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClient.ConnectionAbortedEventHandler ConnectionAborted;
+
 		public void ExecuteTransactionsResponse(int requestId, CoDIAException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses)
 		{
 			CoRoutine.ContinueSequence(requestId, new TransactionManagementClientData.ExecuteTransactionsResponse(requestId, result, handle, transactionResponses));
@@ -30,7 +33,11 @@ namespace CoDIA.Services.Implementation.Clients.Application.Communication.Transa
 			StimulusFinished();
 		}
 
-		public void AbortConnectionResponse(int requestId, CoDIAException result, AbortResponseParameters parameters) { Continue(requestId, result); }
+		public void AbortConnectionResponse(int requestId, CoDIAException result, AbortResponseParameters parameters)
+		{
+			if (requestId == CoRoutine.UndefinedRequestIdentifier && ConnectionAborted != null) ConnectionAborted(null, parameters);
+			Continue(requestId, result);
+		}
 		public void ProtectConnectionResponse(int requestId, CoDIAException result, ConnectionHandle handle) { Continue(requestId, result); }
 		public void UnprotectConnectionResponse(int requestId, CoDIAException result, ConnectionHandle handle) { Continue(requestId, result); }
 		public void RegisterResponse(int requestId, CoDIAException result) { Continue(requestId, result); }

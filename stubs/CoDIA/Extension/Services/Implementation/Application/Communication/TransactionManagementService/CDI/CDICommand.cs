@@ -25,6 +25,11 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Tran
 			ArrayId = arrayId;
 		}
 
+		public CDICommand(CommandType type, CDILongAddress address)
+			: this(type, address.BlockId, address.Instance, address.ParamId, address.ArrayId)
+		{
+		}
+
 		public CDICommand(CommandType type, byte low, byte high)
 		{
 			Type = type;

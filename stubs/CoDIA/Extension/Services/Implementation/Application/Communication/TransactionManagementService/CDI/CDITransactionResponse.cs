@@ -41,5 +41,11 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Tran
 		public CDICommand Command { get; private set; }
 		public TransactionStatus Status { get; private set; }
 		public byte[] Data { get; private set; }
+
+		/// <summary>The result of the transaction (Success when the device answered).</summary>
+		public CoDIAException CommunicationException { get { return Error; } }
+
+		/// <summary>The data the device answered.</summary>
+		public byte[] CommunicationData { get { return Data; } }
 	}
 }
