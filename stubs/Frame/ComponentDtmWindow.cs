@@ -4,7 +4,10 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Services.Application.Communication.TransactionManagementService;
+using Device;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
@@ -16,9 +19,12 @@ namespace Frame
 		public CodiaControlPort ControlPort { get; private set; }
 		public CodiaDtmUserInterfaceBase UserInterface { get; private set; }
 		public HostInformationServer HostInformation { get; private set; }
+		public DeviceApplicationModule DeviceModule { get; private set; }
+		public SimulatedDevice Device { get; private set; }
+		public Exception ActivationError { get; private set; }
 
-		/// <summary>Creates the component DTM whose user interface is the given [Control] type.</summary>
-		public ComponentDtmWindow(Type controlType)
+		/// <summary>Creates the component DTM whose user interface is the given [Control] type (of the device DTM whose dataset is given, where it needs one).</summary>
+		public ComponentDtmWindow(Type controlType, Type deviceDataset = null)
 		{
 			Type portType = controlType.Assembly.GetTypes().First(t => t.IsDefined(typeof(ControlPortAttribute), false));
 			Text = controlType.Assembly.GetName().Name;
@@ -28,13 +34,29 @@ namespace Frame
 			ControlPort.ModuleName = Text;
 			RequiredServices services = new RequiredServices();
 			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true))
-				services.Add(required.Alias, HostInformation);
+			{
+				// A component working on the device's transactions belongs to a device DTM: the alias is that DTM's data port.
+				if (required.ServerInterface == typeof(ITransactionManagementServer) && Device == null && deviceDataset != null)
+				{
+					DeviceModule = ModuleBuilder.CreateModule(deviceDataset);
+					Device = SimulatedDevice.FromDefaults(DeviceModule.OfflineData);
+					services.Add(required.Alias, new DevicePortServer(DeviceModule, Device));
+				}
+				else if (services[required.Alias] == null && required.ServerInterface.IsInstanceOfType(HostInformation))
+					services.Add(required.Alias, HostInformation);
+			}
 			ControlPort.Start(services);
 			UserInterface = (CodiaDtmUserInterfaceBase)Activator.CreateInstance(controlType);
 			UserInterface.Dock = DockStyle.Fill;
 			Controls.Add(UserInterface);
 			UserInterface.ConnectControlPort(ControlPort);
-			ControlPort.ActivatePort();
+			// A DTM whose activation fails is still shown (as a frame shows it), with the failure in its title.
+			try { ControlPort.ActivatePort(); }
+			catch (Exception e)
+			{
+				ActivationError = e;
+				Text += " - activation failed: " + e.Message;
+			}
 		}
 	}
 }

@@ -68,7 +68,9 @@ namespace Frame
 				}
 				if (entry.Kind == "Control" && typeof(ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA.CodiaDtmUserInterfaceBase).IsAssignableFrom(entry.Type))
 				{
-					ComponentDtmWindow component = new ComponentDtmWindow(entry.Type);
+					// A component DTM that works on a device belongs to the first CDI device DTM (the user authentication's device parameters are CDI).
+					ModuleEntry device = _Modules.Items.Cast<ListViewItem>().Select(i => (ModuleEntry)i.Tag).FirstOrDefault(m => m.Kind == "Dataset" && m.Type.FullName.Contains(".TCP_"));
+					ComponentDtmWindow component = new ComponentDtmWindow(entry.Type, device == null ? null : device.Type);
 					component.Show(this);
 					return component;
 				}
