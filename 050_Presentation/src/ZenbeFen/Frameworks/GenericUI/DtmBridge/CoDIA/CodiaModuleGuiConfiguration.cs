@@ -12,9 +12,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
     /// (DtmGuiConfiguration.xml, e.g. a component's DtmUserInterfaceLayout "CustomModule"); a setting
     /// the file leaves out keeps its default.
     /// </summary>
-    internal sealed class CodiaGuiConfiguration : GuiConfigurationBase
+    internal sealed class CodiaModuleGuiConfiguration : GuiConfigurationBase
     {
-        private CodiaGuiConfiguration(GuiConfigurationBuilder builder)
+        private CodiaModuleGuiConfiguration(GuiConfigurationBuilder builder)
             : base(builder)
         {
         }
@@ -30,7 +30,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             {
                 return null;
             }
-            return new CodiaGuiConfiguration(new GuiConfigurationBuilder(new InitSettings(modulePath)));
+            return new CodiaModuleGuiConfiguration(new GuiConfigurationBuilder(new InitSettings(modulePath)));
         }
 
         /// <summary>Where the module's GUI configuration lies: the module's folder.</summary>
