@@ -66,6 +66,14 @@ namespace Frame
 					device.Show(this);
 					return device;
 				}
+				if (entry.Kind == "Control" && typeof(ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA.CodiaDtmUserInterfaceBase).IsAssignableFrom(entry.Type))
+				{
+					// A component DTM that works on a device belongs to the first CDI device DTM (the user authentication's device parameters are CDI).
+					ModuleEntry device = _Modules.Items.Cast<ListViewItem>().Select(i => (ModuleEntry)i.Tag).FirstOrDefault(m => m.Kind == "Dataset" && m.Type.FullName.Contains(".TCP_"));
+					ComponentDtmWindow component = new ComponentDtmWindow(entry.Type, device == null ? null : device.Type);
+					component.Show(this);
+					return component;
+				}
 				object module = Activator.CreateInstance(entry.Type, true);
 				Form window = module as Form;
 				Control control = module as Control;

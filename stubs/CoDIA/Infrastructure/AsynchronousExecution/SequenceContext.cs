@@ -33,7 +33,10 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			end = Finished,
 			Execution = Running,
 			Waiting = AfterYield,
-			Successful = Finished
+			Successful = Finished,
+			Finishing = Finished,
+			Execute = Running,
+			RunAsynchronous = Running
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();

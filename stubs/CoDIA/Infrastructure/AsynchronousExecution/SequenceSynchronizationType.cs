@@ -17,6 +17,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		Asynchronous_NotSupported,
 		Sequential,
 		InstanceBlocking,
-		CoDIAThread
+		CoDIAThread,
+		Normal,
+		Serial
 	}
 }

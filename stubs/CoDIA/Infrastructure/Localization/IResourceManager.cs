@@ -9,5 +9,6 @@ namespace CoDIA.Infrastructure.Localization
 		string GetString(string resourceNamespace, string id, string uuid, string defaultText, params object[] args);
 		Bitmap GetImage(LocalizedImage localizedImage);
 		object GetObject(string resourceNamespace, string id);
+		Bitmap GetImage(string resourceNamespace, string id, string uuid, string description);
 	}
 }

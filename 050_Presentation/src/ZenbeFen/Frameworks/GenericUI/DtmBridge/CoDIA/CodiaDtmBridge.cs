@@ -216,7 +216,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             {
                 if (_GuiConfiguration == null)
                 {
-                    _GuiConfiguration = new CodiaGuiConfiguration(DefaultGuiConfiguration.Instance, RootMenuName,
+                    _GuiConfiguration = new CodiaGuiConfiguration(CodiaModuleGuiConfiguration.Load(_DtmUserInterface) ?? DefaultGuiConfiguration.Instance, RootMenuName,
                         ControlPort == null ? EddAccessType.read : ControlPort.DataAccessType);
                 }
                 return _GuiConfiguration;
