@@ -35,6 +35,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         private sealed class ValidationRegExObserver : CodiaObserver<string>, IEddValidationRegExObserver { public ValidationRegExObserver(DataObjectBase o) : base(o, d => (d as ValueDataObjectBase)?.ValidationRegex ?? String.Empty) { } }
         private sealed class StyleObserver : CodiaObserver<string>, IEddStyleObserver { public StyleObserver(DataObjectBase o) : base(o, d => d is EDDMenuDataObject ? ((EDDMenuDataObject)d).Style.ToString().ToLowerInvariant() : String.Empty) { } }
         private sealed class ValidityObserver : CodiaObserver<bool>, IEddValidityObserver { public ValidityObserver(DataObjectBase o) : base(o, d => d.IsVisible && d.IsValid && !d.IsNotApplicable) { } }
+        private sealed class StatusObserver : CodiaObserver<EddEntityStatus>, IEddStatusObserver { public StatusObserver(DataObjectBase o) : base(o, d => d.IsValid ? EddEntityStatus.Valid : EddEntityStatus.Invalid) { } }
         private sealed class EmphasisObserver : CodiaObserver<bool>, IEddEmphasisObserver { public EmphasisObserver(DataObjectBase o) : base(o, d => false) { } }
         private sealed class LengthObserver : CodiaObserver<int>, IEddLengthObserver { public LengthObserver(DataObjectBase o) : base(o, d => (d as ValueDataObjectBase)?.Size ?? 0) { } }
         private sealed class HandlingObserver : CodiaObserver<EddHandlingFlags>, IEddHandlingObserver { public HandlingObserver(DataObjectBase o) : base(o, d => d.IsDeviceWritable ? EddHandlingFlags.ReadWrite : EddHandlingFlags.Read) { } }
@@ -108,6 +109,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             if (observerType == typeof(IEddStyleObserver)) return new StyleObserver(dataObject);
             if (observerType == typeof(IEddEmphasisObserver)) return new EmphasisObserver(dataObject);
             if (observerType == typeof(IEddMenuItemsObserver) && dataObject is EDDMenuDataObject) return new MenuItemsObserver(this, dataObject);
+            if (observerType == typeof(IEddStatusObserver)) return new StatusObserver(dataObject);
             if (observerType == typeof(IEddStatusHelpObserver)) return new StatusHelpObserver(dataObject);
             if (!(dataObject is ValueDataObjectBase))
             {
