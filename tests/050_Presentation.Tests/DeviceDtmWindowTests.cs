@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Frame;
+using Xunit;
+using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls;
+
+/// <summary>The device DTM window as the frame shows it (003): the navigation tree of the root menu and the parameter page it selects.</summary>
+public class DeviceDtmWindowTests
+{
+	private static IEnumerable<Control> All(Control control)
+	{
+		foreach (Control child in control.Controls)
+		{
+			yield return child;
+			foreach (Control grandChild in All(child)) yield return grandChild;
+		}
+	}
+
+	[Fact]
+	public void TheNavigationTreeHoldsTheRootMenuAndThePageShowsItsParameters()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
+		{
+			window.Show();
+			for (int i = 0; i < 100 && !All(window).Any(c => c.Text == "Access status tooling:"); i++)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(10);
+			}
+			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
+
+			Assert.Same(window.UserInterface.DtmRootMenuManager.RootMenuItem, tree.RootItem);
+			Assert.Same(tree.RootItem, tree.SelectedItem);
+			Assert.Contains(All(window).OfType<DtmDisplayArea>().Single().Controls.Cast<Control>(), c => c.Text == "Promass 200");
+			Assert.Contains(All(window), c => c.Text == "Access status tooling:");
+			Assert.Contains(All(window), c => c is EddComboBox && c.Text == "Maintenance");
+		}
+	}
+}
