@@ -14,6 +14,8 @@ namespace CoDIA.Infrastructure.Logging
 			if (!IsEnabledFor.Level(level)) return;
 			string text = message;
 			if (args != null && args.Length > 0) { try { text = string.Format(message, args); } catch (FormatException) { } }
+			// An exception passed as an argument is written too, even when the message has no place for it.
+			if (args != null) foreach (object arg in args) if (arg is System.Exception && text == message) text += " " + arg;
 			System.Diagnostics.Trace.WriteLine(level + " [" + (sender == null ? "-" : sender is Type ? ((Type)sender).Name : sender.GetType().Name) + "] " + text);
 		}
 
