@@ -33,7 +33,8 @@ public class DeviceDtmWindowTests
 			Assert.Same(window.UserInterface.DtmRootMenuManager.RootMenuItem, tree.RootItem);
 			Assert.Same(tree.RootItem, tree.SelectedItem);
 			Assert.Contains(All(window).OfType<DtmDisplayArea>().Single().Controls.Cast<Control>(), c => c.Text == "Promass 200");
-			Assert.Contains(All(window), c => c.Text == "Access status tooling:");
+			Control label = All(window).Single(c => c.Text == "Access status tooling:");
+			Assert.True(label.Width > 0 && label.Height > 0 && label.Parent.Width > 0 && label.Parent.Height > 0);
 			Assert.Contains(All(window), c => c is EddComboBox && c.Text == "Maintenance");
 		}
 	}
