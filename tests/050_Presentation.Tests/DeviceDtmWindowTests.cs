@@ -36,6 +36,7 @@ public class DeviceDtmWindowTests
 			Control label = All(window).Single(c => c.Text == "Access status tooling:");
 			Assert.True(label.Width > 0 && label.Height > 0 && label.Parent.Width > 0 && label.Parent.Height > 0);
 			Assert.Contains(All(window), c => c is EddComboBox && c.Text == "Maintenance");
+			Assert.True(All(window).Single(c => c.Text == "Setup").Width > 0);
 		}
 	}
 }

@@ -110,6 +110,23 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         }
 
         /// <summary>
+        /// Mono's table measures only children in one column; a child spanning several columns
+        /// widens the table here.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Size size = base.GetPreferredSize(proposedSize);
+            foreach (Control child in Controls)
+            {
+                if (child.Visible && GetColumnSpan(child) > 1)
+                {
+                    size.Width = Math.Max(size.Width, child.GetPreferredSize(Size.Empty).Width + child.Margin.Horizontal + Padding.Horizontal);
+                }
+            }
+            return size;
+        }
+
+        /// <summary>
         /// Hands the row and column styles to the Windows Forms table.
         /// </summary>
         internal void ApplyStyles()
