@@ -60,6 +60,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             return new GuiPanelArrangedElement(this);
         }
 
+        /// <summary>
+        /// Mono's panel measures no docked children; the element's engine measures the panel.
+        /// </summary>
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            return ArrangedElementImpl.GetPreferredSize(proposedSize);
+        }
+
         // Container
 
 
