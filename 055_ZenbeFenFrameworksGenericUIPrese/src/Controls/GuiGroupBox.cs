@@ -68,6 +68,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 		}
 
 		/// <summary>
+		/// Mono's group box measures no docked children; the element's engine measures the box.
+		/// </summary>
+		public override Size GetPreferredSize(Size proposedSize)
+		{
+			return ArrangedElementImpl.GetPreferredSize(proposedSize);
+		}
+
+		/// <summary>
 		/// Called after the control has been added to another container.
 		/// </summary>
 		protected override void InitLayout() 
