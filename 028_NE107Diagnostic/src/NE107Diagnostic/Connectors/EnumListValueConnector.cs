@@ -59,7 +59,7 @@ namespace NE107Diagnostic.Connectors {
 			foreach (EnumListItem item in ((EnumItemsList) value)) 
 			{
 				// fetch localized strings for events from devicedtm
-				EnumItem enumItem = new EnumItem(item.Value, _ResourceManager.GetTranslatedText(item.Description.ResourceNamespace, item.Description.Id, item.Description.Uuid, item.Description.DefaultText, item.Description.StringArgs));
+				EnumItem enumItem = new EnumItem((uint)item.Value, _ResourceManager.GetTranslatedText(item.Description.ResourceNamespace, item.Description.Id, item.Description.Uuid, item.Description.DefaultText, item.Description.StringArgs));
 				enumItemsArray.Add(enumItem);
 			}
 			// An empty device list gives an empty array rather than null, so the parameter then

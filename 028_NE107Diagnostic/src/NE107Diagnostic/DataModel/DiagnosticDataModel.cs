@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 
 using NE107Diagnostic.DataModel;
-using NE107Diagnostic.GUI.NE107Control;
+using static NE107Diagnostic.GUI.NE107Control;
 
 using CoDIA.Infrastructure.DesignByContract;
 

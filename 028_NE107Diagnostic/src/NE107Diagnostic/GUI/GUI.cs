@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using NE107Control;
+using static NE107Diagnostic.GUI.NE107Control;
 
 namespace NE107Diagnostic.GUI
 {

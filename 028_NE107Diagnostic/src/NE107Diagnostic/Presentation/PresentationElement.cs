@@ -3,17 +3,17 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using NE107Diagnostic.DataModel;
 using NE107Diagnostic.GUI;
-using NE107Diagnostic.Utilities;
+// using NE107Diagnostic.Utilities; (a namespace that exists nowhere)
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.ExtensionMethod;
-using NE107Diagnostic.Properties;
+// using NE107Diagnostic.Properties; (a namespace that exists nowhere)
 using System.Collections;
 using DevExpress.XtraEditors;
-using NE107Diagnostic.GUI.Resources;
+// using NE107Diagnostic.GUI.Resources; (a namespace that exists nowhere)
 using System.Security.Cryptography.X509Certificates;
-using NE107Diagnostic.GUI.NE107Control;
+using static NE107Diagnostic.GUI.NE107Control;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing;
 
