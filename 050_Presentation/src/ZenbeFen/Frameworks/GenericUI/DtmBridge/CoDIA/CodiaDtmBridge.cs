@@ -275,9 +275,12 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
 
         public event EventHandler Initialized;
 
+        /// <summary>Connects the plugin control to a CoDIAPlugin on this bridge.</summary>
         public IDtmPluginConnector CreatePluginConnector(string pluginName, object plugin, string initString)
         {
-            return null;
+            CodiaPluginConnector connector = new CodiaPluginConnector(this);
+            connector.Initialize(pluginName, plugin, initString);
+            return connector;
         }
 
         public bool Disposing
