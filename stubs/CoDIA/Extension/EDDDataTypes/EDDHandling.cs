@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Extension.EDDDataTypes.EDDHandling (CoDIA framework): the value of an EDD variable's handling attribute.
+// Stand-in for CoDIA.Extension.EDDDataTypes.EDDHandling (CoDIA framework): a CoDIA value holding the EDD handling of a variable.
 using System;
 
 namespace CoDIA.Extension.EDDDataTypes
