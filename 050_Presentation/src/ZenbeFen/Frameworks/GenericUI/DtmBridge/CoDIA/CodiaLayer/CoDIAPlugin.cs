@@ -226,7 +226,17 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 if (!_Requests.TryGetValue(id, out request)) return;
                 _Requests.Remove(id);
             }
-            Post(() => request(id));
+            // Answered after ConfirmID has returned (queued to the user interface's thread), so a plugin
+            // that confirms several ids in a row has stored them all before the first answer comes.
+            Control userInterface = _DtmBridge.DtmUserInterface as Control;
+            if (userInterface != null && userInterface.IsHandleCreated)
+            {
+                userInterface.BeginInvoke((Action)(() => request(id)));
+            }
+            else
+            {
+                request(id);
+            }
         }
 
         public void ShowErrorMessage(string message)

@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using DevExpress.XtraEditors;
+using Frame;
+using NE107Diagnostic;
+using NE107Diagnostic.GUI;
+using Xunit;
+using ZenbeFen.EddCustomStyle;
+using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls;
+
+/// <summary>
+/// The NE107 diagnostic plug-in as GenericUI hosts a plug-in (DtmPluginHost), connected through the CoDIA layer's plug-in
+/// to the device DTM 006 that the frame creates (DeviceDtmWindow); the grid is configured by 006's NE107Configuration.xml.
+/// </summary>
+public class NE107DiagnosticControlTests
+{
+	private const string Style = "<STYLE><PLUGIN CLASS=\"NE107Diagnostic.NE107DiagnosticControl\" ASSEMBLY=\"NE107Diagnostic.dll\" /><STYLE TYPE=\"PAGE\" /></STYLE>";
+	private const int Failure = 0, FunctionCheck = 1, OutOfSpecification = 2, MaintenanceRequired = 3, NoEffect = 4;
+
+	private static IEnumerable<Control> All(Control control)
+	{
+		foreach (Control child in control.Controls)
+		{
+			yield return child;
+			foreach (Control grandChild in All(child)) yield return grandChild;
+		}
+	}
+
+	private static void Wait(int milliseconds = 300)
+	{
+		for (int i = 0; i < milliseconds / 10; i++)
+		{
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(10);
+		}
+	}
+
+	private static NE107DiagnosticControl Open(DeviceDtmWindow window)
+	{
+		DtmPluginHost host = (DtmPluginHost)window.ControlPort.DtmBridge.GuiControlFactory.CreatePluginHost();
+		host.Initialize(window.ControlPort.DtmBridge, TopLevelObjectStyle.FromXml(Style), "NE107Diagnostic");
+		window.Controls.Add(host);
+		host.BringToFront();
+		window.Show();
+		Wait();
+		return (NE107DiagnosticControl)host.PluginControl;
+	}
+
+	/// <summary>The five category buttons of the diagnostic's row.</summary>
+	private static GuiCheckBox[] Row(NE107DiagnosticControl control, string diagnostic)
+	{
+		GuiLabel label = All(control).OfType<GuiLabel>().Single(l => l.Text == "Assign behavior of diagnostic no. " + diagnostic);
+		int row = label.Parent.Controls.OfType<GuiLabel>().ToList().IndexOf(label);
+		return label.Parent.Controls.OfType<GuiCheckBox>().Skip(row * 5).Take(5).ToArray();
+	}
+
+	private static int Category(NE107DiagnosticControl control, string diagnostic)
+	{
+		return Row(control, diagnostic).Select((box, index) => box.Checked ? index : -1).Single(index => index >= 0);
+	}
+
+	private static object Behaviour(DeviceDtmWindow window, string parameter)
+	{
+		return ((ValueDataObjectBase)window.Module.OfflineData.Find("$.Parameters." + parameter)).ObjectValue;
+	}
+
+	[Fact]
+	public void TheGridShowsEachDiagnosticsBehaviourAsItsCategory()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.Dataset)))
+		{
+			NE107DiagnosticControl control = Open(window);
+
+			Assert.Equal(new[] { "Electronics", "Process", "Simulation" }, All(control).OfType<DevExpress.XtraTab.XtraTabPage>().Select(p => p.Text));
+			Assert.Equal(Failure, Category(control, "252"));
+			Assert.Equal(OutOfSpecification, Category(control, "832"));
+			Assert.Equal(OutOfSpecification, Category(control, "835"));
+		}
+	}
+
+	[Fact]
+	public void ABehaviourChangedInTheDeviceModelMovesItsRow()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.Dataset)))
+		{
+			NE107DiagnosticControl control = Open(window);
+
+			window.Module.OfflineDataAccess.WriteValue("$.Parameters.SPV_EventClassFluidTempHigh_1", (ushort)185);
+			Wait();
+
+			Assert.Equal(MaintenanceRequired, Category(control, "834"));
+		}
+	}
+
+	[Fact]
+	public void AnAppliedCategoryIsWrittenAsItsBehaviourAndOneTheDeviceLacksIsRefused()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.Dataset)))
+		{
+			NE107DiagnosticControl control = Open(window);
+			SimpleButton apply = All(control).OfType<SimpleButton>().Single(b => b.Text == "Apply");
+
+			Row(control, "252")[NoEffect].Checked = true;
+			Row(control, "832")[FunctionCheck].Checked = true;
+			Assert.True(apply.Enabled);
+			apply.PerformClick();
+			Wait();
+
+			Assert.Equal((ushort)33298, Behaviour(window, "SPV_EventClassIncompHWConfiguration_1"));
+			Assert.Equal((ushort)33297, Behaviour(window, "SPV_EventClassElecTempHigh_1"));
+			Assert.Equal(NoEffect, Category(control, "252"));
+			Assert.Equal(OutOfSpecification, Category(control, "832"));
+			Assert.Equal("Apply", apply.Text);
+			Assert.False(apply.Enabled);
+		}
+	}
+}
