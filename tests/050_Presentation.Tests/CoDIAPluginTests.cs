@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using Frame;
+using Xunit;
+using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B;
+using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
+
+/// <summary>The DTM side of a custom-control plug-in on the device DTM 005 as the frame joins it (DeviceDtmWindow).</summary>
+public class CoDIAPluginTests
+{
+	[Fact]
+	public void ARefusedWriteAndAnUnknownPathAnswerFailure()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(Dataset)))
+		{
+			CoDIAPlugin plugin = new CoDIAPlugin(window.ControlPort.DtmBridge, "Plugin");
+			List<string> answers = new List<string>();
+			plugin.OnWrite += (id, success) => answers.Add("write " + success);
+			plugin.OnRead += (id, success, value) => answers.Add("read " + success + " " + value);
+
+			plugin.ConfirmID(plugin.Write("DISP_FreeText_1", "thirteen char"));   // the model takes 12 characters at most
+			plugin.ConfirmID(plugin.Read("$.Parameters.NoSuchParameter"));
+			plugin.ConfirmID(plugin.Read("DISP_FreeText_1"));
+
+			Assert.Equal(new[] { "write False", "read False ", "read True ------------" }, answers);
+		}
+	}
+}
