@@ -11,5 +11,8 @@ namespace CoDIA.BasicDataTypes
 		public ByteArrayValue(byte[] value) { Value = value; }
 
 		public override object BoxedValue { get { return Value; } }
+
+		/// <summary>The number of bytes.</summary>
+		public int Length { get { return Value == null ? 0 : Value.Length; } }
 	}
 }

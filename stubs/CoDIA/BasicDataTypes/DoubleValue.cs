@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class DoubleValue : CoDIAValue
+	public class DoubleValue : NumericType
 	{
 		public readonly double Value;
 

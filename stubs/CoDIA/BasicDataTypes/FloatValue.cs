@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class FloatValue : CoDIAValue
+	public class FloatValue : NumericType
 	{
 		public readonly float Value;
 

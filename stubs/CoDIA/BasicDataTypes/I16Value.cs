@@ -4,12 +4,14 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class I16Value : CoDIAValue
+	public class I16Value : NumericType, II16DataType
 	{
 		public readonly short Value;
 
 		public I16Value(short value) { Value = value; }
 
 		public override object BoxedValue { get { return Value; } }
+
+		short II16DataType.Value { get { return Value; } }
 	}
 }

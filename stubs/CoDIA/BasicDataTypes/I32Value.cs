@@ -4,12 +4,14 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class I32Value : CoDIAValue
+	public class I32Value : NumericType, II32DataType
 	{
 		public readonly int Value;
 
 		public I32Value(int value) { Value = value; }
 
 		public override object BoxedValue { get { return Value; } }
+
+		int II32DataType.Value { get { return Value; } }
 	}
 }

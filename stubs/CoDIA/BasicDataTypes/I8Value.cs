@@ -4,12 +4,14 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class I8Value : CoDIAValue
+	public class I8Value : NumericType, II8DataType
 	{
 		public readonly sbyte Value;
 
 		public I8Value(sbyte value) { Value = value; }
 
 		public override object BoxedValue { get { return Value; } }
+
+		sbyte II8DataType.Value { get { return Value; } }
 	}
 }

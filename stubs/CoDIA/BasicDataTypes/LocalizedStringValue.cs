@@ -5,7 +5,7 @@ using CoDIA.Infrastructure.Localization;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class LocalizedStringValue : ILocalizedStringValue
+	public class LocalizedStringValue : CoDIAValue, ILocalizedStringValue
 	{
 		private readonly LocalizedString _Value;
 
@@ -22,6 +22,8 @@ namespace CoDIA.BasicDataTypes
 		public string Uuid { get { return _Value.Uuid; } }
 		public string DefaultText { get { return _Value.DefaultText; } }
 		public object[] StringArgs { get { return _Value.StringArgs; } }
+
+		public override object BoxedValue { get { return Text; } }
 
 		public override string ToString() { return Text ?? string.Empty; }
 	}

@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.BasicDataTypes.NumericRange (CoDIA framework): a range of a numeric value, its bounds as CoDIA values.
+// Stand-in for CoDIA.BasicDataTypes.NumericRange (CoDIA framework): a range of a numeric value, its bounds as numeric CoDIA values.
 using System;
 
 namespace CoDIA.BasicDataTypes
@@ -6,13 +6,13 @@ namespace CoDIA.BasicDataTypes
 	[Serializable]
 	public class NumericRange
 	{
-		public NumericRange(CoDIAValue min, CoDIAValue max)
+		public NumericRange(NumericType min, NumericType max)
 		{
 			Min = min;
 			Max = max;
 		}
 
-		public CoDIAValue Min { get; private set; }
-		public CoDIAValue Max { get; private set; }
+		public NumericType Min { get; private set; }
+		public NumericType Max { get; private set; }
 	}
 }

@@ -1,10 +1,11 @@
 // Stand-in for CoDIA.BasicDataTypes.NumericRangeCollectionValue (CoDIA framework): the valid ranges of a numeric data object.
 using System;
+using System.Collections;
 
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class NumericRangeCollectionValue : CoDIAValue
+	public class NumericRangeCollectionValue : CoDIAValue, IEnumerable
 	{
 		private readonly NumericRange[] _Value;
 
@@ -12,6 +13,11 @@ namespace CoDIA.BasicDataTypes
 
 		public NumericRange[] Value { get { return _Value; } }
 
+		/// <summary>The number of ranges.</summary>
+		public int Length { get { return _Value.Length; } }
+
 		public override object BoxedValue { get { return _Value; } }
+
+		public IEnumerator GetEnumerator() { return _Value.GetEnumerator(); }
 	}
 }

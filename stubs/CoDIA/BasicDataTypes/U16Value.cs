@@ -4,12 +4,14 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class U16Value : CoDIAValue
+	public class U16Value : NumericType, IU16DataType
 	{
 		public readonly ushort Value;
 
 		public U16Value(ushort value) { Value = value; }
 
 		public override object BoxedValue { get { return Value; } }
+
+		ushort IU16DataType.Value { get { return Value; } }
 	}
 }

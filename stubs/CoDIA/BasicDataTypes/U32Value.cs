@@ -4,12 +4,14 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class U32Value : CoDIAValue
+	public class U32Value : NumericType, IU32DataType
 	{
 		public readonly uint Value;
 
 		public U32Value(uint value) { Value = value; }
 
 		public override object BoxedValue { get { return Value; } }
+
+		uint IU32DataType.Value { get { return Value; } }
 	}
 }

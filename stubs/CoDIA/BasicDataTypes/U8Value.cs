@@ -4,12 +4,14 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class U8Value : CoDIAValue
+	public class U8Value : NumericType, IU8DataType
 	{
 		public readonly byte Value;
 
 		public U8Value(byte value) { Value = value; }
 
 		public override object BoxedValue { get { return Value; } }
+
+		byte IU8DataType.Value { get { return Value; } }
 	}
 }

@@ -20,7 +20,7 @@ namespace System.Utilities
 		/// <returns>The escaped text.</returns>
 		///////////////////////////////////////////////////////////////////////
 		public string Escape(string argument)
-		{ return Xml.EscapeForXMLAttributeValue(argument); }
+		{ return global::CoDIA.Infrastructure.Text.Xml.EscapeForXMLAttributeValue(argument); }
 
 		/// <summary>A hashtable mapping the attribute name to the value</summary>
 		public Hashtable Attributes=new Hashtable();

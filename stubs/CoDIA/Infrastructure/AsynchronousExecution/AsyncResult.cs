@@ -31,5 +31,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		public CoDIAException ResponseCode { get { return _ResponseCode; } }
 
 		public bool IsSuccessful() { return _ResponseCode == null || _ResponseCode.IsSuccess(); }
+
+		/// <summary>The text of the first value the answer carries (a sequence's text result).</summary>
+		public override string ToString() { object value = ToObject(); return value == null ? string.Empty : value.ToString(); }
 	}
 }

@@ -26,8 +26,11 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		{
 			if (context == null) throw new ArgumentNullException("context");
 			if (context.ContextInformation.SequenceFunction == null) throw new InvalidOperationException("The sequence context has no sequence function.");
+			context.Started = true;
 			context.SequenceParameters = parameters ?? new object[0];
 			context.ExecutionPosition = 0;
+			// A sequence starts with a successful (empty) result, which its first steps may test.
+			if (context.ExecutionResult == null) context.ExecutionResult = new ExecutionResult(context.RequestIdentifier, new object[0]);
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
 			Run(context);
 		}
@@ -53,6 +56,19 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			context.ExecutionResult = result;
 			context.ExecutionState = SequenceContext.SequenceExecutionState.CONTINUED;
 			Run(context);
+		}
+
+		/// <summary>Takes the answer to the context's request into its ExecutionResult if it has arrived already; true when it had.</summary>
+		internal static bool TakeArrivedResponse(SequenceContext context)
+		{
+			lock (_Lock)
+			{
+				ExecutionResult result;
+				if (!_Arrived.TryGetValue(context.RequestIdentifier, out result)) return false;
+				_Arrived.Remove(context.RequestIdentifier);
+				context.ExecutionResult = result;
+				return true;
+			}
 		}
 
 		internal static bool WaitForResponse(SequenceContext context)

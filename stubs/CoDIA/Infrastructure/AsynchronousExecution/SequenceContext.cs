@@ -61,7 +61,14 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		public SequenceContext(SequenceContext parent) : this()
 		{
 			_Parent = parent;
+			if (parent != null) parent._LastChild = this;
 		}
+
+		/// <summary>True once the CoRoutine has started the context's sequence function.</summary>
+		internal bool Started { get; set; }
+
+		/// <summary>The child context made last for this one.</summary>
+		private SequenceContext _LastChild;
 
 		public SequenceContext Parent { get { return _Parent; } }
 		public string Name { get; private set; }
@@ -83,11 +90,32 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
 		public SequenceContext NewChild() { return new SequenceContext(this); }
 
-		/// <summary>Passes a yield point: the next run of the step function resumes behind it.</summary>
+		/// <summary>True when Yield has taken the answer to this context's request (it had arrived already).</summary>
+		private bool _AnswerTaken;
+
+		/// <summary>
+		/// Passes a yield point: the next run of the step function resumes behind it. An answer that has already arrived (the
+		/// request was answered during the call before the yield) is taken into ExecutionResult, so that a sequence written in
+		/// the un-precompiled form (a plain method that reads ExecutionResult right behind its yield) finds it.
+		/// </summary>
 		public void Yield()
 		{
 			ExecutionPosition++;
 			BreakAfterYield = false;
+			_AnswerTaken = CoRoutine.TakeArrivedResponse(this) || TakeChildResult();
+		}
+
+		/// <summary>
+		/// A child sequence written in the un-precompiled form runs as a plain method (it is never started by the CoRoutine):
+		/// the result it set is the answer the yield behind it takes.
+		/// </summary>
+		private bool TakeChildResult()
+		{
+			SequenceContext child = _LastChild;
+			if (child == null || child.Started || child.SequenceResult == null) return false;
+			_LastChild = null;
+			ExecutionResult = new ExecutionResult(RequestIdentifier, new object[] { child.SequenceResult });
+			return true;
 		}
 
 		/// <summary>
@@ -96,6 +124,11 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		/// </summary>
 		public bool WaitForResponse(int position)
 		{
+			if (_AnswerTaken)
+			{
+				_AnswerTaken = false;
+				return false;
+			}
 			return CoRoutine.WaitForResponse(this);
 		}
 

@@ -9,5 +9,12 @@ namespace CoDIA.Infrastructure.Text
 			if (value == null) return null;
 			return value.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\"", "&quot;").Replace("'", "&apos;");
 		}
+
+		/// <summary>The text of an XML attribute value with its entities written back as characters.</summary>
+		public static string UnescapeFromXMLAttributeValue(string value)
+		{
+			if (value == null) return null;
+			return value.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'").Replace("&amp;", "&");
+		}
 	}
 }

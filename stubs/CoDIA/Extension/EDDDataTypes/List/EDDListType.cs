@@ -5,7 +5,7 @@ using System.Collections;
 namespace CoDIA.Extension.EDDDataTypes.List
 {
 	[Serializable]
-	public class EDDListType : IEnumerable
+	public class EDDListType : global::CoDIA.BasicDataTypes.CoDIAValue, IEnumerable
 	{
 		private readonly ArrayList _Items;
 
@@ -16,6 +16,9 @@ namespace CoDIA.Extension.EDDDataTypes.List
 			_Items = new ArrayList();
 			if (items != null) foreach (object item in items) _Items.Add(item);
 		}
+
+		/// <summary>A list is a value of the data access (the device model answers reads of lists with it).</summary>
+		public override object BoxedValue { get { return this; } }
 
 		public int Count { get { return _Items.Count; } }
 		public object this[int index] { get { return _Items[index]; } }

@@ -5,7 +5,7 @@ using CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace CoDIA.Extension.EDDDataTypes.List
 {
-	public class EnumItemsList : global::CoDIA.BasicDataTypes.CoDIAValue, IEnumerable<IEnumListItem>
+	public class EnumItemsList : global::CoDIA.BasicDataTypes.CoDIAValue, IEnumItemsList
 	{
 		/// <summary>A list is a value of the data access (the device model answers reads of enumeration lists with it).</summary>
 		public override object BoxedValue { get { return this; } }

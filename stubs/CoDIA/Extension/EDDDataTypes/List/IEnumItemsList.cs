@@ -6,5 +6,6 @@ namespace CoDIA.Extension.EDDDataTypes.List
 {
 	public interface IEnumItemsList : IEnumerable<IEnumListItem>
 	{
+		int Count { get; }
 	}
 }

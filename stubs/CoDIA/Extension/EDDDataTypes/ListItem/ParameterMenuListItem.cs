@@ -1,7 +1,7 @@
 // Stand-in for CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem (CoDIA framework): a menu entry that shows a parameter.
 namespace CoDIA.Extension.EDDDataTypes.ListItem
 {
-	public class ParameterMenuListItem : MenuListItem, IParameterMenuListItem
+	public class ParameterMenuListItem : ComplexMenuListItem, IParameterMenuListItem
 	{
 		public ParameterMenuListItem(params string[] references) : base(references) { }
 
@@ -14,9 +14,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
 		public long Position { get; private set; }
 		public MenuListItemAttribute Attribute { get; private set; }
-
-		/// <summary>The reference (path) of the parameter.</summary>
-		public CoDIA.BasicDataTypes.DataObjectReferenceValue Name { get { return new CoDIA.BasicDataTypes.DataObjectReferenceValue(References); } }
 
 		/// <summary>The label of the entry (its parameter name until a translated label is known).</summary>
 		public CoDIA.BasicDataTypes.LocalizedStringValue Label { get { return new CoDIA.BasicDataTypes.LocalizedStringValue(Reference); } }

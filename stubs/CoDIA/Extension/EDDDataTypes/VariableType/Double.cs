@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.Extension.EDDDataTypes.VariableType
 {
 	[Serializable]
-	public class Double : EDDVariableType, IArithmetic
+	public class Double : Arithmetic
 	{
 		public Double() : this(0) { }
 		public Double(int size) : base(size) { }

@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.Extension.EDDDataTypes.VariableType
 {
 	[Serializable]
-	public class Enumerated : EDDVariableType
+	public class Enumerated : Enumeration
 	{
 		public Enumerated() : this(0) { }
 		public Enumerated(int size) : base(size) { }

@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.Extension.EDDDataTypes.VariableType
 {
 	[Serializable]
-	public class Float : EDDVariableType, IArithmetic
+	public class Float : Arithmetic
 	{
 		public Float() : this(0) { }
 		public Float(int size) : base(size) { }

@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.Extension.EDDDataTypes.VariableType
 {
 	[Serializable]
-	public class Integer : EDDVariableType, IArithmetic
+	public class Integer : Arithmetic
 	{
 		public Integer() : this(0) { }
 		public Integer(int size) : base(size) { }

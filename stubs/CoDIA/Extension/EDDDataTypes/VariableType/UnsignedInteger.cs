@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.Extension.EDDDataTypes.VariableType
 {
 	[Serializable]
-	public class UnsignedInteger : EDDVariableType, IArithmetic
+	public class UnsignedInteger : Arithmetic
 	{
 		public UnsignedInteger() : this(0) { }
 		public UnsignedInteger(int size) : base(size) { }

@@ -63,7 +63,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 
 		internal void Build()
 		{
-			Dataset = Configuration.DatasetType == null ? null : (DataObjectContainerDatasetBase)Activator.CreateInstance(Configuration.DatasetType);
+			// The dataset is made of EDD data objects (DataObjectContainerDatasetBase) or of basic data objects (an adapter's store).
+			object dataset = Configuration.DatasetType == null ? null : Activator.CreateInstance(Configuration.DatasetType);
+			Dataset = dataset as DataObjectContainerDatasetBase;
 			foreach (ModuleConfiguration.PortConfiguration portConfiguration in Configuration.Ports)
 			{
 				AbstractPort port = (AbstractPort)Activator.CreateInstance(portConfiguration.PortType, true);
@@ -79,10 +81,13 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			MainPortBase mainPort = _ports.OfType<MainPortBase>().FirstOrDefault(p => Attribute.IsDefined(p.GetType(), typeof(StaticMainPortAttribute)));
 			if (mainPort != null)
 			{
-				mainPort.ModuleDataset = Dataset;
+				mainPort.ModuleDataset = dataset;
 				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) mainPort.ConfigAttributes[attribute.Key] = attribute.Value;
 				foreach (AbstractPort port in _ports) port.MainPort = mainPort;
 			}
+			// Every port reads the module's configuration settings.
+			foreach (AbstractPort port in _ports)
+				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) port.ModuleConfig[attribute.Key] = attribute.Value;
 			for (int i = 0; i < _ports.Count; i++)
 			{
 				RequiredServices services = new RequiredServices();
@@ -109,15 +114,23 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 						if (server == null) { Log.Warn(this, _portNames[i] + ": no " + alias.Value.Name + " for " + alias.Key + " in module " + Name); continue; }
 					}
 					services.Add(alias.Key, server);
+					// A data port answers its data access requests to the client of the port that requires it.
+					DataAccessServerPortBase dataPort = server as DataAccessServerPortBase;
+					if (dataPort != null && dataPort.DataAccessClient == null && alias.Value == typeof(IDataAccessServer))
+						dataPort.DataAccessClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IDataAccessClient;
 				}
 				_ports[i].Start(services);
 			}
 			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
 		}
 
+		/// <summary>The module (the device DTM) this one is joined to; its ports are bound as "Joined:PortName".</summary>
+		public DeviceApplicationModule Joined { get; internal set; }
+
 		private object ResolveBinding(string target)
 		{
 			if (target == "Module") return this;
+			if (target != null && target.StartsWith("Joined:")) return Joined == null ? null : Joined.GetPort(target.Substring(7));
 			if (target == "Device") return _device;
 			if (target != null && target.StartsWith("Port:")) return GetPort(target.Substring(5));
 			return null;
@@ -196,6 +209,26 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			Type type = candidates.Where(t => !candidates.Any(c => c != t && t.IsAssignableFrom(c))).OrderByDescending(t => t.GetField("Parameters") != null).FirstOrDefault();
 			if (type == null) throw new InvalidOperationException(Name + " has no online data type");
 			return type;
+		}
+
+		private bool _DatasetLocked;
+
+		/// <summary>Locks the dataset: refused while it is locked; the answer goes to the sequence waiting with the request id.</summary>
+		public void LockDatasetRequest(int requestId)
+		{
+			CoDIA.Infrastructure.Exceptions.CoDIAException result = null;
+			lock (_ports)
+			{
+				if (_DatasetLocked) result = new CoDIA.Infrastructure.Exceptions.CoDIAException("The dataset of " + Name + " is locked");
+				_DatasetLocked = true;
+			}
+			CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, result);
+		}
+
+		public void UnlockDatasetRequest(int requestId)
+		{
+			lock (_ports) _DatasetLocked = false;
+			CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, (object)null);
 		}
 
 		public override string ToString() { return Name; }

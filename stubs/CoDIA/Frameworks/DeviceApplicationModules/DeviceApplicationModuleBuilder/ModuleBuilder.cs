@@ -35,11 +35,23 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			return CreateModule(configuration ?? FromAttributes(type));
 		}
 
+		/// <summary>Creates a module joined to another (a device DTM): its ports' aliases bound to "Joined:PortName" are that module's ports.</summary>
+		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined)
+		{
+			return CreateModule(configuration, module => module.Joined = joined);
+		}
+
 		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration)
+		{
+			return CreateModule(configuration, (Action<DeviceApplicationModule>)null);
+		}
+
+		private static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, Action<DeviceApplicationModule> prepare)
 		{
 			if (configuration.DatasetType != null && !Attribute.IsDefined(configuration.DatasetType, typeof(DatasetAttribute)))
 				throw new InvalidOperationException("Module " + configuration.Name + ": the dataset type must carry [Dataset]");
 			DeviceApplicationModule module = new DeviceApplicationModule(configuration);
+			if (prepare != null) prepare(module);
 			module.Build();
 			return module;
 		}

@@ -71,9 +71,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 
         protected override void InitializeServicesRequest(RequiredServices requiredServices)
         {
-            // Started with a null context, so the sequence runs as the top-level sequence for this
-            // request.
-            this.Sequence_StartDynamicServices(null);
+            // Started with a new context, so the sequence runs as the top-level sequence for this
+            // request (written in the un-precompiled form, it gets no context from a precompiler).
+            this.Sequence_StartDynamicServices(new SequenceContext());
         }
 
         #endregion

@@ -29,14 +29,14 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 
 		void IFdtChannelParameterServer.GetChannelParameterRequest(int requestId, DtmChannel dtmChannel, GetRequestParameter parameter)
 		{
-			// A null context is passed in; the sequence framework is expected to supply the real
-			// context when the attribute-marked method runs.
-			Sequence_GetChannelParameterRequest(null, requestId, dtmChannel, parameter);
+			// A new context is passed in: the sequence is written in the un-precompiled form, which
+			// gets no context from a precompiler.
+			Sequence_GetChannelParameterRequest(new SequenceContext(), requestId, dtmChannel, parameter);
 		}
 
 		void IFdtChannelParameterServer.SetChannelParameterRequest(int requestId, DtmChannel dtmChannel, SetRequestParameter parameter)
 		{
-			Sequence_SetChannelParameterRequest(null, requestId, dtmChannel, parameter);
+			Sequence_SetChannelParameterRequest(new SequenceContext(), requestId, dtmChannel, parameter);
 		}
 
 		/// <summary>

@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 			public global::CoDIA.Extension.EDDDataTypes.List.IEnumItemsList EnumList;
 
 			// and range + displayfFormat for arithmetic type.
-			public global::CoDIA.Extension.DataTypes.NumericRangeCollectionValue Range;
+			public global::CoDIA.BasicDataTypes.NumericRangeCollectionValue Range;
 			public global::CoDIA.BasicDataTypes.StringValue DisplayFormat;
 			#endregion
 			public VarAttributes(global::CoDIA.BasicDataTypes.DataObjectReferenceValue key, global::CoDIA.Extension.EDDDataTypes.EDDVariable edd, global::CoDIA.Extension.EDDDataTypes.VariableType.EDDVariableType type)
@@ -412,7 +412,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 					int pos = 0;
 					
 					// One Range.xml.host document per numeric range, in collection order.
-					foreach (global::CoDIA.Extension.DataTypes.NumericRange range in Range)
+					foreach (global::CoDIA.BasicDataTypes.NumericRange range in Range)
 					{
 						// transform INF values
 						string min = GetRangeValue(range.Min);
@@ -826,7 +826,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 							else if (varatt.IsArithmetic)
 							{
 								// Format:Numerical is needed
-								varatt.Range = element.Next() as CoDIA.Extension.DataTypes.NumericRangeCollectionValue;
+								varatt.Range = element.Next() as CoDIA.BasicDataTypes.NumericRangeCollectionValue;
 								varatt.DisplayFormat = element.Next() as CoDIA.BasicDataTypes.StringValue;
 							}
 

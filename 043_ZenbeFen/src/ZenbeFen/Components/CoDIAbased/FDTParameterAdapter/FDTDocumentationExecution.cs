@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 	/// Subscription server that rejects every request. Each response carries an exception and empty
 	/// results, so clients never get a live subscription.
 	/// </summary>
-	public class FDTParameterBaseSubscription : ServiceBase, IBaseSubscriptionServer
+	public partial class FDTParameterBaseSubscription : ServiceBase, IBaseSubscriptionServer
 	{
 		private IBaseSubscriptionClient _Client;
 	    private FDTParameterAdapter _Main;

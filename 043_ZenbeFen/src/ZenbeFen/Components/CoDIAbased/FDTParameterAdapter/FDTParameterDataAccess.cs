@@ -434,12 +434,12 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
           // Positions in readResponse.DataObjects, readReferences and readStringsValues must line
           // up one to one; u indexes all three, so the device is expected to answer in request
           // order with one entry per reference.
-          if (!currentReference.Value.ToXmlString().Equals(readStringsValues[u]))
+          if (!((CoDIA.BasicDataTypes.CoDIAValue)currentReference.Value).ToXmlString().Equals(readStringsValues[u]))
           {
             // Only variables whose current XML value differs from the requested one are written.
             // For example, with three variables of which one already holds the requested value,
             // two write requests are sent.
-            writeVariables.Add(new CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData(readReferences[u].DataObjectReference, 0, currentReference.Value.FromXmlString(readStringsValues[u])));
+            writeVariables.Add(new CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData(readReferences[u].DataObjectReference, 0, ((CoDIA.BasicDataTypes.CoDIAValue)currentReference.Value).FromXmlString(readStringsValues[u])));
           }
           ++u;
         }    // foreach (CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData currentReference in readResponse.DataObjects)

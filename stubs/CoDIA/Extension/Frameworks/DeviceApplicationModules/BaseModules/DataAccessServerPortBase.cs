@@ -71,6 +71,31 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
 		private static string PathOf(object dataObject) { return Convert.ToString(dataObject); }
 
+		/// <summary>
+		/// The answer to the read of one reference: the EDD object (EDDVariable, EDDMenu) or attribute an EDD object reference
+		/// names, the EDD menu at a menu's path, else the value at the path.
+		/// </summary>
+		private object ReadReference(object reference)
+		{
+			global::CoDIA.Extension.EDDDataTypes.EDDObjectReference edd = reference as global::CoDIA.Extension.EDDDataTypes.EDDObjectReference;
+			if (edd != null) return EDDObjectReader.Read(FindObject(edd.ToString()), edd);
+			if (FindObject(PathOf(reference)) is global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject)
+				return new global::CoDIA.Extension.EDDDataTypes.EDDMenu(new DataObjectReferenceValue(PathOf(reference)));
+			return ReadValue(PathOf(reference));
+		}
+
+		/// <summary>The data object at the path, else the one of that name (null when there is none).</summary>
+		private DataObjectBase FindObject(string pathOrName)
+		{
+			DataObjectContainerBase data = Data;
+			if (data == null || string.IsNullOrEmpty(pathOrName)) return null;
+			DataObjectBase found = data.Find(pathOrName);
+			if (found != null) return found;
+			foreach (DataObjectBase dataObject in data.Descendants())
+				if (dataObject.Name == pathOrName) return dataObject;
+			return null;
+		}
+
 		public virtual void SetAccessModeRequest(int requestId, DataAccessMode accessMode)
 		{
 			if (DataAccessClient != null) DataAccessClient.SetAccessModeResponse(requestId, null);
@@ -82,7 +107,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			object[] values = new object[dataReferences == null ? 0 : dataReferences.Length];
 			try
 			{
-				for (int i = 0; i < values.Length; i++) values[i] = ReadValue(PathOf(dataReferences[i].DataObject));
+				for (int i = 0; i < values.Length; i++) values[i] = ReadReference(dataReferences[i].DataObject);
 			}
 			catch (Exception ex) { result = ToResult(ex); }
 			if (DataAccessClient != null) DataAccessClient.ReadDataObjectsResponse(requestId, result, values);

@@ -6,6 +6,11 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 		Online,
 		Offline,
 		ReadOnly,
-		Read = ReadOnly
+		Read = ReadOnly,
+		READ = ReadOnly,
+		/// <summary>Reads and writes, each at once (no transaction).</summary>
+		Basic,
+		/// <summary>Reads and writes in a transaction (committed or rolled back).</summary>
+		Write
 	}
 }

@@ -17,6 +17,15 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 		{
 		}
 
+		/// <summary>With the state flags of the value read.</summary>
+		public ReadResponseData(global::CoDIA.Infrastructure.Exceptions.CoDIAException result, int clientReference, object value, global::CoDIA.BasicDataTypes.IBasicDataObjectFlagsValue flags) : this(clientReference, value)
+		{
+			Flags = flags;
+		}
+
+		/// <summary>The state flags of the value read (null when the server gave none).</summary>
+		public global::CoDIA.BasicDataTypes.IBasicDataObjectFlagsValue Flags { get; private set; }
+
 		public int ClientReference { get; private set; }
 		public object Value { get; private set; }
 	}

@@ -10,5 +10,11 @@ namespace CoDIA.Services.Application.DataAccess.DataSynchronizationService
 
 		/// <summary>The online data, or null while offline.</summary>
 		DataObjectContainerBase OnlineData { get; }
+
+		/// <summary>Locks the dataset for one writer; the answer (null: locked; an exception: locked by another) continues the sequence waiting with the request id.</summary>
+		void LockDatasetRequest(int requestId);
+
+		/// <summary>Releases the lock; answered as LockDatasetRequest.</summary>
+		void UnlockDatasetRequest(int requestId);
 	}
 }

@@ -48,9 +48,9 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
 		{
 			if (ValidateReference())
 			{
-				// A null context is passed; the sequence machinery is expected to supply the
-				// context when the sequence starts.
-				Sequence_ReadDataObjects(null, requestId, dataReferences);
+				// A new context is passed: the sequence is written in the un-precompiled form, which
+				// gets no context from a precompiler.
+				Sequence_ReadDataObjects(new SequenceContext(), requestId, dataReferences);
 			}
 			else
 			{
@@ -63,7 +63,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
 		{
 			if (ValidateReference())
 			{
-				Sequence_WriteDataObjects(null, requestId, writeRequestDatas);
+				Sequence_WriteDataObjects(new SequenceContext(), requestId, writeRequestDatas);
 			}
 			else
 			{

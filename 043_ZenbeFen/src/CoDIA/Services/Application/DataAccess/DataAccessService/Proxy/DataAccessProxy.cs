@@ -146,9 +146,9 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
     {
       if (ValidateReference())
       {
-        // A null context is passed here, as with read and write; the sequence starts at its first
-        // position.
-        Sequence_SetAccessMode(null, requestId, accessMode);
+        // A new context is passed here, as with read and write (the sequences are written in the
+        // un-precompiled form, which gets no context from a precompiler).
+        Sequence_SetAccessMode(new SequenceContext(), requestId, accessMode);
       }
       else
       {
@@ -162,7 +162,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
     {
       if (ValidateReference())
       {
-        Sequence_ReadDataObjects(null, requestId, dataReferences);
+        Sequence_ReadDataObjects(new SequenceContext(), requestId, dataReferences);
       }
       else
       {
@@ -174,7 +174,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
     {
       if (ValidateReference())
       {
-        Sequence_WriteDataObjects(null, requestId, writeRequestDatas);
+        Sequence_WriteDataObjects(new SequenceContext(), requestId, writeRequestDatas);
       }
       else
       {
@@ -186,7 +186,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
     {
       if (ValidateReference())
       {
-        Sequence_Commit(null, requestId);
+        Sequence_Commit(new SequenceContext(), requestId);
       }
       else
       {
@@ -198,7 +198,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
     {
       if (ValidateReference())
       {
-        Sequence_Rollback(null, requestId);
+        Sequence_Rollback(new SequenceContext(), requestId);
       }
       else
       {
@@ -210,7 +210,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Proxy
     {
       if (ValidateReference())
       {
-        Sequence_Freeze(null, requestId);
+        Sequence_Freeze(new SequenceContext(), requestId);
       }
       else
       {

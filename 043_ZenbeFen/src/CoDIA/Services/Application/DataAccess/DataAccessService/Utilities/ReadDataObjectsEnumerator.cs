@@ -103,7 +103,7 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService.Utilities
         {
             get
             {
-                return ( Content[index] is ReadResponseData ? (Content[index]  as ReadResponseData).Value: null );
+                return ( Content[index] is ReadResponseData ? (Content[index]  as ReadResponseData).Value as CoDIAValue: null );
             }
         }
 	}

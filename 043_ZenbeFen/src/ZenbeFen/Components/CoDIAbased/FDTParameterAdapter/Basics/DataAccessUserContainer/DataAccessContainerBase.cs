@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
         {
             foreach (DataAccessService.ReadResponseData ele in readResponse)
             {
-                this[ele.ClientReference].Assign(ele.Value);
+                this[ele.ClientReference].Assign(ele.Value as CoDIA.BasicDataTypes.CoDIAValue);
             }
         }
 

@@ -1917,7 +1917,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			out FDTDataType dataType,
 			out uint bitLength)
 		{
-			DbC.Assert(this, (typValue as EDDVariableType) != null,
+			DbC.Assert(this, (typValue as CoDIA.Extension.EDDDataTypes.VariableType.EDDVariableType) != null,
 				"EDDVariableType expected but got " + typValue);
 
 			switch (exampleValue.InternalType.ToString())

@@ -18,6 +18,12 @@ namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubsc
 				ClientReferences = clientReferences ?? new int[0];
 				SubscriptionId = subscriptionId;
 			}
+
+			/// <summary>The response a waiting sequence was continued with.</summary>
+			public static SubscribeResponse FromResult(global::CoDIA.Infrastructure.AsynchronousExecution.ExecutionResult executionResult)
+			{
+				return executionResult == null ? null : executionResult.Result as SubscribeResponse;
+			}
 		}
 
 		public sealed class UnsubscribeResponse : ServiceClientBaseData
