@@ -13,10 +13,11 @@ class FrameClient : IDataAccessClient
 {
 	public CoDIAException ReadResult;
 	public object[] Read;
+	public CoDIAException WriteResult;
 
 	public void ReadDataObjectsResponse(int requestId, CoDIAException result, object[] dataObjects) { ReadResult = result; Read = dataObjects; }
 	public void SetAccessModeResponse(int requestId, CoDIAException result) { }
-	public void WriteDataObjectsResponse(int requestId, CoDIAException result, int[] clientRefIds) { }
+	public void WriteDataObjectsResponse(int requestId, CoDIAException result, int[] clientRefIds) { WriteResult = result; }
 	public void CommitResponse(int requestId, CoDIAException result) { }
 	public void RollbackResponse(int requestId, CoDIAException result) { }
 	public void FreezeResponse(int requestId, CoDIAException result) { }
@@ -77,6 +78,23 @@ public class FDTParameterAdapterTests
 		XmlElement address = (XmlElement)document.GetElementsByTagName("TCPIPAddress")[0];
 		Assert.Equal("UserDefinedBus", address.ParentNode.Name);
 		Assert.Equal("8000", address.GetAttribute("port"));
+	}
+
+	[Fact]
+	public void WrittenCdiBusInformation_IsReadBack()
+	{
+		DeviceApplicationModule module = CreateModule("CDI");
+		FrameClient client = new FrameClient();
+		IDataAccessServer server = ((FDTParameterPort)module.GetPort("FDTParameterPort")).GetService(client);
+		string bus = "<FDT><BusInformation><UserDefinedBus><TCPIPAddress ipAddress=\"192.0.2.5\" port=\"8080\"/></UserDefinedBus></BusInformation></FDT>";
+
+		server.WriteDataObjectsRequest(8, new WriteRequestData[] { new WriteRequestData(new DataObjectReferenceValue("FDTBusInformation"), 1, new StringValue(bus)) });
+		ReadResponseData answer = ReadParameter(module, "FDTBusInformation", out client);
+
+		XmlDocument document = new XmlDocument();
+		document.LoadXml(((StringValue)answer.Value).Value);
+		XmlElement address = (XmlElement)document.GetElementsByTagName("TCPIPAddress")[0];
+		Assert.Equal(new[] { "192.0.2.5", "8080" }, new[] { address.GetAttribute("ipAddress"), address.GetAttribute("port") });
 	}
 
 	[Fact]

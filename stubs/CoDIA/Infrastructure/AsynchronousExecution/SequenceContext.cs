@@ -106,15 +106,15 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		}
 
 		/// <summary>
-		/// A child sequence written in the un-precompiled form runs as a plain method (it is never started by the CoRoutine):
-		/// the result it set is the answer the yield behind it takes.
+		/// A child sequence written in the un-precompiled form runs as a plain method (it is never started by the CoRoutine) and
+		/// has ended when the yield behind its call comes: the result it set (success when it set none) is the answer.
 		/// </summary>
 		private bool TakeChildResult()
 		{
 			SequenceContext child = _LastChild;
-			if (child == null || child.Started || child.SequenceResult == null) return false;
+			if (child == null || child.Started) return false;
 			_LastChild = null;
-			ExecutionResult = new ExecutionResult(RequestIdentifier, new object[] { child.SequenceResult });
+			ExecutionResult = new ExecutionResult(RequestIdentifier, new object[] { child.SequenceResult ?? new AsyncResult(child.RequestIdentifier, CoDIAException.Success) });
 			return true;
 		}
 

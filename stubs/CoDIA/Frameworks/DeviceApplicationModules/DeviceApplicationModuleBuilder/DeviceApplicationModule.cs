@@ -211,23 +211,21 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			return type;
 		}
 
-		private bool _DatasetLocked;
+		private int _DatasetLocks;
 
-		/// <summary>Locks the dataset: refused while it is locked; the answer goes to the sequence waiting with the request id.</summary>
+		/// <summary>The number of locks held on the dataset (a write locks it through each layer it passes).</summary>
+		public int DatasetLocks { get { return _DatasetLocks; } }
+
+		/// <summary>Locks the dataset (the sequences of the module run one at a time, so a lock is always granted); the answer goes to the sequence waiting with the request id.</summary>
 		public void LockDatasetRequest(int requestId)
 		{
-			CoDIA.Infrastructure.Exceptions.CoDIAException result = null;
-			lock (_ports)
-			{
-				if (_DatasetLocked) result = new CoDIA.Infrastructure.Exceptions.CoDIAException("The dataset of " + Name + " is locked");
-				_DatasetLocked = true;
-			}
-			CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, result);
+			System.Threading.Interlocked.Increment(ref _DatasetLocks);
+			CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, (object)null);
 		}
 
 		public void UnlockDatasetRequest(int requestId)
 		{
-			lock (_ports) _DatasetLocked = false;
+			System.Threading.Interlocked.Decrement(ref _DatasetLocks);
 			CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, (object)null);
 		}
 

@@ -3,7 +3,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 namespace CoDIA.Services.Application.DataAccess.DataSynchronizationService
 {
-	public interface IDataSynchronizationServer
+	public interface IDataSynchronizationServer : global::CoDIA.Services.AbstractService.IAbstractServer
 	{
 		/// <summary>The offline data (the module's dataset container).</summary>
 		DataObjectContainerBase OfflineData { get; }
@@ -11,7 +11,7 @@ namespace CoDIA.Services.Application.DataAccess.DataSynchronizationService
 		/// <summary>The online data, or null while offline.</summary>
 		DataObjectContainerBase OnlineData { get; }
 
-		/// <summary>Locks the dataset for one writer; the answer (null: locked; an exception: locked by another) continues the sequence waiting with the request id.</summary>
+		/// <summary>Locks the dataset for a write; the answer (null: locked) continues the sequence waiting with the request id.</summary>
 		void LockDatasetRequest(int requestId);
 
 		/// <summary>Releases the lock; answered as LockDatasetRequest.</summary>
