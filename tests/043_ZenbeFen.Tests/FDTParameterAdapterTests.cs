@@ -43,16 +43,19 @@ public class FDTParameterAdapterTests
 	/// The adapter's module as the module builder makes it, joined to a device DTM (model 005): its documentation ports
 	/// work on the device's data ports; the bus comes from the DTM's configuration.
 	/// </summary>
-	static DeviceApplicationModule CreateModule(string busAddress, string printMenu = null)
+	static DeviceApplicationModule CreateModule(string busAddress, string printMenu = null, string exportedMenu = null)
 	{
 		DeviceApplicationModule device = ModuleBuilder.CreateModule(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset));
 		ModuleConfiguration configuration = ModuleBuilder.FromAttributes(typeof(FDTParameterAdapter));
 		configuration.ConfigAttributes["BusAddress"] = busAddress;
 		if (printMenu != null) configuration.ConfigAttributes["Print"] = printMenu;
+		if (exportedMenu != null) configuration.ConfigAttributes["ExportedVariables"] = exportedMenu;
 		foreach (ModuleConfiguration.PortConfiguration port in configuration.Ports)
 		{
 			port.Bindings[ModuleInformation.OfflineServices] = "Joined:DirectOfflineDataPort";
 			port.Bindings[ModuleInformation.OnlineServices] = "Joined:DirectOnlineDataPort";
+			// The adapter's own connection to the device's data.
+			port.Bindings[ModuleInformation.Alias] = "Joined:DirectOfflineDataPort";
 		}
 		return ModuleBuilder.CreateModule(configuration, device);
 	}
@@ -95,6 +98,18 @@ public class FDTParameterAdapterTests
 		document.LoadXml(((StringValue)answer.Value).Value);
 		XmlElement address = (XmlElement)document.GetElementsByTagName("TCPIPAddress")[0];
 		Assert.Equal(new[] { "192.0.2.5", "8080" }, new[] { address.GetAttribute("ipAddress"), address.GetAttribute("port") });
+	}
+
+	[Fact]
+	public void ExportedVariables_AreTheDocumentationOfTheConfiguredMenu()
+	{
+		FrameClient client;
+		ReadResponseData answer = ReadParameter(CreateModule("CDI", null, "Offline_LowFlowCutoff_956782817_1142674156_1"), "FDTExportedVariables", out client);
+
+		Assert.True(client.ReadResult.IsSuccess());
+		XmlDocument document = new XmlDocument();
+		document.LoadXml(((StringValue)answer.Value).Value);
+		Assert.Equal("50", Parameter(document, "FLOW_LowFlowHysteresis_1").GetAttribute("value"));
 	}
 
 	[Fact]

@@ -85,6 +85,22 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) mainPort.ConfigAttributes[attribute.Key] = attribute.Value;
 				foreach (AbstractPort port in _ports) port.MainPort = mainPort;
 			}
+			// The main port's dynamically required services ([DynamicRequiredService]) that its configuration binds (to the joined DTM's ports).
+			if (mainPort != null)
+			{
+				ModuleConfiguration.PortConfiguration mainConfiguration = Configuration.Ports[_ports.IndexOf(mainPort)];
+				foreach (DynamicRequiredServiceAttribute dynamic in Attribute.GetCustomAttributes(mainPort.GetType(), typeof(DynamicRequiredServiceAttribute)))
+				{
+					string target;
+					object server = mainConfiguration.Bindings.TryGetValue(dynamic.Alias, out target) ? ResolveBinding(target) : null;
+					if (server == null || !dynamic.ServerInterface.IsInstanceOfType(server)) continue;
+					if (mainPort.DynamicServices == null) mainPort.DynamicServices = new RequiredServices();
+					mainPort.DynamicServices.Add(dynamic.Alias, server);
+					DataAccessServerPortBase dataPort = server as DataAccessServerPortBase;
+					if (dataPort != null && dataPort.DataAccessClient == null && dynamic.ServerInterface == typeof(IDataAccessServer))
+						dataPort.DataAccessClient = mainPort.GetServiceClient(dynamic.Alias, dynamic.ServerInterface) as IDataAccessClient;
+				}
+			}
 			// Every port reads the module's configuration settings.
 			foreach (AbstractPort port in _ports)
 				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) port.ModuleConfig[attribute.Key] = attribute.Value;
