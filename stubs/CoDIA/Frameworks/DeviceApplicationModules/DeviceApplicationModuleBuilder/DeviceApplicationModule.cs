@@ -63,7 +63,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 
 		internal void Build()
 		{
-			Dataset = Configuration.DatasetType == null ? null : (DataObjectContainerDatasetBase)Activator.CreateInstance(Configuration.DatasetType);
+			// The dataset is made of EDD data objects (DataObjectContainerDatasetBase) or of basic data objects (an adapter's store).
+			object dataset = Configuration.DatasetType == null ? null : Activator.CreateInstance(Configuration.DatasetType);
+			Dataset = dataset as DataObjectContainerDatasetBase;
 			foreach (ModuleConfiguration.PortConfiguration portConfiguration in Configuration.Ports)
 			{
 				AbstractPort port = (AbstractPort)Activator.CreateInstance(portConfiguration.PortType, true);
@@ -79,10 +81,29 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			MainPortBase mainPort = _ports.OfType<MainPortBase>().FirstOrDefault(p => Attribute.IsDefined(p.GetType(), typeof(StaticMainPortAttribute)));
 			if (mainPort != null)
 			{
-				mainPort.ModuleDataset = Dataset;
+				mainPort.ModuleDataset = dataset;
 				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) mainPort.ConfigAttributes[attribute.Key] = attribute.Value;
 				foreach (AbstractPort port in _ports) port.MainPort = mainPort;
 			}
+			// The main port's dynamically required services ([DynamicRequiredService]) that its configuration binds (to the joined DTM's ports).
+			if (mainPort != null)
+			{
+				ModuleConfiguration.PortConfiguration mainConfiguration = Configuration.Ports[_ports.IndexOf(mainPort)];
+				foreach (DynamicRequiredServiceAttribute dynamic in Attribute.GetCustomAttributes(mainPort.GetType(), typeof(DynamicRequiredServiceAttribute)))
+				{
+					string target;
+					object server = mainConfiguration.Bindings.TryGetValue(dynamic.Alias, out target) ? ResolveBinding(target) : null;
+					if (server == null || !dynamic.ServerInterface.IsInstanceOfType(server)) continue;
+					if (mainPort.DynamicServices == null) mainPort.DynamicServices = new RequiredServices();
+					mainPort.DynamicServices.Add(dynamic.Alias, server);
+					DataAccessServerPortBase dataPort = server as DataAccessServerPortBase;
+					if (dataPort != null && dataPort.DataAccessClient == null && dynamic.ServerInterface == typeof(IDataAccessServer))
+						dataPort.DataAccessClient = mainPort.GetServiceClient(dynamic.Alias, dynamic.ServerInterface) as IDataAccessClient;
+				}
+			}
+			// Every port reads the module's configuration settings.
+			foreach (AbstractPort port in _ports)
+				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) port.ModuleConfig[attribute.Key] = attribute.Value;
 			for (int i = 0; i < _ports.Count; i++)
 			{
 				RequiredServices services = new RequiredServices();
@@ -109,15 +130,23 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 						if (server == null) { Log.Warn(this, _portNames[i] + ": no " + alias.Value.Name + " for " + alias.Key + " in module " + Name); continue; }
 					}
 					services.Add(alias.Key, server);
+					// A data port answers its data access requests to the client of the port that requires it.
+					DataAccessServerPortBase dataPort = server as DataAccessServerPortBase;
+					if (dataPort != null && dataPort.DataAccessClient == null && alias.Value == typeof(IDataAccessServer))
+						dataPort.DataAccessClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IDataAccessClient;
 				}
 				_ports[i].Start(services);
 			}
 			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
 		}
 
+		/// <summary>The module (the device DTM) this one is joined to; its ports are bound as "Joined:PortName".</summary>
+		public DeviceApplicationModule Joined { get; internal set; }
+
 		private object ResolveBinding(string target)
 		{
 			if (target == "Module") return this;
+			if (target != null && target.StartsWith("Joined:")) return Joined == null ? null : Joined.GetPort(target.Substring(7));
 			if (target == "Device") return _device;
 			if (target != null && target.StartsWith("Port:")) return GetPort(target.Substring(5));
 			return null;
@@ -196,6 +225,24 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			Type type = candidates.Where(t => !candidates.Any(c => c != t && t.IsAssignableFrom(c))).OrderByDescending(t => t.GetField("Parameters") != null).FirstOrDefault();
 			if (type == null) throw new InvalidOperationException(Name + " has no online data type");
 			return type;
+		}
+
+		private int _DatasetLocks;
+
+		/// <summary>The number of locks held on the dataset (a write locks it through each layer it passes).</summary>
+		public int DatasetLocks { get { return _DatasetLocks; } }
+
+		/// <summary>Locks the dataset (the sequences of the module run one at a time, so a lock is always granted); the answer goes to the sequence waiting with the request id.</summary>
+		public void LockDatasetRequest(int requestId)
+		{
+			System.Threading.Interlocked.Increment(ref _DatasetLocks);
+			CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, (object)null);
+		}
+
+		public void UnlockDatasetRequest(int requestId)
+		{
+			System.Threading.Interlocked.Decrement(ref _DatasetLocks);
+			CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestId, (object)null);
 		}
 
 		public override string ToString() { return Name; }
