@@ -28,7 +28,12 @@ namespace PelnoLor.BaseLib.CALTEZO.Prinitng
 			DiagramRendered,
 			LegendRendered,
 			CommentRendered,
-			ParameterRendered
+			ParameterRendered,
+			Start = NothingRendered,
+			Title = TitleRendered,
+			Diagram = DiagramRendered,
+			Legend = LegendRendered,
+			Done = ParameterRendered
 		};
 
 		#region Events

@@ -27,6 +27,8 @@ namespace PelnoLor.BaseLib.CALTEZO.Prinitng
 		Filtering,
 		GettingSpecialRecords,
 		GettingAllSeqRecords,
-		GettingSingleSeqRecord
+		GettingSingleSeqRecord,
+		WaitAvailable,
+		ReadTable
 	};
 }

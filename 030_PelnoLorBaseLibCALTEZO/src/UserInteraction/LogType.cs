@@ -21,7 +21,23 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
 		/// <summary>
 		/// Error
 		/// </summary>
-		Error
+		Error,
+		/// <summary>
+		/// Warning
+		/// </summary>
+		Warning,
+		/// <summary>
+		/// Information (as Info)
+		/// </summary>
+		Information = Info,
+		/// <summary>
+		/// Debug output (as Trace)
+		/// </summary>
+		Debug = Trace,
+		/// <summary>
+		/// Error sent to the client
+		/// </summary>
+		Error_Sent
 	};
 
 }

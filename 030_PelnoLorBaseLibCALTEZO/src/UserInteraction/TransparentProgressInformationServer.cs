@@ -34,6 +34,14 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
         /// </summary>
         protected HybridDictionary _progressInfoDictionary;
 
+        /// <summary>
+        /// Without a limit: any number of progress indicators may be open.
+        /// </summary>
+        public TransparentProgressInformationServer()
+            : this(-1)
+        {
+        }
+
         public TransparentProgressInformationServer(int limit)
         {
             _limit = limit;

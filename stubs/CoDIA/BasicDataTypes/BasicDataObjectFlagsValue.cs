@@ -11,6 +11,7 @@ namespace CoDIA.BasicDataTypes
 		public BasicDataObjectFlagsValue(EBasicDataObjectFlags flags) { _Flags = flags; }
 
 		public EBasicDataObjectFlags Flags { get { return _Flags; } }
+		public IBasicDataObjectFlagsValue Clone() { return new BasicDataObjectFlagsValue(_Flags); }
 
 		public override string ToString() { return _Flags.ToString(); }
 	}

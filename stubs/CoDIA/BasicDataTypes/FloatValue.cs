@@ -4,9 +4,10 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class FloatValue : CoDIAValue
+	public class FloatValue : CoDIAValue, IFloatDataType
 	{
 		public readonly float Value;
+		float IFloatDataType.Value { get { return Value; } }
 
 		public FloatValue(float value) { Value = value; }
 

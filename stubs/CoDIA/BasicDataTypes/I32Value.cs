@@ -4,9 +4,10 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class I32Value : CoDIAValue
+	public class I32Value : CoDIAValue, II32DataType
 	{
 		public readonly int Value;
+		int II32DataType.Value { get { return Value; } }
 
 		public I32Value(int value) { Value = value; }
 

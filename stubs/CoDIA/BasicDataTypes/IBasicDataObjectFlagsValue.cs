@@ -4,5 +4,8 @@ namespace CoDIA.BasicDataTypes
 	public interface IBasicDataObjectFlagsValue
 	{
 		EBasicDataObjectFlags Flags { get; }
+
+		/// <summary>A copy of the flags.</summary>
+		IBasicDataObjectFlagsValue Clone();
 	}
 }

@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class NumericRangeCollectionValue : CoDIAValue
+	public class NumericRangeCollectionValue : CoDIAValue, INumericRangeCollectionDataType
 	{
 		private readonly NumericRange[] _Value;
 

@@ -33,13 +33,13 @@ namespace DortaVan.BO
     using CoDIA.Extension.EDDDataTypes;
     using CoDIA.Extension.EDDDataTypes.List;
     using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.NumericData;
+    // using CoDIA.Extension.EDDDataTypes.NumericData;
     using CoDIA.Frameworks.BasicDataObjects;
     using CoDIA.Frameworks.BasicDataObjects.Framework;
-    using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine;
+    // using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine;
     using CoDIA.Infrastructure.DesignByContract;
     using CoDIA.Infrastructure.Exceptions;
-    using CoDIA.Infrastructure.Exceptions.Core;
+    // using CoDIA.Infrastructure.Exceptions.Core;
     using CoDIA.Infrastructure.Localization;
     using CoDIA.Infrastructure.Logging;
     using CoDIA.Services.Application.DataAccess;
@@ -2715,7 +2715,7 @@ namespace DortaVan.BO
                                 if ((data as EnumItemsList).GetValidity(index++))
                                 {
                                     if (i.Description.DefaultText.Trim().Equals(defaultValue))
-                                        value = i.Value;
+                                        value = (uint)i.Value;
                                     if (i.Value.ToString().Equals(currentValue))
                                         hasFound = i.Description.DefaultText.Trim().Equals(defaultValue);
                                 }
@@ -2805,7 +2805,7 @@ namespace DortaVan.BO
                                 if ((data as EnumItemsList).GetValidity(index++))
                                 {
                                     if (i.Description.DefaultText.Trim().Equals(defaultValue))
-                                        value = i.Value;
+                                        value = (uint)i.Value;
                                     if (i.Value.ToString().Equals(currentValue))
                                         hasFound = i.Description.DefaultText.Trim().Equals(defaultValue);
                                 }
@@ -2935,7 +2935,7 @@ namespace DortaVan.BO
                                 if ((data as EnumItemsList).GetValidity(index++))
                                 {
                                     if (i.Description.DefaultText.Trim().Equals(defaultValue))
-                                        value = i.Value;
+                                        value = (uint)i.Value;
                                     if (i.Value.ToString().Equals(currentValue))
                                         hasFound = i.Description.DefaultText.Trim().Equals(defaultValue);
                                 }

@@ -1,5 +1,5 @@
-using CoDIA.Base.Services;
-using CoDIA.Frameworks.ApplicationModules;
+// using CoDIA.Base.Services;
+// using CoDIA.Frameworks.ApplicationModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Infrastructure.Localization;
@@ -8,7 +8,7 @@ using CoDIA.Services;
 using CoDIA.Services.Application.UserInteraction;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
-using CoDIA.Services.Common.DDManagement;
+// using CoDIA.Services.Common.DDManagement;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;

@@ -1,5 +1,5 @@
-using CoDIA.Base.Services;
-using CoDIA.Frameworks.ApplicationModules;
+// using CoDIA.Base.Services;
+// using CoDIA.Frameworks.ApplicationModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Infrastructure.Localization;

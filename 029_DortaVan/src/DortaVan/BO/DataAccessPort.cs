@@ -68,7 +68,7 @@
 					// accessing Manager throws; the catch below logs this and initialization is
 					// skipped.
 					PelnoLor.BaseLib.CALTEZO.UserInteraction.FunctionExecutionManager manager =
-											(MainPort as PelnoLor.BaseLib.CALTEZO.UserInteraction.FunctionExecutionMainPort).Manager;
+											(MainPort as PelnoLor.BaseLib.CALTEZO.Ports.MainPort).Manager;
 
 					if (manager != null)
 					{
@@ -421,7 +421,7 @@
 							// the caller is never notified in that case.
 							if (inst.DataObjects.Length > 0)
 								if (null != handler) handler(requestId, CoDIA.Infrastructure.Exceptions.CoDIAException.Success,
-								inst.DataObjects[0].Value);
+								(CoDIAValue)inst.DataObjects[0].Value);
 						}
 						else
 						{

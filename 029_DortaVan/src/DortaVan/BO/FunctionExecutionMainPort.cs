@@ -1,6 +1,6 @@
 using System;
-using CoDIA.Base.Services;
-using CoDIA.Frameworks.ApplicationModules;
+// using CoDIA.Base.Services;
+// using CoDIA.Frameworks.ApplicationModules;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
@@ -10,10 +10,10 @@ using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-using CoDIA.Services.Common.DDManagement;
+// using CoDIA.Services.Common.DDManagement;
 using DortaVan.BO.Services;
 using PelnoLor.BaseLib.CALTEZO.UserInteraction;
-using PelnoLor.Services.RootLinearizationService.Common;
+// using PelnoLor.Services.RootLinearizationService.Common;
 using CoDIA.Services.AbstractService;
 using PelnoLor.BaseLib.CALTEZO.Ports;
 

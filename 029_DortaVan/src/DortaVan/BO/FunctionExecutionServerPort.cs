@@ -1,16 +1,16 @@
-using CoDIA.Base.Services;
-using CoDIA.Frameworks.ApplicationModules;
+// using CoDIA.Base.Services;
+// using CoDIA.Frameworks.ApplicationModules;
 using CoDIA.Frameworks.BasicDataObjects.Framework;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-using CoDIA.Services.Common.DDManagement;
+// using CoDIA.Services.Common.DDManagement;
 using DortaVan.BO.Services;
 using PelnoLor.BaseLib.CALTEZO.Ports;
 using PelnoLor.BaseLib.CALTEZO.UserInteraction;
-using PelnoLor.Services.RootLinearizationService.Common;
+// using PelnoLor.Services.RootLinearizationService.Common;
 
 namespace DortaVan.BO
 {

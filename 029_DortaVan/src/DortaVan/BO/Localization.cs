@@ -1,8 +1,8 @@
 using System;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.BasicDataTypes;
-using PelnoLor.BaseLib.CALTEZO.Model.DeviceApplicationRessources.Int;
-using PelnoLor.BaseLib.CALTEZO.Model.DeviceApplicationRessources;
+// using PelnoLor.BaseLib.CALTEZO.Model.DeviceApplicationRessources.Int;
+// using PelnoLor.BaseLib.CALTEZO.Model.DeviceApplicationRessources;
 
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;

@@ -10,7 +10,7 @@ using BOLinDataModel.Interfaces;
 using PelnoLor.BaseLib.GUI.Core;
 using PelnoLor.BaseLib.GUI;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Extension.EDDDataTypes.Enumeration;
+// using CoDIA.Extension.EDDDataTypes.Enumeration;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;

@@ -465,6 +465,29 @@ namespace DortaVan.Common
 		}
 		
 		/// <summary>
+		/// Unsubcribes every subscription made for the subcription set (when the set is left);
+		/// the handler is called when each is removed.
+		/// </summary>
+		public void UnsubcribeSubcriptionSet(string SubcriptionSetID, EventHandler handler)
+		{
+			try
+			{
+				ArrayList subcriptionIDs = new ArrayList();
+				foreach(DictionaryEntry de in this._SubcribedSubcriptions)
+				{
+					if( (de.Value as ClientReferenceSubcriptionSetRelation).SubcriptionSetID.Equals(SubcriptionSetID) )
+						subcriptionIDs.Add(de.Key);
+				}
+				foreach(int subcriptionID in subcriptionIDs)
+					this._DataAccessPort.Sequence_Unsubcribe(null, subcriptionID, handler);
+			}
+			catch(Exception e)
+			{
+				LogTrace.Method.TerminateAbnormal(this,"UnsubcribeSubcriptionSet",e.Message);
+			}
+		}
+		
+		/// <summary>
 		/// once unsubcribed . Used to remove from the list of subcribed subcriptions
 		/// zero indicates the subscription id is not valid and removal is not necessary
 		/// </summary>

@@ -2,11 +2,12 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using CoDIA.BasicDataTypes;
 using CoDIA.Frameworks.BasicDataObjects.Framework;
 
 namespace CoDIA.Frameworks.BasicDataObjects
 {
-	public abstract class BasicDataObjectContainerBase : IBasicDataObjectTreeNode
+	public abstract class BasicDataObjectContainerBase : IBasicDataObjectToplevelTreenode, IBasicDataObjectParent, IBasicDataObjectContainer
 	{
 		private readonly List<IBasicDataObjectTreeNode> _Subnodes = new List<IBasicDataObjectTreeNode>();
 
@@ -14,7 +15,7 @@ namespace CoDIA.Frameworks.BasicDataObjects
 		{
 		}
 
-		public string Name { get; private set; }
+		public string Name { get; set; }
 
 		public bool Decorating { get; set; }
 
@@ -24,11 +25,65 @@ namespace CoDIA.Frameworks.BasicDataObjects
 		public IBasicDataObjectTreeNode Treenode { get { return this; } }
 
 		/// <summary>The root node of the tree this container heads.</summary>
-		public IBasicDataObjectTreeNode ToplevelTreenode { get { return this; } }
+		public IBasicDataObjectToplevelTreenode ToplevelTreenode { get { return this; } }
 
 		public void AddSubnode(IBasicDataObjectTreeNode node)
 		{
 			_Subnodes.Add(node);
+		}
+
+		public DataObjectReferenceValue FullQualifiedName { get { return new DataObjectReferenceValue(Name); } }
+
+		public DataObjectReferenceValue BaseName { get { return new DataObjectReferenceValue(new string[] { Tag }); } }
+
+		/// <summary>Not raised: the container's data objects are plain fields that publish no changes.</summary>
+		public event DataObjectTreeElementEventDelegate TreeElementEvent { add { } remove { } }
+
+		/// <summary>The container's data objects are its fields; one added otherwise is only given this container as its parent.</summary>
+		public void AddDataObject(IBasicDataObjectBase dataObject)
+		{
+			BasicDataObjectBase basic = dataObject as BasicDataObjectBase;
+			if (basic != null) basic.Parent = this;
+		}
+
+		/// <summary>The data-object field named by the path's first element (a sub-node's for a longer path).</summary>
+		public IBasicObject FindDataObject(string path)
+		{
+			int dot = path.IndexOf('.');
+			if (dot >= 0)
+			{
+				foreach (IBasicDataObjectTreeNode node in _Subnodes)
+					if (node.Tag == path.Substring(0, dot)) return node.FindDataObject(path.Substring(dot + 1));
+				return null;
+			}
+			FieldInfo field = GetType().GetField(path, BindingFlags.Public | BindingFlags.Instance);
+			return field == null ? null : field.GetValue(this) as IBasicObject;
+		}
+
+		public IBasicDataObjectBase FindDataObject(DataObjectReferenceValue path)
+		{
+			return FindDataObject(path.ToString()) as IBasicDataObjectBase;
+		}
+
+		IBasicDataObjectBase IBasicDataObjectToplevelTreenode.FindDataObject(string path)
+		{
+			return FindDataObject(path) as IBasicDataObjectBase;
+		}
+
+		/// <summary>Nothing is held back: the container publishes no changes.</summary>
+		public void TransactionFinished()
+		{
+		}
+
+		/// <summary>Names the container and creates its data objects (as InitializeFull).</summary>
+		public void Decorate(string name)
+		{
+			InitializeFull(name);
+		}
+
+		public void Dispose()
+		{
+			_Subnodes.Clear();
 		}
 
 		/// <summary>Names the container and creates its data objects (the public fields), each with its default.</summary>
@@ -55,7 +110,8 @@ namespace CoDIA.Frameworks.BasicDataObjects
 
 		public string Tag { get { return Name.Substring(Name.LastIndexOf('.') + 1); } }
 
-		public object VariantValue { get { return this; } }
+		/// <summary>A container holds no value of its own.</summary>
+		public object VariantValue { get { return this; } set { throw new NotSupportedException("A container holds no value: " + Name); } }
 
 		public override string ToString() { return Name; }
 	}

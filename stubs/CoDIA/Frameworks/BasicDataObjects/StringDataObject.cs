@@ -1,20 +1,20 @@
 // Stand-in for CoDIA.Frameworks.BasicDataObjects.StringDataObject (CoDIA framework): a basic data object holding a string.
-using CoDIA.Frameworks.BasicDataObjects.Framework;
+using CoDIA.BasicDataTypes;
 
 namespace CoDIA.Frameworks.BasicDataObjects
 {
-	public class StringDataObject : IBasicObject
+	public class StringDataObject : ValueObject
 	{
-		public string Name { get; internal set; }
+		public StringDataObject()
+		{
+			_value = new StringValue(null);
+			DefaultValue = new StringValue(null);
+		}
 
-		public string Value { get; set; }
-
-		public IBasicObject Parent { get; internal set; }
-
-		public string Tag { get { return Name.Substring(Name.LastIndexOf('.') + 1); } }
-
-		public object VariantValue { get { return Value; } }
-
-		public override string ToString() { return Name; }
+		public string Value
+		{
+			get { return ((StringValue)VariantValue).Value; }
+			set { VariantValue = new StringValue(value); }
+		}
 	}
 }

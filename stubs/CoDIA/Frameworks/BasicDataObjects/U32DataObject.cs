@@ -13,7 +13,16 @@ namespace CoDIA.Frameworks.BasicDataObjects
 
 		public string Tag { get { return Name.Substring(Name.LastIndexOf('.') + 1); } }
 
-		public object VariantValue { get { return Value; } }
+		/// <summary>The value, boxed; a CoDIA value written is unboxed.</summary>
+		public object VariantValue
+		{
+			get { return Value; }
+			set
+			{
+				object raw = value is CoDIA.BasicDataTypes.CoDIAValue ? ((CoDIA.BasicDataTypes.CoDIAValue)value).BoxedValue : value;
+				Value = System.Convert.ToUInt32(raw);
+			}
+		}
 
 		public override string ToString() { return Name; }
 	}

@@ -11,6 +11,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		{
 			NotStarted,
 			Running,
+			Resume = Running,
 			InRunning = Running,
 			Executing = Running,
 			Busy = Running,

@@ -6,6 +6,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		None,
 		Asynchronous,
 		ASYNCHRONOUS = Asynchronous,
+		ASynchronous = Asynchronous,
 		Local,
 		RootSequence,
 		SingleSequence,
@@ -19,6 +20,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		InstanceBlocking,
 		CoDIAThread,
 		Normal,
-		Serial
+		Serial,
+		Pull,
+		PersistentSequence,
+		Implicit
 	}
 }

@@ -51,6 +51,12 @@ namespace CoDIA.Infrastructure.DesignByContract
 			throw new ContractException(Text(sender, "Contract", message), exception);
 		}
 
+		/// <summary>Fails with an exception of the given type (made with the message and the inner exception).</summary>
+		public static void Fail(object sender, Type exceptionType, string message, Exception innerException)
+		{
+			throw (Exception)Activator.CreateInstance(exceptionType, Text(sender, "Contract", message), innerException);
+		}
+
 		public static void RequireParameterNotNull(object sender, object parameter, string name = null)
 		{
 			if (parameter == null) Throw(sender, "Parameter check", (name ?? "parameter") + " is null", null);

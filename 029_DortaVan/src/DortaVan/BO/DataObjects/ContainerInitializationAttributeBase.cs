@@ -1,7 +1,7 @@
 using System;
 using BOLinDataModel.Interfaces;
 using CoDIA.BasicDataTypes;
-using CoDIA.Extension.EDDDataTypes.LocalizedValues;
+// using CoDIA.Extension.EDDDataTypes.LocalizedValues;
 using CoDIA.Frameworks.BasicDataObjects.Framework;
 
 namespace DortaVan.BO.DataObjects

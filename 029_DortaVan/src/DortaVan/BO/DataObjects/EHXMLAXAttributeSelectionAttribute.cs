@@ -9,7 +9,7 @@ namespace DortaVan.BO.DataObjects
   /// Copies the "_AXAttributeSelection" text from the device description unchanged into a string
   /// data object.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLAXAttributeSelectionAttribute : EHXMLDeviceParameterAttribute
   {
     public EHXMLAXAttributeSelectionAttribute(string strXPathExpression)

@@ -10,7 +10,7 @@ namespace DortaVan.BO.DataObjects
   /// Applies the "_Available" entry of the device description to a boolean data object on the
   /// marked property.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLAvailableAttribute : EHXMLDeviceParameterAttribute
   {
     private bool _bValue;

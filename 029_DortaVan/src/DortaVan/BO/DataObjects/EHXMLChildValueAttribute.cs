@@ -9,7 +9,7 @@ namespace DortaVan.BO.DataObjects
   /// <summary>
   /// Writes the "_Value" child entry as plain text into a string data object.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLChildValueAttribute : EHXMLChildParameterAttribute
   {
     public EHXMLChildValueAttribute(string strXPathExpression)

@@ -9,7 +9,7 @@ namespace DortaVan.BO.DataObjects
   /// <summary>
   /// Sets the "_IgnoreNegativeValues" flag of a column from the device description.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLColumnIgnoreNegativeValuesAttribute : EHXMLDeviceParameterAttribute
   {
     private bool _bValue;

@@ -8,7 +8,7 @@ namespace DortaVan.BO.DataObjects
   /// <summary>
   /// manages the localized label of variables or unit variables
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLColumnLocalizedLabelAttribute : EHXMLDeviceParameterAttribute
   {
     // ReSharper disable once TooManyDependencies

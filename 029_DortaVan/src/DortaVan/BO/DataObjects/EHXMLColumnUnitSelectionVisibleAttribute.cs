@@ -9,7 +9,7 @@ namespace DortaVan.BO.DataObjects
   /// <summary>
   /// Sets whether a column shows its unit selection, using the "_UnitSelectionVisible" entry.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLColumnUnitSelectionVisibleAttribute : EHXMLDeviceParameterAttribute
   {
     private bool _bValue;

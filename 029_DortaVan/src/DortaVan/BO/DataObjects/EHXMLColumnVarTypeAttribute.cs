@@ -10,7 +10,7 @@ namespace DortaVan.BO.DataObjects
   /// More than one may be placed on a property; the parsed type code is written into an I32 data
   /// object.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
   public sealed class EHXMLColumnVarTypeAttribute : EHXMLDeviceParameterAttribute
   {
     private int _VarType;

@@ -9,7 +9,7 @@ namespace DortaVan.BO.DataObjects
 	/// <summary>
 	/// Sets the "_Writable" flag of a column.
 	/// </summary>
-	[global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+	[global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
 	public sealed class EHXMLColumnWritableAttribute : EHXMLDeviceParameterAttribute
 	{
 		private bool _bValue;

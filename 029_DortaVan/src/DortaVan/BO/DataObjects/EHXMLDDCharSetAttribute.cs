@@ -8,7 +8,7 @@ namespace DortaVan.BO.DataObjects
   /// <summary>
   /// Copies the "_DDCharSet" text from the device description into a string data object.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLDDCharSetAttribute : EHXMLDeviceParameterAttribute
   {
     public EHXMLDDCharSetAttribute(string strXPathExpression)

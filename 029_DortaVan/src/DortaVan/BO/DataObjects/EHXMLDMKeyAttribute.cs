@@ -8,7 +8,7 @@ namespace DortaVan.BO.DataObjects
   /// <summary>
   /// Copies the "_DMKey" text into a string data object.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLDMKeyAttribute : EHXMLDeviceParameterAttribute
   {
     public EHXMLDMKeyAttribute(string strXPathExpression)

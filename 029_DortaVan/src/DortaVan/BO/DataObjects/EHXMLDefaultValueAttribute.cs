@@ -8,7 +8,7 @@ namespace DortaVan.BO.DataObjects
   /// <summary>
   /// Stores "_DefaultValue" as text no matter what the parameter's real type is.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLDefaultValueAttribute : EHXMLDeviceParameterAttribute
   {
     // ReSharper disable once TooManyDependencies

@@ -9,7 +9,7 @@ namespace DortaVan.BO.DataObjects
   /// <summary>
   /// More than one may be placed on a property; each copies a "_Value" entry as text.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
   public sealed class EHXMLDeviceTypeValueValueAttribute : EHXMLDeviceParameterAttribute
   {
     public EHXMLDeviceTypeValueValueAttribute(string strXPathExpression)

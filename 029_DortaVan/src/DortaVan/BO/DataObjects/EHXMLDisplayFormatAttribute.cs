@@ -8,7 +8,7 @@ namespace DortaVan.BO.DataObjects
   /// <summary>
   /// Stores the "_DisplayFormat" pattern text; it is not checked against any format syntax.
   /// </summary>
-  [global::System.AttributeUsage(AttributeTargets.Property, AllowMultiple = false)]
+  [global::System.AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
   public sealed class EHXMLDisplayFormatAttribute : EHXMLDeviceParameterAttribute
   {
     public EHXMLDisplayFormatAttribute(string strXPathExpression)

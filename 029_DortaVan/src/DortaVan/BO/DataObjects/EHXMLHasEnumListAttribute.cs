@@ -14,7 +14,7 @@ namespace DortaVan.BO.DataObjects
     /// Marks a class whose data object records whether the parameter has an enum list; at most one
     /// per class.
     /// </summary>
-    [AttributeUsage( AttributeTargets.Class, 
+    [AttributeUsage( AttributeTargets.Class | AttributeTargets.Field, 
                      AllowMultiple = false)]
 	public sealed class EHXMLHasEnumListAttribute : EHXMLDeviceParameterAttribute
 	{

@@ -13,7 +13,7 @@ namespace DortaVan.BO.DataObjects
     /// <summary>
     /// Marks a class whose data object records the identity check result; at most one per class.
     /// </summary>
-    [AttributeUsage( AttributeTargets.Class, 
+    [AttributeUsage( AttributeTargets.Class | AttributeTargets.Field, 
                      AllowMultiple = false)]
 	public sealed class EHXMLIdentCheckOKAttribute : EHXMLDeviceParameterAttribute
 	{

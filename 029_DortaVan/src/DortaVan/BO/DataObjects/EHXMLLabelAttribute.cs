@@ -13,7 +13,7 @@ namespace DortaVan.BO.DataObjects
     /// Marks a class whose "_Label" string member is filled from the XML description; at most one
     /// per class.
     /// </summary>
-    [AttributeUsage( AttributeTargets.Class, 
+    [AttributeUsage( AttributeTargets.Class | AttributeTargets.Field, 
                      AllowMultiple = false)]
 	public sealed class EHXMLLabelAttribute : EHXMLDeviceParameterAttribute
 	{

@@ -15,7 +15,7 @@ namespace DortaVan.BO.DataObjects
     /// Marks a class whose "_Min" member is filled from the XML description as a variant value of
     /// the parameter's own type.
     /// </summary>
-    [AttributeUsage( AttributeTargets.Class, 
+    [AttributeUsage( AttributeTargets.Class | AttributeTargets.Field, 
                      AllowMultiple = false)]
     public sealed class EHXMLMinValueAttribute : EHXMLDeviceParameterAttribute
     {

@@ -13,7 +13,7 @@ namespace DortaVan.BO.DataObjects
     /// Marks a class whose "_Caption" string member is filled with the table caption; at most one
     /// per class.
     /// </summary>
-    [AttributeUsage( AttributeTargets.Class, 
+    [AttributeUsage( AttributeTargets.Class | AttributeTargets.Field, 
                      AllowMultiple = false)]
 	public sealed class EHXMLTableCaptionAttribute : EHXMLDeviceParameterAttribute
 	{

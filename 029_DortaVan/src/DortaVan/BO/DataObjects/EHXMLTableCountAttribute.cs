@@ -14,7 +14,7 @@ namespace DortaVan.BO.DataObjects
     /// Marks a class whose "_TableCount" member is filled from the XML description; at most one per
     /// class.
     /// </summary>
-    [AttributeUsage( AttributeTargets.Class, 
+    [AttributeUsage( AttributeTargets.Class | AttributeTargets.Field, 
                      AllowMultiple = false)]
 	public sealed class EHXMLTableCountAttribute : EHXMLDeviceParameterAttribute
 	{

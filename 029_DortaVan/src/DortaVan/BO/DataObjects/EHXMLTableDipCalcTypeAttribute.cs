@@ -14,7 +14,7 @@ namespace DortaVan.BO.DataObjects
     /// AllowMultiple is true, so one class can carry several of these attributes, one per XPath
     /// expression.
     /// </summary>
-    [AttributeUsage( AttributeTargets.Class, 
+    [AttributeUsage( AttributeTargets.Class | AttributeTargets.Field, 
                      AllowMultiple = true)]
 	public sealed class EHXMLTableDipCalcTypeAttribute : EHXMLDeviceParameterAttribute
 	{

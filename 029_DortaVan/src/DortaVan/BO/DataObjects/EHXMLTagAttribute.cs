@@ -3,12 +3,12 @@ using System.Xml.XPath;
 
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.BasicDataObjects.Framework;
-using CoDIA.Frameworks.BasicDataObjects.Framework.StandardInterfaces;
+// using CoDIA.Frameworks.BasicDataObjects.Framework.StandardInterfaces;
 using CoDIA.Frameworks.BasicDataObjects.DataAccessServiceProvider;
 
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Services.ComponentUtilsProvider;
+// using CoDIA.Services.ComponentUtilsProvider;
 
 using CoDIA.BasicDataTypes;
 using CoDIA.Frameworks.BasicDataObjects;

@@ -5,7 +5,7 @@ using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Extension.DataTypes.DataObjects.Basic;
+// using CoDIA.Extension.DataTypes.DataObjects.Basic;
 using CoDIA.Extension.DataTypes.DataObjects;
 
 using CoDIA.Infrastructure.AsynchronousExecution;
@@ -16,9 +16,9 @@ using CoDIA.Services;
 using PelnoLor.BaseLib.CALTEZO.Prinitng;
 using PelnoLor.BaseLib.CALTEZO.Diagram;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Curve;        // used in building diagram curves using CurveData and CurvePoint
-using PelnoLor.BaseLib.CALTEZO.Diagram.Axis;
+// using PelnoLor.BaseLib.CALTEZO.Diagram.Axis;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Common;
-using PelnoLor.BaseLib.CALTEZO.Diagram.Helper;
+// using PelnoLor.BaseLib.CALTEZO.Diagram.Helper;
 using PelnoLor.BaseLib.CALTEZO.Diagram.PresentationLayer;
 using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
 
@@ -41,7 +41,7 @@ namespace DortaVan.BO.Printing
 	/// a diagram (graphic representation of device values),
 	/// and the corresponding table (list of device values).
 	/// </summary>
-	public class PrintJob : PrintJobBase
+	public partial class PrintJob : PrintJobBase
 	{
 		#region Private Members
 
@@ -134,7 +134,7 @@ namespace DortaVan.BO.Printing
 			CurveData curveData = BuildDiagramCurves();
 
 			// simple case: put data into diagram
-			((DiagramPrinter)_Diagram).AddRecord(1, curveData);
+			((DiagramPrinter)_Diagram).AddRecord(1, new CurveData[] { curveData });
 
 			((DiagramPrinter)_Diagram).CurrentRecord = 1;
 		}
@@ -146,7 +146,7 @@ namespace DortaVan.BO.Printing
 		/// <param name="final">final progress value</param>
 		protected override void OnNotifyReadPhaseProgress(uint current, uint final)
 		{
-			LocalizedString localizedString = DortaVan.BO.Printing.Localization.Printing.General.ReadRecordPhase;
+			LocalizedString localizedString = DortaVan.BO.Localization.Printing.General.ReadRecordPhase;
 
 			uint not_used32 = System.UInt32.MaxValue;
 			NotifyProgress(current, final, localizedString, not_used32, not_used32, not_used32);
@@ -170,8 +170,8 @@ namespace DortaVan.BO.Printing
 					if (HasBusinessObjInterface)
 					{
 						rootLabel = _BusinessObject.ResourceManager.GetString(GetBusinessObjInterface().DataAccessPortInterface.IsOnlinePort ?
-							DortaVan.BO.Printing.Localization.Printing.General.RootLabelOnline :
-							DortaVan.BO.Printing.Localization.Printing.General.RootLabelOffline);
+							DortaVan.BO.Localization.Printing.General.RootLabelOnline :
+							DortaVan.BO.Localization.Printing.General.RootLabelOffline);
 					}
 
 					PrintTitle(context, rootLabel);
@@ -571,10 +571,10 @@ namespace DortaVan.BO.Printing
 				if (HasBusinessObjInterface)
 				{
 					_LegendTable = new LegendPrintTable(GetBusinessObjInterface().RootData, _BusinessObject.ResourceManager, _CurveInfo, _Settings.Colored, Color.Black);
-					_LegendTable.Caption = _BusinessObject.ResourceManager.GetString(DortaVan.BO.Printing.Localization.Printing.General.LegendCaption);
+					_LegendTable.Caption = _BusinessObject.ResourceManager.GetString(DortaVan.BO.Localization.Printing.General.LegendCaption);
 
 					_ParameterTable = new ParameterPrintTable(GetBusinessObjInterface().RootData, _BusinessObject.ResourceManager);
-					_ParameterTable.Caption = _BusinessObject.ResourceManager.GetString(DortaVan.BO.Printing.Localization.Printing.General.TableCaption);
+					_ParameterTable.Caption = _BusinessObject.ResourceManager.GetString(DortaVan.BO.Localization.Printing.General.TableCaption);
 
 					StartProvideNewPage();
 				}
@@ -668,7 +668,7 @@ namespace DortaVan.BO.Printing
 							String[] data = collection.Column[idx]._ColumnDesc._LocalizedLabel.Value.Split('|');
 							if (3 == data.Length)
 							{
-								foreach (Type resourceType in typeof(DortaVan.BO.Printing.Localization).GetNestedTypes())
+								foreach (Type resourceType in typeof(DortaVan.BO.Localization).GetNestedTypes())
 								{
 									object labelField = GUIHelper.FindReflectedField(resourceType, data);
 									if (null != labelField)
@@ -784,12 +784,12 @@ namespace DortaVan.BO.Printing
 				double nextValue = 0;
 
 				{
-					EHValue eHValue = prev.Value;
+					EHVariant eHValue = prev.Value;
 					
 					previousValue = (float)eHValue.VariantValue.BoxedValue;
 				}
 				{
-					EHValue eHValue = next.Value;
+					EHVariant eHValue = next.Value;
 					nextValue = (float)eHValue.VariantValue.BoxedValue;
 				}
 

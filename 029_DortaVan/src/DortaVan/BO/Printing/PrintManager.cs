@@ -3,7 +3,7 @@ using System;
 using PelnoLor.BaseLib.CALTEZO.Prinitng;
 using PelnoLor.BaseLib.CALTEZO.Interfaces;
 using PelnoLor.BaseLib.CALTEZO.Interfaces.Printing;
-using PelnoLor.BaseLib.CALTEZO.Exceptions;
+// using PelnoLor.BaseLib.CALTEZO.Exceptions;
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 

@@ -1,4 +1,4 @@
-using PelnoLor.Services.GeneralServices;
+// using PelnoLor.Services.GeneralServices;
 
 using CoDIA.BasicDataTypes;
 using CoDIA.Services;

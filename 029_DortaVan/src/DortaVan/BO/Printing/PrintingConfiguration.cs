@@ -1,6 +1,6 @@
 using System;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services;
-using CoDIA.Extension.DataTypes.String;
+// using CoDIA.Extension.DataTypes.String;
 using PelnoLor.BaseLib.CALTEZO.Prinitng;
 
 namespace DortaVan.BO.Printing

@@ -1,7 +1,7 @@
 using System;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Services.Application.UserInteraction.ExecutableFunction;
+// using CoDIA.Services.Application.UserInteraction.ExecutableFunction;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;

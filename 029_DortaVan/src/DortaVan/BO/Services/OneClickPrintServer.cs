@@ -1,4 +1,4 @@
-using CoDIA.Services.Application.Calculation;
+// using CoDIA.Services.Application.Calculation;
 
 using PelnoLor.Services.Ocp.Implementations;
 

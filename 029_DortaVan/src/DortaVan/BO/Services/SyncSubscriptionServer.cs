@@ -5,7 +5,7 @@ using PelnoLor.BaseLib.CALTEZO.DataAccess;
 using PelnoLor.BaseLib.CALTEZO.Ports;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
-using CoDIA.Services.Primitives;
+// using CoDIA.Services.Primitives;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
@@ -14,9 +14,9 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.BasicDataTypes;
 using CoDIA.Services.Application.DataAccess;
-using CoDIA.Services.Implementation.DataAccess.Envelopes;
-using PelnoLor.BaseLib.CALTEZO.Globals;
-using PelnoLor.BaseLib.CALTEZO.Properties;
+// using CoDIA.Services.Implementation.DataAccess.Envelopes;
+// using PelnoLor.BaseLib.CALTEZO.Globals;
+// using PelnoLor.BaseLib.CALTEZO.Properties;
 
 namespace DortaVan.BO.Services
 {
@@ -541,7 +541,7 @@ namespace DortaVan.BO.Services
                         isServerSubscribe=true;
                         // Only DataObjects[0] is inspected, so an empty array throws here. With
                         // several references, only the first one decides the route.
-                        dsToken=DataObjects[0].DataObjectReference.Value;
+                        dsToken=((DataObjectReferenceValue)DataObjects[0].DataObjectReference).Value;
                         // Only a reference made of exactly one token can match a special name.
                         // Multi-token references always go to the device model server.
                         if (1==dsToken.Length)

@@ -20,6 +20,9 @@ namespace CoDIA.Extension.EDDDataTypes.List
 		public int Count { get { return _Items.Count; } }
 		public object this[int index] { get { return _Items[index]; } }
 
+		/// <summary>The validity of the enumeration item at an index.</summary>
+		public bool GetValidity(int index) { return ((global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem)_Items[index]).IsValid; }
+
 		public IEnumerator GetEnumerator() { return _Items.GetEnumerator(); }
 	}
 }

@@ -33,6 +33,15 @@ namespace CoDIA.Extension.EDDDataTypes.List
 			return false;
 		}
 
+		/// <summary>The items as an array (the complete list as callers keep it).</summary>
+		public static implicit operator IEnumListItem[](EnumItemsList list) { return list._items.ToArray(); }
+
+		/// <summary>The list as an EDD list value of its items.</summary>
+		public static explicit operator EDDListType(EnumItemsList list) { return new EDDListType(list._items); }
+
+		/// <summary>The validity of the item at an index of the complete list.</summary>
+		public bool GetValidity(int index) { return _items[index].IsValid; }
+
 		public IList<IEnumListItem> Items { get { return _items.AsReadOnly(); } }
 		public int Count { get { return _items.Count; } }
 

@@ -11,7 +11,7 @@ namespace CoDIA.Frameworks.BasicDataObjects.Framework
 		/// <summary>The data object's own name within its parent (the last part of Name).</summary>
 		string Tag { get; }
 
-		/// <summary>The value, boxed.</summary>
-		object VariantValue { get; }
+		/// <summary>The value, boxed; a data object takes a CoDIA value.</summary>
+		object VariantValue { get; set; }
 	}
 }

@@ -23,7 +23,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution.Implementation
 		public SequenceContext Context { get; private set; }
 		public bool IsDiagThreadContext { get { return false; } }
 		public bool GoOn { get; set; }
-		public object TempLocals { get; set; }
+		public object[] TempLocals { get; set; }
 
 		public void Start() { }
 		public void Close() { _WaitEvent.Set(); }
