@@ -466,7 +466,7 @@ namespace DortaVan.Common
 		
 		/// <summary>
 		/// Unsubcribes every subscription made for the subcription set (when the set is left);
-		/// the handler is called when each is removed.
+		/// the handler is called when each is removed, or at once when none is subscribed.
 		/// </summary>
 		public void UnsubcribeSubcriptionSet(string SubcriptionSetID, EventHandler handler)
 		{
@@ -480,6 +480,9 @@ namespace DortaVan.Common
 				}
 				foreach(int subcriptionID in subcriptionIDs)
 					this._DataAccessPort.Sequence_Unsubcribe(null, subcriptionID, handler);
+				// Nothing subscribed: the set is left at once.
+				if(subcriptionIDs.Count == 0 && handler != null)
+					handler(this, EventArgs.Empty);
 			}
 			catch(Exception e)
 			{
