@@ -1,68 +1,34 @@
 using System.IO;
-using System.Xml.XPath;
-using CoDIA.Frameworks.BasicDataObjects.Framework;
+using DortaVan.BO.DataModel;
 using DortaVan.BO.DataObjects;
 using Xunit;
 
 public class LinearizationDataModelTests
 {
-	const string Config = @"<Root>
-  <DeviceParameterList>
-    <DeviceParameter Name='_DeviceAddress'>
-      <Attribute Name='Tag'>Address</Attribute>
-      <Attribute Name='DisplayFormat'>%d</Attribute>
-      <Attribute Name='AXAttributeSelection'>1</Attribute>
-      <Attribute Name='DDCharSet'>ASCII</Attribute>
-      <Attribute Name='Label'>Device address</Attribute>
-      <Attribute Name='DMKey'>Parameters.Communication.address</Attribute>
-      <Attribute Name='Handling'>1</Attribute>
-      <Attribute Name='DefaultValue'>PROFIBUS</Attribute>
-      <Attribute Name='Validity'>true</Attribute>
-      <Attribute Name='VarType'>System.Int32</Attribute>
-      <Attribute Name='Value'>126</Attribute>
-    </DeviceParameter>
-  </DeviceParameterList>
-  <InstanceParameterList>
-    <InstanceParameter Name='DeviceTypeInfos'>
-      <Values>2</Values>
-      <DeviceTypeValue Name='Manufacturer'>17</DeviceTypeValue>
-      <DeviceTypeValue Name='DeviceType'>4711</DeviceTypeValue>
-    </InstanceParameter>
-  </InstanceParameterList>
-</Root>";
-
-	static XPathDocument Load()
-	{
-		return new XPathDocument(new StringReader(Config));
-	}
-
 	[Fact]
-	public void DeviceParameterTakesItsDevicePathKeyAndTypedValueFromTheConfiguration()
+	public void TheConfigurationBuildsTheTableAndTheDevicePathsOfTheParameters()
 	{
-		// Decorated as EHInstance decorates its _DeviceAddress field: a sub-node of the instance, with the field's attributes.
-		BasicDataObjectTreeNode instance = new BasicDataObjectTreeNode { Name = "BOLinDataset" };
-		SeltaLioParameter parameter = new SeltaLioParameter();
-		instance.AddSubnode(parameter.Treenode);
-		parameter.Decorate("_DeviceAddress", Load(), typeof(EHInstance).GetField("_DeviceAddress").GetCustomAttributes(false));
+		BOLinDataset dataset = new BOLinDataset();
+		dataset.LoadXMLConfig(Path.Combine(Path.GetDirectoryName(typeof(LinearizationDataModelTests).Assembly.Location), "LinConfig.xml"));
+		EHInstance root = (EHInstance)dataset.DataObjectContainer;
 
-		Assert.Equal("Parameters.Communication.address", parameter._DMKey.Value);
-		Assert.Equal("DD_DeviceAddress", parameter._Key.Value);
-		Assert.Equal("PROFIBUS", parameter._DefaultValue.Value);
-		Assert.Equal(126, parameter.Value.Value);
-		// The path the business object reads from the device model is found through the tree.
-		Assert.Equal("Parameters.Communication.address", instance.FindDataObject("_DeviceAddress._DMKey").VariantValue.ToString());
-	}
+		// The table: as many columns and values as the configuration names.
+		Assert.Equal(2, root.Table[0].Column.Length);
+		Assert.Equal(3, root.Table[0].Column[1]._Values.Length);
+		Assert.Equal("DDLin_Volume", root.Table[0].Column[1]._ColumnDesc._Key.Value);
+		Assert.Equal(4, root.Table[0].Column[1]._ColumnDesc._VarType.Value);
+		Assert.Equal("Parameters.Lin.Unit1", root.Table[0].Column[1]._Unit._DMKey.Value);
+		Assert.True(root.Table[0]._TableDesc._bMonotonyCheck.Value);
 
-	[Fact]
-	public void DeviceTypeInfosAreTakenFromTheConfigurationByTheirIndex()
-	{
-		SeltaLioTypeInfo info = new SeltaLioTypeInfo();
-		info.Decorate("_DeviceTypeInfos", Load(), typeof(EHInstance).GetField("_DeviceTypeInfos").GetCustomAttributes(false));
+		// A device parameter: its device model path, its key (from the field) and its value typed as configured.
+		Assert.Equal("Parameters.LinType", root.ToplevelTreenode.FindDataObject("_LinType._DMKey").VariantValue.ToString());
+		Assert.Equal("DD_DeviceAddress", root._DeviceAddress._Key.Value);
+		Assert.Equal(126, root._DeviceAddress.Value.Value);
+		Assert.Equal("PROFIBUS", root._DeviceAddress._DefaultValue.Value);
 
-		DortaVan.Common.DeviceTypeValue[] types = info.GetDeviceTypes();
-		Assert.Equal(2, types.Length);
-		Assert.Equal("Manufacturer", types[0].Name);
-		Assert.Equal("17", types[0].Value);
+		// The device type infos by their index.
+		DortaVan.Common.DeviceTypeValue[] types = root._DeviceTypeInfos.GetDeviceTypes();
+		Assert.Equal(4, types.Length);
 		Assert.Equal("DeviceType", types[1].Name);
 		Assert.Equal("4711", types[1].Value);
 	}
