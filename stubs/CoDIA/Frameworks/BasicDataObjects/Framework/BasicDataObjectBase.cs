@@ -54,7 +54,7 @@ namespace CoDIA.Frameworks.BasicDataObjects.Framework
 		{
 			BasicDataObjectTreeNode node = Parent as BasicDataObjectTreeNode;
 			if (node != null)
-				node.OnDataObjectChanged(this, new BasicPublishingReasons(valueChanged, false, true));
+				node.OnDataObjectChanged(this, new BasicPublishingReasons(valueChanged, false, true), VariantValue);
 		}
 
 		public override string ToString() { return Name; }

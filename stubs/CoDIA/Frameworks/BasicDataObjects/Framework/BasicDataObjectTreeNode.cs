@@ -81,13 +81,13 @@ namespace CoDIA.Frameworks.BasicDataObjects.Framework
 
 		IBasicObject IBasicDataObjectNavigation.FindDataObject(string name) { return FindDataObject(name); }
 
-		/// <summary>Publishes a change of a data object of this node (or below) to the handlers of this node and of its parents.</summary>
-		public void OnDataObjectChanged(IBasicObject sender, IBasicPublishingReasons reason)
+		/// <summary>Publishes a change of a data object of this node (or below), with its value, to the handlers of this node and of its parents.</summary>
+		public void OnDataObjectChanged(IBasicObject sender, IBasicPublishingReasons reason, object value)
 		{
 			if (Decorating) return;
 			DataObjectTreeElementEventDelegate handler = TreeElementEvent;
-			if (handler != null) handler(sender, reason, null);
-			if (_Parent != null) _Parent.OnDataObjectChanged(sender, reason);
+			if (handler != null) handler(sender, reason, value);
+			if (_Parent != null) _Parent.OnDataObjectChanged(sender, reason, value);
 		}
 
 		public void TransactionFinished()

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using CoDIA.BasicDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using DortaVan.BO;
+using PelnoLor.BaseLib.CALTEZO.UserInteraction.Parameters;
+using PelnoLor.Services.Lin.DataReferences;
+using Xunit;
+
+/// <summary>The device model's side: answers reads by path from its values and publishes the subscribed ones (later, as a device model does).</summary>
+class LinDeviceModel : IDataAccessServer, IBaseSubscriptionServer
+{
+	public readonly Dictionary<string, CoDIAValue> Values = new Dictionary<string, CoDIAValue>();
+	public readonly List<string> Reads = new List<string>();
+	public IBaseSubscriptionClient SubscriptionClient;
+	readonly List<Action> _Pending = new List<Action>();
+	readonly Dictionary<int, DataReference[]> _Subscriptions = new Dictionary<int, DataReference[]>();
+	int _NextSubscription = 1;
+
+	public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
+	{
+		List<object> answers = new List<object>();
+		foreach (DataReference reference in dataReferences)
+		{
+			Reads.Add(reference.DataObject.ToString());
+			answers.Add(new ReadResponseData(reference.ClientReference, Values[reference.DataObject.ToString()]));
+		}
+		_Pending.Add(delegate { new DataAccessClient().ReadDataObjectsResponse(requestId, CoDIAException.Success, answers.ToArray()); });
+	}
+
+	public void SubscribeRequest(int requestId, DataReference[] dataReferences)
+	{
+		int id = _NextSubscription++;
+		_Subscriptions[id] = dataReferences;
+		int[] references = Array.ConvertAll(dataReferences, r => r.ClientReference);
+		_Pending.Add(delegate { SubscriptionClient.SubscribeResponse(requestId, CoDIAException.Success, references, id); });
+		// The device publishes the current values of a new subscription.
+		_Pending.Add(delegate { SubscriptionClient.PublishNotification(id, Array.ConvertAll(dataReferences, r => new SubscriptionData(r.ClientReference, Values[r.DataObject.ToString()]))); });
+	}
+
+	public void UnsubscribeRequest(int requestId, int subscriptionId)
+	{
+		_Subscriptions.Remove(subscriptionId);
+		_Pending.Add(delegate { SubscriptionClient.UnsubscribeResponse(requestId, CoDIAException.Success); });
+	}
+
+	public void AnswerPending()
+	{
+		while (_Pending.Count > 0)
+		{
+			Action answer = _Pending[0];
+			_Pending.RemoveAt(0);
+			answer();
+		}
+	}
+
+	public object ReadValue(string path) { return null; }
+	public void WriteValue(string path, object value) { }
+	public void SetAccessModeRequest(int requestId, DataAccessMode accessMode) { }
+	public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas) { }
+	public void CommitRequest(int requestId) { }
+	public void RollbackRequest(int requestId) { }
+	public void FreezeRequest(int requestId) { }
+	public void Subscribe(string path, Action<string, string> handler) { }
+	public void Unsubscribe(string path, Action<string, string> handler) { }
+	public void PublishRequest(int requestId, int subscriptionId) { }
+}
+
+/// <summary>The frame's function execution service, through which the business object would call functions of other modules (not called here).</summary>
+class Frame : IFunctionExecutionServer
+{
+	public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { }
+	public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { }
+	public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle) { }
+}
+
+/// <summary>The linearization GUI's side: keeps the answers.</summary>
+class LinGui : IFunctionExecutionClient, IDataAccessClient
+{
+	public CoDIAException Finished;
+	public object[] Read;
+	public void InvokeFunctionResponse(int requestId, CoDIAException result, FunctionInstanceHandle functionHandle) { }
+	public void FunctionFinishedNotification(CoDIAException error, FunctionInstanceHandle functionHandle, FunctionResult functionResult) { Finished = error; }
+	public void CancelResponse(int requestId, CoDIAException result, FunctionInstanceHandle functionHandle) { }
+	public void ProgressNotification(FunctionInstanceHandle functionHandle, LocalizedStringValue text, uint percent) { }
+	public void ReadDataObjectsResponse(int requestId, CoDIAException result, object[] dataObjects) { Read = dataObjects; }
+	public void WriteDataObjectsResponse(int requestId, CoDIAException result, int[] clientRefIds) { }
+	public void SetAccessModeResponse(int requestId, CoDIAException result) { }
+	public void CommitResponse(int requestId, CoDIAException result) { }
+	public void RollbackResponse(int requestId, CoDIAException result) { }
+	public void FreezeResponse(int requestId, CoDIAException result) { }
+}
+
+public class LinearizationBusinessObjectTests
+{
+	[Fact]
+	public void ReadTableReadsTheTablePointsFromTheDeviceModel()
+	{
+		LinDeviceModel device = new LinDeviceModel();
+		device.Values["Parameters.LinAvailability"] = new I32Value(1);
+		for (int i = 0; i < 3; i++)
+		{
+			device.Values["Parameters.Lin.X" + i] = new FloatValue(i * 10f);
+			device.Values["Parameters.Lin.Y" + i] = new FloatValue(i * 100f + 5f);
+		}
+		LinGui gui = new LinGui();
+
+		// The business object's ports, wired as the module does.
+		FunctionExecutionMainPort main = new FunctionExecutionMainPort();
+		RequiredServices mainServices = new RequiredServices();
+		mainServices.Add(FunctionExecutionMainPort.PortAlias, new Frame());
+		main.Start(mainServices);
+		DataAccessOnlinePort port = new DataAccessOnlinePort { MainPort = main };
+		port.ConfigAttributes["SpecificConfigurationFile"] = Path.Combine(Path.GetDirectoryName(typeof(LinearizationBusinessObjectTests).Assembly.Location), "LinConfig.xml");
+		RequiredServices services = new RequiredServices();
+		services.Add(DataAccessOnlinePort.PortAlias, device);
+		port.Start(services);
+		device.SubscriptionClient = (IBaseSubscriptionClient)port.GetServiceClient(DataAccessOnlinePort.PortAlias, typeof(IBaseSubscriptionServer));
+		FunctionExecutionServerPort functions = new FunctionExecutionServerPort { MainPort = main };
+		functions.Start(new RequiredServices());
+		port.PortConnectClient.RequestActivate();
+
+		// The GUI starts: the business object identifies whether the device offers a linearization.
+		IDataAccessServer data = port.GetService(gui);
+		data.WriteDataObjectsRequest(1, new WriteRequestData[] { new WriteRequestData(new BoInitializationReferenceValue(), 10, null) });
+		device.AnswerPending();
+
+		functions.GetService(gui).InvokeFunctionRequest(2, new FunctionIdentifier("ReadTable"), new InstanceParameters("OnlinePort"));
+		device.AnswerPending();
+
+		Assert.NotNull(gui.Finished);
+		Assert.True(gui.Finished.IsSuccess());
+		Assert.Equal(new[] { "Parameters.Lin.X0", "Parameters.Lin.Y0", "Parameters.Lin.X1", "Parameters.Lin.Y1", "Parameters.Lin.X2", "Parameters.Lin.Y2" }, device.Reads);
+		data.ReadDataObjectsRequest(3, new DataReference[] { new DataReference(new DataObjectReferenceValue("Table[0].Column[1]._Values[2].Value"), 30) });
+		Assert.Equal("205", ((ReadResponseData)Assert.Single(gui.Read)).Value.ToString());
+	}
+}
