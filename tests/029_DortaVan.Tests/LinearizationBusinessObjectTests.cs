@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Localization;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.DataAccess;
@@ -19,6 +22,7 @@ class LinDeviceModel : IDataAccessServer, IBaseSubscriptionServer
 {
 	public readonly Dictionary<string, CoDIAValue> Values = new Dictionary<string, CoDIAValue>();
 	public readonly List<string> Reads = new List<string>();
+	public readonly List<string> Writes = new List<string>();
 	public IBaseSubscriptionClient SubscriptionClient;
 	readonly List<Action> _Pending = new List<Action>();
 	readonly Dictionary<int, DataReference[]> _Subscriptions = new Dictionary<int, DataReference[]>();
@@ -64,7 +68,16 @@ class LinDeviceModel : IDataAccessServer, IBaseSubscriptionServer
 	public object ReadValue(string path) { return null; }
 	public void WriteValue(string path, object value) { }
 	public void SetAccessModeRequest(int requestId, DataAccessMode accessMode) { }
-	public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas) { }
+	public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
+	{
+		foreach (WriteRequestData request in writeRequestDatas)
+		{
+			Writes.Add(request.DataObject + "=" + request.Value);
+			Values[request.DataObject.ToString()] = (CoDIAValue)request.Value;
+		}
+		int[] references = Array.ConvertAll(writeRequestDatas, r => r.ClientReference);
+		_Pending.Add(delegate { new DataAccessClient().WriteDataObjectsResponse(requestId, CoDIAException.Success, references); });
+	}
 	public void CommitRequest(int requestId) { }
 	public void RollbackRequest(int requestId) { }
 	public void FreezeRequest(int requestId) { }
@@ -100,19 +113,42 @@ class LinGui : IFunctionExecutionClient, IDataAccessClient
 
 public class LinearizationBusinessObjectTests
 {
-	[Fact]
-	public void ReadTableReadsTheTablePointsFromTheDeviceModel()
+	static EnumItemsList Labels(params string[] labels)
+	{
+		EnumListItem[] items = new EnumListItem[labels.Length];
+		for (int i = 0; i < labels.Length; i++) items[i] = new EnumListItem(i, i, new LocalizedString(labels[i]), new LocalizedString(""));
+		return new EnumItemsList(items);
+	}
+
+	/// <summary>
+	/// A device with a linearization table of two columns of three points (LinConfig.xml), in the mode
+	/// "Semiautomatic" and not activated.
+	/// </summary>
+	static LinDeviceModel Device()
 	{
 		LinDeviceModel device = new LinDeviceModel();
 		device.Values["Parameters.LinAvailability"] = new I32Value(1);
+		device.Values["Parameters.LinType"] = new I32Value(1);
+		device.Values["Parameters.LinType.EDDEnumerationlist"] = Labels("Off", "Table");
+		device.Values["Parameters.TableMode.Validity"] = new BooleanValue(true);
+		device.Values["Parameters.TableMode"] = new I32Value(1);
+		device.Values["Parameters.TableMode.EDDEnumerationlist"] = Labels("Manual", "Semiautomatic");
+		device.Values["Parameters.TableActivation"] = new I32Value(0);
+		device.Values["Parameters.TableActivation.EDDEnumerationlist"] = Labels("Disabled", "Enabled");
 		for (int i = 0; i < 3; i++)
 		{
 			device.Values["Parameters.Lin.X" + i] = new FloatValue(i * 10f);
 			device.Values["Parameters.Lin.Y" + i] = new FloatValue(i * 100f + 5f);
 		}
-		LinGui gui = new LinGui();
+		return device;
+	}
 
-		// The business object's ports, wired as the module does.
+	/// <summary>
+	/// Wires the business object's ports as the module does, activates them and lets the GUI start
+	/// (the business object identifies the linearization as available); returns the GUI's data access.
+	/// </summary>
+	static IDataAccessServer Start(LinDeviceModel device, LinGui gui, out IFunctionExecutionServer functions)
+	{
 		FunctionExecutionMainPort main = new FunctionExecutionMainPort();
 		RequiredServices mainServices = new RequiredServices();
 		mainServices.Add(FunctionExecutionMainPort.PortAlias, new Frame());
@@ -123,22 +159,62 @@ public class LinearizationBusinessObjectTests
 		services.Add(DataAccessOnlinePort.PortAlias, device);
 		port.Start(services);
 		device.SubscriptionClient = (IBaseSubscriptionClient)port.GetServiceClient(DataAccessOnlinePort.PortAlias, typeof(IBaseSubscriptionServer));
-		FunctionExecutionServerPort functions = new FunctionExecutionServerPort { MainPort = main };
-		functions.Start(new RequiredServices());
+		FunctionExecutionServerPort functionPort = new FunctionExecutionServerPort { MainPort = main };
+		functionPort.Start(new RequiredServices());
 		port.PortConnectClient.RequestActivate();
 
-		// The GUI starts: the business object identifies whether the device offers a linearization.
 		IDataAccessServer data = port.GetService(gui);
 		data.WriteDataObjectsRequest(1, new WriteRequestData[] { new WriteRequestData(new BoInitializationReferenceValue(), 10, null) });
 		device.AnswerPending();
+		functions = functionPort.GetService(gui);
+		return data;
+	}
 
-		functions.GetService(gui).InvokeFunctionRequest(2, new FunctionIdentifier("ReadTable"), new InstanceParameters("OnlinePort"));
+	static void Invoke(IFunctionExecutionServer functions, LinDeviceModel device, FunctionIdentifier function, FunctionParameters parameters)
+	{
+		functions.InvokeFunctionRequest(2, function, parameters);
 		device.AnswerPending();
+	}
 
-		Assert.NotNull(gui.Finished);
+	static string Point(string name, string value)
+	{
+		return "<Parameter Name=\"" + name + "\" TableID=\"0\"><ParameterAttribute Type=\"1\" Value=\"" + value + "\" /></Parameter>";
+	}
+
+	[Fact]
+	public void ReadTableReadsTheTablePointsFromTheDeviceModel()
+	{
+		LinDeviceModel device = Device();
+		LinGui gui = new LinGui();
+		IFunctionExecutionServer functions;
+		IDataAccessServer data = Start(device, gui, out functions);
+
+		// The GUI's LIN_ReadTable reaches the business object as ReadTable (Constants.FMReadTableFunctionStr).
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunctionStr), new InstanceParameters("OnlinePort"));
+
 		Assert.True(gui.Finished.IsSuccess());
+		// Point by point, x then y, each at the path the column's device path gives it.
 		Assert.Equal(new[] { "Parameters.Lin.X0", "Parameters.Lin.Y0", "Parameters.Lin.X1", "Parameters.Lin.Y1", "Parameters.Lin.X2", "Parameters.Lin.Y2" }, device.Reads);
 		data.ReadDataObjectsRequest(3, new DataReference[] { new DataReference(new DataObjectReferenceValue("Table[0].Column[1]._Values[2].Value"), 30) });
 		Assert.Equal("205", ((ReadResponseData)Assert.Single(gui.Read)).Value.ToString());
+	}
+
+	[Fact]
+	public void WriteTableSetsTheConfiguredModeThenWritesUnitPointsAndActivation()
+	{
+		LinDeviceModel device = Device();
+		LinGui gui = new LinGui();
+		IFunctionExecutionServer functions;
+		Start(device, gui, out functions);
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunctionStr), new InstanceParameters("OnlinePort"));
+		gui.Finished = null;
+
+		// The table editor's telegram: the output unit and the points by their keys.
+		string telegram = "<Telegram><ParameterList>" + Point("DDLin_Volume_Unit", "2") + Point("0X", "0") + Point("0Y", "5") + Point("1X", "12.5") + Point("1Y", "110") + Point("2X", "20") + Point("2Y", "207") + "</ParameterList></Telegram>";
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMWriteTableFunctionStr), new StringParameters("OnlinePort", telegram));
+
+		Assert.True(gui.Finished.IsSuccess());
+		// The device's mode "Semiautomatic" is set to the configured "Manual" first; the table is activated last.
+		Assert.Equal(new[] { "Parameters.TableMode=0", "Parameters.Lin.Unit1=2", "Parameters.Lin.X0=0", "Parameters.Lin.Y0=5", "Parameters.Lin.X1=12.5", "Parameters.Lin.Y1=110", "Parameters.Lin.X2=20", "Parameters.Lin.Y2=207", "Parameters.TableActivation=1" }, device.Writes);
 	}
 }

@@ -41,7 +41,8 @@ namespace PelnoLor.BaseLib.GUI.Helper
     }
 
     /// <summary>
-    /// Converts a floating point CoDIA value (FloatValue, DoubleValue) to a double; false for any
+    /// Converts a floating point CoDIA value (FloatValue, DoubleValue) or a number written as text
+    /// (StringValue, invariant culture, as the table telegrams carry it) to a double; false for any
     /// other value.
     /// </summary>
     public static bool ConvertFloating(object value, out double result)
@@ -51,6 +52,8 @@ namespace PelnoLor.BaseLib.GUI.Helper
         result = ((FloatValue)value).Value;
       else if (value is DoubleValue)
         result = ((DoubleValue)value).Value;
+      else if (value is StringValue)
+        return double.TryParse(((StringValue)value).Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out result);
       else
         return false;
       return true;
