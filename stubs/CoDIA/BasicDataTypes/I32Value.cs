@@ -7,11 +7,11 @@ namespace CoDIA.BasicDataTypes
 	public class I32Value : NumericType, II32DataType
 	{
 		public readonly int Value;
+		int II32DataType.Value { get { return Value; } }
 
 		public I32Value(int value) { Value = value; }
 
 		public override object BoxedValue { get { return Value; } }
 
-		int II32DataType.Value { get { return Value; } }
 	}
 }

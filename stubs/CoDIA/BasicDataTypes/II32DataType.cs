@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.BasicDataTypes.II32DataType (CoDIA framework): a CoDIA value holding a int.
+// Stand-in for CoDIA.BasicDataTypes.II32DataType (CoDIA framework): a CoDIA value holding a signed 32-bit value.
 namespace CoDIA.BasicDataTypes
 {
 	public interface II32DataType

@@ -5,7 +5,7 @@ using System.Collections;
 namespace CoDIA.BasicDataTypes
 {
 	[Serializable]
-	public class NumericRangeCollectionValue : CoDIAValue, IEnumerable
+	public class NumericRangeCollectionValue : CoDIAValue, IEnumerable, INumericRangeCollectionDataType
 	{
 		private readonly NumericRange[] _Value;
 
