@@ -87,7 +87,7 @@ class LinDeviceModel : IDataAccessServer, IBaseSubscriptionServer
 }
 
 /// <summary>The frame's function execution service, through which the business object would call functions of other modules (not called here).</summary>
-class Frame : IFunctionExecutionServer
+class FrameFunctions : IFunctionExecutionServer
 {
 	public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { }
 	public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { }
@@ -145,13 +145,14 @@ public class LinearizationBusinessObjectTests
 
 	/// <summary>
 	/// Wires the business object's ports as the module does, activates them and lets the GUI start
-	/// (the business object identifies the linearization as available); returns the GUI's data access.
+	/// (the business object identifies the linearization as available); returns the GUI's data access and
+	/// its function manager (the frame's, serving the business object's functions).
 	/// </summary>
 	static IDataAccessServer Start(LinDeviceModel device, LinGui gui, out IFunctionExecutionServer functions)
 	{
 		FunctionExecutionMainPort main = new FunctionExecutionMainPort();
 		RequiredServices mainServices = new RequiredServices();
-		mainServices.Add(FunctionExecutionMainPort.PortAlias, new Frame());
+		mainServices.Add(FunctionExecutionMainPort.PortAlias, new FrameFunctions());
 		main.Start(mainServices);
 		DataAccessOnlinePort port = new DataAccessOnlinePort { MainPort = main };
 		port.ConfigAttributes["SpecificConfigurationFile"] = Path.Combine(Path.GetDirectoryName(typeof(LinearizationBusinessObjectTests).Assembly.Location), "LinConfig.xml");
@@ -166,7 +167,7 @@ public class LinearizationBusinessObjectTests
 		IDataAccessServer data = port.GetService(gui);
 		data.WriteDataObjectsRequest(1, new WriteRequestData[] { new WriteRequestData(new BoInitializationReferenceValue(), 10, null) });
 		device.AnswerPending();
-		functions = functionPort.GetService(gui);
+		functions = new global::Frame.FunctionManagerServer(functionPort.GetService(gui));
 		return data;
 	}
 
@@ -189,8 +190,8 @@ public class LinearizationBusinessObjectTests
 		IFunctionExecutionServer functions;
 		IDataAccessServer data = Start(device, gui, out functions);
 
-		// The GUI's LIN_ReadTable reaches the business object as ReadTable (Constants.FMReadTableFunctionStr).
-		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunctionStr), new InstanceParameters("OnlinePort"));
+		// The GUI's call (LinearizationModule): LIN_ReadTable reaches the business object as ReadTable.
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunction), new RequestParameters("OnlinePort", -1));
 
 		Assert.True(gui.Finished.IsSuccess());
 		// Point by point, x then y, each at the path the column's device path gives it.
@@ -206,12 +207,12 @@ public class LinearizationBusinessObjectTests
 		LinGui gui = new LinGui();
 		IFunctionExecutionServer functions;
 		Start(device, gui, out functions);
-		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunctionStr), new InstanceParameters("OnlinePort"));
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunction), new RequestParameters("OnlinePort", -1));
 		gui.Finished = null;
 
 		// The table editor's telegram: the output unit and the points by their keys.
 		string telegram = "<Telegram><ParameterList>" + Point("DDLin_Volume_Unit", "2") + Point("0X", "0") + Point("0Y", "5") + Point("1X", "12.5") + Point("1Y", "110") + Point("2X", "20") + Point("2Y", "207") + "</ParameterList></Telegram>";
-		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMWriteTableFunctionStr), new StringParameters("OnlinePort", telegram));
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMWriteTableFunction), new StringParameters("OnlinePort", telegram));
 
 		Assert.True(gui.Finished.IsSuccess());
 		// The device's mode "Semiautomatic" is set to the configured "Manual" first; the table is activated last.

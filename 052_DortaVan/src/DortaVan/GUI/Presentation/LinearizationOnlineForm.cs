@@ -3,14 +3,14 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Trace;
+// using CoDIA.Infrastructure.Trace; (left out: namespace not in the repository)
 using CoDIA.Infrastructure.Diagnostics;
 
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
-using PelnoLor.BaseLib.GUI.CompositeControls.ApplicationLayer;
+// using PelnoLor.BaseLib.GUI.CompositeControls.ApplicationLayer; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
-using PelnoLor.BaseLib.GUI.ResourceResolver;
+// using PelnoLor.BaseLib.GUI.ResourceResolver; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 
 using PelnoLor.BaseLib.GUI;
@@ -19,8 +19,8 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using DortaVan.GUI;
 using DortaVan.GUI.PresentationModel.Interfaces;
 using DortaVan.Common;
-using DortaVan.GUI.CommonLayer;
-using DortaVan.GUI.CommonLayer.Presentation;
+// using DortaVan.GUI.CommonLayer; (left out: namespace not in the repository)
+// using DortaVan.GUI.CommonLayer.Presentation; (left out: namespace not in the repository)
 
 namespace DortaVan.GUI.Presentation
 {

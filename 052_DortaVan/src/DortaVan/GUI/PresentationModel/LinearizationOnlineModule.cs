@@ -1,5 +1,5 @@
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.Trace;
+// using CoDIA.Infrastructure.Trace; (left out: namespace not in the repository)
 
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
@@ -8,15 +8,15 @@ using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
 
-using PelnoLor.BaseLib.GUI.ResourceResolver.ResolverClients;
-using PelnoLor.BaseLib.GUI.ResourceResolver;
+// using PelnoLor.BaseLib.GUI.ResourceResolver.ResolverClients; (left out: namespace not in the repository)
+// using PelnoLor.BaseLib.GUI.ResourceResolver; (left out: namespace not in the repository)
 using PelnoLor.BaseLib.GUI.PresentationModel;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 
 using DortaVan.GUI;
 using DortaVan.GUI.PresentationModel.Interfaces;
 using DortaVan.Common;
-using DortaVan.GUI.CommonLayer;
+// using DortaVan.GUI.CommonLayer; (left out: namespace not in the repository)
 
 namespace DortaVan.GUI.PresentationModel
 {
