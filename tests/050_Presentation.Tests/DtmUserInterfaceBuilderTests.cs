@@ -25,6 +25,8 @@ public class DtmUserInterfaceBuilderTests
 			Type area = m.ReturnType;
 			factory.Answers[m.Name] = args => typeof(IGuiContainer).IsAssignableFrom(area) ? Container(area) : Fakes.Create<FakePanel>(typeof(FakePanel), area);
 		}
+		// A layout's Container is the panel of the DevExpress controls.
+		factory.Answers["CreatePanel"] = args => new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.GuiPanel();
 		FakeObject settings = Fakes.Create<FakeObject>(typeof(FakeObject), typeof(IPresentationSettings));
 		settings.Answers["get_DtmUserInterfaceLayout"] = args => layout;
 		FakeObject configuration = Fakes.Create<FakeObject>(typeof(FakeObject), typeof(IGuiConfiguration));
@@ -84,6 +86,7 @@ public class DtmUserInterfaceBuilderTests
 		else
 		{
 			Assert.Equal(DockStyle.Left, navigationArea.Dock);
+			Assert.True(navigationArea.Width > 0);
 			Assert.Same(display.Parent, navigationArea.Parent);
 			Assert.True(display.Left >= navigationArea.Right);
 		}

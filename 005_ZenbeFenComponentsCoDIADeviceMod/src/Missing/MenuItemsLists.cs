@@ -3892,7 +3892,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu OfflineDeviceMenu: the top menus (whose parent is no menu).
+    /// Items of menu OfflineDeviceMenu: the root page, the top menus (second number 0) and the menus whose parent menu
+    /// the offline model does not declare.
     /// </summary>
     internal class RootOfflineMenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3900,39 +3901,30 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
+                new MenuMenuListItem("RootPageWithDeviceImage"),
                 new MenuMenuListItem("Offline_MSPTestPointsPage_37763752_235662438_1"),
                 new MenuMenuListItem("Offline_TotalizersExpert_82923521_470353988_1"),
                 new MenuMenuListItem("Offline_AmpSettings_96644608_1594876506_1"),
-                new MenuMenuListItem("Offline_Administration_121608337_1645818079_1"),
-                new MenuMenuListItem("Offline_ElectrodeCleaningCircuitry_135147147_1645818079_1"),
-                new MenuMenuListItem("Offline_EmptyPipeDetection_154751816_1142674156_1"),
-                new MenuMenuListItem("Offline_SensorAdjustment_176192172_1645818079_1"),
                 new MenuMenuListItem("Offline_SimulationPage3_232086691_396879129_1"),
                 new MenuMenuListItem("Offline_SimulationPage1_455046690_396879129_1"),
                 new MenuMenuListItem("Offline_SensPropertiesPage_609670868_1635201968_1"),
                 new MenuMenuListItem("Offline_CalibrationHistoryPage_702886861_690891200_1"),
                 new MenuMenuListItem("Offline_Diagnostics_862378087_0_1"),
-                new MenuMenuListItem("Offline_TotalInventoryCounter_902103066_1645818079_1"),
-                new MenuMenuListItem("Offline_TotalInventoryCounter_902103066_1645818079_2"),
-                new MenuMenuListItem("Offline_TotalInventoryCounter_902103066_1645818079_3"),
-                new MenuMenuListItem("Offline_LowFlowCutoff_956782817_1142674156_1"),
                 new MenuMenuListItem("Offline_Setup_1121424190_0_1"),
                 new MenuMenuListItem("Offline_ProcessValues_1135896965_1854475706_1"),
                 new MenuMenuListItem("Offline_ProcessValuesExpert_1404910661_470353988_1"),
-                new MenuMenuListItem("Offline_AdvancedSetupPage_1519792463_1645818079_1"),
                 new MenuMenuListItem("Offline_DisplayOperation_1654082446_0_1"),
                 new MenuMenuListItem("Offline_Totalizers_1656662337_1854475706_1"),
-                new MenuMenuListItem("Offline_ProcessParametersPage_1708772557_1142674156_1"),
                 new MenuMenuListItem("Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1"),
                 new MenuMenuListItem("Offline_CoatingTestPointsPage_1903038356_235662438_1"),
-                new MenuMenuListItem("Offline_ElectrodeCleaningCircuitryExpert_2069389091_1142674156_1"),
                 new MenuMenuListItem("Offline_Expert_2144664700_0_1")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu OnlineDeviceMenu: the top menus (whose parent is no menu).
+    /// Items of menu OnlineDeviceMenu: the root page and the top menus (second number 0; the online model declares
+    /// the parent of every other menu).
     /// </summary>
     internal class RootOnlineMenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3940,46 +3932,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_HeartbeatMonitoringResultExpert_119562683_129948740_1"),
-                new MenuMenuListItem("Online_Administration_121608337_1645818079_1"),
-                new MenuMenuListItem("Online_HeartbeatExpert_129948740_2062307054_1"),
-                new MenuMenuListItem("Online_ElectrodeCleaningCircuitry_135147147_1645818079_1"),
-                new MenuMenuListItem("Online_EmptyPipeDetection_154751816_1142674156_1"),
-                new MenuMenuListItem("Online_SensorAdjustment_176192172_1645818079_1"),
-                new MenuMenuListItem("Online_EventLogBookExpert_178815115_2062307054_1"),
-                new MenuMenuListItem("Online_HeartbeatPerformVerificationExpert_190471456_129948740_1"),
-                new MenuMenuListItem("Online_ModuleSensor_198074752_2062307054_1"),
-                new MenuMenuListItem("Online_DeviceInfoExpert_233893268_2062307054_1"),
-                new MenuMenuListItem("Online_MediumTemperaturePage_253804039_1410721913_1"),
-                new MenuMenuListItem("Online_MinMaxValuesPage_255775407_882679735_1"),
-                new MenuMenuListItem("Online_Simulation_396879129_862378087_1"),
-                new MenuMenuListItem("Online_EventLogBook_512968527_862378087_1"),
-                new MenuMenuListItem("Online_HeartbeatMonitoringResult_668291252_1278170632_1"),
-                new MenuMenuListItem("Online_DiagnosticListExpert_694848148_2062307054_1"),
-                new MenuMenuListItem("Online_DiagnosticsExpertPage_775692139_2062307054_1"),
-                new MenuMenuListItem("Online_HeartbeatVerificationResult_821744891_1278170632_1"),
-                new MenuMenuListItem("Online_TotalInventoryCounter_902103066_1645818079_1"),
-                new MenuMenuListItem("Online_TotalInventoryCounter_902103066_1645818079_2"),
-                new MenuMenuListItem("Online_TotalInventoryCounter_902103066_1645818079_3"),
-                new MenuMenuListItem("Online_LowFlowCutoff_956782817_1142674156_1"),
-                new MenuMenuListItem("Online_ModuleISM_978562732_2062307054_1"),
-                new MenuMenuListItem("Online_ModuleMainboard_984944385_2062307054_1"),
-                new MenuMenuListItem("Online_SimulationExpert_1119281749_2062307054_1"),
+                new MenuMenuListItem("RootPageWithDeviceImage"),
+                new MenuMenuListItem("Online_Diagnostics_862378087_0_1"),
                 new MenuMenuListItem("Online_Setup_1121424190_0_1"),
-                new MenuMenuListItem("Online_Heartbeat_1278170632_862378087_1"),
-                new MenuMenuListItem("Online_MainElectronicTemperature_1377815273_882679735_1"),
-                new MenuMenuListItem("Online_MediumTemperature_1410721913_882679735_1"),
-                new MenuMenuListItem("Online_HeartbeatVerificationResultExpert_1422363970_129948740_1"),
-                new MenuMenuListItem("Online_DiagnosticsPage_1506925551_862378087_1"),
-                new MenuMenuListItem("Online_AdvancedSetupPage_1519792463_1645818079_1"),
                 new MenuMenuListItem("Online_DisplayOperation_1654082446_0_1"),
-                new MenuMenuListItem("Online_ProcessParametersPage_1708772557_1142674156_1"),
-                new MenuMenuListItem("Online_DiagnosticList_1748125528_862378087_1"),
-                new MenuMenuListItem("Online_HeartbeatBaseSettingsExpert_1768281044_129948740_1"),
-                new MenuMenuListItem("Online_HeartbeatPerformVerification_1842120153_1278170632_1"),
-                new MenuMenuListItem("Online_MeasuredValues_1854475706_862378087_1"),
-                new MenuMenuListItem("Online_DeviceInfo_1961183064_862378087_1"),
-                new MenuMenuListItem("Online_ElectrodeCleaningCircuitryExpert_2069389091_1142674156_1"),
                 new MenuMenuListItem("Online_Expert_2144664700_0_1")
             };
         }
@@ -4110,7 +4066,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu RootPageWithDeviceImage: the status image and the diagnostic page.
+    /// Items of menu RootPageWithDeviceImage: the status image and the diagnostic page (online), the user level and
+    /// the device image (as the same page of 003 holds them).
     /// </summary>
     internal class Root_PageWithImage_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -4119,7 +4076,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             return new MenuListItem[]
             {
                 new ParameterMenuListItem("NE107_header_DiagnosticImage"),
-                new MenuMenuListItem("Root_DiagnosticPage")
+                new MenuMenuListItem("Root_DiagnosticPage"),
+                new ParameterMenuListItem("STD_UserLevel_1"),
+                new ColumnbreakMenuListItem(0),
+                new ImageMenuListItem("Root_Image")
             };
         }
     }

@@ -145,6 +145,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             // Only WinForms controls can be added; any other IGuiControl fails this precondition.
             DbC.Require(this, control is Control, string.Format(GuiHelper.RequireWinFormsControlInheritanceErrorFormat, "'control' argument"));
             Controls.Add((Control)control);
+            // In front, as the user interface brings its controls: the layout's later controls dock within the earlier ones.
+            ((Control)control).BringToFront();
         }
 
         #region IGuiControl Members

@@ -42,6 +42,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         private readonly Dictionary<string, DataObjectBase> _DataObjects = new Dictionary<string, DataObjectBase>();
         private DataObjectContainerBase _IndexedData;
         private IGuiConfiguration _GuiConfiguration;
+        private DataObjectContainerBase _ShownData;
         private IGuiControlFactory _GuiControlFactory;
         private bool _IsInitialized;
         private bool _IsDisposed;
@@ -165,6 +166,14 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         {
             _DtmInfo.SetOnline(IsOnline);
             Log.Debug(this, IsOnline ? "Data port online" : "Data port offline");
+            // The entities observe the data objects of the data served when they were made: other data (online or
+            // offline) is shown from its own root menu.
+            if (_ShownData != null && !ReferenceEquals(_ShownData, Data))
+            {
+                _ShownData = Data;
+                _GuiConfiguration = null;
+                _DtmUserInterface.ShowRootMenu();
+            }
         }
 
         /// <summary>Writes a value to the entity's data object through the data access service; a value the rules refuse throws.</summary>
@@ -216,6 +225,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             {
                 if (_GuiConfiguration == null)
                 {
+                    _ShownData = Data;
                     _GuiConfiguration = new CodiaGuiConfiguration(CodiaModuleGuiConfiguration.Load(_DtmUserInterface) ?? DefaultGuiConfiguration.Instance, RootMenuName,
                         ControlPort == null ? EddAccessType.read : ControlPort.DataAccessType);
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Windows.Forms;
 
 using CoDIA.Infrastructure.DesignByContract;
 
@@ -46,7 +47,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
 
         /// <summary>
         /// Presents the DTM's root menu (the configuration's root menu) in the navigation and
-        /// display areas.
+        /// display areas; a root menu shown before (of the data served before) is cleared first
+        /// and its navigation tree shows the new one.
         /// </summary>
         public void ShowRootMenu()
         {
@@ -54,11 +56,28 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
             if (bridge != null && bridge.IsInitialized && !bridge.IsDisposed)
             {
                 IDtmSettings settings = bridge.GuiConfiguration.DtmSettings;
+                bool shown = DtmRootMenuManager.RootMenuItem != null;
+                if (shown)
+                    DtmRootMenuManager.SetRootMenuByName(String.Empty, settings.RootMenuAccess);
                 DtmRootMenuManager.SetRootMenuByName(settings.RootMenu, settings.RootMenuAccess);
                 // The navigation area shows the root menu as its navigation tree.
-                if (DtmRootMenuManager.RootMenuItem != null)
+                IDtmNavigationTree tree = shown ? FindNavigationTree(this) : null;
+                if (tree != null)
+                    tree.RootItem = DtmRootMenuManager.RootMenuItem;
+                else if (DtmRootMenuManager.RootMenuItem != null)
                     SendMessage(new GuiDtmNavigationAreaAddNavigationTreeMessage(DtmRootMenuManager.RootMenuItem, true, null, null));
             }
+        }
+
+        private static IDtmNavigationTree FindNavigationTree(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                IDtmNavigationTree tree = child as IDtmNavigationTree ?? FindNavigationTree(child);
+                if (tree != null)
+                    return tree;
+            }
+            return null;
         }
     }
 }

@@ -33,7 +33,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         private sealed class EditFormatObserver : CodiaObserver<string>, IEddEditFormatObserver { public EditFormatObserver(DataObjectBase o) : base(o, d => String.Empty) { } }
         private sealed class StatusHelpObserver : CodiaObserver<string>, IEddStatusHelpObserver { public StatusHelpObserver(DataObjectBase o) : base(o, d => String.Empty) { } }
         private sealed class ValidationRegExObserver : CodiaObserver<string>, IEddValidationRegExObserver { public ValidationRegExObserver(DataObjectBase o) : base(o, d => (d as ValueDataObjectBase)?.ValidationRegex ?? String.Empty) { } }
-        private sealed class StyleObserver : CodiaObserver<string>, IEddStyleObserver { public StyleObserver(DataObjectBase o) : base(o, d => d is EDDMenuDataObject ? ((EDDMenuDataObject)d).Style.ToString().ToLowerInvariant() : String.Empty) { } }
+        private sealed class StyleObserver : CodiaObserver<string>, IEddStyleObserver { public StyleObserver(CodiaObserverManager m, DataObjectBase o) : base(o, d => d is EDDMenuDataObject ? m.GetMenuStyle(d) : String.Empty) { } }
         private sealed class ValidityObserver : CodiaObserver<bool>, IEddValidityObserver { public ValidityObserver(DataObjectBase o) : base(o, d => d.IsVisible && d.IsValid && !d.IsNotApplicable) { } }
         private sealed class StatusObserver : CodiaObserver<EddEntityStatus>, IEddStatusObserver { public StatusObserver(DataObjectBase o) : base(o, d => d.IsValid ? EddEntityStatus.Valid : EddEntityStatus.Invalid) { } }
         private sealed class EmphasisObserver : CodiaObserver<bool>, IEddEmphasisObserver { public EmphasisObserver(DataObjectBase o) : base(o, d => false) { } }
@@ -106,7 +106,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             if (observerType == typeof(IEddHelpLinkObserver)) return new HelpLinkObserver(dataObject);
             if (observerType == typeof(IEddValidityObserver)) return new ValidityObserver(dataObject);
             if (observerType == typeof(IEddRoleObserver)) return new RoleObserver(dataObject);
-            if (observerType == typeof(IEddStyleObserver)) return new StyleObserver(dataObject);
+            if (observerType == typeof(IEddStyleObserver)) return new StyleObserver(this, dataObject);
             if (observerType == typeof(IEddEmphasisObserver)) return new EmphasisObserver(dataObject);
             if (observerType == typeof(IEddMenuItemsObserver) && dataObject is EDDMenuDataObject) return new MenuItemsObserver(this, dataObject);
             if (observerType == typeof(IEddStatusObserver)) return new StatusObserver(dataObject);
@@ -172,6 +172,17 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 items.Add(new EddEntityMenuItem(new EddEntityRef(target.Name, type), qualifiers));
             }
             return items.ToArray();
+        }
+
+        /// <summary>
+        /// The EDD style by which GenericUI places a menu. CoDIA's menu styles name its own view forms, not the EDD
+        /// styles, so the place follows what the menu holds: a menu of menus only is a plain menu (a node of the
+        /// navigation tree, a group within a page), a menu that holds parameters, images or methods is a page.
+        /// </summary>
+        private string GetMenuStyle(DataObjectBase dataObject)
+        {
+            DataObjectBase[] targets = ((EDDMenuDataObject)dataObject).Items.Where(i => i != null).Select(i => _DtmBridge.FindDataObject(i.Reference)).Where(t => t != null).ToArray();
+            return targets.Length > 0 && targets.All(t => t is EDDMenuDataObject) ? String.Empty : "page";
         }
 
         /// <summary>The variable type of a value data object, by the type codes the presentation's editors take.</summary>
