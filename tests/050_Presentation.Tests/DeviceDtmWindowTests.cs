@@ -59,6 +59,11 @@ public class DeviceDtmWindowTests
 			Assert.Contains(All(window), c => c is EddComboBox && c.Text == "Maintenance");
 			// The root's submenus are the tree's nodes; its page (the device image page) is no node.
 			Assert.Equal(new[] { "Display/operation", "Setup", "Diagnostics", "Expert" }, Expand(tree, tree.Nodes[0]));
+
+			// Online the root's diagnostic page holds the status menus, which have no label: their groups have no caption.
+			window.GoOnline();
+			WaitFor(() => All(window).Any(c => c is EddMenuGroupBox));
+			Assert.All(All(window).OfType<EddMenuGroupBox>(), g => Assert.Equal("", g.Text));
 		}
 	}
 
@@ -79,7 +84,7 @@ public class DeviceDtmWindowTests
 			Control value = label.Parent.Controls.OfType<EddTextBox>().First();
 			Control unit = label.Parent.Controls.Cast<Control>().Single(c => c.Text == "kg/h");
 			Assert.Equal("Process variables", All(page).OfType<EddMenuTabPage>().Single().Text);
-			Assert.True(label.Right <= value.Left && value.Left < unit.Left);
+			Assert.True(label.Right <= value.Left && value.Right <= unit.Left);
 		}
 	}
 
@@ -102,6 +107,8 @@ public class DeviceDtmWindowTests
 			window.GoOnline();
 			WaitFor(() => tree.Nodes.Count > 0 && Expand(tree, tree.Nodes[0]).Length == top.Length);
 			Assert.Equal(top, Expand(tree, tree.Nodes[0]));
+			// The items of the diagnostics menu that its dependency does not decide are valid.
+			Assert.Equal(new[] { "Diagnostic list", "Event logbook", "Simulation" }, Expand(tree, Node(tree, tree.Nodes[0], "Diagnostics")));
 		}
 	}
 }

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     public partial class DatasetOnlineMenuContainer
     {
         /// <summary>
-        /// Menu whose items follow the software options through Online_Diagnostics_862378087_0_1_MenuItemsList_GlobalDep, like the heartbeat menus.
+        /// Menu whose items follow the software options through Online_Diagnostics_862378087_0_1_MenuItemsList_GlobalDep, like the heartbeat menus; the items it does not set start valid.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_Diagnostics_862378087_0_1_Attrs()
         {
@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EditingTable),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.VIEW),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_Diagnostics_862378087_0_1_MenuItemsList), new bool[7], new bool[7]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_Diagnostics_862378087_0_1_MenuItemsList), new bool[] { true, true, true, true, true, true, false }, new bool[] { true, true, true, true, true, true, false }),
                 new DependencyAttribute(typeof(Online_Diagnostics_862378087_0_1_MenuItemsList_GlobalDep), new[] { "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "cd079654-a38e-5970-b9c0-5e40a4aa69af", "Diagnostics", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         }
 
         /// <summary>
-        /// Menu whose items follow the software options through Online_ProcessParameters_1142674156_1828870972_1_MenuItemsList_GlobalDep, like the heartbeat menus.
+        /// Menu whose items follow the software options through Online_ProcessParameters_1142674156_1828870972_1_MenuItemsList_GlobalDep, like the heartbeat menus; the items it does not set start valid.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_ProcessParameters_1142674156_1828870972_1_Attrs()
         {
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EditingTable),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.VIEW),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_ProcessParameters_1142674156_1828870972_1_MenuItemsList), new bool[4], new bool[4]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_ProcessParameters_1142674156_1828870972_1_MenuItemsList), new bool[] { true, true, true, false }, new bool[] { true, true, true, false }),
                 new DependencyAttribute(typeof(Online_ProcessParameters_1142674156_1828870972_1_MenuItemsList_GlobalDep), new[] { "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "957f4346-e547-5b15-9fa5-28e301742ea2", "Process parameters", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         }
 
         /// <summary>
-        /// Menu whose items follow the software options through Online_AdvancedSetup_1645818079_1121424190_1_MenuItemsList_GlobalDep, like the heartbeat menus.
+        /// Menu whose items follow the software options through Online_AdvancedSetup_1645818079_1121424190_1_MenuItemsList_GlobalDep, like the heartbeat menus; the items it does not set start valid.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_1645818079_1121424190_1_Attrs()
         {
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EditingTable),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.VIEW),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_AdvancedSetup_1645818079_1121424190_1_MenuItemsList), new bool[7], new bool[7]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_AdvancedSetup_1645818079_1121424190_1_MenuItemsList), new bool[] { true, true, true, true, true, false, true }, new bool[] { true, true, true, true, true, false, true }),
                 new DependencyAttribute(typeof(Online_AdvancedSetup_1645818079_1121424190_1_MenuItemsList_GlobalDep), new[] { "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", "68749bb7-2c4c-5a69-9d93-55e10c6f2e25", "Advanced setup", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         }
 
         /// <summary>
-        /// Menu whose items follow the software options through Online_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList_GlobalDep, like the heartbeat menus.
+        /// Menu whose items follow the software options through Online_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList_GlobalDep, like the heartbeat menus; the items it does not set start valid.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Online_DiagnosticsExpert_2062307054_2144664700_1_Attrs()
         {
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EditingTable),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.VIEW),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList), new bool[3], new bool[3]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList), new bool[] { true, true, true }, new bool[] { true, true, true }),
                 new DependencyAttribute(typeof(Online_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList_GlobalDep), new[] { "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "6d8fef44-f751-552a-b03d-64bbda15e94a", "Diagnostics", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)

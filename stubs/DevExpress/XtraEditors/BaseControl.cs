@@ -93,9 +93,11 @@ namespace DevExpress.XtraEditors
 		[ThreadStatic] private static Bitmap measureBitmap;
 		[ThreadStatic] private static Graphics measureGraphics;
 
+		/// <summary>The best size, as a Windows Forms control's preferred size never below its MinimumSize.</summary>
 		public override Size GetPreferredSize(Size proposedSize)
 		{
-			return CalcBestSize();
+			Size best = CalcBestSize();
+			return new Size(Math.Max(best.Width, MinimumSize.Width), Math.Max(best.Height, MinimumSize.Height));
 		}
 
 		protected virtual void LayoutChanged()

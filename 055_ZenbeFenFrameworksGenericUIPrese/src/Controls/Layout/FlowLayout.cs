@@ -61,8 +61,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout
         }
 
         /// <summary>
-        /// Copies the element's padding and its children's margins and auto sizing to the
-        /// controls, which the Windows Forms engines read.
+        /// Copies the element's padding and its children's margins, auto sizing and minimum
+        /// sizes to the controls, which the Windows Forms engines read.
         /// </summary>
         internal static void ApplySpacing(IArrangedElement container)
         {
@@ -88,6 +88,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout
                     if (child.AutoSize != childElement.AutoSize)
                     {
                         child.AutoSize = childElement.AutoSize;
+                    }
+                    if (child.MinimumSize != childElement.MinimumSize)
+                    {
+                        child.MinimumSize = childElement.MinimumSize;
                     }
                 }
             }

@@ -24,7 +24,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
     {
         #region Observer types
 
-        private sealed class LabelObserver : CodiaObserver<string>, IEddLabelObserver { public LabelObserver(DataObjectBase o) : base(o, d => d.Label ?? d.Name) { } }
+        private sealed class LabelObserver : CodiaObserver<string>, IEddLabelObserver { public LabelObserver(DataObjectBase o) : base(o, d => d.Label ?? (d is EDDMenuDataObject ? String.Empty : d.Name)) { } }
         private sealed class HelpObserver : CodiaObserver<string>, IEddHelpObserver { public HelpObserver(DataObjectBase o) : base(o, d => d.Help ?? String.Empty) { } }
         private sealed class HelpLinkObserver : CodiaObserver<string>, IEddHelpLinkObserver { public HelpLinkObserver(DataObjectBase o) : base(o, d => d.HelpLink ?? String.Empty) { } }
         private sealed class UnitObserver : CodiaObserver<string>, IEddUnitObserver { public UnitObserver(DataObjectBase o) : base(o, d => d.Unit ?? String.Empty) { } }
