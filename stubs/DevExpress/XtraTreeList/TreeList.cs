@@ -220,6 +220,13 @@ namespace DevExpress.XtraTreeList
 			return null;
 		}
 
+		/// <summary>A node shows its expand button while one of its children is visible.</summary>
+		private static bool HasVisibleChildren(TreeListNode node)
+		{
+			if (node.HasChildren) { foreach (TreeListNode c in node.Nodes) { if (c.Visible) { return true; } } }
+			return false;
+		}
+
 		private static IEnumerable<TreeListNode> AllNodes(TreeListNodes list)
 		{
 			foreach (TreeListNode n in list)
@@ -503,7 +510,7 @@ namespace DevExpress.XtraTreeList
 					{
 						int level = hit.Node.Level + (optionsView.ShowRoot ? 1 : 0);
 						int bx = x + (level - 1) * treeLevelWidth;
-						if (hit.Node.HasChildren && pt.X >= bx && pt.X < bx + treeLevelWidth) { hit.HitInfoType = HitInfoType.Button; }
+						if (HasVisibleChildren(hit.Node) && pt.X >= bx && pt.X < bx + treeLevelWidth) { hit.HitInfoType = HitInfoType.Button; }
 					}
 				}
 				x += widths[i];
@@ -586,7 +593,7 @@ namespace DevExpress.XtraTreeList
 				{
 					int level = node.Level + (optionsView.ShowRoot ? 1 : 0);
 					int bx = x + (level - 1) * treeLevelWidth;
-					if (level > 0 && treeLevelWidth > 0 && node.HasChildren && optionsView.ShowButtons)
+					if (level > 0 && treeLevelWidth > 0 && HasVisibleChildren(node) && optionsView.ShowButtons)
 					{
 						Rectangle b = new Rectangle(bx + (treeLevelWidth - 9) / 2, y + (rowHeight - 9) / 2, 9, 9);
 						g.FillRectangle(Brushes.White, b);
