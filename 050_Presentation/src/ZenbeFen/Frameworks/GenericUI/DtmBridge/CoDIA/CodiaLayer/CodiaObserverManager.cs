@@ -178,9 +178,15 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         /// The EDD style by which GenericUI places a menu. CoDIA's menu styles name its own view forms, not the EDD
         /// styles, so the place follows what the menu holds: a menu of menus only is a plain menu (a node of the
         /// navigation tree, a group within a page), a menu that holds parameters, images or methods is a page.
+        /// The identification area's styles (GenericUI's own) pass as they are.
         /// </summary>
         private string GetMenuStyle(DataObjectBase dataObject)
         {
+            string style = ((EDDMenuDataObject)dataObject).Style.ToString();
+            if (style.StartsWith("IDENTIFICATION_AREA_", StringComparison.OrdinalIgnoreCase))
+            {
+                return style;
+            }
             DataObjectBase[] targets = ((EDDMenuDataObject)dataObject).Items.Where(i => i != null).Select(i => _DtmBridge.FindDataObject(i.Reference)).Where(t => t != null).ToArray();
             return targets.Length > 0 && targets.All(t => t is EDDMenuDataObject) ? String.Empty : "page";
         }
