@@ -24,11 +24,14 @@ namespace Frame
 		public CodiaControlPort ControlPort { get; private set; }
 		public CodiaDtmUserInterface UserInterface { get; private set; }
 
-		/// <summary>Creates the DTM whose dataset is the given type and its user interface, offline.</summary>
-		public DeviceDtmWindow(Type datasetType)
+		/// <summary>
+		/// Creates the DTM whose dataset is the given type and its user interface, offline; its device holds the model's defaults and
+		/// the values of the file of "path=value" lines, if one is given.
+		/// </summary>
+		public DeviceDtmWindow(Type datasetType, string deviceValuesFile = null)
 		{
 			Module = ModuleBuilder.CreateModule(datasetType);
-			Device = SimulatedDevice.FromDefaults(Module.OfflineData);
+			Device = SimulatedDevice.ForModule(Module, deviceValuesFile);
 			Text = Module.Name + " - offline";
 			Size = new Size(1000, 700);
 			ControlPort = new CodiaControlPort(new CodiaDefaultServicesMapping(DataPortAlias, "MessagingPort", "FunctionExecutionPort", "FunctionExecutionPort"));

@@ -13,6 +13,9 @@ namespace Frame
 		private readonly ListView _Modules = new ListView();
 		private readonly TextBox _Details = new TextBox();
 
+		/// <summary>The file of "path=value" lines the device stand-in of a device DTM opened here starts with (null: the model's defaults).</summary>
+		public string DeviceValuesFile { get; set; }
+
 		public MainWindow(List<ModuleEntry> modules)
 		{
 			Text = "DTM Frame - " + modules.Count + " modules found";
@@ -62,7 +65,7 @@ namespace Frame
 			{
 				if (entry.Kind == "Dataset")
 				{
-					DeviceDtmWindow device = new DeviceDtmWindow(entry.Type);
+					DeviceDtmWindow device = new DeviceDtmWindow(entry.Type, DeviceValuesFile);
 					device.Show(this);
 					return device;
 				}

@@ -14,6 +14,9 @@ namespace Frame
 			string root = args.Length > 0 && !args[0].StartsWith("--") ? args[0] : FindRoot(AppDomain.CurrentDomain.BaseDirectory);
 			Application.EnableVisualStyles();
 			MainWindow main = new MainWindow(ModuleCatalog.Scan(root));
+			// --device-values FILE: the device stand-in holds the values of the file's "path=value" lines (over the model's defaults).
+			int values = Array.IndexOf(args, "--device-values");
+			if (values >= 0 && values + 1 < args.Length) main.DeviceValuesFile = Path.GetFullPath(args[values + 1]);
 			// --open NAME opens the first module whose part or type name contains NAME (--online: and goes online), as a double-click would.
 			if (open >= 0 && open + 1 < args.Length) main.Shown += (s, e) => main.Open(args[open + 1], Array.IndexOf(args, "--online") >= 0);
 			Application.Run(main);

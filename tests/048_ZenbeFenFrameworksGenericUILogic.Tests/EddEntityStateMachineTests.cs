@@ -32,10 +32,10 @@ public class EddEntityStateMachineTests
 		_Machine.Send(EddEntitySignal.BeginEditSignal);
 		Expect(EddEntityState.BeginningEdit, EddEntityAction.EditCommand);
 		_Machine.Send(EddEntitySignal.BeginEditSucceedSignal);
-		Expect(EddEntityState.Editing, EddEntityAction.StoreOriginalValue);
+		Expect(EddEntityState.ChangedProgressImmediate, EddEntityAction.StoreOriginalValue);
 
 		_Machine.Send(EddEntitySignal.LeaveSignal);
-		Expect(EddEntityState.Editing);
+		Expect(EddEntityState.ChangedProgressImmediate);
 		_Machine.Send(EddEntitySignal.EndEditSignal);
 		Expect(EddEntityState.Writing, EddEntityAction.WriteCommand);
 		_Machine.Send(EddEntitySignal.WriteSuccess);
@@ -44,6 +44,15 @@ public class EddEntityStateMachineTests
 		Expect(EddEntityState.Leaving, EddEntityAction.LeaveCommand);
 		_Machine.Send(EddEntitySignal.LeaveSucceedSignal);
 		Expect(EddEntityState.Left);
+	}
+
+	[Fact]
+	public void AnEditAskedForBeforeEnteringEntersFirst()
+	{
+		_Machine.Send(EddEntitySignal.BeginEditSignal);
+		Expect(EddEntityState.Entering, EddEntityAction.EnterCommand);
+		_Machine.Send(EddEntitySignal.EnterSucceedSignal);
+		Expect(EddEntityState.BeginningEdit, EddEntityAction.EditCommand);
 	}
 
 	[Fact]

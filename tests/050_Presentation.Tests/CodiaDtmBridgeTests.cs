@@ -66,12 +66,14 @@ public class CodiaDtmBridgeTests
 		{
 			CodiaDtmBridge bridge = (CodiaDtmBridge)window.UserInterface.GetDtmBridge();
 			EddVariable contrast = Variable(bridge, Contrast);
+			string message = null;
+			DeviceDtmWindowTests.AnswerNextMessageBox(text => message = text);
 
 			GuiCommandFinishedEventArgs refused = Write(bridge, contrast, 90f);
 
 			Assert.False(refused.Succeeded);
 			Assert.IsType<DataObjectValueRefusedException>(refused.Error);
-			Assert.False(string.IsNullOrEmpty(refused.Error.Message));
+			Assert.Equal(refused.Error.Message, message);
 			Assert.Equal(30f, contrast.VariableValue.NativeValue);
 			Assert.True(Write(bridge, contrast, 40f).Succeeded);
 			Assert.Equal(40f, contrast.VariableValue.NativeValue);

@@ -1151,8 +1151,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
                 }
                 // State-machine transitions matter only during a user edit. In immediate-edit
                 // state, WriteCancel marks the write as failed and any other signal revalidates
-                // the current editor text. A finished write, or a write being retried, closes the
-                // edit session.
+                // the current editor text. A finished write, a write being retried, or the end of the
+                // entity's edit, closes the edit session.
                 if(GetState(EddVariableComponentStates.UserChangingEditorValue)) {
                     if(e.EntityState == EddEntityState.ChangedProgressImmediate) {
                         if(e.EntitySignal == EddEntitySignal.WriteCancel) {
@@ -1163,7 +1163,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
                         }
                     }
                     else if(((e.EntityState == EddEntityState.ChangingSafety) && ((e.EntitySignal == EddEntitySignal.WriteSuccess) || (e.EntitySignal == EddEntitySignal.WriteSucceeded) || (e.EntitySignal == EddEntitySignal.WriteFailed))) || 
-                      (e.EntityState == EddEntityState.ChangingWithRetries)) {
+                      (e.EntityState == EddEntityState.ChangingWithRetries) || (e.EntitySignal == EddEntitySignal.EndEditFinished)) {
 
                         UpdatePresentationDirect(EddVariableComponentStates.UserChangedEditorValue);
                     }

@@ -326,9 +326,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities {
                 #region Handling Enter Sequence.
 
                 case EddEntityAction.EnterConditionally:
+                case EddEntityAction.EnterCommand:
                     ExecEnterCommand();
                     break;
                 case EddEntityAction.LeaveConditionally:
+                case EddEntityAction.LeaveCommand:
                     ExecLeaveCommand();
                     break;
                 case EddEntityAction.SendBeginEditSucceedSignal:
@@ -340,11 +342,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities {
                 #region Handling BeginEdit Sequence.
 
                 case EddEntityAction.BeginEditConditionally:
+                case EddEntityAction.EditCommand:
                     // A clone is buffered so edits never alias the original value object.
                     ModifiedValue = VariableValueProperty.VariableValue.Clone();
                     UseModifiedValue = true;
+                    if (action == EddEntityAction.EditCommand) SendSignal(EddEntitySignal.BeginEditSucceedSignal);
+                    break;
+                case EddEntityAction.StoreOriginalValue:
+                case EddEntityAction.UpdateValue:
                     break;
                 case EddEntityAction.CancelEditConditionally:
+                case EddEntityAction.RestoreOriginalValue:
                     // Cancel reloads the buffer from the original but leaves UseModifiedValue set;
                     // it is cleared by CleanUseModifiedValueConditionally.
                     ModifiedValue = VariableValueProperty.VariableValue.Clone();
@@ -356,12 +364,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities {
                 #region Handling EndEdit Sequence.
 
                 case EddEntityAction.ValidateBeforeWriteConditionally:
+                case EddEntityAction.WriteCommand:
                     if (Log.IsEnabledFor.Debug(this))
                         Log.Debug(this, string.Format("EddEntity({0}) - before Write value: [{1}]. OriginalValue = [{2}].", EntityRef, ModifiedValue, VariableValueProperty.VariableValue));
                     // The buffered value is written, not the original; the original is only
                     // replaced in ApplyModifiedValueToOriginalConditionally.
                     ExecWriteCommand(ModifiedValue);
                     break;
+                case EddEntityAction.EndEditCommand:
+                    // The written (or, after a cancel, restored) value becomes the original.
+                    VariableValueProperty.VariableValue = ModifiedValue.Clone();
+                    goto case EddEntityAction.CleanUseModifiedValueConditionally;
                 case EddEntityAction.CleanUseModifiedValueConditionally:
                     // Reads switch back to the original value before EndEditFinished is signalled,
                     // so handlers of that transition see the original.

@@ -77,7 +77,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
             this.stateLeaving = new State((int)EddEntityState.Leaving, this.EntryLeaving, this.ExitLeaving);
             this.stateEditable = new State((int)EddEntityState.Editable, this.EntryEditable, this.ExitEditable);
             this.stateBeginningEdit = new State((int)EddEntityState.BeginningEdit, this.EntryBeginningEdit, this.ExitBeginningEdit);
-            this.stateEditing = new State((int)EddEntityState.Editing, this.EntryEditing, this.ExitEditing);
+            // Editing is the state the presentation components know as the immediate edit in progress.
+            this.stateEditing = new State((int)EddEntityState.ChangedProgressImmediate, this.EntryEditing, this.ExitEditing);
             this.stateRestoreValuePending = new State((int)EddEntityState.RestoreValuePending, this.EntryRestoreValuePending, this.ExitRestoreValuePending);
             this.stateWriting = new State((int)EddEntityState.Writing, this.EntryWriting, this.ExitWriting);
             this.stateEndingEdit = new State((int)EddEntityState.EndingEdit, this.EntryEndingEdit, this.ExitEndingEdit);
@@ -121,6 +122,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
             // Left: an enter request is performed at once when the element is enabled and valid, otherwise it waits in EnterPending.
             AddTransitions(this.stateLeft, Signals.EnterRequest, this.guardEnterSignalGuard, this.stateEntering, this.actionExecEnterCommand);
             AddTransitions(this.stateLeft, Signals.EnterRequest, null, this.stateEnterPending);
+            // An edit request enters the element first (when it may be entered); Entered replays the edit.
+            AddTransitions(this.stateLeft, Signals.EditRequest, this.guardEnterSignalGuard, this.stateEntering, this.actionSetEditPendingFlag, this.actionExecEnterCommand);
             AddTransitions(this.stateLeft, Signals.EditRequest, null, null, this.actionSetEditPendingFlag);
             AddTransitions(this.stateLeft, Signals.ExecuteRequest, null, null, this.actionSetExecutePendingFlag);
 
@@ -480,8 +483,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
             public static readonly EddEntitySignal[] CancelEdit = { EddEntitySignal.CancelEdit, EddEntitySignal.CancelEditSignal };
             public static readonly EddEntitySignal[] StopEdit = { EddEntitySignal.EditCommandLeave };
             public static readonly EddEntitySignal[] ValueChanged = { EddEntitySignal.OriginalValueChanged, EddEntitySignal.VariableValueChanged };
-            public static readonly EddEntitySignal[] WriteSucceeded = { EddEntitySignal.WriteSuccess, EddEntitySignal.WriteSucceeded };
-            public static readonly EddEntitySignal[] WriteFailed = { EddEntitySignal.WriteFailed, EddEntitySignal.WriteCancel };
+            public static readonly EddEntitySignal[] WriteSucceeded = { EddEntitySignal.WriteSuccess, EddEntitySignal.WriteSucceeded, EddEntitySignal.EndEditSucceedSignal };
+            public static readonly EddEntitySignal[] WriteFailed = { EddEntitySignal.WriteFailed, EddEntitySignal.WriteCancel, EddEntitySignal.EndEditFailedSignal };
             public static readonly EddEntitySignal[] EndEditDone = { EddEntitySignal.EndEditSuccess, EddEntitySignal.EndEditSucceedSignal, EddEntitySignal.EndEditFinished, EddEntitySignal.EndEditFailed, EddEntitySignal.EndEditFailedSignal };
             public static readonly EddEntitySignal[] ExecuteRequest = { EddEntitySignal.Execute, EddEntitySignal.ExecuteSignal, EddEntitySignal.ExecCommandEnter };
             public static readonly EddEntitySignal[] PrepareSucceeded = { EddEntitySignal.PrepareExecuteSuccess };

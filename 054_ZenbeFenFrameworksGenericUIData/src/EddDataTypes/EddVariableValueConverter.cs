@@ -1532,6 +1532,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 						throw new GuiInvalidOperationException("The EDD Variable value type is unknown.");
 					}
 					case EddVariableTypeCode.EddValueFloat:
+					case EddVariableTypeCode.Double:
 					{
 						if(Value.VariableType.ScalingFactorEnabled)
 						{
@@ -1556,6 +1557,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 						break;
 					}
 						case EddVariableTypeCode.EddValueFloatPointShort:
+					case EddVariableTypeCode.Float:
 					{
 						if(Value.VariableType.ScalingFactorEnabled)
 						{
@@ -1583,6 +1585,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 					case EddVariableTypeCode.EddValueFloatingPoint:
 					case EddVariableTypeCode.EddValueIndex:
 					case EddVariableTypeCode.EddValueEnumerated:
+					case EddVariableTypeCode.Integer: case EddVariableTypeCode.Int8: case EddVariableTypeCode.Int16: case EddVariableTypeCode.Int32: case EddVariableTypeCode.Int64:
 					{
 						// Integer types with scaling are parsed as double, divided by the factor,
 						// then rounded by Convert. For example, "2.5" with factor 0.1 gives 25.
@@ -1601,6 +1604,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 					case EddVariableTypeCode.EddValueInteger:
 					case EddVariableTypeCode.EddValueFloatingPointExtended:
 					case EddVariableTypeCode.EddValueBitEnumerated:
+					case EddVariableTypeCode.UnsignedInteger: case EddVariableTypeCode.UInt8: case EddVariableTypeCode.UInt16: case EddVariableTypeCode.UInt32: case EddVariableTypeCode.UInt64:
 					{
 						if(Value.VariableType.ScalingFactorEnabled)
 						{
@@ -1659,6 +1663,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 					}
 					case EddVariableTypeCode.EddValueAscii:
 					case EddVariableTypeCode.EddValuePasswordString:
+					case EddVariableTypeCode.Ascii: case EddVariableTypeCode.String: case EddVariableTypeCode.PasswordString:
 					{
 						nativeValue = value;
 						break;

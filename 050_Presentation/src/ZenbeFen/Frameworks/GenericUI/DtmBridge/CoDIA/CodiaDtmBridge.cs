@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Drawing;
+using System.Windows.Forms;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -39,6 +41,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         private readonly CodiaDtmUserInterfaceBase _DtmUserInterface;
         private readonly CodiaObserverManager _ObserverManager;
         private readonly CodiaDtmInfo _DtmInfo = new CodiaDtmInfo();
+        private readonly List<CodiaControlPort> _MenuWindowPorts = new List<CodiaControlPort>();
         private readonly Dictionary<string, DataObjectBase> _DataObjects = new Dictionary<string, DataObjectBase>();
         private DataObjectContainerBase _IndexedData;
         private IGuiConfiguration _GuiConfiguration;
@@ -117,8 +120,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         }
 
         /// <summary>
-        /// The name of the device's root menu: the menu marked as the entry root, of the online menus
-        /// while online, else of the offline ones (empty when the data has none).
+        /// The name of the device's root menu: the menu the user interface names as its root, else the
+        /// menu marked as the entry root, of the online menus while online, else of the offline ones
+        /// (empty when the data has none).
         /// </summary>
         public string RootMenuName
         {
@@ -128,6 +132,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
                 if (data == null)
                 {
                     return String.Empty;
+                }
+                if (!String.IsNullOrEmpty(_DtmUserInterface.RootMenuName))
+                {
+                    return _DtmUserInterface.RootMenuName;
                 }
                 EDDMenuDataObject[] roots = data.Descendants().OfType<EDDMenuDataObject>().Where(m => m.IsEntryRoot).ToArray();
                 EDDMenuDataObject root = roots.FirstOrDefault(m => m.Path != null && m.Path.IndexOf(IsOnline ? "Online" : "Offline", StringComparison.Ordinal) >= 0) ?? roots.FirstOrDefault();
@@ -164,16 +172,43 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         internal void OnServicesChanged()
         {
             _DtmInfo.SetOnline(IsOnline);
+            foreach (CodiaControlPort port in _MenuWindowPorts)
+            {
+                port.Start(ControlPort.Services);
+            }
             Log.Debug(this, IsOnline ? "Data port online" : "Data port offline");
         }
 
-        /// <summary>Writes a value to the entity's data object through the data access service; a value the rules refuse throws.</summary>
+        /// <summary>Writes a value (native or GenericUI value) to the entity's data object through the data access service; a value the rules refuse throws.</summary>
         public void WriteValue(IEddEntity entity, object value)
         {
             DbC.RequireParameterNotNull(this, entity);
             DataObjectBase dataObject = FindDataObject(entity.EntityName);
             DbC.Require(this, dataObject != null, "The entity " + entity.EntityName + " has no data object.");
-            DataAccessServer.WriteValue(dataObject.Path, value);
+            // The entities hand their edited value as a GenericUI value; the data object takes its native value.
+            IEddVariableValue variableValue = value as IEddVariableValue;
+            DataAccessServer.WriteValue(dataObject.Path, variableValue != null ? variableValue.NativeValue : value);
+        }
+
+        /// <summary>
+        /// Opens a menu in a window of its own (a dialog: modal), owned by the window of this user
+        /// interface: a user interface with the menu as its root, on a control port with this port's
+        /// services, which follows this port online and offline while it is open.
+        /// </summary>
+        public void ShowMenuWindow(IEddMenu menu, bool dialog)
+        {
+            DbC.RequireParameterNotNull(this, menu);
+            CodiaControlPort port = new CodiaControlPort(ControlPort.ServicesMapping) { ModuleName = ControlPort.ModuleName };
+            port.Start(ControlPort.Services);
+            CodiaDtmUserInterface userInterface = new CodiaDtmUserInterface { Dock = DockStyle.Fill, RootMenuName = menu.EntityName };
+            Form window = new Form { Text = menu.Label, Size = new Size(800, 600), ShowInTaskbar = false };
+            window.Controls.Add(userInterface);
+            userInterface.ConnectControlPort(port);
+            port.ActivatePort();
+            _MenuWindowPorts.Add(port);
+            window.FormClosed += (s, e) => _MenuWindowPorts.Remove(port);
+            if (dialog) window.ShowDialog(_DtmUserInterface.FindForm());
+            else window.Show(_DtmUserInterface.FindForm());
         }
 
         #endregion
@@ -324,10 +359,24 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             return new CodiaEddCommand(context, null, null);
         }
 
-        /// <summary>A command writing the value to the entity's data object; a refused value fails the command with the rule's reason.</summary>
+        /// <summary>
+        /// A command writing the value to the entity's data object; a refused value fails the command
+        /// with the rule's reason, which the DTM shows to the user.
+        /// </summary>
         public IEddWriteCommand CreateEddWriteCommand(IEddEntity context, object value)
         {
-            return new CodiaEddCommand(context, value, c => WriteValue(c.Context, c.Value));
+            return new CodiaEddCommand(context, value, c =>
+            {
+                try
+                {
+                    WriteValue(c.Context, c.Value);
+                }
+                catch (Exception e) when ((e.InnerException ?? e) is DataObjectValueRefusedException)
+                {
+                    CreateDtmShowErrorMessageCommand((e.InnerException ?? e).Message).Execute();
+                    throw;
+                }
+            });
         }
 
         /// <summary>A command reading the entity's value again (online from the device).</summary>
@@ -345,9 +394,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             return new CodiaEddCommand(context, null, null);
         }
 
+        /// <summary>A command opening the menu in a window of its own (a dialog for a dialog menu).</summary>
         public IEddExecuteCommand CreateEddExecuteCommand(IEddMenu context, DisplayMode displayMode)
         {
-            return new CodiaEddCommand(context, null, null);
+            return new CodiaEddCommand(context, null, c => ShowMenuWindow(context, displayMode == DisplayMode.StartWithInitialDialog));
         }
 
         #endregion
@@ -359,9 +409,14 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             return new CodiaEddCommand(null, helpContext, null);
         }
 
+        /// <summary>A command showing the error message to the user in a message box over the DTM's window.</summary>
         public IDtmShowErrorMessageCommand CreateDtmShowErrorMessageCommand(string errorMessage)
         {
-            return new CodiaEddCommand(null, errorMessage, c => Log.Error(this, c.ErrorMessage));
+            return new CodiaEddCommand(null, errorMessage, c =>
+            {
+                Log.Error(this, c.ErrorMessage);
+                MessageBox.Show(_DtmUserInterface.FindForm(), c.ErrorMessage, ControlPort == null ? null : ControlPort.ModuleName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            });
         }
 
         public IDtmCloseUserInterfaceCommand CreateDtmCloseUserInterfaceCommand()

@@ -25,6 +25,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
             get { return _ControlPort; }
         }
 
+        /// <summary>The menu this user interface shows as its root (empty: the device's root menu).</summary>
+        public string RootMenuName { get; set; }
+
         /// <summary>
         /// Joins the user interface to the DTM's control port: the port's bridge is this user
         /// interface's bridge, and the user interface is built.
