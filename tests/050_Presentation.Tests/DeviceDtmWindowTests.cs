@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
+using DevExpress.XtraTreeList.Nodes;
 using Frame;
 using Xunit;
 using ZenbeFen.Frameworks.GenericUI.Commands;
@@ -14,7 +15,7 @@ using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls;
 
 /// <summary>
-/// The device DTM window as the frame shows it (003): the navigation tree of the root menu and the parameter page it selects; the
+/// The device DTM window as the frame shows it (003, 005): the navigation tree of the root menu and the parameter page it selects; the
 /// menu windows its buttons open, and editing a parameter there as a user does (typing into the editor and pressing Enter).
 /// </summary>
 public class DeviceDtmWindowTests
@@ -28,9 +29,9 @@ public class DeviceDtmWindowTests
 		}
 	}
 
-	private static void Pump(Func<bool> until)
+	private static void WaitFor(Func<bool> condition, int times = 200)
 	{
-		for (int i = 0; i < 200 && !until(); i++)
+		for (int i = 0; i < times && !condition(); i++)
 		{
 			Application.DoEvents();
 			System.Threading.Thread.Sleep(10);
@@ -52,18 +53,17 @@ public class DeviceDtmWindowTests
 		timer.Start();
 	}
 
-	/// <summary>Opens 003 online and its communication page as its menu button does (a window of its own); gives the page's window.</summary>
-	private static Form OpenCommunicationPage(DeviceDtmWindow window)
+	/// <summary>Opens 003 online and the page Setup / Advanced setup in its tree, as a user does; gives the editor of the access code the user defines.</summary>
+	private static EddTextBox OpenDefineAccessCode(DeviceDtmWindow window)
 	{
 		window.Show();
+		WaitFor(() => All(window).Any(c => c.Text == "Access status tooling:"));
 		window.GoOnline();
-		CodiaDtmBridge bridge = (CodiaDtmBridge)window.UserInterface.GetDtmBridge();
-		EddMenu page = new EddMenu(new EddEntityRef("Online_CommunicationSetup_215073355_1038170593_1", EddEntityType.Menu));
-		page.Initialize(bridge);
-		bridge.CreateEddExecuteCommand(page, DisplayMode.StartWithInitialWindow).Execute();
-		Form pageWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Communication");
-		Pump(() => All(pageWindow).OfType<EddTextBox>().Any(b => b.Visible));
-		return pageWindow;
+		DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
+		tree.FocusedNode = Node(tree, Node(tree, tree.Nodes[0], "Setup"), "Advanced setup");
+		WaitFor(() => All(window).Any(c => c.Text == "Define access code:"));
+		Control label = All(window).Single(c => c.Text == "Define access code:");
+		return All(window).OfType<EddTextBox>().OrderBy(e => Math.Abs(e.Top + e.Height / 2 - label.Top - label.Height / 2)).First();
 	}
 
 	/// <summary>Types the text into the editor and presses Enter, as a user does.</summary>
@@ -73,7 +73,21 @@ public class DeviceDtmWindowTests
 		editor.Focus();
 		input.Text = text;
 		typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(input, new object[] { Keys.Enter });
-		Pump(() => false);
+		WaitFor(() => false);
+	}
+
+	/// <summary>The labels of the visible nodes below the node, which is expanded as a click on its "+" does.</summary>
+	private static string[] Expand(DtmNavigationTree tree, TreeListNode node)
+	{
+		node.Expanded = true;
+		WaitFor(() => false, 20);
+		return node.Nodes.Cast<TreeListNode>().Where(n => n.Visible).Select(n => n.GetDisplayText(tree.Columns[0])).ToArray();
+	}
+
+	private static TreeListNode Node(DtmNavigationTree tree, TreeListNode parent, string label)
+	{
+		Expand(tree, parent);
+		return parent.Nodes.Cast<TreeListNode>().Single(n => n.Visible && n.GetDisplayText(tree.Columns[0]) == label);
 	}
 
 	[Fact]
@@ -82,11 +96,7 @@ public class DeviceDtmWindowTests
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
 		{
 			window.Show();
-			for (int i = 0; i < 100 && !All(window).Any(c => c.Text == "Access status tooling:"); i++)
-			{
-				Application.DoEvents();
-				System.Threading.Thread.Sleep(10);
-			}
+			WaitFor(() => All(window).Any(c => c.Text == "Access status tooling:"));
 			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
 
 			Assert.Same(window.UserInterface.DtmRootMenuManager.RootMenuItem, tree.RootItem);
@@ -95,23 +105,77 @@ public class DeviceDtmWindowTests
 			Control label = All(window).Single(c => c.Text == "Access status tooling:");
 			Assert.True(label.Width > 0 && label.Height > 0 && label.Parent.Width > 0 && label.Parent.Height > 0);
 			Assert.Contains(All(window), c => c is EddComboBox && c.Text == "Maintenance");
-			Assert.True(All(window).Single(c => c.Text == "Setup").Width > 0);
+			// The root's submenus are the tree's nodes; its page (the device image page) is no node.
+			Assert.Equal(new[] { "Display/operation", "Setup", "Diagnostics", "Expert" }, Expand(tree, tree.Nodes[0]));
+
+			// Online the root's diagnostic page holds the status menus, which have no label: their groups have no caption.
+			window.GoOnline();
+			WaitFor(() => All(window).Any(c => c is EddMenuGroupBox));
+			Assert.All(All(window).OfType<EddMenuGroupBox>(), g => Assert.Equal("", g.Text));
 		}
 	}
 
 	[Fact]
-	public void AMenuButtonOpensItsMenuInAWindow()
+	public void ANodeSelectedInTheTreeShowsItsPageWithLabelsValuesAndUnits()
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
 		{
 			window.Show();
-			Pump(() => All(window).Any(c => c.Text == "Advanced setup"));
+			WaitFor(() => All(window).Any(c => c.Text == "Access status tooling:"));
+			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
 
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(All(window).OfType<EddMenuButton>().Single(b => b.Text == "Advanced setup"), new object[] { EventArgs.Empty });
+			tree.FocusedNode = Node(tree, Node(tree, Node(tree, tree.Nodes[0], "Diagnostics"), "Measured values"), "Process variables");
+			WaitFor(() => All(window).Any(c => c.Text == "Mass flow:"));
+
+			Control page = All(window).OfType<DtmDisplayArea>().Single();
+			Control label = All(page).Single(c => c.Text == "Mass flow:");
+			Control value = label.Parent.Controls.OfType<EddTextBox>().First();
+			Control unit = label.Parent.Controls.Cast<Control>().Single(c => c.Text == "kg/h");
+			Assert.Equal("Process variables", All(page).OfType<EddMenuTabPage>().Single().Text);
+			Assert.True(label.Right <= value.Left && value.Right <= unit.Left);
+		}
+	}
+
+	[Fact]
+	public void TheTreeOf005ListsTheRootPageAndTopMenusOfflineAndOnline()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset)))
+		{
+			window.Show();
+			WaitFor(() => All(window).Any(c => c.Text == "Access status tooling:"));
+			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
+			string[] top = { "Diagnostics", "Setup", "Operation", "Expert" };
+
+			Assert.Equal("Promag 100", All(window).OfType<EddMenuTabPage>().First().Text);
+			Assert.Equal(top, Expand(tree, tree.Nodes[0]).Where(top.Contains));
+			tree.FocusedNode = Node(tree, tree.Nodes[0], "Setup");
+			WaitFor(() => All(window).Any(c => c is EddMenuGroupBox && c.Text == "Empty pipe detection"));
+			Assert.True(All(window).Single(c => c is EddMenuGroupBox && c.Text == "Empty pipe detection").Width > 0);
+
+			window.GoOnline();
+			WaitFor(() => tree.Nodes.Count > 0 && Expand(tree, tree.Nodes[0]).Length == top.Length);
+			Assert.Equal(top, Expand(tree, tree.Nodes[0]));
+			// The items of the diagnostics menu that its dependency does not decide are valid.
+			Assert.Equal(new[] { "Diagnostic list", "Event logbook", "Simulation" }, Expand(tree, Node(tree, tree.Nodes[0], "Diagnostics")));
+		}
+	}
+
+	[Fact]
+	public void AMenuExecutedLikeAMenuButtonOpensInAWindowOfItsOwn()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
+		{
+			window.Show();
+			CodiaDtmBridge bridge = (CodiaDtmBridge)window.UserInterface.GetDtmBridge();
+			EddMenu menu = new EddMenu(new EddEntityRef("Offline_AdvancedSetup_1645818079_1121424190_1", EddEntityType.Menu));
+			menu.Initialize(bridge);
+
+			bridge.CreateEddExecuteCommand(menu, DisplayMode.StartWithInitialWindow).Execute();
 
 			Form menuWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Advanced setup");
+			WaitFor(() => All(menuWindow).Any(c => c.Text == "Define access code:"));
 			Assert.Same(window, menuWindow.Owner);
-			Assert.Single(All(menuWindow).OfType<ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA.CodiaDtmUserInterface>());
+			Assert.Contains(All(menuWindow), c => c.Text == "Define access code:");
 			menuWindow.Close();
 		}
 	}
@@ -121,17 +185,16 @@ public class DeviceDtmWindowTests
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
 		{
-			Form page = OpenCommunicationPage(window);
-			EddTextBox address = All(page).OfType<EddTextBox>().Single();
-			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.PHYS_DeviceBusAddressConfig_1");
+			EddTextBox code = OpenDefineAccessCode(window);
+			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.DISP_PrivateCode_1");
 
-			Type(address, "42");
-			Assert.Equal(new byte[] { 42 }, window.Device.Fetch(data));
-			Type(address, "43");
+			Type(code, "1234");
+			Assert.Equal((ushort)1234, data.ObjectValue);
+			Type(code, "4321");
 
-			Assert.Equal(new byte[] { 43 }, window.Device.Fetch(data));
-			Assert.Equal("43", address.Text);
-			page.Close();
+			Assert.Equal((ushort)4321, data.ObjectValue);
+			Assert.Equal(data.Encode(), window.Device.Fetch(data));
+			Assert.Equal("4321", code.Text);
 		}
 	}
 
@@ -140,17 +203,17 @@ public class DeviceDtmWindowTests
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
 		{
-			Form page = OpenCommunicationPage(window);
-			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.PHYS_DeviceBusAddressConfig_1");
+			EddTextBox code = OpenDefineAccessCode(window);
+			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.DISP_PrivateCode_1");
+			byte[] before = window.Device.Fetch(data);
 			string message = null;
 			AnswerNextMessageBox(text => message = text);
 
-			Type(All(page).OfType<EddTextBox>().Single(), "200");
+			Type(code, "12345");
 
-			Assert.Contains("200 is outside 0 .. 126", message);
-			Assert.Equal(new byte[] { 126 }, window.Device.Fetch(data));
-			Assert.Equal((byte)126, data.ObjectValue);
-			page.Close();
+			Assert.Contains("12345 is outside 0 .. 9999", message);
+			Assert.Equal(before, window.Device.Fetch(data));
+			Assert.Equal((ushort)0, data.ObjectValue);
 		}
 	}
 
@@ -158,13 +221,10 @@ public class DeviceDtmWindowTests
 	public void TheDeviceStartsWithTheValuesOfTheFileGivenAtStart()
 	{
 		string file = System.IO.Path.GetTempFileName();
-		System.IO.File.WriteAllText(file, "# device address\n$.Parameters.PHYS_DeviceBusAddressConfig_1=17\n");
+		System.IO.File.WriteAllText(file, "# access code\n$.Parameters.DISP_PrivateCode_1=2468\n");
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset), file))
 		{
-			Form page = OpenCommunicationPage(window);
-
-			Assert.Equal("17", All(page).OfType<EddTextBox>().Single().Text);
-			page.Close();
+			Assert.Equal("2468", OpenDefineAccessCode(window).Text);
 		}
 		System.IO.File.Delete(file);
 	}
