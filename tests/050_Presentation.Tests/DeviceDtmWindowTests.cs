@@ -1,13 +1,23 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using DevExpress.XtraTreeList.Nodes;
 using Frame;
 using Xunit;
+using ZenbeFen.Frameworks.GenericUI.Commands;
+using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls;
 
-/// <summary>The device DTM window as the frame shows it (003, 005): the navigation tree of the root menu and the parameter page it selects.</summary>
+/// <summary>
+/// The device DTM window as the frame shows it (003, 005): the navigation tree of the root menu and the parameter page it selects; the
+/// menu windows its buttons open, and editing a parameter there as a user does (typing into the editor and pressing Enter).
+/// </summary>
 public class DeviceDtmWindowTests
 {
 	private static IEnumerable<Control> All(Control control)
@@ -26,6 +36,44 @@ public class DeviceDtmWindowTests
 			Application.DoEvents();
 			System.Threading.Thread.Sleep(10);
 		}
+	}
+
+	/// <summary>Closes the next message box the program shows (it is modal) and tells its text.</summary>
+	public static void AnswerNextMessageBox(Action<string> seen)
+	{
+		Timer timer = new Timer { Interval = 50 };
+		timer.Tick += (s, e) =>
+		{
+			Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+			if (box == null) return;
+			timer.Dispose();
+			seen((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+			box.Close();
+		};
+		timer.Start();
+	}
+
+	/// <summary>Opens 003 online and the page Setup / Advanced setup in its tree, as a user does; gives the editor of the access code the user defines.</summary>
+	private static EddTextBox OpenDefineAccessCode(DeviceDtmWindow window)
+	{
+		window.Show();
+		WaitFor(() => All(window).Any(c => c.Text == "Access status tooling:"));
+		window.GoOnline();
+		DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
+		tree.FocusedNode = Node(tree, Node(tree, tree.Nodes[0], "Setup"), "Advanced setup");
+		WaitFor(() => All(window).Any(c => c.Text == "Define access code:"));
+		Control label = All(window).Single(c => c.Text == "Define access code:");
+		return All(window).OfType<EddTextBox>().OrderBy(e => Math.Abs(e.Top + e.Height / 2 - label.Top - label.Height / 2)).First();
+	}
+
+	/// <summary>Types the text into the editor and presses Enter, as a user does.</summary>
+	private static void Type(EddTextBox editor, string text)
+	{
+		TextBox input = All(editor).OfType<TextBox>().Single();
+		editor.Focus();
+		input.Text = text;
+		typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(input, new object[] { Keys.Enter });
+		WaitFor(() => false);
 	}
 
 	/// <summary>The labels of the visible nodes below the node, which is expanded as a click on its "+" does.</summary>
@@ -110,5 +158,74 @@ public class DeviceDtmWindowTests
 			// The items of the diagnostics menu that its dependency does not decide are valid.
 			Assert.Equal(new[] { "Diagnostic list", "Event logbook", "Simulation" }, Expand(tree, Node(tree, tree.Nodes[0], "Diagnostics")));
 		}
+	}
+
+	[Fact]
+	public void AMenuExecutedLikeAMenuButtonOpensInAWindowOfItsOwn()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
+		{
+			window.Show();
+			CodiaDtmBridge bridge = (CodiaDtmBridge)window.UserInterface.GetDtmBridge();
+			EddMenu menu = new EddMenu(new EddEntityRef("Offline_AdvancedSetup_1645818079_1121424190_1", EddEntityType.Menu));
+			menu.Initialize(bridge);
+
+			bridge.CreateEddExecuteCommand(menu, DisplayMode.StartWithInitialWindow).Execute();
+
+			Form menuWindow = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Advanced setup");
+			WaitFor(() => All(menuWindow).Any(c => c.Text == "Define access code:"));
+			Assert.Same(window, menuWindow.Owner);
+			Assert.Contains(All(menuWindow), c => c.Text == "Define access code:");
+			menuWindow.Close();
+		}
+	}
+
+	[Fact]
+	public void AValueTypedIntoThePageReachesTheDevice()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
+		{
+			EddTextBox code = OpenDefineAccessCode(window);
+			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.DISP_PrivateCode_1");
+
+			Type(code, "1234");
+			Assert.Equal((ushort)1234, data.ObjectValue);
+			Type(code, "4321");
+
+			Assert.Equal((ushort)4321, data.ObjectValue);
+			Assert.Equal(data.Encode(), window.Device.Fetch(data));
+			Assert.Equal("4321", code.Text);
+		}
+	}
+
+	[Fact]
+	public void AValueOutOfRangeShowsTheModelsMessageAndLeavesTheDevice()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
+		{
+			EddTextBox code = OpenDefineAccessCode(window);
+			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.DISP_PrivateCode_1");
+			byte[] before = window.Device.Fetch(data);
+			string message = null;
+			AnswerNextMessageBox(text => message = text);
+
+			Type(code, "12345");
+
+			Assert.Contains("12345 is outside 0 .. 9999", message);
+			Assert.Equal(before, window.Device.Fetch(data));
+			Assert.Equal((ushort)0, data.ObjectValue);
+		}
+	}
+
+	[Fact]
+	public void TheDeviceStartsWithTheValuesOfTheFileGivenAtStart()
+	{
+		string file = System.IO.Path.GetTempFileName();
+		System.IO.File.WriteAllText(file, "# access code\n$.Parameters.DISP_PrivateCode_1=2468\n");
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset), file))
+		{
+			Assert.Equal("2468", OpenDefineAccessCode(window).Text);
+		}
+		System.IO.File.Delete(file);
 	}
 }
