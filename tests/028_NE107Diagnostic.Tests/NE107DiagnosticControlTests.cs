@@ -105,8 +105,14 @@ public class NE107DiagnosticControlTests
 			Row(control, "252")[NoEffect].Checked = true;
 			Row(control, "832")[FunctionCheck].Checked = true;
 			Assert.True(apply.Enabled);
+			// The refused write is shown to the user in a (modal) message box, which the test closes.
+			Form messageBox = null;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) => { messageBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"); if (messageBox != null) { timer.Dispose(); messageBox.Close(); } };
+			timer.Start();
 			apply.PerformClick();
 			Wait();
+			Assert.NotNull(messageBox);
 
 			Assert.Equal((ushort)33298, Behaviour(window, "SPV_EventClassIncompHWConfiguration_1"));
 			Assert.Equal((ushort)33297, Behaviour(window, "SPV_EventClassElecTempHigh_1"));
