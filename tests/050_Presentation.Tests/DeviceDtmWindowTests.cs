@@ -23,7 +23,7 @@ public class DeviceDtmWindowTests
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
 		{
 			window.Show();
-			for (int i = 0; i < 100 && !All(window).Any(c => c.Text == "Access status tooling:"); i++)
+			for (int i = 0; i < 100 && !(All(window).Any(c => c.Text == "Access status tooling:") && All(window).OfType<DtmNavigationTree>().Any(t => t.SelectedItem != null)); i++)
 			{
 				Application.DoEvents();
 				System.Threading.Thread.Sleep(10);

@@ -13,14 +13,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmDataTypes
 		Disconnecting,
 		Disconnected,
 		DisconnectedDisturbed,
-		Online,
 		/// <summary>
-		/// Physical: the physical connection to the device is established.
+		/// Online, Physical, OnlineWithoutFactoryData: the names the users give the connected state
+		/// (the user interface's online cover, the user authentication's connection); the status bar
+		/// shows it as Connected.
 		/// </summary>
-		Physical,
-		/// <summary>
-		/// OnlineWithoutFactoryData: online, the device's factory data is not read.
-		/// </summary>
-		OnlineWithoutFactoryData,
+		Online = Connected,
+		Physical = Connected,
+		OnlineWithoutFactoryData = Connected,
 	}
 }

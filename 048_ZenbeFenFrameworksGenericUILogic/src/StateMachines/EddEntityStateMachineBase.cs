@@ -413,9 +413,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
         }
 
         /// <summary>
-        /// The plain flag signals (Enable to Writable, Validate, Invalidate) only set the parallel
-        /// flags and never reach the state machine; the other signals are announced to
-        /// BeforeSendSignal, whose handlers may cancel them.
+        /// The plain flag signals (Enable to Writable, Validate, Invalidate, the display area's image
+        /// visibility) only set the parallel flags and never reach the state machine; the other
+        /// signals are announced to BeforeSendSignal, whose handlers may cancel them.
         /// </summary>
         protected virtual void OnBeforeSendSignal(EddEntityStateMachineBeforeSendSignalEventArgs e)
         {
@@ -427,7 +427,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
                 case EddEntitySignal.Validate:   _ParallelStates.SetState(EddEntityParallelState.Valid, true);     e.Cancel = true; break;
                 case EddEntitySignal.Invalid:
                 case EddEntitySignal.Invalidate: _ParallelStates.SetState(EddEntityParallelState.Valid, false);    e.Cancel = true; break;
+                case EddEntitySignal.OnShowImage:
                 case EddEntitySignal.Show:       _ParallelStates.SetState(EddEntityParallelState.Visible, true);   e.Cancel = true; break;
+                case EddEntitySignal.OnHideImage:
                 case EddEntitySignal.Hide:       _ParallelStates.SetState(EddEntityParallelState.Visible, false);  e.Cancel = true; break;
                 case EddEntitySignal.Readonly:   _ParallelStates.SetState(EddEntityParallelState.Readonly, true);  e.Cancel = true; break;
                 case EddEntitySignal.Writable:   _ParallelStates.SetState(EddEntityParallelState.Readonly, false); e.Cancel = true; break;

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Internal;
 
@@ -78,6 +79,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout
             if (containerElement == null)
             {
                 return false;
+            }
+            // The element's layout holds off the control's own one, so a docking that its resize asks
+            // for is done here by the Windows Forms engine.
+            Control control = containerElement is ArrangedElement ? ((ArrangedElement)containerElement).Control : null;
+            if (control != null && containerElement.Children.Cast<Control>().Any(c => c.Dock != DockStyle.None))
+            {
+                control.LayoutEngine.Layout(control, layoutEventArgs);
             }
             Rectangle display = containerElement.DisplayRectangle;
             foreach (Control child in containerElement.Children)

@@ -44,6 +44,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         private IGuiConfiguration _GuiConfiguration;
         private IGuiControlFactory _GuiControlFactory;
         private bool _IsInitialized;
+        private bool _WasOnline;
         private bool _IsDisposed;
         private bool _Disposing;
 
@@ -135,17 +136,37 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             }
         }
 
-        /// <summary>The GUI configuration of a CoDIA DTM: the default one with the device's root menu.</summary>
+        /// <summary>
+        /// The name of the device's identification area menu (the EDD's IdentificationAreaMenu, whose
+        /// parameters and logos the identification area shows): of the online menus while online, else
+        /// of the offline ones (empty when the data has none).
+        /// </summary>
+        public string IdentificationMenuName
+        {
+            get
+            {
+                DataObjectContainerBase data = Data;
+                if (data == null)
+                {
+                    return String.Empty;
+                }
+                EDDMenuDataObject[] menus = data.Descendants().OfType<EDDMenuDataObject>().Where(m => m.Name != null && m.Name.EndsWith("IdentificationAreaMenu", StringComparison.Ordinal)).ToArray();
+                EDDMenuDataObject menu = menus.FirstOrDefault(m => m.Name.StartsWith(IsOnline ? "Online" : "Offline", StringComparison.Ordinal)) ?? menus.FirstOrDefault();
+                return menu == null ? String.Empty : menu.Name;
+            }
+        }
+
+        /// <summary>The GUI configuration of a CoDIA DTM: the default one with the device's root and identification menus.</summary>
         private sealed class CodiaGuiConfiguration : IGuiConfiguration
         {
             private readonly IGuiConfiguration _Default;
             private readonly IDtmSettings _DtmSettings;
 
-            public CodiaGuiConfiguration(IGuiConfiguration defaultConfiguration, string rootMenu, EddAccessType rootMenuAccess)
+            public CodiaGuiConfiguration(IGuiConfiguration defaultConfiguration, string rootMenu, string identificationMenu, EddAccessType rootMenuAccess)
             {
                 _Default = defaultConfiguration;
                 IDtmSettings settings = defaultConfiguration.DtmSettings;
-                _DtmSettings = new DtmSettings(settings.CustomProductId, rootMenu, settings.DtmIdentificationAreaMenu, rootMenuAccess,
+                _DtmSettings = new DtmSettings(settings.CustomProductId, rootMenu, String.IsNullOrEmpty(identificationMenu) ? settings.DtmIdentificationAreaMenu : identificationMenu, rootMenuAccess,
                     settings.EditMode, settings.DirectEditModeType, settings.DefaultLanguageId, settings.ToolbarMenu);
             }
 
@@ -163,8 +184,17 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         /// <summary>Called by the control port when its services or its activation change.</summary>
         internal void OnServicesChanged()
         {
+            bool switched = IsOnline != _WasOnline;
+            _WasOnline = IsOnline;
             _DtmInfo.SetOnline(IsOnline);
             Log.Debug(this, IsOnline ? "Data port online" : "Data port offline");
+            if (switched)
+            {
+                // The configuration's menus are those of the served data: the identification area
+                // shows the online or the offline one.
+                _GuiConfiguration = null;
+                _DtmUserInterface.ShowIdentificationArea();
+            }
         }
 
         /// <summary>Writes a value to the entity's data object through the data access service; a value the rules refuse throws.</summary>
@@ -216,7 +246,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             {
                 if (_GuiConfiguration == null)
                 {
-                    _GuiConfiguration = new CodiaGuiConfiguration(CodiaModuleGuiConfiguration.Load(_DtmUserInterface) ?? DefaultGuiConfiguration.Instance, RootMenuName,
+                    _GuiConfiguration = new CodiaGuiConfiguration(CodiaModuleGuiConfiguration.Load(_DtmUserInterface) ?? DefaultGuiConfiguration.Instance, RootMenuName, IdentificationMenuName,
                         ControlPort == null ? EddAccessType.read : ControlPort.DataAccessType);
                 }
                 return _GuiConfiguration;

@@ -42,6 +42,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
             }
             InitializeUserInterface();
             ShowRootMenu();
+            ShowIdentificationArea();
         }
 
         /// <summary>
@@ -58,6 +59,20 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
                 // The navigation area shows the root menu as its navigation tree.
                 if (DtmRootMenuManager.RootMenuItem != null)
                     SendMessage(new GuiDtmNavigationAreaAddNavigationTreeMessage(DtmRootMenuManager.RootMenuItem, true, null, null));
+            }
+        }
+
+        /// <summary>
+        /// Presents the DTM's identification area menu (the configuration's) in the identification
+        /// area: its parameters and logos.
+        /// </summary>
+        public void ShowIdentificationArea()
+        {
+            IDtmBridge bridge = GetDtmBridge();
+            if (bridge != null && bridge.IsInitialized && !bridge.IsDisposed)
+            {
+                IDtmSettings settings = bridge.GuiConfiguration.DtmSettings;
+                SendMessage(new GuiDtmIdentificationAreaUpdateContentMessage(settings.DtmIdentificationAreaMenu, settings.RootMenuAccess));
             }
         }
     }
