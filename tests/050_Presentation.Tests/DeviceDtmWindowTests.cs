@@ -96,7 +96,7 @@ public class DeviceDtmWindowTests
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
 		{
 			window.Show();
-			WaitFor(() => All(window).Any(c => c.Text == "Access status tooling:"));
+			WaitFor(() => All(window).Any(c => c.Text == "Access status tooling:") && All(window).OfType<DtmNavigationTree>().Any(t => t.SelectedItem != null));
 			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
 
 			Assert.Same(window.UserInterface.DtmRootMenuManager.RootMenuItem, tree.RootItem);
@@ -125,9 +125,9 @@ public class DeviceDtmWindowTests
 			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
 
 			tree.FocusedNode = Node(tree, Node(tree, Node(tree, tree.Nodes[0], "Diagnostics"), "Measured values"), "Process variables");
-			WaitFor(() => All(window).Any(c => c.Text == "Mass flow:"));
-
 			Control page = All(window).OfType<DtmDisplayArea>().Single();
+			WaitFor(() => All(page).Any(c => c.Text == "Mass flow:"));
+
 			Control label = All(page).Single(c => c.Text == "Mass flow:");
 			Control value = label.Parent.Controls.OfType<EddTextBox>().First();
 			Control unit = label.Parent.Controls.Cast<Control>().Single(c => c.Text == "kg/h");

@@ -144,17 +144,37 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             }
         }
 
-        /// <summary>The GUI configuration of a CoDIA DTM: the default one with the device's root menu.</summary>
+        /// <summary>
+        /// The name of the device's identification area menu (the EDD's IdentificationAreaMenu, whose
+        /// parameters and logos the identification area shows): of the online menus while online, else
+        /// of the offline ones (empty when the data has none).
+        /// </summary>
+        public string IdentificationMenuName
+        {
+            get
+            {
+                DataObjectContainerBase data = Data;
+                if (data == null)
+                {
+                    return String.Empty;
+                }
+                EDDMenuDataObject[] menus = data.Descendants().OfType<EDDMenuDataObject>().Where(m => m.Name != null && m.Name.EndsWith("IdentificationAreaMenu", StringComparison.Ordinal)).ToArray();
+                EDDMenuDataObject menu = menus.FirstOrDefault(m => m.Name.StartsWith(IsOnline ? "Online" : "Offline", StringComparison.Ordinal)) ?? menus.FirstOrDefault();
+                return menu == null ? String.Empty : menu.Name;
+            }
+        }
+
+        /// <summary>The GUI configuration of a CoDIA DTM: the default one with the device's root and identification menus.</summary>
         private sealed class CodiaGuiConfiguration : IGuiConfiguration
         {
             private readonly IGuiConfiguration _Default;
             private readonly IDtmSettings _DtmSettings;
 
-            public CodiaGuiConfiguration(IGuiConfiguration defaultConfiguration, string rootMenu, EddAccessType rootMenuAccess)
+            public CodiaGuiConfiguration(IGuiConfiguration defaultConfiguration, string rootMenu, string identificationMenu, EddAccessType rootMenuAccess)
             {
                 _Default = defaultConfiguration;
                 IDtmSettings settings = defaultConfiguration.DtmSettings;
-                _DtmSettings = new DtmSettings(settings.CustomProductId, rootMenu, settings.DtmIdentificationAreaMenu, rootMenuAccess,
+                _DtmSettings = new DtmSettings(settings.CustomProductId, rootMenu, String.IsNullOrEmpty(identificationMenu) ? settings.DtmIdentificationAreaMenu : identificationMenu, rootMenuAccess,
                     settings.EditMode, settings.DirectEditModeType, settings.DefaultLanguageId, settings.ToolbarMenu);
             }
 
@@ -185,6 +205,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
                 _ShownData = Data;
                 _GuiConfiguration = null;
                 _DtmUserInterface.ShowRootMenu();
+                _DtmUserInterface.ShowIdentificationArea();
             }
         }
 
@@ -261,7 +282,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
                 if (_GuiConfiguration == null)
                 {
                     _ShownData = Data;
-                    _GuiConfiguration = new CodiaGuiConfiguration(CodiaModuleGuiConfiguration.Load(_DtmUserInterface) ?? DefaultGuiConfiguration.Instance, RootMenuName,
+                    _GuiConfiguration = new CodiaGuiConfiguration(CodiaModuleGuiConfiguration.Load(_DtmUserInterface) ?? DefaultGuiConfiguration.Instance, RootMenuName, IdentificationMenuName,
                         ControlPort == null ? EddAccessType.read : ControlPort.DataAccessType);
                 }
                 return _GuiConfiguration;
