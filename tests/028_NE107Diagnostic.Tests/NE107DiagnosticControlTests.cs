@@ -108,7 +108,7 @@ public class NE107DiagnosticControlTests
 			// The refused write is shown to the user in a (modal) message box, which the test closes.
 			Form messageBox = null;
 			Timer timer = new Timer { Interval = 50 };
-			timer.Tick += (s, e) => { messageBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"); if (messageBox != null) { timer.Dispose(); messageBox.Close(); } };
+			timer.Tick += (s, e) => { messageBox = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired); if (messageBox != null) { timer.Dispose(); messageBox.Close(); } };
 			timer.Start();
 			apply.PerformClick();
 			Wait();

@@ -38,13 +38,13 @@ public class DeviceDtmWindowTests
 		}
 	}
 
-	/// <summary>Closes the next message box the program shows (it is modal) and tells its text.</summary>
+	/// <summary>Closes the next message box the program shows on this thread (it is modal) and tells its text.</summary>
 	public static void AnswerNextMessageBox(Action<string> seen)
 	{
 		Timer timer = new Timer { Interval = 50 };
 		timer.Tick += (s, e) =>
 		{
-			Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+			Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired);
 			if (box == null) return;
 			timer.Dispose();
 			seen((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
