@@ -54,11 +54,11 @@ public class DeviceDtmWindowTests
 	}
 
 	/// <summary>Opens 003 online and the page Setup / Advanced setup in its tree, as a user does; gives the editor of the access code the user defines.</summary>
-	private static EddTextBox OpenDefineAccessCode(DeviceDtmWindow window)
+	private static EddTextBox OpenDefineAccessCode(DeviceDtmWindow window, bool online = true)
 	{
 		window.Show();
 		WaitFor(() => All(window).Any(c => c.Text == "Access status tooling:"));
-		window.GoOnline();
+		if (online) window.GoOnline();
 		DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
 		tree.FocusedNode = Node(tree, Node(tree, tree.Nodes[0], "Setup"), "Advanced setup");
 		WaitFor(() => All(window).Any(c => c.Text == "Define access code:"));
@@ -195,6 +195,23 @@ public class DeviceDtmWindowTests
 			Assert.Equal((ushort)4321, data.ObjectValue);
 			Assert.Equal(data.Encode(), window.Device.Fetch(data));
 			Assert.Equal("4321", code.Text);
+		}
+	}
+
+	[Fact]
+	public void OfflineAValueTypedIntoThePageGoesIntoTheDatasetOnly()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
+		{
+			EddTextBox code = OpenDefineAccessCode(window, false);
+			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OfflineData.Find("$.Parameters.DISP_PrivateCode_1");
+			byte[] device = window.Device.Fetch(data);
+
+			Assert.False(All(code).OfType<TextBox>().Single().ReadOnly);
+			Type(code, "1234");
+
+			Assert.Equal((ushort)1234, data.ObjectValue);
+			Assert.Equal(device, window.Device.Fetch(data));
 		}
 	}
 

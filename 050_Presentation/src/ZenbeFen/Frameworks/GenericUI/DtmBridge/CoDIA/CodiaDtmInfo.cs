@@ -32,8 +32,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             SetDatasetState(DtmDatasetState.ModifyValidDataset);
             // Offline there is no device to report a diagnosis; the device stand-in reports none.
             SetDiagnosisStatus(online ? DeviceDiagnosisStatus.OutputSignalValid : DeviceDiagnosisStatus.DiagnosisDeactivated);
-            SetDataSource(new DtmDataSourceInfo(online ? DtmDataSourceType.Device : DtmDataSourceType.Dataset,
-                                                online ? DtmDataSourceState.Online : DtmDataSourceState.Ok));
+            // Either data source is live: its values can be edited (offline into the dataset).
+            SetDataSource(new DtmDataSourceInfo(online ? DtmDataSourceType.Device : DtmDataSourceType.Dataset, DtmDataSourceState.Online));
         }
     }
 }
