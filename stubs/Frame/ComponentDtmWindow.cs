@@ -1,6 +1,8 @@
 // Stand-in for the FDT frame application: the window of a component DTM (a module of a [Control] user interface and its [ControlPort]). The frame creates
-// both, binds the port's required services (the BO data port to the host's information) and joins the user interface to the port.
+// both, binds the port's required services (the BO data port to the host's information) and joins the user interface to the port. Opened as a function
+// of a device DTM, the component's modules of the function's configuration are created joined to that DTM, and its port's services bound to them.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -9,6 +11,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using Device;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
 
@@ -23,8 +26,31 @@ namespace Frame
 		public SimulatedDevice Device { get; private set; }
 		public Exception ActivationError { get; private set; }
 
+		public FunctionConfiguration Function { get; private set; }
+		/// <summary>The component's own modules (business object, adapters), joined to the device DTM.</summary>
+		public List<DeviceApplicationModule> FunctionModules { get; private set; }
+		private readonly Type _DeviceDataset;
+
 		/// <summary>Creates the component DTM whose user interface is the given [Control] type (of the device DTM whose dataset is given, where it needs one).</summary>
 		public ComponentDtmWindow(Type controlType, Type deviceDataset = null)
+		{
+			_DeviceDataset = deviceDataset;
+			FunctionModules = new List<DeviceApplicationModule>();
+			Open(controlType);
+		}
+
+		/// <summary>Creates the component DTM that serves a function of the device DTM shown in the given window, its modules joined to that DTM.</summary>
+		public ComponentDtmWindow(FunctionConfiguration function, DeviceDtmWindow device)
+		{
+			Function = function;
+			DeviceModule = device.Module;
+			Device = device.Device;
+			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule)).ToList();
+			Open(Type.GetType(function.Control, true));
+			Text = function.Text + " - " + DeviceModule.Name;
+		}
+
+		private void Open(Type controlType)
 		{
 			Type portType = controlType.Assembly.GetTypes().First(t => t.IsDefined(typeof(ControlPortAttribute), false));
 			Text = controlType.Assembly.GetName().Name;
@@ -35,14 +61,22 @@ namespace Frame
 			RequiredServices services = new RequiredServices();
 			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true))
 			{
+				if (services[required.Alias] != null) continue;
 				// A component working on the device's transactions belongs to a device DTM: the alias is that DTM's data port.
-				if (required.ServerInterface == typeof(ITransactionManagementServer) && Device == null && deviceDataset != null)
+				if (required.ServerInterface == typeof(ITransactionManagementServer) && (DeviceModule != null || _DeviceDataset != null))
 				{
-					DeviceModule = ModuleBuilder.CreateModule(deviceDataset);
-					Device = SimulatedDevice.FromDefaults(DeviceModule.OfflineData);
+					if (DeviceModule == null)
+					{
+						DeviceModule = ModuleBuilder.CreateModule(_DeviceDataset);
+						Device = SimulatedDevice.FromDefaults(DeviceModule.OfflineData);
+					}
 					services.Add(required.Alias, new DevicePortServer(DeviceModule, Device));
+					continue;
 				}
-				else if (services[required.Alias] == null && required.ServerInterface.IsInstanceOfType(HostInformation))
+				// A service one of the component's own modules provides is that module's port.
+				AbstractPort provider = FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => required.ServerInterface.IsInstanceOfType(p));
+				if (provider != null) services.Add(required.Alias, provider);
+				else if (required.ServerInterface.IsInstanceOfType(HostInformation))
 					services.Add(required.Alias, HostInformation);
 			}
 			ControlPort.Start(services);

@@ -18,6 +18,7 @@ namespace Frame
 
 		private readonly ToolStripButton _Online = new ToolStripButton("Go online");
 		private readonly ToolStripButton _Offline = new ToolStripButton("Go offline") { Enabled = false };
+		private readonly ToolStripDropDownButton _Functions = new ToolStripDropDownButton("Functions");
 
 		public DeviceApplicationModule Module { get; private set; }
 		public SimulatedDevice Device { get; private set; }
@@ -41,6 +42,14 @@ namespace Frame
 			ToolStrip tools = new ToolStrip { Dock = DockStyle.Top };
 			tools.Items.Add(_Online);
 			tools.Items.Add(_Offline);
+			// The DTM's functions: the component DTMs its configuration joins to it.
+			foreach (FunctionConfiguration function in Module.Configuration.Functions)
+			{
+				string name = function.Name;
+				_Functions.DropDownItems.Add(function.Text, null, (s, e) => OpenFunction(name));
+			}
+			_Functions.Enabled = _Functions.DropDownItems.Count > 0;
+			tools.Items.Add(_Functions);
 			_Online.Click += (s, e) => GoOnline();
 			_Offline.Click += (s, e) => GoOffline();
 			Controls.Add(UserInterface);
@@ -55,6 +64,25 @@ namespace Frame
 			RequiredServices services = new RequiredServices();
 			services.Add(DataPortAlias, Module.IsOnline ? Module.OnlineDataAccess : Module.OfflineDataAccess);
 			return services;
+		}
+
+		/// <summary>Opens the DTM's function of the given name (or text): its component DTM joined to this DTM.</summary>
+		public Form OpenFunction(string name)
+		{
+			FunctionConfiguration function = Module.Configuration.Functions.Find(f => f.Name == name || f.Text == name);
+			if (function == null) return null;
+			try
+			{
+				ComponentDtmWindow window = new ComponentDtmWindow(function, this);
+				window.Show(this);
+				return window;
+			}
+			catch (Exception e)
+			{
+				Exception inner = e is System.Reflection.TargetInvocationException && e.InnerException != null ? e.InnerException : e;
+				MessageBox.Show(this, inner.Message, function.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return null;
+			}
 		}
 
 		public void GoOnline()

@@ -49,14 +49,15 @@ namespace Frame
 			return entry.Type.AssemblyQualifiedName + Environment.NewLine + string.Join(Environment.NewLine, lines);
 		}
 
-		/// <summary>Opens the first module whose part or type name contains the text (a device DTM online when asked).</summary>
-		public void Open(string name, bool online)
+		/// <summary>Opens the first module whose part or type name contains the text (a device DTM online when asked, and its function when one is named).</summary>
+		public void Open(string name, bool online, string function = null)
 		{
 			ListViewItem item = _Modules.Items.Cast<ListViewItem>().FirstOrDefault(i => ((ModuleEntry)i.Tag).ToString().Contains(name));
 			if (item == null) return;
 			item.Selected = true;
 			Form window = Open((ModuleEntry)item.Tag);
 			if (online && window is DeviceDtmWindow) ((DeviceDtmWindow)window).GoOnline();
+			if (function != null && window is DeviceDtmWindow) ((DeviceDtmWindow)window).OpenFunction(function);
 		}
 
 		private Form Open(ModuleEntry entry)

@@ -17,8 +17,10 @@ namespace Frame
 			// --device-values FILE: the device stand-in holds the values of the file's "path=value" lines (over the model's defaults).
 			int values = Array.IndexOf(args, "--device-values");
 			if (values >= 0 && values + 1 < args.Length) main.DeviceValuesFile = Path.GetFullPath(args[values + 1]);
-			// --open NAME opens the first module whose part or type name contains NAME (--online: and goes online), as a double-click would.
-			if (open >= 0 && open + 1 < args.Length) main.Shown += (s, e) => main.Open(args[open + 1], Array.IndexOf(args, "--online") >= 0);
+			// --open NAME opens the first module whose part or type name contains NAME (--online: and goes online; --function F: and opens
+			// the device DTM's function F), as a double-click and the window's Functions menu would.
+			int function = Array.IndexOf(args, "--function");
+			if (open >= 0 && open + 1 < args.Length) main.Shown += (s, e) => main.Open(args[open + 1], Array.IndexOf(args, "--online") >= 0, function >= 0 && function + 1 < args.Length ? args[function + 1] : null);
 			Application.Run(main);
 		}
 
