@@ -14,6 +14,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
 		public DeviceReadableWritableAttribute(bool readAccess, bool writeAccess) { ReadAccess = readAccess; WriteAccess = writeAccess; }
 		/// <summary>Readable and writable alike.</summary>
 		public DeviceReadableWritableAttribute(bool readWriteAccess) : this(readWriteAccess, readWriteAccess) { }
+		/// <summary>The named spellings of the models: getable/setable, isWritable, isReadOnly, hasProtectedWrite (writable, behind the device's write protection);
+		/// none given: readable, not writable.</summary>
+		public DeviceReadableWritableAttribute(bool? getable = null, bool? setable = null, bool? isWritable = null, bool? isReadOnly = null, bool? hasProtectedWrite = null)
+			: this(getable ?? true, setable ?? isWritable ?? (isReadOnly.HasValue ? !isReadOnly.Value : hasProtectedWrite ?? false)) { }
 		public bool ReadAccess { get; private set; }
 		public bool WriteAccess { get; private set; }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.IsDeviceReadable = ReadAccess; dataObject.IsDeviceWritable = WriteAccess; }

@@ -21,6 +21,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 		public ConstantHelpAttribute(string resourceSet, string key, Guid guid, string defaultText, string comment) : this(resourceSet, key, guid.ToString(), defaultText, comment) { }
 		/// <summary>Without texts; the default text and comment are given as properties.</summary>
 		public ConstantHelpAttribute(string resourceSet, string key, string guid) : this(resourceSet, key, guid, null, null) { }
+		/// <summary>The five texts and a sixth value, which is not read.</summary>
+		public ConstantHelpAttribute(string resourceSet, string key, string guid, string defaultText, string comment, object context) : this(resourceSet, key, guid, defaultText, comment) { }
 		/// <summary>The default (inline) text.</summary>
 		public string Default { get { return Text.DefaultText; } set { Text = new LocalizedString(Text.ResourceSet, Text.Key, Text.Guid, value, Text.Comment); } }
 		/// <summary>The comment of the text.</summary>

@@ -20,6 +20,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies
 			Placeholder = placeholder;
 		}
 
+		/// <summary>The named spellings of the models: the dependency class and the paths of its arguments, under one of three pairs of names.</summary>
+		public DependencyAttribute(string[] paths = null, Type requirementType = null, string[] DependeePathes = null, Type DependeeType = null, string[] dependencyPath = null, Type dependencyType = null)
+			: this(requirementType ?? DependeeType ?? dependencyType, paths ?? DependeePathes ?? dependencyPath) { }
+
 		public Placeholder Placeholder { get; private set; }
 		public Type UpdatedByType { get; private set; }
 		public string[] UpdateRelevantObjectNames { get; private set; }

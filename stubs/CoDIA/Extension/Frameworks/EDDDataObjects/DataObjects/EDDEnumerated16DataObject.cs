@@ -11,6 +11,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 		public EDDEnumerated16DataObject() : base(null) { }
 		public EDDEnumerated16DataObject(AttributesProvider attributes) : base(attributes) { }
+		/// <summary>(initial value, the container's success and change notifications, decorators): the value comes from the default decorator; without decorators the field's X_Attrs() is taken.</summary>
+		public EDDEnumerated16DataObject(object value, object success, object change, DataObjectDecoratorAttributeBase[] attributes) : this(attributes == null ? null : new AttributesProvider(() => attributes)) { }
 		/// <summary>Named by its resource set, key and guid; its label and the rest come from its decorators.</summary>
 		public EDDEnumerated16DataObject(string resourceSet, string key, string guid) : this() { }
 

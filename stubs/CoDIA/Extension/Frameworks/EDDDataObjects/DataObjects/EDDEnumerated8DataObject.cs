@@ -11,6 +11,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects
 	{
 		public EDDEnumerated8DataObject() : base(null) { }
 		public EDDEnumerated8DataObject(AttributesProvider attributes) : base(attributes) { }
+		/// <summary>(initial value, the container's success and change notifications, decorators): the value comes from the default decorator; without decorators the field's X_Attrs() is taken.</summary>
+		public EDDEnumerated8DataObject(object value, object success, object change, DataObjectDecoratorAttributeBase[] attributes) : this(attributes == null ? null : new AttributesProvider(() => attributes)) { }
 
 		/// <summary>The items from the list provider (ConstantEDDEnumeratedListAttribute / DynamicEDDEnumeratedListAttribute).</summary>
 		public EnumItemsList ItemList { get; set; }
