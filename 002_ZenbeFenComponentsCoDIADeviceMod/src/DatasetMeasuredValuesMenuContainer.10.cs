@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obserregulatorpbb_obserchannel_2regulator02_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserregulatorpbb_obserchannel_2regulator02_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"regulator02channel 2", "38cf3172-b421-11e3-b5a3-000c292c60d1", "Channel 2", "Channel 2")
                 };
         }
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pb_obsermeas_ise03ise_0_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pb_obsermeas_ise03ise_0_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"ise_concentration_damped_0ise 0", "38e3079b-b421-11e3-b400-000c292c60d1", "ISE 0", "ISE 0")
                 };
         }
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pb_obsermeas_ise03ise_2_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pb_obsermeas_ise03ise_2_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"ise_concentration_damped_2ise 2", "38e48e64-b421-11e3-b5f1-000c292c60d1", "ISE 2", "ISE 2")
                 };
         }
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_1___nitrate_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_1___nitrate_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"meas_nitrate01sensor 1 - nitrate", "37a41ef0-b421-11e3-abd8-000c292c60d1", "Sensor 1 - Nitrate", "Sensor 1 - Nitrate")
                 };
         }
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pb_obsermeas_ise07ise_0_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pb_obsermeas_ise07ise_0_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"ise_concentration_damped_0ise 0", "38e307ab-b421-11e3-8051-000c292c60d1", "ISE 0", "ISE 0")
                 };
         }
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Standard),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Item),
-                new ConstantEDDMenuValueListAttribute(typeof(DeviceModel.ZENVATRO.DatasetMeasuredValuesMenuContainer.online_pbb_obserrelay_outputpbb_obserchannel_2outputrelay02_MenuItemList)),
+                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserrelay_outputpbb_obserchannel_2outputrelay02_MenuItemList)),
                 new ConstantLabelAttribute("DeviceModelResources", @"outputrelay02channel 2", "373ad5d1-b421-11e3-9d38-000c292c60d1", "Channel 2", "Channel 2")
                 };
         }

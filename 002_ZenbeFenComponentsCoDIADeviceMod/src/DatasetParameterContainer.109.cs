@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // This status depends only on the sensor type, because a status has no unit.
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_ph02_leakage_current_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type");
                 // The values are read as an 8-bit enumeration from the shared library type.
-                result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.EDDDataTypes.EDDModel.DD31_4_5.DD31_DS121_DS60_DS63.DS60_Enumerated8));
+                result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
                 result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph02_leakage_current_measurement_status", "3229d6e6-b421-11e3-be0b-000c292c60d1", "Leakage current.Status", "Leakage current.Status");
                 #endregion
                 return result;
@@ -392,7 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_ph02_orp_percent_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type");
                 // This status uses the same 8-bit enumeration as the other statuses.
-                result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::CoDIA.Extension.EDDDataTypes.EDDModel.DD31_4_5.DD31_DS121_DS60_DS63.DS60_Enumerated8));
+                result[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DS60_Enumerated8));
                 result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph02_orp_percent_measurement_status", "3220aedb-b421-11e3-831c-000c292c60d1", "ORP%.Status", "ORP%.Status");
                 #endregion
                 return result;

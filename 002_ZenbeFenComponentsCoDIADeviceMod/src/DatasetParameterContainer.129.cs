@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 // The selectable modes come from a list type of their own for this electrode, not
                 // from the shared DS60 list used by the status entries.
-                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.meas_ise04_ise_meas_mode_electrode_1_Enumerated8));
+                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.meas_ise04_ise_meas_mode_electrode_1_Enumerated8));
                 Attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_meas_mode_electrode_1", "39c96ff6-b421-11e3-9917-000c292c60d1", "Measurement Mode ISE2", "Measurement Mode ISE2");
                 return Attrs;
             }
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
                 // All status entries share the DS60 list, so a change to that list alters the
                 // choices offered for every status entry at once.
-                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.DS60_Enumerated8));
+                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DS60_Enumerated8));
                 Attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_ph_damped_2_measurement_status", "321479f6-b421-11e3-a860-000c292c60d1", "pH.Status", "pH.Status");
                 return Attrs;
             }
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_3_measurement_status_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_3",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
-                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.DS60_Enumerated8));
+                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DS60_Enumerated8));
                 // The label text "ORPmV.Status" repeats across electrodes. The resource key and
                 // the GUID are what tell the entries apart, so both must stay unique per entry.
                 Attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_damped_3_measurement_status", "320844e1-b421-11e3-9a0e-000c292c60d1", "ORPmV.Status", "ORPmV.Status");
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_0_measurement_status_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
-                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.DS60_Enumerated8));
+                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DS60_Enumerated8));
                 Attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_damped_0_measurement_status", "323792b4-b421-11e3-8587-000c292c60d1", "ORPmV.Status", "ORPmV.Status");
                 return Attrs;
             }
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 // Unit choices come from the shared 16-bit PA unit list, which matches the
                 // EDDEnumerated16DataObject field type. The 8-bit lists would not fit this field
                 // type.
-                Attrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.ENUM16_PA_UNIT_Enumerated16));
+                Attrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.ENUM16_PA_UNIT_Enumerated16));
                 Attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_damped_unit_2", "39caf68f-b421-11e3-a109-000c292c60d1", "ORPmV.Unit", "ORPmV.Unit");
                 return Attrs;
             }
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[4] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_unit_1_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_1",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
-                Attrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.ENUM16_PA_UNIT_Enumerated16));
+                Attrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.ENUM16_PA_UNIT_Enumerated16));
                 Attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_damped_unit_1", "39caf690-b421-11e3-9539-000c292c60d1", "ORPmV.Unit", "ORPmV.Unit");
                 return Attrs;
             }
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[4] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_damped_unit_0_global_dep), new string[] {
                                 "$.Parameters.meas_ise04.meas_ise04_ise_meas_mode_electrode_0",
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
-                Attrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.ENUM16_PA_UNIT_Enumerated16));
+                Attrs[5] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.ENUM16_PA_UNIT_Enumerated16));
                 Attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_damped_unit_0", "39caf691-b421-11e3-9a6e-000c292c60d1", "ORPmV.Unit", "ORPmV.Unit");
                 return Attrs;
             }
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_ise04_ise_voltage_raw_0_measurement_status_global_dep), new string[] {
                                 "$.Parameters.sensor04.sensor04_active_sensor_type"});
-                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DatasetParameterContainer.meas_ise04Container.DS60_Enumerated8));
+                Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.DS60_Enumerated8));
                 Attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "meas_ise04_ise_voltage_raw_0_measurement_status", "320e5f71-b421-11e3-8c43-000c292c60d1", "Raw voltage.Status", "Raw voltage.Status");
                 return Attrs;
             }

@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(System.Convert.ToUInt16( 1097 )),
 					new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_ppm_damped_unit_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" }),
-					new DynamicEDDEnumeratedListAttribute( typeof( global::ENUM16_PA_UNIT_Enumerated16 ) ),
+					new DynamicEDDEnumeratedListAttribute( typeof( ENUM16_PA_UNIT_Enumerated16 ) ),
 					new ConstantLabelAttribute( "DeviceModelResources", "meas_turbidity01_tu_turbidity_ppm_damped_unit", "3a851ecf-b421-11e3-a262-000c292c60d1", "ppm.Unit", "ppm.Unit" )
 				};
 
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					new NoConstraintsAttribute(),
 					new ConstantU16DefaultAttribute(System.Convert.ToUInt16( 1097 )),
 					new DependencyAttribute(typeof(meas_turbidity01_tu_turbidity_cust_damped_unit_global_dep), new string[] { "$.Parameters.sensor01.sensor01_active_sensor_type" }),
-					new DynamicEDDEnumeratedListAttribute( typeof( global::ENUM16_PA_UNIT_Enumerated16 ) ),
+					new DynamicEDDEnumeratedListAttribute( typeof( ENUM16_PA_UNIT_Enumerated16 ) ),
 					new ConstantLabelAttribute( "DeviceModelResources", "meas_turbidity01_tu_turbidity_cust_damped_unit", "3a851ed2-b421-11e3-b877-000c292c60d1", "CUST.Unit", "CUST.Unit" )
 				};
 

@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(
-                                typeof(global::DeviceModel.ZENVATROCode.DS42_BitEnumerated16)),
+                                typeof(DS42_BitEnumerated16)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                 "DeviceModelResources", 
                                 "ai13_alarm_sum_unreported", 
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(
-                                typeof(global::DeviceModel.ZENVATROCode.DS42_BitEnumerated16)),
+                                typeof(DS42_BitEnumerated16)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                 "DeviceModelResources", 
                                 "ai13_alarm_sum_unacknowledged", 
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(0),
                         new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDBitEnumeratedListAttribute(
-                                typeof(global::DeviceModel.ZENVATROCode.DS42_BitEnumerated16)),
+                                typeof(DS42_BitEnumerated16)),
                         new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                                 "DeviceModelResources", 
                                 "ai13_alarm_sum_current", 

@@ -5,6 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
 
     /// <summary>
     /// Pattern of the missing X_DiagListItemNUnion_Local(_MI) dependencies: the entry of a class (Failure, Check, Maintenance,
