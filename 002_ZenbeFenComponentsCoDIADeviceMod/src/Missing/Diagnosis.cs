@@ -21,14 +21,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             calcInfo.CheckArgument(status);
             calcInfo.CheckArgument(code);
             bool isOfClass = status.Value == CategoryOf(GetType().Name);
+            DataObject.IsVisible = isOfClass;
+            DataObject.IsPrintable = isOfClass;
+            calcInfo.CheckAttribute(DataObject, "Validity");
             if (isOfClass && self != null)
             {
                 if (code is U16DataObject) self.Value = ((U16DataObject)code).Value;
                 else if (code is U8DataObject) self.Value = ((U8DataObject)code).Value;
             }
-            DataObject.IsVisible = isOfClass;
-            DataObject.IsPrintable = isOfClass;
-            calcInfo.CheckAttribute(DataObject, "Validity");
         }
 
         /// <summary>The NE107 status value of a class (ENUM8_NE107_Enumerated8).</summary>
