@@ -123,7 +123,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         /// <summary>
         /// The name of the device's root menu: the menu the user interface names as its root, else the
         /// menu marked as the entry root, of the online menus while online, else of the offline ones
-        /// (empty when the data has none).
+        /// (empty when the data has none); a model that marks none has its device menu (OnlineDeviceMenu,
+        /// OfflineDeviceMenu, as the other models' entry roots are named) as its root.
         /// </summary>
         public string RootMenuName
         {
@@ -139,6 +140,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
                     return _DtmUserInterface.RootMenuName;
                 }
                 EDDMenuDataObject[] roots = data.Descendants().OfType<EDDMenuDataObject>().Where(m => m.IsEntryRoot).ToArray();
+                if (roots.Length == 0)
+                {
+                    roots = data.Descendants().OfType<EDDMenuDataObject>().Where(m => m.Name == (IsOnline ? "OnlineDeviceMenu" : "OfflineDeviceMenu")).ToArray();
+                }
                 EDDMenuDataObject root = roots.FirstOrDefault(m => m.Path != null && m.Path.IndexOf(IsOnline ? "Online" : "Offline", StringComparison.Ordinal) >= 0) ?? roots.FirstOrDefault();
                 return root == null ? String.Empty : root.Name;
             }
