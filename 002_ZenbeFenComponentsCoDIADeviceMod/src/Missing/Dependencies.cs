@@ -3003,20 +3003,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     public class sampler_st_rev_global_dep : MissingGlobalDep { }
     public class PHYS_PtaOperationCode_1_GlobalDep : MissingGlobalDep { }
     public class UpDownloadDatasetParameter_GlobalDep : MissingGlobalDep { }
-    public class meas_ise01_ise_concentration_damped_2_pv_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_concentration_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_ph_damped_0_pv_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_ph_damped_2_pv_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_ph_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_temperature_damped_pv_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_voltage_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_voltage_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_voltage_damped_unit_0_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_voltage_damped_unit_1_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_voltage_damped_unit_2_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_voltage_damped_unit_3_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_zeropoint_0_global_dep : MissingGlobalDep { }
-    public class meas_ise01_ise_zeropoint_1_global_dep : MissingGlobalDep { }
     public class meas_sac07_sac_absorption_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_sac07_sac_bsb_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_sac07_sac_bsb_damped_unit_global_dep : MissingGlobalDep { }
