@@ -1355,6 +1355,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 new CommunicationConfigPROFIBUSSlotAttribute((byte)0, (byte)22, true, 0),
                 new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
+                new ConstantU8DefaultAttribute(8),
+                new DynamicEDDEnumeratedListAttribute(typeof(DS37_Enumerated8)),
                 new ConstantLabelAttribute("DeviceModelResources", "pb_mode_blk_actual", null, "Actual mode", "Actual mode")
             };
         }
