@@ -79,6 +79,12 @@ namespace Frame
 				else if (required.ServerInterface.IsInstanceOfType(HostInformation))
 					services.Add(required.Alias, HostInformation);
 			}
+			// The component's port is a port of the device DTM: it reads the DTM's module configuration, and the host tells the DTM's information.
+			if (DeviceModule != null)
+			{
+				foreach (KeyValuePair<string, string> config in DeviceModule.Configuration.ConfigAttributes) ControlPort.ModuleConfig[config.Key] = config.Value;
+				HostInformation.SetDeviceApplication(DeviceModule);
+			}
 			ControlPort.Start(services);
 			UserInterface = (CodiaDtmUserInterfaceBase)Activator.CreateInstance(controlType);
 			UserInterface.Dock = DockStyle.Fill;

@@ -1,8 +1,11 @@
 // Stand-in for the FDT frame application: the host's and the device application's information a component DTM reads over its BO data port
-// ("UserInformation.*", "DeviceFunctionsInformation.*" of the frame and its user, "DeviceApplicationInformation.*" of the device DTM the component belongs to).
+// ("UserInformation.*", "DeviceFunctionsInformation.*" of the frame and its user, "DeviceApplicationInformation.*" of the device DTM the component belongs to, from its module and assembly).
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
 using CoDIA.BasicDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
@@ -23,9 +26,19 @@ namespace Frame
 			Values["UserInformation.ProjectName"] = new StringValue("Frame");
 			Values["DeviceFunctionsInformation.OnlineFunctionsEnabled"] = new StringValue("True");
 			Values["DeviceFunctionsInformation.PrivateDialogsEnabled"] = new StringValue("True");
-			Values["DeviceApplicationInformation.DeviceName"] = new StringValue("Device stand-in");
-			Values["DeviceApplicationInformation.Version"] = new StringValue("1.0.0");
-			Values["DeviceApplicationInformation.Date"] = new DateTimeValue(new DateTime(2026, 1, 1));
+		}
+
+		/// <summary>The device DTM the component belongs to: its name, and its assembly's version (its VersionInfo), vendor, date and folder.</summary>
+		public void SetDeviceApplication(DeviceApplicationModule module)
+		{
+			Assembly assembly = module.Configuration.Assembly ?? (module.Configuration.DatasetType ?? module.GetType()).Assembly;
+			Version version = assembly.GetName().Version;
+			AssemblyCompanyAttribute company = (AssemblyCompanyAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyCompanyAttribute));
+			Values["DeviceApplicationInformation.DeviceName"] = new StringValue(module.Name);
+			if (company != null) Values["DeviceApplicationInformation.Vendor"] = new StringValue(company.Company);
+			Values["DeviceApplicationInformation.Version"] = new StringValue(version.ToString());
+			Values["DeviceApplicationInformation.Date"] = new DateTimeValue(File.GetLastWriteTime(assembly.Location));
+			Values["DeviceApplicationInformation.DeviceApplicationPath"] = new StringValue(Path.GetDirectoryName(assembly.Location));
 		}
 
 		public object ReadValue(string path)

@@ -1,8 +1,8 @@
 using System.Windows.Forms;
 using Frame;
 using Xunit;
+using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B;
 using ZenbeFen.Components.CoDIAbased.AboutBoxDialog;
-using ZenbeFen.Components.CoDIAbased.AboutBoxDialog.UserInterface;
 
 public class AboutBoxTests
 {
@@ -17,23 +17,30 @@ public class AboutBoxTests
 	}
 
 	[Fact]
-	public void CopiesTheDeviceAndHostInformationAsXmlToTheClipboard()
+	public void OpenedForDevice005_ShowsItsSetupDtmAndDeviceTypeInformation_AndCopiesThemWithTheHostsToTheClipboard()
 	{
-		using (ComponentDtmWindow window = new ComponentDtmWindow(typeof(DtmUserInterface)))
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(Dataset)))
 		{
+			device.Show();
+			ComponentDtmWindow window = (ComponentDtmWindow)device.OpenFunction("AboutBox");
 			window.HostInformation.Values["UserInformation.UserName"] = new CoDIA.BasicDataTypes.StringValue("Operator 7");
-			window.Show();
 			Application.DoEvents();
 
 			Assert.IsType<AboutBoxPresentation>(Find(window, "AboutBoxPresentation"));
-			IButtonControl copy = (IButtonControl)Find(window, "_CopyToClipboardButton");
-			copy.PerformClick();
+			// The setup and the DTM from the DTM's module configuration and the about box's assembly (its VersionInfo); the device type from the device model's.
+			Assert.Equal("ZenbeFen CoDIA DTM Library", Find(window, "_SetupInfoNameDisplay").Text);
+			Assert.Equal("1.2.37-7433", Find(window, "_SetupInfoVersionDisplay").Text);
+			Assert.Equal("TCP_11_103A_0101_5x1B CDI DTM", Find(window, "_DtmInfoNameDisplay").Text);
+			Assert.Equal("1.2.37-7433", Find(window, "_DtmInfoVersionDisplay").Text);
+			Assert.Equal(device.Module.Name, Find(window, "_DeviceStringDisplayLabel").Text);
+			Assert.Equal("1.2.37.7377", Find(window, "_DeviceVersionDisplayLabel").Text);
 
+			((IButtonControl)Find(window, "_CopyToClipboardButton")).PerformClick();
 			string xml = Clipboard.GetText();
-			Assert.Contains("<DeviceTypeInformation>", xml);
-			Assert.Contains("<Name>Device stand-in</Name>", xml);
-			Assert.Contains("<Version>1.0.0</Version>", xml);
+			Assert.Contains("<Manufacturer>ZenbeFen GmbH</Manufacturer>", xml);
+			Assert.Contains("<Version>1.2.37.7377</Version>", xml);
 			Assert.Contains("<UserName>Operator 7</UserName>", xml);
+			window.Close();
 		}
 	}
 }
