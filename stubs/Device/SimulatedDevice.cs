@@ -1,4 +1,4 @@
-// Stand-in for a field device: memory that answers CDI reads/writes (slot/index/sub-index) and PROFIBUS record reads/writes (slot/index) through the CoDIA transaction service.
+// Stand-in for a field device: memory that answers CDI reads/writes (slot/index/sub-index) and PROFIBUS record reads/writes (slot/index) through the CoDIA transaction service, and CDI commands (block/parameter/array) the frame's channel hands on.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -6,6 +6,7 @@ using System.IO;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Services.Application.Communication;
 using CoDIA.Services.Application.Communication.CommunicationManagementService;
@@ -17,6 +18,9 @@ namespace Device
 	public class SimulatedDevice : ITransactionManagementServer
 	{
 		private readonly Dictionary<string, byte[]> _memory = new Dictionary<string, byte[]>();
+
+		/// <summary>The device's user management (its users are the "FDA.User=id,name,password,level" lines of the file given at start).</summary>
+		public UserManagement Users { get; } = new UserManagement();
 
 		/// <summary>Number of transactions executed (reads and writes).</summary>
 		public int TransactionCount { get; private set; }
@@ -87,6 +91,7 @@ namespace Device
 				if (text.Length == 0 || text.StartsWith("#")) continue;
 				int equals = text.IndexOf('=');
 				if (equals < 0) throw new FormatException(file + ": no '=' in " + text);
+				if (text.Substring(0, equals).Trim() == "FDA.User") { Users.Add(text.Substring(equals + 1)); continue; }
 				ValueDataObjectBase dataObject = data.Find(text.Substring(0, equals).Trim()) as ValueDataObjectBase;
 				if (dataObject == null) throw new FormatException(file + ": no value at " + text.Substring(0, equals));
 				object value = dataObject.Convert(text.Substring(equals + 1).Trim());
@@ -116,6 +121,30 @@ namespace Device
 				}
 				transaction.IsExecuted = true;
 			}
+		}
+
+		/// <summary>The status the device answers a CDI command with at an address it holds nothing at (the stand-in's own code; 0 is success).</summary>
+		public const ushort NoDataError = 0x81;
+
+		/// <summary>The serial number the device tells when a channel connects to it.</summary>
+		public string SerialNumber { get { return "SIM-0001"; } }
+
+		/// <summary>
+		/// Executes one CDI command (as the frame's channel hands it on): ReadData answers the bytes at the command's block/parameter/array,
+		/// WriteData stores the data there; the device time and the writes of block 0 (5500-5505) are its user management's; the answer is the
+		/// command's status (0: done).
+		/// </summary>
+		public ushort Execute(CDICommand command, byte[] data, out byte[] answer)
+		{
+			TransactionCount++;
+			answer = null;
+			if (command.Type == CDICommand.CommandType.ReadDeviceTime) { answer = Users.ReadTime(); return 0; }
+			if (command.Type == CDICommand.CommandType.CDICommandNonBlockingWriteHartBasicValue && command.BlockId == 0) return Users.Write(command.ParamId, data ?? new byte[0]);
+			string key = CdiKey(command.BlockId, command.ParamId, command.ArrayId);
+			if (command.Type == CDICommand.CommandType.WriteData && data != null) { _memory[key] = (byte[])data.Clone(); return 0; }
+			if (command.Type != CDICommand.CommandType.ReadData || !_memory.TryGetValue(key, out answer)) return NoDataError;
+			answer = (byte[])answer.Clone();
+			return 0;
 		}
 
 		// The device is memory that is always reachable: opening, closing, protecting or registering changes nothing in it.

@@ -30,6 +30,7 @@ namespace Frame
 		/// <summary>The component's own modules (business object, adapters), joined to the device DTM.</summary>
 		public List<DeviceApplicationModule> FunctionModules { get; private set; }
 		private readonly Type _DeviceDataset;
+		private readonly ITransactionManagementServer _Transactions;
 
 		/// <summary>Creates the component DTM whose user interface is the given [Control] type (of the device DTM whose dataset is given, where it needs one).</summary>
 		public ComponentDtmWindow(Type controlType, Type deviceDataset = null)
@@ -45,6 +46,7 @@ namespace Frame
 			Function = function;
 			DeviceModule = device.Module;
 			Device = device.Device;
+			_Transactions = device.Transactions;
 			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule)).ToList();
 			Open(Type.GetType(function.Control, true));
 			Text = function.Text + " - " + DeviceModule.Name;
@@ -59,7 +61,9 @@ namespace Frame
 			ControlPort = (CodiaControlPort)Activator.CreateInstance(portType);
 			ControlPort.ModuleName = Text;
 			RequiredServices services = new RequiredServices();
-			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true))
+			Dictionary<string, DevicePortServer> devicePorts = new Dictionary<string, DevicePortServer>();
+			// An alias that requires the transaction service is bound first (as the device DTM's data port), whatever else it requires.
+			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true).Cast<RequiredServiceAttribute>().OrderBy(r => r.ServerInterface == typeof(ITransactionManagementServer) ? 0 : 1))
 			{
 				if (services[required.Alias] != null) continue;
 				// A component working on the device's transactions belongs to a device DTM: the alias is that DTM's data port.
@@ -70,7 +74,9 @@ namespace Frame
 						DeviceModule = ModuleBuilder.CreateModule(_DeviceDataset);
 						Device = SimulatedDevice.FromDefaults(DeviceModule.OfflineData);
 					}
-					services.Add(required.Alias, new DevicePortServer(DeviceModule, Device));
+					DevicePortServer devicePort = new DevicePortServer(DeviceModule, _Transactions ?? Device) { Users = Device.Users };
+					services.Add(required.Alias, devicePort);
+					devicePorts.Add(required.Alias, devicePort);
 					continue;
 				}
 				// A service one of the component's own modules provides is that module's port.
@@ -86,12 +92,14 @@ namespace Frame
 				HostInformation.SetDeviceApplication(DeviceModule);
 			}
 			ControlPort.Start(services);
+			// The device DTM's port publishes to the component's subscription client of that alias.
+			foreach (KeyValuePair<string, DevicePortServer> devicePort in devicePorts)
+				devicePort.Value.SubscriptionClient = ControlPort.ServiceManager.GetBaseSubscriptionService(devicePort.Key).Client;
 			UserInterface = (CodiaDtmUserInterfaceBase)Activator.CreateInstance(controlType);
 			UserInterface.Dock = DockStyle.Fill;
 			Controls.Add(UserInterface);
-			UserInterface.ConnectControlPort(ControlPort);
-			// A DTM whose activation fails is still shown (as a frame shows it), with the failure in its title.
-			try { ControlPort.ActivatePort(); }
+			// A DTM whose activation (as its user interface joins the port) fails is still shown (as a frame shows it), with the failure in its title.
+			try { UserInterface.ConnectControlPort(ControlPort); }
 			catch (Exception e)
 			{
 				ActivationError = e;

@@ -1,10 +1,12 @@
 // Stand-in for the FDT frame application: the window of a device DTM. The frame creates the DTM through the CoDIA module builder, joins a GenericUI
-// control port to the DTM's data port (offline dataset or online device data) and shows the DTM's user interface; it goes online against stubs/Device.
+// control port to the DTM's data port (offline dataset or online device data) and shows the DTM's user interface; it goes online against stubs/Device,
+// through the DTM's communication module (the CDI adapter) and the frame's channel where its configuration names one.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Services.Application.Communication.TransactionManagementService;
 using Device;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
@@ -24,6 +26,10 @@ namespace Frame
 		public SimulatedDevice Device { get; private set; }
 		public CodiaControlPort ControlPort { get; private set; }
 		public CodiaDtmUserInterface UserInterface { get; private set; }
+		/// <summary>The server the DTM's transactions go through: its communication module (the CDI adapter) to the frame's channel, else the device.</summary>
+		public ITransactionManagementServer Transactions { get; private set; }
+		/// <summary>The frame's communication channel of the DTM's communication module (null for a DTM without one).</summary>
+		public FdtCommunicationChannel Channel { get; private set; }
 
 		/// <summary>
 		/// Creates the DTM whose dataset is the given type and its user interface, offline; its device holds the model's defaults and
@@ -33,6 +39,14 @@ namespace Frame
 		{
 			Module = ModuleBuilder.CreateModule(datasetType);
 			Device = SimulatedDevice.ForModule(Module, deviceValuesFile);
+			// The DTM's communication module joins it to the frame's channel to the device, as an FDT frame's communication channel.
+			Transactions = Device;
+			foreach (ModuleConfiguration communication in Module.Configuration.CommunicationConfigurations())
+			{
+				DeviceApplicationModule adapter = ModuleBuilder.CreateModule(communication, Module);
+				Channel = new FdtCommunicationChannel(adapter, Device);
+				Transactions = new CDICommunication(client => (ITransactionManagementServer)FdtCommunicationChannel.PortService(adapter, typeof(ITransactionManagementServer), client), Module.Name);
+			}
 			Text = Module.Name + " - offline";
 			Size = new Size(1000, 700);
 			ControlPort = new CodiaControlPort(new CodiaDefaultServicesMapping(DataPortAlias, "MessagingPort", "FunctionExecutionPort", "FunctionExecutionPort"));
@@ -87,7 +101,7 @@ namespace Frame
 
 		public void GoOnline()
 		{
-			Module.GoOnline(Device);
+			Module.GoOnline(Transactions);
 			ControlPort.Start(Services());
 			Text = Module.Name + " - online";
 			_Online.Enabled = false;

@@ -195,11 +195,14 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		/// <summary>The transaction service data is read and written through: the module's port that provides it, else the device.</summary>
 		internal ITransactionManagementServer Transactions { get { return GetService<ITransactionManagementServer>(true) ?? (ITransactionManagementServer)_device; } }
 
+		/// <summary>Binds the module's device transactions ("Device") to a server (the device, or for a communication module the frame's channel).</summary>
+		public void Connect(ITransactionManagementServer device) { _device.Device = device; }
+
 		/// <summary>Connects to the device: creates the online data, re-runs its dependencies online and activates the online ports.</summary>
 		public void GoOnline(ITransactionManagementServer device)
 		{
 			if (device == null) throw new ArgumentNullException("device");
-			_device.Device = device;
+			Connect(device);
 			DataObjectContainerBase online = (DataObjectContainerBase)Activator.CreateInstance(Configuration.OnlineDataType ?? FindOnlineDataType());
 			IOnlineDataset onlineDataset = online as IOnlineDataset;
 			PropertyInfo isOnline = online.GetType().GetProperty("IsOnline");

@@ -29,7 +29,16 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		/// <summary>The device DTM's functions (&lt;Function&gt;): the component DTMs joined to it.</summary>
 		public List<FunctionConfiguration> Functions { get; private set; }
 
-		public ModuleConfiguration() { Ports = new List<PortConfiguration>(); ConfigAttributes = new Dictionary<string, string>(); Functions = new List<FunctionConfiguration>(); }
+		/// <summary>The device DTM's communication (&lt;Communication&gt;): the modules its transactions go through to the frame's channel (e.g. the CDI adapter), types assembly-qualified, read when the DTM joins them.</summary>
+		public List<XElement> CommunicationElements { get; private set; }
+
+		public ModuleConfiguration() { Ports = new List<PortConfiguration>(); ConfigAttributes = new Dictionary<string, string>(); Functions = new List<FunctionConfiguration>(); CommunicationElements = new List<XElement>(); }
+
+		/// <summary>The communication modules of the DTM (see CommunicationElements).</summary>
+		public List<ModuleConfiguration> CommunicationConfigurations()
+		{
+			return CommunicationElements.Select(m => ParseModule(m, null)).ToList();
+		}
 
 		/// <summary>Reads the &lt;Module&gt; elements of a DtmConfiguration document; type names are resolved in the model assembly.</summary>
 		public static List<ModuleConfiguration> Parse(XDocument document, Assembly assembly)
@@ -58,6 +67,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				configuration.Ports.Add(portConfiguration);
 			}
 			foreach (XElement function in module.Elements("Function")) configuration.Functions.Add(FunctionConfiguration.Parse(function));
+			configuration.CommunicationElements.AddRange(module.Elements("Communication").Elements("Module"));
 			if (configuration.Assembly == null) configuration.Assembly = (configuration.DatasetType ?? configuration.Ports.Select(p => p.PortType).First()).Assembly;
 			return configuration;
 		}

@@ -1,4 +1,5 @@
 using System;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -92,10 +93,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             }
         }
 
-        /// <summary>True while the data port is the device's online data.</summary>
+        /// <summary>True while the data port is the device's online data (or serves a DTM that is online).</summary>
         public bool IsOnline
         {
-            get { return DataAccessServer is DataAccessServerOnlinePortBase; }
+            get { return DataAccessServer is DataAccessServerOnlinePortBase || (DataAccessServer is IOnlineDataset && ((IOnlineDataset)DataAccessServer).IsOnline); }
         }
 
         /// <summary>The data object of the given name or path in the served data (null when there is none).</summary>

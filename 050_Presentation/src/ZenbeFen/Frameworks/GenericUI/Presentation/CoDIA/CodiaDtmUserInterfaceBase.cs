@@ -31,7 +31,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
 
         /// <summary>
         /// Joins the user interface to the DTM's control port: the port's bridge is this user
-        /// interface's bridge, and the user interface is built.
+        /// interface's bridge, the port is activated (its activation makes what the user interface's
+        /// controls are initialized with, e.g. a component's controller), and the user interface is built.
         /// </summary>
         public void ConnectControlPort(CodiaControlPort controlPort)
         {
@@ -43,6 +44,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
             {
                 controlPort.DtmBridge = bridge;
                 bridge.Initialize(null);
+                controlPort.ActivatePort();
             }
             InitializeUserInterface();
             ShowRootMenu();

@@ -91,9 +91,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             base.InitializeServicesRequest(requiredServices);
         }
 
-        /// <summary>Activates the port (the framework's activation request).</summary>
+        /// <summary>Activates the port (the framework's activation request); an active port stays as it is.</summary>
         public void ActivatePort()
         {
+            if (_IsActive) return;
             SequenceContext context = new SequenceContext("ActivatePort");
             OnPortActivate(context);
         }
