@@ -3,10 +3,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using CoDIA.BasicDataTypes;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
@@ -60,6 +62,12 @@ namespace Frame
 		/// <summary>Answers each value with the client reference the reader gave it (the data reference's second argument).</summary>
 		public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
 		{
+			// A component that belongs to no device DTM: the host has no device application to tell of.
+			if (!Values.ContainsKey("DeviceApplicationInformation.DeviceName") && (dataReferences ?? new DataReference[0]).Any(r => Convert.ToString(r.DataObject).StartsWith("DeviceApplicationInformation.", StringComparison.Ordinal)))
+			{
+				CoRoutine.ContinueSequence(requestId, new DataAccessClientData.ReadDataObjectsResponse(requestId, new CoDIAException("No device application"), new object[0]));
+				return;
+			}
 			List<object> values = new List<object>();
 			foreach (DataReference reference in dataReferences ?? new DataReference[0])
 				values.Add(new ReadResponseData(reference.AttributeId, ReadValue(Convert.ToString(reference.DataObject))));
