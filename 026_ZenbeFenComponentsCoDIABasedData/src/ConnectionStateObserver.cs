@@ -8,6 +8,7 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
+using CoDIA.Frameworks.BasicDataObjects.Framework;
 
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;

@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 			_MainStateMachine.SendAndExecuteSignal(
 				new SignalContainer(0,
 				this,
-				StateMachineSignals.Signals.Module.MainStateMachine.InitializationCompleted,
+				StateMachine.StateMachineSignals.Signals.Module.MainStateMachine.InitializationCompleted,
 				new object[] {}
 				)
 				);

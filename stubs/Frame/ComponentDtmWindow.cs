@@ -14,6 +14,8 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
+using CoDIA.Extension.DataTypes;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 
 namespace Frame
 {
@@ -48,6 +50,27 @@ namespace Frame
 			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule)).ToList();
 			Open(Type.GetType(function.Control, true));
 			Text = function.Text + " - " + DeviceModule.Name;
+			// The component's connection state, as the frame publishes it: offline itself, its device DTM's communication available while that is online.
+			EventHandler connection = (s, e) => HostInformation.WriteValue("CommunicationInformation.ConnectionState",
+				new ConnectionStateDataType(DeviceModule.IsOnline ? EConnectionState.Offline_Available : EConnectionState.Offline_NotAvailable));
+			connection(this, EventArgs.Empty);
+			device.ConnectionChanged += connection;
+			FormClosed += (s, e) => device.ConnectionChanged -= connection;
+		}
+
+		/// <summary>The provider's server for the client (its GetService(client)), null when it has none.</summary>
+		private static object ServerFor(AbstractPort provider, object client)
+		{
+			if (client == null) return null;
+			System.Reflection.MethodInfo getService = provider.GetType().GetMethods().FirstOrDefault(m => m.Name == "GetService" && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType.IsInstanceOfType(client));
+			return getService == null ? null : getService.Invoke(provider, new object[] { client });
+		}
+
+		/// <summary>A function module's function execution is reached through the DTM's function manager (exported names carry the module's prefix).</summary>
+		private static object FunctionManaged(object server)
+		{
+			IFunctionExecutionServer functions = server as IFunctionExecutionServer;
+			return functions == null ? server : new FunctionManagerServer(functions);
 		}
 
 		private void Open(Type controlType)
@@ -75,11 +98,15 @@ namespace Frame
 				}
 				// A service one of the component's own modules provides is that module's port.
 				AbstractPort provider = FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => required.ServerInterface.IsInstanceOfType(p));
-				if (provider != null) services.Add(required.Alias, provider);
+				if (provider != null) services.Add(required.Alias, FunctionManaged(ServerFor(provider, ControlPort.GetServiceClient(required.Alias, required.ServerInterface)) ?? provider));
 				else if (required.ServerInterface.IsInstanceOfType(HostInformation))
 					services.Add(required.Alias, HostInformation);
 			}
+			// The control port belongs to the function's module: its main port is that module's.
+			ControlPort.MainPort = FunctionModules.SelectMany(m => m.Ports).OfType<MainPortBase>().FirstOrDefault(p => Attribute.IsDefined(p.GetType(), typeof(StaticMainPortAttribute)));
 			ControlPort.Start(services);
+			foreach (string alias in services.Aliases.Where(a => services[a] == HostInformation).ToList())
+				HostInformation.SubscriptionClient = ControlPort.ServiceManager.GetBaseSubscriptionService(alias).Client;
 			UserInterface = (CodiaDtmUserInterfaceBase)Activator.CreateInstance(controlType);
 			UserInterface.Dock = DockStyle.Fill;
 			Controls.Add(UserInterface);

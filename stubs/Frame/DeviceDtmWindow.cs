@@ -85,6 +85,9 @@ namespace Frame
 			}
 		}
 
+		/// <summary>Raised when the DTM went online or offline.</summary>
+		public event EventHandler ConnectionChanged;
+
 		public void GoOnline()
 		{
 			Module.GoOnline(Device);
@@ -92,6 +95,7 @@ namespace Frame
 			Text = Module.Name + " - online";
 			_Online.Enabled = false;
 			_Offline.Enabled = true;
+			if (ConnectionChanged != null) ConnectionChanged(this, EventArgs.Empty);
 		}
 
 		public void GoOffline()
@@ -101,6 +105,7 @@ namespace Frame
 			Text = Module.Name + " - offline";
 			_Online.Enabled = true;
 			_Offline.Enabled = false;
+			if (ConnectionChanged != null) ConnectionChanged(this, EventArgs.Empty);
 		}
 	}
 }

@@ -1,5 +1,6 @@
 // Stand-in for the FDT frame application: the host's and the device application's information a component DTM reads over its BO data port
-// ("UserInformation.*", "DeviceFunctionsInformation.*" of the frame and its user, "DeviceApplicationInformation.*" of the device DTM the component belongs to).
+// ("UserInformation.*", "DeviceFunctionsInformation.*" of the frame and its user, "DeviceApplicationInformation.*" of the device DTM the component belongs to,
+// "CommunicationInformation.*" the component's connection state, which it may subscribe to: written values are published to the subscription client).
 using System;
 using System.Collections.Generic;
 using CoDIA.BasicDataTypes;
@@ -7,11 +8,20 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using CoDIA.Frameworks.BasicDataObjects.Framework;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
 
 namespace Frame
 {
-	public class HostInformationServer : IDataAccessServer
+	public class HostInformationServer : IDataAccessServer, IBaseSubscriptionServer
 	{
+		private readonly Dictionary<int, DataReference[]> _Subscriptions = new Dictionary<int, DataReference[]>();
+		private readonly List<KeyValuePair<string, Action<string, string>>> _Handlers = new List<KeyValuePair<string, Action<string, string>>>();
+
+		/// <summary>The client the subscribed values are published to (the component's subscription client of the alias).</summary>
+		public BaseSubscriptionClient SubscriptionClient { get; set; }
+
 		/// <summary>The values by path; a path the frame does not know reads as an empty text.</summary>
 		public Dictionary<string, CoDIAValue> Values { get; } = new Dictionary<string, CoDIAValue>();
 
@@ -37,6 +47,55 @@ namespace Frame
 		public void WriteValue(string path, object value)
 		{
 			Values[path] = value as CoDIAValue ?? new StringValue(Convert.ToString(value));
+			foreach (KeyValuePair<string, Action<string, string>> handler in _Handlers.ToArray())
+				if (handler.Key == path) handler.Value(path, "Value");
+			foreach (KeyValuePair<int, DataReference[]> subscription in new List<KeyValuePair<int, DataReference[]>>(_Subscriptions))
+				foreach (DataReference reference in subscription.Value)
+					if (Convert.ToString(reference.DataObject) == path && SubscriptionClient != null)
+						SubscriptionClient.PublishNotification(subscription.Key, new SubscriptionData[] { Published(reference) });
+		}
+
+		private SubscriptionData Published(DataReference reference)
+		{
+			return new SubscriptionData(reference.ClientReference, (CoDIAValue)ReadValue(Convert.ToString(reference.DataObject))) { Flags = new ApplicableState() };
+		}
+
+		/// <summary>The state of a host value: it always applies.</summary>
+		private sealed class ApplicableState : IBasicDataObjectState
+		{
+			public bool IsNotApplicable { get { return false; } }
+		}
+
+		public void Subscribe(string path, Action<string, string> handler) { _Handlers.Add(new KeyValuePair<string, Action<string, string>>(path, handler)); }
+		public void Unsubscribe(string path, Action<string, string> handler) { _Handlers.Remove(new KeyValuePair<string, Action<string, string>>(path, handler)); }
+
+		public void SubscribeRequest(int requestId, DataReference[] dataReferences)
+		{
+			int id = _Subscriptions.Count + 1;
+			while (_Subscriptions.ContainsKey(id)) id++;
+			_Subscriptions[id] = dataReferences ?? new DataReference[0];
+			CoRoutine.ContinueSequence(requestId, new BaseSubscriptionClientData.SubscribeResponse(requestId, null, Array.ConvertAll(_Subscriptions[id], r => r.ClientReference), id));
+			// The subscriber gets the current values first (once it has taken the answer).
+			if (System.Threading.SynchronizationContext.Current != null)
+				System.Threading.SynchronizationContext.Current.Post(delegate
+				{
+					DataReference[] references;
+					if (SubscriptionClient != null && _Subscriptions.TryGetValue(id, out references))
+						SubscriptionClient.PublishNotification(id, Array.ConvertAll(references, Published));
+				}, null);
+		}
+
+		public void UnsubscribeRequest(int requestId, int subscriptionId)
+		{
+			_Subscriptions.Remove(subscriptionId);
+			CoRoutine.ContinueSequence(requestId, new BaseSubscriptionClientData.UnsubscribeResponse(requestId, null));
+		}
+
+		public void PublishRequest(int requestId, int subscriptionId)
+		{
+			DataReference[] references;
+			SubscriptionData[] data = _Subscriptions.TryGetValue(subscriptionId, out references) ? Array.ConvertAll(references, Published) : new SubscriptionData[0];
+			CoRoutine.ContinueSequence(requestId, new BaseSubscriptionClientData.PublishResponse(requestId, null, subscriptionId, data));
 		}
 
 		public void SetAccessModeRequest(int requestId, DataAccessMode accessMode)

@@ -13,6 +13,8 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		None,
 		ReadWrite,
 		read,
+		/// <summary>Read only (the dataset comparison reads both datasets).</summary>
+		Read = read,
 		Accessible,
 		/// <summary>
 		/// eCached: reads the values cached in the DTM.

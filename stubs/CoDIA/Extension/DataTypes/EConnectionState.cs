@@ -9,6 +9,14 @@ namespace CoDIA.Extension.DataTypes
 		Connection_Completed,
 		Process_complete,
 		Disconnecting,
-		Disconnected_Disturbed
+		Disconnected_Disturbed,
+		// The states of a component DTM (a function of a device DTM): online itself or offline, and offline whether its device DTM's communication is available.
+		Online,
+		Offline,
+		Transition,
+		Offline_Available,
+		Offline_NotAvailable,
+		Offline_Disabled,
+		Undefined
 	}
 }

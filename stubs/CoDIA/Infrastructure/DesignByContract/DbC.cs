@@ -79,6 +79,11 @@ namespace CoDIA.Infrastructure.DesignByContract
 			if (member == null) Throw(sender, "Member check", (name ?? "member") + " is null", null);
 		}
 
+		public static void RequireMemberNotNull(object sender, params object[] members)
+		{
+			foreach (object member in members) RequireMemberNotNull(sender, member);
+		}
+
 		public static void RequireNotDisposed(object sender, bool isDisposed)
 		{
 			if (isDisposed) throw new ObjectDisposedException(sender == null ? null : sender.GetType().Name);

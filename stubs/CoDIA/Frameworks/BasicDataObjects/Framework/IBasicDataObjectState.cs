@@ -3,5 +3,7 @@ namespace CoDIA.Frameworks.BasicDataObjects.Framework
 {
 	public interface IBasicDataObjectState
 	{
+		/// <summary>True when the data object does not apply (its value means nothing).</summary>
+		bool IsNotApplicable { get; }
 	}
 }

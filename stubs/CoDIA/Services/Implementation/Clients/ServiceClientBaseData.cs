@@ -12,5 +12,11 @@ namespace CoDIA.Services.Implementation.Clients
 			: base(requestId, result)
 		{
 		}
+
+		/// <summary>A response that also gives its values (as a sequence continued with them reads them).</summary>
+		protected ServiceClientBaseData(int requestId, CoDIAException result, params object[] responseParameters)
+			: base(requestId, result, responseParameters)
+		{
+		}
 	}
 }

@@ -21,5 +21,8 @@ namespace CoDIA.Services.Application.DataAccess.BaseSubscriptionService
 
 		/// <summary>True when the value's flags (validity, state) changed.</summary>
 		public bool FlagsChanged { get; set; }
+
+		/// <summary>The state (flags) of the published data object.</summary>
+		public global::CoDIA.Frameworks.BasicDataObjects.Framework.IBasicDataObjectState Flags { get; set; }
 	}
 }

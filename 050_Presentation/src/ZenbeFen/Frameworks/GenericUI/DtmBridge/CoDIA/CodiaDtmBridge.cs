@@ -32,7 +32,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
     /// user interface observe the port's data objects, and its commands read and write them through
     /// the port's data access service (online the service writes to the device).
     /// </summary>
-    public class CodiaDtmBridge : IDtmBridge, IEddCommandFactory, IDtmCommandFactory
+    public class CodiaDtmBridge : DtmBridgeBase, IDtmBridge, IEddCommandFactory, IDtmCommandFactory
     {
         /// <summary>The control factory used when the GUI configuration names none: the DevExpress-based controls.</summary>
         public const string DefaultGuiControlFactoryClassName = "ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.GuiControlFactory";
@@ -245,7 +245,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
 
         #region IDtmBridge
 
-        public IDtmInfo DtmInfo
+        public override IDtmInfo DtmInfo
         {
             get { return _DtmInfo; }
         }
@@ -313,7 +313,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             }
         }
 
-        public IResourceManager ResourceManager
+        public override IResourceManager ResourceManager
         {
             get { return ControlPort == null ? new ResourceManager() : ControlPort.ResourceManager; }
         }

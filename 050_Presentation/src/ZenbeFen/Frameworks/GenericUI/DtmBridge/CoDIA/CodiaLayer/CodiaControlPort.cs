@@ -5,6 +5,9 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Logging;
+using CoDIA.Services.AbstractService;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
+using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 
@@ -15,19 +18,21 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
     /// named by its <see cref="CodiaDefaultServicesMapping"/> and joins them to the DTM bridge of
     /// the user interface: the bridge reads, subscribes and writes the DTM's data through them.
     /// </summary>
-    public class CodiaControlPort : AbstractPort
+    public class CodiaControlPort : DynamicPortBase
     {
         private readonly CodiaDefaultServicesMapping _ServicesMapping;
         private CodiaServiceManager _ServiceManager;
         private CodiaDtmBridge _DtmBridge;
         private bool _PostponePortActivateResponse;
         private bool _IsActive;
+        private readonly FunctionExecutionClient _FunctionExecutionClient = new FunctionExecutionClient();
 
         /// <summary>
         /// Initializes a new instance of the <see cref="CodiaControlPort"/> class.
         /// </summary>
         /// <param name="servicesMapping">The port aliases of the default services.</param>
         public CodiaControlPort(CodiaDefaultServicesMapping servicesMapping)
+            : base(false)
         {
             DbC.RequireParameterNotNull(this, servicesMapping);
             _ServicesMapping = servicesMapping;
@@ -83,12 +88,22 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         /// <summary>Takes the services bound to the aliases and hands them to the bridge.</summary>
         protected override void InitializeServicesRequest(RequiredServices requiredServices)
         {
-            _ServiceManager = new CodiaServiceManager(requiredServices, _ServicesMapping);
+            _ServiceManager = new CodiaServiceManager(requiredServices, _ServicesMapping, _FunctionExecutionClient);
             if (_DtmBridge != null)
             {
                 _DtmBridge.OnServicesChanged();
             }
             base.InitializeServicesRequest(requiredServices);
+        }
+
+        /// <summary>The client of a required service: the function execution client answers of the function execution alias arrive at.</summary>
+        public override IAbstractClient GetServiceClient(string serviceAliasName, Type requestedService)
+        {
+            if (requestedService == typeof(IFunctionExecutionServer))
+            {
+                return _FunctionExecutionClient;
+            }
+            return base.GetServiceClient(serviceAliasName, requestedService);
         }
 
         /// <summary>Activates the port (the framework's activation request).</summary>

@@ -8,6 +8,7 @@ using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
 {
@@ -19,10 +20,12 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
     {
         private readonly RequiredServices _Services;
         private readonly CodiaDefaultServicesMapping _Mapping;
+        private readonly FunctionExecutionClient _FunctionExecutionClient;
         private readonly Dictionary<string, BaseSubscriptionClient> _SubscriptionClients = new Dictionary<string, BaseSubscriptionClient>();
 
-        public CodiaServiceManager(RequiredServices services, CodiaDefaultServicesMapping mapping)
+        public CodiaServiceManager(RequiredServices services, CodiaDefaultServicesMapping mapping, FunctionExecutionClient functionExecutionClient = null)
         {
+            _FunctionExecutionClient = functionExecutionClient ?? new FunctionExecutionClient();
             DbC.RequireParameterNotNull(this, services);
             DbC.RequireParameterNotNull(this, mapping);
 
@@ -73,9 +76,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         }
 
         /// <summary>The function execution service of the default function execution port.</summary>
-        public CodiaServiceBinding<IFunctionExecutionServer, object> FunctionExecutionService
+        public CodiaServiceBinding<IFunctionExecutionServer, FunctionExecutionClient> FunctionExecutionService
         {
-            get { return new CodiaServiceBinding<IFunctionExecutionServer, object>(_Mapping.FunctionExecutionPortAlias == null ? null : _Services[_Mapping.FunctionExecutionPortAlias] as IFunctionExecutionServer, null); }
+            get { return new CodiaServiceBinding<IFunctionExecutionServer, FunctionExecutionClient>(_Mapping.FunctionExecutionPortAlias == null ? null : _Services[_Mapping.FunctionExecutionPortAlias] as IFunctionExecutionServer, _FunctionExecutionClient); }
         }
     }
 }

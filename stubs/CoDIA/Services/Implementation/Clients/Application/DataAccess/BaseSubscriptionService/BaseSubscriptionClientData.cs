@@ -29,6 +29,12 @@ namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubsc
 		public sealed class UnsubscribeResponse : ServiceClientBaseData
 		{
 			public UnsubscribeResponse(int requestId, CoDIAException result) : base(requestId, result) { }
+
+			/// <summary>The response a waiting sequence was continued with.</summary>
+			public static UnsubscribeResponse FromResult(global::CoDIA.Infrastructure.AsynchronousExecution.ExecutionResult executionResult)
+			{
+				return executionResult == null ? null : executionResult.Result as UnsubscribeResponse;
+			}
 		}
 
 		public sealed class PublishResponse : ServiceClientBaseData

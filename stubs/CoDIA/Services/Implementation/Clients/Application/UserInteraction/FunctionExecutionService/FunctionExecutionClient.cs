@@ -16,7 +16,7 @@ namespace CoDIA.Services.Implementation.Clients.Application.UserInteraction.Func
 
 		public void InvokeFunctionResponse(int requestId, CoDIAException result, FunctionInstanceHandle functionHandle)
 		{
-			CoRoutine.ContinueSequence(requestId, result, functionHandle);
+			CoRoutine.ContinueSequence(requestId, new FunctionExecutionClientData.InvokeFunctionResponse(requestId, result, functionHandle));
 			StimulusFinished();
 		}
 
