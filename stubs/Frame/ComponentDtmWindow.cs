@@ -82,7 +82,9 @@ namespace Frame
 			ControlPort = (CodiaControlPort)Activator.CreateInstance(portType);
 			ControlPort.ModuleName = Text;
 			RequiredServices services = new RequiredServices();
-			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true))
+			// An alias whose service one of the function's modules provides is bound to that module first.
+			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true).Cast<RequiredServiceAttribute>()
+				.OrderBy(r => FunctionModules.SelectMany(m => m.Ports).Any(p => r.ServerInterface.IsInstanceOfType(p)) ? 0 : 1))
 			{
 				if (services[required.Alias] != null) continue;
 				// A component working on the device's transactions belongs to a device DTM: the alias is that DTM's data port.
@@ -110,14 +112,17 @@ namespace Frame
 			UserInterface = (CodiaDtmUserInterfaceBase)Activator.CreateInstance(controlType);
 			UserInterface.Dock = DockStyle.Fill;
 			Controls.Add(UserInterface);
-			UserInterface.ConnectControlPort(ControlPort);
-			// A DTM whose activation fails is still shown (as a frame shows it), with the failure in its title.
-			try { ControlPort.ActivatePort(); }
-			catch (Exception e)
+			// The port is activated once joined to the user interface's bridge, before the user interface's controls are initialized.
+			UserInterface.ConnectControlPort(ControlPort, delegate
 			{
-				ActivationError = e;
-				Text += " - activation failed: " + e.Message;
-			}
+				// A DTM whose activation fails is still shown (as a frame shows it), with the failure in its title.
+				try { ControlPort.ActivatePort(); }
+				catch (Exception e)
+				{
+					ActivationError = e;
+					Text += " - activation failed: " + e.Message;
+				}
+			});
 		}
 	}
 }

@@ -94,6 +94,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Main
     [SequenceImplementationFound()]
     internal void Sequence_ShutDownWhileReadingData(SequenceContext context)
     {
+      // Started with no context: a new run of the sequence (as the precompiler's wrapper starts it).
+      if (context == null) { CoRoutine.ExecuteSequence(NewSequence(Sequence_ShutDownWhileReadingData)); return; }
+
       // Every sequence here follows one pattern: position 0 issues a request and yields, position
       // 1 resumes once the response arrives, and Int32.MaxValue marks a sequence that has already
       // finished.
@@ -264,6 +267,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Main
     [SequenceImplementationFound(SequenceSynchronizationType.InstanceBlocking)]
     internal void Sequence_StartCompare(SequenceContext context)
     {
+      // Started with no context: a new run of the sequence (as the precompiler's wrapper starts it).
+      if (context == null) { CoRoutine.ExecuteSequence(NewSequence(Sequence_StartCompare)); return; }
+
       FunctionExecutionClientData.InvokeFunctionResponse functionResponse = null;
 
       if (context.ExecutionPosition < 0)
@@ -364,6 +370,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Main
     [SequenceImplementationFound(SequenceSynchronizationType.InstanceBlocking)]
     internal void Sequence_ProcessCancelButtonPressed(SequenceContext context)
     {
+      // Started with no context: a new run of the sequence (as the precompiler's wrapper starts it).
+      if (context == null) { CoRoutine.ExecuteSequence(NewSequence(Sequence_ProcessCancelButtonPressed)); return; }
+
       if (context.ExecutionPosition < 0)
       {
         // Positions < 0 are reserved for future use.
@@ -438,6 +447,13 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Main
     #endregion
     
     #region private helpers
+
+    private static SequenceContext NewSequence(SequenceFunction function)
+    {
+      SequenceContext context = new SequenceContext();
+      context.ContextInformation.SequenceFunction = function;
+      return context;
+    }
 
     /// <summary>
     /// Ready means a selection exists, every File dataset has a chosen file that exists on disk,

@@ -93,7 +93,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			{
 				// One sequence step at a time, whichever thread (caller, timer) continues it.
 				lock (_RunLock)
-					context.ContextInformation.SequenceFunction(context);
+					// A step that took its answer at once and breaks after its yield goes on at its next position.
+					do context.ContextInformation.SequenceFunction(context);
+					while (context.BreakAfterYield && context.ExecutionState == SequenceContext.SequenceExecutionState.Running && !context.IsDisposed());
 			}
 			catch (Exception ex)
 			{

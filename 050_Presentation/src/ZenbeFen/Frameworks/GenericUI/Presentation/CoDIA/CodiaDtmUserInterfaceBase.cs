@@ -31,9 +31,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
 
         /// <summary>
         /// Joins the user interface to the DTM's control port: the port's bridge is this user
-        /// interface's bridge, and the user interface is built.
+        /// interface's bridge, and the user interface is built (after <paramref name="joined"/>, e.g. the
+        /// port's activation, which works on the joined bridge, and which the controls' initialization needs).
         /// </summary>
-        public void ConnectControlPort(CodiaControlPort controlPort)
+        public void ConnectControlPort(CodiaControlPort controlPort, Action joined = null)
         {
             DbC.RequireParameterNotNull(this, controlPort);
 
@@ -43,6 +44,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
             {
                 controlPort.DtmBridge = bridge;
                 bridge.Initialize(null);
+            }
+            if (joined != null)
+            {
+                joined();
             }
             InitializeUserInterface();
             ShowRootMenu();

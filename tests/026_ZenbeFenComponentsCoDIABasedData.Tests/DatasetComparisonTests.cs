@@ -1,0 +1,149 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using Frame;
+using Xunit;
+
+/// <summary>The dataset comparison as device DTM 005's function, opened from its window, the device given values of a file.</summary>
+public class DatasetComparisonTests
+{
+	private static object Field(object owner, string name)
+	{
+		return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	private static Control Find(Control parent, string name)
+	{
+		foreach (Control child in parent.Controls)
+		{
+			Control found = child.Name == name ? child : Find(child, name);
+			if (found != null) return found;
+		}
+		return null;
+	}
+
+	private static void Pump(Func<bool> done, int seconds = 30)
+	{
+		Stopwatch watch = Stopwatch.StartNew();
+		while (!done() && watch.Elapsed.TotalSeconds < seconds) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
+	}
+
+	/// <summary>The device holds another integration time than the dataset (its default, 20 ms), the rest as the dataset.</summary>
+	private static string DeviceValues()
+	{
+		Type dataset = typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset);
+		string path = ModuleBuilder.CreateModule(dataset).OfflineData.Descendants().First(d => d.Name == "MID_IntegrationTime_1").Path;
+		string file = Path.GetTempFileName();
+		File.WriteAllText(file, path + "=30\n");
+		return file;
+	}
+
+	private DeviceDtmWindow _Device;
+	private Form _Window;
+	private Control _Panel;
+
+	/// <summary>Opens device DTM 005 (online if asked), its function "CMP_StartCompare", and selects offline dataset against the device.</summary>
+	private void Open(bool online)
+	{
+		_Device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), DeviceValues());
+		if (online) _Device.GoOnline();
+		_Window = _Device.OpenFunction("CMP_StartCompare");
+		Pump(() => Find(_Window, "CompareGuiPanel") != null, 10);
+		_Panel = Find(_Window, "CompareGuiPanel");
+		Application.DoEvents();
+		((ComboBoxEdit)Field(_Panel, "_ModeSelectionComboBoxEdit")).SelectedIndex = 0;
+		Application.DoEvents();
+	}
+
+	private Control Button(string name) { return (Control)Field(_Panel, name); }
+	private TreeList Tree { get { return (TreeList)Field(_Panel, "_ComparisonTreeList"); } }
+
+	private TreeListNode Row(TreeListNodes nodes, string label)
+	{
+		foreach (TreeListNode node in nodes)
+		{
+			if (Convert.ToString(node.GetValue(0)) == label) return node;
+			TreeListNode found = Row(node.Nodes, label);
+			if (found != null) return found;
+		}
+		return null;
+	}
+
+	private static int Leaves(TreeListNodes nodes, Func<TreeListNode, bool> match)
+	{
+		int count = 0;
+		foreach (TreeListNode node in nodes) count += node.Nodes.Count == 0 ? (match(node) ? 1 : 0) : Leaves(node.Nodes, match);
+		return count;
+	}
+
+	private void Compare()
+	{
+		Pump(() => Button("_CompareButton").Enabled, 5);
+		((SimpleButton)Button("_CompareButton")).PerformClick();
+		Pump(() => Tree.Nodes.Count > 0);
+	}
+
+	private void Close()
+	{
+		_Window.Dispose();
+		_Device.Dispose();
+	}
+
+	[Fact]
+	public void ComparesTheOfflineDatasetWithTheDeviceAndMarksEqualAndUnequalParameters()
+	{
+		Open(true);
+		Compare();
+		TreeListNode integration = Row(Tree.Nodes, "Integration time");
+		Assert.NotNull(integration);
+		Assert.Equal("20 ms", integration.GetValue(1));
+		Assert.Equal("30 ms", integration.GetValue(2));
+		Assert.Equal(1, integration.ImageIndex);                          // unequal
+		Assert.Equal(0, Row(Tree.Nodes, "Measuring period").ImageIndex);   // equal
+		Close();
+	}
+
+	[Fact]
+	public void FilterShowsOnlyTheDifferences()
+	{
+		Open(true);
+		Compare();
+		((CheckEdit)Field(_Panel, "_ShowOnlyDiffFilterCheckEdit")).Checked = true;
+		Application.DoEvents();
+		Assert.NotNull(Row(Tree.Nodes, "Integration time"));
+		Assert.Null(Row(Tree.Nodes, "Measuring period"));
+		Assert.Equal(0, Leaves(Tree.Nodes, n => n.ImageIndex != 1));
+		Close();
+	}
+
+	[Fact]
+	public void CancelStopsARunningComparison()
+	{
+		Open(true);
+		Pump(() => Button("_CompareButton").Enabled, 5);
+		((SimpleButton)Button("_CompareButton")).PerformClick();
+		Assert.True(Button("_CancelButton").Enabled);
+		((SimpleButton)Button("_CancelButton")).PerformClick();
+		Pump(() => !Button("_CancelButton").Enabled, 10);
+		Application.DoEvents();
+		Assert.False(Button("_CancelButton").Enabled);
+		Assert.Equal(0, Tree.Nodes.Count);
+		Close();
+	}
+
+	[Fact]
+	public void DeviceDataWhileTheDeviceDtmIsOfflineCannotBeCompared()
+	{
+		Open(false);
+		Pump(() => false, 1);
+		Assert.False(Button("_CompareButton").Enabled);
+		Close();
+	}
+}
