@@ -28,7 +28,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 	public enum EGuiState
 	{
 		Idle,
-		InputSelection,
+		// The panel shows the input selection as its idle view (inputs open, compare offered once all are given).
+		InputSelection = Idle,
 		Ready,
 		ReadingData,
 		Printing,

@@ -15,6 +15,9 @@ using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
 using CoDIA.Extension.DataTypes;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.Implementation.Clients.OneClickPrintCatalogService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 
 namespace Frame
@@ -48,7 +51,21 @@ namespace Frame
 			DeviceModule = device.Module;
 			Device = device.Device;
 			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule)).ToList();
+			// A function that serves the one-click print is printed by the frame's print command (to page images).
+			if (FunctionModules.SelectMany(m => m.Ports).Any(p => p is IOneClickPrintServer || p.GetType().GetMethods().Any(g => g.Name == "GetService" && g.ReturnType == typeof(IOneClickPrintServer))))
+			{
+				ToolStrip tools = new ToolStrip { Dock = DockStyle.Top };
+				tools.Items.Add("Print", null, (s, e) =>
+				{
+					string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Frame-print-" + DateTime.Now.ToString("yyyyMMdd-HHmmss"));
+					System.IO.Directory.CreateDirectory(folder);
+					try { MessageBox.Show(this, string.Join(Environment.NewLine, Print(folder)), "Printed"); }
+					catch (Exception error) { MessageBox.Show(this, error.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+				});
+				Controls.Add(tools);
+			}
 			Open(Type.GetType(function.Control, true));
+			UserInterface.BringToFront();
 			Text = function.Text + " - " + DeviceModule.Name;
 			// The component's connection state, as the frame publishes it: offline itself, its device DTM's communication available while that is online.
 			EventHandler connection = (s, e) => HostInformation.WriteValue("CommunicationInformation.ConnectionState",
@@ -56,6 +73,54 @@ namespace Frame
 			connection(this, EventArgs.Empty);
 			device.ConnectionChanged += connection;
 			FormClosed += (s, e) => device.ConnectionChanged -= connection;
+		}
+
+		/// <summary>
+		/// The frame's print command: prints the component's print item (through the one-click print service of one of its modules' ports) on
+		/// A4 pages of 100 dpi, saved as PNG files in the folder. Answers the files; an error of the job is thrown.
+		/// </summary>
+		public List<string> Print(string folder)
+		{
+			FramePrintClient client = new FramePrintClient();
+			IOneClickPrintServer server = FunctionModules.SelectMany(m => m.Ports).Select(p => ServerFor(p, client)).OfType<IOneClickPrintServer>().FirstOrDefault();
+			if (server == null) throw new InvalidOperationException(Text + " prints nothing");
+			// The print catalog is opened first (the item's print is prepared from it).
+			OneClickPrintCatalogClient catalogClient = new OneClickPrintCatalogClient();
+			bool opened = false;
+			catalogClient.PrintCatalogChanged += (h, c) => opened = true;
+			IOneClickPrintCatalogServer catalog = FunctionModules.SelectMany(m => m.Ports).Select(p => ServerFor(p, catalogClient)).OfType<IOneClickPrintCatalogServer>().FirstOrDefault();
+			if (catalog != null)
+			{
+				catalog.OpenCatalogRequest(new CoDIA.Infrastructure.AsynchronousExecution.SequenceContext().RequestIdentifier);
+				Wait(() => opened);
+			}
+			List<string> files = new List<string>();
+			server.PreparePrintRequest(1, null);
+			Wait(() => client.Prepared || client.Error != null);
+			while (client.Error == null && client.Handle != null)
+			{
+				using (Bitmap page = new Bitmap(827, 1169))
+				using (Graphics graphics = Graphics.FromImage(page))
+				{
+					graphics.Clear(Color.White);
+					client.PagePrinted = false;
+					server.PrintNextPageRequest(2, client.Handle, new OneClickPrintPage(new OneClickPrintContext(graphics)));
+					Wait(() => client.PagePrinted || client.Error != null);
+					if (client.Error != null) break;
+					string file = System.IO.Path.Combine(folder, "page" + (files.Count + 1) + ".png");
+					page.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+					files.Add(file);
+				}
+				if (!client.HasNextPage) break;
+			}
+			if (client.Error != null) throw client.Error;
+			return files;
+		}
+
+		private static void Wait(Func<bool> done)
+		{
+			DateTime end = DateTime.Now.AddSeconds(30);
+			while (!done() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
 		}
 
 		/// <summary>The provider's server for the client (its GetService(client)), null when it has none.</summary>

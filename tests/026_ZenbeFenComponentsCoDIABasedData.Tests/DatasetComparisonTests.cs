@@ -139,6 +139,27 @@ public class DatasetComparisonTests
 	}
 
 	[Fact]
+	public void PrintsTheComparisonResult()
+	{
+		Open(true);
+		Compare();
+		string folder = Path.Combine(Path.GetTempPath(), "comparison-print-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(folder);
+		System.Collections.Generic.List<string> pages = ((ComponentDtmWindow)_Window).Print(folder);
+		Assert.NotEmpty(pages);
+		// The first page holds the header and the first compared parameters: text is drawn on it.
+		using (System.Drawing.Bitmap page = new System.Drawing.Bitmap(pages[0]))
+		{
+			int dark = 0;
+			for (int y = 0; y < page.Height; y += 2)
+				for (int x = 0; x < page.Width; x += 2)
+					if (page.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+			Assert.True(dark > 500, "page 1 holds no text");
+		}
+		Close();
+	}
+
+	[Fact]
 	public void DeviceDataWhileTheDeviceDtmIsOfflineCannotBeCompared()
 	{
 		Open(false);

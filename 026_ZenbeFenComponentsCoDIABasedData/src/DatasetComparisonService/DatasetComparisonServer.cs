@@ -66,6 +66,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.DatasetComparison
                     throw new CoDIAException("A comparison needs two datasets.");
                 comparison.Datasets = comparisonParameters.DatasetRecord;
                 comparison.Data = comparison.Datasets.Select(d => DataOf(d)).ToArray();
+                foreach (DatasetMetaInformation dataset in comparison.Datasets) dataset.TimeRead = DateTime.Now;
                 DataObjectContainerBase offline = comparison.Offline = DataOf(_OfflineData);
                 comparison.Root = offline.Descendants().OfType<EDDMenuDataObject>().Where(m => m.IsEntryRoot)
                     .OrderByDescending(m => m.Path != null && m.Path.IndexOf("Offline", StringComparison.Ordinal) >= 0).FirstOrDefault();
