@@ -14,6 +14,11 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
+using CoDIA.Extension.DataTypes;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.Implementation.Clients.OneClickPrintCatalogService;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 
 namespace Frame
 {
@@ -48,8 +53,91 @@ namespace Frame
 			Device = device.Device;
 			_Transactions = device.Transactions;
 			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule)).ToList();
+			// A function that serves the one-click print is printed by the frame's print command (to page images).
+			if (FunctionModules.SelectMany(m => m.Ports).Any(p => p is IOneClickPrintServer || p.GetType().GetMethods().Any(g => g.Name == "GetService" && g.ReturnType == typeof(IOneClickPrintServer))))
+			{
+				ToolStrip tools = new ToolStrip { Dock = DockStyle.Top };
+				tools.Items.Add("Print", null, (s, e) =>
+				{
+					string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Frame-print-" + DateTime.Now.ToString("yyyyMMdd-HHmmss"));
+					System.IO.Directory.CreateDirectory(folder);
+					try { MessageBox.Show(this, string.Join(Environment.NewLine, Print(folder)), "Printed"); }
+					catch (Exception error) { MessageBox.Show(this, error.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+				});
+				Controls.Add(tools);
+			}
 			Open(Type.GetType(function.Control, true));
+			UserInterface.BringToFront();
 			Text = function.Text + " - " + DeviceModule.Name;
+			// The component's connection state, as the frame publishes it: offline itself, its device DTM's communication available while that is online.
+			EventHandler connection = (s, e) => HostInformation.WriteValue("CommunicationInformation.ConnectionState",
+				new ConnectionStateDataType(DeviceModule.IsOnline ? EConnectionState.Offline_Available : EConnectionState.Offline_NotAvailable));
+			connection(this, EventArgs.Empty);
+			device.ConnectionChanged += connection;
+			FormClosed += (s, e) => device.ConnectionChanged -= connection;
+		}
+
+		/// <summary>
+		/// The frame's print command: prints the component's print item (through the one-click print service of one of its modules' ports) on
+		/// A4 pages of 100 dpi, saved as PNG files in the folder. Answers the files; an error of the job is thrown.
+		/// </summary>
+		public List<string> Print(string folder)
+		{
+			FramePrintClient client = new FramePrintClient();
+			IOneClickPrintServer server = FunctionModules.SelectMany(m => m.Ports).Select(p => ServerFor(p, client)).OfType<IOneClickPrintServer>().FirstOrDefault();
+			if (server == null) throw new InvalidOperationException(Text + " prints nothing");
+			// The print catalog is opened first (the item's print is prepared from it).
+			OneClickPrintCatalogClient catalogClient = new OneClickPrintCatalogClient();
+			bool opened = false;
+			catalogClient.PrintCatalogChanged += (h, c) => opened = true;
+			IOneClickPrintCatalogServer catalog = FunctionModules.SelectMany(m => m.Ports).Select(p => ServerFor(p, catalogClient)).OfType<IOneClickPrintCatalogServer>().FirstOrDefault();
+			if (catalog != null)
+			{
+				catalog.OpenCatalogRequest(new CoDIA.Infrastructure.AsynchronousExecution.SequenceContext().RequestIdentifier);
+				Wait(() => opened);
+			}
+			List<string> files = new List<string>();
+			server.PreparePrintRequest(1, null);
+			Wait(() => client.Prepared || client.Error != null);
+			while (client.Error == null && client.Handle != null)
+			{
+				using (Bitmap page = new Bitmap(827, 1169))
+				using (Graphics graphics = Graphics.FromImage(page))
+				{
+					graphics.Clear(Color.White);
+					client.PagePrinted = false;
+					server.PrintNextPageRequest(2, client.Handle, new OneClickPrintPage(new OneClickPrintContext(graphics)));
+					Wait(() => client.PagePrinted || client.Error != null);
+					if (client.Error != null) break;
+					string file = System.IO.Path.Combine(folder, "page" + (files.Count + 1) + ".png");
+					page.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+					files.Add(file);
+				}
+				if (!client.HasNextPage) break;
+			}
+			if (client.Error != null) throw client.Error;
+			return files;
+		}
+
+		private static void Wait(Func<bool> done)
+		{
+			DateTime end = DateTime.Now.AddSeconds(30);
+			while (!done() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
+		}
+
+		/// <summary>The provider's server for the client (its GetService(client)), null when it has none.</summary>
+		private static object ServerFor(AbstractPort provider, object client)
+		{
+			if (client == null) return null;
+			System.Reflection.MethodInfo getService = provider.GetType().GetMethods().FirstOrDefault(m => m.Name == "GetService" && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType.IsInstanceOfType(client));
+			return getService == null ? null : getService.Invoke(provider, new object[] { client });
+		}
+
+		/// <summary>A function module's function execution is reached through the DTM's function manager (exported names carry the module's prefix).</summary>
+		private static object FunctionManaged(object server)
+		{
+			IFunctionExecutionServer functions = server as IFunctionExecutionServer;
+			return functions == null ? server : new FunctionManagerServer(functions);
 		}
 
 		private void Open(Type controlType)
@@ -62,8 +150,10 @@ namespace Frame
 			ControlPort.ModuleName = Text;
 			RequiredServices services = new RequiredServices();
 			Dictionary<string, DevicePortServer> devicePorts = new Dictionary<string, DevicePortServer>();
-			// An alias that requires the transaction service is bound first (as the device DTM's data port), whatever else it requires.
-			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true).Cast<RequiredServiceAttribute>().OrderBy(r => r.ServerInterface == typeof(ITransactionManagementServer) ? 0 : 1))
+			// An alias that requires the transaction service is bound first (as the device DTM's data port), whatever else it requires; then an alias
+			// whose service one of the function's modules provides is bound to that module.
+			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true).Cast<RequiredServiceAttribute>()
+				.OrderBy(r => r.ServerInterface == typeof(ITransactionManagementServer) ? 0 : FunctionModules.SelectMany(m => m.Ports).Any(p => r.ServerInterface.IsInstanceOfType(p)) ? 1 : 2))
 			{
 				if (services[required.Alias] != null) continue;
 				// A component working on the device's transactions belongs to a device DTM: the alias is that DTM's data port.
@@ -81,7 +171,7 @@ namespace Frame
 				}
 				// A service one of the component's own modules provides is that module's port.
 				AbstractPort provider = FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => required.ServerInterface.IsInstanceOfType(p));
-				if (provider != null) services.Add(required.Alias, provider);
+				if (provider != null) services.Add(required.Alias, FunctionManaged(ServerFor(provider, ControlPort.GetServiceClient(required.Alias, required.ServerInterface)) ?? provider));
 				else if (required.ServerInterface.IsInstanceOfType(HostInformation))
 					services.Add(required.Alias, HostInformation);
 			}
@@ -91,15 +181,20 @@ namespace Frame
 				foreach (KeyValuePair<string, string> config in DeviceModule.Configuration.ConfigAttributes) ControlPort.ModuleConfig[config.Key] = config.Value;
 				HostInformation.SetDeviceApplication(DeviceModule);
 			}
+			// The control port belongs to the function's module: its main port is that module's.
+			ControlPort.MainPort = FunctionModules.SelectMany(m => m.Ports).OfType<MainPortBase>().FirstOrDefault(p => Attribute.IsDefined(p.GetType(), typeof(StaticMainPortAttribute)));
 			ControlPort.Start(services);
 			// The device DTM's port publishes to the component's subscription client of that alias.
 			foreach (KeyValuePair<string, DevicePortServer> devicePort in devicePorts)
 				devicePort.Value.SubscriptionClient = ControlPort.ServiceManager.GetBaseSubscriptionService(devicePort.Key).Client;
+			foreach (string alias in services.Aliases.Where(a => services[a] == HostInformation).ToList())
+				HostInformation.SubscriptionClient = ControlPort.ServiceManager.GetBaseSubscriptionService(alias).Client;
 			UserInterface = (CodiaDtmUserInterfaceBase)Activator.CreateInstance(controlType);
 			UserInterface.Dock = DockStyle.Fill;
 			Controls.Add(UserInterface);
-			// A DTM whose activation (as its user interface joins the port) fails is still shown (as a frame shows it), with the failure in its title.
-			try { UserInterface.ConnectControlPort(ControlPort); }
+			// The port is activated once joined to the user interface's bridge, before the user interface's controls are initialized.
+			// A DTM whose activation fails is still shown (as a frame shows it), with the failure in its title.
+			try { UserInterface.ConnectControlPort(ControlPort, ControlPort.ActivatePort); }
 			catch (Exception e)
 			{
 				ActivationError = e;

@@ -99,6 +99,9 @@ namespace Frame
 			}
 		}
 
+		/// <summary>Raised when the DTM went online or offline.</summary>
+		public event EventHandler ConnectionChanged;
+
 		public void GoOnline()
 		{
 			Module.GoOnline(Transactions);
@@ -106,6 +109,7 @@ namespace Frame
 			Text = Module.Name + " - online";
 			_Online.Enabled = false;
 			_Offline.Enabled = true;
+			if (ConnectionChanged != null) ConnectionChanged(this, EventArgs.Empty);
 		}
 
 		public void GoOffline()
@@ -115,6 +119,7 @@ namespace Frame
 			Text = Module.Name + " - offline";
 			_Online.Enabled = true;
 			_Offline.Enabled = false;
+			if (ConnectionChanged != null) ConnectionChanged(this, EventArgs.Empty);
 		}
 	}
 }

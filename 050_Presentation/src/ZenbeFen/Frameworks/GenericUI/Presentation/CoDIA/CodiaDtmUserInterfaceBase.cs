@@ -32,9 +32,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
         /// <summary>
         /// Joins the user interface to the DTM's control port: the port's bridge is this user
         /// interface's bridge, the port is activated (its activation makes what the user interface's
-        /// controls are initialized with, e.g. a component's controller), and the user interface is built.
+        /// controls are initialized with, e.g. a component's controller), <paramref name="joined"/> runs, and the user interface is built.
         /// </summary>
-        public void ConnectControlPort(CodiaControlPort controlPort)
+        public void ConnectControlPort(CodiaControlPort controlPort, Action joined = null)
         {
             DbC.RequireParameterNotNull(this, controlPort);
 
@@ -45,6 +45,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA
                 controlPort.DtmBridge = bridge;
                 bridge.Initialize(null);
                 controlPort.ActivatePort();
+            }
+            if (joined != null)
+            {
+                joined();
             }
             InitializeUserInterface();
             ShowRootMenu();
