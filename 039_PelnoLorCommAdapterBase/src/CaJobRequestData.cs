@@ -4,8 +4,8 @@ namespace PelnoLor.CommAdapter.Base
 
 	using CoDIA.Services;
 	using CoDIA.Infrastructure.DesignByContract;
-	using CoDIA.Services.InterfaceApplicationModulesAdapterLayer.ResourceAdapter;
-	using CoDIA.Services.InterfaceApplicationModulesAdapterLayer.RequestMethodServiceAdapter;
+	// using CoDIA.Services.InterfaceApplicationModulesAdapterLayer.ResourceAdapter; (a namespace that exists nowhere)
+	// using CoDIA.Services.InterfaceApplicationModulesAdapterLayer.RequestMethodServiceAdapter; (a namespace that exists nowhere)
 
 	using PelnoLor.DataTypes.Implementations;
 

@@ -3,7 +3,7 @@ using System.Diagnostics;
 
 using CoDIA.Services.Application.Communication;
 using CoDIA.Services.Application.Communication.CommunicationManagementService;
-using CoDIA.Services.Application.Communication.Parameter;
+// using CoDIA.Services.Application.Communication.Parameter; (a namespace that exists nowhere)
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
@@ -106,9 +106,9 @@ namespace PelnoLor.CommAdapter.Base
         public IDataAccessClient CaDataAccessClient { get => caDataAccessClient; set => caDataAccessClient = value; }
 
         private IParameterBlockDataTransferServer dmParameterBlockDataTransferServer;
-        private IParameterBlockDataTransferClient caParameterBlockDataTransferClient;
+        private EHService.Implementations.Clients.CaParameterBlockDataTransferClient caParameterBlockDataTransferClient;
         public IParameterBlockDataTransferServer DmParameterBlockDataTransferServer { get => dmParameterBlockDataTransferServer; set => dmParameterBlockDataTransferServer = value; }
-        public IParameterBlockDataTransferClient CaParameterBlockDataTransferClient { get => caParameterBlockDataTransferClient; set => caParameterBlockDataTransferClient = value; }
+        public EHService.Implementations.Clients.CaParameterBlockDataTransferClient CaParameterBlockDataTransferClient { get => caParameterBlockDataTransferClient; set => caParameterBlockDataTransferClient = value; }
 
         private ITransactionManagementClient caTransactionManagementClient;
         public ITransactionManagementClient CaTransactionManagementClient

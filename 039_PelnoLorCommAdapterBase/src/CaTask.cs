@@ -38,9 +38,9 @@ namespace PelnoLor.CommAdapter.Base
             _requestData = requestData;
             // Assigning through the property, not the field, raises StatusChanged, but no handler
             // can be attached yet inside the constructor.
-            this.Status = CaStatus.CREATED;
+            this.Status = CaStatus.Initialized;
             // Result starts as SUCCESS, so a task that is never executed still reports success.
-            this._result = CaResult.SUCCESS;
+            this._result = CaResult.Success;
         }
         #endregion
 
@@ -209,7 +209,7 @@ namespace PelnoLor.CommAdapter.Base
             // Progress 0 is reported before the status moves to EXECUTING, so progress listeners
             // see the start first.
             this.ProgressChange(null, 0, "Execute");
-            this.Status = CaStatus.EXECUTING;
+            this.Status = CaStatus.Running;
             // This base task only reports its start and always returns false; Result is left
             // unchanged.
             return false;

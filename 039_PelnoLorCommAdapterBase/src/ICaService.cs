@@ -1,8 +1,8 @@
 using System;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Services.Port;
-using CoDIA.Services.Port.DataTypes;
-using CoDIA.Infrastructure.Exceptions.DeviceAccessExceptions;
+// using CoDIA.Services.Port; (a namespace that exists nowhere)
+// using CoDIA.Services.Port.DataTypes; (a namespace that exists nowhere)
+// using CoDIA.Infrastructure.Exceptions.DeviceAccessExceptions; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Services;
 using PelnoLor.Interface.Port;
 using PelnoLor.DataTypes.Enumerations;

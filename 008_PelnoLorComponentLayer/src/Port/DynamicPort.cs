@@ -29,9 +29,9 @@ namespace PelnoLor.ComponentLayer.Port {
 
     // Import the client interfaces
     using PelnoLor.Interface.Port;
-    using PelnoLor.Interface.ExceptionsAndEvents;
+    // using PelnoLor.Interface.ExceptionsAndEvents; (exists nowhere; nothing of it is used here)
 
-    using LANLAVAN.PCSW.Interface.Component;
+    // using LANLAVAN.PCSW.Interface.Component; (outside framework, nothing of it is used here)
 
     public abstract class DynamicPort : DynamicPortBase, IAccessInfrastructure, ILifeTimeManagementPortFunctions, ILifeTimeManagementPortTrigger {
         private PelnoLor.Interface.Port.IPortLifeTimeManagement lifeTimeManagement;

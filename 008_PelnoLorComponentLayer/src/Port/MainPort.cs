@@ -15,7 +15,7 @@ using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Infrastructure.Base.TimerService;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
-using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using static CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 using DataAccessService = CoDIA.Services.Application.DataAccess.DataAccessService;
 using AutomaticBreakpoints = CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints;
 
@@ -898,7 +898,7 @@ namespace PelnoLor.ComponentLayer.Port
             // failure.
             if (context.ExecutionResult.IsSuccessful () && context.ExecutionResult.Result is ReadDataObjectsResponse && ((ReadDataObjectsResponse) context.ExecutionResult.Result).DataObjects.Length > 0 && ((ReadDataObjectsResponse) context.ExecutionResult.Result).DataObjects[0].ClientReference == requestId)
             {
-                result = ((ReadDataObjectsResponse) context.ExecutionResult.Result).DataObjects[0].Value;
+                result = ((ReadDataObjectsResponse) context.ExecutionResult.Result).DataObjects[0].Value as CoDIAValue;
                 // The handler is optional. When it is null the result is only read and then
                 // dropped.
                 if(handler != null)
@@ -1589,7 +1589,7 @@ namespace PelnoLor.ComponentLayer.Port
             // object, and the first must carry requestId as its client reference.
             if (context.ExecutionResult.IsSuccessful () && context.ExecutionResult.Result is ReadDataObjectsResponse && ((ReadDataObjectsResponse) context.ExecutionResult.Result).DataObjects.Length > 0 && ((ReadDataObjectsResponse) context.ExecutionResult.Result).DataObjects[0].ClientReference == requestId)
             {
-                result = ((ReadDataObjectsResponse) context.ExecutionResult.Result).DataObjects[0].Value;
+                result = ((ReadDataObjectsResponse) context.ExecutionResult.Result).DataObjects[0].Value as CoDIAValue;
                 if(handler != null)
                     handler (requestId, context.ExecutionResult.Result.ResponseCode, result);
             }

@@ -185,7 +185,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       byte itemId = Convert.ToByte(this.RequestData.ItemId);
       // Compressed transfer is only requested when the caller allows it and a stream decoder is
       // available, since otherwise compressed data could not be decoded.
-      byte compressionType = this.RequestData.Uncompressed == false && CaCurveInvoke.ExistsEHStreamDecoderFacade == true ? this.RequestData.CompressionTypeCompressed : this.RequestData.CompressionTypeUncompressed;
+      byte compressionType = this.RequestData.Uncompressed == false && CaCurveInvoke.ExistsBelmeVikFacade == true ? this.RequestData.CompressionTypeCompressed : this.RequestData.CompressionTypeUncompressed;
       // May replace the default resolution and yields the decimation written at offset 14.
       BusDecorator.SetPrepareResolution(this.RequestData, out xDec, ref bitResolution);
 

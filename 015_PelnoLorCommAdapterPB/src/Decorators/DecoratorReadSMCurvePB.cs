@@ -222,7 +222,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 byte ItemId = Convert.ToByte(RequestData.ItemId);
                 // Compressed data is requested only when the caller did not ask for uncompressed
                 // data and the stream decoder is available.
-                byte CompressionType = RequestData.Uncompressed != true && CaCurveInvoke.ExistsEHStreamDecoderFacade ? RequestData.CompressionTypeCompressed : RequestData.CompressionTypeUncompressed;
+                byte CompressionType = RequestData.Uncompressed != true && CaCurveInvoke.ExistsBelmeVikFacade ? RequestData.CompressionTypeCompressed : RequestData.CompressionTypeUncompressed;
                 
                 //Set Decimation, Calculate Bitresolution!
                 BusDecorator.SetPrepareResolution(RequestData, out decimation, ref resolution);

@@ -114,31 +114,31 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			// Subscribers are told the argument is invalid before the exception is thrown, so a
 			// waiting caller is released even if the exception is swallowed.
 			if (GetStatusFinished != null)
-				GetStatusFinished(null, CaResult.ArgumentIsInvalid);
+				GetStatusFinished(null, CaResult.Error);
 			throw new NotSupportedException();
 		}
 
 		public virtual void GetStatus(byte transactionId, byte channel, byte dataId)
 		{
-			if (GetStatusFinished != null) GetStatusFinished(null, CaResult.ArgumentIsInvalid);
+			if (GetStatusFinished != null) GetStatusFinished(null, CaResult.Error);
 			throw new NotSupportedException();
         }
 
         public virtual void GetStatus(byte transactionId, byte[] specificTransitionData)
         {
-            if (GetStatusFinished != null) GetStatusFinished(null, CaResult.ArgumentIsInvalid);
+            if (GetStatusFinished != null) GetStatusFinished(null, CaResult.Error);
             throw new NotSupportedException();
         }
 
         public virtual void Prepare()
 		{
-			if (PrepareFinished != null) PrepareFinished(null, CaResult.ArgumentIsInvalid);
+			if (PrepareFinished != null) PrepareFinished(null, CaResult.Error);
 			throw new NotSupportedException();
 		}
 
 		public virtual void Prepare(byte transactionId, byte[] specificTransitionData)
 		{
-			if (PrepareFinished != null) PrepareFinished(null, CaResult.ArgumentIsInvalid);
+			if (PrepareFinished != null) PrepareFinished(null, CaResult.Error);
 			throw new NotSupportedException();
 		}
 

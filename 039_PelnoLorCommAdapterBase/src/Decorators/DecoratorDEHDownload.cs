@@ -39,7 +39,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             BusTask.PrepareFinished += PrepareCallFinished_BusTask;
             BusTask.GetStatusFinished += GetStatusFinished_BusTask;
             // Starts in Created so the first Execute call runs Prepare.
-            Status = CaStatus.Created;
+            Status = CaStatus.Initialized;
             ResponseData = new CaBinaryTransferResultDataDEHDownload();
         }
 
@@ -56,7 +56,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         /// </summary>
         protected virtual void Execute(SMCurveStateResult result)
         {
-            Result = CaResult.ArgumentIsInvalid;
+            Result = CaResult.Error;
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, ResponseData, "DecoratorDEHDownload should never be called, just childs of them.");
             Status = CaStatus.Finished;
         }
@@ -129,7 +129,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             // complete.
             if (writeDataDeviceOffset == RequestData.DEHFile.Length)
             {
-                Result = CaResult.Ok;
+                Result = CaResult.Success;
                 Logger.WriteInfo(this, "ReadData success");
                 return true;
             }

@@ -43,7 +43,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             BusTask.PrepareFinished += PrepareCallFinished_BusTask;
             BusTask.GetStatusFinished += GetStatusFinished_BusTask;
             // Starts in Created so the first Execute call runs Prepare.
-            Status = CaStatus.Created;
+            Status = CaStatus.Initialized;
             ResponseData = new CaBinaryTransferResultDataDEHUpload();
         }
 
@@ -60,7 +60,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         /// </summary>
         protected virtual void Execute(SMCurveStateResult result)
         {
-            Result = CaResult.ArgumentIsInvalid;
+            Result = CaResult.Error;
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, ResponseData, "DecoratorDEHUpload should never be called, just childs of them.");
             Status = CaStatus.Finished;
         }
@@ -99,7 +99,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             // dehFile must be set before the call.
             if (readDataDeviceOffset >= dehFile.Length)
             {
-                Result = CaResult.Ok;
+                Result = CaResult.Success;
                 Logger.WriteInfo(this, "ReadData success");
                 return true;
             }

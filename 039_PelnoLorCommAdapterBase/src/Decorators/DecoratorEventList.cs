@@ -3,12 +3,12 @@ using System.Diagnostics;
 using System.Collections;
 using System.Reflection;
 using CoDIA.Services;
-using PelnoLor.CommAdapter.Base.BusAdapter;
+// using PelnoLor.CommAdapter.Base.BusAdapter; (a namespace that exists nowhere)
 using CoDIA.Services.Application.DataAccess;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
-using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.DesignByContract;
@@ -51,7 +51,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			this.BusTask.PrepareFinished += new FinishedDelegate(PrepareCallFinished_BusTask);
 			this.BusTask.GetStatusFinished += new FinishedDelegate(GetStatusFinished_BusTask);
 
-			Status = CaStatus.INIT;
+			Status = CaStatus.Initialized;
 
 			// An empty result container exists from the start so logging calls that take
 			// ResponseData have an object even before any event list is read.
@@ -66,9 +66,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 		{
 			// This base body marks the step as failed and finished; a subclass that reaches it
 			// without overriding ends the transfer with ERROR.
-			Result = CaResult.ERROR;
+			Result = CaResult.Error;
 			Logger.WriteError(this, ResponseData, "DecoratorEventList should never be called, just childs of them.");
-			Status = CaStatus.FINISHED;
+			Status = CaStatus.Finished;
 		}
 
 
@@ -373,7 +373,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			// length, e.g. offset 512 with a 512-byte buffer returns true and sets SUCCESSFUL.
 			if (_readDataDeviceOffset >= this.EventListData.RawData.Length)
 			{
-				Result = CaResult.SUCCESSFUL;
+				Result = CaResult.Success;
 				Logger.WriteInfo(this, "DecoratorReadEL ReadData success");
 				return true;
 			}

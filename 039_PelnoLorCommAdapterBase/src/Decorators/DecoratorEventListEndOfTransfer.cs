@@ -1,4 +1,4 @@
-using PelnoLor.CommAdapter.Base.BusAdapter;
+// using PelnoLor.CommAdapter.Base.BusAdapter; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
@@ -15,7 +15,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			: base(task)
 		{
 			// This step performs no bus traffic; Prepare only logs and calls the empty Actions.
-			Status = CaStatus.INIT;
+			Status = CaStatus.Initialized;
 		}
 		#endregion
 

@@ -48,7 +48,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             // override both to drive the curve read.
             BusTask.PrepareFinished += new FinishedDelegate(PrepareCallFinished_BusTask);
             BusTask.GetStatusFinished += new FinishedDelegate(GetStatusFinished_BusTask);
-            Status = CaStatus.Transfer;
+            Status = CaStatus.Initialized;
             ResponseData = new CaBinaryTransferResultDataHistoRom();
         }
 
@@ -59,7 +59,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         {
             Result = CaResult.Error;
             Logger.WriteError(this, ResponseData, "DecoratorHistoRom should never be called, just childs of them.");
-            Status = CaStatus.Error;
+            Status = CaStatus.Finished;
         }
 
         protected override void Prepare()

@@ -1,7 +1,7 @@
 using CoDIA.Infrastructure.Logging;
-using PelnoLor.CommAdapter.Base.Constants;
+// using PelnoLor.CommAdapter.Base.Constants; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.DataTypes.Constants;
+// using PelnoLor.DataTypes.Constants; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
 #pragma warning disable 1587
@@ -15,7 +15,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     {
         public DecoratorHistoRomEndOfTransfer(ICaTaskBus task) : base(task)
         {
-            Status = CaStatus.Transfer;
+            Status = CaStatus.Initialized;
         }
 
         /// <summary>Prepare call of sequence CaHistoRomEndOfTransfer.</summary>

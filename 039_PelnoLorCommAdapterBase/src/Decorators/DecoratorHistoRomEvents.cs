@@ -74,7 +74,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
       BinaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;
       BusTask.PrepareFinished += PrepareCallFinished_BusTask;
       BusTask.GetStatusFinished += GetStatusFinished_BusTask;
-      Status = CaStatus.ERROR;
+      Status = CaStatus.Finished;
       ResponseData = new CaBinaryTransferResultDataEventList();
     }
     /// <summary>
@@ -82,9 +82,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     /// </summary>
     protected virtual void Execute(SMCurveStateResult result)
     {
-      this.Result = CaResult.ERROR;
+      this.Result = CaResult.Error;
       Logger.WriteError(this, ResponseData, "DecoratorEventList should never be called, just childs of them.");
-      this.Status = CaStatus.FINISHED;
+      this.Status = CaStatus.Finished;
     }
     protected override void Prepare()
     {
@@ -189,7 +189,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     {
       if (this._readDataDeviceOffset >= EventListData.RawData.Length)
       {
-        Result = CaResult.SUCCESS;
+        Result = CaResult.Success;
 
         Logger.WriteInfo(this, "DecoratorReadEL ReadData success");
         return true;

@@ -51,7 +51,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     {
       BinaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;
       ResponseData = new CaBinaryTransferResultDataReadMapVector(new PelnoLor.DataTypes.EC.Implementations.CaCurveXY());
-      Status = CaStatus.ERROR;
+      Status = CaStatus.Finished;
     }
     protected virtual void PrepareCall()
     {
@@ -84,14 +84,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         smResult);
 
       // Once the task is cancelled, any state jumps to END, so the task finishes at once.
-      if (Status == CaStatus.CANCELED) State = SMCurveState.END;
+      if (Status == CaStatus.Cancelling) State = SMCurveState.END;
       // An unsuccessful error already recorded on ResponseData ends the run with ERROR, skipping
       // the rest, including port closing.
       if ((ResponseData != null) && (ResponseData.Error != null) && (!ResponseData.Error.IsSuccess()))
       {
-        Result = CaResult.ERROR;
+        Result = CaResult.Error;
         Logger.WriteInfo(this, "Execute first chance end result {0}", Result);
-        Status = CaStatus.FINISHED;
+        Status = CaStatus.Finished;
       }
       else
       {
@@ -103,7 +103,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             break;
 
           case SMCurveState.PREPARE:
-            if (Status == CaStatus.CANCELING)
+            if (Status == CaStatus.Cancelling)
             {
               State = SMCurveState.END;
               Execute(SMCurveStateResult.NONE);
@@ -128,7 +128,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             break;
 
           case SMCurveState.GETSTATUS:
-            if (Status == CaStatus.CANCELING)
+            if (Status == CaStatus.Cancelling)
             {
               State = SMCurveState.END;
               Execute(SMCurveStateResult.NONE);
@@ -160,16 +160,16 @@ namespace PelnoLor.CommAdapter.Base.Decorators
           case SMCurveState.OPENPORT:
             // From the point the port opens onward, failure and cancel paths go through CLOSEPORT,
             // so the port is released.
-            if (Status == CaStatus.CANCELING)
+            if (Status == CaStatus.Cancelling)
             {
               State = SMCurveState.CLOSEPORT;
-              this.Result = CaResult.ERROR;
+              this.Result = CaResult.Error;
               Execute(SMCurveStateResult.NOTREADY);
             }
             else if (smResult == SMCurveStateResult.ERROR)
             {
               State = SMCurveState.CLOSEPORT;
-              Result = CaResult.ERROR;
+              Result = CaResult.Error;
               Execute(SMCurveStateResult.NOTREADY);
             }
             else if (smResult == SMCurveStateResult.NOTREADY)
@@ -187,7 +187,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             break;
 
           case SMCurveState.READDATA:
-            if (Status == CaStatus.CANCELING)
+            if (Status == CaStatus.Cancelling)
             {
               State = SMCurveState.CLOSEPORT;
               Execute(SMCurveStateResult.NOTREADY);
@@ -195,14 +195,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             else if (smResult == SMCurveStateResult.ERROR)
             {
               State = SMCurveState.CLOSEPORT;
-              Result = CaResult.ERROR;
+              Result = CaResult.Error;
               Execute(SMCurveStateResult.NOTREADY);
             }
             else if (smResult == SMCurveStateResult.NONE)
             {
               // NONE during reading counts as a failed read.
               State = SMCurveState.CLOSEPORT;
-              Result = CaResult.ERROR;
+              Result = CaResult.Error;
               Execute(SMCurveStateResult.NOTREADY);
             }
             else if (!IsDataReadComplete())
@@ -239,13 +239,13 @@ namespace PelnoLor.CommAdapter.Base.Decorators
           case SMCurveState.END:
             // Cancellation takes precedence over any other result. Otherwise Result keeps whatever
             // an earlier state set.
-            if ((Status == CaStatus.CANCELED) || (Status == CaStatus.CANCELING))
-              Result = CaResult.CANCELED;
+            if ((Status == CaStatus.Cancelling) || (Status == CaStatus.Cancelling))
+              Result = CaResult.Canceled;
             else if (smResult == SMCurveStateResult.ERROR)
-              Result = CaResult.ERROR;
+              Result = CaResult.Error;
 
             Logger.WriteInfo(this, "End result: " + this.Result);
-            Status = CaStatus.FINISHED;
+            Status = CaStatus.Finished;
             break;
 
           default:
@@ -264,7 +264,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
       if (_readDataDeviceOffset >= ResponseData.Curve.RawData.Length)
       {
         // The quality is set before decoding, so it is already in place even if decoding throws.
-        ResponseData.Curve.Quality = CaCurveQuality.INQUESTOR;
+        ResponseData.Curve.Quality = CaCurveQuality.Error;
 
         Logger.WriteInfo(this, "start decomp. infos: RawBytes: {0}, CountDataPoints: {1}, DataType {2}",
           ResponseData.Curve.RawData.Length, ResponseData.Curve.Count, ResponseData.Curve.DataType);
@@ -279,7 +279,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
           Logger.WriteInfo(this, "get status:       " + (EN_StreamDecodeStatus)(byte)status);
 
           Logger.WriteInfo(this, "DecoratorReadMapVector ReadData success");
-          Result = CaResult.SUCCESS;
+          Result = CaResult.Success;
         }
         catch (Exception e)
         {
@@ -287,7 +287,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
           // Unexpected exception during curve data decomposition, e.g. stream data is have a 
           // bad format and this data can not be read
           Logger.WriteError(this, ResponseData, "decompr. exception: " + e.Message);
-          Result = CaResult.ERROR;
+          Result = CaResult.Error;
           Logger.WriteInfo(this, "DecoratorReadMapVector ReadData error");
         }
         return true;

@@ -15,7 +15,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
   {
     public DecoratorReadMapVectorEndOfTransfer(ICaTaskBus task) : base(task)
     {
-      Status = CaStatus.ERROR;
+      Status = CaStatus.Finished;
     }
     protected override void Prepare()
     {
@@ -24,8 +24,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     }
     protected override void Actions()
     {
-      Result = CaResult.ERROR;
-      Status = CaStatus.FINISHED;
+      Result = CaResult.Error;
+      Status = CaStatus.Finished;
     }
   }
 }

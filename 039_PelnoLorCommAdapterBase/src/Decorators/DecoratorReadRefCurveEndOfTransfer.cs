@@ -4,7 +4,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
     using PelnoLor.CommAdapter.Base.Helper;
     using PelnoLor.DataTypes.Enumerations;
-    using PelnoLor.Services.TaskBus;
+    // using PelnoLor.Services.TaskBus; (a namespace that exists nowhere)
 
     #endregion
 
@@ -23,7 +23,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             : base(task)
         {
             // Set status
-            this.Status = CaStatus.In_progress;
+            this.Status = CaStatus.Running;
         }
 
         #endregion

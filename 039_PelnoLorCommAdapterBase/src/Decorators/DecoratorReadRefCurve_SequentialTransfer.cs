@@ -6,9 +6,9 @@ using System.Text;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
-using CoDIA.Extension.Services.Implementation.Clients.Application.EC.EC_CommService;
-using CoDIA.Extension.Services.Implementation.Clients.Application.CommunicationChannel.CommunicationChannelService;
-using CoDIA.Services.Implementation.Clients.Infrastructure.AsynchronousExecution.SequenceExecutorService;
+// using CoDIA.Extension.Services.Implementation.Clients.Application.EC.EC_CommService; (a namespace that exists nowhere)
+// using CoDIA.Extension.Services.Implementation.Clients.Application.CommunicationChannel.CommunicationChannelService; (a namespace that exists nowhere)
+// using CoDIA.Services.Implementation.Clients.Infrastructure.AsynchronousExecution.SequenceExecutorService; (a namespace that exists nowhere)
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC.Helper;
@@ -18,10 +18,10 @@ using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Infrastructure.AsynchronousExecution.Messages;
+// using CoDIA.Infrastructure.AsynchronousExecution.Messages; (a namespace that exists nowhere)
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Services.Application.Communication.CommunicationChannelService;
+// using CoDIA.Services.Application.Communication.CommunicationChannelService; (a namespace that exists nowhere)
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.Services.Implementations.Clients;
@@ -157,7 +157,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             //
             //reset execution state
             //
-            Status = CaStatus.EXECUTING;
+            Status = CaStatus.Running;
 
             //
             //set defaults
@@ -192,7 +192,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             }
 
             //test if the onboard/receive detection is in the distribution available
-            if (!CaCurveInvoke.ExistsEHStreamDecoderFacade)
+            if (!CaCurveInvoke.ExistsBelmeVikFacade)
             {
                 // This only logs. Construction continues, and curve data is then expected
                 // uncompressed.
@@ -275,7 +275,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
 
             //smCurve.execute:smstate=cancel &target!=success&smresult=success
-            if (Status == CaStatus.ABORTED) State = SMCurveState.END;
+            if (Status == CaStatus.Aborting) State = SMCurveState.END;
             
             //smCurve.execute:smresult=error&&smstate=?!=end
 
@@ -283,11 +283,11 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 // Any stored error in the response ends the run right here, whatever the state, so
                 // no further state is entered. The port is not closed on this path.
-                Result = CaResult.PARTIALLY_SUCCESS;
+                Result = CaResult.Warning;
                 Logger.WriteInfo(this, "Execute first chance end result:" + Result);
                 // Marks the task as finished. Callers waiting on the status see it become
                 // available.
-                Status = CaStatus.STATUS_AVAILABLE;
+                Status = CaStatus.Finished;
             }
            
             else switch (State)
@@ -312,7 +312,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                      case SMCurveState.PREPARE:
                         // Cancel is checked before the result, so a cancelled task ends even if
                         // the prepare step succeeded.
-                        if (Status == CaStatus.CANCEL)
+                        if (Status == CaStatus.Cancelling)
                         {
                             State = SMCurveState.END;
                             // END with NONE gives CANCELED, because Status is CANCEL at that
@@ -356,7 +356,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     case SMCurveState.GETSTATUS:
                         // Cancel before the port is opened needs no close step, so the machine
                         // goes straight to END.
-                        if (Status == CaStatus.CANCEL)
+                        if (Status == CaStatus.Cancelling)
                         {
                             State = SMCurveState.END;
                             // #1: SME event: cancel
@@ -417,11 +417,11 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                       case SMCurveState.OPENPORT:
                         // Cancel is turned into NOTREADY so that CLOSEPORT actually calls
                         // ClosePort, instead of treating it as an already closed port.
-                        if (Status == CaStatus.CANCEL)
+                        if (Status == CaStatus.Cancelling)
                         {
                             State = SMCurveState.CLOSEPORT;
                             // #1: SME event: cancel
-                            Result = CaResult.PARTIALLY_SUCCESS;
+                            Result = CaResult.Warning;
                             // In CLOSEPORT, only NOTREADY triggers ClosePort; SUCCESS there means
                             // the close has completed.
                             Execute(SMCurveStateResult.NOTREADY); //restart with closing the comm port
@@ -433,7 +433,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                             // On an open error, a close is still attempted, and the result is
                             // downgraded to PARTIALLY_SUCCESS.
                             State = SMCurveState.CLOSEPORT;
-                            Result = CaResult.PARTIALLY_SUCCESS;
+                            Result = CaResult.Warning;
                             // Same NOTREADY trick as for cancel, to force a ClosePort call.
                             Execute(SMCurveStateResult.NOTREADY); //restart with closing the comm port
                         }
@@ -469,7 +469,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                       case SMCurveState.READDATA:
                         // Cancel during the read still closes the port; the result stays as it is
                         // until END turns it into CANCELED.
-                        if (Status == CaStatus.CANCEL)
+                        if (Status == CaStatus.Cancelling)
                         {
                             State = SMCurveState.CLOSEPORT;
                             // #1: SME event: cancel
@@ -481,7 +481,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         else if (smResult == SMCurveStateResult.ERROR)
                             {
                                 State = SMCurveState.CLOSEPORT;
-                            Result = CaResult.PARTIALLY_SUCCESS;
+                            Result = CaResult.Warning;
                             // After a read error, partial curve data is kept, and only the port is
                             // closed.
                             Execute(SMCurveStateResult.NOTREADY); //restart with closing the comm port
@@ -492,7 +492,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                                 // NONE from ReadData is treated like an error, namely partial
                                 // success followed by a close.
                                 State = SMCurveState.CLOSEPORT;
-                                Result = CaResult.PARTIALLY_SUCCESS;
+                                Result = CaResult.Warning;
                                 Execute(SMCurveStateResult.NOTREADY); //restart with closing the comm port
 
                             }
@@ -565,7 +565,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                             {
                                 // A curve problem does not fail the run when parameters follow. It
                                 // is reported as SUCCESS_WITH_WARNINGS instead.
-                                if (Result == CaResult.PARTIALLY_SUCCESS) Result = CaResult.SUCCESS_WITH_WARNINGS;
+                                if (Result == CaResult.Warning) Result = CaResult.Warning;
 
                                 // The parameter phase runs types, then attributes, then values,
                                 // then the enum step, and each step is entered through a Ping.
@@ -582,7 +582,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         // to run.
                         case SMCurveState.READPARAMTYPES:
                             //smCurve.execute:target!=success&smresult!=success
-                            if (Status == CaStatus.CANCEL)
+                            if (Status == CaStatus.Cancelling)
                             {
 
                                 // Cancel in the parameter phase ends directly, because the port is
@@ -616,7 +616,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                       // still having NOT_READ quality.
                       case SMCurveState.READPARAMATTRIBUTES:
                             //smCurve.execute:target!=success&smresult!=success
-                            if (Status == CaStatus.CANCEL)
+                            if (Status == CaStatus.Cancelling)
                             {
 
                                 State = SMCurveState.END;
@@ -648,7 +648,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         // this case with PingSaveIndex advanced by one.
                         case SMCurveState.READPARAMVALUES:
                             //smCurve.execute:target!=success&smresult!=success
-                            if (Status == CaStatus.CANCEL)
+                            if (Status == CaStatus.Cancelling)
                             {
                               
                                 State = SMCurveState.END;
@@ -735,20 +735,20 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         case SMCurveState.END:
 
                             //smCurve.execute:smstate=end&&target=cancel
-                            if (Status == CaStatus.ABORTED || Status == CaStatus.CANCEL)
+                            if (Status == CaStatus.Aborting || Status == CaStatus.Cancelling)
                             { 
                                 // Cancel takes precedence over an ERROR result passed in.
-                                Result = CaResult.CANCELED;
+                                Result = CaResult.Canceled;
                             }
                             else if(smResult == SMCurveStateResult.ERROR)
                             {
                                 //smCurve.execute:smstate=end&&target!=cancel&&smresult!=success
-                                Result = CaResult.PARTIALLY_SUCCESS;
+                                Result = CaResult.Warning;
                             }
                             Logger.WriteInfo(this, "End result: " + Result);
                             // Without ERROR and without cancel, Result keeps whatever the earlier
                             // steps set, such as SUCCESS or SUCCESS_WITH_WARNINGS.
-                            Status = CaStatus.STATUS_AVAILABLE;
+                            Status = CaStatus.Finished;
                             break;
 
                         default:
@@ -791,7 +791,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         {
             // Only element 0 is inspected, as a marker for the whole array. Attributes are always
             // read for all parameters together, so one entry stands for all.
-            if (PingSaveReqParameters[0].Quality == CaParameterQuality.NOT_READ)
+            if (PingSaveReqParameters[0].Quality == CaParameterQuality.NotReadable)
             {
                 // The state is set before the sequence starts, because its callback may arrive
                 // synchronously.
@@ -878,7 +878,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 //start decompression
                 //have to delete curve for backup reasons because decomp use the curve 
-                ResponseData.Curve.Quality = CaCurveQuality.GOOD;
+                ResponseData.Curve.Quality = CaCurveQuality.Valid;
                 // Quality is set to GOOD before decoding. It stays GOOD even if decoding fails,
                 // and the failure is reflected only in Result.
                 Logger.WriteInfo(this, "start decomp. infos: RawBytes: {0}, CountDataPoints: {1}, DataType {2}, IsCompressed: {3}",
@@ -911,14 +911,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
                     // This sets the overall Result for the curve. CLOSEPORT may later turn a
                     // partial result into SUCCESS_WITH_WARNINGS.
-                    Result = CaResult.SUCCESS;
+                    Result = CaResult.Success;
 
                     Logger.WriteInfo(this, "DecoratorReadRefCurve ReadData success");
                 }
                 catch (Exception exception)
                 {
                     Logger.WriteError(this, ResponseData, "decompr. exception: " + exception.Message);
-                    Result = CaResult.PARTIALLY_SUCCESS;
+                    Result = CaResult.Warning;
                     Logger.WriteInfo(this, "DecoratorReadRefCurve ReadData error");
                 }
                 // true is returned even after a decode exception, so the state machine still
@@ -1113,7 +1113,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         // set, so the state machine runs before the status becomes available.
                         Logger.WriteInfo( this, "DecoratorReadRefCurve Sequence_ReadParameterAttributes count is: 0" );
                         Execute( SMCurveStateResult.SUCCESS );
-                        Status = CaStatus.STATUS_AVAILABLE;
+                        Status = CaStatus.Finished;
                         context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
                         return;
                     }
@@ -1380,12 +1380,12 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                                             // A Validity value of false gives INVALID, and
                                             // anything true gives GOOD. A non-bool value throws
                                             // and gives UNKNOWN.
-                                            parameter[i].Quality = (bool)(codiaParam.Value.BoxedValue) == false ? CaParameterQuality.INVALID : CaParameterQuality.GOOD;
+                                            parameter[i].Quality = (bool)((CoDIAValue)codiaParam.Value).BoxedValue == false ? CaParameterQuality.Invalid : CaParameterQuality.Readable;
                                         }
                                         catch (Exception ex)
                                         {
                                             Log.Error(null, MethodBase.GetCurrentMethod().Name, ex);
-                                            parameter[i].Quality = CaParameterQuality.UNKNOWN;
+                                            parameter[i].Quality = CaParameterQuality.NotReadable;
                                         }
 
                                     Logger.Assert(sender, response.DataObjects[pos].ClientReference == pos, "Response: parameterattribute index incorrect!");
@@ -1556,7 +1556,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     {
                         Logger.WriteInfo( this, "DecoratorReadRefCurve Sequence_ReadParameterAttributes count is: 0" );
                         Execute( SMCurveStateResult.SUCCESS );
-                        Status = CaStatus.STATUS_AVAILABLE;
+                        Status = CaStatus.Finished;
                         context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
                         return;
                     }
@@ -1669,7 +1669,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     {
                         // A missing or failing type is logged per parameter, and the loop still
                         // goes on to the remaining ones.
-                        parameter[ j ].Type = response.DataObjects[ j ].Value;
+                        parameter[ j ].Type = (CoDIAValue)response.DataObjects[ j ].Value;
                     }
                     catch ( Exception ex )
                     {
@@ -1952,7 +1952,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 // The value is stored on the shared CaParameter object, which is also the entry in
                 // the result table.
-                reqParameters[ index ].Value = response.DataObjects[ 0 ].Value;
+                reqParameters[ index ].Value = (CoDIAValue)response.DataObjects[ 0 ].Value;
 
                 WriteParameter2Log( index, isSnapped, reqParameters );
 
@@ -1996,7 +1996,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
                 // A retry happens only while the task status is RUNNING. Any other status, such as
                 // CANCEL, ends through ERROR.
-                if (Status == CaStatus.RUNNING) 
+                if (Status == CaStatus.Running) 
                         ReadParameterRetry(reqParameters, index, resultParameters, errMsg,parameterReadOnBusyRetries);
                 else Execute( SMCurveStateResult.ERROR );
             }
@@ -2090,8 +2090,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 // Running out of retries does not fail the run. The parameter is marked INVALID,
                 // the result gets a warning, and the next parameter is read.
-                reqParameters[index].Quality = CaParameterQuality.INVALID;
-                Result = CaResult.SUCCESS_WITH_WARNINGS;
+                reqParameters[index].Quality = CaParameterQuality.Invalid;
+                Result = CaResult.Warning;
                 Logger.WriteError(this, ResponseData, "Sequence_ReadParameter error: " + currErrMsg);
                 //back to parameter method
                 PingSaveIndex = index + 1;
@@ -2200,7 +2200,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             //
             //retry after delay
             //
-            if (context.ExecutionResult.Result.IsSuccessful() && Status == CaStatus.RUNNING) Sequence_ReadParameter(context.NewChild(), reqParameters, index, resultParameters,parameterReadOnBusyRetries);
+            if (context.ExecutionResult.Result.IsSuccessful() && Status == CaStatus.Running) Sequence_ReadParameter(context.NewChild(), reqParameters, index, resultParameters,parameterReadOnBusyRetries);
             else
             {
                 Execute(SMCurveStateResult.ERROR);
@@ -2339,7 +2339,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             // An abort from the block transfer becomes CANCEL, and the next Execute call then ends
             // the run as CANCELED.
-            Status = CaStatus.CANCEL;
+            Status = CaStatus.Cancelling;
         }
 
         /// <sumary>

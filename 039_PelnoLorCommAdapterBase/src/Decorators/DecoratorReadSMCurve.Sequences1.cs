@@ -305,14 +305,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         dataContainer = response.DataObjects[index++];
                         // Validity maps to Quality: true gives Substituted and false gives Manual.
                         // The cast throws if the value is not a bool.
-                        parameter[i].Quality = ((bool)dataContainer.Value.BoxedValue)
-                                              ? CaParameterQuality.Substituted
-                                              : CaParameterQuality.Manual;
+                        parameter[i].Quality = ((bool)((CoDIAValue)dataContainer.Value).BoxedValue)
+                                              ? CaParameterQuality.Readable
+                                              : CaParameterQuality.Invalid;
                     }
                     catch (Exception exc)
                     {
                         Log.Error(null, MethodBase.GetCurrentMethod().Name, exc);
-                        parameter[i].Quality = CaParameterQuality.Bad;
+                        parameter[i].Quality = CaParameterQuality.NotReadable;
                     }
                     // The next index is checked before the read; an out-of-range index here is not
                     // caught.
@@ -540,7 +540,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     try
                     {
                         requiredParameters[parameterIndex].Type = 
-                            response.DataObjects[parameterIndex].Value;
+                            (CoDIAValue)response.DataObjects[parameterIndex].Value;
                     }
                     catch (Exception exc)
                     {
@@ -816,7 +816,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             response = context.ExecutionResult.Result as DataAccessClientData.ReadDataObjectsResponse;
             if (response.IsSuccessful())
             {
-                reqParameters[index].Value = response.DataObjects[0].Value;
+                reqParameters[index].Value = (CoDIAValue)response.DataObjects[0].Value;
 
                 WriteParameter2Log(index, isSnapped, reqParameters);
 
@@ -849,7 +849,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
                 // Only a Busy status triggers a retry. Any other failure ends the task with an
                 // error.
-                if (Status == CaStatus.Busy)
+                if (Status == CaStatus.Running)
                     ReadParameterRetry(reqParameters, index, resultParameters, errMsg, parameterReadOnBusyRetries);
                 else
                     Execute(SMCurveStateResult.ERROR);
@@ -925,8 +925,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			else
 			{
 				// ok, thats it
-				reqParameters[index].Quality = CaParameterQuality.Manual;
-				Result = CaResult.Readable;
+				reqParameters[index].Quality = CaParameterQuality.Invalid;
+				Result = CaResult.None;
 
 				Logger.WriteError(this, ResponseData, "Sequence_ReadParameter error: " + currErrMsg);
 
@@ -1033,7 +1033,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             // The retry runs only if the delay succeeded and the status is still Busy; otherwise
             // it ends with ERROR. The child context links the read to this sequence.
-            if (context.ExecutionResult.Result.IsSuccessful() && Status == CaStatus.Busy)
+            if (context.ExecutionResult.Result.IsSuccessful() && Status == CaStatus.Running)
                 Sequence_ReadParameter(context.NewChild(), reqParameters, index, resultParameters, parameterReadOnBusyRetries);
             else 
                 Execute(SMCurveStateResult.ERROR);

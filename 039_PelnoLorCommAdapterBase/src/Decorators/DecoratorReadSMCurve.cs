@@ -168,7 +168,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             }
 
             // Missing decoder libraries are only logged, and the transfer still goes on.
-            if (!CaCurveInvoke.ExistsEHStreamDecoderFacade)
+            if (!CaCurveInvoke.ExistsBelmeVikFacade)
             {
                 string errstr = string.Format("{0} or {1} doesn't exist, uncompressed curvedata transfer is possible.", "EHStreamDecoderFacade.dll", "EH_StreamDecoder.dll");
                 Logger.WriteError(this, ResponseData, errstr);
@@ -235,14 +235,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             // A cancel is checked before anything else, so any state moves on to END. The END case
             // then sets NoResult.
-            if (Status == CaStatus.Canceled)
+            if (Status == CaStatus.Cancelling)
                 State = SMCurveState.END;
 
             // A failed error object in ResponseData ends the task at once with BadResult. No state
             // is visited, not even CLOSEPORT.
             if (ResponseData!=null && ResponseData.Error!=null && !ResponseData.Error.IsSuccess())
             {
-                Result = CaResult.BadResult;
+                Result = CaResult.Error;
                 Logger.WriteInfo(this, "Execute first chance end result: "+Result);
                 Status = CaStatus.Finished;
             }
@@ -259,7 +259,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 #region PREPARE
 
                 case SMCurveState.PREPARE:
-                    if (Status == CaStatus.Aborted)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.END;
                         Execute(SMCurveStateResult.NONE);
@@ -285,7 +285,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 #region GETSTATUS
 
                 case SMCurveState.GETSTATUS:
-                    if (Status == CaStatus.Aborted)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.END;
                         Execute(SMCurveStateResult.NONE);
@@ -325,16 +325,16 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 case SMCurveState.OPENPORT:
                     // Once the port step is reached, an abort or error closes the port before
                     // ending, and the result is marked bad. NOTREADY here means "send ClosePort".
-                    if (Status == CaStatus.Aborted)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.CLOSEPORT;
-                        Result = CaResult.BadResult;
+                        Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.CLOSEPORT;
-                        Result = CaResult.BadResult;
+                        Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (smResult == SMCurveStateResult.NOTREADY)
@@ -351,7 +351,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     break;
 
                 case SMCurveState.READDATA:
-                    if (Status == CaStatus.Aborted)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.CLOSEPORT;
                         Execute(SMCurveStateResult.NOTREADY);
@@ -359,13 +359,13 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.CLOSEPORT;
-                        Result = CaResult.BadResult;
+                        Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (smResult == SMCurveStateResult.NONE)
                     {
                         State = SMCurveState.CLOSEPORT;
-                        Result = CaResult.BadResult;
+                        Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (!IsDataReadComplete())
@@ -415,8 +415,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         // If the port step failed, BadResult is lowered to Readable, so the
                         // parameter read can still run and the result is not reported as fully
                         // bad.
-                        if (Result == CaResult.BadResult)
-                            Result = CaResult.Readable;
+                        if (Result == CaResult.Error)
+                            Result = CaResult.None;
 
                         State = SMCurveState.READPARAMTYPES;
                         // Every parameter step starts with a Ping. Its reply re-enters Execute in
@@ -429,7 +429,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
                 case SMCurveState.READPARAMTYPES:
 
-                    if (Status == CaStatus.Aborted)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.END;
                         Execute(SMCurveStateResult.NONE);
@@ -454,7 +454,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
                 case SMCurveState.READPARAMATTRIBUTES:
 
-                    if (Status == CaStatus.Aborted)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.END;
                         Execute(SMCurveStateResult.NONE);
@@ -480,7 +480,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 #region STATE_READPARAMVALUES
 
                 case SMCurveState.READPARAMVALUES:
-                    if (Status == CaStatus.Aborted)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.END;
                         Execute(SMCurveStateResult.NONE);
@@ -537,10 +537,10 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 case SMCurveState.END:
                     // Cancel or abort overrides any earlier result with NoResult. Otherwise only
                     // an ERROR result changes Result.
-                    if (Status == CaStatus.Canceled || Status == CaStatus.Aborted)
-                        Result = CaResult.NoResult;
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Aborting)
+                        Result = CaResult.None;
                     else if (smResult == SMCurveStateResult.ERROR)
-                        Result = CaResult.BadResult;
+                        Result = CaResult.Error;
 
                     Logger.WriteInfo(this,"End result: ",Result);
 
@@ -576,7 +576,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         /// </summary>
         private bool ReadRequiredParamAttributesIfNotExists()
         {
-            if (PingSaveReqParameters[0].Quality == CaParameterQuality.Uninitialized)
+            if (PingSaveReqParameters[0].Quality == CaParameterQuality.Nonexistent)
             {
                 State = SMCurveState.READPARAMATTRIBUTES;
                 Logger.WriteInfo(this, "ReadParameterAttributes");
@@ -635,7 +635,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         {
             if (ResponseData.Curve.RawData != null && _readDataDeviceOffset >= ResponseData.Curve.RawData.Length)
             {
-                ResponseData.Curve.Quality = CaCurveQuality.OK;
+                ResponseData.Curve.Quality = CaCurveQuality.Valid;
                 Logger.WriteInfo(this, "start decomp. infos: RawBytes: {0}, CountDataPoints: {1}, DataType {2}, IsCompressed: {3}", ResponseData.Curve.RawData.Length, ResponseData.Curve.Count, ResponseData.Curve.DataType, !((CaCurve)ResponseData.Curve).UnCompressed);
                 Logger.WriteInfo(this, "Decode");
                 try
@@ -650,12 +650,12 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     Logger.WriteInfo(this, "get status:       "+(EN_StreamDecodeStatus)(byte)retValue);
                     Logger.WriteInfo(this, "end decompr.");
                     Logger.WriteInfo(this, "DecoratorReadSMCurve ReadData success");
-                    Result = CaResult.GoodResult;
+                    Result = CaResult.Success;
                 }
                 catch (Exception exc)
                 {
                     Logger.WriteError(this, ResponseData, "decompr. exception: " + exc.Message);
-                    Result = CaResult.BadResult;
+                    Result = CaResult.Error;
                     Logger.WriteInfo(this, "DecoratorReadSMCurve ReadData error");
                 }
                 return true;
@@ -738,7 +738,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         private void DecoratorReadSMCurve_BlockDataAbortNotificationEvent(CoDIAException result, BlockDataTransferHandle handle)
         {
             // Only marks the task aborted. The next Execute call sees the flag and ends the task.
-            Status = CaStatus.Aborted;
+            Status = CaStatus.Aborting;
         }
         #endregion
 

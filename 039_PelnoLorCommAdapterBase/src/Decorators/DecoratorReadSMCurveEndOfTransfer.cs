@@ -1,9 +1,9 @@
-using DataTypes.MT.Commands;
+// using DataTypes.MT.Commands; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Enumerations;
-using CoDIA.Services.Storage.Types;
+// using CoDIA.Services.Storage.Types; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.Base.Decorators
 {
@@ -16,7 +16,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         public DecoratorReadSMCurveEndOfTransfer(ICaTaskBus task)
             : base(task)
         {
-            Status = CaStatus.NONSPECIFIED;
+            Status = CaStatus.Initialized;
         }
 
         protected override void Prepare()

@@ -1,11 +1,11 @@
 using System;
-using CoDIA.Frameworks.DeviceApplicationModules.CommunicationAdapters.Interfaces;
+// using CoDIA.Frameworks.DeviceApplicationModules.CommunicationAdapters.Interfaces; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
-using CoDIA.Services.Storage.Types;
+// using CoDIA.Services.Storage.Types; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.Base.Decorators
 {
@@ -30,7 +30,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             // Taken from the parent job at construction, so the job must already hold its request
             // data.
             BinaryTransferRequestData = ParentCaJob.RequestData.RequestData;
-            Status = CaStatus.NONSPECIFIED;
+            Status = CaStatus.Initialized;
         }
 
         public new CaBinaryTransferPropertySetWriteMapVector RequestData
@@ -73,15 +73,15 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             Logger.WriteInfo(this, "WriteVectorMap.Execute smstate: {0} , smResult: {1}", State, smResult);
 
             // Cancel forces the END state, but an error already in ResponseData still wins below.
-            if (Status == CaStatus.CANCELED)
+            if (Status == CaStatus.Cancelling)
                 State = SMCurveState.END;
 
             // A failed response ends at once with ERROR, skipping CLOSEPORT and PING.
             if (ResponseData != null && ResponseData.Error != null && !ResponseData.Error.IsSuccess())
             {
-                Result = CaResult.ERROR;
+                Result = CaResult.Error;
                 Logger.WriteInfo(this, "Execute first chance end result: " + Result);
-                Status = CaStatus.NOTINITIALIZED;
+                Status = CaStatus.Initialized;
                 return;
             }
 
@@ -92,7 +92,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     PrepareCall();
                     break;
                 case SMCurveState.PREPARE:
-                    if (Status == CaStatus.DONE)
+                    if (Status == CaStatus.Finished)
                     {
                         State = SMCurveState.END;
                         Execute(SMCurveStateResult.NONE);
@@ -116,7 +116,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     }
                     break;
                 case SMCurveState.GETSTATUS:
-                    if (Status == CaStatus.DONE)
+                    if (Status == CaStatus.Finished)
                     {
                         State = SMCurveState.END;
                         Execute(SMCurveStateResult.NONE);
@@ -140,17 +140,17 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 case SMCurveState.OPENPORT:
                     // Once the port open step is reached, every failure path goes through
                     // CLOSEPORT so the port is closed before ending.
-                    if (Status == CaStatus.DONE)
+                    if (Status == CaStatus.Finished)
                     {
                         State = SMCurveState.CLOSEPORT;
                         // DONE here still counts as an error, since no data was written yet.
-                        Result = CaResult.ERROR;
+                        Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.CLOSEPORT;
-                        Result = CaResult.ERROR;
+                        Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (smResult == SMCurveStateResult.NOTREADY)
@@ -165,7 +165,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     }
                     break;
                 case SMCurveState.WRITEDATA:
-                    if (Status == CaStatus.DONE)
+                    if (Status == CaStatus.Finished)
                     {
                         State = SMCurveState.CLOSEPORT;
                         Execute(SMCurveStateResult.NOTREADY);
@@ -173,13 +173,13 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.CLOSEPORT;
-                        Result = CaResult.ERROR;
+                        Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (smResult == SMCurveStateResult.NONE)
                     {
                         State = SMCurveState.CLOSEPORT;
-                        Result = CaResult.ERROR;
+                        Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
                     else
@@ -232,19 +232,19 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 case SMCurveState.END:
                     // In END the Result set by earlier states is overwritten here when any branch
                     // matches. With none matching, for example an OK result, it keeps its value.
-                    if (Status == CaStatus.CANCELED || Status == CaStatus.DONE)
-                        Result = CaResult.NONSPECIFIED;
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Finished)
+                        Result = CaResult.None;
                     else if (smResult == SMCurveStateResult.ERROR)
-                        Result = CaResult.ERROR;
+                        Result = CaResult.Error;
                     else if (smResult == SMCurveStateResult.NOTREADY)
-                        Result = CaResult.ERROR;
+                        Result = CaResult.Error;
                     else if (smResult == SMCurveStateResult.NONE)
-                        Result = CaResult.SUCCESS;
+                        Result = CaResult.Success;
 
                     Logger.WriteInfo(this, "End result: " + Result);
 
                     // NOTINITIALIZED is the status every exit of this machine leaves behind.
-                    Status = CaStatus.NOTINITIALIZED;
+                    Status = CaStatus.Initialized;
                     break;
                 default:
                     // Reached only for a state value outside those handled above.

@@ -2,7 +2,7 @@ using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
-using CoDIA.Services.Storage.Types;
+// using CoDIA.Services.Storage.Types; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.Base.Decorators
 {
@@ -15,7 +15,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         public DecoratorWriteMapVectorEndOfTransfer(ICaTaskBus task)
             : base(task)
         {
-            Status = CaStatus.NONSPECIFIED;
+            Status = CaStatus.Initialized;
         }
 
         protected override void Prepare()
@@ -26,8 +26,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
         protected override void Actions()
         {
-            Result = CaResult.ERROR;
-            Status = CaStatus.NOTINITIALIZED;
+            Result = CaResult.Error;
+            Status = CaStatus.Initialized;
         }
     }
 }

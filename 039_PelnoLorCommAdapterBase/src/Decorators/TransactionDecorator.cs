@@ -85,12 +85,12 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
 		public virtual void Abort()
 		{
-			Status = CaStatus.Aborted;
+			Status = CaStatus.Aborting;
 		}
 
 		public virtual void Cancel()
 		{
-			Status = CaStatus.Canceled;
+			Status = CaStatus.Cancelling;
 		}
 
 		public virtual bool Execute()
@@ -99,16 +99,16 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			// Prepare; any other state does nothing and returns false.
 			switch (Status)
 			{
-				case CaStatus.Aborted:
-					Result = CaResult.Aborted;
+				case CaStatus.Aborting:
+					Result = CaResult.Error;
 					Status = CaStatus.Finished;
 					// The Status setter already raised StatusChanged, so subscribers see Finished
 					// twice.
 					if (StatusChanged != null)
 						StatusChanged(null, Status);
 					return true;
-				case CaStatus.Created:
-					Status = CaStatus.Started;
+				case CaStatus.Initialized:
+					Status = CaStatus.Running;
 					Prepare();
 					return true;
 				default:

@@ -5,7 +5,7 @@ using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.ComponentLayer.Port;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.CommAdapter.Base.Services;
-using PelnoLor.CommAdapter.Base.Task;
+// using PelnoLor.CommAdapter.Base.Task; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.Base.Ports
 {

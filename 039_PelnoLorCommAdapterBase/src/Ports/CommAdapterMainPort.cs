@@ -18,7 +18,7 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Services.AbstractService;
 
 using CoDIA.Services.Application.Communication;
-using CoDIA.Services.Application.Communication.CommunicationDataType;
+// using CoDIA.Services.Application.Communication.CommunicationDataType; (a namespace that exists nowhere)
 using CoDIA.Services.Application.Communication.CommunicationManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 
@@ -26,19 +26,19 @@ using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 
-using CoDIA.Services.Application.Subscription.SubscriptionByReferenceService;
-using CoDIA.Services.Application.Subscription.SubscriptionByReferenceService.SubscriptionByReferenceData;
+// using CoDIA.Services.Application.Subscription.SubscriptionByReferenceService; (a namespace that exists nowhere)
+// using CoDIA.Services.Application.Subscription.SubscriptionByReferenceService.SubscriptionByReferenceData; (a namespace that exists nowhere)
 
-using CoDIA.Services.Implementation.Common;
+// using CoDIA.Services.Implementation.Common; (a namespace that exists nowhere)
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
-using CoDIA.Services.Implementation.Clients.Application.Subscription.SubscriptionByReferenceService;
+// using CoDIA.Services.Implementation.Clients.Application.Subscription.SubscriptionByReferenceService; (a namespace that exists nowhere)
 
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 
-using PelnoLor.ComponentLayer.CoDiaInterface_Port;
+// using PelnoLor.ComponentLayer.CoDiaInterface_Port; (a namespace that exists nowhere)
 using PelnoLor.ComponentLayer.Port;
 
 using PelnoLor.CommAdapter.Base.Environment;
@@ -90,7 +90,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
 
             // Without the decoder assemblies only uncompressed curve data can be transferred. This
             // is logged as an error, but construction goes on.
-            if (!CaCurveInvoke.ExistsEHStreamDecoderFacade)
+            if (!CaCurveInvoke.ExistsBelmeVikFacade)
             {
                 string msg = string.Format ("{0} or {1} doesn't exist in current directory, uncompressed curvedata transfer is just possible.", "EHStreamDecoderFacade.dll", "EH_StreamDecoder.dll");
                 Logger.WriteError (this, null, msg);
@@ -121,19 +121,19 @@ namespace PelnoLor.CommAdapter.Base.Ports
         private const string UnSubScribeAndUnRegisterRequest = "UnSubScribeAndUnRegisterRequest";
         private int SubscribeResponseIdentifier = 0;
 
-        sequence Sequence_RegisterRequestAndSubscribe()
+        void Sequence_RegisterRequestAndSubscribe(SequenceContext context)
         {
           Logger.MethodEnterSeqRequest( this, MethodBase.GetCurrentMethod().Name);
 
           // The queued name must match the RemoveRequestFromQueue call after the response.
           AddRequestToQueue( "RegisterRequest");
-          serviceEnvironment.CmTransactionManagementServer.RegisterRequest( requestIdentifier);
-          response;
+          serviceEnvironment.CmTransactionManagementServer.RegisterRequest( context.RequestIdentifier);
+          context.Yield();
 
           RemoveRequestFromQueue( "RegisterRequest");
           Logger.MethodEnterSeqResponse( this, MethodBase.GetCurrentMethod().Name);
           // Subscribing to the connection state only happens after registration has succeeded.
-          DbC.Assert( this, executionResult.IsSuccessful(), executionResult.Result.ResponseCode.Message + ", RegisterRequest failed.");
+          DbC.Assert( this, context.ExecutionResult.IsSuccessful(), context.ExecutionResult.Result.ResponseCode.Message + ", RegisterRequest failed.");
           SubscribeParameterConnectionInfo();
         }
 
@@ -144,7 +144,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
           // The client reference lets OnSubscriptionConnectionState ignore publications that
           // belong to other subscriptions.
           DataReference dataReference = new DataReference( new DataObjectReferenceValue( "CommunicationInformation.ConnectionState"), UnSubScribeAndUnRegisterRequest.GetHashCode());
-          Sequence_SubscribeParameter ( null, new DataReference[] { dataReference });
+          Sequence_SubscribeParameter ( new SequenceContext(), new DataReference[] { dataReference });
         }
 
         // unsolicited subscribe notification
@@ -181,51 +181,51 @@ namespace PelnoLor.CommAdapter.Base.Ports
           }
         }
 
-        sequence Sequence_UnsubcribeParameterAndUnRegister()
+        void Sequence_UnsubcribeParameterAndUnRegister(SequenceContext context)
         {
           Logger.MethodEnterSeqRequest( this, MethodBase.GetCurrentMethod().Name);
           // This entry is removed in Sequence_UnRegisterRequest, not in this sequence.
           AddRequestToQueue( UnSubScribeAndUnRegisterRequest);
-          serviceEnvironment.DmBaseSubscriptionServer.UnsubscribeRequest( requestIdentifier, SubscribeResponseIdentifier);
-          response;
+          serviceEnvironment.DmBaseSubscriptionServer.UnsubscribeRequest( context.RequestIdentifier, SubscribeResponseIdentifier);
+          context.Yield();
 
           Logger.MethodEnterSeqResponse( this, MethodBase.GetCurrentMethod().Name);
           serviceEnvironment.DmBaseSubscriptionClient.Published -= new BaseSubscriptionClient.PublishedEventHandler ( OnSubscriptionConnectionState);
 
           // The port always unregisters after unsubscribing, whatever result the unsubscribe
           // returned.
-          Sequence_UnRegisterRequest(null);
+          Sequence_UnRegisterRequest(new SequenceContext());
         }
 
-        sequence Sequence_UnRegisterRequest()
+        void Sequence_UnRegisterRequest(SequenceContext context)
         {
           Logger.MethodEnterSeqRequest( this, MethodBase.GetCurrentMethod().Name);
-          serviceEnvironment.CmTransactionManagementServer.UnregisterRequest( requestIdentifier);
-          response;
+          serviceEnvironment.CmTransactionManagementServer.UnregisterRequest( context.RequestIdentifier);
+          context.Yield();
 
           RemoveRequestFromQueue( UnSubScribeAndUnRegisterRequest);
           Logger.MethodEnterSeqResponse( this, MethodBase.GetCurrentMethod().Name);
           // A failed unregister is only logged, so deactivation still continues.
-          if (!executionResult.IsSuccessful())
-            Logger.WriteError (this, null, "Sequence_UnRegisterRequest: {0}, UnRegisterRequest failed.", executionResult.Result.ResponseCode.Message);
+          if (!context.ExecutionResult.IsSuccessful())
+            Logger.WriteError (this, null, "Sequence_UnRegisterRequest: {0}, UnRegisterRequest failed.", context.ExecutionResult.Result.ResponseCode.Message);
         }
 
-        sequence Sequence_SubscribeParameter ( DataReference[] data)
+        void Sequence_SubscribeParameter (SequenceContext context, DataReference[] data)
         {
           Logger.MethodEnterSeqRequest ( this, MethodBase.GetCurrentMethod().Name);
 
-          AddRequestToQueue ( "SubscribeRequestId: " + requestIdentifier);
-          serviceEnvironment.DmBaseSubscriptionServer.SubscribeRequest ( requestIdentifier, data);
-          response;
+          AddRequestToQueue ( "SubscribeRequestId: " + context.RequestIdentifier);
+          serviceEnvironment.DmBaseSubscriptionServer.SubscribeRequest ( context.RequestIdentifier, data);
+          context.Yield();
 
           // response data processing
-          RemoveRequestFromQueue ( "SubscribeRequestId: " + requestIdentifier);
+          RemoveRequestFromQueue ( "SubscribeRequestId: " + context.RequestIdentifier);
           Logger.MethodEnterSeqResponse ( this, MethodBase.GetCurrentMethod().Name);
           // Only a successful SubscribeResponse stores the subscription id and attaches the
           // publication handler. That id is later used for the unsubscribe.
-          if (executionResult.Result.IsSuccessful() && executionResult.Result is BaseSubscriptionClientData.SubscribeResponse)
+          if (context.ExecutionResult.Result.IsSuccessful() && context.ExecutionResult.Result is BaseSubscriptionClientData.SubscribeResponse)
           {
-            SubscribeResponseIdentifier = ((BaseSubscriptionClientData.SubscribeResponse)executionResult.Result).SubscriptionId;
+            SubscribeResponseIdentifier = ((BaseSubscriptionClientData.SubscribeResponse)context.ExecutionResult.Result).SubscriptionId;
             serviceEnvironment.DmBaseSubscriptionClient.Published += new BaseSubscriptionClient.PublishedEventHandler ( OnSubscriptionConnectionState);
           }
           else
@@ -234,7 +234,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
             // aborted before the contract failure is raised.
             serviceEnvironment.ConnectionState = EConnectionState.eCommunicationStateNotConnected;
             AbortJobs ( "unkown communication state");
-            DbC.Fail ( this, "Subscribe request failed", executionResult.Result.ResponseCode);
+            DbC.Fail ( this, "Subscribe request failed", context.ExecutionResult.Result.ResponseCode);
           }
         }
 
@@ -316,7 +316,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
           Logger.MethodEnter( this, MethodBase.GetCurrentMethod().Name);
           ServiceEnvironment.SetDelayRequestParameter ( ApplicationServer, ModuleName);
           // Registration runs asynchronously. FinalizeState does not wait for it to finish.
-          Sequence_RegisterRequestAndSubscribe (null);
+          Sequence_RegisterRequestAndSubscribe (new SequenceContext());
           base.FinalizeState ( -1);
         }
 
@@ -324,7 +324,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
         {
           // The connection is closed before unsubscribing and unregistering.
           serviceEnvironment.CloseConnection();
-          Sequence_UnsubcribeParameterAndUnRegister(null);
+          Sequence_UnsubcribeParameterAndUnRegister(new SequenceContext());
           base.FinalizeState (requestId);
         }
 
@@ -410,7 +410,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
               // keeps being polled until the pause is over.
               if (ExecuteJobDelayIsNeeded)
               {
-                  Sequence_DelayNextJobExecute(null, 1000);
+                  Sequence_DelayNextJobExecute(new SequenceContext(), 1000);
                   return false;
               }
               // The flag is cleared before dequeuing, so a call that comes back in while this job
@@ -420,7 +420,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
               {
                   // A job may only be started once. It must still be initialized and must carry a
                   // session id, because that id is used to find the owner it notifies.
-                  DbC.Assert(this, CurrentJob.Status == CaStatus.csINITIALIZED, "CurrentJob isn't on initialized - start isn't possible!");
+                  DbC.Assert(this, CurrentJob.Status == CaStatus.Initialized, "CurrentJob isn't on initialized - start isn't possible!");
                   DbC.Assert(this, CurrentJob.SessionId != Guid.Empty, "current job has no invokeId!");
 
                   // The owner is told about the start before the job runs, so the started
@@ -444,7 +444,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
         {
           // Progress is forwarded only while the job is initialized or transferring and still has
           // a session id. Canceled and aborted jobs have an empty id and stay silent.
-          if (CurrentJob != null && (CurrentJob.Status == CaStatus.csINITIALIZED || CurrentJob.Status == CaStatus.csTRANSFERRING)
+          if (CurrentJob != null && (CurrentJob.Status == CaStatus.Initialized || CurrentJob.Status == CaStatus.Running)
             && CurrentJob.SessionId != Guid.Empty)
           {
             Logger.WriteInfo (this, "Progress: {0}, {1}", value, message);
@@ -469,7 +469,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
           Logger.WriteInfo(this, "CommAdapterBase.Job_StatusChanged to: {0},\tResult: {1}", status, resultData);
           switch (status)
           {
-            case CaStatus.csFINISHED:
+            case CaStatus.Finished:
               // A finished job always reports 100 of 100 first, unless it was already canceled or
               // aborted.
               if (CurrJobExist && CurrentJob.SessionId != Guid.Empty)
@@ -487,8 +487,8 @@ namespace PelnoLor.CommAdapter.Base.Ports
 
               switch (CurrentJob.Result)
               {
-                case CaResult.crSUCCESS: // transmit response && process next job
-                case CaResult.crSUCCESSWITHINFORMATION:
+                case CaResult.Success: // transmit response && process next job
+                case CaResult.Warning:
                   // An empty session id means CancelJob or AbortJob has already handled this job,
                   // so nothing is sent.
                   if (CurrentJob.SessionId == System.Guid.Empty)
@@ -515,8 +515,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
                     NotifyJobCompleted (CurrentJob.SessionId, responseDataClone);
                   }
                   break;
-                case CaResult.crFAILURE:
-                case CaResult.crFAILUREWITHINFORMATION:
+                case CaResult.Error:
                   if (CurrentJob.SessionId == System.Guid.Empty)
                     Logger.WriteInfo(this, "result: " + CurrentJob.Result + ", actual job has no invokeId anymore");  // already processed -> do nothing
                   else
@@ -545,7 +544,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
                     }
                   }
                   break;
-                case CaResult.crCANCELED:
+                case CaResult.Canceled:
                   {
                     // A cancel leaves no pause, so the next queued job can start without waiting.
                     jobFinishedTime = DateTime.MinValue; // no timeout, no new requests canceled == no jobs
@@ -555,7 +554,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
               // This condition covers only the assignment that follows. Every result other than
               // canceled starts the pause from now. Example: a job finishing at 10:00:00.000 with
               // a 3000 ms pause blocks the next job until 10:00:03.000.
-              if ( CurrentJob.Result != CaResult.crCANCELED) 
+              if ( CurrentJob.Result != CaResult.Canceled) 
 
               jobFinishedTime = DateTime.Now;
               // The flag is reset and the job cleared before ExecuteNextJob, otherwise its gate
@@ -572,8 +571,8 @@ namespace PelnoLor.CommAdapter.Base.Ports
               // This chains straight to the next queued job, subject to the pause check.
               ExecuteNextJob();
               break;
-            case CaStatus.csRUNNING:
-            case CaStatus.csABORTING:
+            case CaStatus.Running:
+            case CaStatus.Aborting:
               // In these states only the progress handler is detached. Progress stops, but the
               // final status change is still received.
               CurrentJob.ProgressChanged -= OnCurrentJobProgressChanged;
@@ -717,7 +716,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
           return abortedJob;
         }
 
-        public sequence Sequence_DelayNextJobExecute ( uint nMilliseconds)
+        public void Sequence_DelayNextJobExecute (SequenceContext context, uint nMilliseconds)
         {
           Logger.MethodEnterSeqRequest ( this, string.Format ( "{0} next job, will delayed with: {1} ms.", MethodBase.GetCurrentMethod().Name, nMilliseconds));
           TimeSpan delay = TimeSpan.FromMilliseconds(nMilliseconds);
@@ -727,8 +726,8 @@ namespace PelnoLor.CommAdapter.Base.Ports
           if (serviceEnvironment != null)
           {
             AddRequestToQueue ( "DelayNextJobRequest");
-            serviceEnvironment.DelayRequest( requestIdentifier, delay);
-            response;
+            serviceEnvironment.DelayRequest( context.RequestIdentifier, delay);
+            context.Yield();
 
             RemoveRequestFromQueue ( "DelayNextJobRequest");
             Logger.MethodEnterSeqResponse (this, MethodBase.GetCurrentMethod().Name);

@@ -798,7 +798,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 // A compressed transfer is requested only when the caller allowed it and a stream
                 // decoder is present. Otherwise the uncompressed type is sent.
-                versionInfo = (!RequestData.Uncompressed && CaCurveInvoke.ExistsEHStreamDecoderFacade) ?
+                versionInfo = (!RequestData.Uncompressed && CaCurveInvoke.ExistsBelmeVikFacade) ?
                                                                     RequestData.CompressionTypeCompressed :
                                                                     RequestData.CompressionTypeUncompressed;
 

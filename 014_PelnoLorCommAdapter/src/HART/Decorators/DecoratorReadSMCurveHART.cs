@@ -310,7 +310,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         itemId = Convert.ToByte( RequestData.ItemId );
         // The uncompressed type is used when the request asks for it, or when no stream decoder
         // facade exists to decompress the data.
-        compressionType = ( ( RequestData.Uncompressed ) || ( !PelnoLor.DataTypes.EC.Helper.CaCurveInvoke.ExistsEHStreamDecoderFacade ) ) ? RequestData.CompressionTypeUncompressed : RequestData.CompressionTypeCompressed;
+        compressionType = ( ( RequestData.Uncompressed ) || ( !PelnoLor.DataTypes.EC.Helper.CaCurveInvoke.ExistsBelmeVikFacade ) ) ? RequestData.CompressionTypeUncompressed : RequestData.CompressionTypeCompressed;
 
         // This can overwrite the default bit resolution and provides the x decimation. Without a
         // request both keep their defaults.

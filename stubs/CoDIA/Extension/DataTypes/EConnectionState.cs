@@ -9,6 +9,12 @@ namespace CoDIA.Extension.DataTypes
 		Connection_Completed,
 		Process_complete,
 		Disconnecting,
-		Disconnected_Disturbed
+		Disconnected_Disturbed,
+		// The names the communication adapter (039) gives the states of its connection.
+		eCommunicationStateNotConnected = Disconnected,
+		eCommunicationStateOpen = Connecting,
+		eCommunicationStateClose = Disconnecting,
+		/// <summary>Connected to the device, the communication of a client not yet opened on it.</summary>
+		eCommunicationStateDisabled = Connected
 	}
 }

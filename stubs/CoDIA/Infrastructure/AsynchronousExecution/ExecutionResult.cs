@@ -34,6 +34,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		/// <summary>All values the sequence was continued with.</summary>
 		public object[] Values { get { return _Values; } }
 
+		/// <summary>The results of all requests the sequence waited for (one here).</summary>
+		public AsyncResult[] MultipleResults { get { return new AsyncResult[] { _Result }; } }
+
 		public bool IsSuccessful() { return _Result == null || _Result.IsSuccessful(); }
 	}
 }

@@ -23,6 +23,14 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		Serial,
 		Pull,
 		PersistentSequence,
-		Implicit
+		Implicit,
+		Forever,
+		NoSynchronization,
+		Synchronous,
+		Synchron,
+		SYNCHRONOUS,
+		Monitor,
+		SynchronousAllowed,
+		SequenceThread
 	}
 }

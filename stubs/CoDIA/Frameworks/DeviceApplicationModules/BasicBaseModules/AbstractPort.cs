@@ -35,7 +35,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 		public IResourceManager ResourceManager { get; set; }
 
 		/// <summary>The application server of the framework; it provides the timer service.</summary>
-		public object ApplicationServer { get; set; }
+		public global::CoDIA.Services.Infrastructure.ApplicationService.IApplicationServer ApplicationServer { get; set; }
 
 		/// <summary>The module's configuration attributes (name and value), as the module builder gives them.</summary>
 		public System.Collections.Generic.IDictionary<string, string> ConfigAttributes { get; } = new System.Collections.Generic.Dictionary<string, string>();

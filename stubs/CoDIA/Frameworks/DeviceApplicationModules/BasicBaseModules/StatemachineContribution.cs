@@ -11,6 +11,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 		public event StateChangeRequestDelegate ModuleDeactivateRequest;
 		/// <summary>The module asks its main port to release the ports' dynamically bound services.</summary>
 		public event StateChangeRequestDelegate ModuleReleasePortsRequest;
+		/// <summary>The module asks its main port to stop.</summary>
+		public event StateChangeRequestDelegate ModuleStopRequest;
 
 		/// <summary>Raised with the request id and the result when the port answers activation.</summary>
 		public event Action<int, CoDIAException> ModuleActivated;
@@ -43,6 +45,11 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 		}
 
 		public void ModuleReleasePortsResponse(int requestId, CoDIAException result)
+		{
+			CoRoutine.ContinueSequence(requestId, result);
+		}
+
+		public void ModuleStopResponse(int requestId, CoDIAException result)
 		{
 			CoRoutine.ContinueSequence(requestId, result);
 		}

@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.Services.Application.DataAccess.DataAccessService
 {
 	[Serializable]
-	public class ReadResponseData
+	public class ReadResponseData : global::CoDIA.Services.Application.DataAccess.DataContainer
 	{
 		public ReadResponseData(int clientReference, object value)
 		{
@@ -27,6 +27,5 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 		public global::CoDIA.BasicDataTypes.IBasicDataObjectFlagsValue Flags { get; private set; }
 
 		public int ClientReference { get; private set; }
-		public object Value { get; private set; }
 	}
 }

@@ -8,6 +8,7 @@ namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService
 	[Serializable]
 	public class FunctionNotFoundException : CoDIAException
 	{
+		public FunctionNotFoundException() : this("The function is not known.") { }
 		public FunctionNotFoundException(string message) : base(ExceptionClassification.User, message) { }
 		protected FunctionNotFoundException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}

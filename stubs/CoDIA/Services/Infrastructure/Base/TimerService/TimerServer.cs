@@ -6,7 +6,7 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 
 namespace CoDIA.Services.Infrastructure.Base.TimerService
 {
-	public class TimerServer : ITimerServer
+	public class TimerServer : global::CoDIA.Services.Infrastructure.ApplicationService.IApplicationServer
 	{
 		public static readonly TimerServer Instance = new TimerServer();
 
