@@ -142,6 +142,18 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			throw new NotSupportedException();
 		}
 
+		/// <summary>Tells the decorator above that the prepare request was answered.</summary>
+		protected void PrepareFinishedTrigger(byte[] responseData, CaResult commResult)
+		{
+			if (PrepareFinished != null) PrepareFinished(responseData, commResult);
+		}
+
+		/// <summary>Tells the decorator above that the status request was answered.</summary>
+		protected void GetStatusFinishedTrigger(byte[] responseData, CaResult commResult)
+		{
+			if (GetStatusFinished != null) GetStatusFinished(responseData, commResult);
+		}
+
 		public virtual void Dispose()
 		{
 			Task.Dispose();

@@ -34,6 +34,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     /// the raw data length.
     /// </summary>
     protected ushort _readDataDeviceOffset;
+    /// <summary>How far the device's extension of the raw events (read after them) has been read.</summary>
+    protected ushort _readDataDeviceOffsetRawExtension;
     /// <summary>
     /// Set when the operating-hour parameters were read successfully, and passed with them to the
     /// event list so its timestamps refer to that moment.

@@ -12,7 +12,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     /// States of the bus step sequence, from PREPARE through port, parameter and data steps to END
     /// or ERROR.
     /// </summary>
-    public enum SMCurveState { NONE, PREPARE, GETSTATUS, OPENPORT, READDATA, WRITEDATA, CLOSEPORT, PING, READPARAMTYPES, READPARAMATTRIBUTES, READPARAMVALUES, READENUM, END, ERROR, AFTERPREPPAREREADPARAM }
+    public enum SMCurveState { NONE, PREPARE, GETSTATUS, OPENPORT, READDATA, WRITEDATA, CLOSEPORT, PING, READPARAMTYPES, READPARAMATTRIBUTES, READPARAMVALUES, READENUM, END, ERROR, AFTERPREPPAREREADPARAM,
+        // the states of the adapters (012-015) state machines
+        CfgRead, CfgWrite, ConfigDataTransfer, ConfigTransfer, ConfigTransferFinished, EndOfTransfer, ErrorCommand, GoIdle, PrepareCall, ReadDataCycle, Request, TransferOK, causeDiagMsg, devInterrupt, readParameter }
     /// <summary>
     /// Outcome of a single state step; NOTREADY is distinct from ERROR.
     /// </summary>

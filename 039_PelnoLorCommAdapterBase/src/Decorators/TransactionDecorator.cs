@@ -164,6 +164,12 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 				StatusChanged(null, status);
 		}
 
+		/// <summary>True when a device answer carries no data.</summary>
+		protected static bool IsNullOrEmpty(byte[] data)
+		{
+			return data == null || data.Length == 0;
+		}
+
 		protected virtual void Actions()
 		{
 		}

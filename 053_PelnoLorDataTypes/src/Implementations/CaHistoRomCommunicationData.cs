@@ -38,6 +38,9 @@ namespace PelnoLor.DataTypes.Implementations
 
         public byte[] RawDataStream;
 
+        /// <summary>True when the transfer's description names the channels' input selectors.</summary>
+        public bool AreInputSelectorsAreExpliciteDefined;
+
         public ArrayList PossibleChannel1Data;
         public ArrayList PossibleChannel2Data;
         public ArrayList PossibleChannel3Data;

@@ -246,6 +246,9 @@ namespace PelnoLor.DataTypes.Implementations
 
         #region ICaInternalEventListData Members
 
+        /// <summary>The length of the device's extension of the raw events (0: the device sends none).</summary>
+        public int RawDataExtensionFinalLength { get; set; }
+
         public int RawDataLength
         {
             get { return Rawdata == null ? 0 : Rawdata.Length; }

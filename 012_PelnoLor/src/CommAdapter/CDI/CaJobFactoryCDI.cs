@@ -14,7 +14,7 @@ namespace PelnoLor.CommAdapter.CDI
     {
         #region "Add Task to Job"
 
-        public override void AddDehDownloadTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
+        public override void AddDEHDownloadTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
             // Every task added by this factory uses read order key 40, so all CDI transfer tasks
@@ -22,7 +22,7 @@ namespace PelnoLor.CommAdapter.CDI
             propSet.ReadOrderKey = 40;
             // The version is taken from the request's "versionTransfer" argument and cast directly
             // to string, so a non-string argument value throws InvalidCastException here.
-            propSet.Version = (string)CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionTransfer");
+            propSet.Version = CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionTransfer");
 
             // The bus decorator wraps the plain task first and the protocol decorator goes
             // outermost, so calls reach the DEH download layer before the bus layer.
@@ -35,11 +35,11 @@ namespace PelnoLor.CommAdapter.CDI
             }
         }
 
-        public override void AddDehUploadTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
+        public override void AddDEHUploadTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
             propSet.ReadOrderKey = 40;
-            propSet.Version = (string)CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionTransfer");
+            propSet.Version = CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionTransfer");
 
             ICaTask task = new DecoratorDEHUploadCDI(new BusDecoratorCDI(new CaTask(toJob, propSet)));
             if (toJob.AddTask((int)propSet.ReadOrderKey, task, true) == false)
@@ -52,7 +52,7 @@ namespace PelnoLor.CommAdapter.CDI
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
             propSet.ReadOrderKey = 40;
-            propSet.Version = (string)CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionParameterRead");
+            propSet.Version = CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionParameterRead");
 
             ICaTask task = new DecoratorEventListCDI(new BusDecoratorCDI(new CaTask(toJob, propSet)));
             if (toJob.AddTask((int)propSet.ReadOrderKey, task, true) == false)
@@ -65,7 +65,7 @@ namespace PelnoLor.CommAdapter.CDI
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
             propSet.ReadOrderKey = 40;
-            propSet.Version = (string)CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionTrendDataEvent");
+            propSet.Version = CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionTrendDataEvent");
 
             ICaTask task = new DecoratorHistoRomEventsCDI(new BusDecoratorCDI(new CaTask(toJob, propSet)));
             if (toJob.AddTask((int)propSet.ReadOrderKey, task, true) == false)
@@ -78,7 +78,7 @@ namespace PelnoLor.CommAdapter.CDI
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
             propSet.ReadOrderKey = 40;
-            propSet.Version = (string)CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionTrendDataCurve");
+            propSet.Version = CaArguments.GetCommand(null, toJob.RequestData.RequestData.Arguments, "versionTrendDataCurve");
 
             ICaTask task = new DecoratorHistoRomCDI(new BusDecoratorCDI(new CaTask(toJob, propSet)));
             // Unlike the other Add methods, this one passes false as the third AddTask argument,

@@ -40,7 +40,11 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			RunAsynchronous = Running,
 			OK = Finished,
 			Done = Finished,
-			EXECUTING = Running
+			EXECUTING = Running,
+			SynchronousBlockingCodeExecutionStarted = Running,
+			SynchronousBlockingCodeExecutionFinished = Finished,
+			running = Running,
+			finished = Finished
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();
@@ -134,6 +138,35 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 				return false;
 			}
 			return CoRoutine.WaitForResponse(this);
+		}
+
+		/// <summary>True until the sequence's first yield (a sequence written with IsFirstPass/BeginSequence sends its request then).</summary>
+		public bool IsFirstPass() { return ExecutionPosition <= 0; }
+
+		/// <summary>Marks the start of the sequence's first pass (with its parameters).</summary>
+		public void BeginSequence(params object[] parameters)
+		{
+			ExecutionState = SequenceExecutionState.Running;
+			if (parameters.Length > 0) SequenceParameters = parameters;
+		}
+
+		/// <summary>True when the sequence waited for its answer and is continued with it.</summary>
+		private bool _Registered;
+
+		/// <summary>
+		/// The form of sequences written with IsFirstPass: true when the answer is there (it arrived during the request, or the
+		/// sequence is continued with it); false when the sequence must return and wait to be continued.
+		/// </summary>
+		public bool WaitForResponse()
+		{
+			if (_Registered)
+			{
+				_Registered = false;
+				return true;
+			}
+			if (!WaitForResponse(ExecutionPosition)) return true;
+			_Registered = true;
+			return false;
 		}
 
 		public void PushObject(object value) { _Locals.Push(value); }

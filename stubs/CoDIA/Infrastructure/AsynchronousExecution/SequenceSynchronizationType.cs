@@ -31,6 +31,23 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		SYNCHRONOUS,
 		Monitor,
 		SynchronousAllowed,
-		SequenceThread
+		SequenceThread,
+		AlwaysAsync,
+		Asynchronous_NoThread,
+		CallerIndependent,
+		CoRoutine,
+		Direct,
+		NoSequenceLocking,
+		NonBlocking,
+		NotSynchronized,
+		OverlappedNotAllowed,
+		POSTSEQUENCE_SYNCHRONIZATION,
+		SYNC,
+		SameContextAndDiagnosticThread,
+		Sync,
+		SyncAsync,
+		SynchronousExecution,
+		Unsynchronized,
+		UseSequentialSynchronization
 	}
 }

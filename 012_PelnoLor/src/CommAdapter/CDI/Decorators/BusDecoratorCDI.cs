@@ -1,6 +1,6 @@
 using System;
 using System.Collections;
-using CoDIA.Extension.Services.Communication;
+// using CoDIA.Extension.Services.Communication; (a namespace that exists nowhere)
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.DesignByContract;
@@ -8,7 +8,7 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
 
@@ -128,7 +128,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// Sends a single write transaction carrying the payload. It replaces the Transactions
         /// property, so only the most recent request is kept there.
         /// </summary>
-        public override void ExecuteTransactionsRequest(
+        public void ExecuteTransactionsRequest(
             SequenceContext context,
             byte[] communicationData,
             byte commandValue)
@@ -144,7 +144,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             Logger.WriteInfo(this, "ConnHandler:   " + ParentCaJob.RequestData.ServiceEnvironment.ConnHandle);
             Logger.WriteInfo(this, "LockReference: " + ParentCaJob.RequestData.ServiceEnvironment.LockReference);
-            Logger.WriteInfo(this, "Transaction Request: " + GetCommandString(commandValue, communicationData));
+            Logger.WriteInfo(this, "Transaction Request: " + GetCommandString(commandValue.ToString(), communicationData));
 
             ParentCaJob.RequestData.ServiceEnvironment.CmTransactionManagementServer.ExecuteTransactionsRequest(
                 context.RequestIdentifier,
@@ -203,7 +203,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 errorInfo = String.Format("response of {0}: unexpected system answer: {1}", commandName, ex.Result.ResponseCode);
                 Logger.WriteError(this, ResponseData, errorInfo);
-                return Convert.ToByte(CaDeviceStatusCode.SyncBusResponse);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
             // The cast throws if the result is not a CDITransactionResponse array. Exactly one
             // response is expected, because each request sends a single transaction.
@@ -212,7 +212,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 errorInfo = String.Format("response of {0}: unexpected CDITransactionResponse length", commandName);
                 Logger.WriteError(this, ResponseData, errorInfo);
-                return Convert.ToByte(CaDeviceStatusCode.SyncBusResponse);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
             CDITransactionResponse response = responseParameters[0];
             if (response.IsCDIErrorExists || (response.CommunicationException != null
@@ -230,7 +230,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     errorInfo = String.Format("response of {0}: {1}", commandName, response.CommunicationError);
                 }
                 Logger.WriteError(this, ResponseData, errorInfo);
-                return Convert.ToByte(CaDeviceStatusCode.SyncBusResponse);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
             // A non-zero device error code is logged by name and mapped to SyncBusResponse. Past
             // this check, the return value is always zero.
@@ -239,7 +239,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 errorInfo = String.Format("response ErrorCode of {0}: {1}", commandName,
                                           (CAErrorCodesPACDI) response.Status.ErrorCode);
                 Logger.WriteError(this, ResponseData, errorInfo);
-                return Convert.ToByte(CaDeviceStatusCode.SyncBusResponse);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
             responseData = response.CommunicationData;
             Logger.WriteInfo(this, "Transaction Response: " + GetCommandString(commandName, responseData));
@@ -344,16 +344,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             {
                                 // On Ready, an empty or missing payload is still reported as
                                 // Failed, because a status read has to return at least one byte.
-                                case CaDeviceStatusCode.Ready:
+                                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                                     if (responseData == null || responseData.Length < 1)
-                                        GetStatusFinishedTrigger(null, CaResult.Failed);
+                                        GetStatusFinishedTrigger(null, CaResult.Error);
                                     else
-                                        GetStatusFinishedTrigger(responseData,CaResult.Finished);
+                                        GetStatusFinishedTrigger(responseData,CaResult.Success);
                                     break;
                                 case CaDeviceStatusCode.Busy:
                                     Logger.WriteInfo(this, "get status: " + status);
                                     Logger.WriteInfo(this, "GetStatus repeat");
-                                    Result = CaResult.Running;
+                                    Result = CaResult.None;
                                     // Unlike the prepare sequences, busy status reads are not
                                     // counted by IsBusyAnError. They repeat as long as the device
                                     // reports busy. The retry runs on a child of this context.
@@ -361,7 +361,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                     break;
                                 default:
                                     Logger.WriteError(this, ResponseData, "get Status - response status: " + status);
-                                    GetStatusFinishedTrigger(null, CaResult.Failed);
+                                    GetStatusFinishedTrigger(null, CaResult.Error);
                                     break;
                             }
                             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -489,12 +489,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             Logger.WriteInfo(this, "BusDecoratorCDI GetStatus status: {0}", status);
                             // The write only selects the status. Ready starts the status read in
                             // its own sequence; every other status fails the job.
-                            if (status == CaDeviceStatusCode.Ready)
+                            if (status == CaDeviceStatusCode.NO_COMMAND_ERRORS)
                                 Sequence_GetStatusRead(null);
                             else
                             {
                                 Logger.WriteError(this, ResponseData, "get Status write- response status: " + status);
-                                GetStatusFinishedTrigger(null, CaResult.Failed);
+                                GetStatusFinishedTrigger(null, CaResult.Error);
                             }
                             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                             return;
@@ -618,13 +618,13 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             Logger.WriteInfo(this, "BusDecoratorCDI Prepare read status: {0}", status);
                             switch(status)
                             {
-                                case CaDeviceStatusCode.Ready:
+                                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                                     // A prepare read must return at least 5 bytes. The byte checks
                                     // below index up to 4 and would fail on shorter data.
                                     if (responseData == null || responseData.Length < 5)
                                     {
                                         Logger.WriteInfo(this, "get PrepareReadResponseData error.");
-                                        PrepareFinishedTrigger(null, CaResult.Failed);
+                                        PrepareFinishedTrigger(null, CaResult.Error);
                                         // The goto skips the failure report after the switch. The
                                         // label only marks the sequence finished; it does not mean
                                         // the prepare succeeded.
@@ -638,7 +638,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                         responseData.Length > 5 && responseData[5] == 0x00)
                                     {
                                         Logger.WriteInfo(this, "Busy of dehUpload noticed, Prepare read repeat");
-                                        Result = CaResult.Running;
+                                        Result = CaResult.None;
                                         // When the busy budget is used up, the break leaves the
                                         // switch and falls through to the failure report below the
                                         // switch.
@@ -650,12 +650,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                         Sequence_PrepareRead(null, transactionDataWrite);
                                         goto PrepareReadSequence_Success;
                                     }
-                                    PrepareFinishedTrigger(responseData, CaResult.Finished);
+                                    PrepareFinishedTrigger(responseData, CaResult.Success);
                                     goto PrepareReadSequence_Success;
                                 case CaDeviceStatusCode.Busy:
                                     Logger.WriteInfo(this, "get status: " + status);
                                     Logger.WriteInfo(this, "Prepare read repeat");
-                                    Result = CaResult.Running;
+                                    Result = CaResult.None;
                                     // On the 51st busy answer the limit is exceeded and the break
                                     // falls through to the failure report.
                                     if (IsBusyAnError())
@@ -667,7 +667,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                     goto PrepareReadSequence_Success;
                             }
                             Logger.WriteError(this, ResponseData, "Prepare read - response status: " + status);
-                            PrepareFinishedTrigger(null, CaResult.Failed);
+                            PrepareFinishedTrigger(null, CaResult.Error);
                             PrepareReadSequence_Success:
                             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                             return;
@@ -792,14 +792,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             Logger.WriteInfo(this, "BusDecoratorCDI Prepare write status: {0}", status.ToString());
                             switch(status)
                             {
-                                case CaDeviceStatusCode.Ready:
+                                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                                     // A successful prepare write must return no payload. Any
                                     // returned data is treated as a failure and the read phase
                                     // never starts.
                                     if (responseData != null && responseData.Length != 0)
                                     {
                                         Logger.WriteInfo(this, "get PrepareWriteResponseData error.");
-                                        PrepareFinishedTrigger(null, CaResult.Failed);
+                                        PrepareFinishedTrigger(null, CaResult.Error);
                                         goto PrepareWriteSequence_Success;
                                     }
                                     // This local shadows the event of the same name. The copy is
@@ -817,7 +817,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                 case CaDeviceStatusCode.Busy:
                                     Logger.WriteInfo(this, "get status: " + status.ToString());
                                     Logger.WriteInfo(this, "Prepare write repeat");
-                                    Result = CaResult.Running;
+                                    Result = CaResult.None;
                                     if (IsBusyAnError())
                                         break;
                                     // A busy answer resends the same transaction data in a fresh
@@ -826,7 +826,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                     goto PrepareWriteSequence_Success;
                             }
                             Logger.WriteError(this, ResponseData, "Prepare write - response status: " + status.ToString());
-                            PrepareFinishedTrigger(null, CaResult.Failed);
+                            PrepareFinishedTrigger(null, CaResult.Error);
                             PrepareWriteSequence_Success:
                             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                             return;

@@ -6,10 +6,10 @@ using PelnoLor.DataTypes;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using PelnoLor.DataTypes.Implementations;
 
 namespace PelnoLor.CommAdapter.CDI.Decorators
@@ -52,9 +52,9 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
 
-            Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
+            Logger.WriteInfo(this, "SMCurve.Execute sensor module State: {0},  sensorModuleResult: {1}", State, sensorModuleResult);
             // set SMCurveState 
-            if (this.Status == CaStatus.Error) this.state = SMCurveState.End;
+            if (this.Status == CaStatus.Finished) this.State = SMCurveState.END;
 
 
             // Any failed response outside GoIdle and End forces the task into GoIdle and sends
@@ -62,131 +62,131 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // first, so the end-of-transfer flag byte goes out as 0.
             if (this.ResponseData != null && this.ResponseData.Error != null && !this.ResponseData.Error.IsSuccess())
             {
-                this.Result = CaResult.Bad;
+                this.Result = CaResult.Error;
                 Logger.WriteInfo(this, "stop transactions");
 
                 // In GoIdle or End the end-of-transfer is already under way or done, so processing
                 // falls through to the switch instead of sending it again.
-                if ((state != SMCurveState.GoIdle) && (state != SMCurveState.End) && this.ResponseData != null)
+                if ((State != SMCurveState.GoIdle) && (State != SMCurveState.END) && this.ResponseData != null)
                 {
 
-                    this.state = SMCurveState.GoIdle;
+                    this.State = SMCurveState.GoIdle;
 
                     Sequence_EndOfTransferW(null);
                     return;
                 }
             }
 
-            switch (state)
+            switch (State)
             {
                 // Init starts with the prepare command; its completion calls Execute again while
                 // the state is CfgWrite.
-                case SMCurveState.Init:
+                case SMCurveState.NONE:
                     {
-                        state = SMCurveState.CfgWrite;
+                        State = SMCurveState.CfgWrite;
                         PrepareCall();
                         break;
                     }
                 case SMCurveState.CfgWrite:
                     {
-                        if (Status == CaStatus.Cancel)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Error);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Busy)
+                        else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
                             // Busy during prepare returns to Init, and the Cancel passed in falls
                             // into Init's branch, which sends prepare again. This repeats for as
                             // long as the device answers Busy.
-                            state = SMCurveState.Init;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.NONE;
+                            Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
                             // After a successful prepare the device status is polled before any
                             // data is sent.
-                            state = SMCurveState.CfgRead;
+                            State = SMCurveState.CfgRead;
                             GetStatus();
                         }
                         break;
                     }
                 case SMCurveState.CfgRead:
                     {
-                        if (Status == CaStatus.Cancel)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Cancel)
+                        else if (sensorModuleResult == SMCurveStateResult.NONE)
                         {
                             // A Cancel result here goes back through Init so that prepare is
                             // issued again.
-                            state = SMCurveState.Init;
+                            State = SMCurveState.NONE;
                             Execute(sensorModuleResult);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Busy)
+                        else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
                             // Busy moves back to CfgWrite, where the Cancel value passed in leads
                             // to End unless the task itself is cancelled.
-                            state = SMCurveState.CfgWrite;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.CfgWrite;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             // Status errors here still go through GoIdle with Busy, which sends
                             // end-of-transfer to the device rather than stopping silently.
-                            state = SMCurveState.GoIdle;
-                            Execute(SMCurveStateResult.Busy);
+                            State = SMCurveState.GoIdle;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else if (RequestData.DEHFile.Length == 0)
                         {
-                            state = SMCurveState.GoIdle;
-                            Execute(SMCurveStateResult.Busy);
+                            State = SMCurveState.GoIdle;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
                             // Actions resets the offset to 0 and starts the first configuration
                             // write, so every download begins at the file start.
-                            state = SMCurveState.WriteData;
+                            State = SMCurveState.WRITEDATA;
                             Actions();
                         }
                         break;
                     }
-                case SMCurveState.WriteData:
+                case SMCurveState.WRITEDATA:
                     {
-                        if (Status == CaStatus.Cancel)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.GoIdle;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.GoIdle;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             // Failures while writing mark the result Bad before the
                             // end-of-transfer is sent, so the device receives the failure flag.
-                            state = SMCurveState.GoIdle;
-                            Result = CaResult.Bad;
-                            Execute(SMCurveStateResult.Busy);
+                            State = SMCurveState.GoIdle;
+                            Result = CaResult.Error;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Cancel)
+                        else if (sensorModuleResult == SMCurveStateResult.NONE)
                         {
-                            state = SMCurveState.GoIdle;
-                            Result = CaResult.Bad;
-                            Execute(SMCurveStateResult.Busy);
+                            State = SMCurveState.GoIdle;
+                            Result = CaResult.Error;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else if (IsDataWriteComplete() == false)
                         {
-                            state = SMCurveState.WriteData;
+                            State = SMCurveState.WRITEDATA;
                             WriteData();
                         }
                         else
                         {
-                            state = SMCurveState.GoIdle;
+                            State = SMCurveState.GoIdle;
                             // All data is sent; the end-of-transfer command now carries a success
                             // flag as long as Result is not Bad.
                             Sequence_EndOfTransferW(null);
@@ -195,48 +195,48 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     }
                 case SMCurveState.GoIdle:
                     {
-                        if (Status == CaStatus.Cancel)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Error);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Busy)
+                        else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
                             // Busy in GoIdle repeats the end-of-transfer write. This covers the
                             // unmatched-sequence-number reply.
-                            state = SMCurveState.GoIdle;
+                            State = SMCurveState.GoIdle;
                             Sequence_EndOfTransferW(null);
                         }
                         else
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Ok);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         break;
                     }
-                case SMCurveState.End:
+                case SMCurveState.END:
                     {
                         // Error or Cancel status takes priority over the result passed in, and
                         // reports Cancel.
-                        if (Status == CaStatus.Error || Status == CaStatus.Cancel)
+                        if (Status == CaStatus.Finished || Status == CaStatus.Cancelling)
                         {
-                            this.Result = CaResult.Cancel;
+                            this.Result = CaResult.Canceled;
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            this.Result = CaResult.Bad;
+                            this.Result = CaResult.Error;
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Ok)
+                        else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                         {
                             // An earlier Bad result is kept even when the final step reports Ok.
-                            if (this.Result != CaResult.Bad)
+                            if (this.Result != CaResult.Error)
                             {
-                                this.Result = CaResult.Ok;
+                                this.Result = CaResult.Success;
                             }
 
                         }
@@ -244,12 +244,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         Logger.WriteInfo(this, "\nEnd result {0}\n", this.Result);
                         // Status is set to Ok in every End path, so callers see the task as
                         // finished whatever Result holds.
-                        Status = CaStatus.Ok;
+                        Status = CaStatus.Finished;
                         break;
                     }
                 default:
                     {
-                        throw new Exception("Task execution error, unknown state in this context: " + this.state);
+                        throw new Exception("Task execution error, unknown State in this context: " + this.State);
                     }
             }
         }
@@ -259,7 +259,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected void ExecuteTransactionsReadRequest(SequenceContext context, String commandName)
         {
-            ((BusDecoratorCDI)(busTask)).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorCDI)(BusTask)).ExecuteTransactionsReadRequest(context, commandName);
         }
 
         /// <summary>
@@ -271,15 +271,15 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             ProgressChange(10, "get Status");
 
-            busTask.GetStatus();
+            BusTask.GetStatus();
         }
 
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.Bad)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -294,34 +294,34 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             //Ready
                             Logger.WriteInfo(this, "BDT_STAT status: Device ready");
                             ProgressChange(13, "get Status finished");
-                            Execute(SMCurveStateResult.Ok);
+                            Execute(SMCurveStateResult.SUCCESS);
                             break;
                         }
                     case 0:
                         {
                             // idle
                             Logger.WriteError(this, this.ResponseData, "BDT_STAT status: Idle");
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         }
                     case 1:
                         {
                             Logger.WriteError(this, this.ResponseData, "BDT_STAT status: Wait for follow up transfer");
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         }
                     case 128:
                         {
                             // error crc 
                             Logger.WriteError(this, this.ResponseData, "BDT_STAT status: Invalid file (CRC error)");
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         }
                     case 129:
                         {
                             // error wrong DEHFile 
                             Logger.WriteError(this, this.ResponseData, "BDT_STAT status: Invalid file (wrong device, file format)");
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         }
                     case 255:
@@ -330,13 +330,13 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             Logger.WriteInfo(this, "BDT_STAT status: Busy");
                             // Busy is handed to the state machine, which in CfgRead moves back to
                             // CfgWrite.
-                            Execute(SMCurveStateResult.Busy);
+                            Execute(SMCurveStateResult.NOTREADY);
                             break;
                         }
                     default:
                         {
                             Logger.WriteError(this, null, "BDT_STAT status unknown value:" + status);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         }
                 }
@@ -349,7 +349,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // Prepare drives the state machine with Cancel as a neutral kick. In Init the passed
             // result is ignored and the prepare command is sent.
-            Execute(SMCurveStateResult.Cancel);
+            Execute(SMCurveStateResult.NONE);
         }
 
         protected void PrepareCall()
@@ -364,16 +364,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             byte[] payload = BitConverter.GetBytes(dehFileSize);
 
             // 1. Command: preparation
-            busTask.Prepare(
+            BusTask.Prepare(
                 CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag), payload);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.Bad)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -388,7 +388,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                     switch (response)
                     {
-                        case CaDevicePrepareCmdStatus.Ok:
+                        case CaDevicePrepareCmdStatus.Success:
                             {
                                 // Byte 1 of a successful prepare response carries the device's
                                 // version. It must equal RequestData.Version, or the download is
@@ -403,7 +403,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                                     Logger.WriteError(this, this.ResponseData, message);
 
-                                    Execute(SMCurveStateResult.Error);
+                                    Execute(SMCurveStateResult.ERROR);
                                     break;
                                 };
 
@@ -419,12 +419,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                 if (maxbuf == 0)
                                 {
                                     Logger.WriteError(this, ResponseData, string.Format("{1}.PrepareCallFinished_BusTask {0}", "BDT_PREP maxbuffer size were set on " + maxbuf + " Bytes length.", this.GetType()));
-                                    Execute(SMCurveStateResult.Error);
+                                    Execute(SMCurveStateResult.ERROR);
                                 }
                                 else
                                 {
                                     Logger.WriteInfo(this, "BDT_PREP maxbuffer size is: " + maxbuf);
-                                    Execute(SMCurveStateResult.Ok);
+                                    Execute(SMCurveStateResult.SUCCESS);
                                 }
 
                                 break;
@@ -433,7 +433,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             {
                                 Logger.WriteError(this, this.ResponseData, "BDT_PREP unexpected status: " + response);
                                 Logger.WriteError(this, this.ResponseData, "BDT_PREP result: " + commResult);
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
                     }
@@ -445,7 +445,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         private void SequenceCfgDataRead_Impl(SequenceContext context)
         {
             byte[] responseData = null;
-            CaDeviceStatusCode result = CaDeviceStatusCode.Ok;
+            CaDeviceStatusCode result = CaDeviceStatusCode.NO_COMMAND_ERRORS;
             Byte statusByte = 0;
 
             while (true)
@@ -547,12 +547,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // The response is validated against the cfgReadWrite command name used for the
             // request.
-            result = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
+            result = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
 
-            if (result != CaDeviceStatusCode.Ok)
+            if (result != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Logger.WriteError(this, null, "BDT_CONF Read device status invalid: " + result);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -561,7 +561,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 if ((responseData == null) || (responseData.Length != 1))
                 {
                     Logger.WriteError(this, this.ResponseData, "BDT_CONF Read response data were invalid.");
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
                 else
                 {
@@ -587,7 +587,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         default:
                             {
                                 Logger.WriteError(this, null, "BDT_CONF Read status unknown value:" + statusByte);
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
                     }
@@ -652,7 +652,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         private void SequenceCfgDataWrite_Impl(SequenceContext context)
         {
-            CaDeviceStatusCode result = CaDeviceStatusCode.Ok;
+            CaDeviceStatusCode result = CaDeviceStatusCode.NO_COMMAND_ERRORS;
             byte[] responseData = null;
             byte[] cfgWriteRequest = null;
 
@@ -744,12 +744,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            result = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
+            result = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
 
-            if (result != CaDeviceStatusCode.Ok)
+            if (result != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Logger.WriteError(this, null, "BDT_CONF write device status invalid: " + result);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -814,7 +814,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         private void SequenceEndOfTransferR_Impl(SequenceContext context)
         {
             byte[] responseData = null;
-            CaDeviceStatusCode result = CaDeviceStatusCode.Ok;
+            CaDeviceStatusCode result = CaDeviceStatusCode.NO_COMMAND_ERRORS;
             Byte statusByte = 0;
 
             while (true)
@@ -904,19 +904,19 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // The end-of-transfer read is validated under the transferCommand name, not under the
             // dataTransferred name used for the request.
-            result = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
+            result = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
 
-            if (result != CaDeviceStatusCode.Ok)
+            if (result != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Logger.WriteError(this, null, "BDT_DONE Read device status invalid: " + result);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
                 if ((responseData == null) || (responseData.Length != 1))
                 {
                     Logger.WriteError(this, this.ResponseData, "BDT_DONE Read response data were invalid.");
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
                 else
                 {
@@ -928,7 +928,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         case 100:
                             {
                                 //Ready
-                                Execute(SMCurveStateResult.Ok);
+                                Execute(SMCurveStateResult.SUCCESS);
                                 break;
                             }
                         case 255:
@@ -942,7 +942,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         default:
                             {
                                 Logger.WriteError(this, null, "BDT_DONE read status error: " + statusByte);
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
                     }
@@ -1005,8 +1005,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             byte[] endOfTransfer = null;
             byte[] responseData = null;
-            CaDeviceStatusCode result = CaDeviceStatusCode.Ok;
-            CaDeviceStatusCode dataResult = CaDeviceStatusCode.Ok;
+            CaDeviceStatusCode result = CaDeviceStatusCode.NO_COMMAND_ERRORS;
+            CaDeviceStatusCode dataResult = CaDeviceStatusCode.NO_COMMAND_ERRORS;
 
             while (true)
             {
@@ -1055,7 +1055,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // Bad sends 0.
                     endOfTransfer = new byte[2];
                     endOfTransfer[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag);
-                    endOfTransfer[1] = (byte)(Result == CaResult.Ok ? 1 : 0);
+                    endOfTransfer[1] = (byte)(Result == CaResult.Success ? 1 : 0);
 
                     ExecuteTransactionsRequest(context, endOfTransfer, "dataTransferred");
 
@@ -1099,12 +1099,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // dataResult only mirrors result; the switch below works on the device status code of
             // the end-of-transfer write.
-            result = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
+            result = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
             dataResult = result;
 
             switch (dataResult)
             {
-                case CaDeviceStatusCode.Ok: //0; datatransfer ok
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS: //0; datatransfer ok
                     {
                         // A successful end-of-transfer write must come back with no payload before
                         // the device's completion status is polled. Any returned data is treated
@@ -1113,22 +1113,22 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         if (b)
                             Sequence_EndOfTransferR(null);
                         else
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
                 // An unmatched sequence number is reported as Busy. In GoIdle, Busy re-sends the
                 // end-of-transfer command instead of ending the task.
-                case CaDeviceStatusCode.UnmatchedSequenceNumber: //0x20; unmatched sequence number.
+                case CaDeviceStatusCode.ERROR: //0x20; unmatched sequence number.
                     {
-                        Execute(SMCurveStateResult.Busy);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
 
                 default:
                     {
                         Logger.WriteError(this, this.ResponseData, "BDT_DONE unexpected status: " + result);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
             }
@@ -1188,7 +1188,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         private void SequenceWriteDataRead_Impl(SequenceContext context)
         {
             byte[] responseData = null;
-            CaDeviceStatusCode result = CaDeviceStatusCode.Ok;
+            CaDeviceStatusCode result = CaDeviceStatusCode.NO_COMMAND_ERRORS;
             Byte statusByte = 0;
 
             while (true)
@@ -1278,12 +1278,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            result = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
+            result = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
 
-            if (result != CaDeviceStatusCode.Ok)
+            if (result != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Logger.WriteError(this, null, "BDT_WRITE Read device status invalid: " + result);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -1292,7 +1292,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 if ((responseData == null) || (responseData.Length != 1))
                 {
                     Logger.WriteError(this, this.ResponseData, "BDT_WRITE Read response data were invalid.");
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
                 else
                 {
@@ -1305,7 +1305,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             {
                                 //Ready
                                 writeDataDeviceOffset += GetPossibleTransferDataLength(writeDataDeviceOffset);
-                                Execute(SMCurveStateResult.Ok);
+                                Execute(SMCurveStateResult.SUCCESS);
                                 break;
                             }
                         case 255:
@@ -1319,7 +1319,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         default:
                             {
                                 Logger.WriteError(this, null, "BDT_WRITE read status error: " + statusByte);
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
                     }
@@ -1384,7 +1384,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             byte[] transferCommandRequest = null;
             int dataToWriteLength = 0;
             byte[] responseData = null;
-            CaDeviceStatusCode result = CaDeviceStatusCode.Ok;
+            CaDeviceStatusCode result = CaDeviceStatusCode.NO_COMMAND_ERRORS;
 
             while (true)
             {
@@ -1479,18 +1479,18 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            result = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
+            result = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
 
             Logger.WriteInfo(this, "WriteData status: " + result);
 
             // A good write is followed by a status read, which decides whether the offset
             // advances.
-            if (result == CaDeviceStatusCode.Ok)
+            if (result == CaDeviceStatusCode.NO_COMMAND_ERRORS)
                 Sequence_WriteDataRead(context.NewChild());
             else
             {
                 Logger.WriteError(this, null, "BDT_WRITE write unexpected devicestatus: " + result);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.SynchronousBlockingCodeExecutionFinished;

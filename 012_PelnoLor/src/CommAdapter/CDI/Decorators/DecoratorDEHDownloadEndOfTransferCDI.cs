@@ -1,5 +1,5 @@
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Enumerations;
@@ -13,7 +13,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
         public DecoratorDEHDownloadEndOfTransferCDI(ICaTaskBus task) : base(task)
         {
-            Status = CaStatus.Constructed;
+            Status = CaStatus.Initialized;
             AttachOnPrepareAndGetStatusFinishedEvent();
         }
 
@@ -27,33 +27,33 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void Actions()
         {
             // Actions does not contact the device; it finishes the step as Failed.
-            Result = CaResult.Failed;
+            Result = CaResult.Error;
             Status = CaStatus.Finished;
         }
 
         protected void AttachOnPrepareAndGetStatusFinishedEvent()
         {
-            busTask.PrepareFinished += PrepareCallFinished_BusTask;
+            BusTask.PrepareFinished += PrepareCallFinished_BusTask;
         }
 
         protected void DetachOnPrepareAndGetStatusFinishedEvent()
         {
-            busTask.PrepareFinished -= PrepareCallFinished_BusTask;
+            BusTask.PrepareFinished -= PrepareCallFinished_BusTask;
         }
 
-        protected override void Execute(SMCurveStateResult result)
+        protected virtual void Execute(SMCurveStateResult result)
         {
             switch(result)
             {
-                case SMCurveStateResult.TimeOut:
+                case SMCurveStateResult.NOTREADY:
                     Prepare();
                     break;
-                case SMCurveStateResult.Passed:
-                    Result = CaResult.Failed;
+                case SMCurveStateResult.SUCCESS:
+                    Result = CaResult.Error;
                     Status = CaStatus.Finished;
                     break;
                 default:
-                    Result = CaResult.UnexpectedError;
+                    Result = CaResult.Error;
                     Status = CaStatus.Finished;
                     break;
             }
@@ -75,15 +75,15 @@ PrepareCall();
         {
             // Sends the transaction ID taken from the sub data transfer tag, with a four-byte
             // zeroed payload.
-            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.SubDataTransferTransactionID), new byte[4]);
+            BusTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.DEHDownload), new byte[4]);
         }
 
-        protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
+        protected virtual void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.UnexpectedError)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.PrepareEOT result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Unexpected);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -105,20 +105,20 @@ PrepareCall();
                             // A Busy answer maps to TimeOut, which calls Prepare again, so the
                             // end-of-transfer request repeats until the device answers something
                             // else.
-                            Execute(SMCurveStateResult.TimeOut);
+                            Execute(SMCurveStateResult.NOTREADY);
                             break;
-                        case CaDevicePrepareCmdStatus.Accepted:
-                        case CaDevicePrepareCmdStatus.AcceptedInvalidParameters:
+                        case CaDevicePrepareCmdStatus.Success:
+                        case CaDevicePrepareCmdStatus.ReadConstrainConflict:
                             // Both accepted answers finish via Passed, yet Execute sets the result
                             // to Failed for Passed; the outcome seen by callers comes from that
                             // branch.
-                            Execute(SMCurveStateResult.Passed);
+                            Execute(SMCurveStateResult.SUCCESS);
                             break;
-                        case CaDevicePrepareCmdStatus.NotAccepted:
+                        case CaDevicePrepareCmdStatus.Err195:
                         default:
                             Logger.WriteError(this, ResponseData, string.Concat("BDT_PREPEOT unexpected status: ", status));
                             Logger.WriteError(this, ResponseData, string.Concat("BDT_PREPEOT result: ", commResult));
-                            Execute(SMCurveStateResult.Unexpected);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                     }
                 }

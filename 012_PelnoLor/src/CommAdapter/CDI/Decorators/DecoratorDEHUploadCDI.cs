@@ -3,7 +3,7 @@ using System.Reflection;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base;
 
@@ -49,194 +49,194 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
-            Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
+            Logger.WriteInfo(this, "SMCurve.Execute sensor module State: {0},  sensorModuleResult: {1}", State, sensorModuleResult);
 
             // On a data transfer error jump to finish
-            if (Status == CaStatus.DataTransferError)
-                state = SMCurveState.Finish;
+            if (Status == CaStatus.Finished)
+                State = SMCurveState.END;
             
             // STOP if there are error which have been send by CDI...
             // Therefore, we send the end of transfer command.
             if (ResponseData != null && ResponseData.Error != null && !ResponseData.Error.IsSuccess())
             {
-                Result = CaResult.ErrorQueryResultData;
+                Result = CaResult.Error;
                 Logger.WriteInfo(this, "stop transactions");
-                if (state != SMCurveState.TransferOK &&
-                    state != SMCurveState.Finish &&
+                if (State != SMCurveState.TransferOK &&
+                    State != SMCurveState.END &&
                     ResponseData != null)
                 {
                     // The state is set before the call so the response from
                     // Sequence_EndOfTransferW is handled by the TransferOK case.
-                    state = SMCurveState.TransferOK;
+                    State = SMCurveState.TransferOK;
                     Sequence_EndOfTransferW(null);
                     return;
                 } 
             }
 
-            switch (state)
+            switch (State)
             {
-                case SMCurveState.Prepare:
-                    state = SMCurveState.GetStatus;
+                case SMCurveState.PREPARE:
+                    State = SMCurveState.GETSTATUS;
                     PrepareCall();
                     break;
 
                 // Check the possibility to setup a curve file.
-                case SMCurveState.GetStatus:
-                    if (Status == CaStatus.StatusCommunicationTimeout)
+                case SMCurveState.GETSTATUS:
+                    if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.Finish;
+                        State = SMCurveState.END;
                         // Execute recurses with a new state; the result passed in matters only for
                         // the branch it lands in, here Finish, which reads Status.
-                        Execute(SMCurveStateResult.ErrorOperationFailed);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.Finish;
-                        Execute(SMCurveStateResult.Error);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Busy)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         // Busy during prepare goes back to Prepare. ErrorOperationFailed is passed
                         // only so the Prepare case, which ignores the result, issues the prepare
                         // request again.
-                        state = SMCurveState.Prepare;
-                        Execute(SMCurveStateResult.ErrorOperationFailed);
+                        State = SMCurveState.PREPARE;
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
-                        state = SMCurveState.ConfigDataTransfer;
+                        State = SMCurveState.ConfigDataTransfer;
                         GetStatus();
                     }
                     break;
 
                 // Check if the device is prepared to accept a data transfer.
                 case SMCurveState.ConfigDataTransfer:
-                    if (Status == CaStatus.StatusCommunicationTimeout)
+                    if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.Finish;
-                        Execute(SMCurveStateResult.ErrorOperationFailed);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.ErrorOperationFailed)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         // A failed status query restarts from the prepare request.
-                        state = SMCurveState.Prepare;                  
+                        State = SMCurveState.PREPARE;                  
                         Execute(sensorModuleResult);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Busy)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         // Busy during the status query sends it again by going back to GetStatus.
-                        state = SMCurveState.GetStatus;
-                        Execute(SMCurveStateResult.ErrorOperationFailed);
+                        State = SMCurveState.GETSTATUS;
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         // Errors after the prepare step still go through TransferOK so the device
                         // gets an abort. Busy is passed so that case sends BDT_DONE.
-                        state = SMCurveState.TransferOK;
-                        Execute(SMCurveStateResult.Busy);
+                        State = SMCurveState.TransferOK;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (dehFile.Length == 0)
                     {
-                        state = SMCurveState.TransferOK;
-                        Execute(SMCurveStateResult.Busy);
+                        State = SMCurveState.TransferOK;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else
                     {
                         // Actions resets the read offset to zero before the first BDT_CONF, so
                         // every transfer starts at the beginning of the file.
-                        state = SMCurveState.ReadData;
+                        State = SMCurveState.READDATA;
                         Actions();
                     }
                     break;
 
                 // ConfigDataTransfer include steps: Request,Write & Wait for answer.
-                case SMCurveState.ReadData:
-                    if (Status == CaStatus.StatusCommunicationTimeout)
+                case SMCurveState.READDATA:
+                    if (Status == CaStatus.Finished)
                     {
                         // A timeout while reading still moves through TransferOK.
                         // ErrorOperationFailed there falls into its final branch and goes to
                         // Finish, where the timeout status sets the result.
-                        state = SMCurveState.TransferOK;
-                        Execute(SMCurveStateResult.ErrorOperationFailed);
+                        State = SMCurveState.TransferOK;
+                        Execute(SMCurveStateResult.ERROR);
                     } 
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.TransferOK;
+                        State = SMCurveState.TransferOK;
                         // The result is set to an error before BDT_DONE is sent, so the device is
                         // told to abort.
-                        Result = CaResult.ErrorQueryResultData;
-                        Execute(SMCurveStateResult.Busy);
+                        Result = CaResult.Error;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.ErrorOperationFailed)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.TransferOK;
-                        Result = CaResult.ErrorQueryResultData;
-                        Execute(SMCurveStateResult.Busy);
+                        State = SMCurveState.TransferOK;
+                        Result = CaResult.Error;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (!IsDataReadComplete())
                     {
-                        state = SMCurveState.ReadData;
+                        State = SMCurveState.READDATA;
                         ReadData();
                     }
                     else
                     {
-                        state = SMCurveState.TransferOK;
+                        State = SMCurveState.TransferOK;
                         Sequence_EndOfTransferW(null);
                     }
                     break;
 
                 // Send data transfer ended OK command.
                 case SMCurveState.TransferOK:
-                    if (Status == CaStatus.StatusCommunicationTimeout)
+                    if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.Finish;
-                        Execute(SMCurveStateResult.ErrorOperationFailed);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.Finish;
-                        Execute(SMCurveStateResult.Error);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Busy)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         // Busy on end of transfer resends the BDT_DONE write. Result is unchanged,
                         // so the same confirm or abort flag goes out again.
-                        state = SMCurveState.TransferOK;
+                        State = SMCurveState.TransferOK;
                         Sequence_EndOfTransferW(null);
                     }
                     else
                     {
-                        state = SMCurveState.Finish;
-                        Execute(SMCurveStateResult.OK);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
                 // Next step. 
-                case SMCurveState.Finish:
+                case SMCurveState.END:
                     // Status errors take priority over the response result when the final Result
                     // is chosen.
-                    if (Status == CaStatus.DataTransferError ||
-                        Status == CaStatus.StatusCommunicationTimeout)
-                        Result = CaResult.ErrorStatus;
-                    else if (sensorModuleResult == SMCurveStateResult.Error || ResponseData == null)
-                        Result = CaResult.ErrorQueryResultData;
-                    else if (sensorModuleResult == SMCurveStateResult.OK && Result != CaResult.ErrorQueryResultData)
+                    if (Status == CaStatus.Finished ||
+                        Status == CaStatus.Finished)
+                        Result = CaResult.Error;
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR || ResponseData == null)
+                        Result = CaResult.Error;
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS && Result != CaResult.Error)
                     {
                         // Notes
                         // We write the result of the uploading data into the '''ResponseData.DEHFile'''
                         // Due to the fact we can not place it into Results, because the property 'ResponseData'
                         //   is of type CaBinaryTransferResultData
                         ResponseData.DEHFile = dehFile;
-                        Result = CaResult.Ok;
+                        Result = CaResult.Success;
                     }
                     Logger.WriteInfo(this, "\nEnd result {0}\n", Result);
                     // TransferComplete is set on every path through Finish, whether it succeeded
                     // or failed.
-                    Status = CaStatus.TransferComplete;
+                    Status = CaStatus.Finished;
                     break;
 
                 default:
-                    throw new Exception("Task execution error, unknown state in this context: " + state);
+                    throw new Exception("Task execution error, unknown State in this context: " + State);
             }
         }
 
@@ -246,7 +246,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected void ExecuteTransactionsReadRequest(SequenceContext context, String commandName)
         {
-            ((BusDecoratorCDI)this.busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorCDI)this.BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
 
@@ -257,7 +257,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             Logger.WriteInfo(this, "GetStatus");
             ProgressChange(10, "get Status");
-            busTask.GetStatus();
+            BusTask.GetStatus();
         }
 
         /// <summary>
@@ -268,17 +268,17 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // Only ErrorQueryResultData is treated as a failure here; other communication results
             // go on to the response checks.
-            if (commResult == CaResult.ErrorQueryResultData)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
             if (responseData == null || responseData.Length == 0)
             {
                 Logger.WriteError(this, ResponseData, "BDT_STAT response data were empty.");
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -292,7 +292,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     if (responseData.Length < 5)
                     {
                         Logger.WriteError(this, ResponseData, "BDT_STAT response data were invalid.");
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // Bytes 1..4 hold the upload size; the length check above guarantees they
@@ -304,7 +304,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     if (uploadSize > int.MaxValue)
                     {
                         Logger.WriteError(this, ResponseData, "BDT_STAT uploadfile size is out of range: " + uploadSize);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
@@ -316,38 +316,38 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     if (dehFile.Length == 0)
                     {
                         Logger.WriteError(this, ResponseData, "BDT_STAT return an uploadfile size of 0 Bytes.");
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
                         Logger.WriteInfo(this, "BDT_STAT uploadfile size is: " + dehFile.Length);
-                        Execute(SMCurveStateResult.OK);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
                 case (Byte)CaDeviceMasterOperationCode.Error:
                     Logger.WriteError(this, ResponseData, "BDT_STAT status: Idle");
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
                 case (Byte)CaDeviceMasterOperationCode.WaitForFollowUpTransfer:
                     Logger.WriteError(this, ResponseData, "BDT_STAT status: Wait for follow up transfer");
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
                     // multi responses
                 case (Byte)CaDeviceMasterOperationCode.ErrorCheckSum:
                     Logger.WriteError(this, ResponseData, "BDT_STAT status: Invalid file (CRC error)");
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
                 case (Byte)CaDeviceMasterOperationCode.ErrorWrongMeter:
                     Logger.WriteError(this, ResponseData, "BDT_STAT status: Invalid file (wrong device, file format)");
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
                 case (Byte)CaDeviceMasterOperationCode.Busy:
                     Logger.WriteInfo(this, "BDT_STAT status: Busy");
-                    Execute(SMCurveStateResult.Busy);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     Logger.WriteError(this, null, "BDT_STAT status unknown value:" + responseData[0]);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -360,7 +360,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             ProgressChange(5, "Prepare");
             // Prepare ignores the result passed in; this call just enters the state machine at its
             // current state.
-            Execute(SMCurveStateResult.ErrorOperationFailed);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         // Send the prepare request to the device.
@@ -368,7 +368,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             Logger.WriteInfo(this, "Prepare");
             // The prepare request carries only the transaction ID, with an empty payload.
-            busTask.Prepare(CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag), new Byte[0]);
+            BusTask.Prepare(CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag), new Byte[0]);
         }
 
         /// <summary>
@@ -377,10 +377,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected override void PrepareCallFinished_BusTask(Byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ErrorQueryResultData)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -394,19 +394,19 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if (responseData.Length == 0)
             {
                 Logger.WriteError(this, ResponseData, "BDT_PREP response data were empty.");
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
             switch ((CaDevicePrepareCmdStatus)responseData[0])
             {
-                case CaDevicePrepareCmdStatus.OK:
+                case CaDevicePrepareCmdStatus.Success:
                     // An OK reply must hold status, version and a four-byte buffer size, six bytes
                     // in all.
                     if (responseData.Length < 6)
                     {
                         Logger.WriteError(this, ResponseData, "BDT_PREP response data were invalid.");
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (responseData[1] != RequestData.Version)
                     {
@@ -416,7 +416,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                 "DTM UDL version is {0}. Device UDL version: {1} is currently not supported.",
                                 RequestData.Version, responseData[1]);
                         Logger.WriteError(this, ResponseData, errorMessage);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -427,7 +427,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         if (bufferSize == 0 || bufferSize > int.MaxValue)
                         {
                             Logger.WriteError(this, ResponseData, string.Format("BDT_PREP maxbuffer size were set on {0} Bytes length.", bufferSize));
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else
                         {
@@ -435,7 +435,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             // rejected just before.
                             maxbuf = (int)bufferSize;
                             Logger.WriteInfo(this, "BDT_PREP maxbuffer size is: " + maxbuf);
-                            Execute(SMCurveStateResult.OK);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                     }
                     break;
@@ -443,7 +443,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 default:
                     Logger.WriteError(this, ResponseData, "BDT_PREP unexpected status: " + (CaDevicePrepareCmdStatus)responseData[0]);
                     Logger.WriteError(this, ResponseData, "BDT_PREP result: " + commResult);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -477,16 +477,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // read response data
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-            validateResponseStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out activeBlock);
-            if (validateResponseStatus != CaDeviceStatusCode.OK)
+            validateResponseStatus = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out activeBlock);
+            if (validateResponseStatus != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Logger.WriteError(this, null, "BDT_CONF Read device status invalid: " + validateResponseStatus);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else if (activeBlock == null || activeBlock.Length != 1)
             {
                 Logger.WriteError(this, ResponseData, "BDT_CONF Read response data were invalid.");
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -508,7 +508,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                     default:
                         Logger.WriteError(this, null, "BDT_CONF Read status unknown value:" + operationCode);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
 
                 }
@@ -540,11 +540,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // read response data
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-            validateResponseStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out activeBlock);
-            if (validateResponseStatus != CaDeviceStatusCode.OK)
+            validateResponseStatus = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out activeBlock);
+            if (validateResponseStatus != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Logger.WriteError(this, null, "BDT_CONF write device status invalid: " + validateResponseStatus);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -574,16 +574,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // read response data
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
             // The read request is sent as "dataTransferred" but validated as "transferCommand".
-            validateResponseStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out activeBlock);
-            if (validateResponseStatus != CaDeviceStatusCode.OK)
+            validateResponseStatus = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out activeBlock);
+            if (validateResponseStatus != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Logger.WriteError(this, null, "BDT_DONE Read device status invalid: " + validateResponseStatus);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else if (activeBlock == null || activeBlock.Length != 1)
             {
                 Logger.WriteError(this, ResponseData, "BDT_DONE Read response data were invalid.");
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -594,7 +594,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 switch (operationCode)
                 {
                     case (byte)CaDeviceMasterOperationCode.OK:
-                        Execute(SMCurveStateResult.OK);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     case (Byte)CaDeviceMasterOperationCode.Busy:
@@ -605,7 +605,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                     default:
                         Logger.WriteError(this, null, "BDT_DONE read status error: " + operationCode);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -631,36 +631,36 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // The second byte tells the device whether the transfer is confirmed (1) or aborted
             // (0). Result is only Ok when the read loop completed without error, so the error
             // paths that reach this method send an abort.
-            payload[1] = (Byte)(Result == CaResult.Ok ? 1 : 0);
+            payload[1] = (Byte)(Result == CaResult.Success ? 1 : 0);
             ExecuteTransactionsRequest(context, payload, "dataTransferred");
             context.Yield();
 
             // read active block response data
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-            validateResponseStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out activeBlock);
+            validateResponseStatus = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out activeBlock);
 
             // return the diagnostic status in case of BusTask or communication error
             deviceStatus = validateResponseStatus;
             switch (deviceStatus)
             {
-                case CaDeviceStatusCode.OK:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A successful write must come back with no data; any payload is treated as an
                     // error.
                     if (IsNullOrEmpty(activeBlock))
                         Sequence_EndOfTransferR(null);
                     else
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     break;
 
                 // A busy bus status hands control back to the TransferOK case, which sends the
                 // write again.
-                case CaDeviceStatusCode.BusyStatus:  
-                    Execute(SMCurveStateResult.Busy);
+                case CaDeviceStatusCode.Busy:  
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "BDT_DONE unexpected status: " + deviceStatus);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -692,16 +692,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // read response data
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-            validateResponseStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out activeBlock);
-            if (validateResponseStatus != CaDeviceStatusCode.OK)
+            validateResponseStatus = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out activeBlock);
+            if (validateResponseStatus != CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Logger.WriteError(this, null, "BDT_READ Read device status invalid: " + validateResponseStatus);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else if (activeBlock == null || activeBlock.Length <= 0)
             {
                 Logger.WriteError(this, ResponseData, "BDT_READ Read response data were empty.");
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -730,16 +730,16 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // Data starts after the leading status byte, so the source offset is 1.
                         Array.Copy(activeBlock, 1, data, 0, copyBytes);
                         // writing file data
-                        WriteDataLogFromReadData(data, copyBytes, readDataDeviceOffset);
+                        WriteDataLogFromReadData(data, copyBytes, (uint)readDataDeviceOffset);
                         SetRawData(readDataDeviceOffset, data);
                         // Change the global offset
                         readDataDeviceOffset += (UInt16)copyBytes;
-                        Execute(SMCurveStateResult.OK);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     case (Byte)CaDeviceMasterOperationCode.Busy:
                         Logger.WriteInfo(this, "BDT_READ Status: Busy");
-                        Execute(SMCurveStateResult.Busy);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
 
                     default:
@@ -747,7 +747,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // percent, before the failure is reported.
                         ProgressChange(87, "ReadData");
                         Logger.WriteError(this, null, "BDT_READ read status error: " + operationCode);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -777,19 +777,19 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // read response data
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-            validateResponseStatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out activeBlock);
+            validateResponseStatus = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out activeBlock);
 
             // return the diagnostic status in case of BusTask or communication error
             logMessage = "ReadData status: " + validateResponseStatus;
             Logger.WriteInfo(this, logMessage);
             // Only the bus status is checked here; the device operation code is read by the
             // follow-up read sequence.
-            if (validateResponseStatus == CaDeviceStatusCode.OK)
+            if (validateResponseStatus == CaDeviceStatusCode.NO_COMMAND_ERRORS)
                 Sequence_ReadDataRead(context.NewChild());
             else
             {
                 Logger.WriteError(this, null, "BDT_READ write unexpected devicestatus: " + validateResponseStatus);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }

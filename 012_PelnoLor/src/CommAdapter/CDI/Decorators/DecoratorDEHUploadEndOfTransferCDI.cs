@@ -1,6 +1,6 @@
 using System;
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using Environment = PelnoLor.CommAdapter.Base.Environment;
 using Helper = PelnoLor.CommAdapter.Base.Helper;
 
@@ -11,7 +11,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         public DecoratorDEHUploadEndOfTransferCDI(ICaTaskBus task)
             : base(task)
         {
-            Status = CaStatus.RUNNING;
+            Status = CaStatus.Running;
             // The handler is attached in the constructor so no prepare result is missed, and
             // Dispose detaches it so a disposed step gets no callbacks.
             AttachOnPrepareAndGetStatusFinishedEvent();
@@ -27,36 +27,36 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void Actions()
         {
             // Actions ends the step at once as successful, without talking to the device.
-            Result = CaResult.SUCCESSFUL;
-            Status = CaStatus.COMPLETED;
+            Result = CaResult.Success;
+            Status = CaStatus.Finished;
         }
 
         protected void AttachOnPrepareAndGetStatusFinishedEvent()
         {
-            this.busTask.PrepareFinished += this.PrepareCallFinished_BusTask;
+            this.BusTask.PrepareFinished += this.PrepareCallFinished_BusTask;
         }
 
         protected void DetachOnPrepareAndGetStatusFinishedEvent()
         {
-            this.busTask.PrepareFinished -= this.PrepareCallFinished_BusTask;
+            this.BusTask.PrepareFinished -= this.PrepareCallFinished_BusTask;
         }
 
-        protected override void Execute(SMCurveStateResult result)
+        protected virtual void Execute(SMCurveStateResult result)
         {
             switch (result)
             {
-                case SMCurveStateResult.OperationStatusBusy:
+                case SMCurveStateResult.NOTREADY:
                     this.Prepare();
                     break;
-                case SMCurveStateResult.OperationStatusCompleted:
-                    Result = CaResult.SUCCESSFUL;
-                    Status = CaStatus.COMPLETED;
+                case SMCurveStateResult.SUCCESS:
+                    Result = CaResult.Success;
+                    Status = CaStatus.Finished;
                     break;
                 default:
                     // Every result except busy or completed, including a device status error, is
                     // reported as a disconnect.
-                    Result = CaResult.TASK_ABORTED_BY_DEVICE_DISCONNECTED;
-                    Status = CaStatus.COMPLETED;
+                    Result = CaResult.Error;
+                    Status = CaStatus.Finished;
                     break;
             }
         }
@@ -77,15 +77,15 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             // The payload is a zeroed buffer the size of an int; only the transaction ID comes
             // from the arguments.
-            this.busTask.Prepare(Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, DataTypes.Enumerations.CaTransactionIdTag.TRANSACTION_ID), new byte[sizeof(int)]); // CDI prepare for EOT
+            this.BusTask.Prepare(Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, DataTypes.Enumerations.CaTransactionIdTag.DEHUpload), new byte[sizeof(int)]); // CDI prepare for EOT
         }
 
-        protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
+        protected virtual void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.TASK_ABORTED_BY_DEVICE_DISCONNECTED)
+            if (commResult == CaResult.Error)
             {
                 Helper.Logger.WriteError(this, this.ResponseData, String.Format("{0}.PrepareEOT result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.OperationStatusError);
+                this.Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -102,22 +102,22 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                     switch (prepareResult)
                     {
-                        case CaDevicePrepareCmdStatus.DEH_BUSY:
+                        case CaDevicePrepareCmdStatus.Busy:
                             Helper.Logger.WriteInfo(this, "BDT_PREPEOT status: Busy");
                             // A busy device leads Execute to call Prepare again, so the request
                             // repeats until the device stops answering busy.
-                            Execute(SMCurveStateResult.OperationStatusBusy);
+                            Execute(SMCurveStateResult.NOTREADY);
                             break;
-                        case CaDevicePrepareCmdStatus.DEH_READY:
+                        case CaDevicePrepareCmdStatus.Success:
                         // A transfer error from the device still ends the step as completed and
                         // successful, not as a failure.
-                        case CaDevicePrepareCmdStatus.DEH_TRANSFER_ERROR:
-                            Execute(SMCurveStateResult.OperationStatusCompleted);
+                        case CaDevicePrepareCmdStatus.Err195:
+                            Execute(SMCurveStateResult.SUCCESS);
                             break;
                         default:
                             Helper.Logger.WriteError(this, this.ResponseData, "BDT_PREPEOT unexpected status: " + prepareResult);
                             Helper.Logger.WriteError(this, this.ResponseData, "BDT_PREPEOT result: " + commResult);
-                            Execute(SMCurveStateResult.OperationStatusError);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                     }
                 }

@@ -4,18 +4,18 @@ using System.Linq;
 using System.Text;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.Enumerations;
-using PelnoLor.CommAdapter.Base.Enumerations;
-using PelnoLor.CommAdapter.Base.Chunk;
+using PelnoLor.DataTypes.EC.Enumerations;
+// using PelnoLor.CommAdapter.Base.Chunk; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.Implementations;
 using CoDIA.Extension.Services;
-using CoDIA.Extension.Services.CaConfigCommEL;
+// using CoDIA.Extension.Services.CaConfigCommEL; (a namespace that exists nowhere)
 
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.DataTypes;
+// using PelnoLor.CommAdapter.Base.DataTypes; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.CDI.Decorators
 {
@@ -33,7 +33,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // Cancel is passed as a step signal, not an abort; abort is decided by Status. Which
             // branch it takes depends on the current state.
-            Execute(SMCurveStateResult.Cancel);
+            Execute(SMCurveStateResult.NONE);
         }
 
         // GetStatus
@@ -43,7 +43,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             ProgressChange(20, "get Status");
 
-            busTask.GetStatus(0, 0, 0);
+            BusTask.GetStatus(0, 0, 0);
         }
 
         /// <summary>
@@ -51,10 +51,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.COMM_FAILED)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Fatal);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -65,7 +65,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 case 1:
                     Logger.WriteInfo(this, "get status: Wait4FUT");
-                    Execute(SMCurveStateResult.Ready);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case 100:
@@ -74,24 +74,24 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // 100.
                     CreateInternalEventListData(responseData);
                     ProgressChange(27, "get Status finished");
-                    Execute(SMCurveStateResult.Ready);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 default:
                     if ((devStatus >= 2) && (devStatus < 100))
                     {
                         Logger.WriteInfo(this, "get status: " + devStatus);
-                        Execute(SMCurveStateResult.WaitWithoutLimit);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (devStatus == 255)
                     {
                         Logger.WriteInfo(this, "Busy");
-                        Execute(SMCurveStateResult.WaitWithoutLimit);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else
                     {
                         Logger.WriteError(this, null, "get status: " + devStatus);
-                        Execute(SMCurveStateResult.Fatal);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -103,7 +103,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // Logged only for the first frame, so repeated frames do not flood the log.
             if (readDataDeviceOffset == 0)
                 Logger.WriteInfo(this, "ReadData");
-            Sequence_CfgReadData(null, readDataDeviceOffset);
+            Sequence_CfgReadData(new SequenceContext(), readDataDeviceOffset);
         }
 
         [SynchronousExecutionAllowed]
@@ -117,7 +117,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // The array must hold at least two bytes: the transaction id and the abort flag.
                 byte[] args = new byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
                 args[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);	// transactionId
-                args[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.DataTransferredAbortFlag);
+                args[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
                 ExecuteTransactionsRequest(context, args, "dataTransferred");
                 context.Yield();
             }
@@ -126,27 +126,27 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             if (context.WaitForResponse())
             {
                 byte[] ResponseArguments;
-                CaDeviceStatusCode statusCode = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult,
+                CaDeviceStatusCode statusCode = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult,
                     "dataTransferred", out ResponseArguments);
                 Logger.WriteInfo(this, "DecoratorReadEL DataTransferred status: " + statusCode);
                 switch (statusCode)
                 {
-                    case CaDeviceStatusCode.Success:
+                    case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                         // Success counts only when the device returns no extra arguments; any
                         // payload is fatal.
                         if (IsNullOrEmpty(ResponseArguments))
-                            Execute(SMCurveStateResult.Ready);
+                            Execute(SMCurveStateResult.SUCCESS);
                         else
-                            Execute(SMCurveStateResult.Fatal);
+                            Execute(SMCurveStateResult.ERROR);
                         break;
 
-                    case CaDeviceStatusCode.Repeat:
-                        Execute(SMCurveStateResult.WaitWithoutLimit);
+                    case CaDeviceStatusCode.Busy:
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
 
                     default:
                         Logger.WriteInfo(this, "DecoratorReadSMCurve DataTransferred status: " + statusCode);
-                        Execute(SMCurveStateResult.Fatal);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
 
@@ -163,192 +163,192 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // The read always starts at offset 0; later frames go through ReadData with the stored
             // offset.
-            Sequence_CfgReadData(null, 0);
+            Sequence_CfgReadData(new SequenceContext(), 0);
         }
 
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
-            Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
+            Logger.WriteInfo(this, "SMCurve.Execute sensor module State: {0},  sensorModuleResult: {1}", State, sensorModuleResult);
 
             // A fatal error always sends the machine to End, ahead of the state switch.
-            if (Status == CaStatus.FatalError)
-                state = SMCurveState.End;
+            if (Status == CaStatus.Finished)
+                State = SMCurveState.END;
 
             // error/abort handling
             if ((ResponseData != null) && (ResponseData.Error != null) && (!ResponseData.Error.IsSuccess()))
             {
                 // first chance exception handling to ensure context of error/abort
-                Result = CaResult.COMM_FAILED;
+                Result = CaResult.Error;
                 Logger.WriteInfo(this, "\nExecute first chance end result {0}\n", Result);
-                Status = CaStatus.Value;
+                Status = CaStatus.Finished;
             }
             else
             {
-                switch (state)
+                switch (State)
                 {
                     case SMCurveState.ConfigTransfer:
-                        state = SMCurveState.ConfigTransferFinished;
+                        State = SMCurveState.ConfigTransferFinished;
                         Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseReqParameters);
                         break;
 
                     case SMCurveState.ConfigTransferFinished:
-                        if (Status == CaStatus.Cancel)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Fatal)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Fatal);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else
                         {
-                            state = SMCurveState.PrepareCall;
+                            State = SMCurveState.PrepareCall;
                             PrepareCall();
                         }
                         break;
 
                     case SMCurveState.PrepareCall:
-                        if (Status == CaStatus.Cancel)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Fatal)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Fatal);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.WaitWithoutLimit)
+                        else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
                             // Device status 255 from Prepare goes back to ConfigTransferFinished,
                             // which calls PrepareCall again without a limit.
-                            state = SMCurveState.ConfigTransferFinished;
+                            State = SMCurveState.ConfigTransferFinished;
                             Execute(sensorModuleResult);
                         }
                         else
                         {
-                            state = SMCurveState.GetStatus;
+                            State = SMCurveState.GETSTATUS;
                             GetStatus();
                         }
                         break;
 
-                    case SMCurveState.GetStatus:
-                        if (Status == CaStatus.Cancel)
+                    case SMCurveState.GETSTATUS:
+                        if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Fatal)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Fatal);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Cancel)
+                        else if (sensorModuleResult == SMCurveStateResult.NONE)
                         {
                             // A Cancel result in this state restarts at ConfigTransfer, which
                             // reads the parameters and then runs Prepare.
-                            state = SMCurveState.ConfigTransfer;
+                            State = SMCurveState.ConfigTransfer;
                             Execute(sensorModuleResult);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.WaitWithoutLimit)
+                        else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
                             // Cancel is a step signal here. In the PrepareCall state it falls
                             // through to the last branch and calls GetStatus again, so device
                             // statuses 2..99 and 255 keep polling with no limit.
-                            state = SMCurveState.PrepareCall;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.PrepareCall;
+                            Execute(SMCurveStateResult.NONE);
                         }
                         else if (EventListData.Count == 0)
                         {
-                            state = SMCurveState.EndOfTransfer;
-                            Execute(SMCurveStateResult.WaitWithoutLimit);
+                            State = SMCurveState.EndOfTransfer;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
-                            state = SMCurveState.ReadData;
+                            State = SMCurveState.READDATA;
                             Actions();
                         }
                         break;
 
-                    case SMCurveState.ReadData:
-                        if (Status == CaStatus.Cancel)
+                    case SMCurveState.READDATA:
+                        if (Status == CaStatus.Cancelling)
                         {
                             // Cancel and failures during reading still pass through EndOfTransfer
                             // so the device gets dataTransferred before the task ends.
-                            state = SMCurveState.EndOfTransfer;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.EndOfTransfer;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Fatal)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.EndOfTransfer;
-                            Result = CaResult.COMM_FAILED;
-                            Execute(SMCurveStateResult.WaitWithoutLimit);
+                            State = SMCurveState.EndOfTransfer;
+                            Result = CaResult.Error;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Cancel)
+                        else if (sensorModuleResult == SMCurveStateResult.NONE)
                         {
-                            state = SMCurveState.EndOfTransfer;
-                            Result = CaResult.COMM_FAILED;
-                            Execute(SMCurveStateResult.WaitWithoutLimit);
+                            State = SMCurveState.EndOfTransfer;
+                            Result = CaResult.Error;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else if (!IsDataReadComplete())
                         {
-                            state = SMCurveState.ReadData;
+                            State = SMCurveState.READDATA;
                             ReadData(_readDataDeviceOffset);
                         }
                         else
                         {
-                            state = SMCurveState.EndOfTransfer;
-                            Sequence_EndOfTransfer(null);
+                            State = SMCurveState.EndOfTransfer;
+                            Sequence_EndOfTransfer(new SequenceContext());
                         }
                         break;
 
                     case SMCurveState.EndOfTransfer:
-                        if (Status == CaStatus.Cancel)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Fatal)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.End;
-                            Execute(SMCurveStateResult.Fatal);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.WaitWithoutLimit)
+                        else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
                             // A Repeat status from dataTransferred arrives as WaitWithoutLimit and
                             // resends the command, with no retry limit.
-                            state = SMCurveState.EndOfTransfer;
-                            Sequence_EndOfTransfer(null);
+                            State = SMCurveState.EndOfTransfer;
+                            Sequence_EndOfTransfer(new SequenceContext());
                         }
                         else
                         {
-                            state = SMCurveState.End;
+                            State = SMCurveState.END;
 
-                            Execute(SMCurveStateResult.Ready);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         break;
 
 
                     // Cancel and fatal error give COMM_CANCELED, and a Fatal result or missing
                     // ResponseData gives COMM_FAILED. Setting Status to Value ends the task.
-                    case SMCurveState.End:
+                    case SMCurveState.END:
                         // test if results are valid
-                        if ((Status == CaStatus.FatalError) || (Status == CaStatus.Cancel))
-                            Result = CaResult.COMM_CANCELED;
-                        else if ((sensorModuleResult == SMCurveStateResult.Fatal) || (ResponseData == null))
-                            Result = CaResult.COMM_FAILED;
-                        else if (sensorModuleResult == SMCurveStateResult.Ready)
+                        if ((Status == CaStatus.Finished) || (Status == CaStatus.Cancelling))
+                            Result = CaResult.Canceled;
+                        else if ((sensorModuleResult == SMCurveStateResult.ERROR) || (ResponseData == null))
+                            Result = CaResult.Error;
+                        else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                         {
                             // The collected events are handed back only on a Ready end; every
                             // other outcome leaves EventListData unset.
-                            ResponseData.EventListData = CaInternalDataEventList.ConcentrateEventData(EventListData);
-                            Result = CaResult.COMM_OK;
+                            ResponseData.EventListData = CaInternalEventListData.CreateObject(EventListData);
+                            Result = CaResult.Success;
                         }
 
                         Logger.WriteInfo(this, "\nEnd result {0}\n", Result);
-                        Status = CaStatus.Value;
+                        Status = CaStatus.Finished;
                         break;
 
                     default:
@@ -374,7 +374,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             Logger.WriteInfo(this, "set PackageSize ( maxFrameSize):   " + maxFrameSize);
             args[2] = maxFrameSize;
 
-            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments,
+            BusTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments,
                 RequestData.TransactionIdTag), args);
         }
 
@@ -383,10 +383,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.COMM_FAILED)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Fatal);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -403,7 +403,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 switch (responseData[4])
                 {
                     case 255:
-                        Execute(SMCurveStateResult.WaitWithoutLimit);
+                        Execute(SMCurveStateResult.NOTREADY);
                         return;
 
                     case 0:
@@ -414,7 +414,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             byte maximumDataBlockLen = responseData[3];
                             Logger.WriteInfo(this, "get PackageSize:        {0}", maximumDataBlockLen);
                             Logger.WriteInfo(this, "get possible Entries:   {0}", possibleEntries);
-                            Execute(SMCurveStateResult.Ready);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         return;
 
@@ -426,7 +426,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare result: " + commResult);
 
-            Execute(SMCurveStateResult.Fatal);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         [SynchronousExecutionAllowed]
@@ -448,18 +448,18 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 // get arguments from the answer telegram
                 byte[] responseArguments;
-                CaDeviceStatusCode funcstatus = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseArguments);
+                CaDeviceStatusCode funcstatus = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseArguments);
                 Logger.WriteInfo(this, "DecoratorReadEL ReadData status: " + funcstatus);
                 switch (funcstatus)
                 {
-                    case CaDeviceStatusCode.Success:
+                    case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                         // The first response byte must echo this transfer's transaction id,
                         // otherwise the frame is rejected.
                         if (responseArguments.Length < 1 || responseArguments[0] != CaArguments.GetTransactionIDValue(ResponseData, Arguments,
                             RequestData.TransactionIdTag))
                         {
                             // error
-                            Execute(SMCurveStateResult.Fatal);
+                            Execute(SMCurveStateResult.ERROR);
                             // Progress jumps to the end of the read range so the bar does not
                             // stall on failure.
                             ProgressChange(87, "ReadData");
@@ -494,18 +494,18 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             // offset is a UInt16, matching the two bytes it is sent as in
                             // cfgReadWrite.
                             _readDataDeviceOffset = (UInt16)(readDataDeviceOffset + dataLength);
-                            Execute(SMCurveStateResult.Ready);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         break;
 
-                    case CaDeviceStatusCode.Repeat:
-                        Execute(SMCurveStateResult.WaitWithoutLimit);
+                    case CaDeviceStatusCode.Busy:
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
 
                     default:
                         ProgressChange(87, "ReadData");
                         Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorEventList ReadData status: " + funcstatus);
-                        Execute(SMCurveStateResult.Fatal);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -533,7 +533,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 // get arguments from the answer telegram
                 byte[] responseArguments;
-                byte funcstatus = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseArguments);
+                byte funcstatus = BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseArguments);
                 Logger.WriteInfo(this, "DecoratorReadEL ConfigReadData status: " + funcstatus);
                 switch (funcstatus)
                 {
@@ -545,7 +545,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         if (IsNullOrEmpty(responseArguments))
                             Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
                         else
-                            Execute(SMCurveStateResult.Fatal);
+                            Execute(SMCurveStateResult.ERROR);
                         break;
 
                     case 255:
@@ -556,7 +556,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                     default:
                         Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorEL ConfigReadData status: " + funcstatus);
-                        Execute(SMCurveStateResult.Fatal);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -566,7 +566,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
         {
-            ((BusDecoratorCDI)busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorCDI)BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
     }

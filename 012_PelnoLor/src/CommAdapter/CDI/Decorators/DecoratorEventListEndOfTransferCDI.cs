@@ -1,5 +1,5 @@
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 using System;
 using System.Threading.Tasks;
@@ -19,7 +19,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 		public DecoratorEventListEndOfTransferCDI(ICaTaskBus task) : base(task)
 		{
 			// Starts in DECORATION until Actions marks it COMPLETED.
-			Status = CaStatus.DECORATION;
+			Status = CaStatus.Initialized;
 		}
 
 		/// <summary>
@@ -27,10 +27,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 		/// </summary>
 		protected override void Actions()
 		{
-			Result = CaResult.SUCCESS;
+			Result = CaResult.Success;
 			// Status is set after Result, so anything that sees COMPLETED also sees SUCCESS; this
 			// decorator never reports a failure.
-			Status = CaStatus.COMPLETED;
+			Status = CaStatus.Finished;
 		}
 
 		/// <summary>

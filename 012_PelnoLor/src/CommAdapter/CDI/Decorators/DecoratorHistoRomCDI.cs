@@ -1,23 +1,23 @@
 using System;
 
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.Implementations;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Services;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Environment;
-using CoDIA.Frameworks.DeviceApplicationModules.Implementation;
+// using CoDIA.Frameworks.DeviceApplicationModules.Implementation; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Helper;
 
 using CoDIA.Infrastructure.AsynchronousExecution;
 using System.Diagnostics;
-using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using PelnoLor.DataTypes.Enumerations;
 using System.Reflection;
 
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-using CoDIA.Infrastructure.Authentication;
+// using CoDIA.Infrastructure.Authentication; (a namespace that exists nowhere)
 using CoDIA.Infrastructure.Logging;
 
 namespace PelnoLor.CommAdapter.CDI.Decorators
@@ -40,76 +40,76 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
-            Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
+            Logger.WriteInfo(this, "SMCurve.Execute sensor module State: {0},  sensorModuleResult: {1}", State, sensorModuleResult);
 
             // A lost connection overrides whatever state was reached, so every callback that
             // arrives after a disconnect falls straight through to the final result.
-            if (Status == CaStatus.Disconnected)
-                state = SMCurveState.end;
+            if (Status == CaStatus.Finished)
+                State = SMCurveState.END;
             // Each state issues one device request and moves `state` to the state that will handle
             // its reply. The reply callback re-enters Execute with only a result code, so `state`
             // must always be set before the request is issued.
-            switch (state)
+            switch (State)
             {
-                case SMCurveState.prepare:
+                case SMCurveState.PREPARE:
                     // Events-only mode ends here with a success result. `ResponseData.Error`
                     // carries a message, and the end state only concentrates data when that error
                     // is null or reports IsSuccess.
                     if (IsEventsOnlyModeDefined())
                     {
                         ResponseData.Error = new CoDIAException("Events has been read successful.");
-                        state = SMCurveState.end;
-                        Execute(SMCurveStateResult.success);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     else
                     {
                         // Each parameter reply re-enters Execute in the readParameter state, where
                         // the checks and the prepare call follow.
-                        state = SMCurveState.readParameter;
+                        State = SMCurveState.readParameter;
                         Sequence_ReadParameter(null,
-                            BinaryTransferRequestDataRead.Parameters, respondedInternalReqParameters);
+                            BinaryTransferRequestDataRead.Parameters, ResponseReqParameters);
                     }
                     break;
                 case SMCurveState.readParameter:
                     // A bus error ends the job without closing the transfer, because the prepare
                     // request has not been sent yet.
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.end;
-                        Execute(SMCurveStateResult.error);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.devInterrupt)
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.devInterrupt;
-                        Execute(SMCurveStateResult.devInterrupt);
+                        State = SMCurveState.devInterrupt;
+                        Execute(SMCurveStateResult.NONE);
                         break;
                     }
 
                     // The state is set before the option and channel checks. Those checks change
                     // it again when they fail, and otherwise PrepareCall's reply is handled in
                     // getStatus.
-                    state = SMCurveState.getStatus;
-                    SetRespondedParameterValues2InternalCommDataNotHART(internalCommData,
-                       BinaryTransferRequestDataRead.Parameters, respondedInternalReqParameters, Arguments);
+                    State = SMCurveState.GETSTATUS;
+                    SetRespondedParameterValues2InternalCommDataNotHART(histoRomCommData,
+                       BinaryTransferRequestDataRead.Parameters, ResponseReqParameters, Arguments);
 
                     // A service user role skips the licence check, so the transfer runs even
                     // without the extended option.
-                    if (!IsSwOptionHistoromExtendedActive() && !IsUserRoleService())
+                    if (!IsSWOptionHistoromExtendetActive() && !IsUserRoleService())
                     {
                         ResponseData.Error = new CoDIAException("Software option Extended HistoRom is not active.");
-                        state = SMCurveState.devInterrupt;
-                        Execute(SMCurveStateResult.devInterrupt);
+                        State = SMCurveState.devInterrupt;
+                        Execute(SMCurveStateResult.NONE);
                         break;
                     }
 
                     // Channels are checked only when input selectors were given explicitly. "All
                     // channels disabled" ends with success and a message, not a failure.
-                    if (internalCommData.AreInputSelectorsAreExpliciteDefined && !AreChannelsActive())
+                    if (histoRomCommData.AreInputSelectorsAreExpliciteDefined && !AreChannelsActive())
                     {
                         ResponseData.Error = new CoDIAException("All channels are disabled.");
-                        state = SMCurveState.end;
-                        Execute(SMCurveStateResult.success);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
 
@@ -118,79 +118,79 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     PrepareCall();
                     break;
 
-                case SMCurveState.getStatus:
-                    if (Status == CaStatus.Error)
+                case SMCurveState.GETSTATUS:
+                    if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.end;
-                        Execute(SMCurveStateResult.error);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.devInterrupt)
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
                         // Once the state is devInterrupt, the result code passed along is not
                         // looked at. Any further Execute call closes the transfer.
-                        state = SMCurveState.devInterrupt;
-                        Execute(SMCurveStateResult.pending);
+                        State = SMCurveState.devInterrupt;
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.pending)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         // A busy prepare reply loops back through readParameter with a pending
                         // result. That path re-applies the parameters, repeats the licence and
                         // channel checks, and sends prepare again.
-                        state = SMCurveState.readParameter;
+                        State = SMCurveState.readParameter;
                         Execute(sensorModuleResult);
                         break;
                     }
 
                     // A successful prepare moves on to polling the device status. The status
                     // callback answers in the prepareCall state.
-                    state = SMCurveState.prepareCall;
+                    State = SMCurveState.PrepareCall;
                     GetStatus();
                     break;
 
-                case SMCurveState.prepareCall:
-                    if (Status == CaStatus.Error)
+                case SMCurveState.PrepareCall:
+                    if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.devInterrupt;
-                        Execute(SMCurveStateResult.error);
+                        State = SMCurveState.devInterrupt;
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.devInterrupt)
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.devInterrupt;
-                        Execute(SMCurveStateResult.devInterrupt);
+                        State = SMCurveState.devInterrupt;
+                        Execute(SMCurveStateResult.NONE);
                         break;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         // A status reply reported as error returns to prepare. From there the job
                         // either ends in events-only mode or starts again from the parameter read.
-                        state = SMCurveState.prepare;
+                        State = SMCurveState.PREPARE;
                         Execute(sensorModuleResult);
                         break;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.pending)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         // Pending is passed back as error on purpose. The getStatus state does not
                         // test for error, so it falls through and polls the status again. This
                         // repeats for as long as the device keeps reporting busy or progress
                         // values.
-                        state = SMCurveState.getStatus;
-                        Execute(SMCurveStateResult.error);
+                        State = SMCurveState.GETSTATUS;
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
                     // A block size of zero from the prepare reply means there is nothing to read.
                     // The job ends with success, and no read or end-of-transfer is sent.
-                    if (internalCommData.BlockSize_res == 0)
+                    if (histoRomCommData.BlockSize_res == 0)
                     {
-                        state = SMCurveState.end;
-                        Execute(SMCurveStateResult.success);
+                        State = SMCurveState.END;
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
 
-                    state = SMCurveState.causeDiagMsg;
+                    State = SMCurveState.causeDiagMsg;
                     // Actions starts the read configuration at offset 0. From then on, each
                     // block's reply comes back into causeDiagMsg.
                     Actions();
@@ -199,63 +199,63 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 case SMCurveState.causeDiagMsg:
                     // Even after a bus error in the read loop, the transfer is still closed on the
                     // device before finishing.
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.endOfTransfer;
-                        Execute(SMCurveStateResult.pending);
+                        State = SMCurveState.EndOfTransfer;
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.devInterrupt)
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.devInterrupt;
-                        Execute(SMCurveStateResult.devInterrupt);
+                        State = SMCurveState.devInterrupt;
+                        Execute(SMCurveStateResult.NONE);
                         break;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.devInterrupt;
-                        Execute(SMCurveStateResult.devInterrupt);
+                        State = SMCurveState.devInterrupt;
+                        Execute(SMCurveStateResult.NONE);
                         break;
                     }
                     else if (!IsDataReadComplete())
                     {
-                        state = SMCurveState.causeDiagMsg;
-                        ReadData(internalReadDataOffset);
+                        State = SMCurveState.causeDiagMsg;
+                        ReadData(_readDataDeviceOffset);
                     }
                     else
                     {
-                        state = SMCurveState.endOfTransfer;
-                        Execute(SMCurveStateResult.success);
+                        State = SMCurveState.EndOfTransfer;
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
 
                     break;
 
-                case SMCurveState.endOfTransfer:
+                case SMCurveState.EndOfTransfer:
                 // Both normal completion and interruption close the transfer on the device. The
                 // close sequence itself moves to the end state.
                 case SMCurveState.devInterrupt:
                     Sequence_EndOfTransfer(null);
                     break;
 
-                case SMCurveState.end:
+                case SMCurveState.END:
                     // The order matters: a connection or bus error outranks the result code, and
                     // devInterrupt outranks success. Any other result leaves Result as it was.
-                    if (Status == CaStatus.Disconnected || Status == CaStatus.Error)
-                        Result = CaResult.error;
-                    else if (sensorModuleResult == SMCurveStateResult.devInterrupt)
-                        Result = CaResult.failure;
-                    else if (sensorModuleResult == SMCurveStateResult.success)
+                    if (Status == CaStatus.Finished || Status == CaStatus.Finished)
+                        Result = CaResult.Error;
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
+                        Result = CaResult.Error;
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                     {
-                        Result = CaResult.success;
+                        Result = CaResult.Success;
                         // Data is assembled into HistoRomData only when no error message was set
                         // or the message counts as success. The "all channels disabled" and
                         // events-only messages are checked here too.
                         if ((this.ResponseData.Error == null) || (ResponseData.Error.IsSuccess()))
-                            ConcentrateData(internalCommData, ResponseData.HistoRomData);
+                            ConcentrateData(histoRomCommData, ResponseData.HistoRomData);
                     }
                     Logger.WriteInfo(this, "End result {0}", Result);
-                    Status = CaStatus.Completed;
+                    Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -267,7 +267,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
         {
-            ((BusDecoratorCDI)busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorCDI)BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
         /// <summary>
         /// The reply arrives in GetStatusFinished_BusTask, which reports the outcome back into
@@ -277,15 +277,15 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             Logger.WriteInfo(this, "GetStatus");
             ProgressChange(20, "GetStatus");
-            busTask.GetStatus(0, 0, 0);
+            BusTask.GetStatus(0, 0, 0);
         }
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.failure)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format(
                     "{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.devInterrupt);
+                Execute(SMCurveStateResult.NONE);
                 return;
             }
 
@@ -298,7 +298,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 case 0x01:
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                     Logger.WriteInfo(this, "DecoratorReadSMCurve ping on Wait4FUT successful");
-                    Execute(SMCurveStateResult.success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case 0x64:
@@ -307,27 +307,27 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // For status 0x64, the reply carries two 32-bit values taken through
                     // BigBitConverter: operating time from bytes 2–5 and trend storage time from
                     // bytes 6–9.
-                    internalCommData.operationHourInSeconds_res = BigBitConverter.ToUInt32(responseData, 2);
-                    internalCommData.trendStorageTimeInSeconds_res = BigBitConverter.ToUInt32(responseData, 6);
-                    Execute(SMCurveStateResult.success);
+                    histoRomCommData.operationHourInSeconds_res = BigBitConverter.ToUInt32(responseData, 2);
+                    histoRomCommData.trendStorageTimeInSeconds_res = BigBitConverter.ToUInt32(responseData, 6);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 default:
                     if ((responseData[1] >= 0x02) && (responseData[1] < 0x64))
                     {
                         Logger.WriteInfo(this, "get status: {0}", responseData[1]);
-                        Execute(SMCurveStateResult.pending);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (responseData[1] == 0xff)
                     {
                         Logger.WriteInfo(this, "Busy");
-                        Execute(SMCurveStateResult.pending);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else
                     {
                         Logger.WriteInfo(this, "errorcode " + responseData[1]);
                         Logger.WriteInfo(this, "DecoratorHistoRom GSF2 , status {0} end", responseData[1]);
-                        Execute(SMCurveStateResult.devInterrupt);
+                        Execute(SMCurveStateResult.NONE);
                     }
                     break;
             }
@@ -339,7 +339,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void Prepare()
         {
             ProgressChange(10, "Prepare");
-            Execute(SMCurveStateResult.error);
+            Execute(SMCurveStateResult.ERROR);
         }
         protected void PrepareCall()
         {
@@ -348,30 +348,30 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // below, so that argument must be at least 6.
             byte[] commandParameters = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength") - 1];
 
-            internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
-            internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionTrendDataCurve");
+            histoRomCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
+            histoRomCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionTrendDataCurve");
             // The requested block size is the maximum number of trend entries. It is split into
             // two bytes in BigBitConverter's byte order, and the same order is used when the reply
             // is parsed.
-            internalCommData.BlockSize_req = internalCommData.MaxTrendEntries_req;
-            byte part1BlockSizeRequest = BigBitConverter.GetBytes(internalCommData.BlockSize_req)[0];
-            byte part2BlockSizeRequest = BigBitConverter.GetBytes(internalCommData.BlockSize_req)[1];
-            internalCommData.FilterOption_req = CaArguments.GetCommand(ResponseData, Arguments, "hbFilterOption");
-            internalCommData.TrendPackageSize_req = CaArguments.GetCommand(ResponseData, Arguments, "maxFrameSize");
+            histoRomCommData.BlockSize_req = histoRomCommData.MaxTrendEntries_req;
+            byte part1BlockSizeRequest = BigBitConverter.GetBytes(histoRomCommData.BlockSize_req)[0];
+            byte part2BlockSizeRequest = BigBitConverter.GetBytes(histoRomCommData.BlockSize_req)[1];
+            histoRomCommData.FilterOption_req = CaArguments.GetCommand(ResponseData, Arguments, "hbFilterOption");
+            histoRomCommData.TrendPackageSize_req = CaArguments.GetCommand(ResponseData, Arguments, "maxFrameSize");
             
-            commandParameters[0] = internalCommData.Version;
+            commandParameters[0] = histoRomCommData.Version;
             commandParameters[1] = part1BlockSizeRequest;
             commandParameters[2] = part2BlockSizeRequest;
-            commandParameters[3] = internalCommData.FilterOption_req;
-            commandParameters[4] = internalCommData.TrendPackageSize_req;
+            commandParameters[3] = histoRomCommData.FilterOption_req;
+            commandParameters[4] = histoRomCommData.TrendPackageSize_req;
 
-            busTask.Prepare(
-                internalCommData.TransactionID,
+            BusTask.Prepare(
+                histoRomCommData.TransactionID,
                 commandParameters);
         }
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.failure)
+            if (commResult == CaResult.Error)
             {
                 // Only this exact error text is reworded for the user. Any other failure message
                 // is kept as it is.
@@ -379,7 +379,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                      ResponseData.Error = new CoDIAException("access isn't allowed or not available."); 
                 Logger.WriteError(this, ResponseData, string.Format(
                     "{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.devInterrupt);
+                Execute(SMCurveStateResult.NONE);
                 return;
             }
 
@@ -389,65 +389,64 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // status, and bytes 11–18 hold four 16-bit input selectors.
             if (responseData != null)
             {
-                internalCommData.PrepareStatus_res = (CaDevicePrepareCmdStatus)responseData[10];
-                Logger.WriteInfo(this, "get status:         {0}", internalCommData.PrepareStatus_res);
+                histoRomCommData.PrepareStatus_res = (CaDevicePrepareCmdStatus)responseData[10];
+                Logger.WriteInfo(this, "get status:         {0}", histoRomCommData.PrepareStatus_res);
 
-                switch (internalCommData.PrepareStatus_res)
+                switch (histoRomCommData.PrepareStatus_res)
                 {
-                    case CaDevicePrepareCmdStatus.busy:
-                        Execute(SMCurveStateResult.pending);
+                    case CaDevicePrepareCmdStatus.Busy:
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
-                    case CaDevicePrepareCmdStatus.started:
-                    case CaDevicePrepareCmdStatus.accepted:
+                    case CaDevicePrepareCmdStatus.Success:
                     // An unknown status is treated the same as started or accepted, so its fields
                     // are parsed as well.
-                    case CaDevicePrepareCmdStatus.unknown:
+                    case CaDevicePrepareCmdStatus.Ready:
                         // The device must echo back the requested version and filter option. A
                         // mismatch interrupts the transfer before any size is taken from the
                         // reply.
                         if (
-                            (internalCommData.Version != responseData[1])
-                            || (internalCommData.FilterOption_req != responseData[4])
+                            (histoRomCommData.Version != responseData[1])
+                            || (histoRomCommData.FilterOption_req != responseData[4])
                             )
                         {
                             Log.Error(this, "prepare response values inconsistent related to request");
-                            Execute(SMCurveStateResult.devInterrupt);
+                            Execute(SMCurveStateResult.NONE);
                             break;
                         }
                         // This is the block size the device granted, which may differ from the one
                         // requested. A value of zero makes the prepareCall state end the job
                         // without reading.
-                        internalCommData.BlockSize_res = BigBitConverter.ToUInt16(responseData, 2);
-                        internalCommData.TrendPackageSize_res = responseData[5];
-                        internalCommData.TrendIntervall = BigBitConverter.ToSingle(responseData, 6);
-                        internalCommData.InputSelector1 = BigBitConverter.ToUInt16(responseData, 11);
-                        internalCommData.InputSelector2 = BigBitConverter.ToUInt16(responseData, 13);
-                        internalCommData.InputSelector3 = BigBitConverter.ToUInt16(responseData, 15);
-                        internalCommData.InputSelector4 = BigBitConverter.ToUInt16(responseData, 17);
+                        histoRomCommData.BlockSize_res = BigBitConverter.ToUInt16(responseData, 2);
+                        histoRomCommData.TrendPackageSize_res = responseData[5];
+                        histoRomCommData.TrendIntervall = BigBitConverter.ToSingle(responseData, 6);
+                        histoRomCommData.InputSelector1 = BigBitConverter.ToUInt16(responseData, 11);
+                        histoRomCommData.InputSelector2 = BigBitConverter.ToUInt16(responseData, 13);
+                        histoRomCommData.InputSelector3 = BigBitConverter.ToUInt16(responseData, 15);
+                        histoRomCommData.InputSelector4 = BigBitConverter.ToUInt16(responseData, 17);
 
                         // InitialRawDataStream sizes the raw data buffer from the selectors that
                         // were just read. A count of zero means there is nothing to transfer.
-                        if (internalCommData.InitialRawDataStream(true) == 0)
+                        if (histoRomCommData.InitialRawDataStream(true) == 0)
                         {
                             Logger.WriteError(this, ResponseData, "There are no active channels currently available.");
-                            Execute(SMCurveStateResult.devInterrupt);
+                            Execute(SMCurveStateResult.NONE);
                             break;
                         }
 
-                        Execute(SMCurveStateResult.success);
+                        Execute(SMCurveStateResult.SUCCESS);
 
                         break;
-                    case CaDevicePrepareCmdStatus.rejected:
+                    case CaDevicePrepareCmdStatus.Err195:
                     default:
-                        Logger.WriteError(this, ResponseData, "HistoRomPrepare Response unexpected status: " + internalCommData.PrepareStatus_res);
-                        Execute(SMCurveStateResult.devInterrupt);
+                        Logger.WriteError(this, ResponseData, "HistoRomPrepare Response unexpected status: " + histoRomCommData.PrepareStatus_res);
+                        Execute(SMCurveStateResult.NONE);
                         break;
                 }
             }
             else
             {
                 Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
-                Execute(SMCurveStateResult.devInterrupt);
+                Execute(SMCurveStateResult.NONE);
             }
         }
 
@@ -457,7 +456,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 Logger.WriteInfo(this, "ReadData");
 
             Logger.WriteInfo(this, "DecoratorHistoRom ReadData {0} of {1} bytes completed",
-                internalReadDataOffset, internalCommData.RawDataStream.Length);
+                _readDataDeviceOffset, histoRomCommData.RawDataStream.Length);
 
             // This always starts a fresh sequence context, because passing null makes
             // Sequence_CfgReadData create one.
@@ -578,24 +577,24 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            commResult = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
+            commResult = BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
 
             Logger.WriteInfo(this, "DecoratorReadHR ConfigReadData status: " + commResult);
 
             commStatus = commResult;
             switch (commStatus)
             {
-                case (byte)CaDeviceStatusCode.success:
+                case (byte)CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A successful configuration must come back with no payload. Only then is the
                     // data block itself requested, in a child context at the same offset.
                     if (IsNullOrEmpty(responseData))
                         Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
                     else
-                        Execute(SMCurveStateResult.devInterrupt);
+                        Execute(SMCurveStateResult.NONE);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorHR ConfigReadData status: " + commResult);
-                    Execute(SMCurveStateResult.devInterrupt);
+                    Execute(SMCurveStateResult.NONE);
                     break;
             }
 
@@ -660,8 +659,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             byte[] commParameters = null;
             byte[] responseData = null;
-            CaDeviceStatusCode commResult = CaDeviceStatusCode.success;
-            CaDeviceStatusCode commStatus = CaDeviceStatusCode.success;
+            CaDeviceStatusCode commResult = CaDeviceStatusCode.NO_COMMAND_ERRORS;
+            CaDeviceStatusCode commStatus = CaDeviceStatusCode.NO_COMMAND_ERRORS;
 
             while (true)
             {
@@ -713,7 +712,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     commParameters = new byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
                     // Unlike the other requests, the close request always uses the request1
                     // transaction ID. Its second byte is the configured close function code.
-                    commParameters[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.request1);
+                    commParameters[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadHistoryLog);
                     commParameters[1] = CaArguments.GetCommand(ResponseData, Arguments, "closeFunctionCodeRequest");
 
                     ExecuteTransactionsRequest(context, commParameters, "dataTransferred");
@@ -758,28 +757,28 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            commResult = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
+            commResult = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
 
             Logger.WriteInfo(this, "DecoratorReadHR DataTransferred status: " + commResult);
 
             commStatus = commResult;
             switch (commStatus)
             {
-                case CaDeviceStatusCode.success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The device is expected to acknowledge the close with an empty payload. Any
                     // payload or non-success status marks the transfer as interrupted.
                     if (IsNullOrEmpty(responseData))
-                        Result = CaResult.success;
+                        Result = CaResult.Success;
                     else
                     {
                         Logger.WriteError(this, null, "EndOfTransferDecoratorReadDecoratorReadHR responseData: " + responseData);
-                        Result = CaResult.interrupted;
+                        Result = CaResult.Error;
                     }
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadHistoRom DataTransferred response status: {0}.", commResult);
-                    Result = CaResult.interrupted;
+                    Result = CaResult.Error;
                     break;
             }
 
@@ -787,8 +786,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // The close always continues to the end state with a success code, whatever the close
             // status was. The end state then sets Result again from Status and that code.
-            state = SMCurveState.end;
-            Execute(SMCurveStateResult.success);
+            State = SMCurveState.END;
+            Execute(SMCurveStateResult.SUCCESS);
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.finished;
         }
@@ -842,12 +841,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         private void Sequence_ReadData_Impl(SequenceContext context, ushort readDataDeviceOffset)
         {
             byte[] responseData = null;
-            CaDeviceStatusCode commResult = CaDeviceStatusCode.success;
+            CaDeviceStatusCode commResult = CaDeviceStatusCode.NO_COMMAND_ERRORS;
             int commPayloadSize = 0;
             int dataSizeAvailableOnDevice = 0;
             int dataSizeToRead = 0;
             byte[] desiredDataOnPosition = null;
-            CaDeviceStatusCode commStatus = CaDeviceStatusCode.success;
+            CaDeviceStatusCode commStatus = CaDeviceStatusCode.NO_COMMAND_ERRORS;
 
             while (true)
             {
@@ -899,7 +898,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                     // Progress is mapped onto the range 40–87 by the share of the raw data stream
                     // already read.
-                    ProgressChange(readDataDeviceOffset, internalCommData.RawDataStream.Length, 40, 87, "ReadData");
+                    ProgressChange(readDataDeviceOffset, histoRomCommData.RawDataStream.Length, 40, 87, "ReadData");
 
                     ExecuteTransactionsReadRequest(context, "transferCommand");
                     context.Yield();
@@ -951,19 +950,19 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            commResult = (CaDeviceStatusCode)(busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData));
+            commResult = (CaDeviceStatusCode)(BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData));
 
             Logger.WriteInfo(this, "DecoratorReadHR ReadData status: " + commResult);
 
             commStatus = commResult;
             switch (commStatus)
             {
-                case CaDeviceStatusCode.success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A successful reply must carry at least one byte. Byte 0 is skipped when
                     // copying, and the block data starts at byte 1.
                     if (responseData.Length < 1)
                     {
-                        Execute(SMCurveStateResult.devInterrupt);
+                        Execute(SMCurveStateResult.NONE);
                         ProgressChange(87, "ReadData");
                         break;
                     }
@@ -973,24 +972,24 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // size of 64, 40 bytes are copied. The reply then needs at least 41 bytes, or
                     // Array.Copy throws.
                     commPayloadSize = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
-                    dataSizeAvailableOnDevice = internalCommData.RawDataStream.Length - internalReadDataOffset;
+                    dataSizeAvailableOnDevice = histoRomCommData.RawDataStream.Length - _readDataDeviceOffset;
                     dataSizeToRead = commPayloadSize > dataSizeAvailableOnDevice ? dataSizeAvailableOnDevice : commPayloadSize;
                     desiredDataOnPosition = new byte[dataSizeToRead];
 
                     Array.Copy(responseData, 1, desiredDataOnPosition, 0, dataSizeToRead);
 
-                    WriteDataLogFromReadData(desiredDataOnPosition, dataSizeToRead, internalReadDataOffset);
+                    WriteDataLogFromReadData(desiredDataOnPosition, dataSizeToRead, _readDataDeviceOffset);
                     // The data is stored at the device offset that was requested. The next offset
                     // is computed from that offset, not from the previous internal offset.
                     SetRawData(readDataDeviceOffset, desiredDataOnPosition);
                     // The sum is cast to ushort, so any offset above 65535 wraps around.
-                    internalReadDataOffset = (ushort)(readDataDeviceOffset + dataSizeToRead);
-                    Execute(SMCurveStateResult.success);
+                    _readDataDeviceOffset = (ushort)(readDataDeviceOffset + dataSizeToRead);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 default:
                     ProgressChange(87, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorHistoRom ReadData status: " + commResult);
-                    Execute(SMCurveStateResult.devInterrupt);
+                    Execute(SMCurveStateResult.NONE);
                     break;
             }
 

@@ -1,19 +1,19 @@
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 
 namespace PelnoLor.CommAdapter.CDI.Decorators
 {
     public class DecoratorHistoRomEndOfTransferCDI : TransactionDecorator
     {
-        public DecoratorHistoRomEndOfTransferCDI(ICaTaskBus task) : base(task) => Status = CaStatus.Ready;
+        public DecoratorHistoRomEndOfTransferCDI(ICaTaskBus task) : base(task) => Status = CaStatus.Initialized;
 
         protected override void Actions()
         {
             // Succeeded is set before Closed, so anything that sees Closed also sees the final
             // result.
-            Result = CaResult.Succeeded;
-            Status = CaStatus.Closed;
+            Result = CaResult.Success;
+            Status = CaStatus.Finished;
         }
 
         protected override void GetStatus()

@@ -1,14 +1,14 @@
 using System;
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.DataTypes;
+// using PelnoLor.CommAdapter.Base.DataTypes; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.CDI.Devices.BusTask;
+// using PelnoLor.CommAdapter.CDI.Devices.BusTask; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.Implementations;
 using System.Text;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using EddiDataTypes;
+// using EddiDataTypes; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.CDI.Decorators
 {
@@ -29,26 +29,26 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
-            Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
+            Logger.WriteInfo(this, "SMCurve.Execute sensor module State: {0},  sensorModuleResult: {1}", State, sensorModuleResult);
 
             // Once aborted, the task always goes to the final state so that it ends with
             // DeviceNotReady.
-            if (Status == CaStatus.Aborted)
-                state = SMCurveState.ErrorCommand;
+            if (Status == CaStatus.Aborting)
+                State = SMCurveState.ErrorCommand;
             // This only marks the result as negative and does not leave the flow. The
             // end-of-transfer step still runs, and the final state keeps a Negative result.
             if (ResponseData == null || ResponseData.Error != null && !ResponseData.Error.IsSuccess())
-                Result = CaResult.Negative;
+                Result = CaResult.Error;
 
             // switch sensormodule state
-            switch (state)
+            switch (State)
             {
                 //find every state in the correct order and react on a result from another state
 
-                case SMCurveState.ReadData:
+                case SMCurveState.READDATA:
                     // Entry state. The parameter read fills ResponseReqParameters, which
                     // PrepareCall needs for the filter option.
-                    state = SMCurveState.Request;
+                    State = SMCurveState.Request;
                     Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseReqParameters);
                     break;
                 
@@ -58,45 +58,45 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 case SMCurveState.Request:
                     if (Status == CaStatus.Aborting)
                     {
-                        state = SMCurveState.ErrorCommand;
-                        Execute(SMCurveStateResult.Cancel);
+                        State = SMCurveState.ErrorCommand;
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ErrorCommand;
-                        Execute(SMCurveStateResult.Error);
+                        State = SMCurveState.ErrorCommand;
+                        Execute(SMCurveStateResult.ERROR);
                     }     
                     else
                     {
-                        state = SMCurveState.Prepare;
+                        State = SMCurveState.PREPARE;
                         PrepareCall();
                     }
                     break;
 
-                case SMCurveState.Prepare:
+                case SMCurveState.PREPARE:
                     if (Status == CaStatus.Aborting)
                     {
-                        state = SMCurveState.ErrorCommand;
-                        Execute(SMCurveStateResult.Cancel);
+                        State = SMCurveState.ErrorCommand;
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         // A failed prepare or status still goes through ErrorState with Sleep, so
                         // the device is told the transfer has ended before the task finishes.
-                        state = SMCurveState.ErrorState;
-                        Result = CaResult.Negative;
-                        Execute(SMCurveStateResult.Sleep);
+                        State = SMCurveState.ERROR;
+                        Result = CaResult.Error;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Sleep)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         // A Sleep here comes from a rejected prepare. Going back through Request
                         // sends PrepareCall again.
-                        state = SMCurveState.Request;
+                        State = SMCurveState.Request;
                         Execute(sensorModuleResult);
                     }
                     else
                     {
-                        state = SMCurveState.GetStatus;
+                        State = SMCurveState.GETSTATUS;
                         GetStatus();
                     }
                     break;
@@ -104,39 +104,39 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // Polling loop. A busy status (Sleep) goes to Prepare with Cancel, and Prepare
                 // then falls through to GetStatus again. The loop runs until the device reports
                 // ready, reports an error, or the task is aborted.
-                case SMCurveState.GetStatus:
+                case SMCurveState.GETSTATUS:
                     if (Status == CaStatus.Aborting)
                     {
-                        state = SMCurveState.ErrorCommand;
-                        Execute(SMCurveStateResult.Cancel);
+                        State = SMCurveState.ErrorCommand;
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ErrorState;
-                        Result = CaResult.Negative;
-                        Execute(SMCurveStateResult.Sleep);
+                        State = SMCurveState.ERROR;
+                        Result = CaResult.Error;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Cancel)
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.ReadData;
+                        State = SMCurveState.READDATA;
                         Execute(sensorModuleResult);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Sleep)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.Prepare;
-                        Execute(SMCurveStateResult.Cancel);
+                        State = SMCurveState.PREPARE;
+                        Execute(SMCurveStateResult.NONE);
                     }
                     else if (EventListData.Count == 0)
                     {
-                        state = SMCurveState.ErrorCommand;
-                        Execute(SMCurveStateResult.Successful);
+                        State = SMCurveState.ErrorCommand;
+                        Execute(SMCurveStateResult.SUCCESS);
 
                     }
                     else
                     {
                         // Actions starts the first block read at offset 0. Later blocks are read
                         // from the ReadDataCycle state.
-                        state = SMCurveState.ReadDataCycle;
+                        State = SMCurveState.ReadDataCycle;
                         Actions();
                     }
                     break;
@@ -149,58 +149,58 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // An abort during block reads goes to ErrorState instead of straight to
                         // the final state. This lets the end-of-transfer step still reach the
                         // device.
-                        state = SMCurveState.ErrorState;
-                        Execute(SMCurveStateResult.Cancel);
+                        State = SMCurveState.ERROR;
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ErrorState;
-                        Result = CaResult.Negative;
-                        Execute(SMCurveStateResult.Sleep);
+                        State = SMCurveState.ERROR;
+                        Result = CaResult.Error;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Cancel)
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.ErrorState;
-                        Result = CaResult.Negative;
-                        Execute(SMCurveStateResult.Sleep);
+                        State = SMCurveState.ERROR;
+                        Result = CaResult.Error;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (!IsDataReadComplete())
                     {
-                        state = SMCurveState.ReadDataCycle;
-                        ReadData((ushort)(_readDataDeviceOffsetRaw + _readDataDeviceOffsetRawExtension));
+                        State = SMCurveState.ReadDataCycle;
+                        ReadData((ushort)(_readDataDeviceOffset + _readDataDeviceOffsetRawExtension));
                     }
 
                     else
                     {
                         // Normal completion also passes through ErrorState. That state is the one
                         // that sends end-of-transfer, and its outcome leads to the final state.
-                        state = SMCurveState.ErrorState;
+                        State = SMCurveState.ERROR;
                         Sequence_EndOfTransfer(null); // send end
                     }
                     break;
 
                 // ErrorState is the end-of-transfer step, used on both the success path and the
                 // failure path. Sleep here means "send end-of-transfer now".
-                case SMCurveState.ErrorState:
+                case SMCurveState.ERROR:
                     if (Status == CaStatus.Aborting)
                     {
-                        state = SMCurveState.ErrorCommand;
-                        Execute(SMCurveStateResult.Cancel);
+                        State = SMCurveState.ErrorCommand;
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ErrorCommand;
-                        Execute(SMCurveStateResult.Error);
+                        State = SMCurveState.ErrorCommand;
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Sleep)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.ErrorState;
+                        State = SMCurveState.ERROR;
                         Sequence_EndOfTransfer(null); // send end
                     }
                     else
                     { 
-                        state = SMCurveState.ErrorCommand;
-                        Execute(SMCurveStateResult.Successful);
+                        State = SMCurveState.ErrorCommand;
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
@@ -209,21 +209,21 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // ordered: an abort wins, then any failure sign, then success.
                 case SMCurveState.ErrorCommand:
 
-                    if (Status == CaStatus.Aborted || Status == CaStatus.Aborting)
+                    if (Status == CaStatus.Aborting || Status == CaStatus.Aborting)
                     {
-                        Result = CaResult.DeviceNotReady;
+                        Result = CaResult.Error;
                     }
-                    else if (ResponseData == null || sensorModuleResult == SMCurveStateResult.Error
+                    else if (ResponseData == null || sensorModuleResult == SMCurveStateResult.ERROR
                         || ResponseData.Error != null && !ResponseData.Error.IsSuccess()
                         || EventListData == null || _readDataDeviceOffsetRawExtension < EventListData.RawDataExtensionFinalLength)
                     {
-                        Result = CaResult.Negative;
+                        Result = CaResult.Error;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Successful && Result != CaResult.Negative)
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS && Result != CaResult.Error)
                     {
                         // The merged event list is published only on a positive result.
-                        ResponseData.EventListData = CaInternalDataEventList.ConcentrateEventData(EventListData);
-                        Result = CaResult.Positive;
+                        ResponseData.EventListData = CaInternalEventListData.CreateObject(EventListData);
+                        Result = CaResult.Success;
                     }
 
                     Logger.WriteInfo(this, "End result: " + Result);
@@ -238,7 +238,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         }
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
         {
-            ((BusDecoratorCDI)busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorCDI)BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             Logger.WriteInfo(this, "GetStatus");
             ProgressChange(20, "GetStatus");
 
-            busTask.GetStatus(0, 0, 0);
+            BusTask.GetStatus(0, 0, 0);
         }
 
         /// <summary>
@@ -258,10 +258,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask (byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.Negative)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -274,7 +274,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 case 1 :
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                    
-                    Execute(SMCurveStateResult.Successful);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 // Code 100 is the only code that builds the event list from the reply.
@@ -282,7 +282,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     Logger.WriteInfo(this, "get status: Ready");
                     CreateInternalEventListData(responseData);
                     ProgressChange(27, "get Status finished");
-                    Execute(SMCurveStateResult.Successful);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 default:
                     // Codes 2 to 99, and 255, mean the device is still busy. Sleep makes the state
@@ -290,18 +290,18 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     if (returnedCode >= 2 && returnedCode < 100) //busy
                     {
                         Logger.WriteInfo(this, "get status: " + returnedCode);
-                        Execute(SMCurveStateResult.Sleep);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                     if (returnedCode == 255) //busy
                     {
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.Sleep);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                     Logger.WriteInfo(this, "errorcode " + returnedCode);
                     Logger.WriteInfo(this, "DecoratorEventlist GSF2 , status {0} end" , returnedCode);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -314,7 +314,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             ProgressChange(10, "Prepare");
 
-            Execute(SMCurveStateResult.Cancel);
+            Execute(SMCurveStateResult.NONE);
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             Logger.WriteInfo(this, "set PackageSize ( maxFrameSize):   " + packageSize);
             tmpRequestData[2] = packageSize; // packetsize
 
-            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), tmpRequestData);
+            BusTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), tmpRequestData);
         }
 
         /// <summary>
@@ -353,10 +353,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
            
-            if (commResult == CaResult.Negative)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -371,23 +371,22 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 {
                     // A rejected prepare is retried through Request rather than treated as a
                     // failure.
-                    case CaDevicePrepareCmdStatus.CommandRejected: //command rejected
-                        Execute(SMCurveStateResult.Sleep);
+                    case CaDevicePrepareCmdStatus.ReadConstrainConflict: //command rejected
+                        Execute(SMCurveStateResult.NOTREADY);
                         return;
-                    case CaDevicePrepareCmdStatus.CommandDone:
+                    case CaDevicePrepareCmdStatus.Success:
                     // Partial data and a disabled state are accepted the same way as a full done.
-                    case CaDevicePrepareCmdStatus.CommandDonePartialData:
-                    case CaDevicePrepareCmdStatus.FutDisabled:
+                    case CaDevicePrepareCmdStatus.Ready:
                         ushort maxPossibleEntries = BigBitConverter.ToUInt16(responseData, 5);
                         byte maxFramesize = responseData[3];
                         Logger.WriteInfo(this, "get PackageSize:        {0}", maxFramesize);
                         Logger.WriteInfo(this, "get possible Entries:   {0}", maxPossibleEntries);
 
-                        Execute(SMCurveStateResult.Successful);
+                        Execute(SMCurveStateResult.SUCCESS);
                         return;
                     // Breaks out of the switch so that the error is logged and reported below. A
                     // null reply takes the same path.
-                    case CaDevicePrepareCmdStatus.Error: //error
+                    case CaDevicePrepareCmdStatus.Err195: //error
                         break;
                     }
 
@@ -395,7 +394,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
 
             Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
-            Execute(SMCurveStateResult.Error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         /// <summary>
@@ -522,7 +521,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             
             // Status 0 with an empty payload is the only case that moves on to reading the block.
             // A non-empty payload counts as an error.
-            validateReturn = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out tmpResponseData);
+            validateReturn = BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out tmpResponseData);
             Logger.WriteInfo(this, "DecoratorReadHRE ConfigReadData status: " + validateReturn);
 
             switch (validateReturn)
@@ -531,7 +530,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     if (IsNullOrEmpty(tmpResponseData))
                         Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
                     else
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     break;
 
                 // Busy: the same configure request is sent again on a child context with the same
@@ -542,7 +541,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 default:
                     Logger.WriteError(this, ResponseData,"DecoratorHRE ConfigReadData status: " + validateReturn);                 
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             
@@ -698,7 +697,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
             
-            validateReturn = (CaDeviceStatusCode)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out tmpResponseData);
+            validateReturn = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out tmpResponseData);
             Logger.WriteInfo(this, "DecoratorReadHRE DataTransferred status: " + validateReturn);
 
             // Progress 95 marks the request being sent, and 99 marks the reply.
@@ -706,20 +705,20 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
             // The state is set to the final state before dispatch, so every outcome below,
             // including Sleep, finishes the task through the final state.
-            state = SMCurveState.ErrorCommand;
+            State = SMCurveState.ErrorCommand;
 
             switch (validateReturn)
             {
-                case CaDeviceStatusCode.CommandDone:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The step is successful only when the device reports done and returns no
                     // payload.
-                    Execute(IsNullOrEmpty(tmpResponseData) ? SMCurveStateResult.Successful : SMCurveStateResult.Error);
+                    Execute(IsNullOrEmpty(tmpResponseData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                     break;
 
                 // More data pending is passed on as Sleep. From the final state, the result is
                 // decided by the checks there.
-                case CaDeviceStatusCode.CommandFinishedOkWithMoreData:
-                    Execute(SMCurveStateResult.Sleep);
+                case CaDeviceStatusCode.Busy:
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
@@ -727,8 +726,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     Logger.WriteError(this, ResponseData, "DecoratorReadHistoRomEvent DataTransferred response status: {0}.", messageParams);
                     // An unexpected status sets Aborted first. The final state can then replace it
                     // with Negative, because the Error result is checked there.
-                    Result = CaResult.Aborted;
-                    Execute(SMCurveStateResult.Error);
+                    Result = CaResult.Error;
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             

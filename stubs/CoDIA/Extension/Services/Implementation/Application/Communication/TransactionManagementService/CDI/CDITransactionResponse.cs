@@ -45,6 +45,12 @@ namespace CoDIA.Extension.Services.Implementation.Application.Communication.Tran
 		/// <summary>The result of the transaction (Success when the device answered).</summary>
 		public CoDIAException CommunicationException { get { return Error; } }
 
+		/// <summary>True when the transaction failed (no answer, or the device refused it).</summary>
+		public bool IsCDIErrorExists { get { return Error != null && !Error.IsSuccess(); } }
+
+		/// <summary>The text of the transaction's error.</summary>
+		public string CommunicationError { get { return Error == null ? null : Error.Message; } }
+
 		/// <summary>The data the device answered.</summary>
 		public byte[] CommunicationData { get { return Data; } }
 	}
