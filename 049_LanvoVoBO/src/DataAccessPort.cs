@@ -397,7 +397,7 @@ namespace LanvoVo.BO
                     || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-                    if (context.ExecutionPosition > 0)
+                    if (context.ExecutionPosition > 0 && !context.BreakAfterYield)
                     {
                         // On resumption the locals are popped in the reverse of the order in which
                         // they were pushed at the end of the step. Adding, removing or reordering
@@ -593,7 +593,7 @@ namespace LanvoVo.BO
                     || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-                    if (context.ExecutionPosition > 0)
+                    if (context.ExecutionPosition > 0 && !context.BreakAfterYield)
                     {
                         i = (int)context.PopObject();
                         arrReadPath = (string[])context.PopObject();
@@ -779,7 +779,7 @@ namespace LanvoVo.BO
                     || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-                    if (context.ExecutionPosition > 0)
+                    if (context.ExecutionPosition > 0 && !context.BreakAfterYield)
                     {
                         reqs = (CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[])context.PopObject();
                         writeData = (CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData)context.PopObject();

@@ -6,6 +6,8 @@ using System.IO;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
+using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Services.Application.Communication;
 using CoDIA.Services.Application.Communication.CommunicationManagementService;
@@ -17,6 +19,9 @@ namespace Device
 	public class SimulatedDevice : ITransactionManagementServer
 	{
 		private readonly Dictionary<string, byte[]> _memory = new Dictionary<string, byte[]>();
+
+		/// <summary>The device's event logbook (null for a device given none at start).</summary>
+		public HistoRom HistoRom { get; private set; }
 
 		/// <summary>Number of transactions executed (reads and writes).</summary>
 		public int TransactionCount { get; private set; }
@@ -77,7 +82,8 @@ namespace Device
 
 		/// <summary>
 		/// Loads values from a text file, one "path=value" a line (e.g. "$.Parameters.SU_Temperature_1=1002"), paths resolved in the model's data;
-		/// lines starting with # are comments.
+		/// lines starting with # are comments. A line "HistoROM.Event=timestamp;event id;category[;specific data;class]" adds an event to the
+		/// device's HistoROM (its event logbook).
 		/// </summary>
 		public void LoadFile(string file, DataObjectContainerBase data)
 		{
@@ -87,6 +93,12 @@ namespace Device
 				if (text.Length == 0 || text.StartsWith("#")) continue;
 				int equals = text.IndexOf('=');
 				if (equals < 0) throw new FormatException(file + ": no '=' in " + text);
+				if (text.Substring(0, equals).Trim() == "HistoROM.Event")
+				{
+					if (HistoRom == null) HistoRom = new HistoRom();
+					HistoRom.AddEvent(text.Substring(equals + 1));
+					continue;
+				}
 				ValueDataObjectBase dataObject = data.Find(text.Substring(0, equals).Trim()) as ValueDataObjectBase;
 				if (dataObject == null) throw new FormatException(file + ": no value at " + text.Substring(0, equals));
 				object value = dataObject.Convert(text.Substring(equals + 1).Trim());
@@ -102,6 +114,16 @@ namespace Device
 			foreach (TransactionRequestBase transaction in transactions)
 			{
 				TransactionCount++;
+				CDITransactionRequest command = transaction as CDITransactionRequest;
+				if (command != null)
+				{
+					// A command the device's HistoROM does not answer (no logbook, another address) fails on the bus.
+					transaction.Response = HistoRom != null && HistoRom.Addresses(command.Command)
+						? HistoRom.Execute(command.Command, command.CommunicationData)
+						: new CDITransactionResponse(new CoDIAException(ExceptionClassification.Error, "The device does not answer " + command.Command));
+					transaction.IsExecuted = true;
+					continue;
+				}
 				CDIReadWriteTransactionRequest cdi = transaction as CDIReadWriteTransactionRequest;
 				ProfibusReadWriteTransactionRequest profibus = transaction as ProfibusReadWriteTransactionRequest;
 				string key = cdi != null ? CdiKey(cdi.Slot, cdi.Index, cdi.SubIndex) : profibus != null ? ProfibusKey(profibus.Slot, profibus.Index) : null;

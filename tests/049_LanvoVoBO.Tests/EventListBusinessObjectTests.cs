@@ -158,7 +158,7 @@ public class EventListBusinessObjectTests
 		CaEventListData list = Update(bo, gui);
 
 		// The transfer request comes from ELDescription.xml.
-		Assert.Equal(new[] { "EventListFilter", "OperatingTime", "OperatingTimeSinceReset" }, adapter.Request.Parameters);
+		Assert.Equal(new[] { "$.Parameters.SPV_FilterOptions_1", "$.Parameters.SPV_OperationHours_1", "$.Parameters.SPV_OperationHoursSinceReset_1" }, adapter.Request.Parameters);
 		Assert.Equal(false, adapter.Request.Arguments["sWOptionActivated"]);
 		// The event texts are read from the device model once the transfer runs.
 		Assert.Equal(new[] { "Diagnosis.EDDEnumerationlist" }, deviceModel.Reads);

@@ -49,6 +49,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 				if (!_Waiting.TryGetValue(requestId, out context))
 				{
 					_Arrived[requestId] = result;
+					System.Threading.Monitor.PulseAll(_Lock);
 					return;
 				}
 				_Waiting.Remove(requestId);
@@ -56,6 +57,20 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			context.ExecutionResult = result;
 			context.ExecutionState = SequenceContext.SequenceExecutionState.CONTINUED;
 			Run(context);
+		}
+
+		/// <summary>
+		/// A sequence written in the un-precompiled form that waits for a timer (a delay) has no later step to be continued in: it
+		/// waits here until the timer answers, and takes the answer. False when no timer runs for its request.
+		/// </summary>
+		internal static bool AwaitTimer(SequenceContext context)
+		{
+			if (!global::CoDIA.Services.Infrastructure.Base.TimerService.TimerServer.Instance.IsPending(context.RequestIdentifier)) return false;
+			lock (_Lock)
+			{
+				while (!_Arrived.ContainsKey(context.RequestIdentifier)) System.Threading.Monitor.Wait(_Lock);
+			}
+			return TakeArrivedResponse(context);
 		}
 
 		/// <summary>Takes the answer to the context's request into its ExecutionResult if it has arrived already; true when it had.</summary>

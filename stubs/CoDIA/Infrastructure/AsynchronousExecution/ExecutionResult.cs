@@ -25,6 +25,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 					error = new CoDIAException(ExceptionClassification.Recoverable, ((Exception)_Values[0]).Message, (Exception)_Values[0]);
 				object[] rest = new object[System.Math.Max(0, _Values.Length - 1)];
 				if (rest.Length > 0) Array.Copy(_Values, 1, rest, 0, rest.Length);
+				// A single array of answers (transaction responses) is the response parameters themselves.
+				if (rest.Length == 1 && rest[0] is object[] && rest[0].GetType() != typeof(object[])) rest = (object[])rest[0];
 				_Result = new AsyncResult(requestId, error, rest);
 			}
 		}

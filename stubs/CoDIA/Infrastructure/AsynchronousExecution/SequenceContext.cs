@@ -110,7 +110,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		{
 			ExecutionPosition++;
 			BreakAfterYield = false;
-			_AnswerTaken = CoRoutine.TakeArrivedResponse(this) || TakeChildResult();
+			_AnswerTaken = CoRoutine.TakeArrivedResponse(this) || TakeChildResult() || (!Started && CoRoutine.AwaitTimer(this));
 		}
 
 		/// <summary>

@@ -203,7 +203,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 errorInfo = String.Format("response of {0}: unexpected system answer: {1}", commandName, ex.Result.ResponseCode);
                 Logger.WriteError(this, ResponseData, errorInfo);
-                return Convert.ToByte(CaDeviceStatusCode.ERROR);
+                return Convert.ToByte(CaDeviceStatusCode.TRANSMITTER_SPEC_CMD_ERROR);
             }
             // The cast throws if the result is not a CDITransactionResponse array. Exactly one
             // response is expected, because each request sends a single transaction.
@@ -212,7 +212,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 errorInfo = String.Format("response of {0}: unexpected CDITransactionResponse length", commandName);
                 Logger.WriteError(this, ResponseData, errorInfo);
-                return Convert.ToByte(CaDeviceStatusCode.ERROR);
+                return Convert.ToByte(CaDeviceStatusCode.TRANSMITTER_SPEC_CMD_ERROR);
             }
             CDITransactionResponse response = responseParameters[0];
             if (response.IsCDIErrorExists || (response.CommunicationException != null
@@ -230,7 +230,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     errorInfo = String.Format("response of {0}: {1}", commandName, response.CommunicationError);
                 }
                 Logger.WriteError(this, ResponseData, errorInfo);
-                return Convert.ToByte(CaDeviceStatusCode.ERROR);
+                return Convert.ToByte(CaDeviceStatusCode.TRANSMITTER_SPEC_CMD_ERROR);
             }
             // A non-zero device error code is logged by name and mapped to SyncBusResponse. Past
             // this check, the return value is always zero.
@@ -239,7 +239,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 errorInfo = String.Format("response ErrorCode of {0}: {1}", commandName,
                                           (CAErrorCodesPACDI) response.Status.ErrorCode);
                 Logger.WriteError(this, ResponseData, errorInfo);
-                return Convert.ToByte(CaDeviceStatusCode.ERROR);
+                return Convert.ToByte(CaDeviceStatusCode.TRANSMITTER_SPEC_CMD_ERROR);
             }
             responseData = response.CommunicationData;
             Logger.WriteInfo(this, "Transaction Response: " + GetCommandString(commandName, responseData));
@@ -287,7 +287,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 if(context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
                   context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-                  if(context.ExecutionPosition != 0)
+                  if(context.ExecutionPosition != 0 && !context.BreakAfterYield)
                   {
                     // The pop order mirrors the push order in case 1. Changing either without the
                     // other mixes up the restored values.
@@ -296,8 +296,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 }
                 switch(context.ExecutionPosition)
                 {
-                    case 0: break;
-                    case 1:
+                    case 0:
                         if(context.ContextInformation.DiagnosticThread != null && context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                         {
                             context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -332,7 +331,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             return;
                         }
                         break;
-                    case 2:
+                    case 1:
                         if(context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                         {
                             if(CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context))
@@ -436,15 +435,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 if(context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
                   context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-                  if(context.ExecutionPosition != 0)
+                  if(context.ExecutionPosition != 0 && !context.BreakAfterYield)
                   {
                     temp = (object[])context.PopObject();; status = (CaDeviceStatusCode)context.PopObject();; responseData = (byte[])context.PopObject();; transactionDataWrite = (byte[])context.PopObject();;
                   }
                 }
                 switch(context.ExecutionPosition)
                 {
-                    case 0: break;
-                    case 1:
+                    case 0:
                         if(context.ContextInformation.DiagnosticThread != null && context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                         {
                             context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -479,7 +477,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             return;
                         }
                         break;
-                    case 2:
+                    case 1:
                         if(context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                         {
                             if(CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context))
@@ -565,15 +563,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 if(context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
                   context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-                  if(context.ExecutionPosition != 0)
+                  if(context.ExecutionPosition != 0 && !context.BreakAfterYield)
                   {
                     temp2 = (CaDeviceStatusCode)context.PopObject();; temp = (object[])context.PopObject();; status = (CaDeviceStatusCode)context.PopObject();; responseData = (byte[])context.PopObject();;
                   }
                 }
                 switch(context.ExecutionPosition)
                 {
-                    case 0: break;
-                    case 1:
+                    case 0:
                         if(context.ContextInformation.DiagnosticThread != null && context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                         {
                             context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -608,7 +605,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             return;
                         }
                         break;
-                    case 2:
+                    case 1:
                         if(context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                         {
                             if(CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context))
@@ -740,15 +737,14 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 if(context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
                   context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
-                  if(context.ExecutionPosition != 0)
+                  if(context.ExecutionPosition != 0 && !context.BreakAfterYield)
                   {
                     temp2 = (CaDeviceStatusCode)context.PopObject();; temp = (object[])context.PopObject();; PrepareWriteFinished = (FinishedWriteDelegate)context.PopObject();; status = (CaDeviceStatusCode)context.PopObject();; responseData = (byte[])context.PopObject();;
                   }
                 }
                 switch(context.ExecutionPosition)
                 {
-                    case 0: break;
-                    case 1:
+                    case 0:
                         if(context.ContextInformation.DiagnosticThread != null && context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                         {
                             context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -782,7 +778,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             return;
                         }
                         break;
-                    case 2:
+                    case 1:
                         if(context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                         {
                             if(CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context))

@@ -25,6 +25,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         public DecoratorEventListCDI(ICaTaskBus task)
             : base(task)
         {
+            // The state machine starts with the transfer's configuration (the parameters read).
+            State = SMCurveState.ConfigTransfer;
         }
 
         protected override void Prepare()

@@ -30,6 +30,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         public DecoratorHistoRomCDI(ICaTaskBus task)
             : base(task)
         {
+            // The state machine starts with the prepare step (the parameters read).
+            State = SMCurveState.PREPARE;
         }
 
        protected override void Actions()

@@ -15,7 +15,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     public partial class DecoratorHistoRomEventsCDI : DecoratorHistoRomEvents
     {
         public DecoratorHistoRomEventsCDI(ICaTaskBus task) : base(task)
-        { }
+        {
+            // The state machine starts by reading the parameters.
+            State = SMCurveState.READDATA;
+        }
 
         protected override void Actions()
         {

@@ -67,6 +67,15 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 			InitializeServicesInternal(Services);
 		}
 
+		/// <summary>Starts the port as the module builder does: Initialize, then the services bound for it (the clients it hands out exist by then), then the service initialization.</summary>
+		public void Start(Func<RequiredServices> requiredServices)
+		{
+			Services = new RequiredServices();
+			Initialize();
+			Services = requiredServices() ?? new RequiredServices();
+			InitializeServicesInternal(Services);
+		}
+
 		protected virtual void Initialize() { }
 
 		protected virtual void InitializeServicesInternal(RequiredServices requiredServices)

@@ -14,6 +14,7 @@ using CoDIA.Services.Application.Communication;
 using CoDIA.Services.Application.Communication.CommunicationManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService.Transactions;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
 
@@ -103,16 +104,29 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			}
 			// Every port reads the module's configuration settings.
 			foreach (AbstractPort port in _ports)
-				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) port.ModuleConfig[attribute.Key] = attribute.Value;
-			for (int i = 0; i < _ports.Count; i++)
+				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) { port.ModuleConfig[attribute.Key] = attribute.Value; port.ConfigAttributes[attribute.Key] = attribute.Value; }
+			for (int index = 0; index < _ports.Count; index++)
 			{
+				int i = index;
+				_ports[i].Start(() => WireServices(i));
+			}
+			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
+		}
+
+		/// <summary>The services bound to a port's required-service aliases (called when the port has initialized, so that the clients it hands out exist).</summary>
+		private RequiredServices WireServices(int i)
+		{
 				RequiredServices services = new RequiredServices();
 				ModuleConfiguration.PortConfiguration portConfiguration = Configuration.Ports[i];
 				List<KeyValuePair<string, Type>> aliases = new List<KeyValuePair<string, Type>>();
 				foreach (RequiredServiceAttribute required in Attribute.GetCustomAttributes(portConfiguration.PortType, typeof(RequiredServiceAttribute)))
 					aliases.Add(new KeyValuePair<string, Type>(required.Alias, required.ServerInterface));
+				HashSet<KeyValuePair<string, Type>> optionals = new HashSet<KeyValuePair<string, Type>>();
 				foreach (OptionallyRequiredServiceAttribute optional in Attribute.GetCustomAttributes(portConfiguration.PortType, typeof(OptionallyRequiredServiceAttribute)))
+				{
 					aliases.Add(new KeyValuePair<string, Type>(optional.Alias, optional.ServerInterface));
+					optionals.Add(aliases[aliases.Count - 1]);
+				}
 				foreach (KeyValuePair<string, Type> alias in aliases)
 				{
 					string target;
@@ -120,6 +134,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					if (portConfiguration.Bindings.TryGetValue(alias.Key, out target))
 					{
 						server = ResolveBinding(target);
+						if (server != null && !alias.Value.IsInstanceOfType(server)) server = ProvidedThroughGetService(server, alias.Value, _ports[i].GetServiceClient(alias.Key, alias.Value));
+						if ((server == null || !alias.Value.IsInstanceOfType(server)) && optionals.Contains(alias)) continue;
 						if (server == null || !alias.Value.IsInstanceOfType(server))
 							throw new InvalidOperationException(_portNames[i] + ": " + target + " does not provide " + alias.Value.Name + " for " + alias.Key);
 					}
@@ -134,19 +150,52 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					DataAccessServerPortBase dataPort = server as DataAccessServerPortBase;
 					if (dataPort != null && dataPort.DataAccessClient == null && alias.Value == typeof(IDataAccessServer))
 						dataPort.DataAccessClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IDataAccessClient;
+					// Its publications go to the subscription client, its transaction answers and notices to the transaction client.
+					if (dataPort != null && dataPort.SubscriptionClient == null && alias.Value == typeof(IBaseSubscriptionServer))
+						dataPort.SubscriptionClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IBaseSubscriptionClient;
+					ExtendedCommunicationPortBase communicationPort = server as ExtendedCommunicationPortBase;
+					if (communicationPort != null && alias.Value == typeof(ITransactionManagementServer))
+						communicationPort.AddTransactionClient(_ports[i].GetServiceClient(alias.Key, alias.Value) as ITransactionManagementClient);
 				}
-				_ports[i].Start(services);
-			}
-			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
+				return services;
 		}
 
 		/// <summary>The module (the device DTM) this one is joined to; its ports are bound as "Joined:PortName".</summary>
 		public DeviceApplicationModule Joined { get; internal set; }
 
+		private readonly List<DeviceApplicationModule> _JoinedModules = new List<DeviceApplicationModule>();
+
+		/// <summary>The modules joined to this one (a function's business object and adapters), the last created last.</summary>
+		public IList<DeviceApplicationModule> JoinedModules { get { return _JoinedModules; } }
+
+		/// <summary>
+		/// A service a port provides through its GetService(client) ([ProvidedService] with a client interface): the server it
+		/// makes for the requiring port's client.
+		/// </summary>
+		private static object ProvidedThroughGetService(object port, Type serverInterface, object client)
+		{
+			if (client == null) return null;
+			foreach (ProvidedServiceAttribute provided in Attribute.GetCustomAttributes(port.GetType(), typeof(ProvidedServiceAttribute)))
+			{
+				if (provided.ServerInterface != serverInterface || provided.ClientInterface == null || !provided.ClientInterface.IsInstanceOfType(client)) continue;
+				MethodInfo getService = port.GetType().GetMethod("GetService", new[] { provided.ClientInterface });
+				if (getService != null) return getService.Invoke(port, new[] { client });
+			}
+			return null;
+		}
+
+		/// <summary>Activates the module (as the frame does when it starts it): its main port's activation request.</summary>
+		public void Activate()
+		{
+			MainPortBase mainPort = _ports.OfType<MainPortBase>().FirstOrDefault(p => Attribute.IsDefined(p.GetType(), typeof(StaticMainPortAttribute)));
+			if (mainPort != null) mainPort.StatemachineContribution.RequestActivate();
+		}
+
 		private object ResolveBinding(string target)
 		{
 			if (target == "Module") return this;
-			if (target != null && target.StartsWith("Joined:")) return Joined == null ? null : Joined.GetPort(target.Substring(7));
+			// The joined DTM's port, else the port of a module joined to it before this one (a business object binds its adapter).
+			if (target != null && target.StartsWith("Joined:")) return Joined == null ? null : Joined.GetPort(target.Substring(7)) ?? Joined.JoinedModules.Reverse().Select(m => m.GetPort(target.Substring(7))).FirstOrDefault(p => p != null);
 			if (target == "Device") return _device;
 			if (target != null && target.StartsWith("Port:")) return GetPort(target.Substring(5));
 			return null;

@@ -38,7 +38,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		/// <summary>Creates a module joined to another (a device DTM): its ports' aliases bound to "Joined:PortName" are that module's ports.</summary>
 		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined)
 		{
-			return CreateModule(configuration, module => module.Joined = joined);
+			DeviceApplicationModule created = CreateModule(configuration, module => module.Joined = joined);
+			if (joined != null) joined.JoinedModules.Add(created);
+			return created;
 		}
 
 		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration)

@@ -8,5 +8,7 @@ namespace CoDIA.Services.Application.Communication.TransactionManagementService
 		/// <summary>Null when the device executed the transaction, else why not.</summary>
 		public string Error { get; set; }
 		public bool IsExecuted { get; set; }
+		/// <summary>The answer of a command transaction (a CDI command's status and data), set by the device that carried it out.</summary>
+		public TransactionResponseBase Response { get; set; }
 	}
 }

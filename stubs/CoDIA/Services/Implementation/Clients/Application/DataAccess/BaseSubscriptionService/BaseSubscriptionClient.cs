@@ -9,7 +9,21 @@ namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubsc
 	{
 		public delegate void PublishedEventHandler(int subscriptionId, SubscriptionData[] data);
 
-		public event PublishedEventHandler Published;
+		private PublishedEventHandler _Published;
+		private readonly System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<int, SubscriptionData[]>> _Unheard = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<int, SubscriptionData[]>>();
+
+		/// <summary>Published values; those published before any handler listened (right behind the subscription's answer) reach the first handler.</summary>
+		public event PublishedEventHandler Published
+		{
+			add
+			{
+				_Published += value;
+				System.Collections.Generic.KeyValuePair<int, SubscriptionData[]>[] unheard = _Unheard.ToArray();
+				_Unheard.Clear();
+				foreach (System.Collections.Generic.KeyValuePair<int, SubscriptionData[]> publication in unheard) value(publication.Key, publication.Value);
+			}
+			remove { _Published -= value; }
+		}
 
 		public void SubscribeResponse(int requestId, CoDIAException result, int[] clientReferences, int subscriptionId)
 		{
@@ -31,7 +45,8 @@ namespace CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubsc
 
 		public void PublishNotification(int subscriptionId, SubscriptionData[] data)
 		{
-			if (Published != null) Published(subscriptionId, data);
+			if (_Published != null) _Published(subscriptionId, data);
+			else _Unheard.Add(new System.Collections.Generic.KeyValuePair<int, SubscriptionData[]>(subscriptionId, data));
 			StimulusFinished();
 		}
 	}
