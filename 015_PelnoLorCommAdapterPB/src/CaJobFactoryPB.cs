@@ -2,7 +2,7 @@ using System;
 using PelnoLor.CommAdapter.PB.Decorators;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.DataTypes.Implementations;

@@ -46,6 +46,8 @@ namespace Frame
 			DeviceModule = device.Module;
 			Device = device.Device;
 			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule)).ToList();
+			// The frame starts the function's modules (an adapter registers with the DTM's communication then).
+			foreach (DeviceApplicationModule module in FunctionModules) module.Activate();
 			Open(Type.GetType(function.Control, true));
 			Text = function.Text + " - " + DeviceModule.Name;
 		}

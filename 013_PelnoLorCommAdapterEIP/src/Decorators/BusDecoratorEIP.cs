@@ -7,13 +7,13 @@ using System.Reflection;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Implementations;
@@ -175,7 +175,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
             {
                 string responseError = string.Format( "response of {0}: unexpected system answer: {1}", commandName, ex.Result.ResponseCode );
                 Logger.WriteError( this, ResponseData, responseError );
-                return Convert.ToByte( CaDeviceStatusCode.Failure );
+                return Convert.ToByte( CaDeviceStatusCode.ERROR );
             }
 
             // Exactly one response is expected, matching the single request stored in
@@ -187,7 +187,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                 // no. of responses is always 1 but leave this code in order to use the same code skeleton for iteration over all responses
                 string responseError = string.Format( "response of {0}: unexpected EIPTransactionResponse length", commandName );
                 Logger.WriteError( this, ResponseData, responseError );
-                return Convert.ToByte( CaDeviceStatusCode.Failure );
+                return Convert.ToByte( CaDeviceStatusCode.ERROR );
             }
 
             // retrieve responses
@@ -205,7 +205,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
 
                 string responseError = string.Format( "response of {0}: {1}", commandName, communicationError );
                 Logger.WriteError( this, ResponseData, responseError );
-                return Convert.ToByte( CaDeviceStatusCode.Failure );
+                return Convert.ToByte( CaDeviceStatusCode.ERROR );
             }
 
             // II: positive, expected response
@@ -414,13 +414,13 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
             statusCode = deviceStatus;
             switch (statusCode)
             {
-                case CaDeviceStatusCode.Ok:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A successful write preparation is expected to return no payload. Any
                     // returned bytes are treated as an error rather than passed on.
                     if (prepareResponseData != null && prepareResponseData.Length != 0)
                     {
                         Logger.WriteInfo( this,"get PrepareWriteResponseData error.");
-                        PrepareFinishedTrigger( null, CaResult.Failed_Error );
+                        PrepareFinishedTrigger( null, CaResult.Error );
                     }
                     else
                     {
@@ -430,17 +430,17 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                         PrepareWriteFinished( transactionData );
                     }
                     break;
-                case CaDeviceStatusCode.ServerBusy:
+                case CaDeviceStatusCode.Busy:
                     Logger.WriteInfo( this,"get status: " + deviceStatus.ToString());
                     Logger.WriteInfo( this,"Prepare write repeat");
                     // Result is set to Failed_Retry before the busy limit is checked. When the
                     // limit has been reached, the caller is told Failed_Error through
                     // PrepareFinishedTrigger instead.
-                    Result = CaResult.Failed_Retry;
+                    Result = CaResult.Error;
                     if (IsBusyAnError())
                     {
                         Logger.WriteError( this, ResponseData, "Prepare write - response status: " + deviceStatus.ToString() );
-                        PrepareFinishedTrigger( null, CaResult.Failed_Error );
+                        PrepareFinishedTrigger( null, CaResult.Error );
                         break;
                     }
 
@@ -451,7 +451,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                     break;
                 default:    // all other responses in this state mean "error"
                     Logger.WriteError( this, ResponseData, "Prepare write - response status: " + deviceStatus.ToString() );
-                    PrepareFinishedTrigger( null, CaResult.Failed_Error );
+                    PrepareFinishedTrigger( null, CaResult.Error );
                     break;
             }
 
@@ -617,7 +617,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
             statusCode = responseStatus;
             switch (statusCode)
             {
-                case CaDeviceStatusCode.Ok:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // At least 5 bytes are required. Only byte 0, the prepare command status, is
                     // read. A null or shorter response fails the preparation without a retry.
                     if (prepareResponseData == null || prepareResponseData.Length < 5)
@@ -626,7 +626,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                         // at least one byte which tells us the status of the prepare command
                         // (see below)
                         Logger.WriteInfo( this,"get PrepareReadResponseData error.");
-                        PrepareFinishedTrigger( null, CaResult.Failed_Error );
+                        PrepareFinishedTrigger( null, CaResult.Error );
                         break;
                     }
 
@@ -641,7 +641,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                         if (IsBusyAnError())
                         {
                             Logger.WriteError( this, ResponseData, "Prepare read - response status: " + responseStatus.ToString() );
-                            PrepareFinishedTrigger( null, CaResult.Failed_Error );
+                            PrepareFinishedTrigger( null, CaResult.Error );
                             break;
                         }
 
@@ -652,19 +652,19 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                     {
                         // Any non-busy prepare status ends the preparation. The raw response is
                         // handed up so the caller can judge the status byte itself.
-                        PrepareFinishedTrigger( prepareResponseData, CaResult.Failed_No_Retry );
+                        PrepareFinishedTrigger( prepareResponseData, CaResult.Error );
                     }
                     break;
-                case CaDeviceStatusCode.ServerBusy:
+                case CaDeviceStatusCode.Busy:
                     Logger.WriteInfo( this,"get status: " + responseStatus.ToString());
 
                     //ServerBusy behaviour was also observed in write preparation
                     Logger.WriteInfo( this,"Prepare read repeat");
-                    Result = CaResult.Failed_Retry;
+                    Result = CaResult.Error;
                     if (IsBusyAnError())
                     {
                         Logger.WriteError( this, ResponseData, "Prepare read - response status: " + responseStatus.ToString() );
-                        PrepareFinishedTrigger( null, CaResult.Failed_Error );
+                        PrepareFinishedTrigger( null, CaResult.Error );
                         break;
                     }
 
@@ -673,7 +673,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                     break;
                 default:    // all other responses in this state mean "error"
                     Logger.WriteError( this, ResponseData, "Prepare read - response status: " + responseStatus.ToString() );
-                    PrepareFinishedTrigger( null, CaResult.Failed_Error );
+                    PrepareFinishedTrigger( null, CaResult.Error );
                     break;
             }
 
@@ -828,14 +828,14 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
             Logger.WriteInfo( this, "BusDecoratorEIP GetStatus status: {0}", args);
             // The status is read back only when the status write was accepted. Any other code,
             // including ServerBusy, ends the status query with Failed_Error and no retry.
-            if(statusCode == CaDeviceStatusCode.Ok)
+            if(statusCode == CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
                 Sequence_GetStatusRead( null );
             }
             else
             {
                 Logger.WriteError( this, ResponseData, "get Status write- response status: " + statusCode );
-                GetStatusFinishedTrigger( null, CaResult.Failed_Error );
+                GetStatusFinishedTrigger( null, CaResult.Error );
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Returned;
@@ -987,11 +987,11 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
             responseCode = responseStatus;
             switch (responseCode)
             {
-                case CaDeviceStatusCode.Ok:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // An empty or null status payload fails the query. Otherwise byte 0 holds the
                     // status and any further bytes are passed up unchanged.
                     if (statusResponseData == null || statusResponseData.Length < 1)
-                        GetStatusFinishedTrigger( null, CaResult.Failed_Error );
+                        GetStatusFinishedTrigger( null, CaResult.Error );
                     else
                     {
                         statusCode = (CaDevicePrepareCmdStatus)statusResponseData[0];
@@ -1008,22 +1008,22 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                         }
                         else
                         {
-                            GetStatusFinishedTrigger( statusResponseData, CaResult.Failed_No_Retry );
+                            GetStatusFinishedTrigger( statusResponseData, CaResult.Error );
                         }
                     }
                     break;
-                case CaDeviceStatusCode.ServerBusy:
+                case CaDeviceStatusCode.Busy:
                     Logger.WriteInfo( this,"get status: " + responseStatus);
                     Logger.WriteInfo(this, "GetStatus repeat");
 
-                    Result = CaResult.Failed_Retry;
+                    Result = CaResult.Error;
                     // The retry runs in a child of the current context, not in a new root context
                     // as the other retries do.
                     Sequence_GetStatusRead(context.NewChild());
                     break;
                 default:    // all other responses in this state mean "error"
                     Logger.WriteError( this, ResponseData, "get Status - response status: " + responseStatus );
-                    GetStatusFinishedTrigger( null, CaResult.Failed_Error );
+                    GetStatusFinishedTrigger( null, CaResult.Error );
                     break;
             }
 

@@ -1,5 +1,5 @@
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 
 namespace PelnoLor.CommAdapter.EIP.Decorators
@@ -9,7 +9,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
         public DecoratorEventListEndOfTransferEIP(ICaTaskBus task) : base(task)
         {
 
-            Status = CaStatus.Ready;
+            Status = CaStatus.Initialized;
         }
         protected override void Prepare()
         {
@@ -31,7 +31,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
         {
 
             Result = CaResult.Success;
-            Status = CaStatus.End;
+            Status = CaStatus.Finished;
         }
     }
 }

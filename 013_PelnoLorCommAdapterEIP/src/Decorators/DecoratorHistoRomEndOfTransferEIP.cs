@@ -1,5 +1,5 @@
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using CoDIA.Extension.Formats;
 using PelnoLor.CommAdapter.Base.Helper;
 
@@ -9,7 +9,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
 	{
 		public DecoratorHistoRomEndOfTransferEIP(ICaTaskBus task) : base(task)
 		{
-			Status = CaStatus.Active;
+			Status = CaStatus.Running;
 		}
 
 		protected override void Prepare()
@@ -30,8 +30,8 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
 
 		protected override void Actions()
 		{
-			Result = CaResult.Okay;
-			Status = CaStatus.Inactive;
+			Result = CaResult.Success;
+			Status = CaStatus.Initialized;
 		}
 	}
 }

@@ -2,12 +2,12 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Implementation.ServiceData.Application.Communication;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.JobTasks.Interface;
+// using PelnoLor.CommAdapter.Base.JobTasks.Interface; (a namespace that exists nowhere)
 using System;
 using System.Collections;
 using System.Reflection;
@@ -158,7 +158,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       {
         string message = string.Format("response of {0}: unexpected system answer: {1}", commandName, ex.Result.ResponseCode);
         Logger.WriteError(this, ResponseData, message);
-        return Convert.ToByte(CaDeviceStatusCode.System_Error);
+        return Convert.ToByte(CaDeviceStatusCode.ERROR);
       }
 
       // One transaction is sent per request, so exactly one response is required. Null or any
@@ -168,7 +168,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       {
         string message = string.Format("response of {0}: unexpected ProfibusTransactionResponse length", commandName);
         Logger.WriteError(this, ResponseData, message);
-        return Convert.ToByte(CaDeviceStatusCode.System_Error);
+        return Convert.ToByte(CaDeviceStatusCode.ERROR);
       }
 
       ProfibusTransactionResponse profibusTransactionResponse = profibusTransactionResponses[0];
@@ -188,7 +188,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         }
 
         Logger.WriteError(this, ResponseData, message);
-        return Convert.ToByte(CaDeviceStatusCode.System_Error);
+        return Convert.ToByte(CaDeviceStatusCode.ERROR);
       }
       responseData = profibusTransactionResponse.CommunicationData;
       Logger.WriteInfo(this, "Transaction Response: " + GetCommandString(commandName, responseData));
@@ -344,9 +344,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           // A successful status read must carry at least one byte. An empty or missing payload is
           // still reported as not successful.
           if (response == null || response.Length < 1)
-            base.GetStatusFinishedTrigger(null, CaResult.NotSuccessful);
+            base.GetStatusFinishedTrigger(null, CaResult.Error);
           else
-            base.GetStatusFinishedTrigger(response, CaResult.Successful);
+            base.GetStatusFinishedTrigger(response, CaResult.Success);
           break;
 
         // These codes mean the device is busy, so the status read is started again on a child
@@ -362,7 +362,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           break;
         default:
           Logger.WriteError(this, ResponseData, "get Status - response status: " + code);
-          base.GetStatusFinishedTrigger(null, CaResult.NotSuccessful);
+          base.GetStatusFinishedTrigger(null, CaResult.Error);
           break;
       }
       // reset state
@@ -532,11 +532,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           if (response == null || response.Length < 6)
           {
             Logger.WriteInfo(this, "get PrepareReadResponseData error.");
-            base.PrepareFinishedTrigger(null, CaResult.NotSuccessful);
+            base.PrepareFinishedTrigger(null, CaResult.Error);
           }
           else
           {
-            base.PrepareFinishedTrigger(response, CaResult.Successful);
+            base.PrepareFinishedTrigger(response, CaResult.Success);
           }
           break;
         // Busy codes repeat the prepare read on a new context after marking the current result as
@@ -551,7 +551,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           break;
         default:
           Logger.WriteError(this, ResponseData, "Prepare read - response status: " + code.ToString());
-          base.PrepareFinishedTrigger(null, CaResult.NotSuccessful);
+          base.PrepareFinishedTrigger(null, CaResult.Error);
           break;
       }
       // reset state
@@ -726,7 +726,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           if (response != null)
           {
             Logger.WriteError(this, ResponseData, "get PrepareWriteResponseData error.");
-            base.PrepareFinishedTrigger(null, CaResult.NotSuccessful);
+            base.PrepareFinishedTrigger(null, CaResult.Error);
             break;
           }
 
@@ -741,7 +741,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           else
           {
             Logger.WriteError(this, ResponseData, "Prepare write - response status: " + code.ToString());
-            base.PrepareFinishedTrigger(null, CaResult.NotSuccessful);
+            base.PrepareFinishedTrigger(null, CaResult.Error);
           }
           break;
         case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ServiceFailedTemporary: //0xa7 -    diag_read_failed_temporary
@@ -754,7 +754,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           break;
         default:
           Logger.WriteError(this, ResponseData, "Prepare write - response status: " + code.ToString());
-          base.PrepareFinishedTrigger(null, CaResult.NotSuccessful);
+          base.PrepareFinishedTrigger(null, CaResult.Error);
           break;
       }
 

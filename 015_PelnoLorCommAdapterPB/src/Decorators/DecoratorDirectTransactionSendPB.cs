@@ -1,21 +1,21 @@
 using System;
 using System.Reflection;
-using EH.PCSW.Common;
+// using EH.PCSW.Common; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
 using  CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using PelnoLor.DataTypes.Implementations;
-using CoDIA.Services.Implementation.Execution.Transaction.MachineUsed;
-using PelnoLor.CommAdapter.Base.General;
-using CoDIA.Services.Implementation.ServiceData.DeviceManagement.DeviceManagementService;
+// using CoDIA.Services.Implementation.Execution.Transaction.MachineUsed; (a namespace that exists nowhere)
+// using PelnoLor.CommAdapter.Base.General; (a namespace that exists nowhere)
+// using CoDIA.Services.Implementation.ServiceData.DeviceManagement.DeviceManagementService; (a namespace that exists nowhere)
 // ReSharper disable LoopVariableIsNeverChangedInsideLoop
 
 namespace PelnoLor.CommAdapter.PB.Decorators
@@ -78,13 +78,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Logger.WriteInfo(this,"SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}",state,sensorModuleResult);
                 
             // An abort forces the End state, so Result becomes Abort there.
-            if (Status == CaStatus.Aborting) state = SMCurveState.End;
+            if (Status == CaStatus.Aborting) state = SMCurveState.END;
 
             // Once an error has been stored on the result data, any further call finishes
             // immediately with KeepIdle, whatever the state.
             if (ResponseData != null && ((CaBinaryTransferResultData)ResponseData).Error != null && !((CaBinaryTransferResultData)ResponseData).Error.IsSuccess())
             {
-                Result = CaResult.KeepIdle;
+                Result = CaResult.Error;
 
                 Logger.WriteInfo(this,"\nExecute first chance end result {0}\n", Result);
                 Status = CaStatus.Finished;
@@ -110,8 +110,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (err != string.Empty)
                     {
                         ((CaBinaryTransferResultData)ResponseData).Error = new CoDIAException(err);
-                        state = SMCurveState.End;
-                        Execute(SMCurveStateResult.Error);
+                        state = SMCurveState.END;
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     byte cmd;
@@ -124,16 +124,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     catch
                     {
                         ((CaBinaryTransferResultData)ResponseData).Error = new CoDIAException("command to big for byte");
-                        state = SMCurveState.End;
-                        Execute(SMCurveStateResult.Error);
+                        state = SMCurveState.END;
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     byte[] communicationData = StringHexStream2ByteArr(data, out err);
                     if (err != string.Empty)
                     {
                         ((CaBinaryTransferResultData)ResponseData).Error = new CoDIAException(err);
-                        state = SMCurveState.End;
-                        Execute(SMCurveStateResult.Error);
+                        state = SMCurveState.END;
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
@@ -150,39 +150,39 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (Status == CaStatus.Paused)
                     {
                         state = SMCurveState.Start;
-                        Execute(SMCurveStateResult.RestartByUser);
+                        Execute(SMCurveStateResult.NONE);
                         return;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.End;
+                        state = SMCurveState.END;
 
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         return;
                     }
 
-                    if (sensorModuleResult == SMCurveStateResult.Abort)
+                    if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.End;
+                        state = SMCurveState.END;
 
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         return;
                     }
 
-                    state = SMCurveState.End;
+                    state = SMCurveState.END;
 
-                    Execute(SMCurveStateResult.OK);
+                    Execute(SMCurveStateResult.SUCCESS);
 
                     break;
 
-                case SMCurveState.End:
+                case SMCurveState.END:
                     // Aborting or Paused wins over the sensor module result. With RestartByUser
                     // and neither flag set, Result is left unchanged.
                     if (Status == CaStatus.Aborting || Status == CaStatus.Paused)
-                        Result = CaResult.Abort;
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
-                        Result = CaResult.KeepIdle;
-                    else if (sensorModuleResult == SMCurveStateResult.OK)
+                        Result = CaResult.Error;
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
+                        Result = CaResult.Error;
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                         Result = CaResult.Success;
 
                     Logger.WriteInfo(this,"\nEnd result {0}\n", Result);
@@ -332,24 +332,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             responseCode2 = responseCode;
             switch (responseCode2)
             {
-                case CaDeviceStatusCode.OK:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     {
                         ResponseData.data = data;
-                        Execute(SMCurveStateResult.OK);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
                 // Complete is treated as a restart request rather than success; the error is still
                 // recorded on the result data.
-                case CaDeviceStatusCode.Complete:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     {
                         ((CaBinaryTransferResultData)ResponseData).Error = new CoDIAException(responseCode.ToString());
-                        Execute(SMCurveStateResult.RestartByUser);
+                        Execute(SMCurveStateResult.NONE);
                         break;
                     }
                 default:
                     {
                         ((CaBinaryTransferResultData)ResponseData).Error = new CoDIAException(responseCode.ToString());
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
             }

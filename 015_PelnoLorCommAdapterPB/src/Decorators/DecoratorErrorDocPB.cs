@@ -3,13 +3,13 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Logging;
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.CommAdapter.PB;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
 
 
 namespace PelnoLor.CommAdapter.PB.Decorators
@@ -46,7 +46,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void Actions()
         {
-            Execute(SMCurveStateResult.Success);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // A cancellation overrides whatever state is current. Reset then reports Cancel
             // whatever result was passed in.
-            if (Status == CaStatus.Canceled)
+            if (Status == CaStatus.Cancelling)
                 state = SMCurveState.Reset;
 
             switch (state)
@@ -83,9 +83,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         // Any missing argument throws here. It is caught below and turned into an
                         // Error result via Reset, so no bus request is sent.
-                        internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)base.RequestData).TransactionIdTag);
-                        internalCommData.Version = CaArguments.GetCommand(ResponseData, base.Arguments, "versionErrorDocData");
-                        internalCommData.TrendPackageSizeRequest = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
+                        histoRomCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)base.RequestData).TransactionIdTag);
+                        histoRomCommData.Version = CaArguments.GetCommand(ResponseData, base.Arguments, "versionErrorDocData");
+                        histoRomCommData.TrendPackageSizeRequest = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
                     }
                     catch (Exception e)
                     {
@@ -93,60 +93,60 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // Reset is set before the recursive call so that the Error result is
                         // reported as the end result.
                         state = SMCurveState.Reset;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // The state must be Prepare before PrepareCall, because the prepare callback
                     // re-enters Execute and is handled by the Prepare case.
-                    state = SMCurveState.Prepare;
+                    state = SMCurveState.PREPARE;
                     PrepareCall();
                     break;
 
-                case SMCurveState.Prepare:
+                case SMCurveState.PREPARE:
                     if (Status == CaStatus.DryDocked)
                     {
                         state = SMCurveState.ErrorDockingStation;
-                        Execute(SMCurveStateResult.TryAgain);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                     // A failed prepare goes to ErrorGetStatus. Execute then runs the
                     // end-of-transfer sequence so the device transfer is closed before the task
                     // finishes.
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.ErrorGetStatus;
-                        Execute(SMCurveStateResult.SensorNotReady);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
 
                     // WaitForSensor has no case in the switch below, so re-entering with it
                     // reaches the default branch.
-                    if (sensorModuleResult == SMCurveStateResult.SensorNotReady)
+                    if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         state = SMCurveState.WaitForSensor;
                         Execute(sensorModuleResult);
                         break;
                     }
-                    state = SMCurveState.GetStatus;
+                    state = SMCurveState.GETSTATUS;
                     GetStatus();
                     break;
 
-                case SMCurveState.GetStatus:
+                case SMCurveState.GETSTATUS:
                     if (Status == CaStatus.DryDocked)
                     {
                         state = SMCurveState.ErrorDockingStation;
-                        Execute(SMCurveStateResult.TryAgain);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.ErrorGetStatus;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // TryAgain from the status step restarts from GetParameters, which re-reads
                     // the arguments and sends a new prepare.
-                    if (sensorModuleResult == SMCurveStateResult.TryAgain)
+                    if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         state = SMCurveState.GetParameters;
                         Execute(sensorModuleResult);
@@ -155,58 +155,58 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // Busy or not-ready status goes back through Prepare with TryAgain. Prepare
                     // treats that like success and polls GetStatus again, so this loops until the
                     // device is ready or reports an error.
-                    if (sensorModuleResult == SMCurveStateResult.SensorNotReady)
+                    if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.Prepare;
-                        Execute(SMCurveStateResult.TryAgain);
+                        state = SMCurveState.PREPARE;
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                     // A device reporting zero bytes of data finishes with Success directly. It
                     // skips both the read and the end-of-transfer sequence, and the empty stream
                     // is handed back.
-                    if (internalCommData.DataLengthResponse == 0)
+                    if (histoRomCommData.DataLengthResponse == 0)
                     {
                         state = SMCurveState.Reset;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
-                    state = SMCurveState.ReadData;
+                    state = SMCurveState.READDATA;
                     Actions();
                     break;
 
                 // Each packet read re-enters here with its result. A successful packet loops back
                 // to ReadData at the updated offset until IsDataReadComplete is true.
-                case SMCurveState.ReadData:
+                case SMCurveState.READDATA:
                     if (Status == CaStatus.DryDocked)
                     {
                         state = SMCurveState.ErrorDockingStation;
-                        Execute(SMCurveStateResult.SensorNotReady);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
-                    if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.ErrorGetStatus;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // During packet reading a TryAgain is not retried. It is handled as an error
                     // and leads to end of transfer.
-                    if (sensorModuleResult == SMCurveStateResult.TryAgain)
+                    if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         state = SMCurveState.ErrorGetStatus;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
                     if (!IsDataReadComplete())
                     {
-                        state = SMCurveState.ReadData;
-                        ReadData((ushort)internalCommData.ReadDataDeviceOffset);
+                        state = SMCurveState.READDATA;
+                        ReadData((ushort)histoRomCommData.ReadDataDeviceOffset);
                     }
                     else
                     {
                         state = SMCurveState.EndOfTransfer;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
@@ -221,11 +221,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.Reset:
                     // Precedence is cancel or dry-docked first, then error, then success. Any
                     // other result leaves Result unchanged.
-                    if (Status == CaStatus.DryDocked || Status == CaStatus.Canceled)
-                        base.Result = CaResult.Cancel;
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    if (Status == CaStatus.DryDocked || Status == CaStatus.Cancelling)
+                        base.Result = CaResult.Canceled;
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         base.Result = CaResult.Error;
-                    else if (sensorModuleResult == SMCurveStateResult.Success)
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                     {
                         base.Result = CaResult.Success;
 
@@ -234,7 +234,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // previous content.
                         if (((CaBinaryTransferResultData)this.ResponseData).Error == null || ((CaBinaryTransferResultData)this.ResponseData).Error.IsSuccess())
                         {
-                            this.ResponseData.ErrorDocData.array = internalCommData.RawDataStream;
+                            this.ResponseData.ErrorDocData.array = histoRomCommData.RawDataStream;
                         }
                     }
                     Logger.WriteInfo(this, "End result: " + base.Result);
@@ -280,7 +280,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -296,62 +296,62 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                         // The echoed transaction ID, block instance and item ID must match the
                         // request. The first mismatch ends the step with Error.
-                        if (!Validate(responseData[0], internalCommData.TransactionID, ref errorText, "GetStatus TransactionID were wrong."))
+                        if (!Validate(responseData[0], histoRomCommData.TransactionID, ref errorText, "GetStatus TransactionID were wrong."))
                         {
                             Logger.WriteError(this, ResponseData, errorText);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             return;
                         }
 
-                        if (!Validate(responseData[1], internalCommData.BlockInstance, ref errorText, "GetStatus BlockInstance were wrong."))
+                        if (!Validate(responseData[1], histoRomCommData.BlockInstance, ref errorText, "GetStatus BlockInstance were wrong."))
                         {
                             Logger.WriteError(this, ResponseData, errorText);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             return;
                         }
 
-                        if (!Validate(responseData[2], internalCommData.ItemId, ref errorText, "GetStatus ItemId were wrong."))
+                        if (!Validate(responseData[2], histoRomCommData.ItemId, ref errorText, "GetStatus ItemId were wrong."))
                         {
                             Logger.WriteError(this, ResponseData, errorText);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             return;
                         }
 
                         // DataLengthResponse drives the zero-length shortcut in the GetStatus
                         // state.
-                        internalCommData.DataLengthResponse = BigBitConverter.ToUInt16(responseData, 4);
-                        internalCommData.DataPointsResponse = BigBitConverter.ToUInt16(responseData, 6);
-                        internalCommData.CompressionTypeResponse = responseData[8];
-                        internalCommData.CompressionStatusResponse = responseData[9];
-                        internalCommData.XminCorr = BigBitConverter.ToSingle(responseData, 10);
-                        internalCommData.XmaxCorr = BigBitConverter.ToSingle(responseData, 14);
+                        histoRomCommData.DataLengthResponse = BigBitConverter.ToUInt16(responseData, 4);
+                        histoRomCommData.DataPointsResponse = BigBitConverter.ToUInt16(responseData, 6);
+                        histoRomCommData.CompressionTypeResponse = responseData[8];
+                        histoRomCommData.CompressionStatusResponse = responseData[9];
+                        histoRomCommData.XminCorr = BigBitConverter.ToSingle(responseData, 10);
+                        histoRomCommData.XmaxCorr = BigBitConverter.ToSingle(responseData, 14);
                         // Range and resolution mismatches are only logged as a warning. The
                         // corrected X limits stored above are kept and the transfer continues.
-                        if (!Validate(BigBitConverter.ToSingle(responseData, 10), internalCommData.XMin, ref errorText, "GetStatus XMinReq != XminRes")
-                            || !Validate(BigBitConverter.ToSingle(responseData, 14), internalCommData.XMax, ref errorText, "GetStatus XMaxReq != XMaxRes")
-                            || !Validate(BigBitConverter.ToSingle(responseData, 18), internalCommData.XDecimation, ref errorText, "GetStatus XDecReq != XDecRes")
-                            || !Validate(responseData[22], internalCommData.BitResolution, ref errorText, "GetStatus BitResolution != BitResolution"))
+                        if (!Validate(BigBitConverter.ToSingle(responseData, 10), histoRomCommData.XMin, ref errorText, "GetStatus XMinReq != XminRes")
+                            || !Validate(BigBitConverter.ToSingle(responseData, 14), histoRomCommData.XMax, ref errorText, "GetStatus XMaxReq != XMaxRes")
+                            || !Validate(BigBitConverter.ToSingle(responseData, 18), histoRomCommData.XDecimation, ref errorText, "GetStatus XDecReq != XDecRes")
+                            || !Validate(responseData[22], histoRomCommData.BitResolution, ref errorText, "GetStatus BitResolution != BitResolution"))
                         {
                             Log.Warn(this, errorText);
                         }
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     case 255:
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.SensorNotReady);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
 
                     default:
                         if (status >= 2 && status < 100)
                         {
                             Logger.WriteInfo(this, "get status: " + status);
-                            Execute(SMCurveStateResult.SensorNotReady);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
                             Logger.WriteError(this, ResponseData, "unexpected get status errorcode: " + status);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         break;
                 }
@@ -372,32 +372,32 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "Prepare");
 
             // Compression type 0 is sent in both the prepare and the end-of-transfer request.
-            internalCommData.CompressionTypeValue = 0;
-            internalCommData.XUnit = ((CaBinaryTransferPropertySet)base.RequestData).XUnit;
-            internalCommData.XMin = ((CaBinaryTransferPropertySet)base.RequestData).XMin;
-            internalCommData.XMax = ((CaBinaryTransferPropertySet)base.RequestData).XMax;
-            internalCommData.XDecimation = ((CaBinaryTransferPropertySet)base.RequestData).XMaxDecimation;
-            internalCommData.BitResolution = CaArguments.GetCommand(ResponseData, base.Arguments, "bitResolutionDefault");
-            internalCommData.BlockInstance = (byte)base.ParentCaJob.RequestData.RequestData.BlockInstance;
+            histoRomCommData.CompressionTypeValue = 0;
+            histoRomCommData.XUnit = ((CaBinaryTransferPropertySet)base.RequestData).XUnit;
+            histoRomCommData.XMin = ((CaBinaryTransferPropertySet)base.RequestData).XMin;
+            histoRomCommData.XMax = ((CaBinaryTransferPropertySet)base.RequestData).XMax;
+            histoRomCommData.XDecimation = ((CaBinaryTransferPropertySet)base.RequestData).XMaxDecimation;
+            histoRomCommData.BitResolution = CaArguments.GetCommand(ResponseData, base.Arguments, "bitResolutionDefault");
+            histoRomCommData.BlockInstance = (byte)base.ParentCaJob.RequestData.RequestData.BlockInstance;
 
             // Layout: 0 block instance, 1 item ID, 2 version, 3 bit resolution, 4-5 XUnit, 6-9
             // XMin, 10-13 XMax, 14-17 XDecimation (all big-endian), 18 compression, 19 package
             // size. prepareCommandLength must be at least 21 for these indices to fit.
             byte[] rawData = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength") - 1];
-            rawData[0] = internalCommData.BlockInstance;
-            rawData[1] = internalCommData.ItemId;
-            rawData[2] = internalCommData.Version;
-            rawData[3] = internalCommData.BitResolution;
+            rawData[0] = histoRomCommData.BlockInstance;
+            rawData[1] = histoRomCommData.ItemId;
+            rawData[2] = histoRomCommData.Version;
+            rawData[3] = histoRomCommData.BitResolution;
 
-            Array.Copy(BigBitConverter.GetBytes(internalCommData.XUnit), 0, rawData, 4, 2);
-            Array.Copy(BigBitConverter.GetBytes(internalCommData.XMin), 0, rawData, 6, 4);
-            Array.Copy(BigBitConverter.GetBytes(internalCommData.XMax), 0, rawData, 10, 4);
-            Array.Copy(BigBitConverter.GetBytes(internalCommData.XDecimation), 0, rawData, 14, 4);
-            rawData[18] = internalCommData.CompressionTypeValue;
+            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XUnit), 0, rawData, 4, 2);
+            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMin), 0, rawData, 6, 4);
+            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMax), 0, rawData, 10, 4);
+            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDecimation), 0, rawData, 14, 4);
+            rawData[18] = histoRomCommData.CompressionTypeValue;
             // The requested package size later caps each packet copied in the read sequence.
-            rawData[19] = internalCommData.TrendPackageSizeRequest;
+            rawData[19] = histoRomCommData.TrendPackageSizeRequest;
 
-            busTask.Prepare(internalCommData.TransactionID, rawData);
+            busTask.Prepare(histoRomCommData.TransactionID, rawData);
         }
 
         /// <summary>
@@ -411,23 +411,23 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
                 if (responseData != null)
                 {
-                    internalCommData.PrepareStatus_res = (CaDevicePrepareCmdStatus)responseData[3];
+                    histoRomCommData.PrepareStatus_res = (CaDevicePrepareCmdStatus)responseData[3];
                     String errorText = string.Empty;
 
-                    switch (internalCommData.PrepareStatus_res)
+                    switch (histoRomCommData.PrepareStatus_res)
                     {
-                        case CaDevicePrepareCmdStatus.OK:
-                        case CaDevicePrepareCmdStatus.OK_PreviousDataDeleted:
+                        case CaDevicePrepareCmdStatus.Success:
+                        case CaDevicePrepareCmdStatus.Success:
 
-                            if (!Validate(responseData[0], internalCommData.TransactionID, ref errorText, string.Format("{0}.Prepare TransactionID were wrong.", GetType()))
-                                || !Validate(responseData[1], internalCommData.BlockInstance, ref errorText, string.Format("{0}.Prepare BlockInstance were wrong.", GetType()))
-                                || !Validate(responseData[2], internalCommData.ItemId, ref errorText, string.Format("{0}.Prepare ItemId were wrong.", GetType())))
+                            if (!Validate(responseData[0], histoRomCommData.TransactionID, ref errorText, string.Format("{0}.Prepare TransactionID were wrong.", GetType()))
+                                || !Validate(responseData[1], histoRomCommData.BlockInstance, ref errorText, string.Format("{0}.Prepare BlockInstance were wrong.", GetType()))
+                                || !Validate(responseData[2], histoRomCommData.ItemId, ref errorText, string.Format("{0}.Prepare ItemId were wrong.", GetType())))
                             {
                                 // While the state is ErrorDockingStation, an echo mismatch is
                                 // dropped silently. The docking-station path has already started
@@ -435,7 +435,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 if (state != SMCurveState.ErrorDockingStation)
                                 {
                                     Logger.WriteError(this, ResponseData, errorText);
-                                    Execute(SMCurveStateResult.Error);
+                                    Execute(SMCurveStateResult.ERROR);
                                 }
                                 return;
                             }
@@ -443,29 +443,29 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // The device may return a different X unit. It overwrites the
                             // requested value, and the end-of-transfer request sends this returned
                             // unit.
-                            internalCommData.XUnit = BigBitConverter.ToUInt16(responseData, 4);
-                            internalCommData.YUnit = BigBitConverter.ToUInt16(responseData, 6);
-                            internalCommData.SampleDataType = responseData[8];
+                            histoRomCommData.XUnit = BigBitConverter.ToUInt16(responseData, 4);
+                            histoRomCommData.YUnit = BigBitConverter.ToUInt16(responseData, 6);
+                            histoRomCommData.SampleDataType = responseData[8];
 
-                            Execute(SMCurveStateResult.Success);
+                            Execute(SMCurveStateResult.SUCCESS);
                             return;
 
                         case CaDevicePrepareCmdStatus.Busy:
-                            Execute(SMCurveStateResult.SensorNotReady);
+                            Execute(SMCurveStateResult.NOTREADY);
                             return;
 
                         // An Error status, or any unlisted status, falls through to the logging
                         // and Error result below. A null response also ends there.
-                        case CaDevicePrepareCmdStatus.Error:
+                        case CaDevicePrepareCmdStatus.Err195:
                             break;
                     }
 
-                    errorText = "Prepare unexpected response status: " + internalCommData.PrepareStatus_res;
+                    errorText = "Prepare unexpected response status: " + histoRomCommData.PrepareStatus_res;
                     Logger.WriteError(this, ResponseData, errorText);
                 }
 
                 Logger.WriteError(this, null, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
         }
 
@@ -546,17 +546,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // byte later than in the prepare payload. Byte 2 uses the WriteItemId tag
                     // instead of the item ID sent by the prepare.
                     rawData = new byte[CaArguments.GetCommand(ResponseData, base.Arguments, "prepareCommandLength")];
-                    rawData[0] = internalCommData.TransactionID;
+                    rawData[0] = histoRomCommData.TransactionID;
                     rawData[1] = (byte)base.ParentCaJob.RequestData.RequestData.BlockInstance;
                     rawData[2] = CaArguments.GetTransactionIDValue(ResponseData, base.Arguments, CaTransactionIdTag.WriteItemId);
-                    rawData[3] = internalCommData.Version;
-                    rawData[4] = internalCommData.BitResolution;
-                    Array.Copy(BigBitConverter.GetBytes(internalCommData.XUnit), 0, rawData, 5, 2);
-                    Array.Copy(BigBitConverter.GetBytes(internalCommData.XMin), 0, rawData, 7, 4);
-                    Array.Copy(BigBitConverter.GetBytes(internalCommData.XMax), 0, rawData, 11, 4);
-                    Array.Copy(BigBitConverter.GetBytes(internalCommData.XDecimation), 0, rawData, 15, 4);
-                    rawData[19] = internalCommData.CompressionTypeValue;
-                    rawData[20] = internalCommData.TrendPackageSizeRequest;
+                    rawData[3] = histoRomCommData.Version;
+                    rawData[4] = histoRomCommData.BitResolution;
+                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XUnit), 0, rawData, 5, 2);
+                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMin), 0, rawData, 7, 4);
+                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMax), 0, rawData, 11, 4);
+                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDecimation), 0, rawData, 15, 4);
+                    rawData[19] = histoRomCommData.CompressionTypeValue;
+                    rawData[20] = histoRomCommData.TrendPackageSizeRequest;
 
                     ExecuteTransactionsRequest(context, rawData, "prepareCommand");
                     context.Yield();
@@ -610,7 +610,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // Reset with Success reports the end result and hands the collected bytes
                     // over.
                     state = SMCurveState.Reset;
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case ErrorCode1.States_PA_LayerMessageConfirmation_SSAP_active:
@@ -622,7 +622,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (notReadyTrials == endoftransfertrailsMax) state = SMCurveState.Reset;
                     // Below the limit, the state stays in its end-of-transfer group, so Execute
                     // runs this sequence again.
-                    Execute(SMCurveStateResult.SensorNotReady);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
@@ -631,7 +631,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // the 10-attempt limit.
                     endoftransfertrails = errorTrials = endoftransfertrails + 1;
                     if (errorTrials == endoftransfertrailsMax) state = SMCurveState.Reset;
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             // Aborted tells the proxy that the sequence ended, so it closes any diagnostic thread.
@@ -728,7 +728,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // The request carries the transaction ID at byte 0 and the big-endian offset
                     // in bytes 1-2, so cfgReadWriteLength must be at least 3.
                     rawData = new byte[CaArguments.GetCommand(ResponseData, base.Arguments, "cfgReadWriteLength")];
-                    rawData[0] = internalCommData.TransactionID;
+                    rawData[0] = histoRomCommData.TransactionID;
                     BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(rawData, 1);
 
                     ExecuteTransactionsRequest(context, rawData, "cfgReadWrite");
@@ -776,17 +776,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // Success needs an empty response. Any returned payload is treated as an
                     // error. The packet read runs in a child context of this one.
                     if (IsNullOrEmpty(responseData)) Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
-                    else Execute(SMCurveStateResult.Error);
+                    else Execute(SMCurveStateResult.ERROR);
                     break;
 
                 case ErrorCode1.States_PA_LayerMessageConfirmation_SSAP_active:
                 case ErrorCode1.States_PA_LayerMessageConfirmation_SSAP_and_REMOTE_ERROR_active:
-                    Execute(SMCurveStateResult.SensorNotReady);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "ConfigReadData status: " + m_eErrorCode);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Aborted;
@@ -885,7 +885,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     // Progress maps the offset against the total stream length into the 30 to 79
                     // percent band.
-                    ProgressChange((int)readDataDeviceOffset, internalCommData.RawDataStream.Length, 30, 79, "ReadData");
+                    ProgressChange((int)readDataDeviceOffset, histoRomCommData.RawDataStream.Length, 30, 79, "ReadData");
                     ExecuteTransactionsReadRequest(context, "transferCommand");
                     context.Yield();
                     if (context.WaitForResponse(1))
@@ -942,14 +942,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (responseData.Length < 1)
                     {
                         Logger.WriteError(this, ResponseData, errorText);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
                     // The last packet is cut to what remains. Example: with a package size of 64,
                     // a 150-byte stream and offset 128, 22 bytes remain, so 22 bytes are copied.
-                    packageSize = internalCommData.TrendPackageSizeRequest;
-                    remainingLength = internalCommData.RawDataStream.Length - internalCommData.ReadDataDeviceOffset;
+                    packageSize = histoRomCommData.TrendPackageSizeRequest;
+                    remainingLength = histoRomCommData.RawDataStream.Length - histoRomCommData.ReadDataDeviceOffset;
                     dataLength = packageSize > remainingLength ? remainingLength : packageSize;
                     data = new byte[dataLength];
 
@@ -957,23 +957,23 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // dataLength + 1 bytes, or Array.Copy throws.
                     Array.Copy(responseData, 1, data, 0, dataLength);
 
-                    WriteDataLogFromReadData(data, dataLength, (uint)internalCommData.ReadDataDeviceOffset);
+                    WriteDataLogFromReadData(data, dataLength, (uint)histoRomCommData.ReadDataDeviceOffset);
                     SetRawData(readDataDeviceOffset, data);
                     // The stored offset moves forward by the bytes actually taken.
                     // IsDataReadComplete in the ReadData state uses it to decide on another
                     // packet.
-                    internalCommData.ReadDataDeviceOffset = (UInt16)(readDataDeviceOffset + dataLength);
-                    Execute(SMCurveStateResult.Success);
+                    histoRomCommData.ReadDataDeviceOffset = (UInt16)(readDataDeviceOffset + dataLength);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case ErrorCode1.States_PA_LayerMessageConfirmation_SSAP_active:
                 case ErrorCode1.States_PA_LayerMessageConfirmation_SSAP_and_REMOTE_ERROR_active:
-                    Execute(SMCurveStateResult.SensorNotReady);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "ReadData status: " + m_eErrorCode);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Aborted;

@@ -2,9 +2,9 @@ using System;
 
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
-using ErrorCode1 = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1;
+// using ErrorCode1 = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1; (a namespace that exists nowhere)
 
 
 namespace PelnoLor.CommAdapter.PB.Decorators
@@ -14,7 +14,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 		public DecoratorEventListEndOfTransferPB(ICaTaskBus task)
 			: base(task)
 		{
-			Status = CaStatus.Started;
+			Status = CaStatus.Running;
 		}
 
 		/// <summary>
@@ -23,7 +23,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 		/// </summary>
 		protected override void Actions()
 		{
-			Result = CaResult.Successfull;
+			Result = CaResult.Success;
 			Status = CaStatus.Finished;
 		}
 
@@ -172,11 +172,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 						if (responseData != null) {
 							Logger.WriteError(this, null, ("EndOfTransferDecoratorReadDecoratorReadEL responseData: " 
 											+ responseData));
-							this.Result = CaResult.UnknownError;
+							this.Result = CaResult.Error;
 						}
 						else
 						{
-							this.Result = CaResult.Successfull;
+							this.Result = CaResult.Success;
 						}
 						break;
 					// retry required
@@ -192,7 +192,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 					default:
 						Logger.WriteError(this, null, ("EndOfTransferDecoratorReadDecoratorReadEL PB status: " 
 										+ validateResultRelease1));
-						this.Result = CaResult.UnknownError;
+						this.Result = CaResult.Error;
 						break;
 				}
 				ProgressChange(90, "EndOfTransfer REL2");

@@ -1,10 +1,10 @@
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.DataTypes;
+// using PelnoLor.CommAdapter.Base.DataTypes; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using ProfibusTransactionResponse = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse;
+// using ProfibusTransactionResponse = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.Implementations;
 
 
@@ -65,17 +65,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     #endregion GetPingResult - last command result was ok
                     #region InternalEltListCountGet - after read counts from response
                     case SMCurveState.InternalEltListCountGet:
-                        if (Status == CaStatus.Abort)
+                        if (Status == CaStatus.Aborting)
                         {
                             this.state = SMCurveState.Exceptional;
-                            Execute(SMCurveStateResult.Abort);
+                            Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
-                            if (sensorModuleResult == SMCurveStateResult.Error)
+                            if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
                                 this.state = SMCurveState.Exceptional;
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
                             else
                             {
@@ -87,19 +87,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     #endregion InternalEltListCountGet - after read counts from response
                     #region PrepareForCall - after command
                     case SMCurveState.PrepareForCall:
-                        if (Status == CaStatus.Abort)
+                        if (Status == CaStatus.Aborting)
                         {
                             this.state = SMCurveState.Exceptional;
-                            Execute(SMCurveStateResult.Abort);
+                            Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
-                            if (sensorModuleResult == SMCurveStateResult.Error)
+                            if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
                                 this.state = SMCurveState.Exceptional;
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
-                            else if (sensorModuleResult == SMCurveStateResult.Wait)
+                            else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                             {
                                 // Wait goes back to InternalEltListCountGet, which re-runs
                                 // PrepareCall with the same parameters and so resends the prepare
@@ -109,27 +109,27 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             }
                             else
                             {
-                                this.state = SMCurveState.GetStatus;
+                                this.state = SMCurveState.GETSTATUS;
                                 this.GetStatus();
                             }
                         }
                         break;
                     #endregion PrepareForCall - after command
                     #region GetStatus - after Execution of GetStatus
-                    case SMCurveState.GetStatus:
-                        if (Status == CaStatus.Abort)
+                    case SMCurveState.GETSTATUS:
+                        if (Status == CaStatus.Aborting)
                         {
                             this.state = SMCurveState.Exceptional;
-                            Execute(SMCurveStateResult.Abort);
+                            Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
-                            if (sensorModuleResult == SMCurveStateResult.Error)
+                            if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
                                 this.state = SMCurveState.Exceptional;
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
-                            else if (sensorModuleResult == SMCurveStateResult.Abort)
+                            else if (sensorModuleResult == SMCurveStateResult.NONE)
                             {
                                 // An Abort result here restarts the whole chain at GetPingResult,
                                 // which reads the parameters and prepares again. Prepare also
@@ -137,19 +137,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 this.state = SMCurveState.GetPingResult;
                                 this.Execute(sensorModuleResult);
                             }
-                            else if (sensorModuleResult == SMCurveStateResult.Wait)
+                            else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                             {
                                 // A waiting status goes back to PrepareForCall with Abort rather
                                 // than Wait. In that state Abort falls through to GetStatus, so
                                 // this re-polls the status without sending the prepare command
                                 // again.
                                 this.state = SMCurveState.PrepareForCall;
-                                this.Execute(SMCurveStateResult.Abort);
+                                this.Execute(SMCurveStateResult.NONE);
                             }
                             else if (this.EventListData.Count == 0)
                             {
                                 this.state = SMCurveState.Exceptional;
-                                this.Execute(SMCurveStateResult.Ok);
+                                this.Execute(SMCurveStateResult.SUCCESS);
                             }
                             else
                             {
@@ -161,26 +161,26 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     #endregion GetStatus - after Execution of GetStatus
                     #region Actions - after ReadData
                     case SMCurveState.Actions:
-                        if (Status == CaStatus.Abort)
+                        if (Status == CaStatus.Aborting)
                         {
                             // An abort while reading still goes through Cleanup, so the device
                             // receives the end-of-transfer request before the task finishes.
                             this.state = SMCurveState.Cleanup;
-                            Execute(SMCurveStateResult.Abort);
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             // Error and Abort both set Result here, then enter Cleanup with Wait.
                             // That sends end-of-transfer first, while the error result is kept.
                             this.state = SMCurveState.Cleanup;
                             this.Result = CaResult.Error;
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Abort)
+                        else if (sensorModuleResult == SMCurveStateResult.NONE)
                         {
                             this.state = SMCurveState.Cleanup;
                             this.Result = CaResult.Error;
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
@@ -203,19 +203,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     #endregion Actions - after ReadData
                     #region Cleanup
                     case SMCurveState.Cleanup:
-                        if (Status == CaStatus.Abort)
+                        if (Status == CaStatus.Aborting)
                         {
                             this.state = SMCurveState.Exceptional;
-                            Execute(SMCurveStateResult.Abort);
+                            Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
-                            if (sensorModuleResult == SMCurveStateResult.Error)
+                            if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
                                 this.state = SMCurveState.Exceptional;
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
-                            else if (sensorModuleResult == SMCurveStateResult.Wait)
+                            else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                             {
                                 // A busy device on end-of-transfer is retried with no limit. The
                                 // loop ends only when the device gives a non-busy answer or the
@@ -226,7 +226,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             else
                             {
                                 this.state = SMCurveState.Exceptional;
-                                Execute(SMCurveStateResult.Ok);
+                                Execute(SMCurveStateResult.SUCCESS);
                             }
                         }
                         break;
@@ -236,22 +236,22 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // Exceptional is the only state that sets Status to Finished. An
                         // Exceptional or Abort task status takes priority over any result passed
                         // in.
-                        if (Status == CaStatus.Exceptional || Status == CaStatus.Abort)
-                        {
-                            this.Result = CaResult.Abort;
-                        }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        if (Status == CaStatus.Exceptional || Status == CaStatus.Aborting)
                         {
                             this.Result = CaResult.Error;
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Ok)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
+                        {
+                            this.Result = CaResult.Error;
+                        }
+                        else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                         {
                             // Events are handed on only on an Ok result. ConcentrateEventData
                             // turns the collected list into the response payload.
                             if (this.ResponseData != null)
                             {
                                 this.ResponseData.EventListData = CaInternalDataEventList.ConcentrateEventData(this.EventListData);
-                                this.Result = CaResult.Ok;
+                                this.Result = CaResult.Success;
                             }
                             else
                             {
@@ -293,7 +293,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.GetStatus result: {1}", base.GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -306,7 +306,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case 0x01:
                         Logger.WriteInfo(this, "get status: Wait4FUT");
                         Logger.WriteInfo(this, "DecoratorReadSMCurve ping on Wait4FUT successful");
-                        Execute(SMCurveStateResult.Ok);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     case 0x64:
                         Logger.WriteInfo(this, "get status: Ready");
@@ -315,25 +315,25 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         base.CreateInternalEventListData(responseData);
                         this.ProgressChange(27, "get Status finished");
 
-                        Execute(SMCurveStateResult.Ok);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     default:
                         if (status >= 0x02 && status < 0x64)
                         {
                             Logger.WriteInfo(this, "get status: " + status);
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
 
                         }
                         else if (status == unchecked((byte)0xFF))
                         {
                             Logger.WriteInfo(this, "get status: Busy");
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
                             Logger.WriteInfo(this, "errorcode " + status);
                             Logger.WriteInfo(this, "DecoratorEventlist GSF2 , status {0} end", status);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         break;
 
@@ -350,7 +350,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Prepare starts the state machine with Abort. Before it is called, the state must be
             // GetStatus so that this restarts at GetPingResult, or PrepareForCall so that it polls
             // the status first.
-            this.Execute(SMCurveStateResult.Abort);
+            this.Execute(SMCurveStateResult.NONE);
         }
 
 
@@ -392,7 +392,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.Prepare result: {1}", base.GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -412,14 +412,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // If the device is still busy from an earlier read, a separate
                         // prepare-read sequence runs. No Execute call is made here, so the state
                         // machine waits for that sequence to report back.
-                        case CaDevicePrepareCmdStatus.BusyReadFinished:
+                        case CaDevicePrepareCmdStatus.Busy:
                             {
                                 ((BusDecoratorPB)this.busTask).Sequence_PrepareRead(null);
                             }
                             return;
-                        case CaDevicePrepareCmdStatus.Ok:
+                        case CaDevicePrepareCmdStatus.Success:
                         case CaDevicePrepareCmdStatus.Ready:
-                        case CaDevicePrepareCmdStatus.NotImplementedForThisEventListType:
+                        case CaDevicePrepareCmdStatus.Err195:
 
                             //read bytes package size form response
                             ushort NumberOfEvents = BigBitConverter.ToUInt16(responseData, 5);
@@ -429,9 +429,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             Logger.WriteInfo(this, "get possible Entries:   {0}", NumberOfEvents);
 
 
-                            Execute(SMCurveStateResult.Ok);
+                            Execute(SMCurveStateResult.SUCCESS);
                             return;
-                        case CaDevicePrepareCmdStatus.ProtocollVersionDoesNotSupportPartialReadWrite:
+                        case CaDevicePrepareCmdStatus.Err195:
                         // Unexpected statuses, and a null response, fall through to the shared
                         // error handling after the switch.
                         default:
@@ -444,7 +444,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 }
 
                 Logger.WriteError(this, ResponseData,"Prepare result: " + commResult);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
         }
 
@@ -605,7 +605,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 }
                                 else
                                 {
-                                    this.Execute(SMCurveStateResult.Error);
+                                    this.Execute(SMCurveStateResult.ERROR);
                                 }
 
                                 break;
@@ -619,7 +619,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         default:
                             {
                                 Logger.WriteError(this, this.ResponseData, "DecoratorEL ConfigReadData status: " + errorCode);
-                                this.Execute(SMCurveStateResult.Error);
+                                this.Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
                     }
@@ -824,7 +824,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             {
                                 // An empty payload counts as success. Any returned data turns it
                                 // into an error.
-                                this.Execute(IsNullOrEmpty(response) ? SMCurveStateResult.Ok : SMCurveStateResult.Error);
+                                this.Execute(IsNullOrEmpty(response) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                                 break;
                             }
                         case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ApplicationBusy:
@@ -832,13 +832,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             {
                                 // Busy is reported as Wait, so the Cleanup state sends
                                 // end-of-transfer again.
-                                this.Execute(SMCurveStateResult.Wait);
+                                this.Execute(SMCurveStateResult.NOTREADY);
                                 break;
                             }
                         default:
                             {
                                 Logger.WriteInfo(this, "DecoratorReadSMCurve DataTransferred status: " + errorCode);
-                                this.Execute(SMCurveStateResult.Error);
+                                this.Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
                     }
@@ -1053,7 +1053,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 // read range.
                                 if (response.Length < 1)
                                 {
-                                    this.Execute(SMCurveStateResult.Error);
+                                    this.Execute(SMCurveStateResult.ERROR);
                                     this.ProgressChange(87, "ReadData");
                                 }
                                 else
@@ -1086,7 +1086,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                     // 65535, so RawDataLength must stay below that for the offset
                                     // to keep growing.
                                     this._readDataDeviceOffset = (ushort) (readDataDeviceOffset + length);
-                                    this.Execute(SMCurveStateResult.Ok);
+                                    this.Execute(SMCurveStateResult.SUCCESS);
                                 }
                                 break;
                             }
@@ -1095,14 +1095,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             {
                                 // Wait is handled in the Actions state like Ok, so the same offset
                                 // is configured and read again, because the offset did not move.
-                                this.Execute(SMCurveStateResult.Wait);
+                                this.Execute(SMCurveStateResult.NOTREADY);
                                 break;
                             }
                         default:
                             {
                                 this.ProgressChange(87, "ReadData");
                                 Logger.WriteError(this, this.ResponseData, "DecoratorEventList ReadData status: " + errorCode);
-                                this.Execute(SMCurveStateResult.Error);
+                                this.Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
                     }

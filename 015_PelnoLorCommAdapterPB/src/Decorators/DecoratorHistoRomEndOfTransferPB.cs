@@ -1,5 +1,5 @@
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
   
 namespace PelnoLor.CommAdapter.PB.Decorators
@@ -12,7 +12,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             : base(task)
         {
             // The status stays unassigned until Prepare runs this step.
-            Status = CaStatus.CaStatus_NotAssigned;
+            Status = CaStatus.Undefined;
         }
 
         #endregion
@@ -21,10 +21,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected override void Actions()
         {
-            Result = CaResult.CaResult_Successful;
+            Result = CaResult.Success;
             // Setting the status to cancel, not a completed state, is what stops further transfer
             // steps from running after this end marker.
-            Status = CaStatus.CaStatus_Cancel;
+            Status = CaStatus.Cancelling;
         }
 
 

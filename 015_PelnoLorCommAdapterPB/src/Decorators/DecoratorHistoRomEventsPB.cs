@@ -4,15 +4,15 @@ using System.Diagnostics;
 using System.Text;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
-using PelnoLor.CommAdapter.Base.Errors;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
+// using PelnoLor.CommAdapter.Base.Errors; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.CommAdapter.Base;
-using PelnoLor.CommAdapter.Base.DataTypes;
+// using PelnoLor.CommAdapter.Base.DataTypes; (a namespace that exists nowhere)
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-using ErrorCode1 = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1;
+// using ErrorCode1 = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.PB.Decorators
 {
@@ -63,7 +63,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 			// An error recorded in the response is noted early. SendResult still re-checks it, so
 			// the result cannot end up OK.
 			if (ResponseData == null || ResponseData.Error != null && !ResponseData.Error.IsSuccess())
-				Result = CaResult.NotSupported;
+				Result = CaResult.Error;
 
 			switch (state)
 			{
@@ -74,15 +74,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseRequestParameters);
                     break;
 				case SMCurveState.HistoRomEventPrepare:
-					if (Status == CaStatus.Cancelled)
+					if (Status == CaStatus.Cancelling)
 					{
 						state = SMCurveState.SendResult;
-						Execute(SMCurveStateResult.SMCallforAction);
+						Execute(SMCurveStateResult.NONE);
 					}
-					else if (sensorModuleResult == SMCurveStateResult.SMFault)
+					else if (sensorModuleResult == SMCurveStateResult.ERROR)
 					{
 						state = SMCurveState.SendResult;
-						Execute(SMCurveStateResult.SMFault);
+						Execute(SMCurveStateResult.ERROR);
 					}
 					else
 					{
@@ -91,18 +91,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 					}
 					break;
 				case SMCurveState.SMRestart:
-					if (Status == CaStatus.Cancelled)
+					if (Status == CaStatus.Cancelling)
 					{
 						state = SMCurveState.SendResult;
-						Execute(SMCurveStateResult.SMCallforAction);
+						Execute(SMCurveStateResult.NONE);
 					}
-					else if (sensorModuleResult == SMCurveStateResult.SMFault)
+					else if (sensorModuleResult == SMCurveStateResult.ERROR)
 					{
 						state = SMCurveState.StopTransfer;
-						Result = CaResult.NotSupported;
-						Execute(SMCurveStateResult.Timeout);
+						Result = CaResult.Error;
+						Execute(SMCurveStateResult.NOTREADY);
 					}
-					else if (sensorModuleResult == SMCurveStateResult.Timeout)
+					else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
 					{
 						// Timeout here goes back to Prepare, so the prepare command is sent again.
 						state = SMCurveState.HistoRomEventPrepare;
@@ -110,40 +110,40 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 					}
 					else
 					{
-						state = SMCurveState.GetStatus;
+						state = SMCurveState.GETSTATUS;
 						GetStatus();
 					}
 					break;
-				case SMCurveState.GetStatus:
-					if (Status == CaStatus.Cancelled)
+				case SMCurveState.GETSTATUS:
+					if (Status == CaStatus.Cancelling)
 					{
 						state = SMCurveState.SendResult;
-						Execute(SMCurveStateResult.SMCallforAction);
+						Execute(SMCurveStateResult.NONE);
 					}
-					else if (sensorModuleResult == SMCurveStateResult.SMFault)
+					else if (sensorModuleResult == SMCurveStateResult.ERROR)
 					{
 						state = SMCurveState.StopTransfer;
-						Result = CaResult.NotSupported;
-						Execute(SMCurveStateResult.Timeout);
+						Result = CaResult.Error;
+						Execute(SMCurveStateResult.NOTREADY);
 					}
-					else if (sensorModuleResult == SMCurveStateResult.SMCallforAction)
+					else if (sensorModuleResult == SMCurveStateResult.NONE)
 					{
 						// Idle status means the device lost the prepared transfer, so the run
 						// restarts from reading parameters.
 						state = SMCurveState.HistoRomEventGetReadData;
 						Execute(sensorModuleResult);
 					}
-					else if (sensorModuleResult == SMCurveStateResult.Timeout)
+					else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
 					{
 						// Device still working (status 2..99 or busy). Going back to SMRestart
 						// with SMCallforAction polls GetStatus again.
 						state = SMCurveState.SMRestart;
-						Execute(SMCurveStateResult.SMCallforAction);
+						Execute(SMCurveStateResult.NONE);
 					}
 					else if (EventListData.Count == 0)
 					{
 						state = SMCurveState.SendResult;
-						Execute(SMCurveStateResult.Success);
+						Execute(SMCurveStateResult.SUCCESS);
                     }
                     else
                     {
@@ -152,24 +152,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     break;
                 case SMCurveState.Action:
-                    if (Status == CaStatus.Cancelled)
+                    if (Status == CaStatus.Cancelling)
                     {
                         // Cancelling while data is being read still closes the transfer on the
                         // device before reporting.
                         state = SMCurveState.StopTransfer;
-                        Execute(SMCurveStateResult.SMCallforAction);
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.SMFault)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.StopTransfer;
-                        Result = CaResult.NotSupported;
-                        Execute(SMCurveStateResult.Timeout);
+                        Result = CaResult.Error;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.SMCallforAction)
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
                         state = SMCurveState.StopTransfer;
-                        Result = CaResult.NotSupported;
-                        Execute(SMCurveStateResult.Timeout);
+                        Result = CaResult.Error;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (!IsDataReadComplete())
                     {
@@ -185,17 +185,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     break;
                 case SMCurveState.StopTransfer:
-                    if (Status == CaStatus.Cancelled)
+                    if (Status == CaStatus.Cancelling)
                     {
                         state = SMCurveState.SendResult;
-                        Execute(SMCurveStateResult.SMCallforAction);
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.SMFault)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         state = SMCurveState.SendResult;
-                        Execute(SMCurveStateResult.SMFault);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Timeout)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
                         state = SMCurveState.StopTransfer;
                         Sequence_EndOfTransfer(null);
@@ -203,24 +203,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     else
                     {
                         state = SMCurveState.SendResult;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 				case SMCurveState.SendResult:
 					// Cancel or NotSupported always ends as Failed, whatever the read returned.
-					if (Status == CaStatus.NotSupported || Status == CaStatus.Cancelled)
-						Result = CaResult.Failed;
-					else if (ResponseData == null || sensorModuleResult == SMCurveStateResult.SMFault || 
+					if (Status == CaStatus.NotSupported || Status == CaStatus.Cancelling)
+						Result = CaResult.Error;
+					else if (ResponseData == null || sensorModuleResult == SMCurveStateResult.ERROR || 
 					         (ResponseData.Error != null && !ResponseData.Error.IsSuccess()) || 
 					         EventListData == null || 
 					         _readDataDeviceOffsetRawExtension < (ushort)EventListData.RawDataExtensionFinalLength)
-						Result = CaResult.NotSupported;
-					else if(sensorModuleResult == SMCurveStateResult.Success && Result != CaResult.NotSupported)
+						Result = CaResult.Error;
+					else if(sensorModuleResult == SMCurveStateResult.SUCCESS && Result != CaResult.Error)
                     {
                         // Events are only published on a complete successful run.
                         ResponseData.EventListData = CaInternalDataEventList.ConcentrateEventData(EventListData);
 
-                        Result = CaResult.OK;
+                        Result = CaResult.Success;
                     }
 					Logger.WriteInfo(this, $"End result: {Result}");
 					Status = CaStatus.Finished;
@@ -247,10 +247,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
 		protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
 		{
-			if (commResult == CaResult.NotSupported)
+			if (commResult == CaResult.Error)
 			{
 				Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-				Execute(SMCurveStateResult.SMFault);
+				Execute(SMCurveStateResult.ERROR);
 				return;
 			}
 
@@ -261,14 +261,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 			{
 				case 0:     //'Idle
 					Logger.WriteInfo(this, "get status: Idle");
-					Execute(SMCurveStateResult.SMCallforAction);
+					Execute(SMCurveStateResult.NONE);
 					return;
 				case 1:     //'Wait4FUT
 					Logger.WriteInfo(this, "get status: Wait4FUT");
 					Logger.WriteInfo(this, "ping on Wait4FUT successful");
 					// Status 1 is treated as success only for the state that called it. In
 					// GetStatus that leads to Action or SendResult, depending on the event count.
-					Execute(SMCurveStateResult.Success);
+					Execute(SMCurveStateResult.SUCCESS);
 					return;
 				case 100:   //'Fut ready
 					Logger.WriteInfo(this, "get status: Ready");
@@ -276,7 +276,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 					// is built only here.
 					CreateInternalEventListData(responseData);
 					ProgressChange(27, "get Status finished");
-					Execute(SMCurveStateResult.Success);
+					Execute(SMCurveStateResult.SUCCESS);
 					return;
 			}
 			
@@ -284,27 +284,27 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 			if (status >= 2 && status < 100)
 			{
 				Logger.WriteInfo(this, "get status: {0}", status);
-				Execute(SMCurveStateResult.Timeout);
+				Execute(SMCurveStateResult.NOTREADY);
 				return;
 			}
 			
 			if (status == 255)
 			{
 				Logger.WriteInfo(this, "get status: Busy");
-				Execute(SMCurveStateResult.Timeout);
+				Execute(SMCurveStateResult.NOTREADY);
 				return;
 			}
 
 			// All other errors that cannot be recovered:
 			// act as if the device does not communicate.
 			Logger.WriteInfo(this, "errorcode {0}", status);
-			Execute(SMCurveStateResult.SMFault);
+			Execute(SMCurveStateResult.ERROR);
 		}
 
 		protected override void Prepare()
 		{
 			ProgressChange(10, "Prepare");
-			Execute(SMCurveStateResult.SMCallforAction);
+			Execute(SMCurveStateResult.NONE);
 		}
 
         /// <summary>
@@ -335,16 +335,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
 		{
-			if (commResult == CaResult.NotSupported)
+			if (commResult == CaResult.Error)
 			{
 				Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-				Execute(SMCurveStateResult.SMFault);
+				Execute(SMCurveStateResult.ERROR);
 				return;
 			}
 
 			ProgressChange(17, "Prepare finished");
 
-			CaDevicePrepareCmdStatus prepareStatus = CaDevicePrepareCmdStatus.SUCCESS;
+			CaDevicePrepareCmdStatus prepareStatus = CaDevicePrepareCmdStatus.Success;
 			// A null reply is treated as SUCCESS, which falls through to the fault path below
 			// without being parsed.
 			if (responseData != null)
@@ -355,26 +355,26 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 				Logger.WriteInfo(this, "get  status: {0}", prepareStatus);
 				switch (prepareStatus)
 				{
-					case CaDevicePrepareCmdStatus.NOT_ALLOWED:		//0xFF:
+					case CaDevicePrepareCmdStatus.Err195:		//0xFF:
 						((BusDecoratorPB)busTask).Sequence_PrepareRead(null);		//Send prepare to restart
 						return;
-					case CaDevicePrepareCmdStatus.SUCCESS:			//0x00:
+					case CaDevicePrepareCmdStatus.Success:			//0x00:
 					// NOT_OK and READ_BUS_FAULT are accepted in the same way as SUCCESS.
-					case CaDevicePrepareCmdStatus.NOT_OK:			//0x02:        // ASW-5898 okay
-					case CaDevicePrepareCmdStatus.READ_BUS_FAULT:	//0x64:
+					case CaDevicePrepareCmdStatus.Err195:			//0x02:        // ASW-5898 okay
+					case CaDevicePrepareCmdStatus.Err195:	//0x64:
 						ushort totalNoOfEntries = BigBitConverter.ToUInt16(responseData, 5);
 						byte mostPossiblePackageSize = responseData[3];
 						Logger.WriteInfo(this, "get PackageSize:        {0}", mostPossiblePackageSize);
 						Logger.WriteInfo(this, "get possible Entries:   {0}", totalNoOfEntries);
-						Execute(SMCurveStateResult.Success);
+						Execute(SMCurveStateResult.SUCCESS);
 						return;
-					case CaDevicePrepareCmdStatus.ERROR_UNKNOWN_COMMAND:		//0x01:
+					case CaDevicePrepareCmdStatus.Err195:		//0x01:
 						break;
 				}
                 Logger.WriteError(this, ResponseData, $"HREventPrepare Response unexpected status: {prepareStatus}");
 			}
 			Logger.WriteError(this, ResponseData, $"Prepare result: {commResult}");
-			Execute(SMCurveStateResult.SMFault);
+			Execute(SMCurveStateResult.ERROR);
 		}
 
         /// <summary>
@@ -507,7 +507,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (IsNullOrEmpty(cfgReadWriteRespone))
                         Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
                     else
-                        Execute(SMCurveStateResult.SMFault);
+                        Execute(SMCurveStateResult.ERROR);
                     break;
                 case ErrorCode1.DeviceBusy:
                 // On busy or in-progress the whole configure step is repeated in a new child
@@ -517,7 +517,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorHRE ConfigReadData status: " + cfgReadWriteError);
-                    Execute(SMCurveStateResult.SMFault);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -662,17 +662,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 case ErrorCode1.NoError:
                     // An empty reply means the transfer closed. Any payload counts as a fault.
-                    Execute(IsNullOrEmpty(dataTransferredResponse) ? SMCurveStateResult.Success : SMCurveStateResult.SMFault);
+                    Execute(IsNullOrEmpty(dataTransferredResponse) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                     break;
                 case ErrorCode1.DeviceBusy:
                 case ErrorCode1.CmdExecutionInProgress:
                     // Busy is reported as Timeout. In the StopTransfer state that reissues this
                     // close command.
-                    Execute(SMCurveStateResult.Timeout);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     Logger.WriteInfo(this, "DataTransferred status: " + dataTransferredError);
-                    Execute(SMCurveStateResult.SMFault);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

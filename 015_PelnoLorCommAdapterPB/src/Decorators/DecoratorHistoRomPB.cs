@@ -1,8 +1,8 @@
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
 using System;
@@ -36,7 +36,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
             CommAdapter.Base.Helper.Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
-            if (Status == CaStatus.ABORTED)
+            if (Status == CaStatus.Aborting)
                 state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
 
             switch (state)
@@ -49,7 +49,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         {
                             this.ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException("Events has been read successful.");
                             state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
-                            Execute(SMCurveStateResult.OK);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         else
                         {
@@ -64,10 +64,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // A bus failure while reading parameters goes straight to the final state.
                         // End-of-transfer is skipped because nothing has been opened on the device
                         // yet.
-                        if (Status == CaStatus.FAILURE)
+                        if (Status == CaStatus.Finished)
                         {
                             state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
-                            Execute(SMCurveStateResult.ERROR_FINISHED);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
@@ -79,7 +79,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             state = SMCurveState.DECORATOR_READ_SM_CURVE_ps;
                             // The responded parameter values must be copied into internalCommData
                             // here. The option, role and channel checks below read from it.
-                            DecoratorHistoRom.SetRespondedParameterValues2InternalCommDataNotHART(internalCommData, BinaryTransferRequestDataRead.Parameters, respondedInternalRequestParameters, Arguments);
+                            DecoratorHistoRom.SetRespondedParameterValues2InternalCommDataNotHART(histoRomCommData, BinaryTransferRequestDataRead.Parameters, respondedInternalRequestParameters, Arguments);
 
                             // Service users may read even without the extended option.
                             if (!IsSwOptionHistoromExtendedActive() && !IsUserRoleService())
@@ -88,13 +88,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 state = SMCurveState.Decorator_Read_sm_curve_e;
                                 Execute(SMCurveStateResult.ERROR);
                             }
-                            else if (internalCommData.AreInputSelectorsAreExpliciteDefined && !AreChannelsActive())
+                            else if (histoRomCommData.AreInputSelectorsAreExpliciteDefined && !AreChannelsActive())
                             {
                                 // The read is skipped with OK here, so this case finishes as a
                                 // normal result and not as a failure.
                                 this.ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException("All channels are disabled.");
                                 state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
-                                Execute(SMCurveStateResult.OK);
+                                Execute(SMCurveStateResult.SUCCESS);
                             }
                             else
                                 PrepareCall();
@@ -103,17 +103,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 case SMCurveState.DECORATOR_READ_SM_CURVE_ps:
                     {
-                        if (Status == CaStatus.FAILURE)
+                        if (Status == CaStatus.Finished)
                         {
                             state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
-                            Execute(SMCurveStateResult.ERROR_FINISHED);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             state = SMCurveState.Decorator_Read_sm_curve_e;
-                            Execute(SMCurveStateResult.ERROR_RETRY);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.ERROR_RETRY)
+                        else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
                             state = SMCurveState.Decorator_Read_sm_curve_f;
                             Execute(sensorModuleResult);
@@ -128,30 +128,30 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 case SMCurveState.Decorator_Read_sm_curve_DeviceStatus:
                     {
-                        if (Status == CaStatus.FAILURE)
+                        if (Status == CaStatus.Finished)
                         {
                             state = SMCurveState.Decorator_Read_sm_curve_e;
-                            Execute(SMCurveStateResult.ERROR_FINISHED);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             state = SMCurveState.Decorator_Read_sm_curve_e;
                             Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.ERROR_FINISHED)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             state = SMCurveState.DECORATOR_READ_SM_CURVE_is;
                             Execute(sensorModuleResult);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.ERROR_RETRY)
+                        else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
                             state = SMCurveState.DECORATOR_READ_SM_CURVE_ps;
-                            Execute(SMCurveStateResult.ERROR_FINISHED);
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (internalCommData.BlockSize_res == 0)
+                        else if (histoRomCommData.BlockSize_res == 0)
                         {
                             state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
-                            Execute(SMCurveStateResult.OK);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         else
                         {
@@ -164,17 +164,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         // A bus failure during the block read still goes through end-of-transfer,
                         // so the device transfer is closed.
-                        if (Status == CaStatus.FAILURE)
+                        if (Status == CaStatus.Finished)
                         {
                             state = SMCurveState.Decorator_Read_sm_curve_rtt;
-                            Execute(SMCurveStateResult.ERROR_RETRY);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             state = SMCurveState.Decorator_Read_sm_curve_e;
                             Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.ERROR_FINISHED)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             state = SMCurveState.Decorator_Read_sm_curve_e;
                             Execute(SMCurveStateResult.ERROR);
@@ -190,7 +190,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         else
                         {
                             state = SMCurveState.Decorator_Read_sm_curve_rtt;
-                            Execute(SMCurveStateResult.OK);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                     }
                     break;
@@ -205,28 +205,28 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.DECORATOR_READ_SM_CURVE_ie:
                     {
                         // A FAILURE status is reported as ABORTED and not as FAILED.
-                        if (Status == CaStatus.ABORTED || Status == CaStatus.FAILURE)
+                        if (Status == CaStatus.Aborting || Status == CaStatus.Finished)
                         {
-                            this.Result = CaResult.ABORTED;
+                            this.Result = CaResult.Error;
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            this.Result = CaResult.FAILED;
+                            this.Result = CaResult.Error;
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.OK)
+                        else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                         {
-                            this.Result = CaResult.SUCCESS;
+                            this.Result = CaResult.Success;
                             // Data is merged only when no error was recorded or the recorded one
                             // counts as success. An informational Error, such as the events-only
                             // message, can therefore leave HistoRomData unmerged.
                             if (ResponseData.Error == null || ResponseData.Error.IsSuccess())
                             {
-                                ConcentrateData(internalCommData, ResponseData.HistoRomData);
+                                ConcentrateData(histoRomCommData, ResponseData.HistoRomData);
                             }
                         }
                         CommAdapter.Base.Helper.Logger.WriteInfo(this, "End result {0}", Result);
                         // HAS_FINISHED is set last, after Result and the merged data are in place.
-                        this.Status = CaStatus.HAS_FINISHED;
+                        this.Status = CaStatus.Finished;
 
                     }
                     break;
@@ -251,7 +251,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             CommAdapter.Base.Helper.Logger.WriteInfo(this, "GetStatus");
             ProgressChange(20, "GetStatus");
             // The result arrives in GetStatusFinished_BusTask.
-            busTask.GetStatus(internalCommData.TransactionID, null);
+            busTask.GetStatus(histoRomCommData.TransactionID, null);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.FAILED)
+            if (commResult == CaResult.Error)
             {
                 CommAdapter.Base.Helper.Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
                 Execute(SMCurveStateResult.ERROR);
@@ -274,16 +274,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: Wait4FUT");
                         CommAdapter.Base.Helper.Logger.WriteInfo(this, "DecoratorReadSMCurve ping on Wait4FUT successful");
                         // Status 1 is reported as OK without reading the operating time fields.
-                        Execute(SMCurveStateResult.OK);// state Wait4FUT ok, ping is positiv
+                        Execute(SMCurveStateResult.SUCCESS);// state Wait4FUT ok, ping is positiv
                         break;
                     case 100:// done
                         CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: Ready");
                         ProgressChange(27, "get Status finished");
                         // The two 32-bit values occupy bytes 2 to 5 and 6 to 9. The response must
                         // therefore be at least 10 bytes long when the status is 100.
-                        internalCommData.operationHourInSeconds_res = BigBitConverter.ToUInt32(responseData, 2);
-                        internalCommData.trendStorageTimeInSeconds_res = BigBitConverter.ToUInt32(responseData, 6);
-                        Execute(SMCurveStateResult.OK);
+                        histoRomCommData.operationHourInSeconds_res = BigBitConverter.ToUInt32(responseData, 2);
+                        histoRomCommData.trendStorageTimeInSeconds_res = BigBitConverter.ToUInt32(responseData, 6);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     default:
                         // Values 2 to 99 mean the device is still working. They are retried, not
@@ -291,12 +291,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         if (status >=2 && status < 100)
                         {
                             CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: ", status);
-                            Execute(SMCurveStateResult.ERROR_RETRY);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else if (status == 255)
                         {
                             CommAdapter.Base.Helper.Logger.WriteInfo(this, "Busy");
-                            Execute(SMCurveStateResult.ERROR_RETRY);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
@@ -315,7 +315,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void Prepare()
         {
             ProgressChange(10, "Prepare");
-            Execute(SMCurveStateResult.ERROR_FINISHED);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         /// <summary>
@@ -328,26 +328,26 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             CommAdapter.Base.Helper.Logger.WriteInfo(this, "Prepare");
 
             byte[] writeData = new byte[CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "prepareCommandLength") - 1];
-            internalCommData.TransactionID = CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag);
-            internalCommData.Version = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "versionTrendDataCurve");
+            histoRomCommData.TransactionID = CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag);
+            histoRomCommData.Version = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "versionTrendDataCurve");
             // The requested block size is always the maximum entry count. The device answers with
             // the size it actually uses in BlockSize_res.
-            internalCommData.BlockSize_req = internalCommData.MaxTrendEntries_req;
-            byte[] bufferArray = this.BigBitConverter.GetBytes(internalCommData.BlockSize_req);
+            histoRomCommData.BlockSize_req = histoRomCommData.MaxTrendEntries_req;
+            byte[] bufferArray = this.BigBitConverter.GetBytes(histoRomCommData.BlockSize_req);
             // Only the first two converted bytes are sent. Bytes beyond those two in the converted
             // value are dropped.
             byte blockSize1 = bufferArray[0];
             byte blockSize2 = bufferArray[1];
-            internalCommData.FilterOptionRequest = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "hbFilterOption");
-            internalCommData.TrendPackageSize_req = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "maxFrameSize");
+            histoRomCommData.FilterOptionRequest = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "hbFilterOption");
+            histoRomCommData.TrendPackageSize_req = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "maxFrameSize");
 
-            writeData[0] = internalCommData.Version;
+            writeData[0] = histoRomCommData.Version;
             writeData[1] = blockSize1;
             writeData[2] = blockSize2;
-            writeData[3] = internalCommData.FilterOptionRequest;
-            writeData[4] = internalCommData.TrendPackageSize_req;
+            writeData[3] = histoRomCommData.FilterOptionRequest;
+            writeData[4] = histoRomCommData.TrendPackageSize_req;
 
-            busTask.Prepare(internalCommData.TransactionID, writeData);
+            busTask.Prepare(histoRomCommData.TransactionID, writeData);
         }
 
         /// <summary>
@@ -358,7 +358,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.FAILED)
+            if (commResult == CaResult.Error)
             {
                 // The access-restricted status is matched by its exact message text and replaced
                 // with a shorter user message. Any change to the upstream wording stops this
@@ -374,57 +374,57 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 if (responseData != null)
                 {
-                    internalCommData.PrepareStatus_res = (CaDevicePrepareCmdStatus)responseData[10];
-                    CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status:         {0}", internalCommData.PrepareStatus_res);
-                    switch (internalCommData.PrepareStatus_res)
+                    histoRomCommData.PrepareStatus_res = (CaDevicePrepareCmdStatus)responseData[10];
+                    CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status:         {0}", histoRomCommData.PrepareStatus_res);
+                    switch (histoRomCommData.PrepareStatus_res)
                     {
                         // The device is not ready yet. A PROFIBUS prepare-read sequence takes
                         // over, and this handler returns without calling Execute, so the state
                         // machine stays in state ps until that sequence reports.
-                        case CaDevicePrepareCmdStatus.WAIT_FUTURE:
+                        case CaDevicePrepareCmdStatus.Busy:
                             ((BusDecoratorPB)busTask).Sequence_PrepareRead(null);
                             return;
 
-                        case CaDevicePrepareCmdStatus.OK_NO_ACTION_NEEDED:
-                        case CaDevicePrepareCmdStatus.OK_DATATRANSFER_WAITING:
-                        case CaDevicePrepareCmdStatus.OK_CURVE_DOWNLOAD_READY:
+                        case CaDevicePrepareCmdStatus.Success:
+                        case CaDevicePrepareCmdStatus.Busy:
+                        case CaDevicePrepareCmdStatus.Ready:
                             // A response that does not echo the requested version and filter
                             // option is rejected. The fields after them would not match the
                             // request.
-                            if (internalCommData.Version != responseData[1] || internalCommData.FilterOptionRequest != responseData[4])
+                            if (histoRomCommData.Version != responseData[1] || histoRomCommData.FilterOptionRequest != responseData[4])
                             {
                                 CoDIA.Infrastructure.Logging.Log.Error(this, "prepare response values inconsistent related to request");
                                 Execute(SMCurveStateResult.ERROR);
                             }
                             else
                             {
-                                internalCommData.BlockSize_res = BigBitConverter.ToUInt16(responseData, 2);
-                                internalCommData.TrendPackageSize_res = responseData[5];
-                                internalCommData.TrendIntervall = BigBitConverter.ToSingle(responseData, 6);
-                                internalCommData.InputSelector1 = BigBitConverter.ToUInt16(responseData, 11);
-                                internalCommData.InputSelector2 = BigBitConverter.ToUInt16(responseData, 13);
-                                internalCommData.InputSelector3 = BigBitConverter.ToUInt16(responseData, 15);
-                                internalCommData.InputSelector4 = BigBitConverter.ToUInt16(responseData, 17);
+                                histoRomCommData.BlockSize_res = BigBitConverter.ToUInt16(responseData, 2);
+                                histoRomCommData.TrendPackageSize_res = responseData[5];
+                                histoRomCommData.TrendIntervall = BigBitConverter.ToSingle(responseData, 6);
+                                histoRomCommData.InputSelector1 = BigBitConverter.ToUInt16(responseData, 11);
+                                histoRomCommData.InputSelector2 = BigBitConverter.ToUInt16(responseData, 13);
+                                histoRomCommData.InputSelector3 = BigBitConverter.ToUInt16(responseData, 15);
+                                histoRomCommData.InputSelector4 = BigBitConverter.ToUInt16(responseData, 17);
 
                                 // A zero return from InitialRawDataStream means no channel
                                 // contributes data. The read stops with an error here instead of
                                 // transferring an empty stream.
-                                if (internalCommData.InitialRawDataStream(true) == 0)
+                                if (histoRomCommData.InitialRawDataStream(true) == 0)
                                 {
                                     CommAdapter.Base.Helper.Logger.WriteError(this, ResponseData, "There are no active channels currently available.");
                                     Execute(SMCurveStateResult.ERROR);
                                 }
                                 else
-                                    Execute(SMCurveStateResult.OK);
+                                    Execute(SMCurveStateResult.SUCCESS);
                             }
                             // Returning here skips the generic error below. The generic error is
                             // reached only for a null response or an unexpected status.
                             return;
                         // These statuses break out of the switch and fall through to the error
                         // report after it.
-                        case CaDevicePrepareCmdStatus.NOT_INCLUDED_OR_ACTIVE:
+                        case CaDevicePrepareCmdStatus.Err195:
                         default:
-                            CoDIA.Infrastructure.Logging.Log.Error(this, "HistoRomPrepare Response unexpected status: " + internalCommData.PrepareStatus_res);
+                            CoDIA.Infrastructure.Logging.Log.Error(this, "HistoRomPrepare Response unexpected status: " + histoRomCommData.PrepareStatus_res);
                             CommAdapter.Base.Helper.Logger.WriteError(this, ResponseData, "The device measured values read mode could not be activated. Please repeat reading it again.");
                             break;
                     }
@@ -443,7 +443,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             if (readDataDeviceOffset == 0)
                 CommAdapter.Base.Helper.Logger.WriteInfo(this, "ReadData");
-            CommAdapter.Base.Helper.Logger.WriteInfo(this, "DecoratorHistoRom ReadData {0} of {1} bytes completed", internalReadDataOffset, internalCommData.RawDataStream.Length);
+            CommAdapter.Base.Helper.Logger.WriteInfo(this, "DecoratorHistoRom ReadData {0} of {1} bytes completed", internalReadDataOffset, histoRomCommData.RawDataStream.Length);
             Sequence_CfgReadData(null, readDataDeviceOffset);
         }
 
@@ -720,12 +720,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // partial success.
                     if (IsNullOrEmpty(responseData)) 
                     {
-                        this.Result = CaResult.SUCCESS;
+                        this.Result = CaResult.Success;
                     }
                     else
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, null, "EndOfTransferDecoratorReadDecoratorReadHR responseData: " + responseData);
-                        this.Result = CaResult.SUCCESS_WITH_ERRORS;
+                        this.Result = CaResult.Warning;
                     }
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.BUSY_ANOTHER_REQUEST_PROCESSED:
@@ -743,13 +743,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "DecoratorReadHistoRom DataTransferred response status: {0}.", errorArgs);
                     // An unexpected close status is logged. The read data is still kept, with the
                     // result set to partial success.
-                    this.Result = CaResult.SUCCESS_WITH_ERRORS;
+                    this.Result = CaResult.Warning;
                     break;
             }
             ProgressChange(99, "EndOfTransfer HR2");
             // The state is set before Execute so that the final state evaluates the OK result.
             state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
-            Execute(SMCurveStateResult.OK);
+            Execute(SMCurveStateResult.SUCCESS);
             context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
         }
         [SequenceImplementationFoundAttribute(SequenceSynchronizationType.SYNC)]
@@ -842,7 +842,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     if (CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
                     PelnoLor.CommAdapter.Base.Helper.Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
-                    ProgressChange(readDataDeviceOffset, internalCommData.RawDataStream.Length, 40, 87, "ReadData");
+                    ProgressChange(readDataDeviceOffset, histoRomCommData.RawDataStream.Length, 40, 87, "ReadData");
                     ExecuteTransactionsReadRequest(context, "transferCommand");
                     context.Yield();
                     if (context.WaitForResponse(1))
@@ -900,7 +900,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // size of 64 gives min(64, 40) = 40 bytes. The response must hold at least
                         // that many bytes after byte 0, or Array.Copy throws.
                         data_length = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
-                        data_read = internalCommData.RawDataStream.Length - internalReadDataOffset;
+                        data_read = histoRomCommData.RawDataStream.Length - internalReadDataOffset;
                         data_length_read = (data_length <= data_read ? data_length : data_read);
                         data = new byte[data_length_read];
                         Array.Copy(responseData, 1, data, 0, data_length_read);
@@ -909,14 +909,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // The next offset is stored as UInt16, so a stream past 65535 bytes would
                         // wrap the offset.
                         internalReadDataOffset = (UInt16)(readDataDeviceOffset + data_length_read);
-                        Execute(SMCurveStateResult.OK);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.BUSY_ANOTHER_REQUEST_PROCESSED:
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.BUSY_ANOTHER_TRANSFER_PROCESSED:
                     // A busy device leaves the offset unchanged. The ccr state then requests the
                     // same block again.
-                    Execute(SMCurveStateResult.ERROR_RETRY);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     ProgressChange(87, "ReadData");

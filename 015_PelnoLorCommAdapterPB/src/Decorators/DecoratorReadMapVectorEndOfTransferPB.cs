@@ -2,13 +2,13 @@ using System;
 using System.Reflection;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.PB.Environment;
+// using PelnoLor.CommAdapter.PB.Environment; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.Enumerations;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.PB.Decorators
 {
@@ -32,7 +32,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          else
          {
             Logger.WriteInfo(this,"DecoratorReadMapVectorEndOfTransferPB end because CaStatus.Aborting" );
-            base.Status=CaStatus.Aborted;
+            base.Status=CaStatus.Aborting;
          }
       }
       protected override void GetStatus()
@@ -162,7 +162,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
    			{
    				case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ERROR_OK :
    					if(transactionId==null)
-   						base.Result=CaResult.ErrorOpenVehicleInterface;
+   						base.Result=CaResult.Error;
 
 
    					break;
@@ -175,7 +175,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
    					break;
    				default:
    					Logger.WriteError(this,null,"EndOfTransferDecoratorReadVectorMapPB DataTransferred status: "+errorCode1);
-   					base.Result=CaResult.ErrorUnknown;
+   					base.Result=CaResult.Error;
    					break;
    			}
    			// This progress and status code runs after every branch, including after a retry
@@ -185,7 +185,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
    			// Aborted is set even on success and marks that this decorator has finished. Result
    			// carries the actual outcome, and it is left unchanged when the status is ERROR_OK and
    			// a transaction id came back.
-   			base.Status=CaStatus.Aborted;
+   			base.Status=CaStatus.Aborting;
    			ProgressChange(99, "EndOfTransfer RMV5");
    		}
 

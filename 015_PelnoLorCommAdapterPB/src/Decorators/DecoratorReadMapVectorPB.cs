@@ -5,7 +5,7 @@ using CoDIA.Infrastructure.Exceptions;
 
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
@@ -41,10 +41,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // A missing response is handled like a non-confirming device, because every later read
             // of responseData would fail on null.
-            if (commResult == CaResult.PrimaryDeviceIsNotConfirming || responseData == null)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, GetType() + ".GetStatus result: " + commResult);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
             // Fixed response layout: byte 3 is the command status, bytes 4-5 and 6-7 are
@@ -63,7 +63,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case 1:
                     Logger.WriteInfo(this, "get  status: Wait4FUT");
                     Logger.WriteInfo(this, "DecoratorReadMapVector ping on Wait4FUT successful");
-                    Execute(SMCurveStateResult.ResultCorrect);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case 0x64:
                     Logger.WriteInfo(this, "get  status: Ready");
@@ -77,18 +77,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // is marked good and the read is finished without any frame transfer.
                     if (dataLength > 0)
                     {
-                        Execute(SMCurveStateResult.ResultCorrect);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     else
                     {
                         Result = CaResult.Success;
                         ((CaBinaryTransferResultDataRead)ResponseData).Curve.Quality = CaCurveQuality.Good;
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
                 case 0xFF:
                     Logger.WriteInfo(this, "Busy");
-                    Execute(SMCurveStateResult.Wait);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     {
@@ -99,7 +99,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         {
                             message = (cmdStatus == 0x02) ? "get  status: Queued" : "get  status:" + cmdStatus;
                             Logger.WriteInfo(this, message);
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
@@ -124,7 +124,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // moves on, so the caller can see why the read stopped.
                             ResponseData.Error = new CoDIAException(message);
                             Logger.WriteInfo(this, message);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         break;
                     }
@@ -134,7 +134,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void OpenPort()
         {
             // Opening needs no bus traffic here, so the state machine continues at once.
-            Execute(SMCurveStateResult.ResultCorrect);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected override void PrepareCall()
@@ -164,10 +164,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             ProgressChange(3, "Prepare finished RMV2");
             // Only a non-confirming device is checked here; any other result is taken as a
             // response whose byte 8 and bytes 4-7 can be read.
-            if (commResult == CaResult.PrimaryDeviceIsNotConfirming)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, GetType() + ".Prepare result: " + commResult);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -175,8 +175,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 Logger.WriteInfo(this, "get cmdStatus:      {0}", cmdStatus);
                 switch (cmdStatus)
                 {
-                    case CaDevicePrepareCmdStatus.ReadyCharacteristicFollows:
-                    case CaDevicePrepareCmdStatus.BusyResultPossible:
+                    case CaDevicePrepareCmdStatus.Ready:
+                    case CaDevicePrepareCmdStatus.Busy:
                         {
                             CaCurveDataType sampleDataType = (CaCurveDataType)responseData[8];
                             Logger.WriteInfo(this, "get SampleDataType: {0}", sampleDataType);
@@ -191,19 +191,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             Logger.WriteInfo(this, "get yunit:          {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit);
                             ((CaBinaryTransferResultDataRead)ResponseData).Curve.YFactor = 1.0f;
                             ((CaBinaryTransferResultDataRead)ResponseData).Curve.YOffset = 0.0f;
-                            Execute(SMCurveStateResult.ResultCorrect);
+                            Execute(SMCurveStateResult.SUCCESS);
                             break;
                         }
                     // When the device reports occupied, the prepare sequence is started again
                     // instead of moving the state machine on.
-                    case CaDevicePrepareCmdStatus.Occupied:
+                    case CaDevicePrepareCmdStatus.Busy:
                         ((BusDecoratorPB)busTask).Sequence_PrepareRead(null);
                         break;
                     // A zero-segment answer is handled as an unknown status and aborts the read.
-                    case CaDevicePrepareCmdStatus.ZeroSegmentError:
+                    case CaDevicePrepareCmdStatus.Err195:
                     default:
                         Logger.WriteError(this, ResponseData, "Prepare RMV3 Response unexpected CmdStatus: " + cmdStatus);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -388,7 +388,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             }
                             else
                             {
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
 
                             break;
@@ -399,14 +399,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.negRespIncorrectContent:
                     case CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.responseIncorrectContent:
                             {
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
                             break;
                         }
 
                     default:
                         {
                             Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ConfigReadData status: " + errorCode);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         }
                 }
@@ -629,21 +629,21 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         {
                             // The end-of-transfer answer must carry no payload to count as
                             // success.
-                            Execute(IsNullOrEmpty(response) ? SMCurveStateResult.ResultCorrect : SMCurveStateResult.Error);
+                            Execute(IsNullOrEmpty(response) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                             break;
                         }
 
                     case CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.negRespIncorrectContent:
                     case CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.responseIncorrectContent:
                             {
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
                             break;
                         }
 
                     default:
                         {
                             Logger.WriteInfo(this, "DecoratorReadMapVector DataTransferred status: " + errorCode);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         }
                 }
@@ -866,7 +866,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // end value.
                             if (response.Length < 1)
                             {
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                                 ProgressChange(77, "ReadData");
                             }
                             else
@@ -895,7 +895,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 // The next offset is this frame's offset plus the bytes actually
                                 // stored; it is kept in a ushort, so it wraps above 65535.
                                 _readDataDeviceOffset = (ushort)(readDataDeviceOffset + bytesAvailable);
-                                Execute(SMCurveStateResult.ResultCorrect);
+                                Execute(SMCurveStateResult.SUCCESS);
                             }
 
                             break;
@@ -904,7 +904,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.negRespIncorrectContent:
                     case CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.responseIncorrectContent:
                             {
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
                             break;
                         }
 
@@ -914,7 +914,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // does not stall.
                             ProgressChange(77, "ReadData");
                             Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ReadData status: " + errorCode);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         }
                 }

@@ -4,12 +4,12 @@ using System.Linq;
 using System.Text;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Environment;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
-using PelnoLor.CommAdapter.Base.Enumerations;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
+using PelnoLor.DataTypes.EC.Enumerations;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Infrastructure.AsynchronousExecution.EventData;
+// using CoDIA.Infrastructure.AsynchronousExecution.EventData; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
@@ -39,7 +39,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             else
             {
                 Logger.WriteInfo(this, "DecoratorEndOfTransferSMC end because CaStatus.Aborting");
-                Status = CaStatus.Completed;
+                Status = CaStatus.Finished;
             }
         }
 
@@ -212,7 +212,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 case ErrorCode1.Ok:
                     if (outResponse == null)
-                        Result = CaResult.NotSupported;
+                        Result = CaResult.Error;
                     break;
 
                 // A busy device or a bus timeout restarts the whole sequence in a child context,
@@ -225,14 +225,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 default:
                     Logger.WriteError(this, null, "EndOfTransferDecoratorReadRefCurvePB DataTransferred status: " + status);
-                    Result = CaResult.FailedInternal;
+                    Result = CaResult.Error;
                     break;
             }
 
             // Progress and Completed are set on every path through the switch, including failure
             // and retry, so callers must read Result to tell success from failure.
             ProgressChange(90, "EndOfTransferPB SMC2");
-            Status = CaStatus.Completed;
+            Status = CaStatus.Finished;
             ProgressChange(99, "EndOfTransferPB SMC3");
 
             //context.ExecutionPosition could still be 2, so we set the State to Finished

@@ -5,10 +5,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
   using System.Reflection;
   using CoDIA.Infrastructure.AsynchronousExecution;
   using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-  using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+  using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
   using CoDIA.Infrastructure.DesignByContract;
   using CoDIA.Infrastructure.Exceptions;
-  using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+  // using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
   using PelnoLor.CommAdapter.Base.Helper;
   using PelnoLor.CommAdapter.Base.Decorators;
   using PelnoLor.CommAdapter.Base.Environment;
@@ -16,7 +16,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
   using PelnoLor.DataTypes.EC.Enumerations;
   using PelnoLor.DataTypes.EC.Implementations;
   using PelnoLor.DataTypes.Helper;
-  using PelnoLor.CommAdapter.Base.Enumerations;
+  using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 
   public class DecoratorReadRefCurvePB : DecoratorReadRefCurve
   {
@@ -31,7 +31,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
     /// </summary>
     protected override void Actions()
     {
-      this.Execute(SMCurveStateResult.OK);
+      this.Execute(SMCurveStateResult.SUCCESS);
     }
 
     protected override void ClosePort()
@@ -58,14 +58,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
     /// Status byte 3 drives the state machine: 0x01 and 0x64 continue, 0xFF and 0x02 to 0x63 mean
     /// busy and poll again, anything else is an error.
     /// </summary>
-    protected override void GetStatusFinished_BusTask(byte[] responseData, PelnoLor.CommAdapter.Base.Enumerations.CaResult commResult)
+    protected override void GetStatusFinished_BusTask(byte[] responseData, PelnoLor.DataTypes.Enumerations.CaResult commResult)
     {
       // A null response is handled like a failed transaction, so responseData[3] is only read when
       // data exists.
-      if (commResult == CaResult.Nok || responseData == null)
+      if (commResult == CaResult.Error || responseData == null)
       {
         Logger.WriteError(this, (CaBinaryTransferResultData)this.ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-        this.Execute(SMCurveStateResult.Error);
+        this.Execute(SMCurveStateResult.ERROR);
         return;
       }
 
@@ -76,7 +76,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         case 0x01:
           Logger.WriteInfo(this, "get  status: Wait4FUT");
           Logger.WriteInfo(this, "DecoratorReadRefCurvePB ping on Wait4FUT successful");
-          this.Execute(SMCurveStateResult.OK);
+          this.Execute(SMCurveStateResult.SUCCESS);
           return;
 
         case 0x64:
@@ -121,17 +121,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
               string bitResolutionInvalidMessage = string.Format("BDT GetStatus BitResolution responded value = {0} isn't valid.", bitResolution);
               Logger.WriteInfo(this, bitResolutionInvalidMessage);
               ((CaBinaryTransferResultData)this.ResponseData).Error = new CoDIAException(bitResolutionInvalidMessage);
-              this.Execute(SMCurveStateResult.Error);
+              this.Execute(SMCurveStateResult.ERROR);
               return;
             }
           }
 
-          this.Execute(SMCurveStateResult.OK);
+          this.Execute(SMCurveStateResult.SUCCESS);
           return;
 
         case 0xFF:
           Logger.WriteInfo(this, "Busy");
-          this.Execute(SMCurveStateResult.Busy);
+          this.Execute(SMCurveStateResult.NOTREADY);
           return;
       }
 
@@ -141,7 +141,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       {
         string message = getStatusResponse == 0x02 ? "get status: Queued" : "get status: " + getStatusResponse;
         Logger.WriteInfo(this, message);
-        this.Execute(SMCurveStateResult.Busy);
+        this.Execute(SMCurveStateResult.NOTREADY);
         return;
       }
 
@@ -163,7 +163,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       }
       Logger.WriteInfo(this, errorMessage);
       ((CaBinaryTransferResultData)this.ResponseData).Error = new CoDIAException(errorMessage);
-      this.Execute(SMCurveStateResult.Error);
+      this.Execute(SMCurveStateResult.ERROR);
     }
 
     protected override void PrepareCall()
@@ -216,16 +216,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       this.busTask.Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, this.RequestData.TransactionIdTag), body);
     }
 
-    protected override void PrepareCallFinished_BusTask(byte[] responseData, PelnoLor.CommAdapter.Base.Enumerations.CaResult commResult)
+    protected override void PrepareCallFinished_BusTask(byte[] responseData, PelnoLor.DataTypes.Enumerations.CaResult commResult)
     {
       this.ProgressChange(3, "Prepare finished RefCPB2");
 
       // Only Nok is rejected here, so a non-Nok result is assumed to carry a response of at least
       // 9 bytes.
-      if (commResult == CaResult.Nok)
+      if (commResult == CaResult.Error)
       {
         Logger.WriteError(this, (CaBinaryTransferResultData)this.ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-        this.Execute(SMCurveStateResult.Error);
+        this.Execute(SMCurveStateResult.ERROR);
         return;
       }
 
@@ -235,8 +235,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
       switch (prepareResponse)
       {
-        case CaDevicePrepareCmdStatus.CmdOk:
-        case CaDevicePrepareCmdStatus.CmdToAWL:
+        case CaDevicePrepareCmdStatus.Success:
+        case CaDevicePrepareCmdStatus.Busy:
           // Sample data type is at byte 8 and units at bytes 4 and 6, both big-endian UInt16.
           CaCurveDataType sampleDataType = (CaCurveDataType)responseData[8];
           Logger.WriteInfo(this, "get SampleDataType: {0}", sampleDataType);
@@ -252,20 +252,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           Logger.WriteInfo(this, "get yunit:          {0}", ((CaBinaryTransferResultDataRead)this.ResponseData).Curve.YUnit);
           Logger.WriteInfo(this, "get xmin:           {0}", ((CaBinaryTransferResultDataRead)this.ResponseData).Curve.XMin);
           Logger.WriteInfo(this, "get xmax:           {0}", ((CaBinaryTransferResultDataRead)this.ResponseData).Curve.XMax);
-          this.Execute(SMCurveStateResult.OK);
+          this.Execute(SMCurveStateResult.SUCCESS);
           break;
 
         // The device needs more time; the bus task repeats the prepare read instead of advancing
         // the state machine.
-        case CaDevicePrepareCmdStatus.CmdAWAITlong:
+        case CaDevicePrepareCmdStatus.Busy:
           ((BusDecoratorPB)this.busTask).Sequence_PrepareRead(null);
           break;
 
-        case CaDevicePrepareCmdStatus.CmdNOK:
+        case CaDevicePrepareCmdStatus.Err195:
         default:
           Logger.WriteError(this, (CaBinaryTransferResultData)this.ResponseData, "Prepare Response unexpected CmdStatus: " + prepareResponse);
           Logger.WriteError(this, (CaBinaryTransferResultData)this.ResponseData, "Prepare result: " + commResult);
-          this.Execute(SMCurveStateResult.Error);
+          this.Execute(SMCurveStateResult.ERROR);
           break;
       }
     }
@@ -434,7 +434,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           }
           else
           {
-            this.Execute(SMCurveStateResult.Error);
+            this.Execute(SMCurveStateResult.ERROR);
           }
           break;
 
@@ -442,12 +442,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         // aborting the transfer.
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)ProfiPrimaryResponseStatus.Busy:
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)ProfiPrimaryResponseStatus.NoResponseReceived:
-          this.Execute(SMCurveStateResult.Busy);
+          this.Execute(SMCurveStateResult.NOTREADY);
           break;
 
         default:
           Logger.WriteError(this, (CaBinaryTransferResultData)this.ResponseData, "DecoratorReadRefCurve ConfigReadData status: " + responseCode1);
-          this.Execute(SMCurveStateResult.Error);
+          this.Execute(SMCurveStateResult.ERROR);
           break;
       }
 
@@ -585,17 +585,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)0:
           // As with the configure step, the confirmation is only OK when the device returns an
           // empty payload.
-          this.Execute(this.IsNullOrEmpty(responseData) ? SMCurveStateResult.OK : SMCurveStateResult.Error);
+          this.Execute(this.IsNullOrEmpty(responseData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
           break;
 
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)ProfiPrimaryResponseStatus.Busy:
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)ProfiPrimaryResponseStatus.NoResponseReceived:
-          this.Execute(SMCurveStateResult.Busy);
+          this.Execute(SMCurveStateResult.NOTREADY);
           break;
 
         default:
           Logger.WriteInfo(this, "DecoratorReadRefCurvePB DataTransferred status: " + responseCode1);
-          this.Execute(SMCurveStateResult.Error);
+          this.Execute(SMCurveStateResult.ERROR);
           break;
       }
 
@@ -745,7 +745,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           // and the transfer fails.
           if (responseData.Length < 1)
           {
-            this.Execute(SMCurveStateResult.Error);
+            this.Execute(SMCurveStateResult.ERROR);
             this.ProgressChange(77, "ReadData");
           }
           else
@@ -766,19 +766,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // The next offset is this frame's start plus the bytes copied, e.g. 96 + 4 = 100,
             // which equals the raw data length when the curve is complete.
             this.internalReadDataOffset = (UInt16)(readDataDeviceOffset + numberOfBytesToCopy);
-            this.Execute(SMCurveStateResult.OK);
+            this.Execute(SMCurveStateResult.SUCCESS);
           }
           break;
 
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)ProfiPrimaryResponseStatus.Busy:
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)ProfiPrimaryResponseStatus.NoResponseReceived:
-          this.Execute(SMCurveStateResult.Busy);
+          this.Execute(SMCurveStateResult.NOTREADY);
           break;
 
         default:
           this.ProgressChange(77, "ReadData");
           Logger.WriteError(this, (CaBinaryTransferResultData)this.ResponseData, "DecoratorReadRefCurvePB ReadData status: " + responseCode1);
-          this.Execute(SMCurveStateResult.Error);
+          this.Execute(SMCurveStateResult.ERROR);
           break;
       }
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using DT = PelnoLor.DataTypes.Implementations;
 using PelnoLor.CommAdapter.Base.Helper;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using PelnoLor.DataTypes.Enumerations;
@@ -225,7 +225,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // A good status with no payload is reported as no result; a good status with data
                 // leaves Result unchanged.
                 if (dataTransferred == null)
-                    Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.noResult;
+                    Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.None;
                 break;
             case ErrorCode1.SheduleOnLongerTime:
             case ErrorCode1.ChannelIsNotOpen:
@@ -236,7 +236,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 break;
             default:
                 Logger.WriteError(this, null, "EndOfTransferDecoratorReadSMCurvePB DataTransferred status: "+error);
-                Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.error;
+                Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.Error;
                 break;
         }
 		// Progress and Finished are set for every status, including after the repeat call above,

@@ -2,16 +2,16 @@ using System;
 using System.Diagnostics;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Helper;
 using PelnoLor.DataTypes.Implementations;
-using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using System.Reflection;
 using System.Threading;
 using Implementation = CoDIA.Infrastructure.AsynchronousExecution.Implementation;
@@ -39,7 +39,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void Actions()
         {
-            Execute(SMCurveStateResult.Ready);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         /// <summary>
@@ -91,11 +91,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             string info;
 
             // if Error: Communication not OK !!!
-            if (commResult == CaResult.Failed || responseData == null)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData,
                     string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -108,7 +108,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 //!< 1: command is not executed because of the flow control criterion is not fullfilled
                 case 1:
                     Logger.WriteInfo(this, "get status: Wait4FUT");
-                    Execute(SMCurveStateResult.Ready);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 //!< 100: command is successfully executed and ready for further command
                 case 100:
@@ -150,16 +150,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             errTxt = string.Format("BDT GetStatus BitResolution responded value = {0} isn't valid.", BitResolution);
                             Logger.WriteInfo(this, errTxt);
                             ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException(errTxt);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             return;
                         }
                     }
-                    Execute(SMCurveStateResult.Ready);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 //!< 255: command activated, but not yet executed
                 case 0xFF:
                     Logger.WriteInfo(this, "get status: Busy");
-                    Execute(SMCurveStateResult.Busy);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
@@ -169,7 +169,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         info = CmdState == 2 ? "get status: Queued" : "get status: " + CmdState;
                         Logger.WriteInfo(this, info);
-                        Execute(SMCurveStateResult.Busy);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else
                     {
@@ -195,7 +195,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                         Logger.WriteInfo(this, errTxt);
                         ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException(errTxt);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -268,11 +268,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             ProgressChange(3, "Prepare finished SMCPB2");
 
             // if Error: Communication not OK !!!
-            if (commResult == CaResult.Failed)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData,
                     string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -283,10 +283,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 switch (cmdStatus)
                 {
                     //!< accord. to HART Spec-HART Slave satisfies HART Master's request or didn't run yet
-                    case CaDevicePrepareCmdStatus.success:
+                    case CaDevicePrepareCmdStatus.Success:
                     // Queued is handled like success, so the device response carries the data type
                     // and units even before the command has run.
-                    case CaDevicePrepareCmdStatus.queued:
+                    case CaDevicePrepareCmdStatus.Busy:
                         CaCurveDataType dataType = (CaCurveDataType)responseData[8];
                         Logger.WriteInfo(this, "get SampleDataType: {0}", dataType);
 
@@ -303,21 +303,21 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Logger.WriteInfo(this, "get xmin:           {0}", ResponseData.Curve.XMin);
                         Logger.WriteInfo(this, "get xmax:           {0}", ResponseData.Curve.XMax);
 
-                        Execute(SMCurveStateResult.Ready);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     //!< HART Slave returned an error in return to HART Master
-                    case CaDevicePrepareCmdStatus.error:
+                    case CaDevicePrepareCmdStatus.Err195:
                         Logger.WriteError(this, ResponseData, 
                             "Prepare Response unexpected CmdStatus: " + cmdStatus);
                         Logger.WriteError(this, ResponseData, 
                             "Prepare result: " + commResult);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
 
                     //!< notRun1, notRun2, notRun3  Not accord. to HART Spec
-                    case CaDevicePrepareCmdStatus.busy:
-                        Execute(SMCurveStateResult.Busy);
+                    case CaDevicePrepareCmdStatus.Busy:
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
 
                     default:
@@ -325,7 +325,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             "Prepare Response unexpected CmdStatus: " + cmdStatus);
                         Logger.WriteError(this, ResponseData, 
                             "Prepare result: " + commResult);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -501,19 +501,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (IsNullOrEmpty(rData))
                         Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
                     else
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     break;
                 // Invalid range and I/O errors are retried through Busy instead of failing the
                 // transfer.
                 case ErrorCode1.InvalidRange: //WrongData
                 case ErrorCode1.IOError: // the device didn't accepted the requested curve type
                     // try again
-                    Execute(SMCurveStateResult.Busy);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve ConfigReadData status: " + Code);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 			// Sequence is finished
@@ -702,17 +702,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ErrorCode1.Success:
                     // As with the read configuration, success with a payload is treated as an
                     // error.
-                    Execute(IsNullOrEmpty(rData) ? SMCurveStateResult.Ready : SMCurveStateResult.Error);
+                    Execute(IsNullOrEmpty(rData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                     break;
                 case ErrorCode1.InvalidRange: //WrongData
                 case ErrorCode1.IOError: 
                     // try again
-                    Execute(SMCurveStateResult.Busy);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     Logger.WriteInfo(this, "DecoratorReadSMCurve DataTransferred status: " + Code);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 			// Sequence is finished
@@ -913,7 +913,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // end of the ReadData range.
                     if (tData.Length < 1)
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         ProgressChange(77, "ReadData");
                     }
                     else
@@ -939,19 +939,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // reads the same block again. The cast to ushort wraps if the curve is
                         // longer than 65535 bytes.
                         _readDataDeviceOffset = (ushort)(readDataDeviceOffset + len);
-                        Execute(SMCurveStateResult.Ready);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
                 case ErrorCode1.InvalidRange: //WrongData
                 case ErrorCode1.IOError:
                     // try again
-                    Execute(SMCurveStateResult.Busy);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     ProgressChange(77, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve ReadData status: " + Code);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 			// Sequence is finished

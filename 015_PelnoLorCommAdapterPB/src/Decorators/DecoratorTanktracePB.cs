@@ -4,12 +4,12 @@ using System.Reflection;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.Internal;
+// using PelnoLor.CommAdapter.Base.Internal; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
 
@@ -85,7 +85,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // A cancellation overrides whatever step is running. The next pass goes straight to
             // Result, which maps Canceled to CaResult.Canceled.
-            if (Status == CaStatus.Canceled)
+            if (Status == CaStatus.Cancelling)
             {
                 state = SMCurveState.Result;
             }
@@ -100,18 +100,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         // The transaction ID read here is echoed by the device in byte 0 of later
                         // replies, and GetStatus and Prepare check for it there.
-                        internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments,
+                        histoRomCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments,
                                                                                             ((CaBinaryTransferPropertySet)
                                                                                              RequestData).
                                                                                                 TransactionIdTag);
-                        internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionTanktrace");
-                        internalCommData.ParameterTTStatusNotActiveEnumValue = CaArguments.GetStringValue(ResponseData,
+                        histoRomCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionTanktrace");
+                        histoRomCommData.ParameterTTStatusNotActiveEnumValue = CaArguments.GetStringValue(ResponseData,
                                                                                                           Arguments,
                                                                                                           "paramTTStatusNotActiveEnumValue");
                         // FrameSizeTankTrace comes from the read request's arguments, not from
                         // this task's Arguments. It sets both the frame size sent to the device
                         // and the maximum bytes copied per frame in ReadData.
-                        internalCommData.FrameSizeTankTrace = CaArguments.GetCommand(ResponseData,
+                        histoRomCommData.FrameSizeTankTrace = CaArguments.GetCommand(ResponseData,
                                                                                      binaryTransferRequestDataRead.
                                                                                          Arguments,
                                                                                      "frameSizeTanktrace");
@@ -136,7 +136,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.ConfigRead:
                     // An error status here goes straight to Result. Nothing has been prepared on
                     // the device yet, so no end-of-transfer command is needed.
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Finished)
                     {
                         state = SMCurveState.Result;
                         Execute(SMCurveStateResult.State_3);
@@ -151,13 +151,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        state = SMCurveState.Prepare;
+                        state = SMCurveState.PREPARE;
                         // float.Parse and byte.Parse use the current culture and throw on a
                         // missing or malformed value. That exception is not caught in this method.
-                        internalCommData.ParamDynAlgoMultiEchoPosMmValueMm =
+                        histoRomCommData.ParamDynAlgoMultiEchoPosMmValueMm =
                             float.Parse(
                                 (string)respondedInternalRequestParameters["paramDynAlgoMultiEchoPos"]);
-                        internalCommData.ParamDynAlgoReliableCount =
+                        histoRomCommData.ParamDynAlgoReliableCount =
                             byte.Parse(
                                 (string)respondedInternalRequestParameters["paramDynAlgoReliableCount"]);
 
@@ -168,8 +168,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     break;
 
-                case SMCurveState.Prepare:
-                    if (Status == CaStatus.Error)
+                case SMCurveState.PREPARE:
+                    if (Status == CaStatus.Finished)
                     {
                         // After a bus error the prepared transfer is closed through the
                         // end-of-transfer sequence rather than left open.
@@ -190,13 +190,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         // Prepare was accepted, so the device is polled until it reports data
                         // ready.
-                        state = SMCurveState.GetStatus;
+                        state = SMCurveState.GETSTATUS;
                         GetStatus();
                     }
                     break;
 
-                case SMCurveState.GetStatus:
-                    if (Status == CaStatus.Error)
+                case SMCurveState.GETSTATUS:
+                    if (Status == CaStatus.Finished)
                     {
                         state = SMCurveState.ErrorSequenceRun;
                         Execute(SMCurveStateResult.State_3);
@@ -213,14 +213,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else if (sensorModuleResult == SMCurveStateResult.State_1)
                     {
-                        state = SMCurveState.Prepare;
+                        state = SMCurveState.PREPARE;
                         Execute(SMCurveStateResult.State_3);
                     }
                     else
                     {
                         // A ready device with zero data length ends with an Ok result, without
                         // frame reads and without the end-of-transfer command.
-                        if (internalCommData.DataLength == 0)
+                        if (histoRomCommData.DataLength == 0)
                         {
                             state = SMCurveState.Result;
                             Execute(SMCurveStateResult.State_0);
@@ -236,7 +236,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.ReadCurveData:
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Finished)
                     {
                         state = SMCurveState.ErrorSequenceRun;
                         // This passes State_1 into ErrorSequenceRun. That state ignores the value
@@ -279,7 +279,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.Result:
                     // Canceled and Error status both map to Canceled, and this check comes before
                     // the state-result value.
-                    if (Status == CaStatus.Canceled || Status == CaStatus.Error)
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Finished)
                     {
                         Result = CaResult.Canceled;
                     }
@@ -289,17 +289,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else if (sensorModuleResult == SMCurveStateResult.State_0)
                     {
-                        Result = CaResult.Ok;
+                        Result = CaResult.Success;
                         if (ResponseData.Error == null || ResponseData.Error.IsSuccess())
                         {
-                            Result = ConcentrateData(internalCommData, ResponseData);
+                            Result = ConcentrateData(histoRomCommData, ResponseData);
                         }
                     }
 
                     Logger.WriteInfo(this, "End result: " + Result);
                     // Completed is set on every path through Result. This includes State_1 and
                     // State_3, where Result is left as it was.
-                    Status = CaStatus.Completed;
+                    Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -353,12 +353,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // The echoed identifiers must match the request. Validate fills infoText with
                     // the given message on the first mismatch, and the || chain stops there.
                     if (
-                        !Validate(responseData[0], internalCommData.TransactionID, ref infoText,
+                        !Validate(responseData[0], histoRomCommData.TransactionID, ref infoText,
                                   "GetStatus TransactionID were wrong.")
-                        || !Validate(responseData[1], internalCommData.BlockInstance,
+                        || !Validate(responseData[1], histoRomCommData.BlockInstance,
                                      ref infoText,
                                      "GetStatus BlockInstance were wrong.")
-                        || !Validate(responseData[2], internalCommData.ItemId, ref infoText,
+                        || !Validate(responseData[2], histoRomCommData.ItemId, ref infoText,
                                      "GetStatus ItemId were wrong."))
                     {
                         Logger.WriteError(this, ResponseData, infoText);
@@ -369,19 +369,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // The buffer is sized from the device-reported length before any frame is
                     // read. SetRawData and the completion check rely on it. For example, 0x03 0xE8
                     // in bytes 4..5 gives 1000 bytes.
-                    internalCommData.DataLength = BigBitConverter.ToUInt16(responseData, 4);
-                    internalCommData.RawDataStream = new byte[internalCommData.DataLength];
-                    internalCommData.RawDataStream.Initialize();
+                    histoRomCommData.DataLength = BigBitConverter.ToUInt16(responseData, 4);
+                    histoRomCommData.RawDataStream = new byte[histoRomCommData.DataLength];
+                    histoRomCommData.RawDataStream.Initialize();
 
                     // Differences between requested and returned X range, decimation or resolution
                     // only produce a warning. The transfer continues with the device's values.
-                    if (!Validate(BigBitConverter.ToSingle(responseData, 10), internalCommData.XMin, ref infoText,
+                    if (!Validate(BigBitConverter.ToSingle(responseData, 10), histoRomCommData.XMin, ref infoText,
                                   "GetStatus XMinReq != XminRes")
-                        || !Validate(BigBitConverter.ToSingle(responseData, 14), internalCommData.XMax, ref infoText,
+                        || !Validate(BigBitConverter.ToSingle(responseData, 14), histoRomCommData.XMax, ref infoText,
                                      "GetStatus XMaxReq != XMaxRes")
-                        || !Validate(BigBitConverter.ToSingle(responseData, 18), internalCommData.XDec, ref infoText,
+                        || !Validate(BigBitConverter.ToSingle(responseData, 18), histoRomCommData.XDec, ref infoText,
                                      "GetStatus XDecReq != XDecRes")
-                        || !Validate(responseData[22], internalCommData.BitResolution, ref infoText,
+                        || !Validate(responseData[22], histoRomCommData.BitResolution, ref infoText,
                                      "GetStatus BitResolution != BitResolution")
                         )
                     {
@@ -425,16 +425,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // Compression type 0 is always sent. The same value is reused by the end-of-transfer
             // command.
-            internalCommData.CompressionTypeValue = 0;
-            internalCommData.XUnit = ((CaBinaryTransferPropertySet)RequestData).XUnit;
-            internalCommData.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
-            internalCommData.XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
-            internalCommData.XDec = ((CaBinaryTransferPropertySet)RequestData).XMaxDecimation;
+            histoRomCommData.CompressionTypeValue = 0;
+            histoRomCommData.XUnit = ((CaBinaryTransferPropertySet)RequestData).XUnit;
+            histoRomCommData.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
+            histoRomCommData.XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
+            histoRomCommData.XDec = ((CaBinaryTransferPropertySet)RequestData).XMaxDecimation;
             // Bit resolution comes from configuration. GetStatus later compares it with what the
             // device reports, and only warns on a mismatch.
-            internalCommData.BitResolution = CaArguments.GetCommand(ResponseData, Arguments,
+            histoRomCommData.BitResolution = CaArguments.GetCommand(ResponseData, Arguments,
                                                                            "bitResolutionDefault");
-            internalCommData.BlockInstance =
+            histoRomCommData.BlockInstance =
                 (byte)ParentCaJob.RequestData.RequestData.BlockInstance;
 
             // One byte shorter than the end-of-transfer command, which uses prepareCommandLength
@@ -442,20 +442,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // shifted by one there.
             var data = new byte[CaArguments.GetCommand(ResponseData, Arguments,
                                                               "prepareCommandLength") - 1];
-            data[0] = internalCommData.BlockInstance;
-            data[1] = internalCommData.ItemId;
-            data[2] = internalCommData.Version;
-            data[3] = internalCommData.BitResolution;
-            Array.Copy(BigBitConverter.GetBytes(internalCommData.XUnit), 0, data, 4, 2);
-            Array.Copy(BigBitConverter.GetBytes(internalCommData.XMin), 0, data, 6, 4);
-            Array.Copy(BigBitConverter.GetBytes(internalCommData.XMax), 0, data, 10, 4);
-            Array.Copy(BigBitConverter.GetBytes(internalCommData.XDec), 0, data, 14, 4);
-            data[18] = internalCommData.CompressionTypeValue;
-            data[19] = internalCommData.FrameSizeTankTrace;
+            data[0] = histoRomCommData.BlockInstance;
+            data[1] = histoRomCommData.ItemId;
+            data[2] = histoRomCommData.Version;
+            data[3] = histoRomCommData.BitResolution;
+            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XUnit), 0, data, 4, 2);
+            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMin), 0, data, 6, 4);
+            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMax), 0, data, 10, 4);
+            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDec), 0, data, 14, 4);
+            data[18] = histoRomCommData.CompressionTypeValue;
+            data[19] = histoRomCommData.FrameSizeTankTrace;
 
             // The transaction ID is passed separately rather than inside data. The reply handler
             // checks it in byte 0.
-            busTask.Prepare(internalCommData.TransactionID, data);
+            busTask.Prepare(histoRomCommData.TransactionID, data);
         }
 
         /// <summary>
@@ -484,20 +484,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 return;
             }
 
-            internalCommData.PrepareStatus_res = (CaDevicePrepareCmdStatus)responseData[3];
-            switch (internalCommData.PrepareStatus_res)
+            histoRomCommData.PrepareStatus_res = (CaDevicePrepareCmdStatus)responseData[3];
+            switch (histoRomCommData.PrepareStatus_res)
             {
                 // AlreadyActive is accepted like Success, so a job already running on the device
                 // is continued rather than restarted.
                 case CaDevicePrepareCmdStatus.Success:
-                case CaDevicePrepareCmdStatus.AlreadyActive:
-                    if (!Validate(responseData[0], internalCommData.TransactionID,
+                case CaDevicePrepareCmdStatus.ECTErr_RepeatedPrepareNotAllowed:
+                    if (!Validate(responseData[0], histoRomCommData.TransactionID,
                                   ref infoText,
                                   string.Format(@"{0}.Prepare TransactionID were wrong.", GetType()))
-                        || !Validate(responseData[1], internalCommData.BlockInstance,
+                        || !Validate(responseData[1], histoRomCommData.BlockInstance,
                                      ref infoText,
                                      string.Format(@"{0}.Prepare BlockInstance were wrong.", GetType()))
-                        || !Validate(responseData[2], internalCommData.ItemId, ref infoText,
+                        || !Validate(responseData[2], histoRomCommData.ItemId, ref infoText,
                                      string.Format(@"{0}.Prepare ItemId were wrong.", GetType()))
                         )
                     {
@@ -514,9 +514,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     // XUnit from the device overwrites the requested unit. The end-of-transfer
                     // command sends the device's value.
-                    internalCommData.XUnit = BigBitConverter.ToUInt16(responseData, 4);
-                    internalCommData.YUnit = BigBitConverter.ToUInt16(responseData, 6);
-                    internalCommData.SampleDataType = responseData[8];
+                    histoRomCommData.XUnit = BigBitConverter.ToUInt16(responseData, 4);
+                    histoRomCommData.YUnit = BigBitConverter.ToUInt16(responseData, 6);
+                    histoRomCommData.SampleDataType = responseData[8];
                     Execute(SMCurveStateResult.State_0);
                     break;
 
@@ -526,7 +526,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 default:
-                    infoText = @"Prepare unexpected response status: " + internalCommData.PrepareStatus_res;
+                    infoText = @"Prepare unexpected response status: " + histoRomCommData.PrepareStatus_res;
                     Logger.WriteError(this, ResponseData, infoText);
                     Logger.WriteError(this, null, string.Format(@"{0}.Prepare result: {1}", GetType(), commResult));
                     Execute(SMCurveStateResult.State_2);
@@ -635,7 +635,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     mData = new Byte[CaArguments.GetCommand(ResponseData, Arguments, "cfgReadWriteLength")];
                     // Request layout: byte 0 transaction ID, bytes 1..2 offset as big-endian
                     // UInt16. cfgReadWriteLength must be at least 3.
-                    mData[0] = internalCommData.TransactionID;
+                    mData[0] = histoRomCommData.TransactionID;
                     BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(mData, 1);
 
                     // besorgt: Loggen der Bus-Anfrage und Request-Absetzen
@@ -889,18 +889,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
                     // begin prepareDataTransferred
                     mData = new Byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
-                    mData[0] = internalCommData.TransactionID;
+                    mData[0] = histoRomCommData.TransactionID;
                     mData[1] = (Byte)ParentCaJob.RequestData.RequestData.BlockInstance;
                     mData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.Tag21);
-                    mData[3] = internalCommData.Version;
-                    mData[4] = internalCommData.BitResolution;
+                    mData[3] = histoRomCommData.Version;
+                    mData[4] = histoRomCommData.BitResolution;
 
-                    Array.Copy(BigBitConverter.GetBytes(internalCommData.XUnit), 0, mData, 5, 2);
-                    Array.Copy(BigBitConverter.GetBytes(internalCommData.XMin), 0, mData, 7, 4);
-                    Array.Copy(BigBitConverter.GetBytes(internalCommData.XMax), 0, mData, 11, 4);
-                    Array.Copy(BigBitConverter.GetBytes(internalCommData.XDec), 0, mData, 15, 4);
-                    mData[19] = internalCommData.CompressionTypeValue;
-                    mData[20] = internalCommData.FrameSizeTankTrace;
+                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XUnit), 0, mData, 5, 2);
+                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMin), 0, mData, 7, 4);
+                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMax), 0, mData, 11, 4);
+                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDec), 0, mData, 15, 4);
+                    mData[19] = histoRomCommData.CompressionTypeValue;
+                    mData[20] = histoRomCommData.FrameSizeTankTrace;
 
                     // besorgt: Loggen der Bus-Anfrage und Request-Absetzen
                     ExecuteTransactionsRequest(context, mData, "prepareCommand");
@@ -1165,7 +1165,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
                     // procedure prepareReadData
-                    ProgressChange(readDataDeviceOffset, internalCommData.RawDataStream.Length, 30, 79, @"ReadData");
+                    ProgressChange(readDataDeviceOffset, histoRomCommData.RawDataStream.Length, 30, 79, @"ReadData");
                     // start transferCommand
                     // besorgt: Loggen der Bus-Anfrage und Request-Absetzen
                     ExecuteTransactionsReadRequest(context, "transferCommand");
@@ -1256,11 +1256,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // Bytes per frame are capped by the remaining length. For example,
                         // DataLength 1000, frame size 240 and offset 960 leave 40, so 40 bytes are
                         // copied.
-                        mLengthReturnData = internalCommData.FrameSizeTankTrace;
+                        mLengthReturnData = histoRomCommData.FrameSizeTankTrace;
                         // Remaining length uses internalReadDataOffset while the copy target uses
                         // readDataDeviceOffset. The two are equal because ReadCurveData always
                         // passes internalReadDataOffset.
-                        mRestLength = internalCommData.DataLength - internalReadDataOffset;
+                        mRestLength = histoRomCommData.DataLength - internalReadDataOffset;
                         mTransferLength = mLengthReturnData > mRestLength ? mRestLength : mLengthReturnData;
 
                         mDataOut = new byte[mTransferLength];

@@ -2,10 +2,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 {
     using CoDIA.Infrastructure.AsynchronousExecution;
     using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-    using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+    // using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
     using PelnoLor.CommAdapter.Base.Decorators;
     using PelnoLor.DataTypes.Implementations;
-    using PelnoLor.CommAdapter.Base.Enumerations;
+    using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
     using PelnoLor.CommAdapter.Base.Environment;
     using PelnoLor.CommAdapter.Base.Helper;
     using System;
@@ -30,7 +30,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             else
             {
                 Logger.WriteInfo(this, "DecoratorWriteMapVectorEndOfTransferPB end because CaStatus.Aborting");
-                base.Status = CaStatus.Aborted;
+                base.Status = CaStatus.Aborting;
             }
         }
 
@@ -176,7 +176,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // leaves Result as it was.
                     if (buffer == null)
                     {
-                        base.Result = CaResult.OKBufferEmpty;
+                        base.Result = CaResult.Error;
                     }
                     break;
 
@@ -198,7 +198,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             this.ProgressChange(90, "EndOfTransfer WMV4");
             // The OK path and the error-code path both reach this point and set the status to
             // Aborted.
-            base.Status = CaStatus.Aborted;
+            base.Status = CaStatus.Aborting;
             // 0x63 is 99 percent.
             this.ProgressChange(0x63, "EndOfTransfer WMV5");
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

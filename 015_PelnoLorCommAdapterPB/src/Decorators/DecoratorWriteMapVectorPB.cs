@@ -1,10 +1,10 @@
 using System;
 using System.Text;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
-using EH.PCSW.Common.Converter;
+// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
+// using EH.PCSW.Common.Converter; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC.Implementations;
@@ -38,7 +38,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void Actions()
         {
-            Execute(SMCurveStateResult.Processing);
+            Execute(SMCurveStateResult.NOTREADY);
         }
         /// <summary>
         /// close port - call
@@ -61,10 +61,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(Byte[] responseData, CaResult commResult)
         {
-            if ((commResult == CaResult.Failed) || (responseData == null))
+            if ((commResult == CaResult.Error) || (responseData == null))
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Finished);
+                Execute(SMCurveStateResult.SUCCESS);
                 return;
             }
             // The response must hold at least 5 bytes. Byte 3 is the status code and byte 4 is the
@@ -81,13 +81,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case 0x01:
                     {
                         Logger.WriteInfo(this, "get status: Wait4FUT");
-                        Execute(SMCurveStateResult.Processing);
+                        Execute(SMCurveStateResult.NOTREADY);
                         return;
                     }
                 case 0x04:
                     {
                         Logger.WriteInfo(this, "get status: ready4Tx");
-                        Execute(SMCurveStateResult.Processing);
+                        Execute(SMCurveStateResult.NOTREADY);
                         return;
                     }
                 // The decimal 100 is matched here before the range test, whose upper bound
@@ -96,20 +96,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         Logger.WriteInfo(this, "get status: Ready");
                         Logger.WriteInfo(this, "get compr. Status:  {0}", commStatus);
-                        Execute(SMCurveStateResult.Processing);
+                        Execute(SMCurveStateResult.NOTREADY);
                         return;
                     }
                 case 0xB7:
                     {
                         Logger.WriteInfo(this, "get status: InvalidRange - indicates wrong dataID must be 4");
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         return;
                     }
                 case 0xCD:
                     {
                         Logger.WriteInfo(this, "CommunicationError");
                         Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "get Status: CommunicationError");
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         return;
                     }
             }
@@ -119,18 +119,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if ((errorCode > 2) && (errorCode < 100))
             {
                 Logger.WriteInfo(this, "get status: " + errorCode);
-                Execute(SMCurveStateResult.Wait);
+                Execute(SMCurveStateResult.NOTREADY);
             }
             else if (errorCode == 0xFF)
             {
                 Logger.WriteInfo(this, "get status: Busy");
-                Execute(SMCurveStateResult.Wait);
+                Execute(SMCurveStateResult.NOTREADY);
             }
             else
             {
                 Logger.WriteInfo(this, "errorcode " + errorCode);
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "get status: " + errorCode);
-                Execute(SMCurveStateResult.Finished);
+                Execute(SMCurveStateResult.SUCCESS);
             }
         }
         /// <summary>
@@ -188,10 +188,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             ProgressChange(3, "Prepare WMV2 finished");
-            if (commResult == CaResult.Failed)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Finished);
+                Execute(SMCurveStateResult.SUCCESS);
                 return;
             }
             // The result object is replaced before the status is evaluated. Errors logged below
@@ -209,7 +209,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare WMV4 Response unexpected CmdStatus: " + cmdStatus);
                         break;
                     }
-                case CaDevicePrepareCmdStatus.PrepareAccepted:
+                case CaDevicePrepareCmdStatus.Success:
                     {
                         ushort xUnitCode = BigBitConverter.ToUInt16(responseData, 4);
                         ushort yUnitCode = BigBitConverter.ToUInt16(responseData, 6);
@@ -235,11 +235,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 break;
                             }
                         }
-                        Execute(SMCurveStateResult.Processing);
+                        Execute(SMCurveStateResult.NOTREADY);
                         return;
                     }
             }
-            Execute(SMCurveStateResult.Finished);
+            Execute(SMCurveStateResult.SUCCESS);
         }
         #endregion
         #region protected
@@ -300,7 +300,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                         else
                         {
-                            Execute(SMCurveStateResult.Finished);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         break;
                     }
@@ -309,13 +309,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ErrorCode1.DeviceBusy:
                 case ErrorCode1.ServiceNotExecuted:
                     {
-                        Execute(SMCurveStateResult.Wait);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                 default:
                     {
                         Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorWriteMapVectorPB ConfigReadData status: " + returnCode);
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
             }
@@ -350,11 +350,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // the state machine continues. Any payload finishes it.
                         if (IsNullOrEmpty(commandData))
                         {
-                            state = SMCurveStateResult.Processing;
+                            state = SMCurveStateResult.NOTREADY;
                         }
                         else
                         {
-                            state = SMCurveStateResult.Finished;
+                            state = SMCurveStateResult.SUCCESS;
                         }
                         Execute(state);
                         break;
@@ -362,13 +362,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ErrorCode1.DeviceBusy:
                 case ErrorCode1.ServiceNotExecuted:
                     {
-                        Execute(SMCurveStateResult.Wait);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                 default:
                     {
                         Logger.WriteInfo(this, "DecoratorWriteMapVectorPB DataTransferred status: " + returnCode);
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
             }
@@ -423,24 +423,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // The offset advances only on a successful block. On Wait, the same
                             // block is sent again from the same offset.
                             this._writeDataDeviceOffset += transferCount2;
-                            Execute(SMCurveStateResult.Processing);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
-                            Execute(SMCurveStateResult.Finished);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         break;
                     }
                 case ErrorCode1.DeviceBusy:
                 case ErrorCode1.ServiceNotExecuted:
                     {
-                        Execute(SMCurveStateResult.Wait);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                 default:
                     {
                         Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadSMCurve ConfigReadData status: " + returnCode);
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
             }

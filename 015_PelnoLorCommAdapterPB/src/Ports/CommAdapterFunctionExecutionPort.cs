@@ -1,12 +1,12 @@
 using System.Reflection;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.Interfaces;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseClasses;
+// using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.Interfaces; (a namespace that exists nowhere)
+// using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseClasses; (a namespace that exists nowhere)
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-using CoDIA.Services.ServiceMessages;
-using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.BaseInterfaceImplmentations;
+// using CoDIA.Services.ServiceMessages; (a namespace that exists nowhere)
+// using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.BaseInterfaceImplmentations; (a namespace that exists nowhere)
 using PelnoLor.Services.Interfaces;
 using PelnoLor.CommAdapter.Base.Ports;
 using PelnoLor.CommAdapter.Base.Helper;

@@ -15,6 +15,9 @@ namespace CoDIA.Infrastructure.Exceptions
 
 		public bool IsSuccess() { return _IsSuccess; }
 
+		/// <summary>Makes a result of this kind the result of a request that succeeded.</summary>
+		protected void MarkSuccess() { _IsSuccess = true; }
+
 		public CoDIAException() : this(ExceptionClassification.Recoverable) { }
 		public CoDIAException(string message) : this(ExceptionClassification.Recoverable, message) { }
 		public CoDIAException(string message, Exception innerException) : this(ExceptionClassification.Recoverable, message, innerException) { }
