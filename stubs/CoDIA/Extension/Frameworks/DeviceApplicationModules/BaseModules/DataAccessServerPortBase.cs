@@ -79,6 +79,12 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		{
 			global::CoDIA.Extension.EDDDataTypes.EDDObjectReference edd = reference as global::CoDIA.Extension.EDDDataTypes.EDDObjectReference;
 			if (edd != null) return EDDObjectReader.Read(FindObject(edd.ToString()), edd);
+			// "<variable>.EDDEnumerationlist": the enumeration list of the enumerated variable.
+			const string EnumerationList = ".EDDEnumerationlist";
+			string listOf = PathOf(reference);
+			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDEnumeratedDataObject enumerated = listOf.EndsWith(EnumerationList)
+				? FindObject(listOf.Substring(0, listOf.Length - EnumerationList.Length)) as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDEnumeratedDataObject : null;
+			if (enumerated != null) return enumerated.ItemList;
 			if (FindObject(PathOf(reference)) is global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject)
 				return new global::CoDIA.Extension.EDDDataTypes.EDDMenu(new DataObjectReferenceValue(PathOf(reference)));
 			return ReadValue(PathOf(reference));
@@ -107,10 +113,11 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			object[] values = new object[dataReferences == null ? 0 : dataReferences.Length];
 			try
 			{
-				for (int i = 0; i < values.Length; i++) values[i] = ReadReference(dataReferences[i].DataObject);
+				// Each value goes back with the client's reference of its data object.
+				for (int i = 0; i < values.Length; i++) values[i] = new ReadResponseData(dataReferences[i].ClientReference, ReadReference(dataReferences[i].DataObject));
 			}
 			catch (Exception ex) { result = ToResult(ex); }
-			if (DataAccessClient != null) DataAccessClient.ReadDataObjectsResponse(requestId, result, values);
+			if (DataAccessClient != null) DataAccessClient.ReadDataObjectsResponse(requestId, result ?? CoDIAException.Success, values);
 		}
 
 		public virtual void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
