@@ -53,6 +53,8 @@ namespace Frame
 			Device = device.Device;
 			_Transactions = device.Transactions;
 			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule)).ToList();
+			// The frame starts the function's modules (an adapter registers with the DTM's communication then).
+			foreach (DeviceApplicationModule module in FunctionModules) module.Activate();
 			// A function that serves the one-click print is printed by the frame's print command (to page images).
 			if (FunctionModules.SelectMany(m => m.Ports).Any(p => p is IOneClickPrintServer || p.GetType().GetMethods().Any(g => g.Name == "GetService" && g.ReturnType == typeof(IOneClickPrintServer))))
 			{

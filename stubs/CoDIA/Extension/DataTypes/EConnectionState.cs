@@ -17,6 +17,12 @@ namespace CoDIA.Extension.DataTypes
 		Offline_Available,
 		Offline_NotAvailable,
 		Offline_Disabled,
-		Undefined
+		Undefined,
+		// The names the communication adapter (039) gives the states of its connection.
+		eCommunicationStateNotConnected = Disconnected,
+		eCommunicationStateOpen = Connecting,
+		eCommunicationStateClose = Disconnecting,
+		/// <summary>Connected to the device, the communication of a client not yet opened on it.</summary>
+		eCommunicationStateDisabled = Connected
 	}
 }
