@@ -43,13 +43,18 @@ namespace Frame
 			tools.Items.Add(_Online);
 			tools.Items.Add(_Offline);
 			// The DTM's functions: the component DTMs its configuration joins to it.
-			foreach (FunctionConfiguration function in Module.Configuration.Functions)
+			foreach (FunctionConfiguration function in Module.Configuration.Functions.FindAll(f => f.Control != null))
 			{
 				string name = function.Name;
 				_Functions.DropDownItems.Add(function.Text, null, (s, e) => OpenFunction(name));
 			}
 			_Functions.Enabled = _Functions.DropDownItems.Count > 0;
 			tools.Items.Add(_Functions);
+			// The frame's FDT requests, answered by the DTM's FDT parameter adapter: its bus information and its documentation.
+			ToolStripDropDownButton fdt = new ToolStripDropDownButton("FDT") { Enabled = Module.Configuration.Functions.Exists(f => f.Control == null) };
+			fdt.DropDownItems.Add("Bus information", null, (s, e) => ShowText("Bus information", Fdt.ReadBusInformation()));
+			fdt.DropDownItems.Add("Documentation", null, (s, e) => ShowText("Documentation", Fdt.Print()));
+			tools.Items.Add(fdt);
 			_Online.Click += (s, e) => GoOnline();
 			_Offline.Click += (s, e) => GoOffline();
 			Controls.Add(UserInterface);
@@ -83,6 +88,18 @@ namespace Frame
 				MessageBox.Show(this, inner.Message, function.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return null;
 			}
+		}
+
+		private FdtHost _Fdt;
+		/// <summary>The frame's FDT host of this DTM: its FDT parameter adapter joined to it (made when first asked).</summary>
+		public FdtHost Fdt { get { return _Fdt ?? (_Fdt = FdtHost.For(Module)); } }
+
+		/// <summary>Shows a text the DTM answered (an FDT document) in a window of its own.</summary>
+		private void ShowText(string title, string text)
+		{
+			Form window = new Form { Text = title + " - " + Module.Name, Size = new Size(800, 600) };
+			window.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Text = text.Replace("><", ">" + Environment.NewLine + "<") });
+			window.Show(this);
 		}
 
 		public void GoOnline()

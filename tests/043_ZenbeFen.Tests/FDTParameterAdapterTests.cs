@@ -179,3 +179,20 @@ public class FDTParameterAdapterTests
 		Assert.Equal("DOCUMENTATION ERROR", document.DocumentElement.FirstChild.Attributes["name", "x-schema:FDTDataTypesSchema.xml"].Value);
 	}
 }
+
+/// <summary>The frame's FDT requests to device DTM 005, answered by the adapter its configuration joins to it.</summary>
+public class FrameFdtTests
+{
+	[Fact]
+	public void TheFrameReadsTheBusInformationAndTheDocumentationOfTheDtm()
+	{
+		Frame.FdtHost host = Frame.FdtHost.For(ModuleBuilder.CreateModule(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset)));
+
+		XmlDocument bus = new XmlDocument();
+		bus.LoadXml(host.ReadBusInformation());
+		Assert.Equal("8000", ((XmlElement)bus.GetElementsByTagName("TCPIPAddress")[0]).GetAttribute("port"));
+		XmlDocument documentation = new XmlDocument();
+		documentation.LoadXml(host.Print());
+		Assert.Equal("System units", documentation.DocumentElement.FirstChild.Attributes["name", "x-schema:FDTDataTypesSchema.xml"].Value);
+	}
+}
