@@ -161,6 +161,22 @@ public class DeviceDtmWindowTests
 	}
 
 	[Fact]
+	public void OnlineTheStatusGroupsOf006ShowTheirCategoryTexts()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.Dataset)))
+		{
+			window.Show();
+			window.GoOnline();
+			WaitFor(() => All(window).Count(c => c is EddMenuGroupBox) == 5 && All(window).OfType<EddMenuGroupBox>().All(g => All(g).Any(c => c is EddStaticText)));
+
+			// The root's diagnostic page: each status menu's text (a static text of its items) in its group, which is as wide as the text.
+			EddMenuGroupBox[] groups = All(window).OfType<EddMenuGroupBox>().ToArray();
+			Assert.Equal(new[] { "OK", "Failure (F)", "Function check (C)", "Out of specification (S)", "Maintenance required (M)" }, groups.Select(g => All(g).OfType<EddStaticText>().Single().Text));
+			Assert.All(groups, g => Assert.True(g.Width >= All(g).OfType<EddStaticText>().Single().Width));
+		}
+	}
+
+	[Fact]
 	public void AMenuExecutedLikeAMenuButtonOpensInAWindowOfItsOwn()
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))

@@ -149,7 +149,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
 
         #region Attribute readers
 
-        /// <summary>The entries of a menu that are valid, each referring to the menu, variable or image it names.</summary>
+        /// <summary>The entries of a menu that are valid, each referring to the menu, variable or image it names, or a static text.</summary>
         private IEddMenuItem[] GetMenuItems(DataObjectBase dataObject)
         {
             List<IEddMenuItem> items = new List<IEddMenuItem>();
@@ -157,6 +157,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             {
                 if (item == null || !item.IsValid || item is ColumnbreakMenuListItem)
                 {
+                    continue;
+                }
+                if (item is StringMenuListItem)
+                {
+                    items.Add(new EddStaticTextMenuItem(item.ToString()));
                     continue;
                 }
                 DataObjectBase target = _DtmBridge.FindDataObject(item.Reference);
