@@ -355,7 +355,9 @@ namespace LanvoVo.BO
 
         protected string GetDescriptionFile()
         {
-            return _DataAccessPortInterface.GetConfigAttribute("SpecificConfigurationFile");
+            string file = _DataAccessPortInterface.GetConfigAttribute("SpecificConfigurationFile");
+            // A description file named without a folder lies beside the business object.
+            return file == null || System.IO.Path.IsPathRooted(file) ? file : System.IO.Path.Combine(System.IO.Path.GetDirectoryName(GetType().Assembly.Location), file);
         }
 
         /// <summary>

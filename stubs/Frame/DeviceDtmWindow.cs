@@ -1,10 +1,15 @@
 // Stand-in for the FDT frame application: the window of a device DTM. The frame creates the DTM through the CoDIA module builder, joins a GenericUI
 // control port to the DTM's data port (offline dataset or online device data) and shows the DTM's user interface; it goes online against stubs/Device.
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
+using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using Device;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
@@ -55,6 +60,10 @@ namespace Frame
 			fdt.DropDownItems.Add("Bus information", null, (s, e) => ShowText("Bus information", Fdt.ReadBusInformation()));
 			fdt.DropDownItems.Add("Documentation", null, (s, e) => ShowText("Documentation", Fdt.Print()));
 			tools.Items.Add(fdt);
+			// The frame's one-click print of the DTM's printable modules, into PNG files of a folder of its own.
+			ToolStripButton print = new ToolStripButton("Print");
+			print.Click += (s, e) => PrintToFiles();
+			tools.Items.Add(print);
 			_Online.Click += (s, e) => GoOnline();
 			_Offline.Click += (s, e) => GoOffline();
 			Controls.Add(UserInterface);
@@ -90,9 +99,56 @@ namespace Frame
 			}
 		}
 
-		private FdtHost _Fdt;
-		/// <summary>The frame's FDT host of this DTM: its FDT parameter adapter joined to it (made when first asked).</summary>
-		public FdtHost Fdt { get { return _Fdt ?? (_Fdt = FdtHost.For(Module)); } }
+		/// <summary>
+		/// The modules of the device DTM's functions that have no control (adapters, business objects), created joined to the DTM, their
+		/// dynamic ports activated; a function whose part is not there (its types are not found) is left out.
+		/// </summary>
+		public static List<DeviceApplicationModule> CreateFunctionModules(DeviceApplicationModule device)
+		{
+			List<DeviceApplicationModule> modules = new List<DeviceApplicationModule>();
+			foreach (FunctionConfiguration function in device.Configuration.Functions.Where(f => f.Control == null))
+			{
+				List<ModuleConfiguration> configurations;
+				try { configurations = function.ModuleConfigurations(); }
+				catch (TypeLoadException) { continue; }
+				modules.AddRange(configurations.Select(m => ModuleBuilder.CreateModule(m, device, HostService)));
+				foreach (DynamicPortBase port in modules.SelectMany(m => m.Ports).OfType<DynamicPortBase>().Where(p => !p.PortConnectClient.IsActive)) port.PortConnectClient.RequestActivate();
+			}
+			return modules;
+		}
+
+		/// <summary>
+		/// The frame's services to a function module ("Host:Name"): "FunctionManager", the DTM's function manager, which invokes a function on the
+		/// module's port that serves functions, for the client of the module's main port.
+		/// </summary>
+		private static object HostService(string name, DeviceApplicationModule module)
+		{
+			if (name != "FunctionManager") return null;
+			return new FunctionManagerServer(() =>
+			{
+				AbstractPort functions = module.Ports.First(p => p.GetType().GetMethod("GetService", new[] { typeof(IFunctionExecutionClient) }) != null);
+				IFunctionExecutionClient client = (IFunctionExecutionClient)module.Ports[0].MainPort.GetServiceClient(null, typeof(IFunctionExecutionServer));
+				return FdtHost.Connect<IFunctionExecutionServer>(functions, client);
+			});
+		}
+
+		private List<DeviceApplicationModule> _FunctionModules;
+		/// <summary>This DTM's function modules without a control (made when first asked).</summary>
+		public List<DeviceApplicationModule> FunctionModules { get { return _FunctionModules ?? (_FunctionModules = CreateFunctionModules(Module)); } }
+
+		/// <summary>The frame's FDT host of this DTM: its FDT parameter adapter.</summary>
+		public FdtHost Fdt { get { return FdtHost.For(FunctionModules); } }
+
+		/// <summary>Prints the DTM's printable modules (one-click print) into PNG files of a new folder under the temporary folder; shows the files.</summary>
+		public List<string> PrintToFiles()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "DTM print " + DateTime.Now.ToString("yyyyMMdd-HHmmss"));
+			List<string> files = new List<string>();
+			try { files = new OneClickPrintHost(FunctionModules).PrintAll(folder); }
+			catch (Exception e) { MessageBox.Show(this, e.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+			ShowText("Print", files.Count + " page(s) printed" + Environment.NewLine + string.Join(Environment.NewLine, files));
+			return files;
+		}
 
 		/// <summary>Shows a text the DTM answered (an FDT document) in a window of its own.</summary>
 		private void ShowText(string title, string text)

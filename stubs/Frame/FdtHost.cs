@@ -1,6 +1,7 @@
 // Stand-in for the FDT frame application: the frame's FDT requests to a device DTM, its bus information and its documentation, answered by the DTM's
-// FDT parameter adapter (the module of a <Function> without a control in the DTM's configuration whose port is "FDTParameterPort"), created joined to the DTM.
+// FDT parameter adapter (the function module of the DTM with the port "FDTParameterPort", see DeviceDtmWindow.CreateFunctionModules).
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using CoDIA.BasicDataTypes;
@@ -22,19 +23,15 @@ namespace Frame
 		private CoDIAException _Result;
 		private object _Answer;
 
-		/// <summary>The host of the device DTM's FDT adapter (null when the DTM's configuration has none).</summary>
-		public static FdtHost For(DeviceApplicationModule device)
+		/// <summary>The host of the device DTM's FDT adapter, one of the DTM's function modules (null when it has none).</summary>
+		public static FdtHost For(IEnumerable<DeviceApplicationModule> functionModules)
 		{
-			foreach (FunctionConfiguration function in device.Configuration.Functions.Where(f => f.Control == null))
-			{
-				DeviceApplicationModule adapter = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, device)).FirstOrDefault(m => m.GetPort(ParameterPort) != null);
-				if (adapter != null) return new FdtHost { Adapter = adapter };
-			}
-			return null;
+			DeviceApplicationModule adapter = functionModules.FirstOrDefault(m => m.GetPort(ParameterPort) != null);
+			return adapter == null ? null : new FdtHost { Adapter = adapter };
 		}
 
 		/// <summary>The server a port provides to the client: the port's GetService of the client's interface, as CoDIA connects a client to a port.</summary>
-		private static T Connect<T>(AbstractPort port, object client)
+		public static T Connect<T>(AbstractPort port, object client)
 		{
 			MethodInfo getService = port.GetType().GetMethods().First(m => m.Name == "GetService" && m.ReturnType == typeof(T) && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType.IsInstanceOfType(client));
 			return (T)getService.Invoke(port, new[] { client });

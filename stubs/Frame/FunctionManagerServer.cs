@@ -7,12 +7,20 @@ namespace Frame
 {
 	public class FunctionManagerServer : IFunctionExecutionServer
 	{
-		private readonly IFunctionExecutionServer _Module;
+		private readonly System.Func<IFunctionExecutionServer> _ModuleServer;
+		private IFunctionExecutionServer _Module { get { return _ModuleServer(); } }
 
 		/// <summary>The function manager of the module whose function execution server is given (the one it gave the user interface's client).</summary>
 		public FunctionManagerServer(IFunctionExecutionServer module)
 		{
-			_Module = module;
+			_ModuleServer = () => module;
+		}
+
+		/// <summary>The function manager of a module whose function execution server is got when a function is first invoked (once the module has started).</summary>
+		public FunctionManagerServer(System.Func<IFunctionExecutionServer> module)
+		{
+			IFunctionExecutionServer server = null;
+			_ModuleServer = () => server ?? (server = module());
 		}
 
 		/// <summary>The module's name of an exported function: what follows the module's prefix.</summary>

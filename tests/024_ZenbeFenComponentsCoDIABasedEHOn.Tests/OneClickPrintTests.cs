@@ -60,3 +60,30 @@ public class OneClickPrintTests
 		Assert.Throws<ContractException>(() => OneClickPrintCatalogClientData.ResetStatusResponse.FromResult(answer));
 	}
 }
+
+/// <summary>The frame's one-click print of device DTM 005: the printable modules its configuration joins to it, printed into files.</summary>
+public class FrameOneClickPrintTests
+{
+	[Fact]
+	public void TheFramePrintsThePrintableModulesOfTheDtmIntoPageFiles()
+	{
+		var device = CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ModuleBuilder.CreateModule(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset));
+		Frame.OneClickPrintHost host = new Frame.OneClickPrintHost(Frame.DeviceDtmWindow.CreateFunctionModules(device));
+		string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString());
+
+		var files = host.PrintAll(folder);
+
+		Assert.Equal("Event list", Assert.Single(host.Printable).ModuleName);
+		Assert.NotEmpty(files);
+		using (var page = new System.Drawing.Bitmap(files[0]))
+		{
+			Assert.Equal(Frame.OneClickPrintHost.Page, page.Size);
+			bool printed = false;
+			for (int x = 0; x < page.Width && !printed; x += 3)
+				for (int y = 0; y < page.Height && !printed; y += 3)
+					printed = page.GetPixel(x, y).ToArgb() != System.Drawing.Color.White.ToArgb();
+			Assert.True(printed);
+		}
+		System.IO.Directory.Delete(folder, true);
+	}
+}

@@ -67,6 +67,26 @@ public class NE107DiagnosticControlTests
 	}
 
 	[Fact]
+	public void TheDiagnosticBehaviourPageOf006IsThePlugin()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.Dataset)))
+		{
+			window.Show();
+			// The page opened as a menu button does: the style 006's GUI configuration gives it places the plug-in.
+			var bridge = window.ControlPort.DtmBridge;
+			var menu = new ZenbeFen.Frameworks.GenericUI.Logic.EddEntities.EddMenu(new ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes.EddEntityRef("Offline_EventClassConfigurationPage_1460675987_1767103922_1", ZenbeFen.Frameworks.GenericUI.EddDataTypes.EddEntityType.Menu));
+			menu.Initialize(bridge);
+			bridge.CreateEddExecuteCommand(menu, ZenbeFen.Frameworks.GenericUI.Commands.DisplayMode.StartWithInitialWindow).Execute();
+			Form page = Application.OpenForms.Cast<Form>().Single(f => f.Owner == window);
+			for (int i = 0; i < 100 && !All(page).Any(c => c.Text == "Assign behavior of diagnostic no. 252"); i++) Wait(50);
+
+			NE107DiagnosticControl control = All(page).OfType<NE107DiagnosticControl>().Single();
+			Assert.Equal(Failure, Category(control, "252"));
+			page.Close();
+		}
+	}
+
+	[Fact]
 	public void TheGridShowsEachDiagnosticsBehaviourAsItsCategory()
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.Dataset)))

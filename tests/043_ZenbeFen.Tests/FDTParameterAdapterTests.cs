@@ -186,7 +186,7 @@ public class FrameFdtTests
 	[Fact]
 	public void TheFrameReadsTheBusInformationAndTheDocumentationOfTheDtm()
 	{
-		Frame.FdtHost host = Frame.FdtHost.For(ModuleBuilder.CreateModule(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset)));
+		Frame.FdtHost host = Frame.FdtHost.For(Frame.DeviceDtmWindow.CreateFunctionModules(ModuleBuilder.CreateModule(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset))));
 
 		XmlDocument bus = new XmlDocument();
 		bus.LoadXml(host.ReadBusInformation());

@@ -1221,24 +1221,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Offline_MessageFormulas_691475899_324958438_1: the parameters of its function.
+    /// Items of menu Offline_MessageFormulas_691475899_324958438_1: the elements of its array MID_FlexMessageFormula_1.
     /// </summary>
     internal class Offline_MessageFormulas_691475899_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_FlexMessageFormula_1");
         }
     }
 
     /// <summary>
-    /// Items of menu Offline_MessageNumbers_1157377631_324958438_1: the parameters of its function.
+    /// Items of menu Offline_MessageNumbers_1157377631_324958438_1: the elements of its array MID_FlexMessageNumber_1.
     /// </summary>
     internal class Offline_MessageNumbers_1157377631_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_FlexMessageNumber_1");
         }
     }
 
@@ -1271,24 +1271,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Offline_PlantFormulaNames_103143768_324958438_1: the parameters of its function.
+    /// Items of menu Offline_PlantFormulaNames_103143768_324958438_1: the elements of its array MID_PlantFormulaName_1.
     /// </summary>
     internal class Offline_PlantFormulaNames_103143768_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_PlantFormulaName_1");
         }
     }
 
     /// <summary>
-    /// Items of menu Offline_PlantFormulaValues_125914508_324958438_1: the parameters of its function.
+    /// Items of menu Offline_PlantFormulaValues_125914508_324958438_1: the elements of its array MID_PlantFormulaValue_1.
     /// </summary>
     internal class Offline_PlantFormulaValues_125914508_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_PlantFormulaValue_1");
         }
     }
 
@@ -1312,13 +1312,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Offline_PlantFormulas_474537245_324958438_1: the parameters of its function.
+    /// Items of menu Offline_PlantFormulas_474537245_324958438_1: the elements of its array MID_PlantFormula_1.
     /// </summary>
     internal class Offline_PlantFormulas_474537245_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_PlantFormula_1");
         }
     }
 
@@ -3086,24 +3086,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Online_MessageFormulas_691475899_324958438_1: the parameters of its function.
+    /// Items of menu Online_MessageFormulas_691475899_324958438_1: the elements of its array MID_FlexMessageFormula_1.
     /// </summary>
     internal class Online_MessageFormulas_691475899_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_FlexMessageFormula_1");
         }
     }
 
     /// <summary>
-    /// Items of menu Online_MessageNumbers_1157377631_324958438_1: the parameters of its function.
+    /// Items of menu Online_MessageNumbers_1157377631_324958438_1: the elements of its array MID_FlexMessageNumber_1.
     /// </summary>
     internal class Online_MessageNumbers_1157377631_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_FlexMessageNumber_1");
         }
     }
 
@@ -3214,24 +3214,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Online_PlantFormulaNames_103143768_324958438_1: the parameters of its function.
+    /// Items of menu Online_PlantFormulaNames_103143768_324958438_1: the elements of its array MID_PlantFormulaName_1.
     /// </summary>
     internal class Online_PlantFormulaNames_103143768_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_PlantFormulaName_1");
         }
     }
 
     /// <summary>
-    /// Items of menu Online_PlantFormulaValues_125914508_324958438_1: the parameters of its function.
+    /// Items of menu Online_PlantFormulaValues_125914508_324958438_1: the elements of its array MID_PlantFormulaValue_1.
     /// </summary>
     internal class Online_PlantFormulaValues_125914508_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_PlantFormulaValue_1");
         }
     }
 
@@ -3255,13 +3255,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Online_PlantFormulas_474537245_324958438_1: the parameters of its function.
+    /// Items of menu Online_PlantFormulas_474537245_324958438_1: the elements of its array MID_PlantFormula_1.
     /// </summary>
     internal class Online_PlantFormulas_474537245_324958438_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            return new MenuListItem[0];
+            return DatasetParameterContainer.ArrayItems("MID_PlantFormula_1");
         }
     }
 

@@ -80,7 +80,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 				{
 					_Arrived.Remove(context.RequestIdentifier);
 					context.ExecutionResult = result;
-					return false;
+					// A sequence the CoRoutine runs reads the answer in its next step (see SequenceContext.WaitForResponse).
+					if (context.Started) context.AnswerDeferred = true;
+					return context.Started;
 				}
 				_Waiting[context.RequestIdentifier] = context;
 				return true;
@@ -93,7 +95,16 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			{
 				// One sequence step at a time, whichever thread (caller, timer) continues it.
 				lock (_RunLock)
+				{
 					context.ContextInformation.SequenceFunction(context);
+					// A step whose answer had come already is followed by the next step at once.
+					while (context.AnswerDeferred && context.ExecutionState != SequenceContext.SequenceExecutionState.Finished)
+					{
+						context.AnswerDeferred = false;
+						context.ExecutionState = SequenceContext.SequenceExecutionState.CONTINUED;
+						context.ContextInformation.SequenceFunction(context);
+					}
+				}
 			}
 			catch (Exception ex)
 			{

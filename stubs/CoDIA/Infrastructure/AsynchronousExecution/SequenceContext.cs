@@ -128,10 +128,21 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			if (_AnswerTaken)
 			{
 				_AnswerTaken = false;
+				// A sequence the CoRoutine runs (the precompiled form) keeps its locals at the end of the step and reads the answer in its
+				// next step (the given resume position), which the CoRoutine runs at once.
+				if (Started) { AnswerDeferred = true; ExecutionPosition = position; return true; }
 				return false;
 			}
-			return CoRoutine.WaitForResponse(this);
+			// The sequence resumes at the given position (set before it can be continued; kept when the answer is there).
+			int current = ExecutionPosition;
+			ExecutionPosition = position;
+			bool waiting = CoRoutine.WaitForResponse(this);
+			if (!waiting && !AnswerDeferred) ExecutionPosition = current;
+			return waiting;
 		}
+
+		/// <summary>True when the answer is there and the CoRoutine runs the sequence's next step when this one returns.</summary>
+		internal bool AnswerDeferred { get; set; }
 
 		public void PushObject(object value) { _Locals.Push(value); }
 		public object PopObject() { return _Locals.Pop(); }

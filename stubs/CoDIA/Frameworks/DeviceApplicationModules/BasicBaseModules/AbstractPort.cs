@@ -40,11 +40,11 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 		/// <summary>The module's configuration attributes (name and value), as the module builder gives them.</summary>
 		public System.Collections.Generic.IDictionary<string, string> ConfigAttributes { get; } = new System.Collections.Generic.Dictionary<string, string>();
 
-		/// <summary>The value of a configuration attribute of the module, null when it has none.</summary>
+		/// <summary>The value of a configuration attribute of the module (the port's own, else the module's setting), null when it has none.</summary>
 		public string GetConfigAttribute(string name)
 		{
 			string value;
-			return name != null && ConfigAttributes.TryGetValue(name, out value) ? value : null;
+			return name != null && ConfigAttributes.TryGetValue(name, out value) ? value : name == null ? null : ModuleConfig[name] as string;
 		}
 
 		/// <summary>The services the port was initialized with.</summary>

@@ -104,6 +104,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			// Every port reads the module's configuration settings.
 			foreach (AbstractPort port in _ports)
 				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) port.ModuleConfig[attribute.Key] = attribute.Value;
+			List<KeyValuePair<AbstractPort, KeyValuePair<string, Type>>> connections = new List<KeyValuePair<AbstractPort, KeyValuePair<string, Type>>>();
 			for (int i = 0; i < _ports.Count; i++)
 			{
 				RequiredServices services = new RequiredServices();
@@ -122,6 +123,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 						server = ResolveBinding(target);
 						if (server == null || !alias.Value.IsInstanceOfType(server))
 							throw new InvalidOperationException(_portNames[i] + ": " + target + " does not provide " + alias.Value.Name + " for " + alias.Key);
+						connections.Add(new KeyValuePair<AbstractPort, KeyValuePair<string, Type>>(_ports[i], alias));
 					}
 					else
 					{
@@ -137,19 +139,39 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				}
 				_ports[i].Start(services);
 			}
+			// The configured bindings to ports that serve their service to a client are connected once the ports have started (their clients exist).
+			foreach (KeyValuePair<AbstractPort, KeyValuePair<string, Type>> connection in connections)
+				ConnectClient(connection.Key.Services[connection.Value.Key], connection.Key, connection.Value.Key, connection.Value.Value);
 			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
 		}
 
 		/// <summary>The module (the device DTM) this one is joined to; its ports are bound as "Joined:PortName".</summary>
 		public DeviceApplicationModule Joined { get; internal set; }
 
+		/// <summary>The host's services (the frame's) by name, bound as "Host:Name" (null: the module has no host).</summary>
+		public Func<string, DeviceApplicationModule, object> Host { get; internal set; }
+
 		private object ResolveBinding(string target)
 		{
+			if (target != null && target.StartsWith("Host:")) return Host == null ? null : Host(target.Substring(5), this);
 			if (target == "Module") return this;
 			if (target != null && target.StartsWith("Joined:")) return Joined == null ? null : Joined.GetPort(target.Substring(7));
 			if (target == "Device") return _device;
 			if (target != null && target.StartsWith("Port:")) return GetPort(target.Substring(5));
 			return null;
+		}
+
+		/// <summary>
+		/// A configured port (other than a data port) that serves the service to a client ([ProvidedService] with its client interface and a
+		/// GetService of that client) is connected as CoDIA connects them: the requiring port's client for the alias goes to the port's GetService.
+		/// </summary>
+		private static void ConnectClient(object server, AbstractPort requiring, string alias, Type serverInterface)
+		{
+			if (!(server is AbstractPort) || server is DataAccessServerPortBase) return;
+			ProvidedServiceAttribute provided = Attribute.GetCustomAttributes(server.GetType(), typeof(ProvidedServiceAttribute)).Cast<ProvidedServiceAttribute>().FirstOrDefault(a => a.ServerInterface == serverInterface && a.ClientInterface != null);
+			MethodInfo getService = provided == null ? null : server.GetType().GetMethod("GetService", new[] { provided.ClientInterface });
+			object client = getService == null ? null : requiring.GetServiceClient(alias, serverInterface);
+			if (client != null) getService.Invoke(server, new[] { client });
 		}
 
 		/// <summary>The port (other than the asking one) that provides the service interface by [ProvidedService], else the module (data synchronization) or the device (transactions).</summary>

@@ -41,6 +41,12 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			return CreateModule(configuration, module => module.Joined = joined);
 		}
 
+		/// <summary>Creates a module joined to another, in a host (the frame) that serves the aliases bound to "Host:Name" (its services by name, for the module).</summary>
+		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined, Func<string, DeviceApplicationModule, object> host)
+		{
+			return CreateModule(configuration, module => { module.Joined = joined; module.Host = host; });
+		}
+
 		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration)
 		{
 			return CreateModule(configuration, (Action<DeviceApplicationModule>)null);

@@ -45,6 +45,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         private readonly Dictionary<string, DataObjectBase> _DataObjects = new Dictionary<string, DataObjectBase>();
         private DataObjectContainerBase _IndexedData;
         private IGuiConfiguration _GuiConfiguration;
+        private CodiaModuleGuiConfiguration _ModuleConfiguration;
         private DataObjectContainerBase _ShownData;
         private IGuiControlFactory _GuiControlFactory;
         private bool _IsInitialized;
@@ -113,6 +114,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
                 {
                     if (dataObject.Name != null && !_DataObjects.ContainsKey(dataObject.Name)) _DataObjects[dataObject.Name] = dataObject;
                     if (dataObject.Path != null && !_DataObjects.ContainsKey(dataObject.Path)) _DataObjects[dataObject.Path] = dataObject;
+                    // A menu's reference to an array element names its path below the parameters ("X[3].X").
+                    string reference = dataObject.Path != null && dataObject.Path.StartsWith("$.Parameters.", StringComparison.Ordinal) ? dataObject.Path.Substring(13) : null;
+                    if (reference != null && reference.IndexOf('[') >= 0 && !_DataObjects.ContainsKey(reference)) _DataObjects[reference] = dataObject;
                 }
                 _IndexedData = data;
             }
@@ -187,6 +191,12 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             public IPresentationSettings PresentationSettings { get { return _Default.PresentationSettings; } }
             public IParameterPresentationSettings ParameterPresentationSettings { get { return _Default.ParameterPresentationSettings; } }
             public string LocateHelpFile(string fileName) { return _Default.LocateHelpFile(fileName); }
+        }
+
+        /// <summary>The style the GUI configuration gives the entity of the data object (by its name), null when it gives none.</summary>
+        internal string GetConfiguredStyle(DataObjectBase dataObject)
+        {
+            return GuiConfiguration != null && _ModuleConfiguration != null ? _ModuleConfiguration.GetStyle(dataObject.Name) : null;
         }
 
         /// <summary>Called by the control port when its services or its activation change.</summary>
@@ -282,7 +292,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
                 if (_GuiConfiguration == null)
                 {
                     _ShownData = Data;
-                    _GuiConfiguration = new CodiaGuiConfiguration(CodiaModuleGuiConfiguration.Load(_DtmUserInterface) ?? DefaultGuiConfiguration.Instance, RootMenuName, IdentificationMenuName,
+                    // The user interface's module configuration, else the one the device model ships beside its data.
+                    _ModuleConfiguration = CodiaModuleGuiConfiguration.Load(_DtmUserInterface) as CodiaModuleGuiConfiguration
+                        ?? (Data == null ? null : CodiaModuleGuiConfiguration.Load(Path.GetDirectoryName(Data.GetType().Assembly.Location)));
+                    _GuiConfiguration = new CodiaGuiConfiguration(_ModuleConfiguration ?? DefaultGuiConfiguration.Instance, RootMenuName, IdentificationMenuName,
                         ControlPort == null ? EddAccessType.read : ControlPort.DataAccessType);
                 }
                 return _GuiConfiguration;

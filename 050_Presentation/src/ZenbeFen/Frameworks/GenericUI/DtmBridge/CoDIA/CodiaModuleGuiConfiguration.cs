@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 
+using ZenbeFen.Frameworks.Configuration;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
@@ -25,12 +26,31 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         /// </summary>
         public static IGuiConfiguration Load(object dtmUserInterface)
         {
-            string modulePath = Path.GetDirectoryName(dtmUserInterface.GetType().Assembly.Location);
+            return Load(Path.GetDirectoryName(dtmUserInterface.GetType().Assembly.Location));
+        }
+
+        /// <summary>
+        /// The configuration in the module's folder (a component's, or a device model's beside its
+        /// data), or null when the folder holds no GUI configuration file.
+        /// </summary>
+        public static CodiaModuleGuiConfiguration Load(string modulePath)
+        {
             if (!File.Exists(Path.Combine(modulePath, DefaultGuiConfiguration.CONFIGURATIONFILENAME)))
             {
                 return null;
             }
             return new CodiaModuleGuiConfiguration(new GuiConfigurationBuilder(new InitSettings(modulePath)));
+        }
+
+        /// <summary>
+        /// The style (EDD STYLE, e.g. a plug-in's) the configuration gives the EDD entity of the name:
+        /// its section "EddStyles", one value a name; null when it gives none.
+        /// </summary>
+        public string GetStyle(string name)
+        {
+            Section styles = GlobalConfigurationSection["EddStyles"] as Section;
+            ValueItem style = styles == null || name == null ? null : styles[name] as ValueItem;
+            return style == null ? null : style.Value as string;
         }
 
         /// <summary>Where the module's GUI configuration lies: the module's folder.</summary>

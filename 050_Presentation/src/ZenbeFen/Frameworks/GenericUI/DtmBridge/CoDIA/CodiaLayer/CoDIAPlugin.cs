@@ -49,6 +49,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         private sealed class CodiaPluginInfo : IPluginInfo
         {
             private readonly DataObjectBase _DataObject;
+            public DataObjectBase DataObject { get { return _DataObject; } }
             private readonly string _Name;
 
             public CodiaPluginInfo(DataObjectBase dataObject, string name)
@@ -150,7 +151,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 bool success = false;
                 try
                 {
-                    DataObjectBase dataObject = _DtmBridge.FindDataObject(path);
+                    DataObjectBase dataObject = String.IsNullOrEmpty(path) ? _PluginInfo.DataObject : _DtmBridge.FindDataObject(path);
                     if (dataObject != null)
                     {
                         CoDIAValue basicValue = value as CoDIAValue;
@@ -287,6 +288,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         private DataObjectBase Find(string path, out string attribute)
         {
             attribute = "Value";
+            // No path names the plug-in's own entity (the variable or menu whose style places the plug-in).
+            if (String.IsNullOrEmpty(path)) return _PluginInfo.DataObject;
             DataObjectBase dataObject = _DtmBridge.FindDataObject(path);
             int dot = path == null ? -1 : path.LastIndexOf('.');
             if (dataObject == null && dot > 0 && _Attributes.ContainsKey(path.Substring(dot + 1)))
@@ -306,7 +309,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 case "Label": return new LocalizedStringValue(dataObject.Label ?? dataObject.Name);
                 case "Handling": return new EDDHandling(dataObject.IsDeviceWritable ? EnumVariableHandling.READ_WRITE : EnumVariableHandling.READ);
                 case "EnumList": return ((IEDDEnumeratedDataObject)dataObject).ItemList;
-                default: return ToBasicValue(dataAccess ? _DtmBridge.DataAccessServer.ReadValue(dataObject.Path) : ((ValueDataObjectBase)dataObject).ObjectValue);
+                default:
+                    object value = dataAccess ? _DtmBridge.DataAccessServer.ReadValue(dataObject.Path) : ((ValueDataObjectBase)dataObject).ObjectValue;
+                    // A text parameter that holds no value yet reads as an empty text.
+                    return ToBasicValue(value == null && ((ValueDataObjectBase)dataObject).ValueType == typeof(string) ? String.Empty : value);
             }
         }
 

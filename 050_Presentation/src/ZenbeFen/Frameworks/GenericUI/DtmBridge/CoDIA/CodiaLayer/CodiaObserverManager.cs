@@ -33,7 +33,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         private sealed class EditFormatObserver : CodiaObserver<string>, IEddEditFormatObserver { public EditFormatObserver(DataObjectBase o) : base(o, d => String.Empty) { } }
         private sealed class StatusHelpObserver : CodiaObserver<string>, IEddStatusHelpObserver { public StatusHelpObserver(DataObjectBase o) : base(o, d => String.Empty) { } }
         private sealed class ValidationRegExObserver : CodiaObserver<string>, IEddValidationRegExObserver { public ValidationRegExObserver(DataObjectBase o) : base(o, d => (d as ValueDataObjectBase)?.ValidationRegex ?? String.Empty) { } }
-        private sealed class StyleObserver : CodiaObserver<string>, IEddStyleObserver { public StyleObserver(CodiaObserverManager m, DataObjectBase o) : base(o, d => d is EDDMenuDataObject ? m.GetMenuStyle(d) : String.Empty) { } }
+        private sealed class StyleObserver : CodiaObserver<string>, IEddStyleObserver { public StyleObserver(CodiaObserverManager m, DataObjectBase o) : base(o, d => m._DtmBridge.GetConfiguredStyle(d) ?? (d is EDDMenuDataObject ? m.GetMenuStyle(d) : String.Empty)) { } }
         private sealed class ValidityObserver : CodiaObserver<bool>, IEddValidityObserver { public ValidityObserver(DataObjectBase o) : base(o, d => d.IsVisible && d.IsValid && !d.IsNotApplicable) { } }
         private sealed class StatusObserver : CodiaObserver<EddEntityStatus>, IEddStatusObserver { public StatusObserver(DataObjectBase o) : base(o, d => d.IsValid ? EddEntityStatus.Valid : EddEntityStatus.Invalid) { } }
         private sealed class EmphasisObserver : CodiaObserver<bool>, IEddEmphasisObserver { public EmphasisObserver(DataObjectBase o) : base(o, d => false) { } }
@@ -174,7 +174,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 ParameterMenuListItem parameter = item as ParameterMenuListItem;
                 EddMenuItemQualifiers qualifiers = parameter != null && parameter.Attribute != null && parameter.Attribute.ToString().IndexOf("ReadOnly", StringComparison.OrdinalIgnoreCase) >= 0
                     ? EddMenuItemQualifiers.ReadOnly : EddMenuItemQualifiers.None;
-                items.Add(new EddEntityMenuItem(new EddEntityRef(target.Name, type), qualifiers));
+                // An array element's entity is named by its reference (its name is its array's).
+                items.Add(new EddEntityMenuItem(new EddEntityRef(item.Reference.IndexOf('[') >= 0 ? item.Reference : target.Name, type), qualifiers));
             }
             return items.ToArray();
         }
