@@ -57,8 +57,8 @@ namespace Frame
 			tools.Items.Add(_Functions);
 			// The frame's FDT requests, answered by the DTM's FDT parameter adapter: its bus information and its documentation.
 			ToolStripDropDownButton fdt = new ToolStripDropDownButton("FDT") { Enabled = Module.Configuration.Functions.Exists(f => f.Control == null) };
-			fdt.DropDownItems.Add("Bus information", null, (s, e) => ShowText("Bus information", Fdt.ReadBusInformation()));
-			fdt.DropDownItems.Add("Documentation", null, (s, e) => ShowText("Documentation", Fdt.Print()));
+			fdt.DropDownItems.Add("Bus information", null, (s, e) => ShowFdt("Bus information", host => host.ReadBusInformation()));
+			fdt.DropDownItems.Add("Documentation", null, (s, e) => ShowFdt("Documentation", host => host.Print()));
 			tools.Items.Add(fdt);
 			// The frame's one-click print of the DTM's printable modules, into PNG files of a folder of its own.
 			ToolStripButton print = new ToolStripButton("Print");
@@ -138,6 +138,18 @@ namespace Frame
 
 		/// <summary>The frame's FDT host of this DTM: its FDT parameter adapter.</summary>
 		public FdtHost Fdt { get { return FdtHost.For(FunctionModules); } }
+
+		/// <summary>Shows what the DTM's FDT parameter adapter answers to the request (a failure in a message box).</summary>
+		private void ShowFdt(string title, Func<FdtHost, string> request)
+		{
+			try
+			{
+				FdtHost host = Fdt;
+				if (host == null) throw new InvalidOperationException("The DTM has no FDT parameter adapter.");
+				ShowText(title, request(host));
+			}
+			catch (Exception e) { MessageBox.Show(this, e.Message, title, MessageBoxButtons.OK, MessageBoxIcon.Error); }
+		}
 
 		/// <summary>Prints the DTM's printable modules (one-click print) into PNG files of a new folder under the temporary folder; shows the files.</summary>
 		public List<string> PrintToFiles()
