@@ -1,5 +1,6 @@
 // Stand-in for CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase (CoDIA framework): a container whose data objects and sub-containers are built by reflection from its fields and their X_Attrs() methods.
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Reflection;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
@@ -73,7 +74,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 						for (int i = 0; i < array.Length; i++)
 						{
 							DataObjectBase child = (DataObjectBase)array.GetValue(i);
-							if (child != null) Add(field.Name + "[" + i + "]", child);
+							if (child == null) continue;
+							Add(field.Name + "[" + i + "]", child);
+							// An element's indexed labels ("Calibration factor {0}", the static indexing placeholder) count from 1.
+							foreach (DataObjectBase member in new[] { child }.Concat(child is DataObjectContainerBase ? ((DataObjectContainerBase)child).Descendants() : new DataObjectBase[0]))
+								if (member.Label != null && member.Label.Contains("{0}")) member.Label = member.Label.Replace("{0}", (i + 1).ToString());
 						}
 					}
 				}
