@@ -52,7 +52,7 @@ namespace Frame
 			DeviceModule = device.Module;
 			Device = device.Device;
 			_Transactions = device.Transactions;
-			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule)).ToList();
+			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule, DeviceDtmWindow.HostService)).ToList();
 			// The frame starts the function's modules (an adapter registers with the DTM's communication then).
 			foreach (DeviceApplicationModule module in FunctionModules) module.Activate();
 			// A function that serves the one-click print is printed by the frame's print command (to page images).

@@ -2,11 +2,16 @@
 // control port to the DTM's data port (offline dataset or online device data) and shows the DTM's user interface; it goes online against stubs/Device,
 // through the DTM's communication module (the CDI adapter) and the frame's channel where its configuration names one.
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
+using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using Device;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 using ZenbeFen.Frameworks.GenericUI.Presentation.CoDIA;
@@ -57,13 +62,22 @@ namespace Frame
 			tools.Items.Add(_Online);
 			tools.Items.Add(_Offline);
 			// The DTM's functions: the component DTMs its configuration joins to it.
-			foreach (FunctionConfiguration function in Module.Configuration.Functions)
+			foreach (FunctionConfiguration function in Module.Configuration.Functions.FindAll(f => f.Control != null))
 			{
 				string name = function.Name;
 				_Functions.DropDownItems.Add(function.Text, null, (s, e) => OpenFunction(name));
 			}
 			_Functions.Enabled = _Functions.DropDownItems.Count > 0;
 			tools.Items.Add(_Functions);
+			// The frame's FDT requests, answered by the DTM's FDT parameter adapter: its bus information and its documentation.
+			ToolStripDropDownButton fdt = new ToolStripDropDownButton("FDT") { Enabled = Module.Configuration.Functions.Exists(f => f.Control == null) };
+			fdt.DropDownItems.Add("Bus information", null, (s, e) => ShowFdt("Bus information", host => host.ReadBusInformation()));
+			fdt.DropDownItems.Add("Documentation", null, (s, e) => ShowFdt("Documentation", host => host.Print()));
+			tools.Items.Add(fdt);
+			// The frame's one-click print of the DTM's printable modules, into PNG files of a folder of its own.
+			ToolStripButton print = new ToolStripButton("Print");
+			print.Click += (s, e) => PrintToFiles();
+			tools.Items.Add(print);
 			_Online.Click += (s, e) => GoOnline();
 			_Offline.Click += (s, e) => GoOffline();
 			Controls.Add(UserInterface);
@@ -101,6 +115,77 @@ namespace Frame
 
 		/// <summary>Raised when the DTM went online or offline.</summary>
 		public event EventHandler ConnectionChanged;
+
+		/// <summary>
+		/// The modules of the device DTM's functions that have no control (adapters, business objects), created joined to the DTM, their
+		/// dynamic ports activated; a function whose part is not there (its types are not found) is left out.
+		/// </summary>
+		public static List<DeviceApplicationModule> CreateFunctionModules(DeviceApplicationModule device)
+		{
+			List<DeviceApplicationModule> modules = new List<DeviceApplicationModule>();
+			foreach (FunctionConfiguration function in device.Configuration.Functions.Where(f => f.Control == null))
+			{
+				List<ModuleConfiguration> configurations;
+				try { configurations = function.ModuleConfigurations(); }
+				catch (TypeLoadException) { continue; }
+				modules.AddRange(configurations.Select(m => ModuleBuilder.CreateModule(m, device, HostService)));
+				foreach (DynamicPortBase port in modules.SelectMany(m => m.Ports).OfType<DynamicPortBase>().Where(p => !p.PortConnectClient.IsActive)) port.PortConnectClient.RequestActivate();
+			}
+			return modules;
+		}
+
+		/// <summary>
+		/// The frame's services to a function module ("Host:Name"): "FunctionManager", the DTM's function manager, which invokes a function on the
+		/// module's port that serves functions, for the client of the module's main port.
+		/// </summary>
+		internal static object HostService(string name, DeviceApplicationModule module)
+		{
+			if (name != "FunctionManager") return null;
+			return new FunctionManagerServer(() =>
+			{
+				AbstractPort functions = module.Ports.First(p => p.GetType().GetMethod("GetService", new[] { typeof(IFunctionExecutionClient) }) != null);
+				IFunctionExecutionClient client = (IFunctionExecutionClient)module.Ports[0].MainPort.GetServiceClient(null, typeof(IFunctionExecutionServer));
+				return FdtHost.Connect<IFunctionExecutionServer>(functions, client);
+			});
+		}
+
+		private List<DeviceApplicationModule> _FunctionModules;
+		/// <summary>This DTM's function modules without a control (made when first asked).</summary>
+		public List<DeviceApplicationModule> FunctionModules { get { return _FunctionModules ?? (_FunctionModules = CreateFunctionModules(Module)); } }
+
+		/// <summary>The frame's FDT host of this DTM: its FDT parameter adapter.</summary>
+		public FdtHost Fdt { get { return FdtHost.For(FunctionModules); } }
+
+		/// <summary>Shows what the DTM's FDT parameter adapter answers to the request (a failure in a message box).</summary>
+		private void ShowFdt(string title, Func<FdtHost, string> request)
+		{
+			try
+			{
+				FdtHost host = Fdt;
+				if (host == null) throw new InvalidOperationException("The DTM has no FDT parameter adapter.");
+				ShowText(title, request(host));
+			}
+			catch (Exception e) { MessageBox.Show(this, e.Message, title, MessageBoxButtons.OK, MessageBoxIcon.Error); }
+		}
+
+		/// <summary>Prints the DTM's printable modules (one-click print) into PNG files of a new folder under the temporary folder; shows the files.</summary>
+		public List<string> PrintToFiles()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "DTM print " + DateTime.Now.ToString("yyyyMMdd-HHmmss"));
+			List<string> files = new List<string>();
+			try { files = new OneClickPrintHost(FunctionModules).PrintAll(folder); }
+			catch (Exception e) { MessageBox.Show(this, e.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+			ShowText("Print", files.Count + " page(s) printed" + Environment.NewLine + string.Join(Environment.NewLine, files));
+			return files;
+		}
+
+		/// <summary>Shows a text the DTM answered (an FDT document) in a window of its own.</summary>
+		private void ShowText(string title, string text)
+		{
+			Form window = new Form { Text = title + " - " + Module.Name, Size = new Size(800, 600) };
+			window.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill, Text = text.Replace("><", ">" + Environment.NewLine + "<") });
+			window.Show(this);
+		}
 
 		public void GoOnline()
 		{

@@ -95,7 +95,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 				{
 					_Arrived.Remove(context.RequestIdentifier);
 					context.ExecutionResult = result;
-					return false;
+					// A sequence the CoRoutine runs reads the answer in its next step (see SequenceContext.WaitForResponse).
+					if (context.Started) context.AnswerDeferred = true;
+					return context.Started;
 				}
 				_Waiting[context.RequestIdentifier] = context;
 				return true;
@@ -108,9 +110,20 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			{
 				// One sequence step at a time, whichever thread (caller, timer) continues it.
 				lock (_RunLock)
-					// A step that took its answer at once and breaks after its yield goes on at its next position.
-					do context.ContextInformation.SequenceFunction(context);
-					while (context.BreakAfterYield && context.ExecutionState == SequenceContext.SequenceExecutionState.Running && !context.IsDisposed());
+				{
+					// A step whose answer had come already is followed by the next step at once; so is a step that took its answer at once and
+					// breaks after its yield.
+					bool again;
+					do
+					{
+						context.ContextInformation.SequenceFunction(context);
+						again = context.AnswerDeferred ? context.ExecutionState != SequenceContext.SequenceExecutionState.Finished
+							: context.BreakAfterYield && context.ExecutionState == SequenceContext.SequenceExecutionState.Running && !context.IsDisposed();
+						if (context.AnswerDeferred && again) context.ExecutionState = SequenceContext.SequenceExecutionState.CONTINUED;
+						context.AnswerDeferred = false;
+					}
+					while (again);
+				}
 			}
 			catch (Exception ex)
 			{

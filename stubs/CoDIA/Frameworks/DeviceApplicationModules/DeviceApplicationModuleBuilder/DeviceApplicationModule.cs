@@ -135,9 +135,11 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					{
 						server = ResolveBinding(target);
 						if (server != null && !alias.Value.IsInstanceOfType(server)) server = ProvidedThroughGetService(server, alias.Value, _ports[i].GetServiceClient(alias.Key, alias.Value));
-						if ((server == null || !alias.Value.IsInstanceOfType(server)) && optionals.Contains(alias)) continue;
+						// An optional service, or a host's service where the module has no host (it is built outside a frame), is left unbound.
+						if ((server == null || !alias.Value.IsInstanceOfType(server)) && (optionals.Contains(alias) || (Host == null && target.StartsWith("Host:")))) continue;
 						if (server == null || !alias.Value.IsInstanceOfType(server))
 							throw new InvalidOperationException(_portNames[i] + ": " + target + " does not provide " + alias.Value.Name + " for " + alias.Key);
+						ConnectClient(server, _ports[i], alias.Key, alias.Value);
 					}
 					else
 					{
@@ -191,14 +193,31 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			if (mainPort != null) mainPort.StatemachineContribution.RequestActivate();
 		}
 
+		/// <summary>The host's services (the frame's) by name, bound as "Host:Name" (null: the module has no host).</summary>
+		public Func<string, DeviceApplicationModule, object> Host { get; internal set; }
+
 		private object ResolveBinding(string target)
 		{
+			if (target != null && target.StartsWith("Host:")) return Host == null ? null : Host(target.Substring(5), this);
 			if (target == "Module") return this;
 			// The joined DTM's port, else the port of a module joined to it before this one (a business object binds its adapter).
 			if (target != null && target.StartsWith("Joined:")) return Joined == null ? null : Joined.GetPort(target.Substring(7)) ?? Joined.JoinedModules.Reverse().Select(m => m.GetPort(target.Substring(7))).FirstOrDefault(p => p != null);
 			if (target == "Device") return _device;
 			if (target != null && target.StartsWith("Port:")) return GetPort(target.Substring(5));
 			return null;
+		}
+
+		/// <summary>
+		/// A configured port (other than a data port) that serves the service to a client ([ProvidedService] with its client interface and a
+		/// GetService of that client) is connected as CoDIA connects them: the requiring port's client for the alias goes to the port's GetService.
+		/// </summary>
+		private static void ConnectClient(object server, AbstractPort requiring, string alias, Type serverInterface)
+		{
+			if (!(server is AbstractPort) || server is DataAccessServerPortBase) return;
+			ProvidedServiceAttribute provided = Attribute.GetCustomAttributes(server.GetType(), typeof(ProvidedServiceAttribute)).Cast<ProvidedServiceAttribute>().FirstOrDefault(a => a.ServerInterface == serverInterface && a.ClientInterface != null);
+			MethodInfo getService = provided == null ? null : server.GetType().GetMethod("GetService", new[] { provided.ClientInterface });
+			object client = getService == null ? null : requiring.GetServiceClient(alias, serverInterface);
+			if (client != null) getService.Invoke(server, new[] { client });
 		}
 
 		/// <summary>The port (other than the asking one) that provides the service interface by [ProvidedService], else the module (data synchronization) or the device (transactions).</summary>

@@ -38,7 +38,13 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		/// <summary>Creates a module joined to another (a device DTM): its ports' aliases bound to "Joined:PortName" are that module's ports.</summary>
 		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined)
 		{
-			DeviceApplicationModule created = CreateModule(configuration, module => module.Joined = joined);
+			return CreateModule(configuration, joined, null);
+		}
+
+		/// <summary>Creates a module joined to another, in a host (the frame) that serves the aliases bound to "Host:Name" (its services by name, for the module).</summary>
+		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined, Func<string, DeviceApplicationModule, object> host)
+		{
+			DeviceApplicationModule created = CreateModule(configuration, module => { module.Joined = joined; module.Host = host; });
 			if (joined != null) joined.JoinedModules.Add(created);
 			return created;
 		}
