@@ -14,7 +14,7 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.Communication.UploadDownloadService;
 using CoDIA.Services.Application.DataAccess;
-using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using static CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 using EH.DeviceModel.DataAccess.Visitors;
 using UploadDownloadManagerBO.Common;
 using UploadDownloadManagerBO.Data;

@@ -676,8 +676,8 @@ namespace UploadDownloadManagerBO
                             // The response order may differ from the request order. The client
                             // reference gives the original index.
                             idx = response.DataObjects[i2].ClientReference;
-                            optionParameter = dataReadRef[idx].DataObjectReference;
-                            value = response.DataObjects[i2].Value;
+                            optionParameter = (DataObjectReferenceValue)dataReadRef[idx].DataObjectReference;
+                            value = (CoDIAValue)response.DataObjects[i2].Value;
                             // The target type comes from the device's current value, not from the
                             // file.
                             eddParameterType = CoDIAValueTypeConverter.ToEDDType(value);

@@ -5,10 +5,10 @@ using System;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Infrastructure.Exceptions;
-using CoDIA.Infrastructure.IPCCommunication;
+//using CoDIA.Infrastructure.IPCCommunication;
 using CoDIA.Infrastructure.Logging;
-using CoDIA.Infrastructure.ModulePlugIn;
-using CoDIA.Infrastructure.Utils;
+//using CoDIA.Infrastructure.ModulePlugIn;
+//using CoDIA.Infrastructure.Utils;
 using CoDIA.Infrastructure.Xml;
 
 using CoDIA.BasicDataTypes;
@@ -17,20 +17,20 @@ using CoDIA.Frameworks.BasicDataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using CoDIA.Frameworks.FDTCommunication.UploadDownloadManager;
-using CoDIA.Frameworks.FDTPacket;
+//using CoDIA.Frameworks.FDTCommunication.UploadDownloadManager;
+//using CoDIA.Frameworks.FDTPacket;
 
 using CoDIA.Services.Application.Communication.UploadDownloadService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Application.DataAccess.DataAccessService.Observer;
+//using CoDIA.Services.Application.DataAccess.DataAccessService.Observer;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
-using CoDIA.Services.Application.UserSupport.LogbookService;
-using CoDIA.Services.Application.USDManagement.USDManagerService;
-using CoDIA.Services.Application.WindowsFormsService;
+//using CoDIA.Services.Application.UserSupport.LogbookService;
+//using CoDIA.Services.Application.USDManagement.USDManagerService;
+//using CoDIA.Services.Application.WindowsFormsService;
 
 using EH.DeviceModel.DataAccess.Manager;
-using CoDIA.Extension.EDDDataTypes.ExecutableFunction;
+//using CoDIA.Extension.EDDDataTypes.ExecutableFunction;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 #endregion Using directives

@@ -10,7 +10,7 @@ using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.BasicDataTypes;
-using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
+using static CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 using EH.DeviceModel.DataAccess.Manager;
 using CoDIA.Infrastructure.DesignByContract;
 using UploadDownloadManagerBO.Manager;

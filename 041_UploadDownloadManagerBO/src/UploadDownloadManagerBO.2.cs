@@ -1,13 +1,13 @@
 namespace UploadDownloadManagerBO
 {
     using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.BasicDataTypes.ServiceParameter;
+    //using CoDIA.Extension.BasicDataTypes.ServiceParameter;
     using CoDIA.Extension.DataTypes;
     using CoDIA.Extension.EDDDataTypes;
     using CoDIA.Extension.EDDDataTypes.List;
     using CoDIA.Extension.EDDDataTypes.ListItem;
     using CoDIA.Extension.EDDDataTypes.VariableType;
-    using CoDIA.Extension.EDDDataTypes.Vector3D;
+    //using CoDIA.Extension.EDDDataTypes.Vector3D;
     using CoDIA.Frameworks.BasicDataObjects.Framework;
     using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
     using CoDIA.Infrastructure.AsynchronousExecution;
@@ -32,7 +32,7 @@ namespace UploadDownloadManagerBO
     using System.Text;
     using global::UploadDownloadManager;
     using global::UploadDownloadManager.Common;
-    using global::UploadDownloadManager.Resource.UploadDownloadManager;
+    //using global::UploadDownloadManager.Resource.UploadDownloadManager;
 
     public partial class UploadDownloadManager : UploadDownloadManagerBase, IDisposable
     {
@@ -43,7 +43,7 @@ namespace UploadDownloadManagerBO
         /// </summary>
         /// <param name="subscriptionId"></param>
         /// <param name="subscrData"></param>
-        public void PublishNotificationEventHandler(int subscriptionId, BaseSubscriptionService.SubscriptionData[] subscrData)
+        public void PublishNotificationEventHandler(int subscriptionId, CoDIA.Services.Application.DataAccess.BaseSubscriptionService.SubscriptionData[] subscrData)
         {
             if (subscriptionId != _DeviceModelValuesSubscriptionID)
             {
@@ -364,7 +364,7 @@ namespace UploadDownloadManagerBO
                         _FFBlockManager.ReadBlocksFromFile(file.CompressedFile.Content.Header.FFBlock);
                     }
 
-                    FileHeader.Device fileDevice = file.CompressedFile.Content.Header.Device;
+                    EH.DeviceModel.DataAccess.Data.FileStructure.FileHeader.Device fileDevice = file.CompressedFile.Content.Header.Device;
                     LocalizedString versionErrorMessage = _identData.SimpleVersionCheck(
                         fileDevice.Manufacturer,
                         fileDevice.DeviceID,

@@ -13,27 +13,27 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Localization;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services;
-using CoDIA.Services.Application.Communication.CommunicationManagerService;
+//using CoDIA.Services.Application.Communication.CommunicationManagerService;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
-using CoDIA.Services.Application.OfflineDataStorage.OfflineStorageService;
+//using CoDIA.Services.Application.OfflineDataStorage.OfflineStorageService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Application.UserInteraction.MessagingService;
-using CoDIA.Services.Implementation.Clients.Application.Communication.CommunicationManagerService;
+//using CoDIA.Services.Implementation.Clients.Application.Communication.CommunicationManagerService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataSynchronizationService;
-using CoDIA.Services.Implementation.Clients.Application.OfflineDataStorage.OfflineStorageService;
-using CoDIA.Services.Implementation.Clients.Application.UserInteraction.AlarmManagementService;
-using CoDIA.Services.Implementation.Clients.Application.UserInteraction.HelpService;
+//using CoDIA.Services.Implementation.Clients.Application.OfflineDataStorage.OfflineStorageService;
+//using CoDIA.Services.Implementation.Clients.Application.UserInteraction.AlarmManagementService;
+//using CoDIA.Services.Implementation.Clients.Application.UserInteraction.HelpService;
 using CoDIA.Services.Implementation.Clients.Application.UserInteraction.MessagingService;
-using CoDIA.Services.Implementation.DataTypes.Application.OfflineDataStorage.OfflineStorageService;
-using CoDIA.Services.Implementation.DataTypes.Application.UserInteraction.HelpService;
+//using CoDIA.Services.Implementation.DataTypes.Application.OfflineDataStorage.OfflineStorageService;
+//using CoDIA.Services.Implementation.DataTypes.Application.UserInteraction.HelpService;
 using EH.DeviceModel.DataAccess.Data;
 using EH.DeviceModel.DataAccess.Data.FileStructure;
 using EH.DeviceModel.DataAccess.Manager;
 using UploadDownloadManager.Common;
-using UploadDownloadManagerBO.Resources;
+//using UploadDownloadManagerBO.Resources;
 using UploadDownloadManagerBO.Services;
 
 namespace UploadDownloadManagerBO
@@ -1012,7 +1012,7 @@ namespace UploadDownloadManagerBO
             {
                 Log.Debug(this, "Restoring finished. Don't send FunctionFinishedNotification because function was canceled", ex_int);
                 _continueFunctionWithoutGUIClient = false;
-                if (DataSet.Root.UDMgrInfoClassification.Value != EInfoTextClassification.Info)
+                if (DataSet.Root.UDMgrInfoClassification.Value != (byte)InfoTextClassification.Info)
                 {
                     // close the initial modal dialog with the error because modeless dialog is opened if user is called Restore File Task again
                     ServerClientManager.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier,

@@ -644,6 +644,11 @@ namespace UploadDownloadManagerBO
 			Idle,
 
 			/// <summary>
+			/// No task (as Idle).
+			/// </summary>
+			None = Idle,
+
+			/// <summary>
 			/// DTM specific cache (file) uploaded to the device
 			/// </summary>
 			DTMspecificUpload,

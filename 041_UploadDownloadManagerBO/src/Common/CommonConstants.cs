@@ -1,4 +1,4 @@
-using CoDIA.Infrastructure.ErrorHandling;
+//using CoDIA.Infrastructure.ErrorHandling;
 
 namespace UploadDownloadManagerBO.Common
 {

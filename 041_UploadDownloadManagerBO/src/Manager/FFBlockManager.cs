@@ -14,7 +14,7 @@ using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.BasicDataTypes;
-using CoDIA.BasicDataTypes.BasicValues;
+//using CoDIA.BasicDataTypes.BasicValues;
 using EH.DeviceModel.DataAccess.Data;
 using EH.DeviceModel.DataAccess.Data.FileStructure.FileHeader;
 using UploadDownloadManagerBO.Data;

@@ -12,13 +12,13 @@ using CoDIA.Infrastructure.Services;
 using CoDIA.Services.Application.Communication.UploadDownloadService;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Application.DataAccess.DataTransformationService;
-using CoDIA.Services.Application.Methods.ParameterCheckService;
+//using CoDIA.Services.Application.DataAccess.DataTransformationService;
+//using CoDIA.Services.Application.Methods.ParameterCheckService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Implementation.Clients.Application.Communication.UploadDownloadService;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
-using FileMetaInfo=CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.FileMetaInfo;
-using BasicFileMetaInfo=CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.BasicFileMetaInfo;
+//using FileMetaInfo=CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.FileMetaInfo;
+//using BasicFileMetaInfo=CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.BasicFileMetaInfo;
 using EH.DeviceModel.DataAccess.Manager;
 using EH.DeviceModel.DataAccess.Manager.PersistentData;
 using EH.DeviceModel.DataAccess.Manager.UserData;
@@ -235,7 +235,7 @@ namespace UploadDownloadManagerBO.Manager
 								_Device_DeviceID = readData.Value.ToString();
 								// Keeps the original value object as well as its text, so callers
 								// can use the device ID with its data type.
-								_DeviceID = readData.Value;
+								_DeviceID = (CoDIAValue)readData.Value;
 								break;
 							case 2:
 								_Device_DeviceRev = readData.Value.ToString();

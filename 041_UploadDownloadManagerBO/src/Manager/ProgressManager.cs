@@ -10,7 +10,7 @@ using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using EH.DeviceModel.DataAccess.Manager;
 using UploadDownloadManagerBO.Services;
 using CoDIA.BasicDataTypes;
-using FileMetaInfo=CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.FileMetaInfo;
+//using FileMetaInfo=CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.FileMetaInfo;
 
 namespace UploadDownloadManagerBO.Manager
 {

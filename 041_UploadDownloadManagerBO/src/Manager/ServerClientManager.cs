@@ -1,8 +1,8 @@
 using System;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
-using CoDIA.Frameworks.BasedataObjects;
-using CoDIA.Frameworks.BasedataObjects.BasicDataObjects;
+//using CoDIA.Frameworks.BasedataObjects;
+//using CoDIA.Frameworks.BasedataObjects.BasicDataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure;
@@ -10,15 +10,15 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.AbstractService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
 using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
-using CoDIA.Services.Implementation.SharedData.DataSynchronization;
+//using CoDIA.Services.Implementation.SharedData.DataSynchronization;
 using CoDIA.Services.Application.Communication.UploadDownloadService;
 using UploadDownloadManagerBO.Common;
 using UploadDownloadManagerBO.Data;
 using UploadDownloadManagerBO.Port;
 using UploadDownloadManagerBO.Services;
 using UploadDownloadManagerBO.Manager;
-using CoDIA.Services.Application.UserInteraction.ResourceManagementService;
-using CoDIA.Services.Implementation.SharedData.ResourceManagement;
+//using CoDIA.Services.Application.UserInteraction.ResourceManagementService;
+//using CoDIA.Services.Implementation.SharedData.ResourceManagement;
 
 namespace UploadDownloadManagerBO.Manager
 {

@@ -1,7 +1,7 @@
 using UploadDownloadManagerBO.Port;
 using UploadDownloadManagerBO.Manager;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
-using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.Attributes;
+//using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.Attributes;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Infrastructure;

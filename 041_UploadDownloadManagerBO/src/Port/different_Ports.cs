@@ -1,5 +1,5 @@
 using System.Linq;
-using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.Attributes;
+//using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.Attributes;
 using CoDIA.Services.Application.Communication.UploadDownloadService;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using UploadDownloadManagerBO.Common;
@@ -91,7 +91,7 @@ namespace UploadDownloadManagerBO.Port
         /// <summary>
         /// Occurs whenever the port was initialized.
         /// </summary>
-        internal event PortEventHandler PortInitializedEvent;
+        internal event UploadDownloadManagerBO.Common.PortEventHandler PortInitializedEvent;
         #region Variable declaration
         UDMDataAccessServer _InternalProvidedDataAccessServer;
         private RequiredServices _RequiredServices;
@@ -199,7 +199,7 @@ namespace UploadDownloadManagerBO.Port
     [PortDefinition("FunctionExecutionPort")]
     public class FunctionExecutionServerPort : DynamicPortBase
     {
-        internal event PortEventHandler PortInitializedEvent;
+        internal event UploadDownloadManagerBO.Common.PortEventHandler PortInitializedEvent;
         #region Variable declaration
 
 

@@ -15,7 +15,7 @@ namespace UploadDownloadManagerBO.Services
    /// request is answered through the client's matching response callback, and errors are passed
    /// back as state objects rather than thrown.
    /// </summary>
-   public class FileDataAccessServer : ServiceBase, IDataAccessServer
+   public partial class FileDataAccessServer : ServiceBase, IDataAccessServer
    {
 
       #region private const
@@ -125,8 +125,8 @@ namespace UploadDownloadManagerBO.Services
                // dataset.
                if (data != null && 
                    data.DataObjectReference != null &&
-                   data.DataObjectReference.Value != null && data.DataObjectReference.Value.Length == 1 &&
-                   data.DataObjectReference.Value[0] == c_strFileNameParameter)
+                   ((DataObjectReferenceValue)data.DataObjectReference).Value != null && ((DataObjectReferenceValue)data.DataObjectReference).Value.Length == 1 &&
+                   ((DataObjectReferenceValue)data.DataObjectReference).Value[0] == c_strFileNameParameter)
                {
                   if (data.Value is StringValue)
                   {

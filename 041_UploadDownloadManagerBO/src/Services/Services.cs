@@ -365,7 +365,7 @@ namespace UploadDownloadManagerBO.Services {
         }
     }
 
-    public class UDMDataAccessServer : ServiceBase, IDataAccessServer {
+    public partial class UDMDataAccessServer : ServiceBase, IDataAccessServer {
         private UDMDataSet _UDMDataSet;
         private UploadDownloadMainPort _mainPort;
         private IDataAccessClient _ExternalProvidedDataAccessClient = null;
@@ -475,7 +475,7 @@ namespace UploadDownloadManagerBO.Services {
                 for (int i = 0; i < writeRequestData.Length; i++) {
                     switch (writeRequestData[i].DataObjectReference.ToString()) {
                         case "DownloadMode":
-                            CoDIAValue newValue = (writeRequestData[i].Value);
+                            CoDIAValue newValue = (CoDIAValue)(writeRequestData[i].Value);
                             this._mainPort.Manager.WriteDownloadMode(newValue);
                             break;
                         case "Upload":

@@ -11,6 +11,14 @@ namespace CoDIA.BasicDataTypes
 
 		public DataObjectReferenceValue(string path) : this((path ?? string.Empty).Split('.')) { }
 
+		/// <summary>The reference with the path elements appended.</summary>
+		public DataObjectReferenceValue(DataObjectReferenceValue reference, string[] append) : this(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(reference.Value, append))) { }
+
+		/// <summary>The reference with one path element appended.</summary>
+		public DataObjectReferenceValue(DataObjectReferenceValue reference, string append) : this(reference, new string[] { append }) { }
+
+		public DataObjectReferenceValue(DataObjectReferenceValue reference) : this(reference.Value) { }
+
 		public DataObjectReferenceValue(string[] segments) : base(true)
 		{
 			_Value = segments ?? new string[0];
@@ -23,6 +31,9 @@ namespace CoDIA.BasicDataTypes
 		{
 			customHashFields.Add(ToString());
 		}
+
+		/// <summary>The reference as XML writes it (its path).</summary>
+		public string ToXmlString() { return ToString(); }
 
 		public override string ToString() { return string.Join(".", _Value); }
 	}

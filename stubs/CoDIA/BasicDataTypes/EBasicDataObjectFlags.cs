@@ -7,6 +7,7 @@ namespace CoDIA.BasicDataTypes
 	public enum EBasicDataObjectFlags
 	{
 		None = 0,
+		DataObjUndefined = None,
 		B_D_O_NONE = None
 	}
 }

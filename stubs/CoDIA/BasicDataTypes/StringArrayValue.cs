@@ -8,7 +8,7 @@ namespace CoDIA.BasicDataTypes
 	{
 		public readonly string[] Value;
 
-		public StringArrayValue(string[] value) { Value = value; }
+		public StringArrayValue(params string[] value) { Value = value; }
 
 		public override object BoxedValue { get { return Value; } }
 	}

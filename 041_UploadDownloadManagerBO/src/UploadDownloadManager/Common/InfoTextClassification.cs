@@ -22,5 +22,13 @@ namespace UploadDownloadManager.Common
         /// <summary>Error.</summary>
         [EnumItem("Error.")]
         Error,
+
+        // The other spellings the manager's files use.
+        NORMAL = Normal,
+        Info = Normal,
+        Information = Normal,
+        WARNING = Warning,
+        Warn = Warning,
+        ERROR = Error,
     }
 }

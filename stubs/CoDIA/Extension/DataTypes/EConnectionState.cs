@@ -9,6 +9,10 @@ namespace CoDIA.Extension.DataTypes
 		Connection_Completed,
 		Process_complete,
 		Disconnecting,
-		Disconnected_Disturbed
+		Disconnected_Disturbed,
+		Online = Connected,
+		IsOnline = Connected,
+		Esfp_RunMaintParamChange = Connected,
+		unknown = Disconnected
 	}
 }

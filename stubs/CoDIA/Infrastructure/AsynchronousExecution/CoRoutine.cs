@@ -120,6 +120,28 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		}
 
 		/// <summary>Prepares to wait for the sequence of the context, before it is started.</summary>
+		/// <summary>The sequence whose step runs on this thread, for sequences written in the precompiler's dialect (CoRoutine.Yield() without a context).</summary>
+		[ThreadStatic] private static SequenceContext _Current;
+
+		/// <summary>Starts a step of a sequence written in the precompiler's dialect.</summary>
+		public static void SequenceBegin(SequenceContext context)
+		{
+			_Current = context;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+		}
+
+		/// <summary>Yields the sequence of this thread's step.</summary>
+		public static void Yield() { _Current.Yield(); }
+
+		/// <summary>True when the sequence of this thread's step has to wait for its answer (at the position given).</summary>
+		public static bool WaitForResponse(int position) { return _Current.WaitForResponse(position); }
+
+		/// <summary>Ends the step of this thread's sequence in the state given.</summary>
+		public static void SequenceReturn(SequenceContext.SequenceExecutionState state)
+		{
+			if (_Current != null) _Current.ExecutionState = state;
+		}
+
 		public static SequenceWaitHandle BeginWait(SequenceContext context)
 		{
 			if (context == null) throw new ArgumentNullException("context");

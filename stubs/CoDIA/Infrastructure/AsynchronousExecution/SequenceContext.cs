@@ -37,7 +37,10 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			Successful = Finished,
 			Finishing = Finished,
 			Execute = Running,
-			RunAsynchronous = Running
+			RunAsynchronous = Running,
+			Done = Finished,
+			Ok = Running,
+			Suspended = AfterYield
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();

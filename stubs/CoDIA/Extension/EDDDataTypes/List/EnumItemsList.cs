@@ -43,7 +43,18 @@ namespace CoDIA.Extension.EDDDataTypes.List
 		public bool GetValidity(int index) { return _items[index].IsValid; }
 
 		public IList<IEnumListItem> Items { get { return _items.AsReadOnly(); } }
+
+		/// <summary>The items of the list.</summary>
+		public IEnumListItem[] GetItems() { return _items.ToArray(); }
+
+		/// <summary>The items whose value is the one given.</summary>
+		public IEnumListItem[] GetItems(object value) { return _items.FindAll(i => System.Convert.ToUInt64(i.Value) == System.Convert.ToUInt64(value)).ToArray(); }
+
 		public int Count { get { return _items.Count; } }
+
+		public IEnumListItem this[int index] { get { return _items[index]; } }
+
+		public static implicit operator EnumItemsList(global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem[] items) { return new EnumItemsList((IEnumerable<IEnumListItem>)items); }
 
 		public IEnumListItem FindByValue(long value)
 		{

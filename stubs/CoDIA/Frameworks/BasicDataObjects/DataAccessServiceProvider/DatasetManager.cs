@@ -22,6 +22,9 @@ namespace CoDIA.Frameworks.BasicDataObjects.DataAccessServiceProvider
 			_Treenode.TreeElementEvent += OnTreeElementEvent;
 		}
 
+		/// <summary>The session the tree is served in (the manager serves one session, its own).</summary>
+		public DatasetManager SessionManager { get { return this; } }
+
 		/// <summary>The root of the tree served.</summary>
 		public IBasicDataObjectToplevelTreenode Treenode { get { return _Treenode; } }
 

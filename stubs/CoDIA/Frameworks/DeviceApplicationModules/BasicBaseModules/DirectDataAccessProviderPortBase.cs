@@ -4,5 +4,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 	public abstract class DirectDataAccessProviderPortBase : DynamicPortBase
 	{
 		protected DirectDataAccessProviderPortBase(bool supportLockDataset) : base(supportLockDataset) { }
+
+		/// <summary>The data access server this port gives the client (none in the base).</summary>
+		public virtual global::CoDIA.Services.Application.DataAccess.DataAccessService.IDataAccessServer GetService(global::CoDIA.Services.Application.DataAccess.DataAccessService.IDataAccessClient client) { return null; }
 	}
 }

@@ -46,6 +46,13 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 			CoRoutine.ExecuteSequence(context);
 		}
 
+		/// <summary>The value of a boolean configuration attribute of the module (false when it has none).</summary>
+		public bool GetBooleanConfigAttribute(string name)
+		{
+			string value = GetConfigAttribute(name);
+			return value != null && System.Convert.ToBoolean(value);
+		}
+
 		public string GetConfigAttribute(string name)
 		{
 			string value;

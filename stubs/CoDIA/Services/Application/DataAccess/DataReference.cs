@@ -13,6 +13,8 @@ namespace CoDIA.Services.Application.DataAccess
 
 		public DataReference(object dataObject) : this(dataObject, 0) { }
 
+		public DataReference(object dataObject, uint attributeId) : this(dataObject, (int)attributeId) { }
+
 		public DataReference(object dataObject, int attributeId) : base(true)
 		{
 			_DataObject = dataObject;

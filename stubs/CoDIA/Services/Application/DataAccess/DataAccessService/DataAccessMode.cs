@@ -4,6 +4,10 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 	public enum DataAccessMode
 	{
 		Online,
+		/// <summary>Reads and writes at once, past any cache.</summary>
+		Direct,
+		/// <summary>Holds the values read until a commit or rollback.</summary>
+		Freeze,
 		Offline,
 		ReadOnly,
 		Read = ReadOnly,

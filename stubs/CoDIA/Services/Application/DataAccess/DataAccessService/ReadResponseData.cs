@@ -12,6 +12,9 @@ namespace CoDIA.Services.Application.DataAccess.DataAccessService
 			Value = value;
 		}
 
+		/// <summary>A value read with the flags of its data object (the flags are not kept).</summary>
+		public ReadResponseData(object flags, int clientReference, object value) : this(clientReference, value) { }
+
 		/// <summary>With the read's own result (null: success).</summary>
 		public ReadResponseData(global::CoDIA.Infrastructure.Exceptions.CoDIAException result, int clientReference, object value) : this(clientReference, value)
 		{

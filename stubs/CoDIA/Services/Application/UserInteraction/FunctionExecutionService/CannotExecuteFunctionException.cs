@@ -9,6 +9,7 @@ namespace CoDIA.Services.Application.UserInteraction.FunctionExecutionService
 	public class CannotExecuteFunctionException : CoDIAException
 	{
 		public CannotExecuteFunctionException(string message) : base(ExceptionClassification.User, message) { }
+		public CannotExecuteFunctionException(string message, CoDIAException innerException) : base(ExceptionClassification.User, message, innerException) { }
 		protected CannotExecuteFunctionException(SerializationInfo info, StreamingContext context) : base(info, context) { }
 	}
 }

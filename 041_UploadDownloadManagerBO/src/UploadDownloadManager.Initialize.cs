@@ -1,0 +1,137 @@
+using System.Collections.Generic;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Implementation.Clients.Application.Communication.UploadDownloadService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
+
+namespace UploadDownloadManagerBO
+{
+    public partial class UploadDownloadManager
+    {
+        #region Sequence_Initialize_Impl
+
+        /// <summary>
+        /// The counterpart of Sequence_ShutDown: attaches the handlers the shut-down detaches, reads the identification, the
+        /// dataset selection and the UDL feature of the device model, subscribes the device model's values the publish handler
+        /// takes (client reference 0 UDL status, 3 dataset selection, 4 device version, 5 device revision, 6 and up the mirrored
+        /// parameters) and initializes the block manager. Positions 0 to 5 are its steps; a failed step is only logged, as in
+        /// the shut-down, so the module is still activated.
+        /// </summary>
+        private void Sequence_Initialize_Impl_706476dd(SequenceContext context)
+        {
+            if (context.ExecutionPosition < 0)
+            {
+                throw new CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+
+            int position = context.ExecutionPosition;
+            if (position > 5)
+            {
+                throw new CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+            }
+
+            if (position == 0)
+            {
+                Log.Debug(this, "Initialize the UploadDownloadManager");
+                ServerClientManager.BaseSubscriptionClientDeviceModel.Published += PublishNotificationEventHandler;
+                ServerClientManager.UploadDownloadClientDeviceModel.Progress += ProgressNotificationEventHandler;
+                ServerClientManager.UploadDownloadClientDeviceModel.UploadFinished += UploadDownloadClientDeviceModel_UploadFinished;
+                ServerClientManager.UploadDownloadClientDeviceModel.DownloadFinished += UploadDownloadClientDeviceModel_DownloadFinished;
+                ServerClientManager.FunctionExecutionClient.FunctionFinished += FunctionExecutionClient_FunctionFinished;
+
+                _identData.Sequence_ReadIdentData(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel);
+                context.Yield();
+                if (context.WaitForResponse(1))
+                {
+                    return;
+                }
+                context.BreakAfterYield = true;
+            }
+
+            if (position <= 1)
+            {
+                if (!context.ExecutionResult.Result.IsSuccessful())
+                {
+                    Log.Error(this, "Could not read the identification of the device model", context.ExecutionResult.Result.ResponseCode);
+                }
+                Sequence_ReadDatasetSelection(context.NewChild());
+                context.Yield();
+                if (context.WaitForResponse(2))
+                {
+                    return;
+                }
+                context.BreakAfterYield = true;
+            }
+
+            if (position <= 2)
+            {
+                Sequence_ReadUDLFeature(context.NewChild());
+                context.Yield();
+                if (context.WaitForResponse(3))
+                {
+                    return;
+                }
+                context.BreakAfterYield = true;
+            }
+
+            if (position <= 3)
+            {
+                // The references are built again on every start; each one is subscribed under the client reference the
+                // publish handler expects.
+                List<DataReference> references = new List<DataReference>();
+                if (!string.IsNullOrEmpty(ConfigurationManager.UDLStatusReference))
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.UDLStatusReference), 0));
+                if (!string.IsNullOrEmpty(ConfigurationManager.DatasetSelectionReference_Value))
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DatasetSelectionReference_Value), 3));
+                if (ConfigurationManager.DeviceVersionParameter != null)
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DeviceVersionParameter), 4));
+                if (ConfigurationManager.DeviceRevisionParameter != null)
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DeviceRevisionParameter), 5));
+                MirrorDeviceModelData.Clear();
+                if (!string.IsNullOrEmpty(ConfigurationManager.DownloadModeReference))
+                {
+                    MirrorDeviceModelData.Add(6, "DownloadMode");
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DownloadModeReference), 6));
+                }
+                ServerClientManager.BaseSubscriptionServerDeviceModel.SubscribeRequest(context.RequestIdentifier, references.ToArray());
+                context.Yield();
+                if (context.WaitForResponse(4))
+                {
+                    return;
+                }
+                context.BreakAfterYield = true;
+            }
+
+            if (position <= 4)
+            {
+                if (context.ExecutionResult.Result.IsSuccessful())
+                {
+                    _DeviceModelValuesSubscriptionID = BaseSubscriptionClientData.SubscribeResponse.FromResult(context.ExecutionResult).SubscriptionId;
+                }
+                else
+                {
+                    Log.Error(this, "Could not subscribe device model parameters", context.ExecutionResult.Result.ResponseCode);
+                }
+
+                _FFBlockManager.Sequence_Initialize(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel, ServerClientManager.BaseSubscriptionServerDeviceModel,
+                    ServerClientManager.BaseSubscriptionClientDeviceModel, DataSet.Root, _ResourceManager);
+                context.Yield();
+                if (context.WaitForResponse(5))
+                {
+                    return;
+                }
+                context.BreakAfterYield = true;
+            }
+
+            CheckInfoTextConnection();
+            context.SetSequenceResult(CoDIAException.Success);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        #endregion
+    }
+}
