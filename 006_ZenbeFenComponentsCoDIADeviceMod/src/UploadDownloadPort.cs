@@ -22,7 +22,7 @@ using CoDIA.Interfaces;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 {
   [PortDefinition("UploadDownloadPort")]
-  [ProvidedService(typeof(IUploadDownloadServer), typeof(IUploadDownloadClient))]
+  [ProvidedService(typeof(global::CoDIA.Services.Application.Communication.UploadDownloadService.IUploadDownloadServer), typeof(global::CoDIA.Services.Application.Communication.UploadDownloadService.IUploadDownloadClient))]
   [RequiredService("DataSync", typeof(IDataSynchronizationServer))]
   public class UploadDownloadPort : global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.UpDownloadPortBase
   {

@@ -123,7 +123,7 @@ namespace UploadDownloadManagerBO
                             DbC.Require(this, parameter == null, "It is not clear which argument for download is used: " + UploadDownloadArguments.DEHUploadDownload + " or " + parameter);
 
                             // Read the identification data.
-                            _identData.Sequence_ReadIdentData(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel);
+                            StartSequence(context.NewChild(), identStep => _identData.Sequence_ReadIdentData(identStep, ServerClientManager.DataAccessServerDeviceModel));
                             // Gives control back so the identification read can complete.
                             // Execution resumes at position 1.
                             context.Yield();

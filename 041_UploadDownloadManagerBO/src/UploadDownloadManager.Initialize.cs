@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Application.DataAccess;
@@ -16,8 +17,8 @@ namespace UploadDownloadManagerBO
         /// <summary>
         /// The counterpart of Sequence_ShutDown: attaches the handlers the shut-down detaches, reads the identification, the
         /// dataset selection and the UDL feature of the device model, subscribes the device model's values the publish handler
-        /// takes (client reference 0 UDL status, 3 dataset selection, 4 device version, 5 device revision, 6 and up the mirrored
-        /// parameters) and initializes the block manager. Positions 0 to 5 are its steps; a failed step is only logged, as in
+        /// takes and reads their present values (client reference 0 UDL status, 2 connection state, 3 dataset selection, 4 device version, 5 device revision, 6 and up the mirrored
+        /// parameters) and initializes the block manager. Positions 0 to 6 are its steps; a failed step is only logged, as in
         /// the shut-down, so the module is still activated.
         /// </summary>
         private void Sequence_Initialize_Impl_706476dd(SequenceContext context)
@@ -29,7 +30,7 @@ namespace UploadDownloadManagerBO
             context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
 
             int position = context.ExecutionPosition;
-            if (position > 5)
+            if (position > 6)
             {
                 throw new CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
             }
@@ -43,7 +44,7 @@ namespace UploadDownloadManagerBO
                 ServerClientManager.UploadDownloadClientDeviceModel.DownloadFinished += UploadDownloadClientDeviceModel_DownloadFinished;
                 ServerClientManager.FunctionExecutionClient.FunctionFinished += FunctionExecutionClient_FunctionFinished;
 
-                _identData.Sequence_ReadIdentData(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel);
+                StartSequence(context.NewChild(), identStep => _identData.Sequence_ReadIdentData(identStep, ServerClientManager.DataAccessServerDeviceModel));
                 context.Yield();
                 if (context.WaitForResponse(1))
                 {
@@ -85,6 +86,7 @@ namespace UploadDownloadManagerBO
                 List<DataReference> references = new List<DataReference>();
                 if (!string.IsNullOrEmpty(ConfigurationManager.UDLStatusReference))
                     references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.UDLStatusReference), 0));
+                references.Add(new DataReference(new DataObjectReferenceValue("CommunicationInformation.ConnectionState"), 2));
                 if (!string.IsNullOrEmpty(ConfigurationManager.DatasetSelectionReference_Value))
                     references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DatasetSelectionReference_Value), 3));
                 if (ConfigurationManager.DeviceVersionParameter != null)
@@ -110,17 +112,34 @@ namespace UploadDownloadManagerBO
             {
                 if (context.ExecutionResult.Result.IsSuccessful())
                 {
+                    // The values are published on change only, so their present values are asked for once.
                     _DeviceModelValuesSubscriptionID = BaseSubscriptionClientData.SubscribeResponse.FromResult(context.ExecutionResult).SubscriptionId;
+                    ServerClientManager.BaseSubscriptionServerDeviceModel.PublishRequest(context.RequestIdentifier, _DeviceModelValuesSubscriptionID);
+                    context.Yield();
+                    if (context.WaitForResponse(5))
+                    {
+                        return;
+                    }
+                    context.BreakAfterYield = true;
                 }
                 else
                 {
                     Log.Error(this, "Could not subscribe device model parameters", context.ExecutionResult.Result.ResponseCode);
                 }
+            }
+
+            if (position <= 5)
+            {
+                BaseSubscriptionClientData.PublishResponse published = context.ExecutionResult.Result as BaseSubscriptionClientData.PublishResponse;
+                if (published != null && published.IsSuccessful())
+                {
+                    PublishNotificationEventHandler(published.SubscriptionId, published.Data);
+                }
 
                 _FFBlockManager.Sequence_Initialize(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel, ServerClientManager.BaseSubscriptionServerDeviceModel,
                     ServerClientManager.BaseSubscriptionClientDeviceModel, DataSet.Root, _ResourceManager);
                 context.Yield();
-                if (context.WaitForResponse(5))
+                if (context.WaitForResponse(6))
                 {
                     return;
                 }
@@ -133,5 +152,15 @@ namespace UploadDownloadManagerBO
         }
 
         #endregion
+
+        /// <summary>
+        /// Starts a sequence written in its resumable form (a switch on its position, as the ident data manager's) on the given
+        /// child context; the caller yields for its result.
+        /// </summary>
+        private static void StartSequence(SequenceContext context, SequenceFunction function)
+        {
+            context.ContextInformation.SequenceFunction = function;
+            CoRoutine.ExecuteSequence(context);
+        }
     }
 }

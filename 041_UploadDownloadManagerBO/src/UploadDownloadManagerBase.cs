@@ -318,7 +318,7 @@ namespace UploadDownloadManagerBO
 
                     if (rpcResult == CoDIAException.Success)
                     {
-                        _identData.Sequence_ReadIdentData(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel);
+                        StartSequence(context.NewChild(), identStep => _identData.Sequence_ReadIdentData(identStep, ServerClientManager.DataAccessServerDeviceModel));
                         context.Yield();
                         if (context.WaitForResponse(6))
                             break;

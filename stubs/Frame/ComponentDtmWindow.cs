@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using Device;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
@@ -45,9 +46,53 @@ namespace Frame
 			Function = function;
 			DeviceModule = device.Module;
 			Device = device.Device;
-			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule)).ToList();
+			HostInformation = new HostInformationServer();
+			Progress.Window = this;
+			FunctionModules = JoinFunctionModules(function, DeviceModule, HostInformation, Messaging, Progress, FunctionManager);
 			Open(Type.GetType(function.Control, true));
 			Text = function.Text + " - " + DeviceModule.Name;
+		}
+
+		/// <summary>The host's messaging service, progress display and the function's function manager, which the function's modules are joined to.</summary>
+		public HostMessagingServer Messaging { get; } = new HostMessagingServer();
+		public HostProgressServer Progress { get; } = new HostProgressServer();
+		public DtmFunctionManager FunctionManager { get; } = new DtmFunctionManager();
+
+		/// <summary>
+		/// Creates a function's modules joined to the device DTM, in the host's services; the function manager is the client of the module
+		/// port that serves function execution and tells the modules' function clients of finished functions; then each module is activated.
+		/// </summary>
+		public static List<DeviceApplicationModule> JoinFunctionModules(FunctionConfiguration function, DeviceApplicationModule device, HostInformationServer information,
+			HostMessagingServer messaging, HostProgressServer progress, DtmFunctionManager functionManager)
+		{
+			List<DeviceApplicationModule> modules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, device, information, messaging, progress, functionManager)).ToList();
+			foreach (AbstractPort port in modules.SelectMany(m => m.Ports))
+			{
+				if (!functionManager.IsConnected && Provides(port, typeof(IFunctionExecutionServer)))
+					functionManager.Connect((IFunctionExecutionServer)ServiceOf(port, typeof(IFunctionExecutionServer), functionManager));
+				foreach (RequiredServiceAttribute required in port.GetType().GetCustomAttributes(typeof(RequiredServiceAttribute), true))
+				{
+					IFunctionExecutionClient client = required.ServerInterface == typeof(IFunctionExecutionServer) ? port.GetServiceClient(required.Alias, required.ServerInterface) as IFunctionExecutionClient : null;
+					if (client != null && !functionManager.Clients.Contains(client)) functionManager.Clients.Add(client);
+				}
+			}
+			foreach (MainPortBase main in modules.SelectMany(m => m.Ports).OfType<MainPortBase>()) main.StatemachineContribution.RequestActivate();
+			return modules;
+		}
+
+		/// <summary>True when the port provides the service ([ProvidedService]).</summary>
+		private static bool Provides(AbstractPort port, Type serverInterface)
+		{
+			return port.GetType().GetCustomAttributes(typeof(ProvidedServiceAttribute), true).Cast<ProvidedServiceAttribute>().Any(p => p.ServerInterface == serverInterface);
+		}
+
+		/// <summary>The server a providing port gives the client: the port itself, or what its GetService(client) gives.</summary>
+		private static object ServiceOf(AbstractPort port, Type serverInterface, object client)
+		{
+			if (serverInterface.IsInstanceOfType(port)) return port;
+			ProvidedServiceAttribute provided = port.GetType().GetCustomAttributes(typeof(ProvidedServiceAttribute), true).Cast<ProvidedServiceAttribute>().First(p => p.ServerInterface == serverInterface);
+			System.Reflection.MethodInfo getService = port.GetType().GetMethod("GetService", new Type[] { provided.ClientInterface });
+			return getService == null ? null : getService.Invoke(port, new object[] { client });
 		}
 
 		private void Open(Type controlType)
@@ -55,7 +100,7 @@ namespace Frame
 			Type portType = controlType.Assembly.GetTypes().First(t => t.IsDefined(typeof(ControlPortAttribute), false));
 			Text = controlType.Assembly.GetName().Name;
 			Size = new Size(800, 600);
-			HostInformation = new HostInformationServer();
+			if (HostInformation == null) HostInformation = new HostInformationServer();
 			ControlPort = (CodiaControlPort)Activator.CreateInstance(portType);
 			ControlPort.ModuleName = Text;
 			RequiredServices services = new RequiredServices();
@@ -73,9 +118,18 @@ namespace Frame
 					services.Add(required.Alias, new DevicePortServer(DeviceModule, Device));
 					continue;
 				}
-				// A service one of the component's own modules provides is that module's port.
-				AbstractPort provider = FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => required.ServerInterface.IsInstanceOfType(p));
-				if (provider != null) services.Add(required.Alias, provider);
+				// Function execution goes through the function's function manager.
+				if (required.ServerInterface == typeof(IFunctionExecutionServer) && FunctionManager.IsConnected)
+				{
+					services.Add(required.Alias, FunctionManager);
+					IFunctionExecutionClient client = ControlPort.GetServiceClient(required.Alias, required.ServerInterface) as IFunctionExecutionClient;
+					if (client != null && !FunctionManager.Clients.Contains(client)) FunctionManager.Clients.Add(client);
+					continue;
+				}
+				// A service one of the component's own modules provides is that module's port (or what the port gives the control port's client).
+				AbstractPort provider = FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => required.ServerInterface.IsInstanceOfType(p))
+					?? FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => Provides(p, required.ServerInterface));
+				if (provider != null) services.Add(required.Alias, ServiceOf(provider, required.ServerInterface, ControlPort.GetServiceClient(required.Alias, required.ServerInterface)));
 				else if (required.ServerInterface.IsInstanceOfType(HostInformation))
 					services.Add(required.Alias, HostInformation);
 			}

@@ -37,7 +37,7 @@ namespace DeviceModel006.Tests
 		{
 			DeviceApplicationModule dtm = CreateDtm();
 
-			Assert.Equal(new[] { "StaticMainPort", "DirectOfflineDataPort", "DirectOnlineDataPort" }, dtm.PortNames);
+			Assert.Equal(new[] { "StaticMainPort", "DirectOfflineDataPort", "DirectOnlineDataPort", "UploadDownloadPort" }, dtm.PortNames);
 			EDDFloatDataObject contrast = (EDDFloatDataObject)dtm.OfflineData.Find(Contrast);
 			Assert.Equal("Contrast display", contrast.Label);
 			Assert.Equal("%", contrast.Unit);

@@ -17,7 +17,11 @@ namespace CoDIA.BasicDataTypes
 		/// <summary>The reference with one path element appended.</summary>
 		public DataObjectReferenceValue(DataObjectReferenceValue reference, string append) : this(reference, new string[] { append }) { }
 
-		public DataObjectReferenceValue(DataObjectReferenceValue reference) : this(reference.Value) { }
+		/// <summary>A copy of the reference (of an EDD object's attribute: its path with the attribute's name appended).</summary>
+		public DataObjectReferenceValue(DataObjectReferenceValue reference) : this(reference.CopySegments()) { }
+
+		/// <summary>The path elements a copy of the reference takes.</summary>
+		internal virtual string[] CopySegments() { return _Value; }
 
 		public DataObjectReferenceValue(string[] segments) : base(true)
 		{

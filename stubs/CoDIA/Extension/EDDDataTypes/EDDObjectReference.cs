@@ -13,6 +13,15 @@ namespace CoDIA.Extension.EDDDataTypes
 			Attribute = attribute;
 		}
 
+		internal override string[] CopySegments()
+		{
+			if (Attribute == null) return Value;
+			string[] segments = new string[Value.Length + 1];
+			Value.CopyTo(segments, 0);
+			segments[Value.Length] = Attribute;
+			return segments;
+		}
+
 		/// <summary>The attribute read (Label, Help, Validity, Type, Unit, Value, EnumList, Range, DisplayFormat, Items); null: the object itself.</summary>
 		public string Attribute { get; private set; }
 

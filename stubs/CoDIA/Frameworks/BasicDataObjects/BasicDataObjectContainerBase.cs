@@ -7,7 +7,7 @@ using CoDIA.Frameworks.BasicDataObjects.Framework;
 
 namespace CoDIA.Frameworks.BasicDataObjects
 {
-	public abstract class BasicDataObjectContainerBase : IBasicDataObjectToplevelTreenode, IBasicDataObjectParent, IBasicDataObjectContainer
+	public abstract class BasicDataObjectContainerBase : IBasicDataObjectToplevelTreenode, IBasicDataObjectParent, IBasicDataObjectContainer, IBasicDataObjectNavigation
 	{
 		private readonly List<IBasicDataObjectTreeNode> _Subnodes = new List<IBasicDataObjectTreeNode>();
 

@@ -71,6 +71,19 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			}
 		}
 
+		/// <summary>Waits (letting other sequences run) until the answer for the context arrives; false when it did not within the time.</summary>
+		internal static bool AwaitResponse(SequenceContext context, TimeSpan timeout)
+		{
+			DateTime end = DateTime.UtcNow + timeout;
+			while (DateTime.UtcNow < end)
+			{
+				if (TakeArrivedResponse(context)) return true;
+				if (Monitor.IsEntered(_RunLock)) Monitor.Wait(_RunLock, 20);
+				else Thread.Sleep(20);
+			}
+			return false;
+		}
+
 		internal static bool WaitForResponse(SequenceContext context)
 		{
 			lock (_Lock)
@@ -92,12 +105,19 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			try
 			{
 				// One sequence step at a time, whichever thread (caller, timer) continues it.
+				// A step that found its answer already there (BreakAfterYield) and returned unfinished goes on at its next position at once.
 				lock (_RunLock)
-					context.ContextInformation.SequenceFunction(context);
+					do
+					{
+						context.BreakAfterYield = false;
+						context.ContextInformation.SequenceFunction(context);
+					}
+					while (context.BreakAfterYield && context.ExecutionState != SequenceContext.SequenceExecutionState.Finished && !context.IsDisposed());
 			}
 			catch (Exception ex)
 			{
 				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+				if (context.Parent != null) CoDIA.Infrastructure.Logging.Log.Debug(context, "Sequence failed: " + ex);
 				Finish(context, ex);
 				if (context.Parent == null) throw;
 				return;

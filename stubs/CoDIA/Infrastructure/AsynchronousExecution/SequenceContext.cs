@@ -39,7 +39,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			Execute = Running,
 			RunAsynchronous = Running,
 			Done = Finished,
-			Ok = Running,
+			Ok = Finished,
 			Suspended = AfterYield
 		}
 
@@ -107,6 +107,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			ExecutionPosition++;
 			BreakAfterYield = false;
 			_AnswerTaken = CoRoutine.TakeArrivedResponse(this) || TakeChildResult();
+			// A sequence written in the source dialect and called as a plain method (its context not started) cannot be resumed
+			// later: its Yield waits for the answer (other sequences go on meanwhile).
+			if (!_AnswerTaken && IsSourceDialectCall) _AnswerTaken = CoRoutine.AwaitResponse(this, TimeSpan.FromMinutes(2));
 		}
 
 		/// <summary>
@@ -126,8 +129,20 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		/// True when the answer to this context's request has not arrived yet: the sequence must return and is continued by
 		/// CoRoutine.ContinueSequence. False when the answer is already there (ExecutionResult is set).
 		/// </summary>
+		/// <summary>A child context of a running sequence, handed to a sequence method called as a plain method (not started itself).</summary>
+		private bool IsSourceDialectCall { get { return !Started && _Parent != null && _Parent.Started; } }
+
 		public bool WaitForResponse(int position)
 		{
+			// In the source dialect (a context not started), WaitForResponse tells whether the answer the Yield waited for is there.
+			if (IsSourceDialectCall)
+			{
+				bool answered = _AnswerTaken;
+				_AnswerTaken = false;
+				return answered;
+			}
+			// The position given is where the sequence goes on (at once when the answer is there, else when it arrives).
+			ExecutionPosition = position;
 			if (_AnswerTaken)
 			{
 				_AnswerTaken = false;

@@ -15,7 +15,9 @@ using CoDIA.Services.Application.Communication.CommunicationManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService.Transactions;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
+using CoDIA.Services.Application.Communication.UploadDownloadService;
 
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder
 {
@@ -130,15 +132,28 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 						if (server == null) { Log.Warn(this, _portNames[i] + ": no " + alias.Value.Name + " for " + alias.Key + " in module " + Name); continue; }
 					}
 					services.Add(alias.Key, server);
-					// A data port answers its data access requests to the client of the port that requires it.
+				}
+				_ports[i].Start(services);
+				// A data port answers its data access requests (an upload/download port its upload/download requests) to the client of the
+				// port that requires it, which the port gives once started.
+				foreach (KeyValuePair<string, Type> alias in aliases)
+				{
+					object server = services[alias.Key];
 					DataAccessServerPortBase dataPort = server as DataAccessServerPortBase;
 					if (dataPort != null && dataPort.DataAccessClient == null && alias.Value == typeof(IDataAccessServer))
 						dataPort.DataAccessClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IDataAccessClient;
+					if (dataPort != null && dataPort.SubscriptionClient == null && alias.Value == typeof(IBaseSubscriptionServer))
+						dataPort.SubscriptionClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IBaseSubscriptionClient;
+					UpDownloadPortBase upDownloadPort = server as UpDownloadPortBase;
+					if (upDownloadPort != null && upDownloadPort.UploadDownloadClient == null && alias.Value == typeof(IUploadDownloadServer))
+						upDownloadPort.UploadDownloadClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IUploadDownloadClient;
 				}
-				_ports[i].Start(services);
 			}
 			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
 		}
+
+		/// <summary>The host's (the frame's) services, which bind the required services the configuration and the module leave open.</summary>
+		public List<object> Host { get; private set; } = new List<object>();
 
 		/// <summary>The module (the device DTM) this one is joined to; its ports are bound as "Joined:PortName".</summary>
 		public DeviceApplicationModule Joined { get; internal set; }
@@ -146,6 +161,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		private object ResolveBinding(string target)
 		{
 			if (target == "Module") return this;
+			if (target == "Joined") return Joined;
 			if (target != null && target.StartsWith("Joined:")) return Joined == null ? null : Joined.GetPort(target.Substring(7));
 			if (target == "Device") return _device;
 			if (target != null && target.StartsWith("Port:")) return GetPort(target.Substring(5));
@@ -162,7 +178,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					if (provided.ServerInterface == serverInterface) return port;
 			}
 			if (serverInterface.IsInstanceOfType(this)) return this;
-			return serverInterface.IsInstanceOfType(_device) ? _device : null;
+			if (serverInterface.IsInstanceOfType(_device)) return _device;
+			// Last the services of the host (the frame) the module was created in.
+			foreach (object host in Host) if (serverInterface.IsInstanceOfType(host)) return host;
+			return null;
 		}
 
 		public AbstractPort GetPort(string portName)
@@ -208,6 +227,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(true);
 			DeviceData.ReadAll(online);
 			foreach (DataObjectBase dataObject in online.Descendants()) foreach (AttributeDependency dependency in dataObject.Dependencies) dependency.Calculate();
+			foreach (DataAccessServerPortBase port in _ports.OfType<DataAccessServerPortBase>()) port.PublishConnectionState();
 		}
 
 		public void GoOffline()
@@ -216,6 +236,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
 			OnlineData = null;
 			_device.Device = null;
+			foreach (DataAccessServerPortBase port in _ports.OfType<DataAccessServerPortBase>()) port.PublishConnectionState();
 		}
 
 		/// <summary>The model's online data: the most derived online root (a class nothing else derives from) that holds the parameters.</summary>

@@ -41,6 +41,12 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			return CreateModule(configuration, module => module.Joined = joined);
 		}
 
+		/// <summary>Creates a module joined to another (a device DTM), in a host (the frame) whose services bind what neither the configuration nor the module binds.</summary>
+		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined, params object[] host)
+		{
+			return CreateModule(configuration, module => { module.Joined = joined; module.Host.AddRange(host); });
+		}
+
 		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration)
 		{
 			return CreateModule(configuration, (Action<DeviceApplicationModule>)null);

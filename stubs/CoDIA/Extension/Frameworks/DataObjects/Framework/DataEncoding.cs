@@ -8,6 +8,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 	{
 		public static byte[] Encode(object value, int size)
 		{
+			if (value is bool) return new[] { (byte)((bool)value ? 1 : 0) };
 			if (value is byte) return new[] { (byte)value };
 			if (value is sbyte) return new[] { unchecked((byte)(sbyte)value) };
 			if (value is ushort) return BigEndian(BitConverter.GetBytes((ushort)value));
@@ -27,6 +28,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 
 		public static object Decode(Type type, byte[] data)
 		{
+			if (type == typeof(bool)) return data[0] != 0;
 			if (type == typeof(byte)) return data[0];
 			if (type == typeof(sbyte)) return unchecked((sbyte)data[0]);
 			if (type == typeof(ushort)) return BitConverter.ToUInt16(Host(data, 2), 0);

@@ -5,7 +5,7 @@ using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
-	public abstract class DataObjectBase : IDataObjectBase
+	public abstract class DataObjectBase : IDataObjectBase, global::CoDIA.Interfaces.IAttribute
 	{
 		/// <summary>Gives the decorators of a data object (its generated X_Attrs() method).</summary>
 		public delegate DataObjectDecoratorAttributeBase[] AttributesProvider();

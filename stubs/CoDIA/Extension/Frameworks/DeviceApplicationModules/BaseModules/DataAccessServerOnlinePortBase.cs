@@ -4,7 +4,7 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 {
-	public abstract class DataAccessServerOnlinePortBase : DataAccessServerPortBase
+	public abstract class DataAccessServerOnlinePortBase : DataAccessServerPortBase, global::CoDIA.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached
 	{
 		protected DataAccessServerOnlinePortBase(bool notifyActivationState) : base(notifyActivationState) { }
 
@@ -26,6 +26,12 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			dataObject.LoadObjectValue(value);
 			try { Module.DeviceData.Write(dataObject); }
 			catch { dataObject.LoadObjectValue(old); throw; }
+		}
+
+		/// <summary>Every read of the online data reads the device, so a direct read is a read.</summary>
+		public void ReadDataObjectsRequestDirect(int requestId, global::CoDIA.Services.Application.DataAccess.DataReference[] dataReferences)
+		{
+			ReadDataObjectsRequest(requestId, dataReferences);
 		}
 
 		protected virtual void Sequence_ActivateOnlinePort(SequenceContext context) { }

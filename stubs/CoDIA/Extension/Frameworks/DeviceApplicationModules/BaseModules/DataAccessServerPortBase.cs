@@ -79,12 +79,22 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		{
 			global::CoDIA.Extension.EDDDataTypes.EDDObjectReference edd = reference as global::CoDIA.Extension.EDDDataTypes.EDDObjectReference;
 			if (edd != null) return EDDObjectReader.Read(FindObject(edd.ToString()), edd);
+			// "X.Attribute" (a copy of an attribute's reference) reads the attribute of the EDD object X.
+			int dot = PathOf(reference).LastIndexOf('.');
+			if (dot > 0 && Array.IndexOf(EDDAttributes, PathOf(reference).Substring(dot + 1)) >= 0 && FindObject(PathOf(reference).Substring(0, dot)) != null)
+				return EDDObjectReader.Read(FindObject(PathOf(reference).Substring(0, dot)), new global::CoDIA.Extension.EDDDataTypes.EDDObjectReference(PathOf(reference).Substring(0, dot).Split('.'), PathOf(reference).Substring(dot + 1)));
+			// "X.Base" names the EDD variable X itself (its value, type and enumeration are read through it).
+			string path = PathOf(reference);
+			if (path.EndsWith(".Base") && FindObject(path.Substring(0, path.Length - 5)) is ValueDataObjectBase)
+				return new global::CoDIA.Extension.EDDDataTypes.EDDVariable(new DataObjectReferenceValue(FindObject(path.Substring(0, path.Length - 5)).Path));
 			if (FindObject(PathOf(reference)) is global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject)
 				return new global::CoDIA.Extension.EDDDataTypes.EDDMenu(new DataObjectReferenceValue(PathOf(reference)));
 			return ReadValue(PathOf(reference));
 		}
 
 		/// <summary>The data object at the path, else the one of that name (null when there is none).</summary>
+		private static readonly string[] EDDAttributes = { "Label", "Help", "Validity", "Type", "Unit", "Value", "EnumList", "Range", "DisplayFormat", "Items" };
+
 		private DataObjectBase FindObject(string pathOrName)
 		{
 			DataObjectContainerBase data = Data;
@@ -107,7 +117,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			object[] values = new object[dataReferences == null ? 0 : dataReferences.Length];
 			try
 			{
-				for (int i = 0; i < values.Length; i++) values[i] = ReadReference(dataReferences[i].DataObject);
+				for (int i = 0; i < values.Length; i++) values[i] = Typed(ReadReference(dataReferences[i].DataObject));
 			}
 			catch (Exception ex) { result = ToResult(ex); }
 			if (DataAccessClient != null) DataAccessClient.ReadDataObjectsResponse(requestId, result, values);
@@ -121,7 +131,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			{
 				foreach (WriteRequestData data in writeRequestDatas ?? new WriteRequestData[0])
 				{
-					WriteValue(PathOf(data.DataObject), data.Value);
+					WriteValue(PathOf(data.DataObject), data.Value is CoDIAValue ? ((CoDIAValue)data.Value).BoxedValue : data.Value);
 					written.Add(data.ClientReference);
 				}
 			}
@@ -141,25 +151,73 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			int count = dataReferences == null ? 0 : dataReferences.Length;
 			int[] clientReferences = new int[count];
 			KeyValuePair<string, Action<string, string>>[] handlers = new KeyValuePair<string, Action<string, string>>[count];
+			// The client references the client gives, where they tell the references apart; else their index.
+			bool ownReferences = dataReferences != null && new HashSet<int>(Array.ConvertAll(dataReferences, r => r.ClientReference)).Count == count;
 			try
 			{
 				for (int i = 0; i < count; i++)
 				{
-					int clientReference = i;
+					int clientReference = ownReferences ? dataReferences[i].ClientReference : i;
 					string path = PathOf(dataReferences[i].DataObject);
+					if (path == ConnectionStatePath)
+					{
+						// The DTM's connection state, as the frame publishes it (online or not).
+						_ConnectionStateSubscriptions.Add(new KeyValuePair<int, int>(subscriptionId, clientReference));
+						handlers[i] = new KeyValuePair<string, Action<string, string>>(path, null);
+						clientReferences[i] = clientReference;
+						continue;
+					}
 					Action<string, string> handler = (changedPath, attribute) => Publish(subscriptionId, clientReference, changedPath);
 					Subscribe(path, handler);
 					handlers[i] = new KeyValuePair<string, Action<string, string>>(path, handler);
 					clientReferences[i] = clientReference;
 				}
 				_Subscriptions[subscriptionId] = handlers;
+				_ClientReferences[subscriptionId] = clientReferences;
 			}
 			catch (Exception ex) { result = ToResult(ex); }
 			if (SubscriptionClient != null) SubscriptionClient.SubscribeResponse(requestId, result, clientReferences, subscriptionId);
 		}
 
+		/// <summary>The reference of the DTM's connection state, which a subscription gets as a ConnectionStateValue.</summary>
+		public const string ConnectionStatePath = "CommunicationInformation.ConnectionState";
+
+		private readonly List<KeyValuePair<int, int>> _ConnectionStateSubscriptions = new List<KeyValuePair<int, int>>();
+		private readonly Dictionary<int, int[]> _ClientReferences = new Dictionary<int, int[]>();
+
+		/// <summary>A value published as the CoDIA value of its type (U8Value for a byte, U16Value for a ushort, ...).</summary>
+		private static CoDIAValue Typed(object value)
+		{
+			if (value is CoDIAValue) return (CoDIAValue)value;
+			if (value is byte) return new U8Value((byte)value);
+			if (value is ushort) return new U16Value((ushort)value);
+			if (value is uint) return new U32Value((uint)value);
+			if (value is sbyte) return new I8Value((sbyte)value);
+			if (value is short) return new I16Value((short)value);
+			if (value is int) return new I32Value((int)value);
+			if (value is float) return new FloatValue((float)value);
+			if (value is bool) return new BooleanValue((bool)value);
+			if (value is string) return new StringValue((string)value);
+			return ObjectValue.From(value);
+		}
+
+		private object ReadSubscribed(string path)
+		{
+			if (path != ConnectionStatePath) return ReadValue(path);
+			return new global::CoDIA.Extension.DataTypes.ConnectionStateValue(Module != null && Module.IsOnline ? global::CoDIA.Extension.DataTypes.EConnectionState.Connected : global::CoDIA.Extension.DataTypes.EConnectionState.Disconnected);
+		}
+
+		/// <summary>Tells the subscribers of the connection state the DTM's connection state (when it went online or offline).</summary>
+		internal void PublishConnectionState()
+		{
+			if (SubscriptionClient == null) return;
+			foreach (KeyValuePair<int, int> subscription in _ConnectionStateSubscriptions.ToArray())
+				SubscriptionClient.PublishNotification(subscription.Key, new SubscriptionData[] { new SubscriptionData(subscription.Value, Typed(ReadSubscribed(ConnectionStatePath))) });
+		}
+
 		public virtual void UnsubscribeRequest(int requestId, int subscriptionId)
 		{
+			_ConnectionStateSubscriptions.RemoveAll(s => s.Key == subscriptionId);
 			KeyValuePair<string, Action<string, string>>[] handlers;
 			if (_Subscriptions.TryGetValue(subscriptionId, out handlers))
 			{
@@ -178,7 +236,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			try
 			{
 				if (_Subscriptions.TryGetValue(subscriptionId, out handlers))
-					for (int i = 0; i < handlers.Length; i++) data.Add(new SubscriptionData(i, ObjectValue.From(ReadValue(handlers[i].Key))));
+					for (int i = 0; i < handlers.Length; i++) data.Add(new SubscriptionData(_ClientReferences.ContainsKey(subscriptionId) ? _ClientReferences[subscriptionId][i] : i, Typed(ReadSubscribed(handlers[i].Key))));
 			}
 			catch (Exception ex) { result = ToResult(ex); }
 			if (SubscriptionClient != null) SubscriptionClient.PublishResponse(requestId, result, subscriptionId, data.ToArray());
@@ -187,7 +245,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private void Publish(int subscriptionId, int clientReference, string path)
 		{
 			if (SubscriptionClient != null)
-				SubscriptionClient.PublishNotification(subscriptionId, new SubscriptionData[] { new SubscriptionData(clientReference, ObjectValue.From(ReadValue(path))) });
+				SubscriptionClient.PublishNotification(subscriptionId, new SubscriptionData[] { new SubscriptionData(clientReference, Typed(ReadValue(path))) });
 		}
 
 		#endregion

@@ -11,6 +11,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
 			InitializeTree();
 		}
 
+		/// <summary>The dataset's own state (up/download, restore).</summary>
+		public readonly DatasetStateContainer DatasetState = new DatasetStateContainer();
+
 		/// <summary>The state of the connection to the device.</summary>
 		public CDICommunicationInformation CommunicationInformation { get; } = new CDICommunicationInformation();
 	}
