@@ -123,7 +123,7 @@ namespace UploadDownloadManagerBO
                             DbC.Require(this, parameter == null, "It is not clear which argument for download is used: " + UploadDownloadArguments.DEHUploadDownload + " or " + parameter);
 
                             // Read the identification data.
-                            _identData.Sequence_ReadIdentData(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel);
+                            StartSequence(context.NewChild(), identStep => _identData.Sequence_ReadIdentData(identStep, ServerClientManager.DataAccessServerDeviceModel));
                             // Gives control back so the identification read can complete.
                             // Execution resumes at position 1.
                             context.Yield();
@@ -676,8 +676,8 @@ namespace UploadDownloadManagerBO
                             // The response order may differ from the request order. The client
                             // reference gives the original index.
                             idx = response.DataObjects[i2].ClientReference;
-                            optionParameter = dataReadRef[idx].DataObjectReference;
-                            value = response.DataObjects[i2].Value;
+                            optionParameter = (DataObjectReferenceValue)dataReadRef[idx].DataObjectReference;
+                            value = (CoDIAValue)response.DataObjects[i2].Value;
                             // The target type comes from the device's current value, not from the
                             // file.
                             eddParameterType = CoDIAValueTypeConverter.ToEDDType(value);

@@ -3,37 +3,37 @@ using System.IO;
 using System.Threading.Tasks;
 using CoDIA;
 using CoDIA.BasicDataTypes;
-using CoDIA.Configuration.ConfigurationDataObject;
+//using CoDIA.Configuration.ConfigurationDataObject;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;
-using CoDIA.Extension.EDDXLanguage;
+//using CoDIA.Extension.EDDXLanguage;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Localization;
-using CoDIA.Infrastructure.Lifecycle;
+//using CoDIA.Infrastructure.Lifecycle;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.Messaging;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.NameMapping;
+//using CoDIA.Infrastructure.NameMapping;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-using CoDIA.Services.Communication.Callback;
-using CoDIA.Services.Implementation.Clients.Communication.Callback;
+//using CoDIA.Services.Communication.Callback;
+//using CoDIA.Services.Implementation.Clients.Communication.Callback;
 using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Common.XLanguage;
-using CoDIA.Services.Application.DataAccess.DataReferenceService;
-using CoDIA.Services.Communication.Functional.CommunicationDeviceModel;
+//using CoDIA.Services.Common.XLanguage;
+//using CoDIA.Services.Application.DataAccess.DataReferenceService;
+//using CoDIA.Services.Communication.Functional.CommunicationDeviceModel;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Implementation.Clients.Communication.Functional.CommunicationDeviceModel;
-using CoDIA.Services.Application.Diagnosis.DiagnoseCommubricService;
-using CoDIA.Extension.Services.Application.DeviceDataAccess.DS_DeviceROSAccessService;
-using CoDIA.Extension.Services.Implementation.Clients.Application.DeviceDataAccess.DS_DeviceROSAccessService;
-using CoDIA.Extension.Services.Common.Utility.ResourceProviderService;
-using CoDIA.Services.Application.Diagnosis.DiagnoseCommubricService.Extensions;
-using CoDIA.Services.Common.XLanguage.Definitions;
-using CoDIA.Extension.EDDXLanguage.Extensions;
+//using CoDIA.Services.Implementation.Clients.Communication.Functional.CommunicationDeviceModel;
+//using CoDIA.Services.Application.Diagnosis.DiagnoseCommubricService;
+//using CoDIA.Extension.Services.Application.DeviceDataAccess.DS_DeviceROSAccessService;
+//using CoDIA.Extension.Services.Implementation.Clients.Application.DeviceDataAccess.DS_DeviceROSAccessService;
+//using CoDIA.Extension.Services.Common.Utility.ResourceProviderService;
+//using CoDIA.Services.Application.Diagnosis.DiagnoseCommubricService.Extensions;
+//using CoDIA.Services.Common.XLanguage.Definitions;
+//using CoDIA.Extension.EDDXLanguage.Extensions;
 using CoDIA.Frameworks.BasicDataObjects;
-using CoDIA.Extension.Trees;
+//using CoDIA.Extension.Trees;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.Interfaces;
 using EH.Applications.ExamplePluginInterface;
@@ -318,7 +318,7 @@ namespace UploadDownloadManagerBO
 
                     if (rpcResult == CoDIAException.Success)
                     {
-                        _identData.Sequence_ReadIdentData(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel);
+                        StartSequence(context.NewChild(), identStep => _identData.Sequence_ReadIdentData(identStep, ServerClientManager.DataAccessServerDeviceModel));
                         context.Yield();
                         if (context.WaitForResponse(6))
                             break;
@@ -614,7 +614,7 @@ namespace UploadDownloadManagerBO
                     {
                         Log.Debug(this, "Saving finished. Don't send FunctionFinishedNotification because function was canceled", rpcResult);
                         _continueFunctionWithoutGUIClient = false;
-                        if (DataSet.Root.UDMgrInfoClassification.Value != (CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules.UDMgrInfoClassification)UDMgrInfoClassification.DoNotShowErrorMessage)
+                        if (DataSet.Root.UDMgrInfoClassification.Value != (byte)UDMgrInfoClassification.DoNotShowErrorMessage)
                         {
                             ServerClientManager.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(UDMResources.res_UDM_RestoreFile_Text), DataSet.Root.UDMgrInfo.Value);
                             context.Yield();

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
+using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using Device;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
@@ -52,9 +53,9 @@ namespace Frame
 			DeviceModule = device.Module;
 			Device = device.Device;
 			_Transactions = device.Transactions;
-			FunctionModules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, DeviceModule, DeviceDtmWindow.HostService)).ToList();
-			// The frame starts the function's modules (an adapter registers with the DTM's communication then).
-			foreach (DeviceApplicationModule module in FunctionModules) module.Activate();
+			HostInformation = new HostInformationServer();
+			Progress.Window = this;
+			FunctionModules = JoinFunctionModules(function, DeviceModule, HostInformation, Messaging, Progress, FunctionManager);
 			// A function that serves the one-click print is printed by the frame's print command (to page images).
 			if (FunctionModules.SelectMany(m => m.Ports).Any(p => p is IOneClickPrintServer || p.GetType().GetMethods().Any(g => g.Name == "GetService" && g.ReturnType == typeof(IOneClickPrintServer))))
 			{
@@ -142,12 +143,54 @@ namespace Frame
 			return functions == null ? server : new FunctionManagerServer(functions);
 		}
 
+		/// <summary>The host's messaging service, progress display and the function's function manager, which the function's modules are joined to.</summary>
+		public HostMessagingServer Messaging { get; } = new HostMessagingServer();
+		public HostProgressServer Progress { get; } = new HostProgressServer();
+		public DtmFunctionManager FunctionManager { get; } = new DtmFunctionManager();
+
+		/// <summary>
+		/// Creates a function's modules joined to the device DTM, in the host's services; the function manager is the client of the module
+		/// port that serves function execution and tells the modules' function clients of finished functions; then each module is activated.
+		/// </summary>
+		public static List<DeviceApplicationModule> JoinFunctionModules(FunctionConfiguration function, DeviceApplicationModule device, HostInformationServer information,
+			HostMessagingServer messaging, HostProgressServer progress, DtmFunctionManager functionManager)
+		{
+			List<DeviceApplicationModule> modules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, device, DeviceDtmWindow.HostService, information, messaging, progress, functionManager)).ToList();
+			foreach (AbstractPort port in modules.SelectMany(m => m.Ports))
+			{
+				if (!functionManager.IsConnected && Provides(port, typeof(IFunctionExecutionServer)))
+					functionManager.Connect((IFunctionExecutionServer)ServiceOf(port, typeof(IFunctionExecutionServer), functionManager));
+				foreach (RequiredServiceAttribute required in port.GetType().GetCustomAttributes(typeof(RequiredServiceAttribute), true))
+				{
+					IFunctionExecutionClient client = required.ServerInterface == typeof(IFunctionExecutionServer) ? port.GetServiceClient(required.Alias, required.ServerInterface) as IFunctionExecutionClient : null;
+					if (client != null && !functionManager.Clients.Contains(client)) functionManager.Clients.Add(client);
+				}
+			}
+			foreach (MainPortBase main in modules.SelectMany(m => m.Ports).OfType<MainPortBase>()) main.StatemachineContribution.RequestActivate();
+			return modules;
+		}
+
+		/// <summary>True when the port provides the service ([ProvidedService]).</summary>
+		private static bool Provides(AbstractPort port, Type serverInterface)
+		{
+			return port.GetType().GetCustomAttributes(typeof(ProvidedServiceAttribute), true).Cast<ProvidedServiceAttribute>().Any(p => p.ServerInterface == serverInterface);
+		}
+
+		/// <summary>The server a providing port gives the client: the port itself, or what its GetService(client) gives.</summary>
+		private static object ServiceOf(AbstractPort port, Type serverInterface, object client)
+		{
+			if (serverInterface.IsInstanceOfType(port)) return port;
+			ProvidedServiceAttribute provided = port.GetType().GetCustomAttributes(typeof(ProvidedServiceAttribute), true).Cast<ProvidedServiceAttribute>().First(p => p.ServerInterface == serverInterface);
+			System.Reflection.MethodInfo getService = port.GetType().GetMethod("GetService", new Type[] { provided.ClientInterface });
+			return getService == null ? null : getService.Invoke(port, new object[] { client });
+		}
+
 		private void Open(Type controlType)
 		{
 			Type portType = controlType.Assembly.GetTypes().First(t => t.IsDefined(typeof(ControlPortAttribute), false));
 			Text = controlType.Assembly.GetName().Name;
 			Size = new Size(800, 600);
-			HostInformation = new HostInformationServer();
+			if (HostInformation == null) HostInformation = new HostInformationServer();
 			ControlPort = (CodiaControlPort)Activator.CreateInstance(portType);
 			ControlPort.ModuleName = Text;
 			RequiredServices services = new RequiredServices();
@@ -171,9 +214,18 @@ namespace Frame
 					devicePorts.Add(required.Alias, devicePort);
 					continue;
 				}
-				// A service one of the component's own modules provides is that module's port.
-				AbstractPort provider = FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => required.ServerInterface.IsInstanceOfType(p));
-				if (provider != null) services.Add(required.Alias, FunctionManaged(ServerFor(provider, ControlPort.GetServiceClient(required.Alias, required.ServerInterface)) ?? provider));
+				// Function execution goes through the function's function manager.
+				if (required.ServerInterface == typeof(IFunctionExecutionServer) && FunctionManager.IsConnected)
+				{
+					services.Add(required.Alias, FunctionManager);
+					IFunctionExecutionClient client = ControlPort.GetServiceClient(required.Alias, required.ServerInterface) as IFunctionExecutionClient;
+					if (client != null && !FunctionManager.Clients.Contains(client)) FunctionManager.Clients.Add(client);
+					continue;
+				}
+				// A service one of the component's own modules provides is that module's port (or what the port gives the control port's client).
+				AbstractPort provider = FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => required.ServerInterface.IsInstanceOfType(p))
+					?? FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => Provides(p, required.ServerInterface));
+				if (provider != null) services.Add(required.Alias, FunctionManaged(ServiceOf(provider, required.ServerInterface, ControlPort.GetServiceClient(required.Alias, required.ServerInterface))));
 				else if (required.ServerInterface.IsInstanceOfType(HostInformation))
 					services.Add(required.Alias, HostInformation);
 			}

@@ -11,7 +11,6 @@ namespace CoDIA.Extension.DataTypes
 		Disconnecting,
 		Disconnected_Disturbed,
 		// The states of a component DTM (a function of a device DTM): online itself or offline, and offline whether its device DTM's communication is available.
-		Online,
 		Offline,
 		Transition,
 		Offline_Available,
@@ -23,6 +22,11 @@ namespace CoDIA.Extension.DataTypes
 		eCommunicationStateOpen = Connecting,
 		eCommunicationStateClose = Disconnecting,
 		/// <summary>Connected to the device, the communication of a client not yet opened on it.</summary>
-		eCommunicationStateDisabled = Connected
+		eCommunicationStateDisabled = Connected,
+		// Other names of the states.
+		Online = Connected,
+		IsOnline = Connected,
+		Esfp_RunMaintParamChange = Connected,
+		unknown = Disconnected
 	}
 }

@@ -86,6 +86,19 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			}
 		}
 
+		/// <summary>Waits (letting other sequences run) until the answer for the context arrives; false when it did not within the time.</summary>
+		internal static bool AwaitResponse(SequenceContext context, TimeSpan timeout)
+		{
+			DateTime end = DateTime.UtcNow + timeout;
+			while (DateTime.UtcNow < end)
+			{
+				if (TakeArrivedResponse(context)) return true;
+				if (Monitor.IsEntered(_RunLock)) Monitor.Wait(_RunLock, 20);
+				else Thread.Sleep(20);
+			}
+			return false;
+		}
+
 		internal static bool WaitForResponse(SequenceContext context)
 		{
 			lock (_Lock)
@@ -109,16 +122,18 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			try
 			{
 				// One sequence step at a time, whichever thread (caller, timer) continues it.
+				// A step that found its answer already there (BreakAfterYield) and returned unfinished goes on at its next position at once.
 				lock (_RunLock)
 				{
-					// A step whose answer had come already is followed by the next step at once; so is a step that took its answer at once and
-					// breaks after its yield.
+					// A step whose answer had come already is followed by the next step at once; so is a step that found its answer already
+					// there (BreakAfterYield) and returned unfinished.
 					bool again;
 					do
 					{
+						context.BreakAfterYield = false;
 						context.ContextInformation.SequenceFunction(context);
 						again = context.AnswerDeferred ? context.ExecutionState != SequenceContext.SequenceExecutionState.Finished
-							: context.BreakAfterYield && context.ExecutionState == SequenceContext.SequenceExecutionState.Running && !context.IsDisposed();
+							: context.BreakAfterYield && context.ExecutionState != SequenceContext.SequenceExecutionState.Finished && !context.IsDisposed();
 						if (context.AnswerDeferred && again) context.ExecutionState = SequenceContext.SequenceExecutionState.CONTINUED;
 						context.AnswerDeferred = false;
 					}
@@ -128,6 +143,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			catch (Exception ex)
 			{
 				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+				if (context.Parent != null) CoDIA.Infrastructure.Logging.Log.Debug(context, "Sequence failed: " + ex);
 				Finish(context, ex);
 				if (context.Parent == null) throw;
 				return;
@@ -150,6 +166,28 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		}
 
 		/// <summary>Prepares to wait for the sequence of the context, before it is started.</summary>
+		/// <summary>The sequence whose step runs on this thread, for sequences written in the precompiler's dialect (CoRoutine.Yield() without a context).</summary>
+		[ThreadStatic] private static SequenceContext _Current;
+
+		/// <summary>Starts a step of a sequence written in the precompiler's dialect.</summary>
+		public static void SequenceBegin(SequenceContext context)
+		{
+			_Current = context;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+		}
+
+		/// <summary>Yields the sequence of this thread's step.</summary>
+		public static void Yield() { _Current.Yield(); }
+
+		/// <summary>True when the sequence of this thread's step has to wait for its answer (at the position given).</summary>
+		public static bool WaitForResponse(int position) { return _Current.WaitForResponse(position); }
+
+		/// <summary>Ends the step of this thread's sequence in the state given.</summary>
+		public static void SequenceReturn(SequenceContext.SequenceExecutionState state)
+		{
+			if (_Current != null) _Current.ExecutionState = state;
+		}
+
 		public static SequenceWaitHandle BeginWait(SequenceContext context)
 		{
 			if (context == null) throw new ArgumentNullException("context");

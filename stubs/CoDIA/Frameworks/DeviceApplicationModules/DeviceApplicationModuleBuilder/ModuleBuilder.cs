@@ -38,15 +38,22 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		/// <summary>Creates a module joined to another (a device DTM): its ports' aliases bound to "Joined:PortName" are that module's ports.</summary>
 		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined)
 		{
-			return CreateModule(configuration, joined, null);
+			return CreateModule(configuration, joined, (Func<string, DeviceApplicationModule, object>)null);
 		}
 
-		/// <summary>Creates a module joined to another, in a host (the frame) that serves the aliases bound to "Host:Name" (its services by name, for the module).</summary>
-		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined, Func<string, DeviceApplicationModule, object> host)
+		/// <summary>Creates a module joined to another, in a host (the frame) that serves the aliases bound to "Host:Name" (its services by name, for the module),
+		/// and whose services bind what neither the configuration nor the module binds.</summary>
+		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined, Func<string, DeviceApplicationModule, object> host, params object[] hostServices)
 		{
-			DeviceApplicationModule created = CreateModule(configuration, module => { module.Joined = joined; module.Host = host; });
+			DeviceApplicationModule created = CreateModule(configuration, module => { module.Joined = joined; module.Host = host; module.HostServices.AddRange(hostServices); });
 			if (joined != null) joined.JoinedModules.Add(created);
 			return created;
+		}
+
+		/// <summary>Creates a module joined to another (a device DTM), in a host (the frame) whose services bind what neither the configuration nor the module binds.</summary>
+		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration, DeviceApplicationModule joined, params object[] host)
+		{
+			return CreateModule(configuration, joined, null, host);
 		}
 
 		public static DeviceApplicationModule CreateModule(ModuleConfiguration configuration)
