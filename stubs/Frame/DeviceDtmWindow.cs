@@ -128,7 +128,9 @@ namespace Frame
 				List<ModuleConfiguration> configurations;
 				try { configurations = function.ModuleConfigurations(); }
 				catch (TypeLoadException) { continue; }
-				modules.AddRange(configurations.Select(m => ModuleBuilder.CreateModule(m, device, HostService)));
+				List<DeviceApplicationModule> created = configurations.Select(m => ModuleBuilder.CreateModule(m, device, HostService)).ToList();
+				foreach (DeviceApplicationModule module in created) module.Activate();
+				modules.AddRange(created);
 				foreach (DynamicPortBase port in modules.SelectMany(m => m.Ports).OfType<DynamicPortBase>().Where(p => !p.PortConnectClient.IsActive)) port.PortConnectClient.RequestActivate();
 			}
 			return modules;
