@@ -1,19 +1,19 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
 	using System;
-	using CoDIA.Framework.Resolution;
-	using CoDIA.Services.SpecificationComponents;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.BasicDataTypes.Guids;
-	using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.EnumeratedListDataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;	
+	using global::CoDIA.Framework.Resolution;
+	using global::CoDIA.Services.SpecificationComponents;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Exceptions;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.BasicDataTypes.Guids;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EnumeratedListDataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;	
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{

@@ -3,10 +3,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
 	using System;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 	/// <summary>
 	/// GUID:       ddf54a01-c2b3-11e2-8763-000c29ddfaa4 
@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	/// </p>
 	/// 
 	/// </summary>
-	public partial class DatasetMasterOfflineMenuContainer : CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOfflineDeviceModelBase
+	public partial class DatasetMasterOfflineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOfflineDeviceModelBase
 	{
 
 		#region Local Constant Attributes
@@ -56,10 +56,10 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai05process_
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
 	// ReadOnly applies to the menu as a whole. Items in the list below are not opened for editing
 	// through this menu, whatever access they declare themselves.
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
 	// Menu style shows the entry as a nested submenu under its parent block rather than as a
 	// separate window or page.
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	// The item list is passed as a Type, not as an instance. The framework resolves its members
 	// when the menu is needed, so renaming that nested class must also change this typeof.
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineai05process_value_scale_MenuItemList));
@@ -85,8 +85,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai05process_
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo02batch_information_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlinedo02batch_information_MenuItemList));
 	// The resource key "batchbatch information" is shared by every batch information menu, so all
 	// of them show the same localized text. The identifier is the only label argument that tells
@@ -108,8 +108,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo02batch_in
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai02process_value_scale_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineai02process_value_scale_MenuItemList));
 	// Keep the identifier distinct from ai05's even though the displayed text is identical.
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
@@ -129,8 +129,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai02process_
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai10simulation_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineai10simulation_MenuItemList));
 	// Digital input simulation uses the key "simulate_dsimulation" instead. Both keys display the
 	// same "Simulation" text, so a change to one resource string does not carry over to the other.
@@ -151,8 +151,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai10simulati
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai05output_scale_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineai05output_scale_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -171,8 +171,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai05output_s
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai11output_limits_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineai11output_limits_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -190,8 +190,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai11output_l
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlineioto_ai_07_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineioto_ai_07_MenuItemList));
 	// The number in the display text "to AI 07" and the "07" in the key have to be changed
 	// together if the menu is renumbered.
@@ -212,8 +212,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineioto_ai_07_A
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo04batch_information_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlinedo04batch_information_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -232,8 +232,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo04batch_in
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo02fail_safe_mode_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlinedo02fail_safe_mode_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -252,8 +252,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo02fail_saf
 private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinefunction_blockspbb_offlinedo_08do08_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pbb_offlinefunction_blockspbb_offlinedo_08do08_MenuItemList));
 	// The label gives only the block name "DO 08". Items for this block come from the list type
 	// passed just above.
@@ -273,8 +273,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinefunction_bl
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedi01simulation_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlinedi01simulation_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -293,8 +293,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedi01simulati
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedi01batch_information_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlinedi01batch_information_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -313,8 +313,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedi01batch_in
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo06fail_safe_mode_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlinedo06fail_safe_mode_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -332,8 +332,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo06fail_saf
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo05batch_information_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlinedo05batch_information_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -352,8 +352,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedo05batch_in
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai13simulation_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineai13simulation_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -371,8 +371,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai13simulati
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai04output_scale_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineai04output_scale_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -391,8 +391,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai04output_s
 private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinesensor_4pbb_offlineprocess_valuesmeas_ph04_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pbb_offlinesensor_4pbb_offlineprocess_valuesmeas_ph04_MenuItemList));
 	// The resource key starts with "meas_ph04". Changing the sensor index therefore also means
 	// changing the key, not only the type name.
@@ -413,8 +413,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pbb_offlinesensor_4pbb
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlineao02output_scale_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineao02output_scale_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -432,8 +432,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlineao02output_s
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedi08fail_safe_mode_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlinedi08fail_safe_mode_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",
@@ -451,8 +451,8 @@ private static DataObjectDecoratorAttributeBase[] offline_pb_offlinedi08fail_saf
 private static DataObjectDecoratorAttributeBase[] offline_pb_offlineai08output_scale_Attrs () {
 	DataObjectDecoratorAttributeBase [] devicemodel_attributes = new DataObjectDecoratorAttributeBase[5];
 	devicemodel_attributes[0] = new EDDMenuConstraintAttribute ();
-	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
-	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
+	devicemodel_attributes[1] = new ConstantEDDMenuAccessAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.ReadOnly);
+	devicemodel_attributes[2] = new ConstantEDDMenuStyleAttribute (global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.Menu);
 	devicemodel_attributes[3] = new ConstantEDDMenuValueListAttribute (typeof(offline_pb_offlineai08output_scale_MenuItemList));
 	devicemodel_attributes[4] = new ConstantLabelAttribute (
 		"DeviceModelResources",

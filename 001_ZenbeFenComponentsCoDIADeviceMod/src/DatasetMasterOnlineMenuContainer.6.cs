@@ -1,16 +1,16 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.DataTypes.ProtocolSpecific;
-    using CoDIA.Extension.DataTypes.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Infrastructure.BasicDataType;
-    using CoDIA.Services.DataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.DataTypes.ProtocolSpecific;
+    using global::CoDIA.Extension.DataTypes.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Infrastructure.BasicDataType;
+    using global::CoDIA.Services.DataTypes;
     
     
     public partial class DatasetMasterOnlineMenuContainer : ProfibusOnlineDeviceModelBase {

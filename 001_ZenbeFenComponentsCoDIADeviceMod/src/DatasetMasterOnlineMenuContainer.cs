@@ -1,22 +1,22 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Extension.DataTypes.PrimitiveTypes;
-	using CoDIA.Infrastructure.Common.Basic;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.Expressions;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Expressions;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Extension.DataTypes.PrimitiveTypes;
+	using global::CoDIA.Infrastructure.Common.Basic;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Expressions;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Expressions;
 	
 	
 	/// <summary>

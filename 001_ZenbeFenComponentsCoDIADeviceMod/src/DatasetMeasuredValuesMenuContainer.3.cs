@@ -1,18 +1,18 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.OperativeView;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Profibus;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Base;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Interfaces;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.ProtocolSpecific.Profibus;
-	using CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.OperativeView;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.ProtocolSpecific.Profibus;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Base;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.Interfaces;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.ProtocolSpecific.Profibus;
+	using global::CoDIA.Extension.EDDDataTypes;
 
 	/// <summary>
 	/// Provides the menus of the measured values dataset.

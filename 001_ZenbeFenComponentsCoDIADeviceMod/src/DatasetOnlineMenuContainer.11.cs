@@ -1,27 +1,27 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
     using ZenbeFen.Components.CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Services;
-    using CoDIA.Extension.Frameworks.DataObjects.Event;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantAttribute;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Infrastructure.Plugins.DataObjects;
-    using CoDIA.Infrastructure.Plugins.Events;
-    using CoDIA.Services.Events.Logging;
-    using CoDIA.Infrastructure.Protocol;
-    using CoDIA.Infrastructure.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Services;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Event;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantAttribute;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Infrastructure.Plugins.DataObjects;
+    using global::CoDIA.Infrastructure.Plugins.Events;
+    using global::CoDIA.Services.Events.Logging;
+    using global::CoDIA.Infrastructure.Protocol;
+    using global::CoDIA.Infrastructure.DataObjects;
     using System.Xml.Serialization;
-    using CoDIA.Frameworks.SimpleDataSerializer;
+    using global::CoDIA.Frameworks.SimpleDataSerializer;
     using ZenbeFen.Components.CoDIA.BasicDataTypes.Metadata;
-    using CoDIA.Infrastructure.EDD;
+    using global::CoDIA.Infrastructure.EDD;
 
 
     public partial class DatasetOnlineMenuContainer : ProfibusOnlineSessionBase

@@ -14,345 +14,345 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     /// <summary>
     /// Base DataObject Container for parameter container 'DatasetParameterContainer'
     /// </summary>
-    public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+    public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 		#region Data Object Containers
 		/// <summary>
 		/// Base DataObject Container for parameter container 'meas_ph03Container'
 		/// </summary>
-		public partial class meas_ph03Container : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+		public partial class meas_ph03Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 		{
             #region Data object attribute methods
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_rh_meas_measurement_status'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_rh_meas_measurement_status_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_rh_meas_measurement_status_Attrs()
 			{
 				// The rH status shares slot 11, index 87 with the rH PV time entry; only the final
 				// byte separates them, 4 here and 5 there. Keep that pair consistent if either
 				// entry moves, or both will point at the same place in the record. The dependency
 				// on sensor03_active_sensor_type makes this status re-evaluate whenever the active
 				// sensor type changes. Its value is shown through the 8-bit enumeration type.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(87), (bool)(true), (byte)(4)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_rh_meas_measurement_status_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(87), (bool)(true), (byte)(4)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_rh_meas_measurement_status_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_rh_meas_measurement_status_Enumerated8)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_rh_meas_measurement_status", @"fac751cf-c2b2-11e2-ace5-000c29ddfaa4", @"rH.Value.Status", @"rH.Value.Status")
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_rh_meas_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_rh_meas_measurement_status", @"fac751cf-c2b2-11e2-ace5-000c29ddfaa4", @"rH.Value.Status", @"rH.Value.Status")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_rh_meas_measurement_status_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_ph_compensated_unit'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_compensated_unit_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_compensated_unit_Attrs()
 			{
 				// This is one of only two parameters in this container whose second
 				// DeviceReadableWritable flag is true; every other entry passes false there.
 				// Changing that flag alters how this unit is accessed. The value list comes from a
 				// 16-bit enumeration, unlike the 8-bit lists used for the status entries. Here the
 				// slot attribute gets three arguments with no trailing byte.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(85), (bool)(false)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(true)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_compensated_unit_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(85), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(true)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_compensated_unit_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_ph_compensated_unit_Enumerated16)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_compensated_unit", @"0b72e5b3-c2b3-11e2-a7a6-000c29ddfaa4", @"pH.Unit", @"pH.Unit")
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_ph_compensated_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_compensated_unit", @"0b72e5b3-c2b3-11e2-a7a6-000c29ddfaa4", @"pH.Unit", @"pH.Unit")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ph_compensated_unit_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_orp_mv_unit'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_orp_mv_unit_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_orp_mv_unit_Attrs()
 			{
 				// The ORP millivolt unit follows the same pattern as the pH unit: slot 11, a
 				// three-argument slot attribute, both access flags true, and a 16-bit enumerated
 				// list. Keep the two unit entries aligned when one of them changes. Its own index,
 				// 91, sits directly before the ORP range end entry at 92.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(91), (bool)(false)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(true)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_orp_mv_unit_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(91), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(true)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_orp_mv_unit_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_orp_mv_unit_Enumerated16)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_orp_mv_unit", @"0b72e5b4-c2b3-11e2-9d10-000c29ddfaa4", @"ORPmV.Unit", @"ORPmV.Unit")
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_orp_mv_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_orp_mv_unit", @"0b72e5b4-c2b3-11e2-9d10-000c29ddfaa4", @"ORPmV.Unit", @"ORPmV.Unit")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_orp_mv_unit_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_zero_point'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_zero_point_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_zero_point_Attrs()
 			{
 				// The zero point has no enumerated list and no unit attribute, so it carries only
 				// the slot, access, constraint, dependency and label decorations. It is read-only
 				// like most entries here. Index 103 lies between the leakage current range at 101
 				// and the reference impedance at 104. Reusing that index for another parameter
 				// would make the two collide.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(103), (bool)(false)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_zero_point_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(103), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_zero_point_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_zero_point", @"0b72e5b5-c2b3-11e2-aedd-000c29ddfaa4", @"Zero point", @"Zero point")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_zero_point", @"0b72e5b5-c2b3-11e2-aedd-000c29ddfaa4", @"Zero point", @"Zero point")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_zero_point_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_ph_temperature_damped_measurement_status'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_temperature_damped_measurement_status_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_temperature_damped_measurement_status_Attrs()
 			{
 				// This temperature status uses index 78 with trailing byte 4, the same
 				// sub-position given to the other status entries at 81, 87 and 96. So byte 4
 				// consistently marks a status within its record across this container. Like them,
 				// it passes true as the third slot argument and uses an 8-bit enumerated list.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(78), (bool)(true), (byte)(4)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_temperature_damped_measurement_status_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(78), (bool)(true), (byte)(4)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_temperature_damped_measurement_status_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_ph_temperature_damped_measurement_status_Enumerated8)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_temperature_damped_measurement_status", @"fab43f0c-c2b2-11e2-86df-000c29ddfaa4", @"Temperature.Value.Status", @"Temperature.Value.Status")
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_ph_temperature_damped_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_temperature_damped_measurement_status", @"fab43f0c-c2b2-11e2-86df-000c29ddfaa4", @"Temperature.Value.Status", @"Temperature.Value.Status")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ph_temperature_damped_measurement_status_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_glas_impedance_range_begin_of_range'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_glas_impedance_range_begin_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_glas_impedance_range_begin_of_range_Attrs()
 			{
 				// The glass impedance range begin passes an explicit trailing byte of 0 at index
 				// 98. The range-end entries use byte 4 at their own indices, so begin and end are
 				// told apart by that byte as well as by index. Leave the 0 in place so the entry
 				// stays at the start of the range record.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(98), (bool)(false), (byte)(0)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_glas_impedance_range_begin_of_range_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(98), (bool)(false), (byte)(0)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_glas_impedance_range_begin_of_range_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_glas_impedance_range_begin_of_range", @"fa5e56b4-c2b2-11e2-82c2-000c29ddfaa4", @"GLAS_IMPEDANCE_RANGE.Begin_of_Range", @"GLAS_IMPEDANCE_RANGE.Begin_of_Range")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_glas_impedance_range_begin_of_range", @"fa5e56b4-c2b2-11e2-82c2-000c29ddfaa4", @"GLAS_IMPEDANCE_RANGE.Begin_of_Range", @"GLAS_IMPEDANCE_RANGE.Begin_of_Range")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_glas_impedance_range_begin_of_range_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_ph_mv_damped_range_end_of_range'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_range_end_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_range_end_of_range_Attrs()
 			{
 				// This raw value range end sits at index 83 with byte 4, while the raw value
 				// status and PV time share index 81. Changing the index here must not make it
 				// overlap those two entries. The dependency on the active sensor type is the same
 				// single path used by nearly every other parameter in this container.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(83), (bool)(false), (byte)(4)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_mv_damped_range_end_of_range_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(83), (bool)(false), (byte)(4)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_mv_damped_range_end_of_range_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_mv_damped_range_end_of_range", @"fa978f79-c2b2-11e2-b7cf-000c29ddfaa4", @"Raw value.Range.End_of_Range", @"Raw value.Range.End_of_Range")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_mv_damped_range_end_of_range", @"fa978f79-c2b2-11e2-b7cf-000c29ddfaa4", @"Raw value.Range.End_of_Range", @"Raw value.Range.End_of_Range")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_range_end_of_range_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_rh_meas_pv_time'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_rh_meas_pv_time_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_rh_meas_pv_time_Attrs()
 			{
 				// The rH PV time pairs with the rH status at index 87 and uses byte 5 to follow
 				// it. A PV time entry has no enumerated list or unit attribute; it carries only a
 				// label. Its access flags are the read-only pair, so the tool treats it as a value
 				// shown to the user rather than one the user sets.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(87), (bool)(true), (byte)(5)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_rh_meas_pv_time_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(87), (bool)(true), (byte)(5)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_rh_meas_pv_time_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_rh_meas_pv_time", @"fac751d0-c2b2-11e2-86fc-000c29ddfaa4", @"rH.Value.PV_Time", @"rH.Value.PV_Time")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_rh_meas_pv_time", @"fac751d0-c2b2-11e2-86fc-000c29ddfaa4", @"rH.Value.PV_Time", @"rH.Value.PV_Time")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_rh_meas_pv_time_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_ref_impedance_range_end_of_range'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_range_end_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_range_end_of_range_Attrs()
 			{
 				// The reference impedance range end uses index 107 with byte 4, following the
 				// range-end pattern used elsewhere in this container. Its display label text is
 				// the same as the one given to the leakage current range end at index 101. Only
 				// the resource key and the identifier tell the two apart.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(107), (bool)(false), (byte)(4)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ref_impedance_range_end_of_range_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(107), (bool)(false), (byte)(4)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ref_impedance_range_end_of_range_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ref_impedance_range_end_of_range", @"fabb6ae8-c2b2-11e2-b032-000c29ddfaa4", @"Leakage current.Range.End_of_Range", @"Leakage current.Range.End_of_Range")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ref_impedance_range_end_of_range", @"fabb6ae8-c2b2-11e2-b032-000c29ddfaa4", @"Leakage current.Range.End_of_Range", @"Leakage current.Range.End_of_Range")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_range_end_of_range_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_orp_mv_range_end_of_range'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_orp_mv_range_end_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_orp_mv_range_end_of_range_Attrs()
 			{
 				// The ORP millivolt range end uses index 92, one above the ORP unit at 91, with
 				// byte 4 as the other range-end entries do. It depends only on the active sensor
 				// type, so it re-evaluates with sensor changes but not with changes to the ORP
 				// unit.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(92), (bool)(false), (byte)(4)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_orp_mv_range_end_of_range_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(92), (bool)(false), (byte)(4)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_orp_mv_range_end_of_range_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_orp_mv_range_end_of_range", @"fa5e56c8-c2b2-11e2-899b-000c29ddfaa4", @"ORPmV.Range.End_of_Range", @"ORPmV.Range.End_of_Range")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_orp_mv_range_end_of_range", @"fa5e56c8-c2b2-11e2-899b-000c29ddfaa4", @"ORPmV.Range.End_of_Range", @"ORPmV.Range.End_of_Range")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_orp_mv_range_end_of_range_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_ph_mv_damped_measurement_status'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_measurement_status_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_measurement_status_Attrs()
 			{
 				// The raw value status takes byte 4 at index 81, and the raw value PV time takes
 				// byte 5 at the same index. These two, along with the range end at 83, have to
 				// keep distinct positions. The status value list is an 8-bit enumeration, matching
 				// the other measurement status entries in this container.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(81), (bool)(true), (byte)(4)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_mv_damped_measurement_status_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(81), (bool)(true), (byte)(4)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_mv_damped_measurement_status_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_ph_mv_damped_measurement_status_Enumerated8)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_mv_damped_measurement_status", @"fa572af1-c2b2-11e2-add5-000c29ddfaa4", @"Raw value.Status", @"Raw value.Status")
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_ph_mv_damped_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_mv_damped_measurement_status", @"fa572af1-c2b2-11e2-add5-000c29ddfaa4", @"Raw value.Status", @"Raw value.Status")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_measurement_status_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_ph_mv_damped_pv_time'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_pv_time_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_pv_time_Attrs()
 			{
 				// This is the raw value PV time, at byte 5 of index 81. It is the partner of the
 				// raw value status entry, which sits at byte 4 of the same index. It has a
 				// read-only access pair, no value list, and the usual dependency on the active
 				// sensor type.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(81), (bool)(true), (byte)(5)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_mv_damped_pv_time_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(81), (bool)(true), (byte)(5)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_mv_damped_pv_time_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_mv_damped_pv_time", @"fa572af2-c2b2-11e2-8ac9-000c29ddfaa4", @"Raw value.PV_Time", @"Raw value.PV_Time")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_mv_damped_pv_time", @"fa572af2-c2b2-11e2-8ac9-000c29ddfaa4", @"Raw value.PV_Time", @"Raw value.PV_Time")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_pv_time_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_ph_compensated_range_begin_of_range'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_compensated_range_begin_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ph_compensated_range_begin_of_range_Attrs()
 			{
 				// The pH range begin passes byte 0 at index 86, so it marks the start of its range
 				// record, as the glass impedance range begin does at 98. It is read-only, while
 				// the pH unit at index 85 is writable. Only the unit can be changed from the tool.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(86), (bool)(false), (byte)(0)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_compensated_range_begin_of_range_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(86), (bool)(false), (byte)(0)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_compensated_range_begin_of_range_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_compensated_range_begin_of_range", @"fa54e0ff-c2b2-11e2-ac70-000c29ddfaa4", @"pH.Range.Begin_of_Range", @"pH.Range.Begin_of_Range")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_compensated_range_begin_of_range", @"fa54e0ff-c2b2-11e2-ac70-000c29ddfaa4", @"pH.Range.Begin_of_Range", @"pH.Range.Begin_of_Range")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ph_compensated_range_begin_of_range_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_leakage_current_range_end_of_range'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_leakage_current_range_end_of_range_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_leakage_current_range_end_of_range_Attrs()
 			{
 				// The leakage current range end uses index 101 with byte 4. Its display label text
 				// is the same as that of the reference impedance range end at index 107. Only the
 				// resource key and identifier differ, so look them up by key rather than by the
 				// label text.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(101), (bool)(false), (byte)(4)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_leakage_current_range_end_of_range_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(101), (bool)(false), (byte)(4)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_leakage_current_range_end_of_range_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_leakage_current_range_end_of_range", @"fa4417f3-c2b2-11e2-ba31-000c29ddfaa4", @"Leakage current.Range.End_of_Range", @"Leakage current.Range.End_of_Range")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_leakage_current_range_end_of_range", @"fa4417f3-c2b2-11e2-ba31-000c29ddfaa4", @"Leakage current.Range.End_of_Range", @"Leakage current.Range.End_of_Range")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_leakage_current_range_end_of_range_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_glas_impedance_measurement_status'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_glas_impedance_measurement_status_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_glas_impedance_measurement_status_Attrs()
 			{
 				// The glass impedance status uses byte 4 at index 96, in line with the other
 				// status entries, and an 8-bit enumerated list. It has no PV time partner in this
 				// container, unlike the raw value and rH statuses.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(96), (bool)(true), (byte)(4)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_glas_impedance_measurement_status_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(96), (bool)(true), (byte)(4)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_glas_impedance_measurement_status_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_glas_impedance_measurement_status_Enumerated8)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_glas_impedance_measurement_status", @"fa6f1fae-c2b2-11e2-b643-000c29ddfaa4", @"GLAS_IMPEDANCE.Status", @"GLAS_IMPEDANCE.Status")
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_glas_impedance_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_glas_impedance_measurement_status", @"fa6f1fae-c2b2-11e2-b643-000c29ddfaa4", @"GLAS_IMPEDANCE.Status", @"GLAS_IMPEDANCE.Status")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_glas_impedance_measurement_status_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_ref_impedance_meas_pv'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_meas_pv_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_meas_pv_Attrs()
 			{
 				// This is the only entry with two dependency paths. Besides the active sensor
 				// type, it watches meas_ph03_ref_impedance_unit, so a change to that unit
 				// re-evaluates this value together with its DynamicUnitAttribute. Dropping the
 				// second path would stop the shown unit from following changes to the unit
 				// parameter. Byte 0 places the PV first in its record at index 105.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(105), (bool)(true), (byte)(0)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ref_impedance_meas_pv_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(105), (bool)(true), (byte)(0)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ref_impedance_meas_pv_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type",
 								@"$.Parameters.meas_ph03.meas_ph03_ref_impedance_unit"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"0b7556b1-c2b3-11e2-9c2e-000c29ddfaa4", @"unit", @"UNIT"),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ref_impedance_meas_pv", @"fa76248e-c2b2-11e2-8763-000c29ddfaa4", @"Leakage current.Value.PV", @"Leakage current.Value.PV")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(@"DeviceModelResources", @"_unit", @"0b7556b1-c2b3-11e2-9c2e-000c29ddfaa4", @"unit", @"UNIT"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ref_impedance_meas_pv", @"fa76248e-c2b2-11e2-8763-000c29ddfaa4", @"Leakage current.Value.PV", @"Leakage current.Value.PV")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_meas_pv_Attrs();
             
            	/// <summary>
 			/// Set DataObject Attributes for data attribute 'meas_ph03_ref_impedance'
 			/// </summary>
-			private static CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_Attrs()
+			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_Attrs()
 			{
 				// The reference impedance is a three-argument slot entry at index 104 with no
 				// trailing byte and no value list. It is read-only, even though the neighbouring
 				// meas_pv entry depends on a unit parameter of the same container.
-				return new CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-						new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(104), (bool)(false)),
-						new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-						new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ref_impedance_global_dep), new string[] {
+				return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
+						new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)(11), (byte)(104), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)(true), (bool)(false)),
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ref_impedance_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ref_impedance", @"0b7556b2-c2b3-11e2-bd0d-000c29ddfaa4", @"Reference Impedance", @"Reference Impedance")
+						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ref_impedance", @"0b7556b2-c2b3-11e2-bd0d-000c29ddfaa4", @"Reference Impedance", @"Reference Impedance")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ref_impedance_Attrs();
             

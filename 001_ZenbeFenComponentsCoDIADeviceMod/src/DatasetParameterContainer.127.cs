@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
 	using System;
-	using CoDIA.Extension.DataTypes.DataTypeReferences;
-	using CoDIA.Extension.DataTypes.DataTypes.Full;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.DataTypes.DataTypeReferences;
+	using global::CoDIA.Extension.DataTypes.DataTypes.Full;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.BasicDataTypes;
 	
 	/// <summary>
 	/// Class representing the DataObjectContainer DatasetParameterContainer

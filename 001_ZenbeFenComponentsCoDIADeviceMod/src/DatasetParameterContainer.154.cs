@@ -3,24 +3,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using System;
     using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN;
     using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Context.Contexts;
-	using CoDIA.Extension.Frameworks.DataObjects.Platform.Plugin.ViewModel;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;	
-    using CoDIA.Extension.Frameworks.DataObjects.Facades;
-    using CoDIA.Extension.Frameworks.DataObjects.Contracts;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Facades;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundationfieldbus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.OPCUA.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CAN.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Profinet.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Foundationfieldbus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Opcua.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Masterfieldbus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes.ValidationAttributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Platform.Plugin.ViewModel;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;	
+    using global::CoDIA.Extension.Frameworks.DataObjects.Facades;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Contracts;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Facades;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundationfieldbus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.OPCUA.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CAN.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Profinet.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Foundationfieldbus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Opcua.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Masterfieldbus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ValidationAttributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
     
     
 	public partial class DatasetParameterContainer : DataObjectContainerBase

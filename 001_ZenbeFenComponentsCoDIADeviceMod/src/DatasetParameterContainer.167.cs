@@ -7,25 +7,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.ParameterRulesAndGlobalDependencies;
     using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.ParameterListAttributes;
     using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.CommunicationLayer;
-    using CoDIA.Extension.Frameworks.DataObjects.CommunicationLayer.EDDPackage;
-    using CoDIA.Extension.Frameworks.DataObjects.ComplexDataExtension;
-    using CoDIA.Extension.Frameworks.DataObjects.DataManagement;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Rule;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Services;
-    using CoDIA.Extension.Frameworks.DataObjects.Viewing;
-    using CoDIA.Extension.Frameworks.DataObjects.Visitor;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.EDD;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Files;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.History;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Logging;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.CommunicationLayer;
+    using global::CoDIA.Extension.Frameworks.DataObjects.CommunicationLayer.EDDPackage;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ComplexDataExtension;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataManagement;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Rule;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Services;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Viewing;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Visitor;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDD;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Files;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.History;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Logging;
     
     
     public partial class DatasetParameterContainer : DataObjectContainerBase

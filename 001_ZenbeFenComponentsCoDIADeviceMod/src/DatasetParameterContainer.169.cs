@@ -1,6 +1,6 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{

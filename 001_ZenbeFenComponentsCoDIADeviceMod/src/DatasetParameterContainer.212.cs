@@ -33,16 +33,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				// "DeviceModelResources" table by key and GUID; the trailing strings are the
 				// fallback texts.
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(3, 17, true),
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-				   new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-				   new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(
+				   new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(3, 17, true),
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+				   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+				   new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(
 				"ai03_fsafe_type", "ai03_out_scale_eu_at_100", "ai03_hi_hi_lim", "ai03_out_value", "ai03_out_scale_eu_at_0", "ai03_pv_ftime", "ai03_fsafe_value", "ai03_out_scale_decimal_point", "ai03_batch_phase", "ai03_batch_rup", 
 					"ai03_simulate_simulate_value", "ai03_simulate_simulate_enabled", "ai03_pv_scale_begin_of_range", "ai03_lo_lo_lim", "ai03_channel", "ai03_lin_type", "ai03_out_scale_units_index", "ai03_hi_lim", "ai03_tag_desc", 
 					"ai03_simulate_simulate_status", "ai03_out_status", "ai03_lo_lim", "ai03_batch_operation", "ai03_alarm_hys", "ai03_pv_scale_end_of_range", "ai03_batch_batch_id"),
-				   new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+				   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
 				    "DeviceModelResources", "ai03_st_rev", "0cb99683-c2b3-11e2-9d62-000c29ddfaa4", "Static Revision No.", "Static Revision No."),
-				   new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(
+				   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(
 				    "DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.") };
 			}
 
@@ -53,66 +53,66 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 		/// takes a method group that supplies its decorator attributes, so the matching _Attrs
 		/// method must exist in this partial class under exactly that name.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_pv_scale_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_pv_scale_record_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_out_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_out_record_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_simulate_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_simulate_record_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_batch_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_batch_record_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_out_scale_record = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_out_scale_record_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_pv_scale_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_pv_scale_record_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_out_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_out_record_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_simulate_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_simulate_record_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_batch_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_batch_record_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject ai03_out_scale_record = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDRecordDataObject(ai03_out_scale_record_Attrs);
 		/// <summary>
 		/// Field names here must match, character for character, the strings in
 		/// RefreshParametersAttribute and EDDRecordMembersAttribute, because those attributes refer
 		/// to objects by name. A rename that misses a string silently drops that object from
 		/// refresh or from its record.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai03_fsafe_type = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(ai03_fsafe_type_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_out_scale_eu_at_100 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_out_scale_eu_at_100_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_hi_hi_lim = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_hi_hi_lim_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_out_value = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_out_value_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_out_scale_eu_at_0 = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_out_scale_eu_at_0_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_pv_ftime = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_pv_ftime_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_fsafe_value = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_fsafe_value_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai03_fsafe_type = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(ai03_fsafe_type_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_out_scale_eu_at_100 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_out_scale_eu_at_100_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_hi_hi_lim = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_hi_hi_lim_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_out_value = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_out_value_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_out_scale_eu_at_0 = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_out_scale_eu_at_0_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_pv_ftime = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_pv_ftime_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_fsafe_value = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_fsafe_value_Attrs);
 		/// <summary>
 		/// An 8-bit unsigned value, so the decimal-point count is limited to 0 to 255 by its type
 		/// alone.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai03_out_scale_decimal_point = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(ai03_out_scale_decimal_point_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_batch_phase = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_batch_phase_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_batch_rup = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_batch_rup_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_simulate_simulate_value = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_simulate_simulate_value_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai03_simulate_simulate_enabled = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(ai03_simulate_simulate_enabled_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_pv_scale_begin_of_range = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_pv_scale_begin_of_range_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_lo_lo_lim = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_lo_lo_lim_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai03_out_scale_decimal_point = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(ai03_out_scale_decimal_point_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_batch_phase = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_batch_phase_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_batch_rup = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_batch_rup_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_simulate_simulate_value = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_simulate_simulate_value_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai03_simulate_simulate_enabled = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(ai03_simulate_simulate_enabled_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_pv_scale_begin_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_pv_scale_begin_of_range_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_lo_lo_lim = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_lo_lo_lim_Attrs);
 		/// <summary>
 		/// A 16-bit unsigned value; channel numbers above 65535 cannot be represented.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_channel = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_channel_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai03_lin_type = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(ai03_lin_type_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_channel = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_channel_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai03_lin_type = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(ai03_lin_type_Attrs);
 		/// <summary>
 		/// Uses a 16-bit enumeration, unlike the 8-bit enumerations used for the other selectors,
 		/// so the unit code has a wider value range.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject ai03_out_scale_units_index = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(ai03_out_scale_units_index_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_hi_lim = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_hi_lim_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject ai03_out_scale_units_index = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(ai03_out_scale_units_index_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_hi_lim = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_hi_lim_Attrs);
 		/// <summary>
 		/// ASCII string object; characters outside ASCII cannot be carried in the tag description.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject ai03_tag_desc = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(ai03_tag_desc_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai03_simulate_simulate_status = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(ai03_simulate_simulate_status_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai03_out_status = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(ai03_out_status_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_lo_lim = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_lo_lim_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_batch_operation = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_batch_operation_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_alarm_hys = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_alarm_hys_Attrs);
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_pv_scale_end_of_range = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_pv_scale_end_of_range_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject ai03_tag_desc = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(ai03_tag_desc_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai03_simulate_simulate_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(ai03_simulate_simulate_status_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai03_out_status = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(ai03_out_status_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_lo_lim = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_lo_lim_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_batch_operation = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_batch_operation_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_alarm_hys = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_alarm_hys_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_pv_scale_end_of_range = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(ai03_pv_scale_end_of_range_Attrs);
 		/// <summary>
 		/// The batch identifier is the only 32-bit unsigned field in this block; the other batch
 		/// fields are 16-bit.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ai03_batch_batch_id = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(ai03_batch_batch_id_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ai03_batch_batch_id = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject(ai03_batch_batch_id_Attrs);
 		/// <summary>
 		/// Static revision counter; its attributes above drive the refresh of every other field in
 		/// this container.
 		/// </summary>
-		public CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_st_rev = new CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_st_rev_Attrs);
+		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_st_rev = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(ai03_st_rev_Attrs);
 
 		}
 
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_ph_damped_3_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_ph_damped_3_pv", "meas_ise07_ise_ph_damped_3_measurement_status", "meas_ise07_ise_ph_damped_3_pv_time")};
 			}
 
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_ph_damped_2_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_ph_damped_2_pv", "meas_ise07_ise_ph_damped_2_measurement_status", "meas_ise07_ise_ph_damped_2_pv_time")};
 			}
 
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_ph_damped_1_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_ph_damped_1_pv", "meas_ise07_ise_ph_damped_1_measurement_status", "meas_ise07_ise_ph_damped_1_pv_time")};
 			}
 
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_voltage_damped_0_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_voltage_damped_0_pv", "meas_ise07_ise_voltage_damped_0_measurement_status", "meas_ise07_ise_voltage_damped_0_pv_time")};
 			}
 
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_ph_damped_range_2_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_ph_damped_range_2_begin_of_range", "meas_ise07_ise_ph_damped_range_2_end_of_range")};
 			}
 
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_ph_damped_range_1_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_ph_damped_range_1_begin_of_range", "meas_ise07_ise_ph_damped_range_1_end_of_range")};
 			}
 
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_ph_damped_range_3_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_ph_damped_range_3_begin_of_range", "meas_ise07_ise_ph_damped_range_3_end_of_range")};
 			}
 
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_concentration_damped_2_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_concentration_damped_2_pv", "meas_ise07_ise_concentration_damped_2_measurement_status", "meas_ise07_ise_concentration_damped_2_pv_time")};
 			}
 
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_concentration_damped_1_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_concentration_damped_1_pv", "meas_ise07_ise_concentration_damped_1_measurement_status", "meas_ise07_ise_concentration_damped_1_pv_time")};
 			}
 
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_voltage_damped_2_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_voltage_damped_2_pv", "meas_ise07_ise_voltage_damped_2_measurement_status", "meas_ise07_ise_voltage_damped_2_pv_time")};
 			}
 
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_ph_damped_range_0_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_ph_damped_range_0_begin_of_range", "meas_ise07_ise_ph_damped_range_0_end_of_range")};
 			}
 
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_concentration_damped_range_3_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_concentration_damped_range_3_begin_of_range", "meas_ise07_ise_concentration_damped_range_3_end_of_range")};
 			}
 
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_concentration_damped_range_2_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_concentration_damped_range_2_begin_of_range", "meas_ise07_ise_concentration_damped_range_2_end_of_range")};
 			}
 
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_concentration_damped_range_1_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_concentration_damped_range_1_begin_of_range", "meas_ise07_ise_concentration_damped_range_1_end_of_range")};
 			}
 
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_concentration_damped_range_0_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_concentration_damped_range_0_begin_of_range", "meas_ise07_ise_concentration_damped_range_0_end_of_range")};
 			}
 
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_ise07_ise_concentration_damped_3_record_Attrs()
 			{
 				return new DataObjectDecoratorAttributeBase[] { 
-				   new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
+				   new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDRecordMembersAttribute(
 				"meas_ise07_ise_concentration_damped_3_pv", "meas_ise07_ise_concentration_damped_3_measurement_status", "meas_ise07_ise_concentration_damped_3_pv_time")};
 			}
 

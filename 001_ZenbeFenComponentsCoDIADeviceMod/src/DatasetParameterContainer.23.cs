@@ -2,21 +2,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
 	using System;
 	using System.ComponentModel;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes.ArrayTable;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes.Dataset;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes.Menu;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes.RecordTable;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EIP.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Ethercat.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATIONFieldbus.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATIONFieldbus;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ArrayTable;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Dataset;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Menu;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes.RecordTable;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.EIP.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Ethercat.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATIONFieldbus.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FOUNDATIONFieldbus;
 	/// <summary>
 	/// Container for Dataset Parameters of the dataset.
 	/// </summary>

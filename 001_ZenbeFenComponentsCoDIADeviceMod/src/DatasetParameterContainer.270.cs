@@ -11,9 +11,9 @@ using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 {
-	public partial class meas_turbidity04Container : CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
+	public partial class meas_turbidity04Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 
 		private static DataObjectDecoratorAttributeBase[] meas_turbidity04_tu_turbidity_percent_damped_pv_Attrs()
@@ -22,16 +22,16 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(170),true,(byte)(0)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_percent_damped_pv_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type",
                 "$.Parameters.meas_turbidity04.meas_turbidity04_tu_turbidity_percent_damped_unit"
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0a1b930f-c2b3-11e2-9176-000c29ddfaa4", "unit", "UNIT"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_percent_damped_pv", "fa67f3b3-c2b2-11e2-b1fb-000c29ddfaa4", "Turbidity Percent.Value.PV", "Turbidity Percent.Value.PV")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0a1b930f-c2b3-11e2-9176-000c29ddfaa4", "unit", "UNIT"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_percent_damped_pv", "fa67f3b3-c2b2-11e2-b1fb-000c29ddfaa4", "Turbidity Percent.Value.PV", "Turbidity Percent.Value.PV")
         };
 			return p;
 		}
@@ -41,16 +41,16 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(162),false),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_damped_unit_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_damped_unit_Enumerated16)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_damped_unit", "0a1b9310-c2b3-11e2-996d-000c29ddfaa4", "Turbidity.Unit", "Turbidity.Unit")
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_damped_unit_Enumerated16)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_damped_unit", "0a1b9310-c2b3-11e2-996d-000c29ddfaa4", "Turbidity.Unit", "Turbidity.Unit")
         };
 			return p;
 		}
@@ -60,14 +60,14 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(169),false,(byte)(0)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range", "fa7d5064-c2b2-11e2-8cbe-000c29ddfaa4", "ppm.Range.Begin_of_Range", "ppm.Range.Begin_of_Range")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range", "fa7d5064-c2b2-11e2-8cbe-000c29ddfaa4", "ppm.Range.Begin_of_Range", "ppm.Range.Begin_of_Range")
         };
 			return p;
 		}
@@ -77,14 +77,14 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(163),false,(byte)(0)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_damped_range_begin_of_range_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_damped_range_begin_of_range", "fa4ffeed-c2b2-11e2-8225-000c29ddfaa4", "Turbidity.Range.Begin_of_Range", "Turbidity.Range.Begin_of_Range")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_damped_range_begin_of_range", "fa4ffeed-c2b2-11e2-8225-000c29ddfaa4", "Turbidity.Range.Begin_of_Range", "Turbidity.Range.Begin_of_Range")
         };
 			return p;
 		}
@@ -94,15 +94,15 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(170),true,(byte)(4)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_percent_damped_measurement_status_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_percent_damped_measurement_status_Enumerated8)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_percent_damped_measurement_status", "fa67f3b4-c2b2-11e2-bb43-000c29ddfaa4", "Turbidity Percent.Value.Status", "Turbidity Percent.Value.Status")
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_percent_damped_measurement_status_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_percent_damped_measurement_status", "fa67f3b4-c2b2-11e2-bb43-000c29ddfaa4", "Turbidity Percent.Value.Status", "Turbidity Percent.Value.Status")
         };
 			return p;
 		}
@@ -112,14 +112,14 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(161),true,(byte)(5)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_damped_pv_time_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_damped_pv_time", "fa54e0da-c2b2-11e2-b8d0-000c29ddfaa4", "Turbidity.Value.PV_Time", "Turbidity.Value.PV_Time")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_damped_pv_time", "fa54e0da-c2b2-11e2-b8d0-000c29ddfaa4", "Turbidity.Value.PV_Time", "Turbidity.Value.PV_Time")
         };
 			return p;
 		}
@@ -129,15 +129,15 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(167),true,(byte)(4)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_ppm_damped_measurement_status_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_ppm_damped_measurement_status_Enumerated8)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_ppm_damped_measurement_status", "fa2c4a4d-c2b2-11e2-bab3-000c29ddfaa4", "ppm.Value.Status", "ppm.Value.Status")
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_ppm_damped_measurement_status_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_ppm_damped_measurement_status", "fa2c4a4d-c2b2-11e2-bab3-000c29ddfaa4", "ppm.Value.Status", "ppm.Value.Status")
         };
 			return p;
 		}
@@ -147,15 +147,15 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(163),false,(byte)(4)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_damped_range_end_of_range_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_damped_range_end_of_range", "fa4ffeee-c2b2-11e2-884f-000c29ddfaa4", "Turbidity.Range.End_of_Range", "Turbidity.Range.End_of_Range")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_damped_range_end_of_range", "fa4ffeee-c2b2-11e2-884f-000c29ddfaa4", "Turbidity.Range.End_of_Range", "Turbidity.Range.End_of_Range")
         };
 			return p;
 		}
@@ -165,16 +165,16 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(165),false),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_cust_damped_unit_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_cust_damped_unit_Enumerated16)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_cust_damped_unit", "0a1b9311-c2b3-11e2-990b-000c29ddfaa4", "CUST.Unit", "CUST.Unit")
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_cust_damped_unit_Enumerated16)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_cust_damped_unit", "0a1b9311-c2b3-11e2-990b-000c29ddfaa4", "CUST.Unit", "CUST.Unit")
         };
 			return p;
 		}
@@ -184,16 +184,16 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(171),false),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_percent_damped_unit_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_percent_damped_unit_Enumerated16)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_percent_damped_unit", "0a1b9312-c2b3-11e2-87af-000c29ddfaa4", "Turbidity Percent.Unit", "Turbidity Percent.Unit")
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_turbidity_percent_damped_unit_Enumerated16)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_percent_damped_unit", "0a1b9312-c2b3-11e2-87af-000c29ddfaa4", "Turbidity Percent.Unit", "Turbidity Percent.Unit")
         };
 			return p;
 		}
@@ -203,17 +203,17 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(158),true,(byte)(0)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_temperature_damped_pv_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type",
                 "$.Parameters.meas_turbidity04.meas_turbidity04_tu_temperature_damped_unit"
 
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0a1e040f-c2b3-11e2-9a04-000c29ddfaa4", "unit", "UNIT"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_temperature_damped_pv", "fa572adb-c2b2-11e2-86ea-000c29ddfaa4", "Temperature.Value.PV", "Temperature.Value.PV")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0a1e040f-c2b3-11e2-9a04-000c29ddfaa4", "unit", "UNIT"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_temperature_damped_pv", "fa572adb-c2b2-11e2-86ea-000c29ddfaa4", "Temperature.Value.PV", "Temperature.Value.PV")
         };
 			return p;
 		}
@@ -223,15 +223,15 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(158),true,(byte)(4)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_temperature_damped_measurement_status_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_temperature_damped_measurement_status_Enumerated8)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_temperature_damped_measurement_status", "fa572adc-c2b2-11e2-9a02-000c29ddfaa4", "Temperature.Value.Status", "Temperature.Value.Status")
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_turbidity04_tu_temperature_damped_measurement_status_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_temperature_damped_measurement_status", "fa572adc-c2b2-11e2-9a02-000c29ddfaa4", "Temperature.Value.Status", "Temperature.Value.Status")
         };
 			return p;
 		}
@@ -241,14 +241,14 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(164),true,(byte)(5)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_cust_damped_pv_time_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_cust_damped_pv_time", "fa383128-c2b2-11e2-9be3-000c29ddfaa4", "CUST.Value.PV_Time", "CUST.Value.PV_Time")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_cust_damped_pv_time", "fa383128-c2b2-11e2-9be3-000c29ddfaa4", "CUST.Value.PV_Time", "CUST.Value.PV_Time")
         };
 			return p;
 		}
@@ -258,14 +258,14 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(167),true,(byte)(5)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_ppm_damped_pv_time_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_ppm_damped_pv_time", "fa2c4a4e-c2b2-11e2-8739-000c29ddfaa4", "ppm.Value.PV_Time", "ppm.Value.PV_Time")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_ppm_damped_pv_time", "fa2c4a4e-c2b2-11e2-8739-000c29ddfaa4", "ppm.Value.PV_Time", "ppm.Value.PV_Time")
         };
 			return p;
 		}
@@ -275,14 +275,14 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(166),false,(byte)(0)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_turbidity_cust_damped_range_begin_of_range_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_cust_damped_range_begin_of_range", "fa599bc6-c2b2-11e2-8363-000c29ddfaa4", "CUST.Range.Begin_of_Range", "CUST.Range.Begin_of_Range")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_turbidity_cust_damped_range_begin_of_range", "fa599bc6-c2b2-11e2-8363-000c29ddfaa4", "CUST.Range.Begin_of_Range", "CUST.Range.Begin_of_Range")
         };
 			return p;
 		}
@@ -292,14 +292,14 @@ public partial class DatasetParameterContainer : CoDIA.Extension.Frameworks.Data
         p = new DataObjectDecoratorAttributeBase[]
         {
             new CommunicationConfigPROFIBUSSlotAttribute((byte)(20),(byte)(158),true,(byte)(5)),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
 
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                 typeof(meas_turbidity04_tu_temperature_damped_pv_time_global_dep),
                 "$.Parameters.sensor04.sensor04_active_sensor_type"
             ),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_temperature_damped_pv_time", "fa572add-c2b2-11e2-96f5-000c29ddfaa4", "Temperature.Value.PV_Time", "Temperature.Value.PV_Time")
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_turbidity04_tu_temperature_damped_pv_time", "fa572add-c2b2-11e2-96f5-000c29ddfaa4", "Temperature.Value.PV_Time", "Temperature.Value.PV_Time")
         };
 			return p;
 		}

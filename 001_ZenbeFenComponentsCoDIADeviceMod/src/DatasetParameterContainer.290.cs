@@ -27,12 +27,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // identifier and then the same text twice. Keep the identifier unchanged when
                 // editing the text, so existing resource entries still resolve.
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 209, true, (byte) 4),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_redundancy_measurement_status_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_redundancy_measurement_status_Enumerated8)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_redundancy_measurement_status","fa16c663-c2b2-11e2-b6aa-000c29ddfaa4","Redundancy.Status","Redundancy.Status"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 209, true, (byte) 4),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_redundancy_measurement_status_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_redundancy_measurement_status_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_redundancy_measurement_status","fa16c663-c2b2-11e2-b6aa-000c29ddfaa4","Redundancy.Status","Redundancy.Status"),
             };
             }
 
@@ -48,12 +48,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // drops out. The list includes the calculation mode itself, so the mode is re-read
                 // together with every value whose description depends on it.
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 189, true),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("mathematic06_math_difference_pv_time","mathematic06_math_difference_range_begin_of_range","mathematic06_math_degased_cond_range_begin_of_range","mathematic06_math_difference_pv","mathematic06_math_redundancy_range_end_of_range","mathematic06_math_degased_cond_unit","mathematic06_math_difference_measurement_status","mathematic06_math_rh_calculation_pv","mathematic06_math_redundancy_pv","mathematic06_math_ph_calculation_range_end_of_range","mathematic06_math_redundancy_pv_time","mathematic06_math_difference_cond_pv_time","mathematic06_math_redundancy_measurement_status","mathematic06_math_rh_calculation_range_end_of_range","mathematic06_math_ph_calculation_measurement_status","mathematic06_math_ph_calculation_unit","mathematic06_math_calculation_mode","mathematic06_math_difference_cond_unit","mathematic06_math_redundancy_unit","mathematic06_math_difference_cond_range_begin_of_range","mathematic06_math_difference_cond_measurement_status","mathematic06_math_degased_cond_pv","mathematic06_math_rh_calculation_pv_time","mathematic06_math_ph_calculation_pv_time","mathematic06_math_degased_cond_measurement_status","mathematic06_math_rh_calculation_range_begin_of_range","mathematic06_math_difference_unit","mathematic06_math_difference_cond_range_end_of_range","mathematic06_math_ph_calculation_range_begin_of_range","mathematic06_math_difference_range_end_of_range","mathematic06_math_difference_cond_pv","mathematic06_math_degased_cond_range_end_of_range","mathematic06_math_redundancy_range_begin_of_range","mathematic06_math_rh_calculation_measurement_status","mathematic06_math_ph_calculation_pv","mathematic06_math_degased_cond_pv_time","mathematic06_math_rh_calculation_unit"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","st_rev","0dfb6553-c2b3-11e2-a599-000c29ddfaa4","ST_REV","ST_REV"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","PA_ST_REV","5b396bbe-a300-47b5-b533-8f8a6a5153aa","The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.","The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 189, true),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute("mathematic06_math_difference_pv_time","mathematic06_math_difference_range_begin_of_range","mathematic06_math_degased_cond_range_begin_of_range","mathematic06_math_difference_pv","mathematic06_math_redundancy_range_end_of_range","mathematic06_math_degased_cond_unit","mathematic06_math_difference_measurement_status","mathematic06_math_rh_calculation_pv","mathematic06_math_redundancy_pv","mathematic06_math_ph_calculation_range_end_of_range","mathematic06_math_redundancy_pv_time","mathematic06_math_difference_cond_pv_time","mathematic06_math_redundancy_measurement_status","mathematic06_math_rh_calculation_range_end_of_range","mathematic06_math_ph_calculation_measurement_status","mathematic06_math_ph_calculation_unit","mathematic06_math_calculation_mode","mathematic06_math_difference_cond_unit","mathematic06_math_redundancy_unit","mathematic06_math_difference_cond_range_begin_of_range","mathematic06_math_difference_cond_measurement_status","mathematic06_math_degased_cond_pv","mathematic06_math_rh_calculation_pv_time","mathematic06_math_ph_calculation_pv_time","mathematic06_math_degased_cond_measurement_status","mathematic06_math_rh_calculation_range_begin_of_range","mathematic06_math_difference_unit","mathematic06_math_difference_cond_range_end_of_range","mathematic06_math_ph_calculation_range_begin_of_range","mathematic06_math_difference_range_end_of_range","mathematic06_math_difference_cond_pv","mathematic06_math_degased_cond_range_end_of_range","mathematic06_math_redundancy_range_begin_of_range","mathematic06_math_rh_calculation_measurement_status","mathematic06_math_ph_calculation_pv","mathematic06_math_degased_cond_pv_time","mathematic06_math_rh_calculation_unit"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","st_rev","0dfb6553-c2b3-11e2-a599-000c29ddfaa4","ST_REV","ST_REV"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources","PA_ST_REV","5b396bbe-a300-47b5-b533-8f8a6a5153aa","The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.","The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
             };
             }
 
@@ -64,11 +64,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_rh_calculation_range_end_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 214, false, (byte) 4),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_rh_calculation_range_end_of_range_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_rh_calculation_range_end_of_range","fabdb4e3-c2b2-11e2-8906-000c29ddfaa4","rH calculated.Range.End_of_Range","rH calculated.Range.End_of_Range"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 214, false, (byte) 4),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_rh_calculation_range_end_of_range_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_rh_calculation_range_end_of_range","fabdb4e3-c2b2-11e2-8906-000c29ddfaa4","rH calculated.Range.End_of_Range","rH calculated.Range.End_of_Range"),
             };
             }
 
@@ -79,12 +79,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_ph_calculation_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 206, true, (byte) 4),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_ph_calculation_measurement_status_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_ph_calculation_measurement_status_Enumerated8)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_ph_calculation_measurement_status","fa599be0-c2b2-11e2-ab3c-000c29ddfaa4","Calculated pH.Value.Status","Calculated pH.Value.Status"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 206, true, (byte) 4),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_ph_calculation_measurement_status_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_ph_calculation_measurement_status_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_ph_calculation_measurement_status","fa599be0-c2b2-11e2-ab3c-000c29ddfaa4","Calculated pH.Value.Status","Calculated pH.Value.Status"),
             };
             }
 
@@ -99,12 +99,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The enumerated list type is the Enumerated16 variant, as for every unit entry.
                 // Statuses and the calculation mode use the Enumerated8 variants instead.
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 207, false),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_ph_calculation_unit_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_ph_calculation_unit_Enumerated16)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_ph_calculation_unit","0dfdd64f-c2b3-11e2-b71b-000c29ddfaa4","Calculated pH.Unit","Calculated pH.Unit"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 207, false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_ph_calculation_unit_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_ph_calculation_unit_Enumerated16)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_ph_calculation_unit","0dfdd64f-c2b3-11e2-b71b-000c29ddfaa4","Calculated pH.Unit","Calculated pH.Unit"),
             };
             }
 
@@ -119,11 +119,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // "$.Parameters.mathematic06.mathematic06_math_calculation_mode". Renaming this
                 // parameter or its container breaks every one of those paths.
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 196, false),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_calculation_mode_Enumerated8)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_calculation_mode","0dfdd650-c2b3-11e2-832d-000c29ddfaa4","Calculation Mode","Calculation Mode"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 196, false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_calculation_mode_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_calculation_mode","0dfdd650-c2b3-11e2-832d-000c29ddfaa4","Calculation Mode","Calculation Mode"),
             };
             }
 
@@ -134,12 +134,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_difference_cond_unit_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 204, false),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_difference_cond_unit_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_difference_cond_unit_Enumerated16)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_difference_cond_unit","0dfdd651-c2b3-11e2-b2ea-000c29ddfaa4","Difference Conductivity.Unit","Difference Conductivity.Unit"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 204, false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_difference_cond_unit_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_difference_cond_unit_Enumerated16)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_difference_cond_unit","0dfdd651-c2b3-11e2-b2ea-000c29ddfaa4","Difference Conductivity.Unit","Difference Conductivity.Unit"),
             };
             }
 
@@ -151,12 +151,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_redundancy_unit_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 210, false),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_redundancy_unit_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_redundancy_unit_Enumerated16)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_redundancy_unit","0dfdd652-c2b3-11e2-8a03-000c29ddfaa4","Redundancy.Unit","Redundancy.Unit"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 210, false),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_redundancy_unit_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_redundancy_unit_Enumerated16)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_redundancy_unit","0dfdd652-c2b3-11e2-8a03-000c29ddfaa4","Redundancy.Unit","Redundancy.Unit"),
             };
             }
 
@@ -167,11 +167,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_difference_cond_range_begin_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 205, false, (byte) 0),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_difference_cond_range_begin_of_range_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_difference_cond_range_begin_of_range","f9fef8ad-c2b2-11e2-a110-000c29ddfaa4","Difference Conductivity.Range.Begin_of_Range","Difference Conductivity.Range.Begin_of_Range"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 205, false, (byte) 0),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_difference_cond_range_begin_of_range_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_difference_cond_range_begin_of_range","f9fef8ad-c2b2-11e2-a110-000c29ddfaa4","Difference Conductivity.Range.Begin_of_Range","Difference Conductivity.Range.Begin_of_Range"),
             };
             }
 
@@ -182,12 +182,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_difference_cond_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 203, true, (byte) 4),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_difference_cond_measurement_status_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_difference_cond_measurement_status_Enumerated8)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_difference_cond_measurement_status","fa8ba850-c2b2-11e2-9807-000c29ddfaa4","Difference Conductivity.Status","Difference Conductivity.Status"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 203, true, (byte) 4),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_difference_cond_measurement_status_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_difference_cond_measurement_status_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_difference_cond_measurement_status","fa8ba850-c2b2-11e2-9807-000c29ddfaa4","Difference Conductivity.Status","Difference Conductivity.Status"),
             };
             }
 
@@ -200,12 +200,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_degased_cond_pv_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 197, true, (byte) 0),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_degased_cond_pv_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode","$.Parameters.mathematic06.mathematic06_math_degased_cond_unit"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","0dfdd653-c2b3-11e2-88cd-000c29ddfaa4","unit","UNIT"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_degased_cond_pv","facc0ca4-c2b2-11e2-9a38-000c29ddfaa4","Degased Conductivity.Value.PV","Degased Conductivity.Value.PV"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 197, true, (byte) 0),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_degased_cond_pv_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode","$.Parameters.mathematic06.mathematic06_math_degased_cond_unit"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","0dfdd653-c2b3-11e2-88cd-000c29ddfaa4","unit","UNIT"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_degased_cond_pv","facc0ca4-c2b2-11e2-9a38-000c29ddfaa4","Degased Conductivity.Value.PV","Degased Conductivity.Value.PV"),
             };
             }
 
@@ -216,11 +216,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_rh_calculation_pv_time_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 212, true, (byte) 5),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_rh_calculation_pv_time_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_rh_calculation_pv_time","fa3f5d11-c2b2-11e2-9d17-000c29ddfaa4","rH calculated.PV_Time","rH calculated.PV_Time"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 212, true, (byte) 5),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_rh_calculation_pv_time_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_rh_calculation_pv_time","fa3f5d11-c2b2-11e2-9d17-000c29ddfaa4","rH calculated.PV_Time","rH calculated.PV_Time"),
             };
             }
 
@@ -232,11 +232,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_ph_calculation_pv_time_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 206, true, (byte) 5),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_ph_calculation_pv_time_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_ph_calculation_pv_time","fa599be1-c2b2-11e2-a72d-000c29ddfaa4","Calculated pH.Value.PV_Time","Calculated pH.Value.PV_Time"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 206, true, (byte) 5),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_ph_calculation_pv_time_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_ph_calculation_pv_time","fa599be1-c2b2-11e2-a72d-000c29ddfaa4","Calculated pH.Value.PV_Time","Calculated pH.Value.PV_Time"),
             };
             }
 
@@ -248,12 +248,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_degased_cond_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 197, true, (byte) 4),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_degased_cond_measurement_status_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_degased_cond_measurement_status_Enumerated8)),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_degased_cond_measurement_status","facc0ca5-c2b2-11e2-a2e4-000c29ddfaa4","Degased Conductivity.Value.Status","Degased Conductivity.Value.Status"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 197, true, (byte) 4),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_degased_cond_measurement_status_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(mathematic06_math_degased_cond_measurement_status_Enumerated8)),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_degased_cond_measurement_status","facc0ca5-c2b2-11e2-a2e4-000c29ddfaa4","Degased Conductivity.Value.Status","Degased Conductivity.Value.Status"),
             };
             }
 
@@ -264,11 +264,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             static DataObjectDecoratorAttributeBase[] mathematic06_math_rh_calculation_range_begin_of_range_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 214, false, (byte) 0),
-            new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-            new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_rh_calculation_range_begin_of_range_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
-            new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_rh_calculation_range_begin_of_range","fabdb4e2-c2b2-11e2-bbc0-000c29ddfaa4","rH calculated.Range.Begin_of_Range","rH calculated.Range.Begin_of_Range"),
+                new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte) 6, (byte) 214, false, (byte) 0),
+            new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+            new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(mathematic06_math_rh_calculation_range_begin_of_range_global_dep),"$.Parameters.mathematic06.mathematic06_math_calculation_mode"),
+            new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","mathematic06_math_rh_calculation_range_begin_of_range","fabdb4e2-c2b2-11e2-bbc0-000c29ddfaa4","rH calculated.Range.Begin_of_Range","rH calculated.Range.Begin_of_Range"),
             };
             }
         }

@@ -1,16 +1,16 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     using System;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.DataObjects.DataTypes;
-    using CoDIA.Extension.Frameworks.DataObjects.Enums;
-    using CoDIA.Extension.Frameworks.DataObjects.Mappings;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.L1IO.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.DataObjects.DataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Enums;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Mappings;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.L1IO.Attributes;
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         

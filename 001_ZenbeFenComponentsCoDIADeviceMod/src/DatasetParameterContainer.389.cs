@@ -32,10 +32,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 100, false), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_bsb_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-					new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_bsb_damped_unit_Enumerated16)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_bsb_damped_unit_Enumerated16)),
 					new ConstantLabelAttribute("DeviceModelResources", "sac_bsb_damped_unit", "0f362f40-c2b3-11e2-8d15-000c29ddfaa4", "SAC_BSB_DAMPED_UNIT", "SAC_BSB_DAMPED_UNIT")
 			    };
 			}
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 87, true, 5), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_absorption_damped_pv_time_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_absorption_damped_pv_time", "fa823265-c2b2-11e2-ba59-000c29ddfaa4", "Absorbtion.Value.PV_Time", "Absorbtion.Value.PV_Time")
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 90, true, 5), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_csb_damped_pv_time_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_csb_damped_pv_time", "fac025d7-c2b2-11e2-a436-000c29ddfaa4", "CSB.Value.PV_Time", "CSB.Value.PV_Time")
@@ -85,10 +85,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 81, true, 4), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_sac_damped_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-					new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_sac_damped_measurement_status_Enumerated8)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_sac_damped_measurement_status_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_sac_damped_measurement_status", "faa37604-c2b2-11e2-9960-000c29ddfaa4", "SAC.Value.Status", "SAC.Value.Status")
 			    };
 			}
@@ -106,10 +106,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 90, true, 0), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_csb_damped_pv_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_sac02.meas_sac02_sac_csb_damped_unit"),
-					new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0f362f41-c2b3-11e2-b90c-000c29ddfaa4", "unit", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0f362f41-c2b3-11e2-b90c-000c29ddfaa4", "unit", "UNIT"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_csb_damped_pv", "fac025d5-c2b2-11e2-b6ae-000c29ddfaa4", "CSB.Value.PV", "CSB.Value.PV")
 			    };
 			}
@@ -124,10 +124,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 94, false), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_toc_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-					new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_toc_damped_unit_Enumerated16)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_toc_damped_unit_Enumerated16)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_toc_damped_unit", "0f362f42-c2b3-11e2-adfa-000c29ddfaa4", "TOC.Unit", "TOC.Unit")
 			    };
 			}
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 92, false, 0), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_csb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_csb_damped_range_begin_of_range", "fa6582a3-c2b2-11e2-a08a-000c29ddfaa4", "CSB.Range.Begin_of_Range", "CSB.Range.Begin_of_Range")
@@ -161,10 +161,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 88, false), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_absorption_damped_unit_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-					new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_absorption_damped_unit_Enumerated16)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_absorption_damped_unit_Enumerated16)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_absorption_damped_unit", "0f362f43-c2b3-11e2-8adf-000c29ddfaa4", "Absorbtion.Unit", "Absorbtion.Unit")
 			    };
 			}
@@ -181,10 +181,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 102, true, 0), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_khb_damped_pv_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type", "$.Parameters.meas_sac02.meas_sac02_sac_khb_damped_unit"),
-					new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0f362f44-c2b3-11e2-888b-000c29ddfaa4", "unit", "UNIT"),
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0f362f44-c2b3-11e2-888b-000c29ddfaa4", "unit", "UNIT"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_khb_damped_pv", "fab688fa-c2b2-11e2-974c-000c29ddfaa4", "KHB.Value.PV", "KHB.Value.PV")
 			    };
 			}
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 101, false, 4), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_bsb_damped_range_end_of_range", "fa0fc18d-c2b2-11e2-b41f-000c29ddfaa4", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range")
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 95, false, 0), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_toc_damped_range_begin_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_toc_damped_range_begin_of_range", "fa29d940-c2b2-11e2-be6e-000c29ddfaa4", "SAC_TOC_DAMPED_RANGE.Begin_of_Range", "SAC_TOC_DAMPED_RANGE.Begin_of_Range")
@@ -234,10 +234,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 84, true, 4), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_transmission_damped_measurement_status_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
-					new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_transmission_damped_measurement_status_Enumerated8)),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac02_sac_transmission_damped_measurement_status_Enumerated8)),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_transmission_damped_measurement_status", "f9f311c6-c2b2-11e2-841b-000c29ddfaa4", "Transmission.Value.Status", "Transmission.Value.Status")
 			    };
 			}
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 89, false, 4), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_sac_absorption_damped_range_end_of_range_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_sac02_sac_absorption_damped_range_end_of_range", "face7ddb-c2b2-11e2-ba78-000c29ddfaa4", "Absorbtion.Range.End_of_Range", "Absorbtion.Range.End_of_Range")
@@ -272,12 +272,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return new DataObjectDecoratorAttributeBase[]
 			    {
 					new CommunicationConfigPROFIBUSSlotAttribute(18, 71, true), 
-					new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
 					new NoConstraintsAttribute(), 
 					new DependencyAttribute(typeof(meas_sac02_st_rev_global_dep), "$.Parameters.sensor02.sensor02_active_sensor_type"),
 					new RefreshParametersAttribute("meas_sac02_sac_csb_damped_measurement_status", "meas_sac02_sac_temperature_damped_range_end_of_range", "meas_sac02_sac_transmission_damped_range_begin_of_range", "meas_sac02_sac_temperature_damped_pv_time", "meas_sac02_sac_sac_damped_range_end_of_range", "meas_sac02_sac_sac_damped_range_begin_of_range", "meas_sac02_sac_bsb_damped_pv_time", "meas_sac02_sac_temperature_damped_range_begin_of_range", "meas_sac02_sac_temperature_damped_unit", "meas_sac02_sac_khb_damped_pv_time", "meas_sac02_sac_transmission_damped_unit", "meas_sac02_sac_transmission_damped_pv_time", "meas_sac02_sac_sac_damped_pv", "meas_sac02_sac_csb_damped_range_end_of_range", "meas_sac02_sac_sac_damped_unit", "meas_sac02_sac_bsb_damped_measurement_status", "meas_sac02_sac_toc_damped_range_end_of_range", "meas_sac02_sac_absorption_damped_range_begin_of_range", "meas_sac02_sac_doc_damped_range_begin_of_range", "meas_sac02_sac_doc_damped_range_end_of_range", "meas_sac02_sac_khb_damped_range_begin_of_range", "meas_sac02_sac_doc_damped_measurement_status", "meas_sac02_sac_doc_damped_pv", "meas_sac02_sac_absorption_damped_pv", "meas_sac02_sac_bsb_damped_range_begin_of_range", "meas_sac02_sac_transmission_damped_range_end_of_range", "meas_sac02_sac_toc_damped_measurement_status", "meas_sac02_sac_bsb_damped_pv", "meas_sac02_sac_temperature_damped_measurement_status", "meas_sac02_sac_doc_damped_unit", "meas_sac02_sac_absorption_damped_measurement_status", "meas_sac02_sac_khb_damped_measurement_status", "meas_sac02_sac_doc_damped_pv_time", "meas_sac02_sac_khb_damped_unit", "meas_sac02_sac_toc_damped_pv", "meas_sac02_sac_csb_damped_unit", "meas_sac02_sac_toc_damped_pv_time", "meas_sac02_sac_sac_damped_pv_time", "meas_sac02_sac_bsb_damped_unit", "meas_sac02_sac_absorption_damped_pv_time", "meas_sac02_sac_csb_damped_pv_time", "meas_sac02_sac_sac_damped_measurement_status", "meas_sac02_sac_csb_damped_pv", "meas_sac02_sac_toc_damped_unit", "meas_sac02_sac_csb_damped_range_begin_of_range", "meas_sac02_sac_absorption_damped_unit", "meas_sac02_sac_khb_damped_pv", "meas_sac02_sac_bsb_damped_range_end_of_range", "meas_sac02_sac_toc_damped_range_begin_of_range", "meas_sac02_sac_transmission_damped_measurement_status", "meas_sac02_sac_absorption_damped_range_end_of_range", "meas_sac02_sac_temperature_damped_pv", "meas_sac02_sac_transmission_damped_pv", "meas_sac02_sac_khb_damped_range_end_of_range"),
 					new ConstantLabelAttribute("DeviceModelResources", "st_rev", "0f38a040-c2b3-11e2-ad87-000c29ddfaa4", "ST_REV", "ST_REV"),
-					new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
 			    };
 			}
 

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)132,true,(byte)0),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)132,true,(byte)0),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_tc_conductivity_pv_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type", @"$.Parameters.meas_cond07.meas_cond07_cond_tc_conductivity_unit"}),
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)132,true,(byte)4),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)132,true,(byte)4),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_tc_conductivity_measurement_status_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)134,false,(byte)0),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)134,false,(byte)0),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_tc_conductivity_range_begin_of_range_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)132,true,(byte)5),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)132,true,(byte)5),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_tc_conductivity_pv_time_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)143,false,(byte)0),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)143,false,(byte)0),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_concentration_range_begin_of_range_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)141,true,(byte)0),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)141,true,(byte)0),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_concentration_pv_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type", @"$.Parameters.meas_cond07.meas_cond07_cond_concentration_unit"}),
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)135,true,(byte)0),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)135,true,(byte)0),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_resistivity_pv_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type", @"$.Parameters.meas_cond07.meas_cond07_cond_resistivity_unit"}),
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)142,false),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)142,false),
 				new DeviceReadableWritableAttribute(true,true),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_concentration_unit_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)137,false,(byte)0),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)137,false,(byte)0),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_resistivity_range_begin_of_range_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)137,false,(byte)4),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)137,false,(byte)4),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_resistivity_range_end_of_range_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)141,true,(byte)4),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)141,true,(byte)4),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_concentration_measurement_status_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)138,true,(byte)0),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)138,true,(byte)0),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_concentration_tds_pv_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type", @"$.Parameters.meas_cond07.meas_cond07_cond_concentration_tds_unit"}),
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)138,true,(byte)4),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)138,true,(byte)4),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_concentration_tds_measurement_status_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)128,false),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)128,false),
 				new DeviceReadableWritableAttribute(true,false),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_meas_param_global_dep), new string[]{ @"$.Parameters.sensor07.sensor07_active_sensor_type"}),
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return
 				new DataObjectDecoratorAttributeBase[]
 				{
-				new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)139,false),
+				new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)15,(byte)139,false),
 				new DeviceReadableWritableAttribute(true,true),
 				new NoConstraintsAttribute(),
 				new DependencyAttribute(typeof(meas_cond07_cond_concentration_tds_unit_global_dep), new string[]{ @"$.Parameters.meas_cond07.meas_cond07_cond_meas_param", @"$.Parameters.sensor07.sensor07_active_sensor_type"}),

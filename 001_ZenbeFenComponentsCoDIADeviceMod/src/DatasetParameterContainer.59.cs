@@ -4,9 +4,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	#pragma warning disable 1591,0246,1573
 
 	#region Using declarations
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using RM = CoDIA.Extension.Frameworks.EDDDataObjects.ResourceManager;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using RM = global::CoDIA.Extension.Frameworks.EDDDataObjects.ResourceManager;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	#endregion
 
 
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // across records.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         203,
@@ -88,17 +88,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         4
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_difference_cond_measurement_status_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
                         typeof(mathematic05_math_difference_cond_measurement_status_Enumerated8)
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_difference_cond_measurement_status",
                         "fa8ba84d-c2b2-11e2-af51-000c29ddfaa4",
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // begin-of-range fields use the same pair at indexes 199, 211 and 214.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         202,
@@ -126,14 +126,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         0
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_difference_range_begin_of_range_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_difference_range_begin_of_range",
                         "fa86ed59-c2b2-11e2-b967-000c29ddfaa4",
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // field without updating every path here would detach all of these dependencies.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         206,
@@ -162,17 +162,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         4
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_ph_calculation_measurement_status_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
                         typeof(mathematic05_math_ph_calculation_measurement_status_Enumerated8)
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_ph_calculation_measurement_status",
                         "fa599bdd-c2b2-11e2-b525-000c29ddfaa4",
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // record.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         197,
@@ -202,20 +202,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         0
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_degased_cond_pv_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode","$.Parameters.mathematic05.mathematic05_math_degased_cond_unit"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
                         "DeviceModelResources", 
                         "_unit", 
                         "0e077340-c2b3-11e2-b404-000c29ddfaa4",
                         "unit",
                         "UNIT"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_degased_cond_pv",
                         "facc0ca1-c2b2-11e2-8c1a-000c29ddfaa4",
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         206,
@@ -241,14 +241,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         5
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_ph_calculation_pv_time_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_ph_calculation_pv_time",
                         "fa599bde-c2b2-11e2-bbd0-000c29ddfaa4",
@@ -268,24 +268,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // which matches the 16-bit enumerated type of the field.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         207,
 
                         false
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, true
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_ph_calculation_unit_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
                         typeof(mathematic05_math_ph_calculation_unit_Enumerated16)
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_ph_calculation_unit",
                         "0e077341-c2b3-11e2-8fbf-000c29ddfaa4",
@@ -302,24 +302,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         210,
 
                         false
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, true
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_redundancy_unit_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
                         typeof(mathematic05_math_redundancy_unit_Enumerated16)
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_redundancy_unit",
                         "0e077342-c2b3-11e2-847f-000c29ddfaa4",
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         211,
@@ -346,14 +346,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         0
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_redundancy_range_begin_of_range_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_redundancy_range_begin_of_range",
                         "fa29d93a-c2b2-11e2-bec7-000c29ddfaa4",
@@ -370,7 +370,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         199,
@@ -379,14 +379,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         0
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_degased_cond_range_begin_of_range_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_degased_cond_range_begin_of_range",
                         "fa8e195b-c2b2-11e2-bc6d-000c29ddfaa4",
@@ -403,7 +403,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         197,
@@ -412,17 +412,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         4
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_degased_cond_measurement_status_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
                         typeof(mathematic05_math_degased_cond_measurement_status_Enumerated8)
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_degased_cond_measurement_status",
                         "facc0ca2-c2b2-11e2-bfa9-000c29ddfaa4",
@@ -439,24 +439,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         198,
 
                         false
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, true
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_degased_cond_unit_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(
                         typeof(mathematic05_math_degased_cond_unit_Enumerated16)
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_degased_cond_unit",
                         "0e077343-c2b3-11e2-a065-000c29ddfaa4",
@@ -476,7 +476,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // fields keep separate unit resources even though both use the "_unit" key.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         212,
@@ -485,20 +485,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         0
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_rh_calculation_pv_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode","$.Parameters.mathematic05.mathematic05_math_rh_calculation_unit"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(
                         "DeviceModelResources", 
                         "_unit", 
                         "0e077344-c2b3-11e2-93ff-000c29ddfaa4",
                         "unit",
                         "UNIT"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_rh_calculation_pv",
                         "fa3f5d0c-c2b2-11e2-913e-000c29ddfaa4",
@@ -515,7 +515,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         208,
@@ -524,14 +524,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         4
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_ph_calculation_range_end_of_range_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_ph_calculation_range_end_of_range",
                         "fa4db4ed-c2b2-11e2-bc9c-000c29ddfaa4",
@@ -547,7 +547,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         214,
@@ -556,14 +556,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         0
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_rh_calculation_range_begin_of_range_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_rh_calculation_range_begin_of_range",
                         "fabdb4e0-c2b2-11e2-b2f4-000c29ddfaa4",
@@ -580,7 +580,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(
                         5,
 
                         197,
@@ -589,14 +589,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
                         5
                     ),
-                    new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(
                         true, false
                     ),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(
                         typeof(mathematic05_math_degased_cond_pv_time_global_dep),
                         "$.Parameters.mathematic05.mathematic05_math_calculation_mode"),
-                    new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
+                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(
                         "DeviceModelResources", 
                         "mathematic05_math_degased_cond_pv_time",
                         "facc0ca3-c2b2-11e2-b2eb-000c29ddfaa4",

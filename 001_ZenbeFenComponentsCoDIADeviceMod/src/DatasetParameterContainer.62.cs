@@ -5,23 +5,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection.Emit;
 
-    using CoDIA.BasicDataTypes;
-    using CoDIA.BasicDataTypes.BasicDataTypeConstraint;
-    using CoDIA.Services;
-    using CoDIA.Services.DataTypeBuilding;
-    using CoDIA.Services.Interfaces.ToBeClarified;
-    using CoDIA.Services.Interfaces;
-    using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Tracing;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceDomain;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Device;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectGuiUtils;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.ProcessData;
-    using CoDIA.Extension.Frameworks.DataObjects.AssetManagement;
-    using CoDIA.Extension.Frameworks.DataObjects.AssetManagement.Plugin;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataObjectGuiUtilsExtension;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.BasicDataTypes.BasicDataTypeConstraint;
+    using global::CoDIA.Services;
+    using global::CoDIA.Services.DataTypeBuilding;
+    using global::CoDIA.Services.Interfaces.ToBeClarified;
+    using global::CoDIA.Services.Interfaces;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Tracing;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceDomain;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Device;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectGuiUtils;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.ProcessData;
+    using global::CoDIA.Extension.Frameworks.DataObjects.AssetManagement;
+    using global::CoDIA.Extension.Frameworks.DataObjects.AssetManagement.Plugin;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DataObjectGuiUtilsExtension;
 
     using System.Runtime.InteropServices;
 
@@ -49,11 +49,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // trailing byte is the only thing that tells the two members apart, so each member
                 // of one index needs a distinct value.
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)50, false, (global::System.Byte)5);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Convert.ToByte(0) yields the same byte as a plain 0 literal. The default is off,
                 // matching the help text, which says writing 0 disables simulation.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
                 // The label key and the two display strings are looked up in DeviceModelResources.
                 // The string name must match the key used in the refresh list of ai05_st_rev, or
                 // that entry will not find this parameter.
@@ -74,10 +74,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Begin_of_Range is given last byte 0 in slot 5, index 27. Any sibling member
                 // added to this index needs a different last byte.
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)27, false, (global::System.Byte)0);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // A float default of 0f, so a fresh configuration starts the PV scale at zero.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0f);
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0f);
                 _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_pv_scale_begin_of_range", "fa9c4a13-c2b2-11e2-9c08-000c29ddfaa4", "PV scale.Begin_of_Range", "PV scale.Begin_of_Range");
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
                 return _attributes;
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // This slot attribute has no trailing byte, unlike the record members above, since
                 // the parameter stands alone at slot 5, index 33.
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)33, false);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The default of 1 is a raw U8, and the option list in ai05_fsafe_type_Enumerated8
                 // supplies the text shown for it. Changing one without the other can show a
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Dynamic list: its options come from the named enumerated type at run time
                 // instead of a fixed table. ai05_fsafe_value depends on this parameter through its
                 // dependency path.
-                _attributes[4] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ai05_fsafe_type_Enumerated8));
+                _attributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ai05_fsafe_type_Enumerated8));
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_fsafe_type", "0e64604f-c2b3-11e2-a39c-000c29ddfaa4", "Fail safe type", "Fail safe type");
                 _attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_FSAFE_TYPE", "1dada53f-220c-4900-84ee-e212cb7735ad", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.");
                 return _attributes;
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)30, false);
                 // Readable but not writable, so the tool shows Channel and never sends it to the
                 // device.
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_channel", "0e646050-c2b3-11e2-8e5a-000c29ddfaa4", "Channel", "Channel");
                 _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_CHANNEL", "2a1b27c6-41f9-490c-b327-05bb6cb9c18a", "Reference to the active Transducer Block which provides the measurement value to the Function Block.", "Reference to the active Transducer Block which provides the measurement value to the Function Block.");
@@ -143,12 +143,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Six entries, the same layout as the other float limits.
                 DataObjectDecoratorAttributeBase[] _attributes = new DataObjectDecoratorAttributeBase[6];
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)41, false);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // This is the negative float extreme. Its magnitude of 3.4E+38 is just below
                 // float.MaxValue, about 3.4028E+38, so the literal fits a float without
                 // overflowing to infinity. Mirrors the Hi Hi Lim default.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(-3.40000009536743E+38f);
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(-3.40000009536743E+38f);
                 _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_lo_lim", "0e646051-c2b3-11e2-b0f3-000c29ddfaa4", "Lo Lim", "Lo Lim");
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_LO_LIM", "9bde6f3d-eeeb-496d-9f96-b4917cb3b72c", "The setting for the lower warning limit in engineering units.", "The setting for the lower warning limit in engineering units.");
                 return _attributes;
@@ -169,13 +169,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)17, true);
                 // Readable only, because the help text says the device itself changes this number
                 // on each write to static data.
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // Names of the parameters to re-read together with the static revision. Each
                 // string must match a parameter name exactly, including the ai05_ prefix. A
                 // parameter missing from this list is not refreshed by this attribute. Renaming a
                 // parameter without updating its string here silently drops it from the refresh.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
                     "ai05_out_scale_units_index",
                     "ai05_batch_phase",
                     "ai05_simulate_simulate_enabled",
@@ -220,13 +220,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Seven entries, because Lin type carries an enumerated list.
                 DataObjectDecoratorAttributeBase[] _attributes = new DataObjectDecoratorAttributeBase[7];
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)29, false);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The default raw value is 0, and its display text comes from
                 // ai05_lin_type_Enumerated8.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0);
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0);
                 // Dynamic list, the same mechanism as Fail safe type.
-                _attributes[4] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ai05_lin_type_Enumerated8));
+                _attributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ai05_lin_type_Enumerated8));
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_lin_type", "0e66d150-c2b3-11e2-937c-000c29ddfaa4", "Lin type", "Lin type");
                 _attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_LIN_TYPE", "af942c46-b0b9-45b9-801a-06378f30cbcb", "Type of linearization.", "Type of linearization.");
                 return _attributes;
@@ -243,11 +243,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // A float parameter at slot 5, index 32, with no trailing byte.
                 DataObjectDecoratorAttributeBase[] _attributes = new DataObjectDecoratorAttributeBase[6];
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)32, false);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // A default of 0f. By the help text, this is a PT1 time constant in seconds, so
                 // zero means no smoothing time.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0f);
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0f);
                 _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_pv_ftime", "0e66d151-c2b3-11e2-8947-000c29ddfaa4", "PV filter time", "PV filter time");
                 // Example from the help text: with a time constant of 2 s, a step on the input
                 // reaches 63.21 % of its final value after 2 s.
@@ -269,11 +269,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Last byte 10; EU_at_100 uses 0 and EU_at_0 uses 4. Keep these three distinct
                 // when editing any of them.
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)28, false, (global::System.Byte)10);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The U8 default is 0, written with Convert.ToByte like the Simulate_Enabled
                 // default.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(0));
                 _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_out_scale_decimal_point", "fa978f39-c2b2-11e2-aba2-000c29ddfaa4", "Out scale.Decimal_Point", "Out scale.Decimal_Point");
                 // The same help key, GUID and text as the other two Out scale members. Edit all
                 // three together so the help stays identical.
@@ -293,11 +293,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] _attributes = new DataObjectDecoratorAttributeBase[6];
                 // Last byte 4, between EU_at_100 (0) and Decimal_Point (10).
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)28, false, (global::System.Byte)4);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // A lower range default of 0f. Together with EU_at_100, this gives the default
                 // output span.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0f);
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0f);
                 _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_out_scale_eu_at_0", "fa978f36-c2b2-11e2-af4c-000c29ddfaa4", "Out scale.EU_at_0", "Out scale.EU_at_0");
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
                 return _attributes;
@@ -315,13 +315,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] _attributes = new DataObjectDecoratorAttributeBase[7];
                 // Slot 5, index 34, standing alone with no trailing byte.
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)34, false);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0f);
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(0f);
                 // Re-evaluated through ai05_fsafe_value_global_dep whenever the referenced
                 // parameter changes. The path string must track the container and parameter names
                 // exactly, or the dependency no longer resolves.
-                _attributes[4] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ai05_fsafe_value_global_dep), new string[] {
+                _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ai05_fsafe_value_global_dep), new string[] {
                     "$.Parameters.ai05.ai05_fsafe_type"});
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_fsafe_value", "0e66d152-c2b3-11e2-b586-000c29ddfaa4", "Fail safe value", "Fail safe value");
                 // The label and help text belong to this parameter only; the fail-safe type
@@ -342,11 +342,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] _attributes = new DataObjectDecoratorAttributeBase[6];
                 // Last byte 0, distinct from the 5 used by Simulate_Enabled.
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)50, false, (global::System.Byte)0);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // A status byte default given as a raw U8. No enumerated list is attached, so the
                 // tool shows the number as is.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(79));
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(Convert.ToByte(79));
                 _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_simulate_simulate_status", "faa5e70e-c2b2-11e2-81f7-000c29ddfaa4", "Simulate.Simulate_Status", "Simulate.Simulate_Status");
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_SIMULATE", "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c", "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.", "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.");
                 return _attributes;
@@ -364,11 +364,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] _attributes = new DataObjectDecoratorAttributeBase[6];
                 // Last byte 0, the first member of this index.
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)28, false, (global::System.Byte)0);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // An upper range default of 51266f. With EU_at_0 at 0f, the default output span
                 // runs from 0 to 51266.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(51266f);
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(51266f);
                 _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_out_scale_eu_at_100", "fa978f35-c2b2-11e2-a62c-000c29ddfaa4", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
                 return _attributes;
@@ -387,14 +387,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The third argument is true and the access is read-only, the same as Static
                 // Revision No. The last byte is 4 within slot 5, index 26.
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)26, true, (global::System.Byte)4);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The default status byte is 0, and its display text comes from
                 // ai05_out_status_Enumerated8.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0);
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0);
                 // A constant list, unlike the dynamic lists of Fail safe type and Lin type, so its
                 // options are fixed by the type.
-                _attributes[4] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ai05_out_status_Enumerated8));
+                _attributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(ai05_out_status_Enumerated8));
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_out_status", "faaf5ce3-c2b2-11e2-b650-000c29ddfaa4", "OUT.Status", "OUT.Status");
                 _attributes[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT", "c7472dde-1656-4588-a7b4-18216525aa5d", "OUT contains the current measurement value.", "OUT contains the current measurement value.");
                 return _attributes;
@@ -411,11 +411,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Six entries, the same layout as Lo Lim.
                 DataObjectDecoratorAttributeBase[] _attributes = new DataObjectDecoratorAttributeBase[6];
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)37, false);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // The positive float extreme, just below float.MaxValue. It is the counterpart of
                 // the Lo Lim default.
-                _attributes[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(3.40000009536743E+38f);
+                _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(3.40000009536743E+38f);
                 _attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai05_hi_hi_lim", "0e66d154-c2b3-11e2-8fed-000c29ddfaa4", "Hi Hi Lim", "Hi Hi Lim");
                 _attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_HI_HI_LIM", "5bb0fb65-3de9-4e4d-8a22-9634929bb41d", "The setting for the upper alarm limit in engineering units.", "The setting for the upper alarm limit in engineering units.");
                 return _attributes;
@@ -434,7 +434,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Last byte 0 within slot 5, index 24. Other Batch members that share this index
                 // need other bytes.
                 _attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((global::System.Byte)5, (global::System.Byte)24, false, (global::System.Byte)0);
-                _attributes[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+                _attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 _attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // A U32 default of 0 for the batch ID.
                 _attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute(0);

@@ -33,15 +33,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				// Value and status share slot 8, index 128. The last argument, 0 here and 1 for
 				// the status, picks the element inside that one record. Swapping or reusing these
 				// positions would read the wrong byte of the record.
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(8, 128, true, 0);
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(8, 128, true, 0);
 				// The second flag is false for every entry in this file except the op code, the
 				// ident number selector and the tag description.
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 				// The arguments are the resource set, the resource key, a fixed identifier, and
 				// two fallback texts, which are the same here. The identifier must stay unique per
 				// label.
-				attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"outputrelay08_relay_state_value", @"f9f7ccae-c2b2-11e2-8594-000c29ddfaa4", @"Relay State.Value", @"Relay State.Value");
+				attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"outputrelay08_relay_state_value", @"f9f7ccae-c2b2-11e2-8594-000c29ddfaa4", @"Relay State.Value", @"Relay State.Value");
 				return attrs;
 			}
 			
@@ -53,13 +53,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 				// This is element 1 of the record at slot 8, index 128, next to the value at
 				// element 0.
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(8, 128, true, 1);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(8, 128, true, 1);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 				// A constant list. The same kind of status value on the pb block uses the dynamic
 				// variant instead.
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.outputrelay08_relay_state_status_Enumerated8));
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"outputrelay08_relay_state_status", @"f9f7ccaf-c2b2-11e2-acd3-000c29ddfaa4", @"Relay State.Status", @"Relay State.Status");
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.outputrelay08_relay_state_status_Enumerated8));
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"outputrelay08_relay_state_status", @"f9f7ccaf-c2b2-11e2-acd3-000c29ddfaa4", @"Relay State.Status", @"Relay State.Status");
 				return attrs;
 			}
 
@@ -83,22 +83,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[4];
 				// The pb block sits in slot 0. Its parameters differ only by index, so two entries
 				// must never share one index.
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 93, true);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_dpv0_watchdog_timeout", @"0b0556d0-c2b3-11e2-aea8-000c29ddfaa4", @"DPV0 state", @"DPV0 state");
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 93, true);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_dpv0_watchdog_timeout", @"0b0556d0-c2b3-11e2-aea8-000c29ddfaa4", @"DPV0 state", @"DPV0 state");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_current_diag_sourcetype_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 100, true);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 100, true);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 				// A dynamic list, which, unlike the constant list on the relay status, is not
 				// fixed by the type alone.
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_current_diag_sourcetype_Enumerated8));
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_current_diag_sourcetype", @"0b0556d1-c2b3-11e2-9fda-000c29ddfaa4", @"Source Modul Type", @"Source Modul Type");
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_current_diag_sourcetype_Enumerated8));
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_current_diag_sourcetype", @"0b0556d1-c2b3-11e2-9fda-000c29ddfaa4", @"Source Modul Type", @"Source Modul Type");
 				return attrs;
 			}
 			
@@ -106,45 +106,45 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
 				// The third slot argument is false for the serial numbers, tag, op code and
 				// addressing identity entries, and true for the diagnosis and state entries.
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 28, false);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 28, false);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 				// Serial numbers are held to 16 characters, half the 32 allowed for the tag
 				// description.
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_device_ser_num", @"0b0556d2-c2b3-11e2-a441-000c29ddfaa4", @"Device (nameplate)", @"Device (nameplate)");
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_device_ser_num", @"0b0556d2-c2b3-11e2-a441-000c29ddfaa4", @"Device (nameplate)", @"Device (nameplate)");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_dpv0_fault_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 95, true);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_dpv0_fault_Enumerated8));
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_dpv0_fault", @"0b0556d3-c2b3-11e2-993d-000c29ddfaa4", @"DPV0 state", @"DPV0 state");
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 95, true);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_dpv0_fault_Enumerated8));
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_dpv0_fault", @"0b0556d3-c2b3-11e2-993d-000c29ddfaa4", @"DPV0 state", @"DPV0 state");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_cpu_ser_num_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 134, false);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_cpu_ser_num", @"0b0556d4-c2b3-11e2-afae-000c29ddfaa4", @"CPU modul", @"CPU modul");
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 134, false);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_cpu_ser_num", @"0b0556d4-c2b3-11e2-afae-000c29ddfaa4", @"CPU modul", @"CPU modul");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_extension_modul_4_ser_num_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 140, false);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 140, false);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
 				// The display text's slot number is one lower than the number in the field name.
 				// The same holds for module 3, shown as slot 2.
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_extension_modul_4_ser_num", @"0b0556d5-c2b3-11e2-896f-000c29ddfaa4", @"Modul slot 3", @"Modul slot 3");
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_extension_modul_4_ser_num", @"0b0556d5-c2b3-11e2-896f-000c29ddfaa4", @"Modul slot 3", @"Modul slot 3");
 				return attrs;
 			}
 			
@@ -154,41 +154,41 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] pb_udl_op_code_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 173, false);
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 173, false);
 				// This is one of the three entries in the block with the second readable/writable
 				// flag set to true.
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 				// The cast is needed because the int literal must become a ushort. The value must
 				// stay within 0 to 65535.
-				attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33116);
+				attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((ushort)33116);
 				// A constant list, unlike the dynamic lists on the other enumerated pb parameters,
 				// so its entries are fixed by the enum type.
-				attrs[4] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.UDLOperationCode_ENUM16));
+				attrs[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.UDLOperationCode_ENUM16));
 				// The label key drops the "pb_" prefix that the field and method names carry.
-				attrs[5] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"udl_op_code", @"0b0556d6-c2b3-11e2-a6ec-000c29ddfaa4", @"UDL_OP_CODE", @"UDL_OP_CODE");
+				attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"udl_op_code", @"0b0556d6-c2b3-11e2-a6ec-000c29ddfaa4", @"UDL_OP_CODE", @"UDL_OP_CODE");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_ident_number_selector_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 40, false);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_ident_number_selector_Enumerated8));
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_ident_number_selector", @"0b0556d7-c2b3-11e2-94e9-000c29ddfaa4", @"Identnumber selector", @"Identnumber selector");
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 40, false);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_ident_number_selector_Enumerated8));
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_ident_number_selector", @"0b0556d7-c2b3-11e2-94e9-000c29ddfaa4", @"Identnumber selector", @"Identnumber selector");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_number_additional_diag_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 106, true);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_number_additional_diag", @"0b0556d8-c2b3-11e2-9b1a-000c29ddfaa4", @"Additional diagnostics", @"Additional diagnostics");
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 106, true);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_number_additional_diag", @"0b0556d8-c2b3-11e2-9b1a-000c29ddfaa4", @"Additional diagnostics", @"Additional diagnostics");
 				// The help text points out that only the highest-priority diagnosis gets detailed
 				// information when more than one is active.
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_PB_NUMBER_ADDITIONAL_DIAGNOSE", @"7255d289-8f41-4f71-accb-2fbae1314d7e", @"More than 1 diagnosis event is currently active. For the highest priority diagnosis detailed information is provided.", @"More than 1 diagnosis event is currently active. For the highest priority diagnosis detailed information is provided.");
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_PB_NUMBER_ADDITIONAL_DIAGNOSE", @"7255d289-8f41-4f71-accb-2fbae1314d7e", @"More than 1 diagnosis event is currently active. For the highest priority diagnosis detailed information is provided.", @"More than 1 diagnosis event is currently active. For the highest priority diagnosis detailed information is provided.");
 				return attrs;
 			}
 			
@@ -198,58 +198,58 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] pb_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 18, false);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 18, false);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 				// The tag description allows 32 characters, so any default or entered tag longer
 				// than that does not fit.
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(32);
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(32);
 				// The 18-character default fits in the 32-character size set above.
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"Liquistation CSFxx");
-				attrs[5] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_tag_desc", @"0b0556d9-c2b3-11e2-803c-000c29ddfaa4", @"Device tag", @"Device tag");
-				attrs[6] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_PB_TAG_DESC", @"3d9b9292-f9be-449f-82f4-561eb0086baf", @"The tag description of the device.", @"The tag description of the device.");
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute(@"Liquistation CSFxx");
+				attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_tag_desc", @"0b0556d9-c2b3-11e2-803c-000c29ddfaa4", @"Device tag", @"Device tag");
+				attrs[6] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_PB_TAG_DESC", @"3d9b9292-f9be-449f-82f4-561eb0086baf", @"The tag description of the device.", @"The tag description of the device.");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_bus_address_sw_hw_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 94, true);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_bus_address_sw_hw_Enumerated8));
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_bus_address_sw_hw", @"0b0556da-c2b3-11e2-b8f4-000c29ddfaa4", @"Address Mode", @"Address Mode");
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 94, true);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_bus_address_sw_hw_Enumerated8));
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_bus_address_sw_hw", @"0b0556da-c2b3-11e2-b8f4-000c29ddfaa4", @"Address Mode", @"Address Mode");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_device_id_num_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 181, false);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_device_id_num_Enumerated8));
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_device_id_num", @"0b0556db-c2b3-11e2-85f7-000c29ddfaa4", @"Device ID", @"Device ID");
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 181, false);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_device_id_num_Enumerated8));
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_device_id_num", @"0b0556db-c2b3-11e2-85f7-000c29ddfaa4", @"Device ID", @"Device ID");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_profibus_enabled_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 180, false);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_profibus_enabled_Enumerated8));
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_profibus_enabled", @"0b07a0c0-c2b3-11e2-9b34-000c29ddfaa4", @"PROFIBUS enabled", @"PROFIBUS enabled");
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 180, false);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_profibus_enabled_Enumerated8));
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_profibus_enabled", @"0b07a0c0-c2b3-11e2-9b34-000c29ddfaa4", @"PROFIBUS enabled", @"PROFIBUS enabled");
 				return attrs;
 			}
 			
 			static DataObjectDecoratorAttributeBase[] pb_extension_modul_3_ser_num_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 139, false);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 139, false);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);
 				// The slot number is one lower than the number in the name, matching the pattern
 				// used for module 4.
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_extension_modul_3_ser_num", @"0b07a0c2-c2b3-11e2-a58c-000c29ddfaa4", @"Modul slot 2", @"Modul slot 2");
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_extension_modul_3_ser_num", @"0b07a0c2-c2b3-11e2-a58c-000c29ddfaa4", @"Modul slot 2", @"Modul slot 2");
 				return attrs;
 			}
 			
@@ -259,9 +259,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] pb_st_rev_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 17, true);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 17, true);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
 				// When the static revision changes, every data object named here is marked for
 				// re-reading. The help text below says the device bumps this counter on every
 				// write to a static parameter, so this list keeps the cached block values in step
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				// names, not label keys. So "pb_udl_op_code" matches the field, while its label
 				// key is "udl_op_code". The compiler does not check these strings, so a renamed or
 				// added pb parameter must be updated here by hand, or it will keep a stale value.
-				attrs[3] = new CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
+				attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {
 						@"pb_dpv0_watchdog_timeout",
 						@"pb_current_diag_sourcetype",
 						@"pb_device_ser_num",
@@ -349,8 +349,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						@"pb_profile_revision"});
 				// The label key and the refresh trigger both use the "pb_st_rev" form. The relay
 				// block has its own st_rev field.
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_st_rev", @"0b07a0c3-c2b3-11e2-8b15-000c29ddfaa4", @"Static Revision No.", @"Static Revision No.");
-				attrs[5] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_ST_REV", @"5b396bbe-a300-47b5-b533-8f8a6a5153aa", @"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", @"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_st_rev", @"0b07a0c3-c2b3-11e2-8b15-000c29ddfaa4", @"Static Revision No.", @"Static Revision No.");
+				attrs[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", @"PA_ST_REV", @"5b396bbe-a300-47b5-b533-8f8a6a5153aa", @"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", @"The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.");
 				return attrs;
 			}
 			
@@ -360,11 +360,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] pb_last_diag_sourcetype_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[5];
-				attrs[0] = new CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 107, true);
-				attrs[1] = new CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-				attrs[2] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[3] = new CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_last_diag_sourcetype_Enumerated8));
-				attrs[4] = new CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_last_diag_sourcetype", @"0b07a0c4-c2b3-11e2-9c98-000c29ddfaa4", @"Source Modul Type", @"Source Modul Type");
+				attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0, 107, true);
+				attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
+				attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
+				attrs[3] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.pb_last_diag_sourcetype_Enumerated8));
+				attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"pb_last_diag_sourcetype", @"0b07a0c4-c2b3-11e2-9c98-000c29ddfaa4", @"Source Modul Type", @"Source Modul Type");
 				return attrs;
 			}
 		}

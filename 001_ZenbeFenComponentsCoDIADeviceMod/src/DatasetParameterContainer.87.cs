@@ -3,17 +3,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     #region Usings
 
     #region CoDIA Extension EDD Datatypes
-    using CoDIA.Extension.EDDDataTypes.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.DataTypes;
     #endregion
 
     #region CoDIA Extension Frameworks DataObjects
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     #endregion
 
     #region CoDIA Extension Frameworks EDDDataObjects
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
     #endregion
     #endregion // Usings
 

@@ -2,20 +2,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
     using System.ComponentModel;
     
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Containers;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-    using CoDIA.Extension.Frameworks.DataObjects.Services;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.DataTypes.CommonDataTypes.UI;
-    using CoDIA.Extension.DataTypes.CommonDataTypes.SensorTransmitter;
-    using CoDIA.Extension.DataTypes.DataTypesBaseItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Containers;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Services;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.DataTypes.CommonDataTypes.UI;
+    using global::CoDIA.Extension.DataTypes.CommonDataTypes.SensorTransmitter;
+    using global::CoDIA.Extension.DataTypes.DataTypesBaseItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.BasicDataTypes;
     
     
     public partial class DatasetOnlineMenuContainer : ProfibusOnlineSessionBase

@@ -1,26 +1,26 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     using System.ServiceModel;
-    using CoDIA.Contracts;
+    using global::CoDIA.Contracts;
     using System.Runtime.CompilerServices;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.CDI.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.CDI.Attributes.CDIDataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework.CDI.CDIDataObjects;
-    using CoDIA.Extension.Frameworks.Common.Framework.Device;
-    using CoDIA.Extension.Frameworks.Common.Framework.Channel;
-    using CoDIA.Extension.Frameworks.Common.CoDIA.Attributes;
-    using CoDIA.Extension.Frameworks.Common.CoDIA.Attributes.EDD;
-    using CoDIA.Extension.Frameworks.Common.Framework.EDD.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.Common.CoDIA.Attributes.Reports;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.Common.Framework.Reports;
-    using CoDIA.Extension.Frameworks.Common.CDI.DataObjects;
-    using CoDIA.Extension.Frameworks.Common.Framework.PhysicalLayer.Connectors;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Channel;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Services;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.CDI.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.CDI.Attributes.CDIDataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework.CDI.CDIDataObjects;
+    using global::CoDIA.Extension.Frameworks.Common.Framework.Device;
+    using global::CoDIA.Extension.Frameworks.Common.Framework.Channel;
+    using global::CoDIA.Extension.Frameworks.Common.CoDIA.Attributes;
+    using global::CoDIA.Extension.Frameworks.Common.CoDIA.Attributes.EDD;
+    using global::CoDIA.Extension.Frameworks.Common.Framework.EDD.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.Common.CoDIA.Attributes.Reports;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.Common.Framework.Reports;
+    using global::CoDIA.Extension.Frameworks.Common.CDI.DataObjects;
+    using global::CoDIA.Extension.Frameworks.Common.Framework.PhysicalLayer.Connectors;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Channel;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Services;
     
     
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {

@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     using System.Xml.Serialization;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Infrastructure.CoDIASystemException;
-    using CoDIA.Services.DataAccess;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Services.EventProcessing;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Infrastructure.CoDIASystemException;
+    using global::CoDIA.Services.DataAccess;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Services.EventProcessing;
 
     /// <summary>
     /// Lists the live oxygen readings for one menu page. Temperature, compensated current, tau,

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-  using CoDIA.BasicDataTypes;
-  using CoDIA.Extension.EDDDataTypes.ListItem;
-  using CoDIA.Extension.EDDDataTypes.List;
-  using CoDIA.Infrastructure.Localization;
+  using global::CoDIA.BasicDataTypes;
+  using global::CoDIA.Extension.EDDDataTypes.ListItem;
+  using global::CoDIA.Extension.EDDDataTypes.List;
+  using global::CoDIA.Infrastructure.Localization;
 
 /// <summary>
 /// Supplies the 121 selectable units for the damped ion-selective concentration reading. Each entry
@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 /// the members of meas_ise01_ise_concentration_damped_unit_1_Enumerated16_List below, so a change
 /// to one must be made in the other as well.
 /// </summary>
-public class meas_ise01_ise_concentration_damped_unit_1_Enumerated16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+public class meas_ise01_ise_concentration_damped_unit_1_Enumerated16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
 {
     /// <summary>
     /// Download enumeration list

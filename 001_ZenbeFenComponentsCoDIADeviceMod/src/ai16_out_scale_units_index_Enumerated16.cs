@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN // Devi
         /// Builds the enumeration for this parameter. The result has 121 items, at positions 0 to
         /// 120.
         /// </summary>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList() // Implementation of the interface method to construct the list
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList() // Implementation of the interface method to construct the list
         {
             // Each entry holds its list position, the unit code as uint and a LocalizedString. The
             // LocalizedString takes the resource set, the resource key, an identifier and the same
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN // Devi
             // unique. To add a unit without shifting the positions of the others, append it at
             // 121. Several codes share display texts, for example 1062 at positions 14 and 113, or
             // "ppm" for 1423 and 34018, so a text alone does not identify an entry.
-            var list = new CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] // Create the initialize list with IDs and Enum-Keys
+            var list = new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] // Create the initialize list with IDs and Enum-Keys
             {
                 new EnumListItem(0,   (uint)1000, new LocalizedString("DeviceModelResources", "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K", new object[]{})    ),
                 new EnumListItem(1,   (uint)1001, new LocalizedString("DeviceModelResources", "PA_UNIT_1001", "d0cb60b2-d2ad-4b7e-a839-8261d64243f7", "°C", "°C", new object[]{})   ),

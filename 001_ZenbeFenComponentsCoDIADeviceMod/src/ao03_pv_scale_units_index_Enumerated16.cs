@@ -517,7 +517,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         /// Gets the list of the enumeration.
         /// </summary>
         /// <returns>The enumeration item list.</returns>
-        public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
             // Each entry is built as position, unit code, then localized text. Positions run from
             // 0 to 120 in array order with no gaps. A new unit should be appended with the next

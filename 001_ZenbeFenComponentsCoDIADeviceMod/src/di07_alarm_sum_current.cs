@@ -1,4 +1,4 @@
-namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN{using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;using CoDIA.Extension.EDDDataTypes.List;using CoDIA.Extension.EDDDataTypes.ListItem;using CoDIA.Infrastructure.Localization;
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN{using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;using global::CoDIA.Extension.EDDDataTypes.List;using global::CoDIA.Extension.EDDDataTypes.ListItem;using global::CoDIA.Infrastructure.Localization;
 /// <summary>
 /// Supplies the six alarm-summary flags of a 16-bit bit-enumerated value; each entry's mask must
 /// equal the matching member of the nested enum below.

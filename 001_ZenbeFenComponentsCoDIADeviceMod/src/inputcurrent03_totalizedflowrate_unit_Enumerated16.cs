@@ -1,21 +1,21 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.BasicDataTypes.Core.Exceptions;
-    using CoDIA.BasicDataTypes.Core.Logging;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.DataTypes.Dictionaries;
-    using CoDIA.Extension.DataTypes.List;
-    using CoDIA.Extension.DataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.Records;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.Relation;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Helpers;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.BasicDataTypes.Core.Exceptions;
+    using global::CoDIA.BasicDataTypes.Core.Logging;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.DataTypes.Dictionaries;
+    using global::CoDIA.Extension.DataTypes.List;
+    using global::CoDIA.Extension.DataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.Records;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.Relation;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Helpers;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Provides the Enumerated16 list for the attribute:

@@ -4,16 +4,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Services;
-    using CoDIA.Infrastructure;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Infrastructure.MetaInfo;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Services;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.MetaInfo;
     
 
     /// <summary>

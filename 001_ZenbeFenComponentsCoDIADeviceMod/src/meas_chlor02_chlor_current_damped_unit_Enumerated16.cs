@@ -4,7 +4,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Lists every engineering unit a user can choose for the damped chlorine current reading, as

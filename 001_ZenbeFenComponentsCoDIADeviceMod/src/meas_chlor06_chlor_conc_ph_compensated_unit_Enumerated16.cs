@@ -1,22 +1,22 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Infrastructure.Exceptions;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.ErrorCodes;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.Attributes;
-    using CoDIA.Services;
-    using CoDIA.Services.Events;
-    using CoDIA.Services.DataContracts;
-    using CoDIA.Services.Serialization.Json;
-    using CoDIA.Infrastructure.Library;
-    using CoDIA.Services.Client;
-    using CoDIA.Extension.DataTypes.EDD;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Infrastructure.Exceptions;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.ErrorCodes;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.Attributes;
+    using global::CoDIA.Services;
+    using global::CoDIA.Services.Events;
+    using global::CoDIA.Services.DataContracts;
+    using global::CoDIA.Services.Serialization.Json;
+    using global::CoDIA.Infrastructure.Library;
+    using global::CoDIA.Services.Client;
+    using global::CoDIA.Extension.DataTypes.EDD;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Supplies the unit choices for this parameter as an enumeration list, through

@@ -1,11 +1,11 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
     using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.DataTypes.Text;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.DataTypes.Text;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// This class represents the Codia Enumerated type 'meas_cond03_cond_temperature_damped_unit_Enumerated16'.

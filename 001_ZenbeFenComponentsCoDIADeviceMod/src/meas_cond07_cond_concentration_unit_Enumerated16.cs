@@ -1,12 +1,12 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Infrastructure.Localization;
-    using Desktop = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Desktop;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-    using Web = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Web;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Infrastructure.Localization;
+    using Desktop = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Desktop;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+    using Web = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Web;
     
     
     /// <summary>

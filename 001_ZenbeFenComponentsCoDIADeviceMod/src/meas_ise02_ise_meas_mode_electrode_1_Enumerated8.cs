@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-	using CoDIA.Extension.EDDDataTypes.List;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Infrastructure.Localization;
 
 	
 	/// <summary>

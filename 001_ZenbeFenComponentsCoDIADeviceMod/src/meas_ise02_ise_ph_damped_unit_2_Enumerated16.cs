@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.BasicDataTypes.Attributes;
-    using CoDIA.BasicDataTypes.ComplexDataTypes;
-    using CoDIA.BasicDataTypes.Resources;
-    using CoDIA.BasicDataTypes.SimpleDataTypes;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.DataTypes.Attributes;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.BasicDataTypes.Attributes;
+    using global::CoDIA.BasicDataTypes.ComplexDataTypes;
+    using global::CoDIA.BasicDataTypes.Resources;
+    using global::CoDIA.BasicDataTypes.SimpleDataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.DataTypes.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
 
 
     /// <summary>

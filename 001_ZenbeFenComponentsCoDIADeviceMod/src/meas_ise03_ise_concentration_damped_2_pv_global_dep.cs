@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	/// second argument equals 11, and labels it with the unit chosen in the third argument.
 	/// </summary>
 	public class meas_ise03_ise_concentration_damped_2_pv_global_dep :
-		CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+		global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			calcInfo.CheckArgument(arg_50006);
 			EDDEnumerated16DataObject arg_50005 = _arguments[2] as EDDEnumerated16DataObject;
 			calcInfo.CheckArgument(arg_50005);
-			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem vEnumListItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem vEnumListItem;
 		// The unit is applied before the visibility check, so a hidden value still carries the
 		// current unit label.
 		vEnumListItem = arg_50005.GetCurrentItem();

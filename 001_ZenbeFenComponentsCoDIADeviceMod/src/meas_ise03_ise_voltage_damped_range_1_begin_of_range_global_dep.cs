@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	/// together.
 	/// </summary>
 	public class meas_ise03_ise_voltage_damped_range_1_begin_of_range_global_dep :
-		CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+		global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-	using CoDIA.Extension.EDDDataTypes.List;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Infrastructure.Localization;
 	
 	
 	/// <summary>
@@ -15,12 +15,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 		/// <summary>
 		/// Get the list of enumeration items
 		/// </summary>
-		public CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
+		public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList()
 		{
 			// Builds the choices for this unit parameter. Each entry pairs a position index with
 			// the device code that is written to or read from the parameter. The result is a fresh
 			// list on every call, so callers may keep it without affecting later calls.
-			CoDIA.Extension.EDDDataTypes.List.EnumItemsList enumItemsList;
+			global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList enumItemsList;
 			// The array size must equal the number of entries. Index 120 is the last one filled,
 			// so the size is 121. Adding an entry without raising the size throws
 			// IndexOutOfRangeException. Raising the size without filling the new slot leaves a
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			items[120] = new EnumListItem(120, 34018, new LocalizedString("DeviceModelResources", "PA_UNIT_34018", "c0788f48-0807-4b5f-b4e3-7584ee68b1ea", "ppm", "ppm"));
 			// The wrapped array is exactly the one filled above. Any slot left unset would be
 			// passed on as null.
-			enumItemsList = new CoDIA.Extension.EDDDataTypes.List.EnumItemsList(items);
+			enumItemsList = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(items);
 			return enumItemsList;
 		}
 		

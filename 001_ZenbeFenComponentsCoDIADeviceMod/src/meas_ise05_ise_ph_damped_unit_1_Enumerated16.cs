@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.BasicDataTypes.Attributes;
-    using CoDIA.Extension.DataTypes.Attribute;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
-    using CoDIA.Infrastructure.Extension;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Services.DataObjectsService;
+    using global::CoDIA.BasicDataTypes.Attributes;
+    using global::CoDIA.Extension.DataTypes.Attribute;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Attributes;
+    using global::CoDIA.Infrastructure.Extension;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Services.DataObjectsService;
 
     /// <summary>
     /// Supplies the unit choices for the damped pH value. Each entry pairs a numeric unit code with

@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     using System.Collections.Generic;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
     /// <summary>
     /// Supplies the unit choices for the damped pH value of this ion-selective channel. Each choice

@@ -1,12 +1,12 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.EDDDataTypes.List;
-	using CoDIA.Extension.EDDDataTypes.EnumDataTypes;
-	using CoDIA.Extension.EDDDataTypes.SizeDataTypes;
-	using CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.EDDDataTypes.EnumDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.SizeDataTypes;
+	using global::CoDIA.Infrastructure.Localization;
 	/// <summary>
 	/// Supplies the selectable units for this value as an enumeration list; each entry pairs a list
 	/// position with a unit code and a localized display text.

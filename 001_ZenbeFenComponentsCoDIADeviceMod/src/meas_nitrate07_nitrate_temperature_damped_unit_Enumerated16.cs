@@ -1,13 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.EDDBodyDataObjects.TransmitterPart;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.EnterEDDDataObjects.Interfaces.EDDDevicePart.EDDBodyDataObjects.TransmitterPart;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceDataCharacteristic.GraphicTypes;
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EDDBodyDataObjects.TransmitterPart;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.EnterEDDDataObjects.Interfaces.EDDDevicePart.EDDBodyDataObjects.TransmitterPart;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DeviceDataCharacteristic.GraphicTypes;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// Offers the unit choices for the damped nitrate temperature value as a fixed list. Each entry

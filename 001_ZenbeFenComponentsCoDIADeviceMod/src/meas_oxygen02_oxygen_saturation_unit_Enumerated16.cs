@@ -1,13 +1,13 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-	using CoDIA.Infrastructure.Localization;
-	using CoDIA.Extension.EDDDataTypes.List;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Collections;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects;
+	using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Collections;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects;
 
 	/// <summary>
 	/// Supplies the unit choices for the oxygen saturation value through

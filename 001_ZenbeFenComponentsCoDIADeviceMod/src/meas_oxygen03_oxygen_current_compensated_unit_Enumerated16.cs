@@ -1,9 +1,9 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
     /// <seealso cref="CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider" />
     public class meas_oxygen03_oxygen_current_compensated_unit_Enumerated16 : IEDDEnumerationListProvider

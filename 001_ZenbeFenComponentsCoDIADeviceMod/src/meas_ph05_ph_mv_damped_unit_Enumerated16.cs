@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     /// <summary>
 	/// List provider that creates a list from the enumeration meas_ph05_ph_mv_damped_unit_Enumerated16_List
 	/// </summary>
-    public class meas_ph05_ph_mv_damped_unit_Enumerated16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
+    public class meas_ph05_ph_mv_damped_unit_Enumerated16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         /// <summary>
         /// Defines the enumeration items

@@ -5,24 +5,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	using System.Xml.Serialization;
 	using System.ComponentModel.Design;
 	using System.Runtime.CompilerServices;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.EDDDataTypes.List;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.EDDDataTypes.ListItem.Classes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.ComponentModel;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.DataTypes;
-	using CoDIA.Frameworks.DataObjects;
-	using CoDIA.Frameworks.DataObjects.Elements;
-	using CoDIA.Frameworks.DataObjects.Attributes;
-	using CoDIA.Infrastructure.Localization;
-	using CoDIA.Services.Device.Variables;
-	using CoDIA.Frameworks.DeviceApplicationModules.DataItems;
-	using CoDIA.Frameworks.DeviceApplicationModules.Runtime.Device.Variables;
-	using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Runtime;
-	using CoDIA.Frameworks.DeviceApplicationModules;
-	using CoDIA.Frameworks.DeviceApplicationModules.Runtime;
-	using CoDIA.Frameworks.DeviceApplicationModules.UserInterface;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem.Classes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.ComponentModel;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.DataTypes;
+	using global::CoDIA.Frameworks.DataObjects;
+	using global::CoDIA.Frameworks.DataObjects.Elements;
+	using global::CoDIA.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Infrastructure.Localization;
+	using global::CoDIA.Services.Device.Variables;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.DataItems;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.Runtime.Device.Variables;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Runtime;
+	using global::CoDIA.Frameworks.DeviceApplicationModules;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.Runtime;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.UserInterface;
 	
 	/// <summary>
 	/// Supplies the selectable units for this parameter as a fixed list built only from the codes

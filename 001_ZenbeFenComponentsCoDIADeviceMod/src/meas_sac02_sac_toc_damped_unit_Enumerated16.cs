@@ -4,13 +4,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
      * If you need modifications, contact the originator of this code.
      * Generator: enum_provider_generator.xslt
      */
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.DataTypes.Attributes;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.DataTypes.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
 
-    using CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Localization;
 
     /// <summary>
     /// This class provides code based enumeration definitions.

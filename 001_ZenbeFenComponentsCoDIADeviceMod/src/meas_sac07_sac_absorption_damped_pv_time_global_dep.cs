@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	/// Shows the timestamp only when the first argument equals 12; any other value hides it.
 	/// </summary>
 	public class meas_sac07_sac_absorption_damped_pv_time_global_dep :
-		CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+		global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{

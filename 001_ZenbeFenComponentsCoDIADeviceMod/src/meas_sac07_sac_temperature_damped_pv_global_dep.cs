@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	/// unit chosen in the second argument.
 	/// </summary>
 	public class meas_sac07_sac_temperature_damped_pv_global_dep :
-		CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+		global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{
@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			calcInfo.CheckArgument(arg_50007);
 			EDDEnumerated16DataObject arg_50006 = _arguments[1] as EDDEnumerated16DataObject;
 			calcInfo.CheckArgument(arg_50006);
-			CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem vEnumListItem;
+			global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem vEnumListItem;
 		// If no current unit item exists, the previous Unit text stays unchanged.
 		vEnumListItem = arg_50006.GetCurrentItem();
 			if ((vEnumListItem) != null) {

@@ -1,22 +1,22 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Extension.DataTypes;
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.DataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.ComponentModel;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Variable.Typed;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Variable.Typed.Interfaces;
-    using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Types;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Validations;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Infrastructure.Units;
-    using CoDIA.Services;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Validations.Local;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.DataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.ComponentModel;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Variable.Typed;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Variable.Typed.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Types;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Validations;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Units;
+    using global::CoDIA.Services;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Validations.Local;
     using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Resources;
 
     /// <summary>

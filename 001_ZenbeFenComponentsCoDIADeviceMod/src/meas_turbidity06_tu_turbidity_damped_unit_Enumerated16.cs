@@ -1,21 +1,21 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     using System.ComponentModel;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.BasicDataTypes;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Infrastructure.Core;
-    using CoDIA.Services;
-    using CoDIA.BasicDataTypes.Conversion;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.BasicDataTypes;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Core;
+    using global::CoDIA.Services;
+    using global::CoDIA.BasicDataTypes.Conversion;
     using System.Xml.Serialization;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     
     
     /// <summary>
     /// Description of meas_turbidity06_tu_turbidity_damped_unit_Enumerated16 
     /// </summary>
-    public class meas_turbidity06_tu_turbidity_damped_unit_Enumerated16 : CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider {
+    public class meas_turbidity06_tu_turbidity_damped_unit_Enumerated16 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider {
         
         /// <summary>
         /// Each member's numeric value is the unit code the device stores for the damped turbidity

@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	/// Shows the timestamp only when the first argument is 1 and the second is 13 at the same time.
 	/// </summary>
 	public class meas_uis06_uis_turbidity_pv_time_global_dep :
-		CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+		global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{

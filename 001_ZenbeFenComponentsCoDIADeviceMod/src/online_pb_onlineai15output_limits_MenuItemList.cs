@@ -14,8 +14,8 @@ internal class online_pb_onlineai15output_limits_MenuItemList : IEDDMenuItemsLis
 /// <summary>
 /// Returns five items in a fixed order; every path is a literal, so the count never varies.
 /// </summary>
-public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
 
             // Hysteresis is listed ahead of the limits, and the limits run from hi_hi down to
             // lo_lo, so the menu reads from the highest threshold to the lowest.

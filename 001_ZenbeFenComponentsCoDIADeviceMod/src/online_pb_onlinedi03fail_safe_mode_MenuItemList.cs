@@ -15,8 +15,8 @@ internal class online_pb_onlinedi03fail_safe_mode_MenuItemList : IEDDMenuItemsLi
 /// Builds a new array on every call, so callers can change the result without affecting later
 /// calls; the list is never empty.
 /// </summary>
-public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
 
             returnList.Add(new ParameterMenuListItem("$.Parameters.di03.di03_fsafe_type"));
             returnList.Add(new ParameterMenuListItem("$.Parameters.di03.di03_fsafe_value_d"));

@@ -10,8 +10,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
 /// </summary>
 internal class online_pb_onlinedi07simulation_MenuItemList : IEDDMenuItemsListProvider {
 
-public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
 
             // Order here is enabled, value, status; keep it if the menu layout must stay as it is,
             // since the array follows insertion order.

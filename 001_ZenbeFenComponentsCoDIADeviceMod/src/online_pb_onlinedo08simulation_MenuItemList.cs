@@ -13,8 +13,8 @@ internal class online_pb_onlinedo08simulation_MenuItemList : IEDDMenuItemsListPr
 /// <summary>
 /// Returns a fresh array of three items each time; nothing is cached between calls.
 /// </summary>
-public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
 
             // The enable flag comes first, then status, then value; di07 lists value before
             // status, so the two menus differ in order.

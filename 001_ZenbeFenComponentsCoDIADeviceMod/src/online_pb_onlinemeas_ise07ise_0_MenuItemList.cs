@@ -13,8 +13,8 @@ internal class online_pb_onlinemeas_ise07ise_0_MenuItemList : IEDDMenuItemsListP
 /// <summary>
 /// Returns 20 items in the same group order as the other ISE channels.
 /// </summary>
-public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
 
             returnList.Add(new ParameterMenuListItem("$.Parameters.meas_ise07.meas_ise07_ise_concentration_damped_0_measurement_status"));
             returnList.Add(new ParameterMenuListItem("$.Parameters.meas_ise07.meas_ise07_ise_concentration_damped_0_pv"));

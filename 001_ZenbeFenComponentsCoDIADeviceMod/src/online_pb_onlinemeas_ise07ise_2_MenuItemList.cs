@@ -14,8 +14,8 @@ internal class online_pb_onlinemeas_ise07ise_2_MenuItemList : IEDDMenuItemsListP
 /// <summary>
 /// Returns 20 items, each carrying the channel digit 2, and a new array on each call.
 /// </summary>
-public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
 
             // Here the concentration group begins with its time rather than its status, unlike
             // channels 0, 1 and 3.

@@ -15,8 +15,8 @@ internal class online_pb_onlinemeas_ise07ise_3_MenuItemList : IEDDMenuItemsListP
 /// Returns 20 items: three groups of six for concentration, pH and voltage, then slope and zero
 /// point.
 /// </summary>
-public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
 
             // Status, value and time come first in each group, then unit and range; the unit path
             // puts the digit after "unit", as in damped_unit_3.

@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	/// index, driven by the first argument.
 	/// </summary>
 	public class online_pbb_onlinesensor_1pbb_onlineprocess_valuesmeas_ise01_global_dep :
-		CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
+		global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency
 	{
 		public override void DoCalculate(CalcInfo calcInfo)
 		{

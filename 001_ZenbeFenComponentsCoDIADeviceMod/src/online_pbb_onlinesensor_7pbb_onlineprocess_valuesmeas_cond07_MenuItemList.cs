@@ -14,8 +14,8 @@ internal class online_pbb_onlinesensor_7pbb_onlineprocess_valuesmeas_cond07_Menu
 /// Returns 32 parameter references: the measuring parameter, five groups of six entries, and the
 /// cell constant.
 /// </summary>
-public CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
-            List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
+public global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList() {
+            List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem> returnList = new List<global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem>();
 
             // The measuring parameter is listed before any value group.
             returnList.Add(new ParameterMenuListItem("$.Parameters.meas_cond07.meas_cond07_cond_meas_param"));

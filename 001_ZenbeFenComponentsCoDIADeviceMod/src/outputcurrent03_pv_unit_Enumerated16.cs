@@ -1,15 +1,15 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.Extension.EDDDataTypes;
-    using CoDIA.Extension.EDDDataTypes.List;
-    using CoDIA.Extension.EDDDataTypes.ListItem;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-    using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Localization;
-    using CoDIA.Infrastructure.Localization;
-    using CoDIA.Infrastructure.Resources;
-    using CoDIA.Services.MetadatabaseManager;
-    using CoDIA.Extension.EDDDataTypes.Attributes;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.EDDDataTypes.List;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Localization;
+    using global::CoDIA.Infrastructure.Localization;
+    using global::CoDIA.Infrastructure.Resources;
+    using global::CoDIA.Services.MetadatabaseManager;
+    using global::CoDIA.Extension.EDDDataTypes.Attributes;
 
     /// <summary>
     /// Supplies the selectable units for the current-output process value as an EnumItemsList,

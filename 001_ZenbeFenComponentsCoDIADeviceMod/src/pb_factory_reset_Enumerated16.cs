@@ -1,25 +1,25 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
 	using System.Collections.Generic;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DeviceApplicationModules.Interfaces;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
-	using CoDIA.Extension.Frameworks.DataObjects.Services;
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Support;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Parameter;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.ApplicationProcess;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Implementation;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Collections;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.ResourceFactories;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Implementation.DataTypes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.EventMapper;
-	using CoDIA.Extension.EDDDataTypes.Segments;
-	using CoDIA.Extension.EDDDataTypes.ListItem;
-	using CoDIA.Extension.EDDDataTypes.List;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.Interfaces;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Services;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Interfaces;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Exceptions;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Support;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Parameter;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.ApplicationProcess;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Implementation;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Collections;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.ResourceFactories;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Implementation.DataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.EventMapper;
+	using global::CoDIA.Extension.EDDDataTypes.Segments;
+	using global::CoDIA.Extension.EDDDataTypes.ListItem;
+	using global::CoDIA.Extension.EDDDataTypes.List;
 
 	/// <summary>
 	/// Supplies the fixed reset choices for one enumerated parameter, each pairing a device code

@@ -1,10 +1,10 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
 
-  using CoDIA.BasicDataTypes.ValueTypes;
-  using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Extension.EDDDataTypes.List;
-using CoDIA.Extension.EDDDataTypes.ListItem;
-using CoDIA.Infrastructure.Localization;
+  using global::CoDIA.BasicDataTypes.ValueTypes;
+  using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Infrastructure.Localization;
 
   /// <summary>
   /// Supplies the on/off choices for the port enable setting of sensor07.
