@@ -16,57 +16,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
 		
 		public partial class ioContainer : DataObjectContainerBase {
 			
-			/// <summary>
-			/// Each field here has a static method named after it with an "_Attrs" suffix that
-			/// builds its attribute list. Nothing in this file links the two except the name, so
-			/// rename both together.
-			/// </summary>
-			public EDDStringASCIIDataObject io_out_06_descr;
 			
-			/// <summary>
-			/// The unit is a 16-bit enumeration, while the status fields below are 8-bit ones.
-			/// </summary>
-			public EDDEnumerated16DataObject io_out_15_unit;
 			
-			public EDDEnumerated8DataObject io_out_d_08_status;
 			
-			public EDDStringASCIIDataObject io_sp_d_07_descr;
 			
-			public EDDEnumerated8DataObject io_sp_d_07_status;
 			
-			public EDDEnumerated8DataObject io_out_02_measurement_status;
 			
-			public EDDEnumerated16DataObject io_sp_03_unit;
 			
-			/// <summary>
-			/// This is the only date-and-time value in this container. Its attribute list has no
-			/// size or value-list entry.
-			/// </summary>
-			public EDDDateAndTimeDataObject io_out_15_pv_time;
 			
-			/// <summary>
-			/// Float process values carry five attributes, not six, because they have no size or
-			/// value-list entry.
-			/// </summary>
-			public EDDFloatDataObject io_out_11_pv;
 			
-			public EDDStringASCIIDataObject io_sp_03_descr;
 			
-			public EDDEnumerated8DataObject io_out_d_07_status;
 			
-			public EDDFloatDataObject io_out_09_pv;
 			
-			public EDDEnumerated8DataObject io_out_d_06_status;
 			
-			public EDDStringASCIIDataObject io_out_02_descr;
 			
-			public EDDStringASCIIDataObject io_sp_d_06_descr;
 			
-			public EDDStringASCIIDataObject io_out_09_descr;
 			
-			public EDDStringASCIIDataObject io_sp_d_08_descr;
 			
-			public EDDEnumerated16DataObject io_out_16_unit;
 			
 			/// <summary>
 			/// Every list follows the same order: PROFIBUS slot and index, access flags,

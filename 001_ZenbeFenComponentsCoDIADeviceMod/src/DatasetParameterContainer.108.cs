@@ -16,39 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         public partial class meas_ph07Container : DataObjectContainerBase
         {
             /// <summary>
-            /// The enumerated unit fields below are the dependency sources for the matching PV
-            /// values. glas_impedance_pv, orp_mv_pv, orp_percent_pv and ref_impedance_meas_pv each
-            /// name their unit field in their DependencyAttribute. Renaming a unit field means
-            /// updating that "$.Parameters.meas_ph07..." path string too.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph07_orp_percent_unit;
-            public EDDEnumerated16DataObject meas_ph07_glas_impedance_unit;
-            public EDDEnumerated16DataObject meas_ph07_ref_impedance_unit;
-            public EDDFloatDataObject meas_ph07_glas_impedance_pv;
-            public EDDFloatDataObject meas_ph07_orp_mv_pv;
-            /// <summary>
-            /// Typed as date and time rather than float. Its slot entry uses 5 as the last
-            /// argument, unlike the 0 or 4 used by every float and status value in this container.
-            /// </summary>
-            public EDDDateAndTimeDataObject meas_ph07_leakage_current_pv_time;
-            public EDDFloatDataObject meas_ph07_orp_percent_pv;
-            public EDDFloatDataObject meas_ph07_glas_impedance_range_begin_of_range;
-            public EDDFloatDataObject meas_ph07_ph_compensated_range_begin_of_range;
-            public EDDFloatDataObject meas_ph07_ref_impedance_range_end_of_range;
-            public EDDFloatDataObject meas_ph07_ph_compensated_range_end_of_range;
-            public EDDEnumerated8DataObject meas_ph07_ph_mv_damped_measurement_status;
-            public EDDEnumerated8DataObject meas_ph07_orp_mv_measurement_status;
-            public EDDFloatDataObject meas_ph07_ref_impedance_meas_pv;
-            public EDDFloatDataObject meas_ph07_ph_temperature_damped_range_end_of_range;
-            /// <summary>
-            /// One of the three slot entries built with only three arguments (with orp_mv_unit and
-            /// its attribute list's siblings noted there); it has no trailing 0 or 4.
-            /// </summary>
-            public EDDFloatDataObject meas_ph07_zero_point;
-            public EDDEnumerated8DataObject meas_ph07_ph_temperature_damped_measurement_status;
-            public EDDEnumerated16DataObject meas_ph07_orp_mv_unit;
-            public EDDFloatDataObject meas_ph07_glas_impedance_range_end_of_range;
-            /// <summary>
             /// Every attribute factory here uses slot 15 and the active sensor type as its first
             /// dependency path. Each value's behaviour therefore follows
             /// sensor07_active_sensor_type. A new parameter for this channel should keep both.

@@ -11,57 +11,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class meas_oxygen02Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Each public field below is paired with a private static method named after it plus
-            /// _Attrs. That method returns the attributes describing the field's PROFIBUS address,
-            /// access, dependencies and label, so renaming a field without its method breaks the
-            /// pairing.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen02_oxygen_temperature_damped_measurement_status;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen02_oxygen_concentration_gas_measurement_status;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen02_oxygen_saturation_range_begin_of_range;
 
-            /// <summary>
-            /// The PV time is a date-and-time object held in the same slot and index as the liquid
-            /// value and its status.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_oxygen02_oxygen_concentration_liquid_pv_time;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen02_oxygen_tau_raw_measurement_status;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen02_oxygen_concentration_liquid_measurement_status;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen02_oxygen_partial_pressure_measurement_status;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen02_oxygen_zero_point;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen02_oxygen_current_compensated_measurement_status;
 
-            /// <summary>
-            /// The unit fields are 16-bit enumerated, while the status fields are 8-bit enumerated.
-            /// Keep each field type in line with the list type named in its attributes.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen02_oxygen_temperature_damped_unit;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen02_oxygen_concentration_gas_unit;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen02_oxygen_concentration_gas_range_end_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen02_oxygen_concentration_liquid_pv;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen02_oxygen_partial_pressure_unit;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen02_oxygen_tau_raw_range_begin_of_range;
 
-            /// <summary>
-            /// The main measurement selection is an 8-bit enumerated value. Many entries below list
-            /// its path as a dependency, so a change to it re-evaluates them.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen02_oxygen_main_meas;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen02_oxygen_concentration_liquid_unit;
 
             private static DataObjectDecoratorAttributeBase[] meas_oxygen02_oxygen_temperature_damped_measurement_status_Attrs()
             {

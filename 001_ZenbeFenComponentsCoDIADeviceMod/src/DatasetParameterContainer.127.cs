@@ -21,30 +21,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 		/// </summary>
 		public partial class meas_ph03Container : DataObjectContainerBase
 		{
-			/// <summary>
-			/// Gets or sets the contained DataObject meas_ph03_glas_impedance_unit
-			/// </summary>
-			public EDDEnumerated16DataObject meas_ph03_glas_impedance_unit;
 			
-			/// <summary>
-			/// Gets or sets the contained DataObject meas_ph03_slope
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_slope;
 			
-			/// <summary>
-			/// Gets or sets the contained DataObject meas_ph03_glas_impedance_pv
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_glas_impedance_pv;
 			
-			/// <summary>
-			/// Gets or sets the contained DataObject meas_ph03_ref_impedance_range_begin_of_range
-			/// </summary>
-			public EDDFloatDataObject meas_ph03_ref_impedance_range_begin_of_range;
 			
-			/// <summary>
-			/// Gets or sets the contained DataObject meas_ph03_ref_impedance_meas_pv_time
-			/// </summary>
-			public EDDDateAndTimeDataObject meas_ph03_ref_impedance_meas_pv_time;
 			
 			/// <summary>
 			/// Builds the attribute set for the slope: PROFIBUS slot 11, index 102, read rights

@@ -14,24 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
   {
     public partial class meas_nitrate08Container : DataObjectContainerBase
     {
-      public EDDDateAndTimeDataObject meas_nitrate08_nitrate_temperature_damped_pv_time;
-      public EDDFloatDataObject meas_nitrate08_nitrate_no3_n_damped_range_end_of_range;
-      public EDDFloatDataObject meas_nitrate08_nitrate_no3_damped_range_end_of_range;
-      public EDDFloatDataObject meas_nitrate08_nitrate_temperature_damped_range_end_of_range;
-      public EDDDateAndTimeDataObject meas_nitrate08_nitrate_no3_n_damped_pv_time;
-      public EDDFloatDataObject meas_nitrate08_nitrate_no3_n_damped_range_begin_of_range;
-      public EDDEnumerated8DataObject meas_nitrate08_nitrate_temperature_damped_measurement_status;
-      public EDDEnumerated8DataObject meas_nitrate08_nitrate_no3_n_damped_measurement_status;
-      public EDDFloatDataObject meas_nitrate08_nitrate_temperature_damped_pv;
-      public EDDFloatDataObject meas_nitrate08_nitrate_no3_damped_pv;
-      public EDDFloatDataObject meas_nitrate08_nitrate_temperature_damped_range_begin_of_range;
-      public EDDEnumerated16DataObject meas_nitrate08_nitrate_no3_damped_unit;
-      public EDDFloatDataObject meas_nitrate08_nitrate_no3_damped_range_begin_of_range;
-      public EDDEnumerated16DataObject meas_nitrate08_nitrate_temperature_damped_unit;
-      public EDDEnumerated8DataObject meas_nitrate08_nitrate_no3_damped_measurement_status;
-      public EDDEnumerated16DataObject meas_nitrate08_nitrate_no3_n_damped_unit;
-      public EDDFloatDataObject meas_nitrate08_nitrate_no3_n_damped_pv;
-      public EDDDateAndTimeDataObject meas_nitrate08_nitrate_no3_damped_pv_time;
       /// <summary>
       /// The status shares slot 16, index 204 with the NO3-N PV and differs only in the last
       /// argument (4 here, 0 for the PV). Changing the index or that argument here without changing

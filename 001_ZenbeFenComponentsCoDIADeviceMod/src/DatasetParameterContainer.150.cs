@@ -16,13 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	{
 		public partial class meas_ise05Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
 			/// <summary>
-			/// Measurement mode of electrode 3. It is enumerated from the active sensor type alone,
-			/// while the value, status, unit and range entries of each electrode also depend on
-			/// that electrode's own mode. Changing a mode's index or its list therefore changes
-			/// what every entry of the same electrode shows.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_3;
-			/// <summary>
 			/// Builds the decorator set for the electrode 3 mode. The list type named in
 			/// DynamicEDDEnumeratedListAttribute supplies the selectable entries, so its contents
 			/// follow the sensor type dependency and are not fixed here.
@@ -39,11 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				;
 				return result; 
 			}
-			/// <summary>
-			/// Lower range limit of the damped temperature value. It is read-only and depends only
-			/// on the active sensor type, not on any electrode mode.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_temperature_damped_range_begin_of_range;
 			/// <summary>
 			/// Byte offset 0x00 at index 0x54 places this limit at the start of its record. The pH
 			/// range end at 0x69 uses offset 0x04, which suggests the begin and end limits of one
@@ -62,10 +50,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return result; 
 			}
 			/// <summary>
-			/// Status of the first damped concentration value of electrode 1.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_concentration_damped_1_measurement_status;
-			/// <summary>
 			/// Offset 0x04 follows the four-byte float value that this record holds at offset 0x00.
 			/// The voltage value and status at index 0x6D use the same split. The status labels
 			/// repeat across electrodes, so only the resource key and GUID tell the entries apart.
@@ -83,11 +67,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return result; 
 			}
 			/// <summary>
-			/// Upper limit of the pH range for electrode 2. It is read-only and is shown according
-			/// to electrode 2's mode.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_ph_damped_range_2_end_of_range;
-			/// <summary>
 			/// Offset 0x04 puts the end limit in bytes 4 to 7 of index 0x69, after the begin limit
 			/// at offset 0x00.
 			/// </summary>
@@ -102,10 +81,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				;
 				return result; 
 			}
-			/// <summary>
-			/// Status byte belonging to the voltage value of electrode 0.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_voltage_damped_0_measurement_status;
 			/// <summary>
 			/// Shares index 0x6D with meas_ise05_ise_voltage_damped_0_pv. The float occupies
 			/// offsets 0x00 to 0x03 and this status starts at 0x04, so both are decoded from one
@@ -124,11 +99,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return result; 
 			}
 			/// <summary>
-			/// Damped voltage primary value of electrode 0. It is the only entry here whose display
-			/// unit is dynamic.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_voltage_damped_0_pv;
-			/// <summary>
 			/// Depends on meas_ise05_ise_voltage_damped_unit_0 as well as the mode and sensor type,
 			/// so a change of that unit refreshes how this value is labelled. The value is
 			/// read-only, and the unit is changed through the unit entry.
@@ -146,10 +116,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return result; 
 			}
 			/// <summary>
-			/// Upper voltage range limit for electrode 2, at index 0x75 offset 0x04.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_voltage_damped_range_2_end_of_range;
-			/// <summary>
 			/// Voltage entries are laid out three indices per electrode: value and status, then
 			/// unit, then range. For electrode 0 that is 0x6D, 0x6E and 0x6F. For electrode 2 it is
 			/// 0x73, 0x74 and 0x75. A new electrode entry must keep this stride.
@@ -166,10 +132,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return result; 
 			}
 			/// <summary>
-			/// Lower concentration range limit for electrode 3, at index 0x60 offset 0x00.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_concentration_damped_range_3_begin_of_range;
-			/// <summary>
 			/// Depends on electrode 3's mode, not on the electrode 1 mode used by the concentration
 			/// status above.
 			/// </summary>
@@ -184,11 +146,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				;
 				return result; 
 			}
-			/// <summary>
-			/// Status of the electrode 2 voltage value at index 0x73 offset 0x04. The float value
-			/// sits at offset 0x00 of the same index.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_voltage_damped_2_measurement_status;
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise05_ise_voltage_damped_2_measurement_status_Attrs() {
 				var result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
 					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(0x1D, 0x73, true, 0x04),
@@ -201,11 +158,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				;
 				return result; 
 			}
-			/// <summary>
-			/// Voltage unit of electrode 2. It is a 16-bit enumeration, unlike the 8-bit mode and
-			/// status entries.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise05_ise_voltage_damped_unit_2;
 			/// <summary>
 			/// One of the few writable entries, as DeviceReadableWritableAttribute(true, true)
 			/// shows. It has no byte offset, so it is addressed as the whole of index 0x74.
@@ -223,11 +175,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return result; 
 			}
 			/// <summary>
-			/// Voltage unit of electrode 3 at index 0x77, the unit slot of the fourth three-index
-			/// group starting at 0x76.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise05_ise_voltage_damped_unit_3;
-			/// <summary>
 			/// Writable, 16-bit, and selectable from a list that varies with electrode 3's mode and
 			/// the sensor type.
 			/// </summary>
@@ -243,12 +190,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				;
 				return result; 
 			}
-			/// <summary>
-			/// Voltage unit of electrode 0 at index 0x6E. The electrode 0 value entry lists this
-			/// field as a dependency, so the unit shown with that value follows the choice made
-			/// here.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise05_ise_voltage_damped_unit_0;
 			/// <summary>
 			/// All four unit entries share the label text "ORPmV.Unit". They stay distinct only by
 			/// resource key and GUID, so both must remain unique when copying an entry.
@@ -266,10 +207,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return result; 
 			}
 			/// <summary>
-			/// Voltage unit of electrode 1 at index 0x71. This fits the stride of three from 0x6E.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise05_ise_voltage_damped_unit_1;
-			/// <summary>
 			/// Writable, with the same mode and sensor type dependencies as the other unit entries.
 			/// </summary>
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise05_ise_voltage_damped_unit_1_Attrs() {
@@ -284,10 +221,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				;
 				return result; 
 			}
-			/// <summary>
-			/// Time stamp of the damped pH value of electrode 2 at index 0x67.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_ise05_ise_ph_damped_2_pv_time;
 			/// <summary>
 			/// Offset 0x05 places the time after a four-byte value and a one-byte status at offsets
 			/// 0x00 and 0x04. Changing the layout of that record shifts this offset.
@@ -304,11 +237,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				return result; 
 			}
 			/// <summary>
-			/// Upper voltage range limit of electrode 0 at index 0x6F offset 0x04, the range slot
-			/// of the first voltage group.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise05_ise_voltage_damped_range_0_end_of_range;
-			/// <summary>
 			/// Read-only, and shown according to electrode 0's mode and the active sensor type.
 			/// </summary>
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_ise05_ise_voltage_damped_range_0_end_of_range_Attrs() {
@@ -322,14 +250,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				;
 				return result; 
 			}
-			/// <summary>
-			/// Mode selectors for electrodes 2, 1 and 0. The value, status, unit and range entries
-			/// of the matching electrode name these in their dependency paths, so renaming them
-			/// breaks those path strings.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_2;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_1;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise05_ise_meas_mode_electrode_0;
 		}
 	}
 }

@@ -23,29 +23,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
         
         public partial class meas_ise06Container : DataObjectContainerBase {
             
-            /// <summary>
-            /// Field names are the keys used in the dependency paths
-            /// ("$.Parameters.meas_ise06.&lt;field&gt;"), so renaming a field breaks every path
-            /// string that names it.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_type_electrode_3;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_type_electrode_2;
-            public EDDEnumerated8DataObject meas_ise06_ise_voltage_damped_3_measurement_status;
-            public EDDDateAndTimeDataObject meas_ise06_ise_ph_damped_3_pv_time;
-            public EDDFloatDataObject meas_ise06_ise_ph_damped_range_2_begin_of_range;
-            public EDDEnumerated16DataObject meas_ise06_ise_concentration_damped_unit_1;
-            public EDDEnumerated8DataObject meas_ise06_ise_concentration_damped_3_measurement_status;
-            public EDDFloatDataObject meas_ise06_ise_ph_damped_range_2_end_of_range;
-            public EDDFloatDataObject meas_ise06_ise_concentration_damped_range_3_end_of_range;
-            public EDDEnumerated8DataObject meas_ise06_ise_temperature_damped_measurement_status;
-            public EDDEnumerated8DataObject meas_ise06_ise_concentration_damped_1_measurement_status;
-            public EDDEnumerated8DataObject meas_ise06_ise_voltage_damped_2_measurement_status;
-            public EDDFloatDataObject meas_ise06_ise_concentration_damped_range_2_begin_of_range;
-            public EDDFloatDataObject meas_ise06_ise_ph_damped_range_3_end_of_range;
-            public EDDDateAndTimeDataObject meas_ise06_ise_concentration_damped_1_pv_time;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_1;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_3;
-            public EDDEnumerated8DataObject meas_ise06_ise_meas_mode_electrode_2;
             
             /// <summary>
             /// Attribute set for the ISE3 type selector. It depends only on the active sensor type,

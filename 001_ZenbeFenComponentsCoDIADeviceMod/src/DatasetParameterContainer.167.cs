@@ -221,15 +221,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         public partial class meas_ise01Container : DataObjectContainerBase
         {
 
-            public EDDFloatDataObject meas_ise01_ise_concentration_damped_range_3_end_of_range;
 
-            public EDDFloatDataObject meas_ise01_ise_concentration_damped_range_3_begin_of_range;
 
-            public EDDDateAndTimeDataObject meas_ise01_ise_ph_damped_0_pv_time;
 
-            public EDDEnumerated8DataObject meas_ise01_ise_ph_damped_0_measurement_status;
 
-            public EDDFloatDataObject meas_ise01_ise_ph_damped_0_pv;
 
             /// <summary>
             /// Names the pH record's members in their record order: value, status, then timestamp,

@@ -3,54 +3,23 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
         
         public partial class meas_ise02Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
             
-            /// <summary>
-            /// Field for electrode 2's measurement mode. Its attribute factory is not among the
-            /// methods here, so its slot, access and dependencies are set elsewhere.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_2;
             
-            /// <summary>
-            /// Field for the unit that the electrode 1 voltage value reads through its dependency
-            /// list. Any change to this unit's choices affects how
-            /// meas_ise02_ise_voltage_damped_1_pv is labelled.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_voltage_damped_unit_1;
             
-            /// <summary>
-            /// Field for the electrode 0 concentration unit. It is the only field in this part
-            /// whose attributes let it be written back to the device.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise02_ise_concentration_damped_unit_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_damped_range_3_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_damped_range_0_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_2;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_temperature_damped_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_ph_damped_3_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_concentration_damped_range_2_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise02_ise_voltage_damped_1_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_1;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_0;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_type_electrode_3;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_ise02_ise_voltage_damped_0_pv_time;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_ise02_ise_voltage_damped_1_pv_time;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise02_ise_meas_mode_electrode_1;
             
             /// <summary>
             /// Builds the attributes for the electrode 0 concentration unit. It sits at slot 26,

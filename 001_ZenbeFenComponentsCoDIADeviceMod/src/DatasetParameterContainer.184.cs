@@ -12,34 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         public partial class meas_ise03Container : DataObjectContainerBase
         {
             /// <summary>
-            /// Field names follow a
-            /// "meas_ise03_ise_&lt;quantity&gt;_&lt;electrode&gt;_&lt;element&gt;" pattern. Each
-            /// attribute method below carries the same name plus "_Attrs", and that name pairing is
-            /// what ties a field to its metadata.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise03_ise_meas_mode_electrode_1;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise03_ise_meas_mode_electrode_0;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise03_ise_meas_mode_electrode_2;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise03_ise_voltage_damped_range_1_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise03_ise_ph_damped_range_0_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise03_ise_voltage_damped_0_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_ise03_ise_voltage_damped_1_pv_time;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise03_ise_meas_type_electrode_1;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise03_ise_concentration_damped_range_2_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_ise03_ise_temperature_damped_pv_time;
-            /// <summary>
-            /// Units use 16-bit enumerations, while modes and statuses use 8-bit ones. Each field
-            /// type must match the Enumerated8 or Enumerated16 list type referenced in its
-            /// attributes.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise03_ise_voltage_damped_unit_1;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise03_ise_voltage_damped_unit_3;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise03_ise_ph_damped_0_measurement_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise03_ise_ph_damped_range_3_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_ise03_ise_concentration_damped_2_pv;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_ise03_ise_meas_mode_electrode_3;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_ise03_ise_concentration_damped_unit_2;
-            /// <summary>
             /// Electrode mode entries use indexes 78, 80 and 81 on slot 27, with no trailing byte.
             /// They depend only on the active sensor type. Range, status, unit and value entries
             /// for each electrode in turn depend on the matching mode, so a mode change cascades to

@@ -97,30 +97,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         public partial class ai03Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
 
-            /// <summary>
-            /// Unlike the inputbinary02 fields, these fields are declared without an initializer.
-            /// They stay null until another part of this partial class creates them with the
-            /// matching *_Attrs providers.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai03_fsafe_type;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_out_scale_eu_at_100;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_hi_hi_lim;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_out_value;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_out_scale_eu_at_0;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_pv_ftime;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_fsafe_value;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai03_out_scale_decimal_point;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_batch_phase;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_batch_rup;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_simulate_simulate_value;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai03_simulate_simulate_enabled;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_pv_scale_begin_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject ai03_out_scale_units_index;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject ai03_simulate_simulate_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject ai03_out_status;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject ai03_batch_operation;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject ai03_pv_scale_end_of_range;
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU32DataObject ai03_batch_batch_id;
 
             #region "Record Definition ai03_pv_scale_record"
 

@@ -12,31 +12,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class meas_ise07Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Holds the unit that the temperature value's dependency list refers to by path.
-            /// Renaming this field would break that path string.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ise07_ise_temperature_damped_unit;
             
-            public EDDFloatDataObject meas_ise07_ise_slope_2;
             
-            public EDDFloatDataObject meas_ise07_ise_slope_3;
             
-            public EDDFloatDataObject meas_ise07_ise_slope_0;
             
-            public EDDFloatDataObject meas_ise07_ise_slope_1;
             
-            public EDDEnumerated8DataObject meas_ise07_ise_concentration_damped_1_measurement_status;
             
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_1;
             
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_0;
             
-            public EDDEnumerated8DataObject meas_ise07_ise_meas_mode_electrode_2;
             
-            public EDDEnumerated8DataObject meas_ise07_ise_voltage_damped_0_measurement_status;
             
-            public EDDFloatDataObject meas_ise07_ise_temperature_damped_pv;
             
             /// <summary>
             /// Each *_Attrs method builds a fresh array of decorators for the field with the same

@@ -138,25 +138,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 "outputbinarymodule01_pv_pfm_range_begin_of_range", 
                 "outputbinarymodule01_pv_pfm_range_end_of_range"})};
             }
-            /// <summary>
-            /// Unlike the oxygen container, these fields have no initializer, so they hold null
-            /// until something assigns them. No record object is declared for the three attribute
-            /// lists above.
-            /// </summary>
-            public EDDFloatDataObject outputbinarymodule01_pv_pfm_range_begin_of_range;
-            public EDDFloatDataObject outputbinarymodule01_pv_pfm_range_end_of_range;
-            public EDDDateAndTimeDataObject outputbinarymodule01_pv_pfm_pv_time;
-            /// <summary>
-            /// binary_value_value is an unsigned 8-bit field, while the pv_pfm values are floats.
-            /// </summary>
-            public EDDU8DataObject outputbinarymodule01_binary_value_value;
-            public EDDFloatDataObject outputbinarymodule01_pv_pfm_pv;
-            /// <summary>
-            /// The binary value status uses the same 8-bit enumeration type as the measurement
-            /// statuses.
-            /// </summary>
-            public EDDEnumerated8DataObject outputbinarymodule01_binary_value_status;
-            public EDDEnumerated8DataObject outputbinarymodule01_pv_pfm_measurement_status;
         }
     }
 }

@@ -20,91 +20,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         /// GENERAL_ATTR
         public partial class meas_turbidity08Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// This is the unit the turbidity PV depends on. Its choices and write access are set
-            /// where its attributes are built.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_turbidity08_tu_turbidity_damped_unit;
             
-            /// @label: Turbidity Percent.Unit
-            /// @help: Turbidity Percent.Unit
-            /// GENERAL_ATTR
-            public EDDEnumerated16DataObject meas_turbidity08_tu_turbidity_percent_damped_unit;
             
-            /// @label: Turbidity Percent.Value.PV
-            /// @help: Turbidity Percent.Value.PV
-            /// GENERAL_ATTR
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_percent_damped_pv;
             
-            /// @label: Turbidity.Value.PV_Time
-            /// @help: Turbidity.Value.PV_Time
-            /// GENERAL_ATTR
-            public EDDDateAndTimeDataObject meas_turbidity08_tu_turbidity_damped_pv_time;
             
-            /// @label: CUST.Value.PV_Time
-            /// @help: CUST.Value.PV_Time
-            /// GENERAL_ATTR
-            public EDDDateAndTimeDataObject meas_turbidity08_tu_turbidity_cust_damped_pv_time;
             
-            /// @label: CUST.Value.Status
-            /// @help: CUST.Value.Status
-            /// GENERAL_ATTR
-            public EDDEnumerated8DataObject meas_turbidity08_tu_turbidity_cust_damped_measurement_status;
             
-            /// @label: CUST.Range.End_of_Range
-            /// @help: CUST.Range.End_of_Range
-            /// GENERAL_ATTR
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_cust_damped_range_end_of_range;
             
-            /// @label: Turbidity.Range.Begin_of_Range
-            /// @help: Turbidity.Range.Begin_of_Range
-            /// GENERAL_ATTR
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_damped_range_begin_of_range;
             
-            /// @label: ppm.Range.Begin_of_Range
-            /// @help: ppm.Range.Begin_of_Range
-            /// GENERAL_ATTR
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_ppm_damped_range_begin_of_range;
             
-            /// @label: Temperature.Value.PV
-            /// @help: Temperature.Value.PV
-            /// GENERAL_ATTR
-            public EDDFloatDataObject meas_turbidity08_tu_temperature_damped_pv;
             
-            /// @label: Turbidity.Value.PV
-            /// @help: Turbidity.Value.PV
-            /// GENERAL_ATTR
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_damped_pv;
             
-            /// @label: Turbidity Percent.Range.Begin_of_Range
-            /// @help: Turbidity Percent.Range.Begin_of_Range
-            /// GENERAL_ATTR
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_percent_damped_range_begin_of_range;
             
-            /// @label: CUST.Unit
-            /// @help: CUST.Unit
-            /// GENERAL_ATTR
-            public EDDEnumerated16DataObject meas_turbidity08_tu_turbidity_cust_damped_unit;
             
-            /// @label: ppm.Value.PV_Time
-            /// @help: ppm.Value.PV_Time
-            /// GENERAL_ATTR
-            public EDDDateAndTimeDataObject meas_turbidity08_tu_turbidity_ppm_damped_pv_time;
             
-            /// @label: CUST.Range.Begin_of_Range
-            /// @help: CUST.Range.Begin_of_Range
-            /// GENERAL_ATTR
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_cust_damped_range_begin_of_range;
             
-            /// @label: ppm.Range.End_of_Range
-            /// @help: ppm.Range.End_of_Range
-            /// GENERAL_ATTR
-            public EDDFloatDataObject meas_turbidity08_tu_turbidity_ppm_damped_range_end_of_range;
             
-            /// @label: Temperature.Unit
-            /// @help: Temperature.Unit
-            /// GENERAL_ATTR
-            public EDDEnumerated16DataObject meas_turbidity08_tu_temperature_damped_unit;
             
             private static DataObjectDecoratorAttributeBase[] meas_turbidity08_tu_turbidity_percent_damped_pv_Attrs()
             {

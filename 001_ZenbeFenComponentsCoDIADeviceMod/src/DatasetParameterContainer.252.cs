@@ -30,19 +30,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
 		public partial class meas_uis01Container  : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 		{
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis01_uis_turbidity_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_uis01_uis_turbidity_pv_time;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis01_uis_interface_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_uis01_uis_turbidity_meas;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis01_uis_interface_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_uis01_uis_interface_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_uis01_uis_turbidity_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis01_uis_turbidity_pv;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis01_uis_turbidity_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis01_uis_interface_pv;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_uis01_uis_interface_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_uis01_uis_interface_pv_time;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_uis01_uis_turbidity_unit;
 			/// <summary>
 			/// The strings name the member fields of this record and must match those field names
 			/// exactly. Renaming a field without updating this list breaks the record. The order

@@ -183,29 +183,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         {
             #region parameters
 
-            public EDDFloatDataObject meas_uis03_uis_turbidity_pv;
 
-            public EDDEnumerated8DataObject meas_uis03_uis_turbidity_meas;
 
-            public EDDFloatDataObject meas_uis03_uis_turbidity_range_end_of_range;
 
-            public EDDFloatDataObject meas_uis03_uis_interface_range_begin_of_range;
 
-            public EDDFloatDataObject meas_uis03_uis_interface_pv;
 
-            public EDDFloatDataObject meas_uis03_uis_turbidity_range_begin_of_range;
 
-            public EDDEnumerated8DataObject meas_uis03_uis_interface_measurement_status;
 
-            public EDDDateAndTimeDataObject meas_uis03_uis_turbidity_pv_time;
 
-            public EDDEnumerated8DataObject meas_uis03_uis_turbidity_measurement_status;
 
-            public EDDEnumerated16DataObject meas_uis03_uis_turbidity_unit;
 
-            public EDDDateAndTimeDataObject meas_uis03_uis_interface_pv_time;
 
-            public EDDFloatDataObject meas_uis03_uis_interface_range_end_of_range;
 
             /// <summary>
             /// The interface record groups the PV, its status and its timestamp. These are the same

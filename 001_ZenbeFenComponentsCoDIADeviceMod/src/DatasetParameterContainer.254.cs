@@ -218,15 +218,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     
         public partial class meas_turbidity01Container : DataObjectContainerBase {
     
-            /// <summary>
-            /// These three fields have no initializers in this part of the class. They stay null
-            /// until assigned.
-            /// </summary>
-            public EDDFloatDataObject meas_turbidity01_tu_temperature_damped_pv;
     
-            public EDDDateAndTimeDataObject meas_turbidity01_tu_temperature_damped_pv_time;
     
-            public EDDEnumerated8DataObject meas_turbidity01_tu_temperature_damped_measurement_status;
     
             /// <summary>
             /// Members are named as strings, in the order value, status, time. These names must

@@ -211,52 +211,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         
         public partial class outputbinarymodule03Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Definition of the 'outputbinarymodule03_pv_pfm_pv' member of the outputbinarymodule03 container.
-            /// </summary>        
-            public EDDFloatDataObject outputbinarymodule03_pv_pfm_pv;
         
         
-            /// <summary>
-            /// Definition of the 'outputbinarymodule03_pv_pfm_measurement_status' member of the outputbinarymodule03 container.
-            /// </summary>        
-            public EDDEnumerated8DataObject outputbinarymodule03_pv_pfm_measurement_status;
         
         
-            /// <summary>
-            /// Definition of the 'outputbinarymodule03_pv_pfm_pv_time' member of the outputbinarymodule03 container.
-            /// </summary>        
-            public EDDDateAndTimeDataObject outputbinarymodule03_pv_pfm_pv_time;
         
         
-            /// <summary>
-            /// Definition of the 'outputbinarymodule03_binary_value_status' member of the outputbinarymodule03 container.
-            /// </summary>        
-            public EDDEnumerated8DataObject outputbinarymodule03_binary_value_status;
         
         
-            /// <summary>
-            /// Definition of the 'outputbinarymodule03_pv_pfm_range_end_of_range' member of the outputbinarymodule03 container.
-            /// </summary>        
-            public EDDFloatDataObject outputbinarymodule03_pv_pfm_range_end_of_range;
         
         
-            /// <summary>
-            /// Definition of the 'outputbinarymodule03_binary_value_value' member of the outputbinarymodule03 container.
-            /// </summary>        
-            public EDDU8DataObject outputbinarymodule03_binary_value_value;
         
         
-            /// <summary>
-            /// Definition of the 'outputbinarymodule03_pv_pfm_range_begin_of_range' member of the outputbinarymodule03 container.
-            /// </summary>        
-            public EDDFloatDataObject outputbinarymodule03_pv_pfm_range_begin_of_range;
         
         
-            /// <summary>
-            /// Definition of the 'outputbinarymodule03_pv_pfm_unit' member of the outputbinarymodule03 container.
-            /// </summary>        
-            public EDDEnumerated16DataObject outputbinarymodule03_pv_pfm_unit;
         
         
             /// <summary>

@@ -159,23 +159,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             #endregion
             #region Parameters
 
-            /// <summary>
-            /// Main measurement selector. Read by the dependency rules of the current and tau
-            /// status values, so its path
-            /// "$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas" must stay in step with
-            /// this field name.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_oxygen03_oxygen_main_meas;
-            /// <summary>
-            /// Each field below has an attribute method of the same name plus "_Attrs"; renaming a
-            /// field needs the method, resource_key and dependency paths renamed too.
-            /// </summary>
-            public EDDDateAndTimeDataObject meas_oxygen03_oxygen_temperature_damped_pv_time;
-            public EDDEnumerated8DataObject meas_oxygen03_oxygen_current_compensated_measurement_status;
-            public EDDEnumerated8DataObject meas_oxygen03_oxygen_partial_pressure_measurement_status;
-            public EDDEnumerated8DataObject meas_oxygen03_oxygen_temperature_damped_measurement_status;
-            public EDDFloatDataObject meas_oxygen03_oxygen_zero_point;
-            public EDDEnumerated8DataObject meas_oxygen03_oxygen_tau_raw_measurement_status;
 
             #endregion
 

@@ -14,23 +14,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         
             public partial class meas_uis08Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
               {
-        /// <summary>
-        /// Fields hold the live data objects. Their names must match the strings in the record,
-        /// dependency and refresh attributes, which refer to members by name.
-        /// </summary>
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis08_uis_turbidity_range_end_of_range;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_uis08_uis_interface_unit;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_uis08_uis_turbidity_unit;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis08_uis_interface_range_begin_of_range;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis08_uis_interface_range_end_of_range;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis08_uis_interface_pv;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis08_uis_turbidity_pv;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_uis08_uis_turbidity_measurement_status;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_uis08_uis_turbidity_range_begin_of_range;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_uis08_uis_interface_measurement_status;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_uis08_uis_turbidity_meas;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_uis08_uis_interface_pv_time;
-        public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_uis08_uis_turbidity_pv_time;
     
         #region Attributes Definitions 
 

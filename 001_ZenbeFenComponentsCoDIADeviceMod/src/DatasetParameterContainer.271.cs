@@ -26,21 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class meas_turbidity04Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// The fields of the container are not in address or unit order. The refresh list on
-            /// ST_REV names them by string, so their order does not matter but their names do.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_ppm_damped_unit;
             
-            public EDDFloatDataObject meas_turbidity04_tu_temperature_damped_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_turbidity04_tu_temperature_damped_unit;
             
-            public EDDFloatDataObject meas_turbidity04_tu_temperature_damped_range_end_of_range;
             
-            public EDDDateAndTimeDataObject meas_turbidity04_tu_turbidity_percent_damped_pv_time;
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_pv;
             
             /// <summary>
             /// Builds the decorators for the CUST range end: bus address, access, dependency and
@@ -70,21 +60,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return pAttributesInternalVariable;
             }
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_range_begin_of_range;
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_range_begin_of_range;
             
-            public EDDDateAndTimeDataObject meas_turbidity04_tu_turbidity_damped_pv_time;
             
-            public EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_percent_damped_measurement_status;
             
-            public EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_ppm_damped_measurement_status;
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_range_end_of_range;
             
-            public EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_cust_damped_unit;
             
-            public EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_percent_damped_unit;
             
             /// <summary>
             /// Builds the decorators for the ST_REV member. It is the only member here with a help
@@ -112,11 +94,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return pAttributesInternalVariable;
             }
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_range_end_of_range;
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_pv;
             
-            public EDDEnumerated16DataObject meas_turbidity04_tu_turbidity_damped_unit;
             
             /// <summary>
             /// Builds the decorators for the CUST damped value. It is one of two members here with
@@ -142,23 +121,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return pAttributesInternalVariable;
             }
             
-            public EDDFloatDataObject meas_turbidity04_tu_temperature_damped_pv;
             
-            public EDDEnumerated8DataObject meas_turbidity04_tu_temperature_damped_measurement_status;
             
-            public EDDDateAndTimeDataObject meas_turbidity04_tu_turbidity_cust_damped_pv_time;
             
-            public EDDDateAndTimeDataObject meas_turbidity04_tu_turbidity_ppm_damped_pv_time;
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_range_begin_of_range;
             
-            public EDDDateAndTimeDataObject meas_turbidity04_tu_temperature_damped_pv_time;
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_range_end_of_range;
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_cust_damped_pv;
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_ppm_damped_range_end_of_range;
             
             /// <summary>
             /// Builds the decorators for the ppm range end. Its shape is the same as the CUST range
@@ -177,7 +147,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return pAttributesInternalVariable;
             }
             
-            public EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_damped_measurement_status;
             
             /// <summary>
             /// Builds the decorators for the turbidity status. It has a dynamic enumeration list
@@ -198,7 +167,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return pAttributesInternalVariable;
             }
             
-            public EDDEnumerated8DataObject meas_turbidity04_tu_turbidity_cust_damped_measurement_status;
             
             /// <summary>
             /// Builds the decorators for the CUST status, with the same shape as the turbidity
@@ -218,7 +186,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return pAttributesInternalVariable;
             }
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_percent_damped_range_begin_of_range;
             
             /// <summary>
             /// Builds the decorators for the percent range begin.
@@ -236,7 +203,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return pAttributesInternalVariable;
             }
             
-            public EDDFloatDataObject meas_turbidity04_tu_turbidity_damped_pv;
             
             /// <summary>
             /// Builds the decorators for the turbidity damped value, with the same shape as the

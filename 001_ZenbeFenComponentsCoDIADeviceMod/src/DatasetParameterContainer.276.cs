@@ -93,8 +93,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         /// <summary>meas_turbidity06Container object.</summary>
         public partial class meas_turbidity06Container : DataObjectContainerBase
         {
-            /// <summary>meas_turbidity06_tu_temperature_damped_pv object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_temperature_damped_pv;
 
             /// <summary>Define meas_turbidity06_tu_temperature_damped_pv constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_temperature_damped_pv_Attrs()
@@ -125,8 +123,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_range_begin_of_range object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_ppm_damped_range_begin_of_range;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_range_begin_of_range constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_range_begin_of_range_Attrs()
@@ -146,8 +142,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_turbidity_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_damped_unit_Attrs()
@@ -170,8 +164,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_cust_damped_pv object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_cust_damped_pv;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_cust_damped_pv constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_cust_damped_pv_Attrs()
@@ -193,8 +185,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_cust_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_turbidity_cust_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_cust_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_cust_damped_unit_Attrs()
@@ -214,8 +204,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_temperature_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_temperature_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_temperature_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_temperature_damped_unit_Attrs()
@@ -235,8 +223,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range_Attrs()
@@ -256,8 +242,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range_Attrs()
@@ -276,8 +260,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_pv object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_ppm_damped_pv;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_pv constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_pv_Attrs()
@@ -301,8 +283,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_percent_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_turbidity_percent_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_percent_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_percent_damped_unit_Attrs()
@@ -322,8 +302,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_turbidity_ppm_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_unit_Attrs()
@@ -342,8 +320,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_temperature_damped_range_begin_of_range object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_temperature_damped_range_begin_of_range;
 
             /// <summary>Define meas_turbidity06_tu_temperature_damped_range_begin_of_range constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_temperature_damped_range_begin_of_range_Attrs()
@@ -362,8 +338,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_measurement_status object.</summary>
-            public EDDEnumerated8DataObject meas_turbidity06_tu_turbidity_ppm_damped_measurement_status;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_measurement_status constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_measurement_status_Attrs()
@@ -387,8 +361,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_pv_time object.</summary>
-            public EDDDateAndTimeDataObject meas_turbidity06_tu_turbidity_ppm_damped_pv_time;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_pv_time constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_pv_time_Attrs()
@@ -407,8 +379,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_damped_pv object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_damped_pv;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_damped_pv constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_damped_pv_Attrs()

@@ -307,10 +307,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
             
-            /// <summary>
-            /// Data Container for sensor02_last_diag_code
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject sensor02_last_diag_code;
             
             // Attributes for sensor02_op_time_total
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sensor02_op_time_total_Attrs()
@@ -338,10 +334,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
             
-            /// <summary>
-            /// Data Container for sensor02_op_time_total
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sensor02_op_time_total;
             
             // Attributes for sensor02_sensor_serial
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sensor02_sensor_serial_Attrs()
@@ -372,10 +364,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
             
-            /// <summary>
-            /// Data Container for sensor02_sensor_serial
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject sensor02_sensor_serial;
             
             // Attributes for sensor02_sensor_tag
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sensor02_sensor_tag_Attrs()
@@ -404,10 +392,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
             
-            /// <summary>
-            /// Data Container for sensor02_sensor_tag
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject sensor02_sensor_tag;
             
             // Attributes for sensor02_op_time_above_spec_temp
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] sensor02_op_time_above_spec_temp_Attrs()
@@ -435,15 +419,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
             
-            /// <summary>
-            /// Data Container for sensor02_op_time_above_spec_temp
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject sensor02_op_time_above_spec_temp;
             
-            /// <summary>
-            /// Data Container for sensor02_active_sensor_type
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject sensor02_active_sensor_type;
         }
         #endregion
     }

@@ -25,70 +25,33 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         
         public partial class sensor01Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Fields are declared in no particular index order. The bus index of each parameter is
-            /// set only by its CommunicationConfigPROFIBUSSlotAttribute in the matching _Attrs
-            /// method.
-            /// </summary>
-            public EDDU8DataObject sensor01_last_diag_port;
             
-            public EDDStringASCIIDataObject sensor01_sensor_serial;
             
-            public EDDStringASCIIDataObject sensor01_sensor_sw_version;
             
-            public EDDU8DataObject sensor01_current_diag_port;
             
-            public EDDFloatDataObject sensor01_op_time_cap_filter_changed;
             
-            public EDDFloatDataObject sensor01_op_time_total;
             
-            public EDDU16DataObject sensor01_op_time_cip_cycles;
             
-            public EDDEnumerated16DataObject sensor01_current_diag_code;
             
-            public EDDStringASCIIDataObject sensor01_sensor_hw_version;
             
-            public EDDU16DataObject sensor01_op_time_cap_calibrations;
             
-            /// <summary>
-            /// The cap sterilisation count is only 8 bits wide (0 to 255), while the total
-            /// sterilisation count is 16 bits.
-            /// </summary>
-            public EDDU8DataObject sensor01_op_time_cap_sterilisations;
             
-            public EDDEnumerated8DataObject sensor01_current_diag_modul;
             
-            public EDDU16DataObject sensor01_last_diag_code;
             
-            public EDDFloatDataObject sensor01_op_time_above_spec_temp;
             
-            public EDDEnumerated8DataObject sensor01_current_diag_ne107_status;
             
-            public EDDFloatDataObject sensor01_op_time_below_spec_temp;
             
-            public EDDEnumerated8DataObject sensor01_current_diag_sourcetype;
             
-            public EDDStringASCIIDataObject sensor01_sensor_tag;
             
-            public EDDFloatDataObject sensor01_op_time_lamp_life;
             
-            public EDDEnumerated8DataObject sensor01_last_diag_sourcetype;
             
-            public EDDU8DataObject sensor01_number_additional_diag;
             
-            public EDDEnumerated8DataObject sensor01_last_diag_modul;
             
-            public EDDFloatDataObject sensor01_op_time_cap_calib_timer;
             
-            public EDDEnumerated8DataObject sensor01_active_sensor_type;
             
-            public EDDU16DataObject sensor01_op_time_sterilisations;
             
-            public EDDEnumerated8DataObject sensor01_connected_sensor_type;
             
-            public EDDU8DataObject sensor01_last_diag_ne107_status;
             
-            public EDDEnumerated8DataObject sensor01_sensor_enable;
             
             
             #region DECORATOR_ATTRIBUTES

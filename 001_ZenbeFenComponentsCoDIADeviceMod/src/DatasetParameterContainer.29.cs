@@ -15,39 +15,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 		{
 			#region Container members
 			/// <summary>
-			/// meas_oxygen06Container members<br/>
-			/// meas_oxygen06_oxygen_saturation_unit<br/>             meas_oxygen06_oxygen_tau_raw_measurement_status<br/>             meas_oxygen06_oxygen_temperature_damped_unit<br/>             meas_oxygen06_oxygen_main_meas<br/>             meas_oxygen06_oxygen_current_compensated_unit<br/>             meas_oxygen06_oxygen_concentration_liquid_measurement_status<br/>             meas_oxygen06_oxygen_saturation_pv_time<br/>             meas_oxygen06_oxygen_partial_pressure_pv_time<br/>             meas_oxygen06_oxygen_partial_pressure_measurement_status<br/>             meas_oxygen06_oxygen_current_compensated_measurement_status<br/>             meas_oxygen06_oxygen_concentration_liquid_pv<br/>             meas_oxygen06_oxygen_saturation_range_begin_of_range<br/>             meas_oxygen06_oxygen_concentration_gas_unit<br/>             meas_oxygen06_oxygen_saturation_pv<br/>             meas_oxygen06_oxygen_temperature_damped_range_begin_of_range<br/>             meas_oxygen06_oxygen_tau_raw_range_end_of_range<br/>             meas_oxygen06_oxygen_concentration_liquid_unit<br/>             
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen06_oxygen_saturation_unit;
-			/// <summary>
-			/// Each field's data-object class must match the list attribute its _Attrs method gives
-			/// it. Enumerated8 fields pair with Enumerated8 lists, and Enumerated16 fields pair
-			/// with Enumerated16 lists.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_tau_raw_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen06_oxygen_temperature_damped_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_main_meas;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen06_oxygen_current_compensated_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_concentration_liquid_measurement_status;
-			/// <summary>
-			/// Time fields are date-and-time objects and carry no enumerated-list or unit
-			/// attribute.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_oxygen06_oxygen_saturation_pv_time;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_oxygen06_oxygen_partial_pressure_pv_time;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_partial_pressure_measurement_status;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen06_oxygen_current_compensated_measurement_status;
-			/// <summary>
-			/// Float PV fields carry a DynamicUnitAttribute instead of an enumerated list.
-			/// </summary>
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_concentration_liquid_pv;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_saturation_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen06_oxygen_concentration_gas_unit;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_saturation_pv;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_temperature_damped_range_begin_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen06_oxygen_tau_raw_range_end_of_range;
-			public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_oxygen06_oxygen_concentration_liquid_unit;
-			/// <summary>
 			/// meas_oxygen06_oxygen_tau_raw_measurement_status_Attrs
 			/// </summary>
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] meas_oxygen06_oxygen_tau_raw_measurement_status_Attrs(){

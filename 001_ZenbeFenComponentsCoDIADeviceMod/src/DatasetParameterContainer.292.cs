@@ -262,19 +262,12 @@ public partial class DatasetParameterContainer:DataObjectContainerBase
 	public partial class mathematic04Container : DataObjectContainerBase
 	{
 
-        public EDDFloatDataObject mathematic04_math_degased_cond_range_begin_of_range;
 
-        public EDDFloatDataObject mathematic04_math_difference_cond_range_end_of_range;
 
-        public EDDEnumerated8DataObject mathematic04_math_redundancy_measurement_status;
 
-        public EDDFloatDataObject mathematic04_math_difference_cond_range_begin_of_range;
 
-        public EDDDateAndTimeDataObject mathematic04_math_redundancy_pv_time;
 
-        public EDDFloatDataObject mathematic04_math_redundancy_pv;
 
-        public EDDFloatDataObject mathematic04_math_degased_cond_range_end_of_range;
 
         /// <summary>
         /// Groups the begin and end range floats into one record. Member names are strings and must

@@ -21,41 +21,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 		public partial class meas_sac06Container : DataObjectContainerBase
 		{
 			
-			/// <summary>
-			/// The fields are not listed in slot-index order. The index in each *_Attrs method, not
-			/// the order of declaration, decides where a value is read from.
-			/// </summary>
-			public EDDFloatDataObject meas_sac06_sac_csb_damped_range_begin_of_range;
 			
-			public EDDFloatDataObject meas_sac06_sac_toc_damped_range_begin_of_range;
 			
-			public EDDEnumerated16DataObject meas_sac06_sac_bsb_damped_unit;
 			
-			public EDDDateAndTimeDataObject meas_sac06_sac_temperature_damped_pv_time;
 			
-			public EDDFloatDataObject meas_sac06_sac_transmission_damped_range_end_of_range;
 			
-			public EDDFloatDataObject meas_sac06_sac_absorption_damped_range_end_of_range;
 			
-			public EDDDateAndTimeDataObject meas_sac06_sac_bsb_damped_pv_time;
 			
-			public EDDFloatDataObject meas_sac06_sac_khb_damped_range_end_of_range;
 			
-			public EDDEnumerated8DataObject meas_sac06_sac_doc_damped_measurement_status;
 			
-			public EDDEnumerated16DataObject meas_sac06_sac_sac_damped_unit;
 			
-			public EDDFloatDataObject meas_sac06_sac_bsb_damped_pv;
 			
-			public EDDEnumerated16DataObject meas_sac06_sac_absorption_damped_unit;
 			
-			public EDDEnumerated16DataObject meas_sac06_sac_toc_damped_unit;
 			
-			public EDDEnumerated16DataObject meas_sac06_sac_transmission_damped_unit;
 			
-			public EDDFloatDataObject meas_sac06_sac_sac_damped_range_begin_of_range;
 			
-			public EDDFloatDataObject meas_sac06_sac_toc_damped_pv;
 			
 			/// <summary>
 			/// Each *_Attrs method builds the decorators for the field of the same name. All of

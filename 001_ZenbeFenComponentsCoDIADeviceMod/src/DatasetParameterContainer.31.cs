@@ -233,28 +233,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         
         public partial class meas_oxygen07Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
-            /// <summary>
-            /// These fields are declared without an initializer in this part of the partial class.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen07_oxygen_saturation_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen07_oxygen_concentration_gas_pv;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject meas_oxygen07_oxygen_concentration_gas_measurement_status;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_oxygen07_oxygen_saturation_pv_time;
             
-            /// <summary>
-            /// This field is listed by name in the current_compensated range record below. The
-            /// string there must match this identifier exactly.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen07_oxygen_current_compensated_range_begin_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject meas_oxygen07_oxygen_concentration_gas_pv_time;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen07_oxygen_current_compensated_range_end_of_range;
             
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_oxygen07_oxygen_saturation_pv;
             
             /// <summary>
             /// This builds the decorators for the compensated-current range record. The member list

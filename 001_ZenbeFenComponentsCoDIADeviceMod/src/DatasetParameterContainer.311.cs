@@ -54,11 +54,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>
-            /// Filled by the framework from the decorators above; there is no initializer in this
-            /// file.
-            /// </summary>
-            public EDDFloatDataObject meas_sac08_sac_khb_damped_range_end_of_range;
     
             #endregion DataObject: meas_sac08_sac_khb_damped_range_end_of_range
 
@@ -85,7 +80,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_csb_damped_range_begin_of_range;
     
             #endregion DataObject: meas_sac08_sac_csb_damped_range_begin_of_range
 
@@ -117,7 +111,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDEnumerated8DataObject meas_sac08_sac_sac_damped_measurement_status;
     
             #endregion DataObject: meas_sac08_sac_sac_damped_measurement_status
 
@@ -151,7 +144,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_csb_damped_pv;
     
             #endregion DataObject: meas_sac08_sac_csb_damped_pv
 
@@ -183,7 +175,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDEnumerated16DataObject meas_sac08_sac_toc_damped_unit;
     
             #endregion DataObject: meas_sac08_sac_toc_damped_unit
 
@@ -210,7 +201,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_khb_damped_range_begin_of_range;
     
             #endregion DataObject: meas_sac08_sac_khb_damped_range_begin_of_range
 
@@ -238,7 +228,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDEnumerated16DataObject meas_sac08_sac_csb_damped_unit;
     
             #endregion DataObject: meas_sac08_sac_csb_damped_unit
 
@@ -265,7 +254,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_transmission_damped_range_end_of_range;
     
             #endregion DataObject: meas_sac08_sac_transmission_damped_range_end_of_range
 
@@ -291,7 +279,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_temperature_damped_range_end_of_range;
     
             #endregion DataObject: meas_sac08_sac_temperature_damped_range_end_of_range
 
@@ -323,7 +310,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_bsb_damped_pv;
     
             #endregion DataObject: meas_sac08_sac_bsb_damped_pv
 
@@ -352,7 +338,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDEnumerated8DataObject meas_sac08_sac_bsb_damped_measurement_status;
     
             #endregion DataObject: meas_sac08_sac_bsb_damped_measurement_status
 
@@ -383,7 +368,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_toc_damped_pv;
     
             #endregion DataObject: meas_sac08_sac_toc_damped_pv
 
@@ -409,7 +393,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_sac_damped_range_begin_of_range;
     
             #endregion DataObject: meas_sac08_sac_sac_damped_range_begin_of_range
 
@@ -435,7 +418,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_bsb_damped_range_end_of_range;
     
             #endregion DataObject: meas_sac08_sac_bsb_damped_range_end_of_range
 
@@ -462,7 +444,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDEnumerated16DataObject meas_sac08_sac_doc_damped_unit;
     
             #endregion DataObject: meas_sac08_sac_doc_damped_unit
 
@@ -489,17 +470,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            public EDDFloatDataObject meas_sac08_sac_temperature_damped_range_begin_of_range;
     
             #endregion DataObject: meas_sac08_sac_temperature_damped_range_begin_of_range
 
             #region DataObject: meas_sac08_sac_bsb_damped_unit
 
-            /// <summary>
-            /// The BSB process value names this field in its dependency path. Renaming the field
-            /// requires updating that path string.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_sac08_sac_bsb_damped_unit;
     
             #endregion DataObject: meas_sac08_sac_bsb_damped_unit
         }

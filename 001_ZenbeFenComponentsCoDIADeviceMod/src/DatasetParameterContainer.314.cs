@@ -16,7 +16,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
         
         public partial class meas_sac08Container : DataObjectContainerBase {
             
-            public EDDFloatDataObject meas_sac08_sac_doc_damped_range_end_of_range;
             
             /// <summary>
             /// Places this value in PROFIBUS slot 24 at index 98. The begin-of-range value shares
@@ -32,11 +31,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                         new ConstantLabelAttribute("DeviceModelResources", "meas_sac08_sac_doc_damped_range_end_of_range", "fab43eeb-c2b2-11e2-a41b-000c29ddfaa4", "TOC.Range.End_of_Range", "TOC.Range.End_of_Range", null, "TOC.Range.End_of_Range")};
             }
 
-            /// <summary>
-            /// Damped-range begin value of the absorption reading. It is tied to the same
-            /// sensor-type dependency as the end-of-range value above.
-            /// </summary>
-            public EDDFloatDataObject meas_sac08_sac_absorption_damped_range_begin_of_range;
 
             /// <summary>
             /// Its label uses the field name as resource key and one text key for three label

@@ -32,19 +32,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         #region meas_sac05Container
         public partial class meas_sac05Container : DataObjectContainerBase
         {
-			public EDDEnumerated16DataObject meas_sac05_sac_doc_damped_unit;
-            public EDDFloatDataObject meas_sac05_sac_khb_damped_range_end_of_range;
-			public EDDFloatDataObject meas_sac05_sac_doc_damped_pv;
-            public EDDDateAndTimeDataObject meas_sac05_sac_sac_damped_pv_time;
-            public EDDDateAndTimeDataObject meas_sac05_sac_temperature_damped_pv_time;
-            public EDDFloatDataObject meas_sac05_sac_doc_damped_range_end_of_range;
-            public EDDEnumerated8DataObject meas_sac05_sac_temperature_damped_measurement_status;
-            public EDDFloatDataObject meas_sac05_sac_temperature_damped_range_begin_of_range;
-            public EDDFloatDataObject meas_sac05_sac_toc_damped_range_begin_of_range;
-            public EDDEnumerated8DataObject meas_sac05_sac_sac_damped_measurement_status;
-            public EDDEnumerated8DataObject meas_sac05_sac_absorption_damped_measurement_status;
-            public EDDDateAndTimeDataObject meas_sac05_sac_transmission_damped_pv_time;
-            public EDDFloatDataObject meas_sac05_sac_csb_damped_range_end_of_range;
 
 		    /// <summary>
 		    /// Builds the decorator set for the KHB range end. Every slot of the returned array

@@ -13,36 +13,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	{
 		public partial class meas_sac04Container : DataObjectContainerBase
 		{
-			/// <summary>
-			/// Each public field is paired with a private static method whose name adds the suffix
-			/// _Attrs and which returns that field's decorators. The names have to stay in step for
-			/// the pairing to hold.
-			/// </summary>
-			public EDDFloatDataObject meas_sac04_sac_temperature_damped_pv;
-			public EDDFloatDataObject meas_sac04_sac_bsb_damped_range_end_of_range;
-			public EDDDateAndTimeDataObject meas_sac04_sac_bsb_damped_pv_time;
-			public EDDFloatDataObject meas_sac04_sac_khb_damped_pv;
-			/// <summary>
-			/// Enumerated16 holds the unit code. The list of allowed codes comes from the type
-			/// named in DynamicEDDEnumeratedListAttribute, not from this field.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_sac04_sac_temperature_damped_unit;
-			public EDDDateAndTimeDataObject meas_sac04_sac_toc_damped_pv_time;
-			/// <summary>
-			/// Status entries are 8-bit enumerations, while unit entries are 16-bit. Changing the
-			/// data object type changes the width read from the device.
-			/// </summary>
-			public EDDEnumerated8DataObject meas_sac04_sac_csb_damped_measurement_status;
-			public EDDEnumerated8DataObject meas_sac04_sac_sac_damped_measurement_status;
-			public EDDEnumerated8DataObject meas_sac04_sac_absorption_damped_measurement_status;
-			public EDDDateAndTimeDataObject meas_sac04_sac_csb_damped_pv_time;
-			public EDDEnumerated16DataObject meas_sac04_sac_khb_damped_unit;
-			public EDDFloatDataObject meas_sac04_sac_toc_damped_range_end_of_range;
-			public EDDFloatDataObject meas_sac04_sac_khb_damped_range_end_of_range;
-			public EDDFloatDataObject meas_sac04_sac_absorption_damped_pv;
-			public EDDFloatDataObject meas_sac04_sac_temperature_damped_range_end_of_range;
-			public EDDFloatDataObject meas_sac04_sac_doc_damped_range_end_of_range;
-			public EDDEnumerated16DataObject meas_sac04_sac_absorption_damped_unit;
 
 			/// <summary>
 			/// The dependency lists the sibling unit parameter next to the active sensor type, so

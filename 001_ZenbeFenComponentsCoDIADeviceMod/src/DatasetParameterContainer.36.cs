@@ -256,21 +256,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
 			}
 			#endregion
 			
-			public EDDFloatDataObject inputbinarymodule01_inputpfm_range_end_of_range = new EDDFloatDataObject(inputbinarymodule01_inputpfm_range_end_of_range_Attrs);
 			
-			public EDDDateAndTimeDataObject inputbinarymodule01_inputpfm_pv_time = new EDDDateAndTimeDataObject(inputbinarymodule01_inputpfm_pv_time_Attrs);
 			
-			public EDDEnumerated8DataObject inputbinarymodule01_binary_value_status = new EDDEnumerated8DataObject(inputbinarymodule01_binary_value_status_Attrs);
 			
-			public EDDFloatDataObject inputbinarymodule01_inputpfm_range_begin_of_range = new EDDFloatDataObject(inputbinarymodule01_inputpfm_range_begin_of_range_Attrs);
 			
-			public EDDU8DataObject inputbinarymodule01_binary_value_value = new EDDU8DataObject(inputbinarymodule01_binary_value_value_Attrs);
 			
-			public EDDEnumerated16DataObject inputbinarymodule01_inputpfm_unit = new EDDEnumerated16DataObject(inputbinarymodule01_inputpfm_unit_Attrs);
 			
-			public EDDEnumerated8DataObject inputbinarymodule01_inputpfm_measurement_status;
 			
-			public EDDFloatDataObject inputbinarymodule01_inputpfm_pv;
 		}
 		#endregion
 	}

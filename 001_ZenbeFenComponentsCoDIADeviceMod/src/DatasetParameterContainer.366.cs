@@ -443,16 +443,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         }
         public partial class ao01Container: DataObjectContainerBase
         {
-            /// <summary>
-            /// ao01container
-            /// </summary>
-            public EDDU8DataObject ao01_simulate_simulate_status;
-            /// <summary>
-            /// These fields are declared without initializers, so they keep their default null
-            /// value unless they are assigned.
-            /// </summary>
-            public EDDFloatDataObject ao01_simulate_simulate_value;
-            public EDDU8DataObject ao01_simulate_simulate_enabled;
 
             /// <summary>
             /// The member names in the record must match the ao01 simulate field names above

@@ -27,11 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_out_scale_decimal_point
 
-            /// <summary>                   
-            /// Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output
-            /// value of the Function Block.
-            /// </summary>
-            public EDDU8DataObject ao04_out_scale_decimal_point;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -66,11 +61,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_pv_scale_decimal_point
 
-            /// <summary>                   
-            /// Conversion of the PV in engineering units to PV in percent as the input value of the Function
-            /// Block.
-            /// </summary>
-            public EDDU8DataObject ao04_pv_scale_decimal_point;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -102,11 +92,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_fsafe_time
 
-            /// <summary>                   
-            /// Time in seconds from detection of failure of the actual used set point to the action of the
-            /// block if the condition still exists.
-            /// </summary>
-            public EDDFloatDataObject ao04_fsafe_time;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -136,11 +121,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_out_scale_eu_at_0
 
-            /// <summary>                   
-            /// Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output
-            /// value of the Function Block.
-            /// </summary>
-            public EDDFloatDataObject ao04_out_scale_eu_at_0;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -170,11 +150,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_pv_scale_eu_at_0
 
-            /// <summary>                   
-            /// Conversion of the PV in engineering units to PV in percent as the input value of the Function
-            /// Block.
-            /// </summary>
-            public EDDFloatDataObject ao04_pv_scale_eu_at_0;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -204,11 +179,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_fsafe_type
 
-            /// <summary>                   
-            /// Defines reaction of the device, if a failure of the actual used set point is still detected after
-            /// FSAFE_TIME or if the status of actual used set point is Initiate Fail Safe.
-            /// </summary>
-            public EDDEnumerated8DataObject ao04_fsafe_type;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -242,10 +212,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_simulate_simulate_status
 
-            /// <summary>                   
-            /// For commissioning and maintenance reasons, it is possible to simulate the READBACK by defining the value and the status.
-            /// </summary>
-            public EDDU8DataObject ao04_simulate_simulate_status;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -277,11 +243,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_out_scale_units_index
 
-            /// <summary>                   
-            /// Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output
-            /// value of the Function Block.
-            /// </summary>
-            public EDDEnumerated16DataObject ao04_out_scale_units_index;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -314,10 +275,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_sp_value
 
-            /// <summary>                   
-            /// Setpoint
-            /// </summary>
-            public EDDFloatDataObject ao04_sp_value;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -347,10 +304,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_batch_rup
 
-            /// <summary>                   
-            /// This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.
-            /// </summary>
-            public EDDU16DataObject ao04_batch_rup;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -381,11 +334,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_alert_key
 
-            /// <summary>                   
-            /// ALERT_KEY can contain the identification number of the plant unit. It helps to identify the
-            /// location (plant unit) of an event.
-            /// </summary>
-            public EDDU8DataObject ao04_alert_key;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -416,10 +364,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_batch_phase
 
-            /// <summary>                   
-            /// This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.
-            /// </summary>
-            public EDDU16DataObject ao04_batch_phase;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -449,10 +393,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_sp_status
 
-            /// <summary>                   
-            /// Setpoint
-            /// </summary>
-            public EDDEnumerated8DataObject ao04_sp_status;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -484,10 +424,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_batch_operation
 
-            /// <summary>                   
-            /// This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.
-            /// </summary>
-            public EDDU16DataObject ao04_batch_operation;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -516,11 +452,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_pv_scale_eu_at_100
 
-            /// <summary>                   
-            /// Conversion of the PV in engineering units to PV in percent as the input value of the Function
-            /// Block.
-            /// </summary>
-            public EDDFloatDataObject ao04_pv_scale_eu_at_100;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -550,10 +481,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_batch_batch_id
 
-            /// <summary>                   
-            /// This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.
-            /// </summary>
-            public EDDU32DataObject ao04_batch_batch_id;
 
             /// <summary>
             /// standard method to provide all attributes for
@@ -583,10 +510,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
             #region protected DataObject declaration for ao04_simulate_simulate_enabled
 
-            /// <summary>                   
-            /// For commissioning and maintenance reasons, it is possible to simulate the READBACK by defining the value and the status.
-            /// </summary>
-            public EDDU8DataObject ao04_simulate_simulate_enabled;
 
             /// <summary>
             /// standard method to provide all attributes for

@@ -25,14 +25,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 	public partial class ioContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 	
-		/// <summary>
-		/// The status and timestamp share slot 33, index 126 with the value below, but each has its
-		/// own subindex. The value itself sits at index 122.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject io_out_13_measurement_status;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject io_out_12_pv;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject io_sp_01_descr;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject io_out_13_pv_time;
 
 			
 

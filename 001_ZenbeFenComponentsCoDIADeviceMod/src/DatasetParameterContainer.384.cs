@@ -8,43 +8,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
         
         public partial class meas_oxygen08Container : DataObjectContainerBase {
             
-            public EDDFloatDataObject meas_oxygen08_oxygen_current_compensated_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_current_compensated_unit;
             
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_gas_pv;
             
-            public EDDEnumerated8DataObject meas_oxygen08_oxygen_concentration_gas_measurement_status;
             
-            public EDDDateAndTimeDataObject meas_oxygen08_oxygen_concentration_gas_pv_time;
             
-            public EDDEnumerated8DataObject meas_oxygen08_oxygen_partial_pressure_measurement_status;
             
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_gas_range_end_of_range;
             
-            public EDDFloatDataObject meas_oxygen08_oxygen_concentration_liquid_range_begin_of_range;
             
-            public EDDFloatDataObject meas_oxygen08_oxygen_partial_pressure_pv;
             
-            public EDDDateAndTimeDataObject meas_oxygen08_oxygen_saturation_pv_time;
             
-            public EDDFloatDataObject meas_oxygen08_oxygen_zero_point;
             
-            public EDDFloatDataObject meas_oxygen08_oxygen_saturation_range_end_of_range;
             
-            public EDDFloatDataObject meas_oxygen08_oxygen_tau_raw_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_concentration_liquid_unit;
             
-            public EDDFloatDataObject meas_oxygen08_oxygen_saturation_pv;
             
-            public EDDEnumerated8DataObject meas_oxygen08_oxygen_main_meas;
             
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_concentration_gas_unit;
             
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_partial_pressure_unit;
             
-            public EDDEnumerated16DataObject meas_oxygen08_oxygen_saturation_unit;
             
             /// <summary>
             /// Each *_Attrs method builds the attributes for the field of the same name. The array

@@ -15,55 +15,38 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 		#region Sub Container class mathematic05Container
 		public partial class mathematic05Container : DataObjectContainerBase
 		{
-		    public EDDEnumerated16DataObject mathematic05_math_rh_calculation_unit;
 
 
-		    public EDDEnumerated8DataObject mathematic05_math_calculation_mode;
 
 
-		    public EDDEnumerated8DataObject mathematic05_math_difference_cond_measurement_status;
 
 
-		    public EDDFloatDataObject mathematic05_math_difference_range_begin_of_range;
 
 
-		    public EDDEnumerated8DataObject mathematic05_math_ph_calculation_measurement_status;
 
 
-		    public EDDFloatDataObject mathematic05_math_degased_cond_pv;
 
 
-		    public EDDDateAndTimeDataObject mathematic05_math_ph_calculation_pv_time;
 
 
-		    public EDDEnumerated16DataObject mathematic05_math_ph_calculation_unit;
 
 
-		    public EDDEnumerated16DataObject mathematic05_math_redundancy_unit;
 
 
-		    public EDDFloatDataObject mathematic05_math_redundancy_range_begin_of_range;
 
 
-		    public EDDFloatDataObject mathematic05_math_degased_cond_range_begin_of_range;
 
 
-		    public EDDEnumerated8DataObject mathematic05_math_degased_cond_measurement_status;
 
 
-		    public EDDEnumerated16DataObject mathematic05_math_degased_cond_unit;
 
 
-		    public EDDFloatDataObject mathematic05_math_rh_calculation_pv;
 
 
-		    public EDDFloatDataObject mathematic05_math_ph_calculation_range_end_of_range;
 
 
-		    public EDDFloatDataObject mathematic05_math_rh_calculation_range_begin_of_range;
 
 
-		    public EDDDateAndTimeDataObject mathematic05_math_degased_cond_pv_time;
 
 
             /// <summary>

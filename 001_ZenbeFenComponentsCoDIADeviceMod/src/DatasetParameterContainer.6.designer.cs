@@ -9,43 +9,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
 
         public partial class ioContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject io_sp_03_status;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject io_out_09_range_end_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject io_out_15_pv;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject io_sp_d_08_value;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject io_out_08_pv_time;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject io_out_01_unit;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject io_sp_03_range_end_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject io_out_15_range_begin_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject io_out_12_range_begin_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject io_out_d_05_value;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject io_sp_02_range_end_of_range;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject io_sp_d_02_value;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject io_out_d_06_value;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject io_out_16_pv_time;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject io_sp_d_04_status;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject io_sp_03_value;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject io_out_10_pv_time;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject io_sp_d_05_descr;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject io_sp_03_unit;
 
             private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] io_sp_03_status_Attrs() {
                 global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] result = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];

@@ -27,27 +27,11 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 public partial class meas_oxygen04Container : DataObjectContainerBase
 	{
 
-		/// <summary>
-		/// Declared here, but no attribute builder for it is shown in this container. The
-		/// saturation value still depends on it by path.
-		/// </summary>
-		public EDDEnumerated16DataObject meas_oxygen04_oxygen_saturation_unit;
 		
-		/// <summary>
-		/// Enumerated16, so its values must fit in two bytes.
-		/// </summary>
-		public EDDEnumerated16DataObject meas_oxygen04_oxygen_partial_pressure_unit;
 		
-		public EDDEnumerated8DataObject meas_oxygen04_oxygen_main_meas;
 		
-		public EDDDateAndTimeDataObject meas_oxygen04_oxygen_concentration_gas_pv_time;
 		
-		public EDDFloatDataObject meas_oxygen04_oxygen_saturation_pv;
 		
-		/// <summary>
-		/// Enumerated8, so its values must fit in one byte.
-		/// </summary>
-		public EDDEnumerated8DataObject meas_oxygen04_oxygen_tau_raw_measurement_status;
 		
 		    /// <summary>
 		    /// Partial pressure unit at slot 12, index 169. It is the only attribute set here that

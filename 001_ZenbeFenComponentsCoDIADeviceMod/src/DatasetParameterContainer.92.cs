@@ -11,17 +11,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class meas_ph08Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// This unit enumeration is read by the leakage current PV's dependency, so renaming it
-            /// breaks that dependency path.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph08_leakage_current_unit;
             
-            public EDDFloatDataObject meas_ph08_ref_impedance;
             
-            public EDDDateAndTimeDataObject meas_ph08_leakage_current_pv_time;
             
-            public EDDFloatDataObject meas_ph08_leakage_current_pv;
             
             /// <summary>
             /// Reference impedance sits alone at slot 16, index 104 with the record flag false, so

@@ -34,23 +34,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 		public partial class meas_ph04Container : DataObjectContainerBase
 		{
 			//Parameters
-			public EDDEnumerated16DataObject meas_ph04_glas_impedance_unit;
-			public EDDFloatDataObject meas_ph04_ph_compensated_range_end_of_range;
-			public EDDEnumerated16DataObject meas_ph04_orp_mv_unit;
-			public EDDFloatDataObject meas_ph04_ref_impedance_meas_pv;
-			public EDDEnumerated8DataObject meas_ph04_ph_mv_damped_measurement_status;
-			public EDDEnumerated16DataObject meas_ph04_ph_compensated_unit;
-			public EDDFloatDataObject meas_ph04_orp_percent_range_begin_of_range;
-			public EDDEnumerated16DataObject meas_ph04_ref_impedance_unit;
-			public EDDEnumerated8DataObject meas_ph04_orp_mv_measurement_status;
-			public EDDFloatDataObject meas_ph04_glas_impedance_pv;
-			public EDDFloatDataObject meas_ph04_zero_point;
-			public EDDEnumerated16DataObject meas_ph04_leakage_current_unit;
-			public EDDFloatDataObject meas_ph04_ref_impedance_range_end_of_range;
-			public EDDFloatDataObject meas_ph04_ph_compensated_pv;
-			public EDDEnumerated8DataObject meas_ph04_glas_impedance_measurement_status;
-			public EDDDateAndTimeDataObject meas_ph04_leakage_current_pv_time;
-			public EDDFloatDataObject meas_ph04_glas_impedance_range_end_of_range;
 
 			/// <summary>
 			/// Each *_Attrs method returns the decorator set for the field of the same name. All of

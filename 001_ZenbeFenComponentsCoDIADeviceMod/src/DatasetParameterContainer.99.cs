@@ -14,60 +14,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         
         public partial class meas_ph05Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// Shares slot 13, index 86 with the begin-of-range field; this one sits at byte offset
-            /// 4 of that record and the begin value at offset 0, so the two floats must stay four
-            /// bytes apart.
-            /// </summary>
-            public EDDFloatDataObject meas_ph05_ph_compensated_range_end_of_range;
             
-            public EDDEnumerated16DataObject meas_ph05_ref_impedance_unit;
             
-            public EDDFloatDataObject meas_ph05_zero_point;
             
-            /// <summary>
-            /// Value and status of the damped temperature come from the same record (slot 13, index
-            /// 78): the float at offset 0 and the status byte at offset 4.
-            /// </summary>
-            public EDDFloatDataObject meas_ph05_ph_temperature_damped_pv;
             
-            public EDDFloatDataObject meas_ph05_rh_meas_range_end_of_range;
             
-            public EDDFloatDataObject meas_ph05_orp_mv_range_begin_of_range;
             
-            /// <summary>
-            /// Offset 4 of index 78 follows the four-byte float at offset 0; a wider value would
-            /// shift this status.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph05_ph_temperature_damped_measurement_status;
             
-            /// <summary>
-            /// Read from slot 13, index 99 at offset 5, so it sits inside a record that begins with
-            /// other bytes.
-            /// </summary>
-            public EDDDateAndTimeDataObject meas_ph05_leakage_current_pv_time;
             
-            /// <summary>
-            /// Read together with the end-of-range field at index 86, offset 4; moving either
-            /// offset without the other splits the pair.
-            /// </summary>
-            public EDDFloatDataObject meas_ph05_ph_compensated_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_ph05_ph_mv_damped_unit;
             
-            public EDDFloatDataObject meas_ph05_ref_impedance_meas_pv;
             
-            public EDDEnumerated8DataObject meas_ph05_orp_mv_measurement_status;
             
-            public EDDFloatDataObject meas_ph05_glas_impedance_range_begin_of_range;
             
-            public EDDEnumerated16DataObject meas_ph05_ph_compensated_unit;
             
-            public EDDFloatDataObject meas_ph05_glas_impedance_range_end_of_range;
             
-            public EDDFloatDataObject meas_ph05_ph_mv_damped_pv;
             
-            public EDDEnumerated16DataObject meas_ph05_ph_temperature_damped_unit;
             
             /// <summary>
             /// The attribute order here is the same in every method of this container: slot

@@ -27,11 +27,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[]  { new CommunicationConfigPROFIBUSSlotAttribute( 12, 101, false, 4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute( typeof( meas_ph04_leakage_current_range_end_of_range_global_dep),"$.Parameters.sensor04.sensor04_active_sensor_type" ), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_leakage_current_range_end_of_range", "fa4417f5-c2b2-11e2-b988-000c29ddfaa4", "Leakage current.Range.End_of_Range" , "Leakage current.Range.End_of_Range")};
             }
             
-            /// <summary>
-            /// Holds the attributes built by the matching _Attrs method. The field name must stay
-            /// equal to the resource key in its label attribute.
-            /// </summary>
-            public EDDFloatDataObject meas_ph04_leakage_current_range_end_of_range;
             
             
             //--  datamodelelement=meas_ph04_orp_percent_measurement_status  --// 
@@ -45,11 +40,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[]  { new CommunicationConfigPROFIBUSSlotAttribute( 12, 93, true, 4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute( typeof( meas_ph04_orp_percent_measurement_status_global_dep),"$.Parameters.sensor04.sensor04_active_sensor_type" ), new DynamicEDDEnumeratedListAttribute(typeof(meas_ph04_orp_percent_measurement_status_Enumerated8)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_orp_percent_measurement_status", "fa716993-c2b2-11e2-9cbe-000c29ddfaa4", "ORPpercent.Value.Status" , "ORPpercent.Value.Status")};
             }
             
-            /// <summary>
-            /// The allowed values for this 8-bit enumeration come from the Enumerated8 type given
-            /// in its attribute list, not from this field.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph04_orp_percent_measurement_status;
             
             
             //--  datamodelelement=meas_ph04_leakage_current_measurement_status  --// 
@@ -61,11 +51,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[]  { new CommunicationConfigPROFIBUSSlotAttribute( 12, 99, true, 4), new DeviceReadableWritableAttribute(true, false), new NoConstraintsAttribute(), new DependencyAttribute( typeof( meas_ph04_leakage_current_measurement_status_global_dep),"$.Parameters.sensor04.sensor04_active_sensor_type" ), new DynamicEDDEnumeratedListAttribute(typeof(meas_ph04_leakage_current_measurement_status_Enumerated8)), new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_leakage_current_measurement_status", "fa9c4a35-c2b2-11e2-a63b-000c29ddfaa4", "Leakage current.Value.Status" , "Leakage current.Value.Status")};
             }
             
-            /// <summary>
-            /// The label's resource key and identifier must stay unique per reading for the
-            /// resource lookup to resolve.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_ph04_leakage_current_measurement_status;
          }
     }
 }

@@ -22,22 +22,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
 		public partial class meas_sac07Container : DataObjectContainerBase
 		{
 
-			/// <summary>
-			/// Field names must match the *_Attrs method names and the dependency paths, such as
-			/// "$.Parameters.meas_sac07.meas_sac07_sac_csb_damped_unit". Renaming one side alone
-			/// breaks the link.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_sac07_sac_csb_damped_unit;
-			public EDDFloatDataObject meas_sac07_sac_bsb_damped_range_begin_of_range;
-			public EDDFloatDataObject meas_sac07_sac_transmission_damped_range_end_of_range;
-			public EDDEnumerated16DataObject meas_sac07_sac_transmission_damped_unit;
-			public EDDEnumerated8DataObject meas_sac07_sac_bsb_damped_measurement_status;
-			public EDDFloatDataObject meas_sac07_sac_absorption_damped_range_begin_of_range;
-			public EDDEnumerated16DataObject meas_sac07_sac_doc_damped_unit;
-			public EDDFloatDataObject meas_sac07_sac_csb_damped_range_end_of_range;
-			public EDDDateAndTimeDataObject meas_sac07_sac_sac_damped_pv_time;
-			public EDDFloatDataObject meas_sac07_sac_csb_damped_pv;
-			public EDDEnumerated8DataObject meas_sac07_sac_transmission_damped_measurement_status;
 
 			/// <summary>
 			/// All parameters in this container sit in PROFIBUS slot 23 and differ only by index.

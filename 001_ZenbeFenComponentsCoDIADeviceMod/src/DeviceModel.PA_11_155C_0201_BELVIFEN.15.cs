@@ -263,30 +263,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 					new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen04_oxygen_partial_pressure_range_begin_of_range", "fa0169a3-c2b2-11e2-bcff-000c29ddfaa4", "Partial Pressure.Range.Begin_of_Range", "Partial Pressure.Range.Begin_of_Range"),
 				};
 			}
-			public EDDFloatDataObject meas_oxygen04_oxygen_zero_point;
-			public EDDEnumerated16DataObject meas_oxygen04_oxygen_concentration_gas_unit;
-			public EDDFloatDataObject meas_oxygen04_oxygen_concentration_liquid_range_begin_of_range;
-			public EDDFloatDataObject meas_oxygen04_oxygen_concentration_liquid_pv;
-			public EDDDateAndTimeDataObject meas_oxygen04_oxygen_temperature_damped_pv_time;
-			public EDDFloatDataObject meas_oxygen04_oxygen_saturation_range_begin_of_range;
-			public EDDFloatDataObject meas_oxygen04_oxygen_concentration_liquid_range_end_of_range;
-			public EDDEnumerated16DataObject meas_oxygen04_oxygen_tau_raw_unit;
-			public EDDEnumerated8DataObject meas_oxygen04_oxygen_current_compensated_measurement_status;
-			public EDDEnumerated8DataObject meas_oxygen04_oxygen_concentration_liquid_measurement_status;
-			public EDDFloatDataObject meas_oxygen04_oxygen_current_compensated_pv;
-			public EDDEnumerated16DataObject meas_oxygen04_oxygen_current_compensated_unit;
-			public EDDDateAndTimeDataObject meas_oxygen04_oxygen_tau_raw_pv_time;
-			public EDDFloatDataObject meas_oxygen04_oxygen_partial_pressure_range_begin_of_range;
-			/// <summary>
-			/// No decorator method here declares this member. It is still named as a dependency
-			/// source of the liquid PV.
-			/// </summary>
-			public EDDEnumerated16DataObject meas_oxygen04_oxygen_concentration_liquid_unit;
-			/// <summary>
-			/// Main measurement selector. Many entries above list its path as a dependency, so
-			/// changing it re-evaluates them.
-			/// </summary>
-			public EDDEnumerated8DataObject meas_oxygen04_oxygen_main_meas;
 		}
 	}
 }

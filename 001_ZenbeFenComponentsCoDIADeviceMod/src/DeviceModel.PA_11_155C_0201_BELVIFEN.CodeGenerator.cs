@@ -8,19 +8,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         public partial class meas_sac02Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             
-            /// <summary>
-            /// Unit selectors paired with the two damped values below; each value names its unit
-            /// field as a dependency.
-            /// </summary>
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_sac02_sac_temperature_damped_unit;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject meas_sac02_sac_transmission_damped_unit;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_temperature_damped_pv;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_transmission_damped_pv;
 
-            public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject meas_sac02_sac_khb_damped_range_end_of_range;
 
             /// <summary>
             /// Builds a new decorator array on each call; the order of entries is kept the same

@@ -20,50 +20,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			#region Devices
 
 
-			/// <summary>
-			/// The fields hold the live parameter objects. The matching static methods below supply
-			/// each field's bus address, access, dependencies and labels.
-			/// </summary>
-			public EDDEnumerated16DataObject mathematic06_math_ph_calculation_unit;
 
 
-			public EDDEnumerated8DataObject mathematic06_math_calculation_mode;
 
 
-			public EDDEnumerated16DataObject mathematic06_math_difference_cond_unit;
 
 
-			public EDDEnumerated16DataObject mathematic06_math_difference_unit;
 
 
-			public EDDFloatDataObject mathematic06_math_difference_cond_range_end_of_range;
 
 
-			public EDDFloatDataObject mathematic06_math_ph_calculation_range_begin_of_range;
 
 
-			public EDDFloatDataObject mathematic06_math_difference_range_end_of_range;
 
 
-			public EDDFloatDataObject mathematic06_math_difference_cond_pv;
 
 
-			public EDDFloatDataObject mathematic06_math_degased_cond_range_end_of_range;
 
 
-			public EDDFloatDataObject mathematic06_math_redundancy_range_begin_of_range;
 
 
-			public EDDEnumerated8DataObject mathematic06_math_rh_calculation_measurement_status;
 
 
-			public EDDFloatDataObject mathematic06_math_ph_calculation_pv;
 
 
-			public EDDDateAndTimeDataObject mathematic06_math_degased_cond_pv_time;
 
 
-			public EDDEnumerated16DataObject mathematic06_math_rh_calculation_unit;
 
 
 			/// <summary>

@@ -15,45 +15,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         public partial class inputcurrent04Container : DataObjectContainerBase
         {
             
-            public EDDEnumerated16DataObject inputcurrent04_totalizedflowrate_unit;
             
-            public EDDEnumerated16DataObject inputcurrent04_parameter_unit;
             
-            public EDDFloatDataObject inputcurrent04_parameter_pv;
             
-            public EDDEnumerated8DataObject inputcurrent04_totalizedflowrate_measurement_status;
             
-            public EDDFloatDataObject inputcurrent04_flowrate_pv;
             
-            public EDDEnumerated16DataObject inputcurrent04_flowrate_unit;
             
-            public EDDFloatDataObject inputcurrent04_inputcurrent_pv;
             
-            public EDDEnumerated8DataObject inputcurrent04_flowrate_measurement_status;
             
-            public EDDEnumerated16DataObject inputcurrent04_inputcurrent_unit;
             
-            public EDDDateAndTimeDataObject inputcurrent04_parameter_pv_time;
             
-            public EDDEnumerated8DataObject inputcurrent04_inputcurrent_measurement_status;
             
-            public EDDFloatDataObject inputcurrent04_totalizedflowrate_range_end_of_range;
             
-            public EDDFloatDataObject inputcurrent04_inputcurrent_range_begin_of_range;
             
-            public EDDFloatDataObject inputcurrent04_parameter_range_end_of_range;
             
-            public EDDDateAndTimeDataObject inputcurrent04_flowrate_pv_time;
             
-            public EDDDateAndTimeDataObject inputcurrent04_inputcurrent_pv_time;
             
-            public EDDEnumerated8DataObject inputcurrent04_parameter_measurement_status;
             
-            public EDDFloatDataObject inputcurrent04_inputcurrent_range_end_of_range;
             
-            public EDDFloatDataObject inputcurrent04_totalizedflowrate_pv;
             
-            public EDDDateAndTimeDataObject inputcurrent04_totalizedflowrate_pv_time;
             
             /// <summary>
             /// Three shared records are each split into value, status and timestamp members that

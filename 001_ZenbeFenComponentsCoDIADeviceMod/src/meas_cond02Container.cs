@@ -12,26 +12,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         public partial class meas_cond02Container : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
         {
             /// <summary>
-            /// Selects which measured quantity the channel reports; almost every unit, value,
-            /// status and range below lists this field as a dependency, so they are re-evaluated
-            /// whenever it changes.
-            /// </summary>
-            public EDDEnumerated8DataObject meas_cond02_cond_meas_param;
-            public EDDFloatDataObject meas_cond02_cond_cell_constant;
-            public EDDEnumerated16DataObject meas_cond02_cond_resistivity_unit;
-            public EDDFloatDataObject meas_cond02_cond_resistivity_range_begin_of_range;
-            public EDDEnumerated8DataObject meas_cond02_cond_temperature_damped_measurement_status;
-            public EDDEnumerated16DataObject meas_cond02_cond_concentration_unit;
-            public EDDEnumerated16DataObject meas_cond02_cond_concentration_tds_unit;
-            public EDDEnumerated8DataObject meas_cond02_cond_concentration_measurement_status;
-            public EDDFloatDataObject meas_cond02_cond_resistivity_pv;
-            public EDDEnumerated8DataObject meas_cond02_cond_concentration_tds_measurement_status;
-            public EDDDateAndTimeDataObject meas_cond02_cond_resistivity_pv_time;
-            public EDDDateAndTimeDataObject meas_cond02_cond_concentration_pv_time;
-            public EDDEnumerated16DataObject meas_cond02_cond_tc_conductivity_unit;
-            public EDDFloatDataObject meas_cond02_cond_tc_conductivity_pv;
-            public EDDFloatDataObject meas_cond02_cond_tc_conductivity_range_begin_of_range;
-            /// <summary>
             /// Each _Attrs method returns the decorators for the field of the same name. The label
             /// key in each matches the field name, and the GUID given with it identifies the
             /// resource entry, so these two must stay paired with their field.
