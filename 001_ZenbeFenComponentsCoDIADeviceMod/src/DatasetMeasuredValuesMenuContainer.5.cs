@@ -35,34 +35,34 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Online.Profibus;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Properties;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Variables;
 
-using action = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.action;
-using application_parameter = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.application_parameter;
-using communication_capabitilty = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_capabitilty;
-using communication_capability = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_capability;
-using communication_field = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_field;
-using communication_function = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_function;
-using communication_protocol_profile_descriptor = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_protocol_profile_descriptor;
-using compiled_menu_variable = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.compiled_menu_variable;
-using range = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.range;
-using unit = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.unit;
+// using action = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.action;
+// using application_parameter = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.application_parameter;
+// using communication_capabitilty = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_capabitilty;
+// using communication_capability = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_capability;
+// using communication_field = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_field;
+// using communication_function = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_function;
+// using communication_protocol_profile_descriptor = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_protocol_profile_descriptor;
+// using compiled_menu_variable = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.compiled_menu_variable;
+// using range = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.range;
+// using unit = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.unit;
 
-using updated_by = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.updated_by;
-using device_info = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.device_info;
-using pb_output_information_section = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_output_information_section;
-using pb_input_information_section = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_input_information_section;
-using pb_simple_input_section_common_header = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_simple_input_section_common_header;
-using pb_simple_output_section_common_header = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_simple_output_section_common_header;
-using module_pb_profile_information = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.module_pb_profile_information;
-using unit_relation = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.unit_relation;
-using communication_protocol_descriptor = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_protocol_descriptor;
-using device_communication_subdescriptor = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.device_communication_subdescriptor;
-using slot = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.slot;
-using pb_simple_input_section_individual_header = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_simple_input_section_individual_header;
-using pb_simple_output_section_individual_header = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_simple_output_section_individual_header;
-using block = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.block;
-using block_pb_block_characteristics = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.block_pb_block_characteristics;
+// using updated_by = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.updated_by;
+// using device_info = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.device_info;
+// using pb_output_information_section = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_output_information_section;
+// using pb_input_information_section = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_input_information_section;
+// using pb_simple_input_section_common_header = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_simple_input_section_common_header;
+// using pb_simple_output_section_common_header = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_simple_output_section_common_header;
+// using module_pb_profile_information = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.module_pb_profile_information;
+// using unit_relation = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.unit_relation;
+// using communication_protocol_descriptor = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.communication_protocol_descriptor;
+// using device_communication_subdescriptor = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.device_communication_subdescriptor;
+// using slot = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.slot;
+// using pb_simple_input_section_individual_header = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_simple_input_section_individual_header;
+// using pb_simple_output_section_individual_header = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.pb_simple_output_section_individual_header;
+// using block = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.block;
+// using block_pb_block_characteristics = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.block_pb_block_characteristics;
 
-using DataObjectContext = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Context.DataObjectContextConvenienceLibrary;
+// using DataObjectContext = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Context.DataObjectContextConvenienceLibrary;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 	using DisplayNames = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute;
-	using ReadOnlyConstantAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantControlReadOnlyAttribute;
+	// using ReadOnlyConstantAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantControlReadOnlyAttribute;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 	public partial class DatasetOnlineMenuContainer : global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.ProfibusOnlineSessionBase 

@@ -1,6 +1,6 @@
 using System;
 
-using FieldCommunication = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FieldCommunication;
+// using FieldCommunication = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.FieldCommunication;
 
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.Constraints;

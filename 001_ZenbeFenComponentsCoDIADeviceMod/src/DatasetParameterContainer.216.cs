@@ -5,8 +5,8 @@ using System.Xml.Serialization;
 using _DataObjects = CoDIA.Extension.Frameworks.DataObjects;
 using TimeSpanAttributes = CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using Devices = CoDIA.Extension.Frameworks.EDDDataObjects;
-using EnumeratedValuesLib = ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedValues;
-using RecordTypesLib = ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.CompositeTypes;
+// using EnumeratedValuesLib = ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedValues;
+// using RecordTypesLib = ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.CompositeTypes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

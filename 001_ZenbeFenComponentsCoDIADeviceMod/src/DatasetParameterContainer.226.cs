@@ -14,7 +14,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Extension.EDDDataTypes;
-using DataCoding = CoDIA.BasicDataTypes.DataCoding;
+// using DataCoding = CoDIA.BasicDataTypes.DataCoding;
 
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN

@@ -12,9 +12,9 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attribute
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Foundation_Fieldbus.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using umVec = CoDIA.Extension.EDDDataTypes.UnitVector;
-using fltVec = CoDIA.Extension.EDDDataTypes.FloatVector;
-using strVec = CoDIA.Extension.EDDDataTypes.StringVector;
+// using umVec = CoDIA.Extension.EDDDataTypes.UnitVector;
+// using fltVec = CoDIA.Extension.EDDDataTypes.FloatVector;
+// using strVec = CoDIA.Extension.EDDDataTypes.StringVector;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

@@ -2,8 +2,8 @@ using System;
 using CoDIA.Infrastructure.Authorization;
 
 // Resource References
-using DeviceModelResources = global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Properties.Resources;
-using StringTableResources = global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Properties.Resources_StringTable;
+// using DeviceModelResources = global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Properties.Resources;
+// using StringTableResources = global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Properties.Resources_StringTable;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects;

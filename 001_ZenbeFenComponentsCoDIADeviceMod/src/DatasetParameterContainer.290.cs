@@ -5,8 +5,8 @@ using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 
 using DataObjectsAttributes=CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using BasicDataTypesAttributes=CoDIA.BasicDataTypes.Attributes;
-using TransformationsAttributes=CoDIA.Extension.DataTypes.Transformations.Attributes;
-using DetailViewAttributes=CoDIA.Extension.Frameworks.DataObjects.UI.DetailView.Attributes;
+// using TransformationsAttributes=CoDIA.Extension.DataTypes.Transformations.Attributes;
+// using DetailViewAttributes=CoDIA.Extension.Frameworks.DataObjects.UI.DetailView.Attributes;
 using EDDFormatAttributes=CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN

@@ -12,7 +12,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using SE = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.StandardDependencies;
+// using SE = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.StandardDependencies;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.DateTimeTypes;
 using CoDIA.Extension.DataTypes;

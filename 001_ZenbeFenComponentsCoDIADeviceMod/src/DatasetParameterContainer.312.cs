@@ -16,7 +16,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Methods;
 using CoDIA.Extension.Frameworks.EDDDataObjects.VariableUI;
-using ParameterValueListItem = CoDIA.Extension.Frameworks.DataObjects.GraphicalUserInterfaceMetaDataDefinition.ParameterValueListItem;
+// using ParameterValueListItem = CoDIA.Extension.Frameworks.DataObjects.GraphicalUserInterfaceMetaDataDefinition.ParameterValueListItem;
 using EDDDataObjects = CoDIA.Extension.Frameworks.EDDDataObjects;
 using Attributes = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 

@@ -15,8 +15,8 @@ using ZenbeFen.Components.Common;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes.Simulation;
 
 
-using labels             = ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Resources.Labels;
-using helpstrings        = ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Resources.HelpStrings;
+// using labels             = ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Resources.Labels;
+// using helpstrings        = ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Resources.HelpStrings;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
-	using BaseCollectionBuilderHelper = global::CoDIA.Extension.Frameworks.EDDDataObjects.Builder.BaseCollectionBuilderHelper;
+	// using BaseCollectionBuilderHelper = global::CoDIA.Extension.Frameworks.EDDDataObjects.Builder.BaseCollectionBuilderHelper;
 	#endregion
 
 	

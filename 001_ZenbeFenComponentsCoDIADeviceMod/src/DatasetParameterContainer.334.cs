@@ -6,7 +6,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure.Generic;
-using ReferencedTypeDefinitionAttribute=CoDIA.Extension.Frameworks.DataObjects.Attributes.ReferencedTypeDefinitionAttribute;
+// using ReferencedTypeDefinitionAttribute=CoDIA.Extension.Frameworks.DataObjects.Attributes.ReferencedTypeDefinitionAttribute;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

@@ -15,7 +15,7 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Services;
 using Services = CoDIA.Infrastructure.Services;
 using ConstraintCheckers = CoDIA.Extension.Frameworks.DataObjects.Datatypes.ConstraintChecker;
-using DataAccessors = CoDIA.Extension.Frameworks.DataObjects.Framework.Datatypes.ValueAccessor;
+// using DataAccessors = CoDIA.Extension.Frameworks.DataObjects.Framework.Datatypes.ValueAccessor;
 using CoDIA.Extension.DataTypes.SignalQuality;
 using CoDIA.Extension.DataTypes.OperationalStatus;
 using CoDIA.Extension.DataTypes.Interface;

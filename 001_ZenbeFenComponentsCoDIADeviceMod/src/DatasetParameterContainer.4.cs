@@ -35,7 +35,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Builtins.MethodInvocationServiceInt
 using CoDIA.Extension.Frameworks.DataObjects.Builtins.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Builtins;
 using CoDIA.Extension.Frameworks.DataObjects.CustomerAttributes;
-using CustomerAttribute = CoDIA.Extension.Frameworks.DataObjects.CustomerAttributes.CustomerAttribute;
+// using CustomerAttribute = CoDIA.Extension.Frameworks.DataObjects.CustomerAttributes.CustomerAttribute;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataTypes.RulesAndDependencies;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Builtins;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Utility.Builtins;

@@ -5,7 +5,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
 	#region Using declarations
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using RM = global::CoDIA.Extension.Frameworks.EDDDataObjects.ResourceManager;
+	// using RM = global::CoDIA.Extension.Frameworks.EDDDataObjects.ResourceManager;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	#endregion
 

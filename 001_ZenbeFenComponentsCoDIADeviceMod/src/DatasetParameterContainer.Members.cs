@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using RuleDependencyEvaluationResult = global::CoDIA.Extension.Frameworks.DataObjects.Framework.RuleDependencyEvaluationResult;
+    // using RuleDependencyEvaluationResult = global::CoDIA.Extension.Frameworks.DataObjects.Framework.RuleDependencyEvaluationResult;
     using global::CoDIA.Extension.Frameworks.DataObjects.ValueRepresentations;
     using global::CoDIA.BasicDataTypes;
 

@@ -27,9 +27,9 @@ using CoDIA.Extension.DataTypes.ImplementedDataTypes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Frameworks.DeviceApplicationModules.BaseModules.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using Config = CoDIA.Core.Configuration;
+// using Config = CoDIA.Core.Configuration;
 using CoDIA.Infrastructure.Interfaces;
-using DDCM = CoDIA.Core.Communication.CommunicationSessions.DeviceDataConfiguration.DeviceDataConfigurationManagement;
+// using DDCM = CoDIA.Core.Communication.CommunicationSessions.DeviceDataConfiguration.DeviceDataConfigurationManagement;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

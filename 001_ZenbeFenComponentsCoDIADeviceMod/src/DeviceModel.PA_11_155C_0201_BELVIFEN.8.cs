@@ -9,8 +9,8 @@ using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
-using ValidationItem = CoDIA.Extension.Frameworks.EDDDataObjects.ValidationItem;
-using ReadOnly = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ReadOnly;
+// using ValidationItem = CoDIA.Extension.Frameworks.EDDDataObjects.ValidationItem;
+// using ReadOnly = CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ReadOnly;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {

@@ -15,12 +15,12 @@ using CoDIA.Infrastructure;
 using DeviceModel.PA_11_155C_0201.DeviceApplicationModules;
 using CoDIA.Services;
 using CoDIA.Extension.Frameworks.DataObjects.Plugins;
-using StringIds = DeviceModel.PA_11_155C_0201.DeviceApplicationModules.DD2.ConfigData.StringIds;
-using BoundingRect = CoDIA.Extension.Frameworks.EDDDataObjects.Geometry.BoundingRect;
-using BoundingRectSet = CoDIA.Extension.Frameworks.EDDDataObjects.Geometry.BoundingRectSet;
+// using StringIds = DeviceModel.PA_11_155C_0201.DeviceApplicationModules.DD2.ConfigData.StringIds;
+// using BoundingRect = CoDIA.Extension.Frameworks.EDDDataObjects.Geometry.BoundingRect;
+// using BoundingRectSet = CoDIA.Extension.Frameworks.EDDDataObjects.Geometry.BoundingRectSet;
 using DataObjectBase = CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
-using ReferenceList = CoDIA.Extension.Frameworks.DataObjects.Framework.ReferenceList;
-using ReferenceSet = CoDIA.Extension.Frameworks.DataObjects.Framework.ReferenceSet;
+// using ReferenceList = CoDIA.Extension.Frameworks.DataObjects.Framework.ReferenceList;
+// using ReferenceSet = CoDIA.Extension.Frameworks.DataObjects.Framework.ReferenceSet;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
 	public class meas_cond08_cond_concentration_tds_measurement_status_global_dep : global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.AttributeDependency

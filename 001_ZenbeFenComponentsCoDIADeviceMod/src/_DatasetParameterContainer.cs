@@ -31,7 +31,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework.ScalarConstraints;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using ConstraintBase = CoDIA.Extension.Frameworks.DataObjects.Framework.ScalarConstraints.ConstraintBase<int>;
+// using ConstraintBase = CoDIA.Extension.Frameworks.DataObjects.Framework.ScalarConstraints.ConstraintBase<int>;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

@@ -4,9 +4,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Infrastructure.Localization;
-    using Desktop = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Desktop;
+    // using Desktop = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Desktop;
     using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-    using Web = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Web;
+    // using Web = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Web;
     
     
     /// <summary>

@@ -8,8 +8,8 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using CoDIA.Infrastructure;
 using CoDIA.Services;
 using CoDIA.Services.BasicDataTypes;
-using EDDDataObjectExtension = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectExtension;
-using User = CoDIA.Services.BasicDataTypes.User;
+// using EDDDataObjectExtension = CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDataObjectExtension;
+// using User = CoDIA.Services.BasicDataTypes.User;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

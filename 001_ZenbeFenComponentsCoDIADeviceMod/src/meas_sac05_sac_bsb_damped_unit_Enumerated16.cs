@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using global::CoDIA.Infrastructure.DeviceApplicationModules.Runtime;
     using global::CoDIA.Services.ReceivingOrderService;
     using global::CoDIA.Services.ReceivingOrderService.XmlStructure;
-    using LinkInfo = global::CoDIA.Services.ReceivingOrderService.XmlStructure.LinkInfo;
+    // using LinkInfo = global::CoDIA.Services.ReceivingOrderService.XmlStructure.LinkInfo;
     using global::CoDIA.Services.FunctionBlockService;
     using global::CoDIA.Extension.Frameworks.DataObjects;
     using global::CoDIA.Frameworks.DeviceApplicationModules.Builder;

@@ -2,10 +2,10 @@ using CoDIA.Services;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 using MenuListItem = CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem;
-using FunctionMenuListItem = CoDIA.Extension.EDDDataTypes.ListItem.FunctionMenuListItem;
+// using FunctionMenuListItem = CoDIA.Extension.EDDDataTypes.ListItem.FunctionMenuListItem;
 using MenuMenuListItem = CoDIA.Extension.EDDDataTypes.ListItem.MenuMenuListItem;
 using ParameterMenuListItem = CoDIA.Extension.EDDDataTypes.ListItem.ParameterMenuListItem;
-using ListItemText = CoDIA.Extension.EDDDataTypes.ListItem.ListItemText;
+// using ListItemText = CoDIA.Extension.EDDDataTypes.ListItem.ListItemText;
 using MenuListItemAttribute = CoDIA.Extension.EDDDataTypes.ListItem.MenuListItemAttribute;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN

@@ -16,7 +16,7 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Extension.Frameworks.DataObjects;
 
 using DataTypes = CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataTypes;
-using DeviceBaseModel = CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataTypes.DeviceModel;
+// using DeviceBaseModel = CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataTypes.DeviceModel;
 
 using CoDIA.Extension.DataTypes;
 
