@@ -1,10 +1,10 @@
-using EDD.SystemInterface;
-using EDD.SystemType.Builtin;
-using EDD.DefineType.Builtin;
-using EDD.VariableType.Builtin;
-using EDD.DDI.EDD72RTEdit;
-using EDD.DDI.ParsingHelpers;
-using EDD.DDS.CompositeObjects;
+// using EDD.SystemInterface;
+// using EDD.SystemType.Builtin;
+// using EDD.DefineType.Builtin;
+// using EDD.VariableType.Builtin;
+// using EDD.DDI.EDD72RTEdit;
+// using EDD.DDI.ParsingHelpers;
+// using EDD.DDS.CompositeObjects;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.DataTypes;
 using CoDIA.Extension.EDDDataTypes;

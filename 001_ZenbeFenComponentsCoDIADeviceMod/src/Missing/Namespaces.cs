@@ -2252,13 +2252,6 @@ namespace DeviceApplication.EDD.Attributes { }
 namespace DeviceApplicationModuleBuilder.Interfaces { }
 namespace DeviceModel.PA_11_155C_0201.DeviceApplicationModules { }
 namespace DeviceModel.PA_11_155C_0201_BELVIFEN.DataTypes { }
-namespace EDD.DDI.EDD72RTEdit { }
-namespace EDD.DDI.ParsingHelpers { }
-namespace EDD.DDS.CompositeObjects { }
-namespace EDD.DefineType.Builtin { }
-namespace EDD.SystemInterface { }
-namespace EDD.SystemType.Builtin { }
-namespace EDD.VariableType.Builtin { }
 namespace EDDDataObjects { }
 namespace E_pa_BELVIFEN_DataObjects.BELVIFEN.PA.BELVIFEN_Users_Manual_1.Master { }
 namespace E_pa_BELVIFEN_DataObjects.BELVIFEN.PA.BELVIFEN_Users_Manual_2.Master { }
@@ -2274,7 +2267,6 @@ namespace E_pa_sens.BELVIFEN.PA.BELVIFEN_Users_Manual_1.Master { }
 namespace E_pa_sens.BELVIFEN.PA.BELVIFEN_Users_Manual_2.Master { }
 namespace E_pa_tag.BELVIFEN.PA.BELVIFEN_Users_Manual_1.Master { }
 namespace E_pa_tag.BELVIFEN.PA.BELVIFEN_Users_Manual_2.Master { }
-namespace Framework { }
 namespace Localization.Mls { }
 namespace PRITAVIK.Resources { }
 namespace System.Runtime.Serialization.Formatters.Soap { }
