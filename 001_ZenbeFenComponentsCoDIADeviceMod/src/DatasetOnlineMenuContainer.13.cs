@@ -169,17 +169,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         #endregion
         #region ### begin Hiearchieblock "pbb_online:function_blocks:pbb_online:ai_02[ai02]" (EDD), Path: "function_blocks/ai_02[ai02]"
 
-        private static DataObjectDecoratorAttributeBase[] online_pbb_onlinefunction_blockspbb_onlineai_02ai02_Attrs()
-        {
-            return new DataObjectDecoratorAttributeBase[]
-            {
-                new EDDMenuConstraintAttribute(),
-                new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.NoAction),
-                new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Tabbed),
-                new ConstantEDDMenuValueListAttribute(typeof(online_pbb_onlinefunction_blockspbb_onlineai_02ai02_MenuItemList)),
-                new ConstantLabelAttribute("DeviceModelResources", "ai02ai 02", "00222b2f-c2b3-11e2-a30c-000c29ddfaa4", "AI 02", "AI 02")
-            };
-        }
         #endregion
         #region ### begin Men&uuml; "online:pbb_online:sensor_8:process_values" (EDD), Path: "sensor_8/process_values"
 

@@ -29,7 +29,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Constraints.Attributes;
 
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
+using static CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.Attributes;
 
 
 using CoDIA.Extension.Frameworks.EDDDataObjects;

@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
+	using static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
 	using global::CoDIA.Extension.Frameworks.DataObjects.Framework.Interfaces;
 	using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;

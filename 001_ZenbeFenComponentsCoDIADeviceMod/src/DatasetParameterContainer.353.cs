@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             [CommunicationConfigPROFIBUSSlot(0, (byte)229)]
             [DeviceReadableWritable(true)]
             [NoConstraints()]
-            [ConstantStringDefault(new byte[220])]
+            // [ConstantStringDefault(new byte[220])] (not a constant attribute argument; ppp_ppp_from_device_Attrs gives the default)
             [Dependency(typeof(ppp_ppp_from_device_global_dep))]
             [ConstantLabel("DeviceModelResources", "ppp_from_device", "0ec62f5e-c2b3-11e2-b14c-000c29ddfaa4", "PPP_FROM_DEVICE", "PPP_FROM_DEVICE")]
             public EDDStringOctetDataObject ppp_ppp_from_device = new EDDStringOctetDataObject(ppp_ppp_from_device_Attrs);
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             [CommunicationConfigPROFIBUSSlot(0, (byte)228)]
             [DeviceReadableWritable(true, true)]
             [NoConstraints()]
-            [ConstantStringDefault(new byte[220])]
+            // [ConstantStringDefault(new byte[220])] (not a constant attribute argument; the _Attrs provider gives the default)
             [Dependency(typeof(ppp_ppp_to_device_global_dep))]
             [ConstantLabel("DeviceModelResources", "ppp_to_device", "0ec62f60-c2b3-11e2-ac31-000c29ddfaa4", "PPP_TO_DEVICE", "PPP_TO_DEVICE")]
             public EDDStringOctetDataObject ppp_ppp_to_device = new EDDStringOctetDataObject(ppp_ppp_to_device_Attrs);

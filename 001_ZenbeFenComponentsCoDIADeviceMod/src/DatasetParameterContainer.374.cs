@@ -29,13 +29,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     /// Container for the device's dataset parameters, built on the framework's data object
     /// container base.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
         /// Groups the I/O parameters of the device: output, range and setpoint records plus the
         /// addressed members within them.
         /// </summary>
-        public class ioContainer : DataObjectContainerBase
+        public partial class ioContainer : DataObjectContainerBase
         {
             /// <summary>
             /// Each *_Attrs method returns the decorators for one record member; the strings passed

@@ -9,7 +9,7 @@ using CoDIA.Extension.Frameworks.DeviceApplicationModules.DataStructures;
 using CoDIA.Extension.Frameworks.DeviceApplicationModules.DeviceApplicationProcess;
 using CoDIA.Extension.Frameworks.EDDDataObjects;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DeviceApplicationModule;
+using static CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DeviceApplicationModule;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.Log;
