@@ -8,6 +8,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		{
 			Path = path; Name = name; IsArray = isArray; Guid = guid; IsHidden = isHidden; TypeName = typeName;
 		}
+		/// <summary>A decorator named by its type and its constructor's arguments (written as an attribute of an X_Attrs() method).</summary>
+		public DataObjectDecoratorAttribute(System.Type decoratorType, params object[] arguments) { DecoratorType = decoratorType; Arguments = arguments; }
+		public System.Type DecoratorType { get; private set; }
+		public object[] Arguments { get; private set; }
 		public string[] Path { get; private set; }
 		public string Name { get; private set; }
 		public bool IsArray { get; private set; }

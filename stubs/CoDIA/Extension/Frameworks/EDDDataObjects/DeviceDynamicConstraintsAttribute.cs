@@ -1,0 +1,11 @@
+// Stand-in for CoDIA.Extension.Frameworks.EDDDataObjects.DeviceDynamicConstraintsAttribute (CoDIA framework): the data paths a parameter's constraints depend on.
+using System;
+
+namespace CoDIA.Extension.Frameworks.EDDDataObjects
+{
+	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+	public class DeviceDynamicConstraintsAttribute : Attribute
+	{
+		public string[] DataDependencies { get; set; }
+	}
+}
