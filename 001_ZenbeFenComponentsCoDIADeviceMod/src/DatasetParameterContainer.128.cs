@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-using ZenbeFen.Components.CoDIA.DataObjects.Enumerations;
+// using ZenbeFen.Components.CoDIA.DataObjects.Enumerations;
 
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

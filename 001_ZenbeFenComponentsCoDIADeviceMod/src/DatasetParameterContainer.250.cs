@@ -1,6 +1,6 @@
 using System;
 
-using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Enumerated;
+// using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Enumerated;
 using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Dependencies;
 
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

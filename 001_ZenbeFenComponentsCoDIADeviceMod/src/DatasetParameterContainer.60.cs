@@ -8,7 +8,7 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.SV;
 using CoDIA.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using ZenbeFen.Components.CoDIA.Frameworks.DataObjects.RulesAndDependencies;
+// using ZenbeFen.Components.CoDIA.Frameworks.DataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     #pragma warning disable 436
     public partial class DatasetParameterContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {

@@ -1,7 +1,7 @@
 using ZenbeFen.Components.CoDIA.Extensions.DeviceApplicationModules.FieldDeviceManagementBaseModules;
-using ZenbeFen.Components.CoDIA.Frameworks.Controls;
-using ZenbeFen.Components.CoDIA.Frameworks.DatasetSessions;
-using ZenbeFen.Components.CoDIA.Frameworks.DeviceApplicationModules.FieldDeviceManagementBaseModules;
+// using ZenbeFen.Components.CoDIA.Frameworks.Controls;
+// using ZenbeFen.Components.CoDIA.Frameworks.DatasetSessions;
+// using ZenbeFen.Components.CoDIA.Frameworks.DeviceApplicationModules.FieldDeviceManagementBaseModules;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     /// <summary>

@@ -1,4 +1,4 @@
-using ZenbeFen.Components.CoDIA.Frameworks.ComError;
+// using ZenbeFen.Components.CoDIA.Frameworks.ComError;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 

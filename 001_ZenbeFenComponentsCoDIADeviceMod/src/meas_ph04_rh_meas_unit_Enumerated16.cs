@@ -7,8 +7,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using global::CoDIA.Infrastructure.Localization;
     using global::CoDIA.Extension.EDDDataTypes.List;
     using global::CoDIA.Extension.EDDDataTypes.Annotations;
-    using DataObjects;
-    using DataObjects.Enums;
+    // using DataObjects;
+    // using DataObjects.Enums;
 
     /// <summary>
     /// Enumeration: meas_ph04_rh_meas_unit Enumerated (16)

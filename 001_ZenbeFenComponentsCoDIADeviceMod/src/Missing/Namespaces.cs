@@ -2243,8 +2243,6 @@ namespace CompositionFramework.Base.Enums { }
 namespace Copaco.Extension.DataTypes.Eddl.Appearance { }
 namespace Copaco.Extension.DataTypes.Enum { }
 namespace DMUtility { }
-namespace DataObjects { }
-namespace DataObjects.Enums { }
 namespace DataTypes { }
 namespace DeviceApplication.Bases { }
 namespace DeviceApplication.EDD { }
@@ -2288,7 +2286,6 @@ namespace ZenbeFen.Components.CoDIA.DataObjectApplicationModules.Dataset { }
 namespace ZenbeFen.Components.CoDIA.DataObjectApplicationModules.Dataset.Device.Kernel.Data { }
 namespace ZenbeFen.Components.CoDIA.DataObjectApplicationModules.Dataset.Device.Kernel.Operating { }
 namespace ZenbeFen.Components.CoDIA.DataObjectApplicationModules.Dataset.Displays { }
-namespace ZenbeFen.Components.CoDIA.DataObjects.Enumerations { }
 namespace ZenbeFen.Components.CoDIA.DataTypes.PA_11_155C_0201_BELVIFEN { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Common { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0102_BELVIFEN { }
@@ -2339,11 +2336,6 @@ namespace ZenbeFen.Components.CoDIA.EDDI._TimingAttributes { }
 namespace ZenbeFen.Components.CoDIA.Extension.DataTypes.Description { }
 namespace ZenbeFen.Components.CoDIA.Extension.DataTypes.Framework { }
 namespace ZenbeFen.Components.CoDIA.Extensions.DeviceApplicationModules.FieldDeviceManagementBaseModules { }
-namespace ZenbeFen.Components.CoDIA.Frameworks.ComError { }
-namespace ZenbeFen.Components.CoDIA.Frameworks.Controls { }
-namespace ZenbeFen.Components.CoDIA.Frameworks.DataObjects.RulesAndDependencies { }
-namespace ZenbeFen.Components.CoDIA.Frameworks.DatasetSessions { }
-namespace ZenbeFen.Components.CoDIA.Frameworks.DeviceApplicationModules.FieldDeviceManagementBaseModules { }
 namespace ZenbeFen.Components.CoDIA.Infrastructure { }
 namespace ZenbeFen.Components.CoDIA.UserManagement { }
 namespace ZenbeFen.Components.Common { }
