@@ -14,10 +14,10 @@ using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Container;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Object;
 using CoDIA.Frameworks.DataObjects.Construction.Templates;
 using CoDIA.Frameworks.DataObjects.Extension.Attributes.MethodAttributes;
-using ExtendedMethodConstraintList =
-CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.MethodConstraintList;
-using ExtendedMethodAttributeBase =
-CoDIA.Extension.Frameworks.DataObjects.Attributes.MethodAttributeBase;
+// using ExtendedMethodConstraintList =
+// CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.MethodConstraintList;
+// using ExtendedMethodAttributeBase =
+// CoDIA.Extension.Frameworks.DataObjects.Attributes.MethodAttributeBase;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicVariableAttributes;
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

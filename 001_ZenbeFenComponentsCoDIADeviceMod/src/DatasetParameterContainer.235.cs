@@ -1,8 +1,8 @@
 using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0102_BELVIFEN;
 using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0103_BELVIFEN;
 using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN;
-using ZenbeFen.Components.CoDIA.Extension.DataTypes.Description;
-using ZenbeFen.Components.CoDIA.Extension.DataTypes.Framework;
+// using ZenbeFen.Components.CoDIA.Extension.DataTypes.Description;
+// using ZenbeFen.Components.CoDIA.Extension.DataTypes.Framework;
 using CoDIA.BasicDataTypes.Framework;
 using CoDIA.Extension.DataTypes.BasicDataTypes;
 using CoDIA.Extension.Frameworks.DataObjects.Attributes;

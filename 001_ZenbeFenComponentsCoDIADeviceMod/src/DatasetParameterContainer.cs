@@ -198,8 +198,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         /// This wizard container and the next one start as null and are not created here, unlike
         /// the containers above. Any code that reads them before they are assigned gets null.
         /// </summary>
-        public global::CoDIA.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILSequence_490572_490535_1_Container = null;
-        public global::CoDIA.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILDeactivationSequence_489928_490535_1_Container = null;
+        public global::CoDIA.Extension.Frameworks.DataObjects.Framework.WizardContainer Sequence_SILSequence_490572_490535_1_Container = null;
+        public global::CoDIA.Extension.Frameworks.DataObjects.Framework.WizardContainer Sequence_SILDeactivationSequence_489928_490535_1_Container = null;
         /// <summary>
         /// The attribute provider is passed as a method group. A field initializer cannot reference
         /// instance members, so the *_Attrs methods must stay static or this line stops compiling.

@@ -2333,8 +2333,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Variabl
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.WriteValue { }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.Profibus { }
 namespace ZenbeFen.Components.CoDIA.EDDI._TimingAttributes { }
-namespace ZenbeFen.Components.CoDIA.Extension.DataTypes.Description { }
-namespace ZenbeFen.Components.CoDIA.Extension.DataTypes.Framework { }
 namespace ZenbeFen.Components.CoDIA.Extensions.DeviceApplicationModules.FieldDeviceManagementBaseModules { }
 namespace ZenbeFen.Components.CoDIA.Infrastructure { }
 namespace ZenbeFen.Components.CoDIA.UserManagement { }

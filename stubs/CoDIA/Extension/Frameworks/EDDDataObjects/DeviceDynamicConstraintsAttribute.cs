@@ -7,5 +7,9 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects
 	public class DeviceDynamicConstraintsAttribute : Attribute
 	{
 		public string[] DataDependencies { get; set; }
+		/// <summary>The method (its name, parameter types and class) that gives the constraints from the dependencies' values.</summary>
+		public string DependenciesValuesFunctionName { get; set; }
+		public Type[] DependenciesValuesFunctionParameters { get; set; }
+		public Type DependenciesValuesFunction { get; set; }
 	}
 }
