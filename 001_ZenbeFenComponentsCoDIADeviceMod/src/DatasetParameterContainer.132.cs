@@ -33,8 +33,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_st_rev_Attrs() // INT16
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:191, ReadOnly:true),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]0b920670-c2b3-11e2-b1de-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:191),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]0b920670-c2b3-11e2-b1de-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_st_rev_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new RefreshParametersAttribute(new string[]{
@@ -69,8 +69,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_temperature_damped_range_end_of_range_Attrs() // Float
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:200, ReadOnly:false, DataSetIndex: 4),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fa6cae90-c2b2-11e2-a566-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:200, offset: 4),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa6cae90-c2b2-11e2-a566-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_temperature_damped_range_end_of_range_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_temperature_damped_range_end_of_range", "fa6cae90-c2b2-11e2-a566-000c29ddfaa4", "Temperature.Range.End_of_Range","Temperature.Range.End_of_Range"),
@@ -84,8 +84,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_n_damped_range_begin_of_range_Attrs() // Float
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:206, ReadOnly:false, DataSetIndex: 0),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fa893742-c2b2-11e2-a80c-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:206, offset: 0),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa893742-c2b2-11e2-a80c-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_n_damped_range_begin_of_range_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_no3_n_damped_range_begin_of_range", "fa893742-c2b2-11e2-a80c-000c29ddfaa4", "NO3.Range.Begin_of_Range","NO3.Range.Begin_of_Range"),
@@ -99,8 +99,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_damped_range_end_of_range_Attrs() // Float
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:203, ReadOnly:false, DataSetIndex: 4),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fa847c54-c2b2-11e2-a045-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:203, offset: 4),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa847c54-c2b2-11e2-a045-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_damped_range_end_of_range_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_no3_damped_range_end_of_range", "fa847c54-c2b2-11e2-a045-000c29ddfaa4", "Nitrate.Range.End_of_Range","Nitrate.Range.End_of_Range"),
@@ -115,8 +115,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_temperature_damped_unit_Attrs() // UNSIGNED16
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:199, ReadOnly:false ),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:true ),// [GUID]0b920671-c2b3-11e2-a90f-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:199),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:true ),// [GUID]0b920671-c2b3-11e2-a90f-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_temperature_damped_unit_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new DynamicEDDEnumeratedListAttribute(typeof(meas_nitrate01_nitrate_temperature_damped_unit_Enumerated16)),
@@ -132,8 +132,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_damped_pv_Attrs() // Float
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:201, ReadOnly:true,DataSetIndex: 0),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fac751b0-c2b2-11e2-aa0d-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:201,offset: 0),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fac751b0-c2b2-11e2-aa0d-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_damped_pv_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type","$.Parameters.meas_nitrate01.meas_nitrate01_nitrate_no3_damped_unit"}),
 					new DynamicUnitAttribute(ResourceName:"DeviceModelResources", ResourceKey:"_unit", GUID:"0b945061-c2b3-11e2-8f3f-000c29ddfaa4", DefaultLabel:"unit", DefaultHelp:"UNIT"),
@@ -150,8 +150,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_temperature_damped_pv_Attrs() // Float
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:198, ReadOnly:true,DataSetIndex: 0),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fa193778-c2b2-11e2-a910-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:198,offset: 0),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa193778-c2b2-11e2-a910-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_temperature_damped_pv_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type","$.Parameters.meas_nitrate01.meas_nitrate01_nitrate_temperature_damped_unit"}),
 					new DynamicUnitAttribute(ResourceName:"DeviceModelResources", ResourceKey:"_unit", GUID:"0b945062-c2b3-11e2-be3a-000c29ddfaa4", DefaultLabel:"unit", DefaultHelp:"UNIT"),
@@ -169,8 +169,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_damped_range_begin_of_range_Attrs() // Float
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:203, ReadOnly:false, DataSetIndex: 0),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fa847c53-c2b2-11e2-a8c2-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:203, offset: 0),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa847c53-c2b2-11e2-a8c2-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_damped_range_begin_of_range_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_no3_damped_range_begin_of_range", "fa847c53-c2b2-11e2-a8c2-000c29ddfaa4", "Nitrate.Range.Begin_of_Range","Nitrate.Range.Begin_of_Range"),
@@ -184,8 +184,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_n_damped_range_end_of_range_Attrs() // Float
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:206, ReadOnly:false, DataSetIndex: 4),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fa893743-c2b2-11e2-a6ba-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:206, offset: 4),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa893743-c2b2-11e2-a6ba-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_n_damped_range_end_of_range_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_no3_n_damped_range_end_of_range", "fa893743-c2b2-11e2-a6ba-000c29ddfaa4", "NO3.Range.End_of_Range","NO3.Range.End_of_Range"),
@@ -200,8 +200,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_temperature_damped_measurement_status_Attrs() // Unsigned8
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:198, ReadOnly:true,DataSetIndex: 4),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fa193779-c2b2-11e2-b411-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:198,offset: 4),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa193779-c2b2-11e2-b411-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_temperature_damped_measurement_status_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new DynamicEDDEnumeratedListAttribute(typeof(meas_nitrate01_nitrate_temperature_damped_measurement_status_Enumerated8)),
@@ -216,8 +216,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_damped_unit_Attrs() // UNSIGNED16
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:202, ReadOnly:false ),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:true ),// [GUID]0b945063-c2b3-11e2-99c5-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:202),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:true ),// [GUID]0b945063-c2b3-11e2-99c5-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_damped_unit_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new DynamicEDDEnumeratedListAttribute(typeof(meas_nitrate01_nitrate_no3_damped_unit_Enumerated16)),
@@ -232,8 +232,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_n_damped_pv_Attrs() // Float
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:204, ReadOnly:true,DataSetIndex: 0),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fa2ebb3c-c2b2-11e2-b44c-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:204,offset: 0),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa2ebb3c-c2b2-11e2-b44c-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_n_damped_pv_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type","$.Parameters.meas_nitrate01.meas_nitrate01_nitrate_no3_n_damped_unit"}),
 					new DynamicUnitAttribute(ResourceName:"DeviceModelResources", ResourceKey:"_unit", GUID:"0b945064-c2b3-11e2-89c4-000c29ddfaa4", DefaultLabel:"unit", DefaultHelp:"UNIT"),
@@ -248,8 +248,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_temperature_damped_range_begin_of_range_Attrs() // Float
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:200, ReadOnly:false, DataSetIndex: 0),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fa6cae8f-c2b2-11e2-93f3-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:200, offset: 0),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa6cae8f-c2b2-11e2-93f3-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_temperature_damped_range_begin_of_range_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_temperature_damped_range_begin_of_range", "fa6cae8f-c2b2-11e2-93f3-000c29ddfaa4", "Temperature.Range.Begin_of_Range","Temperature.Range.Begin_of_Range"),
@@ -263,8 +263,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_damped_pv_time_Attrs() // TimeValue
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:201, ReadOnly:true,DataSetIndex: 5),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:false ),// [GUID]fac751b2-c2b2-11e2-89f0-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:201,offset: 5),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fac751b2-c2b2-11e2-89f0-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_damped_pv_time_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_no3_damped_pv_time", "fac751b2-c2b2-11e2-89f0-000c29ddfaa4", "Nitrate.Value.PV_Time","Nitrate.Value.PV_Time"),
@@ -278,8 +278,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			private static DataObjectDecoratorAttributeBase[] meas_nitrate01_nitrate_no3_n_damped_unit_Attrs() // UNSIGNED16
 			{
 				return new DataObjectDecoratorAttributeBase[] {
-					new CommunicationConfigPROFIBUSSlotAttribute(  Slot:9, Index:205, ReadOnly:false ),
-					new DeviceReadableWritableAttribute( Readable:true, Writable:true ),// [GUID]0b96c161-c2b3-11e2-b117-000c29ddfaa4
+					new CommunicationConfigPROFIBUSSlotAttribute(  slot:9, index:205),
+					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:true ),// [GUID]0b96c161-c2b3-11e2-b117-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_n_damped_unit_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type"}),
 					new DynamicEDDEnumeratedListAttribute(typeof(meas_nitrate01_nitrate_no3_n_damped_unit_Enumerated16)),

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // moving its path breaks those dependency strings.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 78,abConfigured:false)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 78)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_meas_mode_electrode_0_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // for electrode 1 depend on this mode.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 79,abConfigured:false)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 79)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_meas_mode_electrode_1_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // It depends on both electrode 2's mode and the sensor type, listed in that order.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 115,abConfigured:true,typeIndex:5)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 115,offset:5)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_voltage_damped_2_pv_time_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_2", "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // sensor type and is read-only.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 120,abConfigured:false, typeIndex:4)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 120, offset:4)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_voltage_damped_range_3_end_of_range_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_3", "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Without that third path the shown unit would not follow a unit change.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 94,abConfigured:true,typeIndex:0)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 94,offset:0)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_concentration_damped_3_pv_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_3", "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_ise06.meas_ise06_ise_concentration_damped_unit_3")
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // choices depend on electrode 3's mode and the sensor type.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 119,abConfigured:false)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 119)
                     ,new DeviceReadableWritableAttribute(true, true)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_voltage_damped_unit_3_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_3", "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // typeIndex makes both labels show the same part.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 102,abConfigured:false,typeIndex:0)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 102,offset:0)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_range_1_begin_of_range_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_1", "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // by typeIndex 4.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 102,abConfigured:false, typeIndex:4)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 102, offset:4)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_range_1_end_of_range_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_1", "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // only by its resource key and path, not by the label.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 108,abConfigured:false,typeIndex:0)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 108,offset:0)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_range_3_begin_of_range_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_3", "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // dependency list. The label text is shared by all concentration PVs.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 85,abConfigured:true,typeIndex:0)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 85,offset:0)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_concentration_damped_0_pv_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_0", "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_ise06.meas_ise06_ise_concentration_damped_unit_0")
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // sensor type.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 101,abConfigured:false)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 101)
                     ,new DeviceReadableWritableAttribute(true, true)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_ph_damped_unit_1_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_1", "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // concentration_damped_unit_2.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 91,abConfigured:true,typeIndex:0)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 91,offset:0)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_concentration_damped_2_pv_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_2", "$.Parameters.sensor06.sensor06_active_sensor_type", "$.Parameters.meas_ise06.meas_ise06_ise_concentration_damped_unit_2")
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // It is not configured and is read-only.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 93,abConfigured:false, typeIndex:4)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 93, offset:4)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_concentration_damped_range_2_end_of_range_global_dep), "$.Parameters.meas_ise06.meas_ise06_ise_meas_mode_electrode_2", "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // index 83.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 83,abConfigured:false)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 83)
                     ,new DeviceReadableWritableAttribute(true, true)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_temperature_damped_unit_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // only on the sensor type.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 125,abConfigured:true)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 125)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_zeropoint_0_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // point, it depends only on the sensor type and has no unit attribute.
                 return new DataObjectDecoratorAttributeBase[]            
                 { 
-                    new CommunicationConfigPROFIBUSSlotAttribute(30, 123,abConfigured:true)
+                    new CommunicationConfigPROFIBUSSlotAttribute(30, 123)
                     ,new DeviceReadableWritableAttribute(true, false)
                     ,new NoConstraintsAttribute() 
                     ,new DependencyAttribute(typeof(meas_ise06_ise_slope_2_global_dep), "$.Parameters.sensor06.sensor06_active_sensor_type")

@@ -22,8 +22,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				// entries in that pattern.
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 98, isSlotReadable: false),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: true),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 98),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_unit_0_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_0", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise01_ise_ph_damped_unit_0_Enumerated16)),
@@ -40,8 +40,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 111, isSlotReadable: false, byteOffset: 0),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 111, offset: 0),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_damped_range_0_begin_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_0", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_voltage_damped_range_0_begin_of_range", "fab43ef5-c2b2-11e2-ab5a-000c29ddfaa4", "ORPmV.Range.Begin_of_Range", "ORPmV.Range.Begin_of_Range"),
@@ -58,8 +58,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 100, isSlotReadable: true, byteOffset: 4),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 100, offset: 4),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_1_measurement_status_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_1", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise01_ise_ph_damped_1_measurement_status_Enumerated8)),
@@ -76,8 +76,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 100, isSlotReadable: true, byteOffset: 5),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 100, offset: 5),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_1_pv_time_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_1", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_1_pv_time", "fabdb4c2-c2b2-11e2-8826-000c29ddfaa4", "pH.Value.PV_Time", "pH.Value.PV_Time"),
@@ -92,8 +92,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 103, isSlotReadable: true, byteOffset: 5),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 103, offset: 5),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_2_pv_time_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_2", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_2_pv_time", "fa35e720-c2b2-11e2-b634-000c29ddfaa4", "pH.Value.PV_Time", "pH.Value.PV_Time"),
@@ -108,8 +108,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 118, isSlotReadable: true, byteOffset: 5),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 118, offset: 5),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_damped_3_pv_time_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_3", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_voltage_damped_3_pv_time", "f9fa3dba-c2b2-11e2-afe1-000c29ddfaa4", "ORPmV.Value.PV_Time", "ORPmV.Value.PV_Time"),
@@ -126,8 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 82, isSlotReadable: true, byteOffset: 0),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 82, offset: 0),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_temperature_damped_pv_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_ise01.meas_ise01_ise_temperature_damped_unit"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0bff954f-c2b3-11e2-b516-000c29ddfaa4", "unit", "UNIT"),
@@ -144,8 +144,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 90, isSlotReadable: false, byteOffset: 4),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 90, offset: 4),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_range_1_end_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_1", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_concentration_damped_range_1_end_of_range", "fa789571-c2b2-11e2-bc21-000c29ddfaa4", "Concentration.Range.End_of_Range", "Concentration.Range.End_of_Range"),
@@ -161,8 +161,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 84, isSlotReadable: false, byteOffset: 0),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 84, offset: 0),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_temperature_damped_range_begin_of_range_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_temperature_damped_range_begin_of_range", "fa8e1940-c2b2-11e2-82d9-000c29ddfaa4", "Temperature.Range.Begin_of_Range", "Temperature.Range.Begin_of_Range"),
@@ -178,8 +178,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 118, isSlotReadable: true, byteOffset: 0),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 118, offset: 0),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_damped_3_pv_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_3", "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_ise01.meas_ise01_ise_voltage_damped_unit_3"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0bff9550-c2b3-11e2-a3be-000c29ddfaa4", "unit", "UNIT"),
@@ -196,8 +196,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 112, isSlotReadable: true, byteOffset: 0),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 112, offset: 0),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_voltage_damped_1_pv_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_1", "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_ise01.meas_ise01_ise_voltage_damped_unit_1"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0c02064f-c2b3-11e2-af60-000c29ddfaa4", "unit", "UNIT"),
@@ -213,8 +213,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 97, isSlotReadable: true, byteOffset: 5),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 97, offset: 5),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_0_pv_time_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_0", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_0_pv_time", "fab688d1-c2b2-11e2-a490-000c29ddfaa4", "pH.Value.PV_Time", "pH.Value.PV_Time"),
@@ -230,8 +230,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 85, isSlotReadable: true, byteOffset: 0),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 85, offset: 0),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_concentration_damped_0_pv_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_0", "$.Parameters.sensor01.sensor01_active_sensor_type", "$.Parameters.meas_ise01.meas_ise01_ise_concentration_damped_unit_0"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0c020650-c2b3-11e2-b1bb-000c29ddfaa4", "unit", "UNIT"),
@@ -247,8 +247,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 102, isSlotReadable: false, byteOffset: 0),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 102, offset: 0),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_ph_damped_range_1_begin_of_range_global_dep), "$.Parameters.meas_ise01.meas_ise01_ise_meas_mode_electrode_1", "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_ph_damped_range_1_begin_of_range", "fa29d94e-c2b2-11e2-874e-000c29ddfaa4", "pH.Range.Begin_of_Range", "pH.Range.Begin_of_Range"),
@@ -263,8 +263,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 122, isSlotReadable: true),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 122),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_slope_1_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_slope_1", "0c04774f-c2b3-11e2-b44c-000c29ddfaa4", "Slope", "Slope"),
@@ -280,8 +280,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			{
 				return new DataObjectDecoratorAttributeBase[]
 				{
-					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(subIndex: 25, slotNumber: 123, isSlotReadable: true),
-					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(deviceCanRead: true, deviceCanWrite: false),
+					new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(slot: 25, index: 123),
+					new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 					new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise01_ise_slope_2_global_dep), "$.Parameters.sensor01.sensor01_active_sensor_type"),
 					new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ise01_ise_slope_2", "0c047750-c2b3-11e2-a6cc-000c29ddfaa4", "Slope", "Slope"),

@@ -39,16 +39,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // address, read-only access, no value limits, the dependency rule and the fixed
                 // label.
                 return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(index: 11, offset: 159, big_endian: true, requestedHeaderLength: 5),
-                new DeviceReadableWritableAttribute(readable: true, writable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot: 11, index: 159, offset: 5),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_oxygen03_oxygen_temperature_damped_pv_time_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                 new ConstantLabelAttribute(
-                    resource_name: "DeviceModelResources", 
-                    resource_key: "meas_oxygen03_oxygen_temperature_damped_pv_time",
-                    context_key: "fa526fd7-c2b2-11e2-916a-000c29ddfaa4",
-                    designator: "Temperature.Value.PV_Time", 
-                    label: "Temperature.Value.PV_Time")};
+                    resourceSet: "DeviceModelResources", 
+                    key: "meas_oxygen03_oxygen_temperature_damped_pv_time",
+                    guid: "fa526fd7-c2b2-11e2-916a-000c29ddfaa4",
+                    defaultText: "Temperature.Value.PV_Time", 
+                    comment: "Temperature.Value.PV_Time")};
             }
 
             /// <summary>
@@ -61,17 +61,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The enumerated list type supplies the status texts shown for the byte value; the
                 // label's resource_key matches the field name.
                 return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(index: 11, offset: 162, big_endian: true, requestedHeaderLength: 4),
-                new DeviceReadableWritableAttribute(readable: true, writable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot: 11, index: 162, offset: 4),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_oxygen03_oxygen_current_compensated_measurement_status_global_dep), new string[]{"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type"}),
                 new DynamicEDDEnumeratedListAttribute(typeof(meas_oxygen03_oxygen_current_compensated_measurement_status_Enumerated8)),
                 new ConstantLabelAttribute(
-                    resource_name: "DeviceModelResources", 
-                    resource_key: "meas_oxygen03_oxygen_current_compensated_measurement_status",
-                    context_key: "fa251e47-c2b2-11e2-81a3-000c29ddfaa4",
-                    designator: "Current.Value.Status", 
-                    label: "Current.Value.Status")};
+                    resourceSet: "DeviceModelResources", 
+                    key: "meas_oxygen03_oxygen_current_compensated_measurement_status",
+                    guid: "fa251e47-c2b2-11e2-81a3-000c29ddfaa4",
+                    defaultText: "Current.Value.Status", 
+                    comment: "Current.Value.Status")};
             }
 
             /// <summary>
@@ -81,17 +81,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] meas_oxygen03_oxygen_partial_pressure_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(index: 11, offset: 168, big_endian: true, requestedHeaderLength: 4),
-                new DeviceReadableWritableAttribute(readable: true, writable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot: 11, index: 168, offset: 4),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_oxygen03_oxygen_partial_pressure_measurement_status_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                 new DynamicEDDEnumeratedListAttribute(typeof(meas_oxygen03_oxygen_partial_pressure_measurement_status_Enumerated8)),
                 new ConstantLabelAttribute(
-                    resource_name: "DeviceModelResources", 
-                    resource_key: "meas_oxygen03_oxygen_partial_pressure_measurement_status",
-                    context_key: "fac4e0b7-c2b2-11e2-957f-000c29ddfaa4",
-                    designator: "Partial Pressure.Value.Status", 
-                    label: "Partial Pressure.Value.Status")};
+                    resourceSet: "DeviceModelResources", 
+                    key: "meas_oxygen03_oxygen_partial_pressure_measurement_status",
+                    guid: "fac4e0b7-c2b2-11e2-957f-000c29ddfaa4",
+                    defaultText: "Partial Pressure.Value.Status", 
+                    comment: "Partial Pressure.Value.Status")};
             }
 
             /// <summary>
@@ -102,17 +102,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] meas_oxygen03_oxygen_temperature_damped_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(index: 11, offset: 159, big_endian: true, requestedHeaderLength: 4),
-                new DeviceReadableWritableAttribute(readable: true, writable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot: 11, index: 159, offset: 4),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_oxygen03_oxygen_temperature_damped_measurement_status_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                 new DynamicEDDEnumeratedListAttribute(typeof(meas_oxygen03_oxygen_temperature_damped_measurement_status_Enumerated8)),
                 new ConstantLabelAttribute(
-                    resource_name: "DeviceModelResources", 
-                    resource_key: "meas_oxygen03_oxygen_temperature_damped_measurement_status",
-                    context_key: "fa526fd6-c2b2-11e2-9533-000c29ddfaa4",
-                    designator: "Temperature.Value.Status", 
-                    label: "Temperature.Value.Status")};
+                    resourceSet: "DeviceModelResources", 
+                    key: "meas_oxygen03_oxygen_temperature_damped_measurement_status",
+                    guid: "fa526fd6-c2b2-11e2-9533-000c29ddfaa4",
+                    defaultText: "Temperature.Value.Status", 
+                    comment: "Temperature.Value.Status")};
             }
 
             /// <summary>
@@ -123,16 +123,16 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] meas_oxygen03_oxygen_zero_point_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(index: 11, offset: 181, big_endian: true),
-                new DeviceReadableWritableAttribute(readable: true, writable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot: 11, index: 181),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_oxygen03_oxygen_zero_point_global_dep), new string[]{"$.Parameters.sensor03.sensor03_active_sensor_type"}),
                 new ConstantLabelAttribute(
-                    resource_name: "DeviceModelResources", 
-                    resource_key: "meas_oxygen03_oxygen_zero_point",
-                    context_key: "09f32381-c2b3-11e2-8864-000c29ddfaa4",
-                    designator: "Zero point", 
-                    label: "Zero point")};
+                    resourceSet: "DeviceModelResources", 
+                    key: "meas_oxygen03_oxygen_zero_point",
+                    guid: "09f32381-c2b3-11e2-8864-000c29ddfaa4",
+                    defaultText: "Zero point", 
+                    comment: "Zero point")};
             }
 
             /// <summary>
@@ -143,17 +143,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] meas_oxygen03_oxygen_tau_raw_measurement_status_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigPROFIBUSSlotAttribute(index: 11, offset: 165, big_endian: true, requestedHeaderLength: 4),
-                new DeviceReadableWritableAttribute(readable: true, writable: false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot: 11, index: 165, offset: 4),
+                new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                 new NoConstraintsAttribute(),
                 new DependencyAttribute(typeof(meas_oxygen03_oxygen_tau_raw_measurement_status_global_dep), new string[]{"$.Parameters.meas_oxygen03.meas_oxygen03_oxygen_main_meas", "$.Parameters.sensor03.sensor03_active_sensor_type"}),
                 new DynamicEDDEnumeratedListAttribute(typeof(meas_oxygen03_oxygen_tau_raw_measurement_status_Enumerated8)),
                 new ConstantLabelAttribute(
-                    resource_name: "DeviceModelResources", 
-                    resource_key: "meas_oxygen03_oxygen_tau_raw_measurement_status",
-                    context_key: "fa906335-c2b2-11e2-82bc-000c29ddfaa4",
-                    designator: "Tau.Value.Status", 
-                    label: "Tau.Value.Status")};
+                    resourceSet: "DeviceModelResources", 
+                    key: "meas_oxygen03_oxygen_tau_raw_measurement_status",
+                    guid: "fa906335-c2b2-11e2-82bc-000c29ddfaa4",
+                    defaultText: "Tau.Value.Status", 
+                    comment: "Tau.Value.Status")};
             }
 
             #endregion

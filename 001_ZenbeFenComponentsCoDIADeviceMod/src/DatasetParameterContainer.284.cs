@@ -25,8 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // this container use 8-bit lists.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:89, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:89),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_current_diag_code_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new DependencyAttribute(typeof(SPV_DiagListItem7Union_1_DiagnosisDep),"$.Parameters.DiagnosisRootPage.Failure_DiagListItem7Union_Local", "$.Parameters.DiagnosisRootPage.Check_DiagListItem7Union_Local", "$.Parameters.DiagnosisRootPage.Maintenance_DiagListItem7Union_Local", "$.Parameters.DiagnosisRootPage.Out_Of_Specification_DiagListItem7Union_Local", "$.Parameters.DiagnosisRootPage.Failure_DiagListItem7Union_Local_MI", "$.Parameters.DiagnosisRootPage.Check_DiagListItem7Union_Local_MI", "$.Parameters.DiagnosisRootPage.Maintenance_DiagListItem7Union_Local_MI", "$.Parameters.DiagnosisRootPage.Out_Of_Specification_DiagListItem7Union_Local_MI"),
@@ -45,8 +45,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // these groups must also carry the matching flag.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:78, includeNumberofExtendedBlocksEntry:false),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:78),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DynamicEDDEnumeratedListAttribute(typeof(sensor06_sensor_enable_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources","sensor06_sensor_enable","0dd2f5c6-c2b3-11e2-a931-000c29ddfaa4","Enabled","Enabled"),
@@ -65,8 +65,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // device.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:71, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:71),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_st_rev_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new RefreshParametersAttribute("sensor06_op_time_total",
@@ -110,8 +110,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // the extended-blocks entry.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:81, includeNumberofExtendedBlocksEntry:false),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:81),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new EDDStringSizeAttribute(32),
                     new DependencyAttribute(typeof(sensor06_sensor_tag_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
@@ -127,8 +127,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // on the active sensor type.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:106, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:106),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_op_time_cap_sterilisations_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","sensor06_op_time_cap_sterilisations","0dd53fb0-c2b3-11e2-a64c-000c29ddfaa4","Number Cap Sterilizations","Number Cap Sterilizations"),
@@ -142,8 +142,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // without the extended-blocks entry.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:84, includeNumberofExtendedBlocksEntry:false),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:84),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new EDDStringSizeAttribute(16),
                     new DependencyAttribute(typeof(sensor06_sensor_sw_version_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
@@ -158,8 +158,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // than as a raw number.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:93, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:93),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_last_diag_modul_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(typeof(sensor06_last_diag_modul_Enumerated8)),
@@ -174,8 +174,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // and the cap sterilisation count.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:105, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:105),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_op_time_cap_calib_timer_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","sensor06_op_time_cap_calib_timer","0dd53fb3-c2b3-11e2-9e7f-000c29ddfaa4","Cap Calibration Timer","Cap Calibration Timer"),
@@ -190,8 +190,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // extended-blocks entry and decoded through an 8-bit value list.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:80, includeNumberofExtendedBlocksEntry:false),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:80),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_connected_sensor_type_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(typeof(sensor06_connected_sensor_type_Enumerated8)),
@@ -206,8 +206,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // the raw value.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:95, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:95),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_last_diag_ne107_status_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","sensor06_last_diag_ne107_status","0dd53fb5-c2b3-11e2-93da-000c29ddfaa4","Status Signal (NE107)","Status Signal (NE107)"),
@@ -220,8 +220,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The number of cap calibrations is in slot 104, the first of the cap counters.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:104, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:104),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_op_time_cap_calibrations_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","sensor06_op_time_cap_calibrations","0dd53fb6-c2b3-11e2-a326-000c29ddfaa4","Number Cap Calibrations","Number Cap Calibrations"),
@@ -236,8 +236,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // separately. No value list is attached to this value.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:96, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:96),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_last_diag_code_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","sensor06_last_diag_code","0dd53fb7-c2b3-11e2-940c-000c29ddfaa4","Diagnosis code","Diagnosis code"),
@@ -253,8 +253,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // sit in slots 92 to 96.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:87, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:87),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_current_diag_port_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","sensor06_current_diag_port","0dd53fb8-c2b3-11e2-ab2c-000c29ddfaa4","Source Port Number","Source Port Number"),
@@ -268,8 +268,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // resource key is distinct from the one used for the current source type.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:92, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:92),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_last_diag_sourcetype_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(typeof(sensor06_last_diag_sourcetype_Enumerated8)),
@@ -284,8 +284,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // sterilisation count in slot 106.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:102, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:102),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_op_time_sterilisations_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","sensor06_op_time_sterilisations","0dd7b0b1-c2b3-11e2-a5eb-000c29ddfaa4","Number Sterilizations","Number Sterilizations"),
@@ -299,8 +299,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // the NE107 status (95). Every slot number in module 6 must stay unique.
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(module:6, slot:94, includeNumberofExtendedBlocksEntry:true),
-                    new DeviceReadableWritableAttribute(readable:true, writable:false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:6, index:94),
+                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(sensor06_last_diag_port_global_dep),"$.Parameters.sensor06.sensor06_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources","sensor06_last_diag_port","0dd7b0b2-c2b3-11e2-a00f-000c29ddfaa4","Source Port Number","Source Port Number"),

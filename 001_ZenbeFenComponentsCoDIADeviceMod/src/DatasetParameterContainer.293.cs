@@ -31,8 +31,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///Degased Conductivity.Range.Begin_of_Range
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 199, false, 0)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_degased_cond_range_begin_of_range", guid: "fa8e1959-c2b2-11e2-9cd7-000c29ddfaa4", englishText: "Degased Conductivity.Range.Begin_of_Range", originalLanguageText: "Degased Conductivity.Range.Begin_of_Range")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_degased_cond_range_begin_of_range", guid: "fa8e1959-c2b2-11e2-9cd7-000c29ddfaa4", defaultText: "Degased Conductivity.Range.Begin_of_Range", comment: "Degased Conductivity.Range.Begin_of_Range")]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_degased_cond_range_begin_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
     public mathematic04_math_degased_cond_range_begin_of_range mathematic04_math_degased_cond_range_begin_of_range {get; set;}
@@ -48,8 +48,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///Difference.Value.Status
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 200, true, 4)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_difference_measurement_status", guid: "fa0895a3-c2b2-11e2-b05f-000c29ddfaa4", englishText: "Difference.Value.Status", originalLanguageText: "Difference.Value.Status")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_difference_measurement_status", guid: "fa0895a3-c2b2-11e2-b05f-000c29ddfaa4", defaultText: "Difference.Value.Status", comment: "Difference.Value.Status")]
     [DynamicEDDEnumeratedList(typeof(mathematic04_math_difference_measurement_status_Enumerated8))]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_difference_measurement_status_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///Calculated pH.PV
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 206, true, 0)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_ph_calculation_pv", guid: "fa599bd9-c2b2-11e2-bfd7-000c29ddfaa4", englishText: "Calculated pH.Value.PV", originalLanguageText: "Calculated pH.Value.PV")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_ph_calculation_pv", guid: "fa599bd9-c2b2-11e2-bfd7-000c29ddfaa4", defaultText: "Calculated pH.Value.PV", comment: "Calculated pH.Value.PV")]
     [DynamicUnit(domain: "DeviceModelResources", context: "_unit", guid: "0e0e781f-c2b3-11e2-90dd-000c29ddfaa4", englishText: "unit", originalLanguageText: "UNIT")]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_ph_calculation_pv_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode","$.Parameters.mathematic04.mathematic04_math_ph_calculation_unit")]
@@ -84,8 +84,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///Calculated pH.Range.Begin_of_Range
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 211, false, 0)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_redundancy_range_begin_of_range", guid: "fa29d938-c2b2-11e2-b8e3-000c29ddfaa4", englishText: "Calculated pH.Range.Begin_of_Range", originalLanguageText: "Calculated pH.Range.Begin_of_Range")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_redundancy_range_begin_of_range", guid: "fa29d938-c2b2-11e2-b8e3-000c29ddfaa4", defaultText: "Calculated pH.Range.Begin_of_Range", comment: "Calculated pH.Range.Begin_of_Range")]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_redundancy_range_begin_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
     public mathematic04_math_redundancy_range_begin_of_range mathematic04_math_redundancy_range_begin_of_range {get; set;}
@@ -101,8 +101,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///Redundancy.Status
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 209, true, 4)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_redundancy_measurement_status", guid: "fa147c7a-c2b2-11e2-a4b2-000c29ddfaa4", englishText: "Redundancy.Status", originalLanguageText: "Redundancy.Status")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_redundancy_measurement_status", guid: "fa147c7a-c2b2-11e2-a4b2-000c29ddfaa4", defaultText: "Redundancy.Status", comment: "Redundancy.Status")]
     [DynamicEDDEnumeratedList(typeof(mathematic04_math_redundancy_measurement_status_Enumerated8))]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_redundancy_measurement_status_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
@@ -125,8 +125,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///Difference Conductivity.PV
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 203, true, 0)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_difference_cond_pv", guid: "fa8ba849-c2b2-11e2-ae4a-000c29ddfaa4", englishText: "Difference Conductivity.PV", originalLanguageText: "Difference Conductivity.PV")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_difference_cond_pv", guid: "fa8ba849-c2b2-11e2-ae4a-000c29ddfaa4", defaultText: "Difference Conductivity.PV", comment: "Difference Conductivity.PV")]
     [DynamicUnit(domain: "DeviceModelResources", context: "_unit", guid: "0e0e781e-c2b3-11e2-a8de-000c29ddfaa4", englishText: "unit", originalLanguageText: "UNIT")]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_difference_cond_pv_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode","$.Parameters.mathematic04.mathematic04_math_difference_cond_unit")]
@@ -137,8 +137,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///Difference Conductivity.Status
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 203, true, 4)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_difference_cond_measurement_status", guid: "fa8ba84a-c2b2-11e2-abbb-000c29ddfaa4", englishText: "Difference Conductivity.Status", originalLanguageText: "Difference Conductivity.Status")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_difference_cond_measurement_status", guid: "fa8ba84a-c2b2-11e2-abbb-000c29ddfaa4", defaultText: "Difference Conductivity.Status", comment: "Difference Conductivity.Status")]
     [DynamicEDDEnumeratedList(typeof(mathematic04_math_difference_cond_measurement_status_Enumerated8))]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_difference_cond_measurement_status_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
@@ -149,8 +149,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///Difference Conductivity.Range.Begin_of_Range
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 205, false, 0)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_difference_cond_range_begin_of_range", guid: "f9fef8a9-c2b2-11e2-bec2-000c29ddfaa4", englishText: "Difference Conductivity.Range.Begin_of_Range", originalLanguageText: "Difference Conductivity.Range.Begin_of_Range")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_difference_cond_range_begin_of_range", guid: "f9fef8a9-c2b2-11e2-bec2-000c29ddfaa4", defaultText: "Difference Conductivity.Range.Begin_of_Range", comment: "Difference Conductivity.Range.Begin_of_Range")]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_difference_cond_range_begin_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
     public mathematic04_math_difference_cond_range_begin_of_range mathematic04_math_difference_cond_range_begin_of_range {get; set;}
@@ -160,8 +160,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///Difference Conductivity.Range.End_of_Range
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 205, false, 4)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_difference_cond_range_end_of_range", guid: "f9fef8aa-c2b2-11e2-9b7c-000c29ddfaa4", englishText: "Difference Conductivity.Range.End_of_Range", originalLanguageText: "Difference Conductivity.Range.End_of_Range")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_difference_cond_range_end_of_range", guid: "f9fef8aa-c2b2-11e2-9b7c-000c29ddfaa4", defaultText: "Difference Conductivity.Range.End_of_Range", comment: "Difference Conductivity.Range.End_of_Range")]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_difference_cond_range_end_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
     public mathematic04_math_difference_cond_range_end_of_range mathematic04_math_difference_cond_range_end_of_range {get; set;}
@@ -177,8 +177,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///rH calculated.Unit
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 213, false)]
-    [DeviceReadableWritable(device: true, editable: true)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_rh_calculation_unit", guid: "0e0c2e32-c2b3-11e2-8bcb-000c29ddfaa4", englishText: "rH calculated.Unit", originalLanguageText: "rH calculated.Unit")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: true)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_rh_calculation_unit", guid: "0e0c2e32-c2b3-11e2-8bcb-000c29ddfaa4", defaultText: "rH calculated.Unit", comment: "rH calculated.Unit")]
     [DynamicEDDEnumeratedList(typeof(mathematic04_math_rh_calculation_unit_Enumerated16))]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_rh_calculation_unit_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
@@ -189,8 +189,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///rH calculated.PV_Time
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 212, true, 5)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_rh_calculation_pv_time", guid: "fa3f5d0b-c2b2-11e2-9418-000c29ddfaa4", englishText: "rH calculated.PV_Time", originalLanguageText: "rH calculated.PV_Time")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_rh_calculation_pv_time", guid: "fa3f5d0b-c2b2-11e2-9418-000c29ddfaa4", defaultText: "rH calculated.PV_Time", comment: "rH calculated.PV_Time")]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_rh_calculation_pv_time_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
     public mathematic04_math_rh_calculation_pv_time mathematic04_math_rh_calculation_pv_time {get; set;}
@@ -200,8 +200,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     ///rH calculated.Range.End_of_Range
     ///</sumarry>
     [CommunicationConfigPROFIBUSSlot(4, 214, false, 4)]
-    [DeviceReadableWritable(device: true, editable: false)]
-    [ConstantLabel(domain: "DeviceModelResources", context: "mathematic04_math_rh_calculation_range_end_of_range", guid: "fabdb4df-c2b2-11e2-b7fa-000c29ddfaa4", englishText: "rH calculated.Range.End_of_Range", originalLanguageText: "rH calculated.Range.End_of_Range")]
+    [DeviceReadableWritable(readAccess: true, writeAccess: false)]
+    [ConstantLabel(resourceSet: "DeviceModelResources", key: "mathematic04_math_rh_calculation_range_end_of_range", guid: "fabdb4df-c2b2-11e2-b7fa-000c29ddfaa4", defaultText: "rH calculated.Range.End_of_Range", comment: "rH calculated.Range.End_of_Range")]
     [NoConstraints]
     [Dependency(typeof(mathematic04_math_rh_calculation_range_end_of_range_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode")]
     public mathematic04_math_rh_calculation_range_end_of_range mathematic04_math_rh_calculation_range_end_of_range {get; set;}

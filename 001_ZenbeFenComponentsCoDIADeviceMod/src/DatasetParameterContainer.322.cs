@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // stays null in the returned set.
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[6];
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)79, false);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
                 Attrs[2] = new NoConstraintsAttribute();
                 // The dependency on the active sensor type lets the framework re-evaluate this
                 // parameter when channel 7's sensor changes. Every parameter in this container
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[6];
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)91, false);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_csb_damped_unit_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(meas_sac07_sac_csb_damped_unit_Enumerated16));
@@ -57,10 +57,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The timestamp shares slot 23, index 99 with the BSB value below. Only the last
                 // byte tells them apart: 0 for the value, 5 for the timestamp. Keep both entries
                 // in step if the index ever moves.
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)99, isCyclic: true, (byte)5);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)99, offset: (byte)5);
                 // Measured values, statuses, timestamps and ranges are read-only. Only the unit
                 // selectors are writable.
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_bsb_damped_pv_time_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_bsb_damped_pv_time", "fa7b06d4-c2b2-11e2-b06d-000c29ddfaa4", "SAC_BSB_DAMPED.PV_Time", "SAC_BSB_DAMPED.PV_Time");
@@ -72,8 +72,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The value sits at position 0 of index 99, and its timestamp at position 5 of the
                 // same index. Changing one entry without the other would split a single device
                 // record across two indices.
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)99, isCyclic: true, (byte)0);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)99, offset: (byte)0);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 // The value depends on its own unit parameter as well as on the sensor type. A
                 // written unit change therefore makes the value be re-evaluated, so its displayed
@@ -92,8 +92,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The range end is read from position 4 of index 80, right after the temperature
                 // unit at index 79. It is read-only, so the range can be displayed but not set
                 // from here.
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)80, isCyclic: false, (byte)4);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)80, offset: (byte)4);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_temperature_damped_range_end_of_range_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_temperature_damped_range_end_of_range", "fa5c0cc5-c2b2-11e2-b0aa-000c29ddfaa4", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range");
@@ -102,8 +102,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] meas_sac07_sac_khb_damped_range_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[5];
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)104, isCyclic: false, (byte)4);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)104, offset: (byte)4);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_khb_damped_range_end_of_range_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_khb_damped_range_end_of_range", "faad12fd-c2b2-11e2-8e7f-000c29ddfaa4", "KHB.Range.End_of_Range", "KHB.Range.End_of_Range");
@@ -115,8 +115,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The begin of range for this quantity uses position 0 of index 98. That is the
                 // index just before the BSB value at index 99, so the two must not collide if
                 // either is renumbered.
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)98, isCyclic: false, (byte)0);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)98, offset: (byte)0);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_doc_damped_range_begin_of_range_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_doc_damped_range_begin_of_range", "fab43ee8-c2b2-11e2-b599-000c29ddfaa4", "TOC.Range.Begin_of_Range", "TOC.Range.Begin_of_Range");
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[6];
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)94, false);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_toc_damped_unit_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(meas_sac07_sac_toc_damped_unit_Enumerated16));
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[6];
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)88, false);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_absorption_damped_unit_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(meas_sac07_sac_absorption_damped_unit_Enumerated16));
@@ -149,8 +149,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The same pattern as the other values: position 0 of index 78 is cyclic and
                 // read-only. The unit is taken from the writable temperature unit at index 79.
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[6];
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)78, isCyclic: true, (byte)0);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)78, offset: (byte)0);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_temperature_damped_pv_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_sac07.meas_sac07_sac_temperature_damped_unit"});
                 Attrs[4] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "0c3b3ec0-c2b3-11e2-a1cb-000c29ddfaa4", "unit", "UNIT");
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // This is the same slot flag as the named isCyclic: false used elsewhere, so the
                 // range begin is not cyclic. The range end for KHB uses position 4 of index 104.
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)104, false, (byte)0);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_khb_damped_range_begin_of_range_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_khb_damped_range_begin_of_range", "faad12fc-c2b2-11e2-8334-000c29ddfaa4", "KHB.Range.Begin_of_Range", "KHB.Range.Begin_of_Range");
@@ -175,8 +175,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The status lives at position 4 of index 90, next to the CSB value record. It is
                 // cyclic and read-only like the value, so it is refreshed with the value rather
                 // than written.
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)90, isCyclic: true, (byte)4);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)90, offset: (byte)4);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_csb_damped_measurement_status_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 // Statuses use an 8-bit enumeration, while units use a 16-bit one. The list type
@@ -190,8 +190,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[5];
                 // The absorption timestamp is at position 5 of index 87, beside the absorption
                 // value record. The absorption unit is at index 88.
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)87, isCyclic: true, (byte)5);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)87, offset: (byte)5);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_absorption_damped_pv_time_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "meas_sac07_sac_absorption_damped_pv_time", "fa823274-c2b2-11e2-be2c-000c29ddfaa4", "Absorbtion.Value.PV_Time", "Absorbtion.Value.PV_Time");
@@ -202,8 +202,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[6];
                 // The status uses position 4 of index 102, the same index as the KHB value at
                 // position 0 in the next method. Both have to change together.
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)102, isCyclic: true, (byte)4);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)102, offset: (byte)4);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_khb_damped_measurement_status_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(meas_sac07_sac_khb_damped_measurement_status_Enumerated8));
@@ -215,8 +215,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[6];
                 // The KHB value is at position 0 of index 102. It depends on the KHB unit at index
                 // 103 so that its unit text updates after that unit is written.
-                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)102, isCyclic: true, (byte)0);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: false);
+                Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)102, offset: (byte)0);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_khb_damped_pv_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type", "$.Parameters.meas_sac07.meas_sac07_sac_khb_damped_unit"});
                 Attrs[4] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "0c3b3ec1-c2b3-11e2-a9a0-000c29ddfaa4", "unit", "UNIT");
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[6];
                 Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute((byte)23, (byte)103, false);
-                Attrs[1] = new DeviceReadableWritableAttribute(readable: true, writable: true);
+                Attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
                 Attrs[2] = new NoConstraintsAttribute();
                 Attrs[3] = new DependencyAttribute(typeof(meas_sac07_sac_khb_damped_unit_global_dep), new[]{"$.Parameters.sensor07.sensor07_active_sensor_type"});
                 Attrs[4] = new DynamicEDDEnumeratedListAttribute(typeof(meas_sac07_sac_khb_damped_unit_Enumerated16));

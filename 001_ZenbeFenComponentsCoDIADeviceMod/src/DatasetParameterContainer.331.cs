@@ -35,8 +35,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:93, readCyclic:true, byteOffset:0, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:93, offset:0),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_toc_damped_pv_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type","$.Parameters.meas_sac03.meas_sac03_sac_toc_damped_unit" ),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "09b2bf1f-c2b3-11e2-b197-000c29ddfaa4", "unit", "UNIT"),
@@ -58,8 +58,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:81, readCyclic:true, byteOffset:4, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:81, offset:4),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_sac_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_sac_damped_measurement_status_Enumerated8)),
@@ -80,8 +80,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:87, readCyclic:true, byteOffset:0, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:87, offset:0),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_absorption_damped_pv_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type","$.Parameters.meas_sac03.meas_sac03_sac_absorption_damped_unit" ),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "09b5301e-c2b3-11e2-acfd-000c29ddfaa4", "unit", "UNIT"),
@@ -102,8 +102,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:102, readCyclic:true, byteOffset:0, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:102, offset:0),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_khb_damped_pv_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type","$.Parameters.meas_sac03.meas_sac03_sac_khb_damped_unit" ),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "09b5301f-c2b3-11e2-afcc-000c29ddfaa4", "unit", "UNIT"),
@@ -124,8 +124,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:90, readCyclic:true, byteOffset:4, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:90, offset:4),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_csb_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_csb_damped_measurement_status_Enumerated8)),
@@ -146,8 +146,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:90, readCyclic:true, byteOffset:5, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:90, offset:5),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_csb_damped_pv_time_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_csb_damped_pv_time", "fac025da-c2b2-11e2-8403-000c29ddfaa4", "CSB.Value.PV_Time", "CSB.Value.PV_Time"),
@@ -167,8 +167,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:98, readCyclic:false, byteOffset:0, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:98, offset:0),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_doc_damped_range_begin_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_doc_damped_range_begin_of_range", "fab1ce0a-c2b2-11e2-9494-000c29ddfaa4", "TOC.Range.Begin_of_Range", "TOC.Range.Begin_of_Range"),
@@ -188,8 +188,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:86, readCyclic:false, byteOffset:0, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:86, offset:0),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_transmission_damped_range_begin_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_transmission_damped_range_begin_of_range", "fac26fcb-c2b2-11e2-aaed-000c29ddfaa4", "Transmission.Range.Begin_of_Range", "Transmission.Range.Begin_of_Range"),
@@ -209,8 +209,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:78, readCyclic:true, byteOffset:0, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:78, offset:0),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_temperature_damped_pv_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type","$.Parameters.meas_sac03.meas_sac03_sac_temperature_damped_unit" ),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "09b53020-c2b3-11e2-93dc-000c29ddfaa4", "unit", "UNIT"),
@@ -231,8 +231,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:89, readCyclic:false, byteOffset:0, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:89, offset:0),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_absorption_damped_range_begin_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_absorption_damped_range_begin_of_range", "face7ddc-c2b2-11e2-83ec-000c29ddfaa4", "Absorbtion.Range.Begin_of_Range", "Absorbtion.Range.Begin_of_Range"),
@@ -252,8 +252,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:79, readCyclic:false, byteOffset:null, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: true ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:79, offset:null),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: true ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_temperature_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_temperature_damped_unit_Enumerated16)),
@@ -274,8 +274,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:94, readCyclic:false, byteOffset:null, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: true ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:94, offset:null),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: true ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_toc_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_toc_damped_unit_Enumerated16)),
@@ -296,8 +296,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:80, readCyclic:false, byteOffset:4, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:80, offset:4),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_temperature_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_temperature_damped_range_end_of_range", "fa599be9-c2b2-11e2-979e-000c29ddfaa4", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range"),
@@ -317,8 +317,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:81, readCyclic:true, byteOffset:5, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:81, offset:5),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_sac_damped_pv_time_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_sac_damped_pv_time", "faa37608-c2b2-11e2-aac5-000c29ddfaa4", "SAC.Value.PV_Time", "SAC.Value.PV_Time"),
@@ -338,8 +338,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:78, readCyclic:true, byteOffset:4, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:78, offset:4),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_temperature_damped_measurement_status_Enumerated8)),
@@ -360,8 +360,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(asap:19, slotNumber:92, readCyclic:false, byteOffset:0, bitOffset:null, totalSize:null, numberFormat:ProfibusNumberFormat.IntelFormat),
-                    new DeviceReadableWritableAttribute( bIsReadable: true, bIsWritable: false ),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:92, offset:0),
+                    new DeviceReadableWritableAttribute( readAccess: true, writeAccess: false ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_csb_damped_range_begin_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_csb_damped_range_begin_of_range", "fa6582a5-c2b2-11e2-8ce5-000c29ddfaa4", "CSB.Range.Begin_of_Range", "CSB.Range.Begin_of_Range"),

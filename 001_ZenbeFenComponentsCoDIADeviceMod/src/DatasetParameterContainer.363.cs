@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)28, false, (byte)8),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new DynamicEDDEnumeratedListAttribute(typeof(ai14_out_scale_units_index_Enumerated16)),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_out_scale_units_index", "fa978f64-c2b2-11e2-abda-000c29ddfaa4",
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)50, false, (byte)1),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantFloatDefaultAttribute(0f),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_simulate_simulate_value", "faa5e72a-c2b2-11e2-9235-000c29ddfaa4",
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)17, true),
-                               new DeviceReadableWritableAttribute(readable: true, writable: false),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                new NoConstraintsAttribute(),
                                new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] { "ai14_fsafe_type", "ai14_out_scale_units_index", "ai14_tag_desc", "ai14_simulate_simulate_value", "ai14_out_status", "ai14_hi_hi_lim", "ai14_lo_lim", "ai14_lin_type", "ai14_channel", "ai14_lo_lo_lim", "ai14_simulate_simulate_enabled", "ai14_out_value", "ai14_alarm_hys", "ai14_out_scale_decimal_point", "ai14_hi_lim", "ai14_out_scale_eu_at_0", "ai14_batch_batch_id", "ai14_simulate_simulate_status", "ai14_out_scale_eu_at_100", "ai14_pv_ftime", "ai14_pv_scale_end_of_range", "ai14_fsafe_value", "ai14_batch_rup", "ai14_batch_operation", "ai14_pv_scale_begin_of_range", "ai14_batch_phase" }),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_st_rev", "0ee2b811-c2b3-11e2-b7c6-000c29ddfaa4",
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)26, true, (byte)4),
-                               new DeviceReadableWritableAttribute(readable: true, writable: false),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                new NoConstraintsAttribute(),
                                new ConstantU8DefaultAttribute((byte)0),
                                new ConstantEDDEnumeratedListAttribute(typeof(ai14_out_status_Enumerated8)),
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)37, false),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantFloatDefaultAttribute(3.40E+38f),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_hi_hi_lim", "0ee2b812-c2b3-11e2-b6ca-000c29ddfaa4", "Hi Hi Lim",
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)41, false),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantFloatDefaultAttribute(-3.40E+38f),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_lo_lim", "0ee5290f-c2b3-11e2-b11d-000c29ddfaa4", "Lo Lim", "Lo Lim"),
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)29, false),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantU8DefaultAttribute((byte)0),
                                new DynamicEDDEnumeratedListAttribute(typeof(ai14_lin_type_Enumerated8)),
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)30, false),
-                               new DeviceReadableWritableAttribute(readable: true, writable: false),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                new NoConstraintsAttribute(),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_channel", "0ee52911-c2b3-11e2-bb74-000c29ddfaa4", "Channel",
                                    "Channel"),
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)43, false),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantFloatDefaultAttribute(-3.40E+38f),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_lo_lo_lim", "0ee52912-c2b3-11e2-b13d-000c29ddfaa4", "Lo Lo Lim",
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)50, false, (byte)5),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantU8DefaultAttribute(Convert.ToByte(0)),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_simulate_simulate_enabled", "faa5e72b-c2b2-11e2-991a-000c29ddfaa4",
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)26, true, (byte)0),
-                               new DeviceReadableWritableAttribute(readable: true, writable: false),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                                new NoConstraintsAttribute(),
                                new ConstantFloatDefaultAttribute(0f),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_out_value", "faaf5cf4-c2b2-11e2-9561-000c29ddfaa4", "OUT.Value",
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)35, false),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantFloatDefaultAttribute(0f),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_alarm_hys", "0ee52913-c2b3-11e2-bc38-000c29ddfaa4",
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)28, false, (byte)10),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantU8DefaultAttribute(Convert.ToByte(0)),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_out_scale_decimal_point", "fa978f66-c2b2-11e2-a364-000c29ddfaa4",
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)39, false),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantFloatDefaultAttribute(3.40E+38f),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_hi_lim", "0ee52914-c2b3-11e2-b945-000c29ddfaa4", "Hi Lim",
@@ -360,7 +360,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)28, false, (byte)4),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantFloatDefaultAttribute(0f),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_out_scale_eu_at_0", "fa978f63-c2b2-11e2-88f6-000c29ddfaa4",
@@ -384,7 +384,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)24, false, (byte)0),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantU32DefaultAttribute(0U),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_batch_batch_id", "f9f0a0f4-c2b2-11e2-82c2-000c29ddfaa4",
@@ -408,7 +408,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
                        {
                                new CommunicationConfigPROFIBUSSlotAttribute((byte)14, (byte)50, false, (byte)0),
-                               new DeviceReadableWritableAttribute(readable: true, writable: true),
+                               new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                                new NoConstraintsAttribute(),
                                new ConstantU8DefaultAttribute(Convert.ToByte(79)),
                                new ConstantLabelAttribute("DeviceModelResources", "ai14_simulate_simulate_status", "faa5e729-c2b2-11e2-a282-000c29ddfaa4",

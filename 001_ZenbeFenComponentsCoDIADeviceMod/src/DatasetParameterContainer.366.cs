@@ -101,12 +101,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] attrs =
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
-                        SLOT: 16,
-                        SINDEX: 17,
-                        IS_READ: true),
+                        slot: 16,
+                        index: 17),
                     new DeviceReadableWritableAttribute(
-                        read: true,
-                        write: false),
+                        readAccess: true,
+                        writeAccess: false),
                     new NoConstraintsAttribute(),
                     new RefreshParametersAttribute(new[] { // subindex:17(0x00011)
                         "ai16_pv_ftime",
@@ -137,17 +136,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         "ai16_hi_hi_lim"
                     }),
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "ai16_st_rev",
-                        stateId: "0ee9e406-c2b3-11e2-87c3-000c29ddfaa4",
-                        languageInvariantLabel: "Static Revision No.",
-                        rtfLabel: "Static Revision No."),
+                        resourceSet: "DeviceModelResources",
+                        key: "ai16_st_rev",
+                        guid: "0ee9e406-c2b3-11e2-87c3-000c29ddfaa4",
+                        defaultText: "Static Revision No.",
+                        comment: "Static Revision No."),
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "PA_ST_REV",
-                        stateId: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
-                        languageInvariantLabel: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
-                        rtfLabel: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_ST_REV",
+                        guid: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
+                        defaultText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
+                        comment: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
                 };
                 return attrs;
             }
@@ -163,30 +162,28 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] attrs =
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
-                        SLOT: 16,
-                        SINDEX: 26,
-                        IS_READ: true,
-                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.READ_OCYCLIC),
+                        slot: 16,
+                        index: 26),
                     new DeviceReadableWritableAttribute(
-                        read: true,
-                        write: false),
+                        readAccess: true,
+                        writeAccess: false),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(
                         defaultValue: 0),
                     new ConstantEDDEnumeratedListAttribute(
                         typeof(ai16_out_status_Enumerated8)),
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "ai16_out_status",
-                        stateId: "faaf5cf9-c2b2-11e2-95ff-000c29ddfaa4",
-                        languageInvariantLabel: "OUT.Status",
-                        rtfLabel: "OUT.Status"),
+                        resourceSet: "DeviceModelResources",
+                        key: "ai16_out_status",
+                        guid: "faaf5cf9-c2b2-11e2-95ff-000c29ddfaa4",
+                        defaultText: "OUT.Status",
+                        comment: "OUT.Status"),
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "PA_AI_OUT",
-                        stateId: "c7472dde-1656-4588-a7b4-18216525aa5d",
-                        languageInvariantLabel: "OUT contains the current measurement value.",
-                        rtfLabel: "OUT contains the current measurement value.")
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_AI_OUT",
+                        guid: "c7472dde-1656-4588-a7b4-18216525aa5d",
+                        defaultText: "OUT contains the current measurement value.",
+                        comment: "OUT contains the current measurement value.")
                 };
                 return attrs;
             }
@@ -202,28 +199,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] attrs =
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
-                        SLOT: 16,
-                        SINDEX: 50,
-                        IS_READ: false,
-                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.READ_ACYCLIC),
+                        slot: 16,
+                        index: 50),
                     new DeviceReadableWritableAttribute(
-                        read: true,
-                        write: true),
+                        readAccess: true,
+                        writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
                         defaultValue: 0),
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "ai16_simulate_simulate_value",
-                        stateId: "faa5e730-c2b2-11e2-896a-000c29ddfaa4",
-                        languageInvariantLabel: "Simulate.Simulate_Value",
-                        rtfLabel: "Simulate.Simulate_Value"),
+                        resourceSet: "DeviceModelResources",
+                        key: "ai16_simulate_simulate_value",
+                        guid: "faa5e730-c2b2-11e2-896a-000c29ddfaa4",
+                        defaultText: "Simulate.Simulate_Value",
+                        comment: "Simulate.Simulate_Value"),
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "PA_AI_SIMULATE",
-                        stateId: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
-                        languageInvariantLabel: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
-                        rtfLabel: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.")
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_AI_SIMULATE",
+                        guid: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
+                        defaultText: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
+                        comment: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.")
                 };
                 return attrs;
             }
@@ -238,28 +233,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] attrs =
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
-                        SLOT: 16,
-                        SINDEX: 24,
-                        IS_READ: false,
-                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.READ_OCYCLIC),
+                        slot: 16,
+                        index: 24),
                     new DeviceReadableWritableAttribute(
-                        read: true,
-                        write: true),
+                        readAccess: true,
+                        writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(
                         defaultValue: Convert.ToUInt16(0)),
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "ai16_batch_rup",
-                        stateId: "f9f0a0fd-c2b2-11e2-ae2a-000c29ddfaa4",
-                        languageInvariantLabel: "Batch.Rup",
-                        rtfLabel: "Batch.Rup"),
+                        resourceSet: "DeviceModelResources",
+                        key: "ai16_batch_rup",
+                        guid: "f9f0a0fd-c2b2-11e2-ae2a-000c29ddfaa4",
+                        defaultText: "Batch.Rup",
+                        comment: "Batch.Rup"),
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "PA_AI_BATCH",
-                        stateId: "2ce64ae4-23fc-488a-835a-4de12bed22bd",
-                        languageInvariantLabel: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
-                        rtfLabel: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_AI_BATCH",
+                        guid: "2ce64ae4-23fc-488a-835a-4de12bed22bd",
+                        defaultText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.",
+                        comment: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
                 return attrs;
             }
@@ -275,27 +268,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] attrs =
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
-                        SLOT: 16,
-                        SINDEX: 43,
-                        IS_READ: false),
+                        slot: 16,
+                        index: 43),
                     new DeviceReadableWritableAttribute(
-                        read: true,
-                        write: true),
+                        readAccess: true,
+                        writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
                         defaultValue: -3.4e+38F),
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "ai16_lo_lo_lim",
-                        stateId: "0eec5500-c2b3-11e2-b054-000c29ddfaa4",
-                        languageInvariantLabel: "Lo Lo Lim",
-                        rtfLabel: "Lo Lo Lim"),
+                        resourceSet: "DeviceModelResources",
+                        key: "ai16_lo_lo_lim",
+                        guid: "0eec5500-c2b3-11e2-b054-000c29ddfaa4",
+                        defaultText: "Lo Lo Lim",
+                        comment: "Lo Lo Lim"),
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "PA_AI_LO_LO_LIM",
-                        stateId: "81d2994d-6a41-445e-a3e7-bad16be08179",
-                        languageInvariantLabel: "The setting for the lower alarm limit in engineering units.",
-                        rtfLabel: "The setting for the lower alarm limit in engineering units.")
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_AI_LO_LO_LIM",
+                        guid: "81d2994d-6a41-445e-a3e7-bad16be08179",
+                        defaultText: "The setting for the lower alarm limit in engineering units.",
+                        comment: "The setting for the lower alarm limit in engineering units.")
                 };
                 return attrs;
             }
@@ -310,27 +302,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] attrs =
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
-                        SLOT: 16,
-                        SINDEX: 35,
-                        IS_READ: false),
+                        slot: 16,
+                        index: 35),
                     new DeviceReadableWritableAttribute(
-                        read: true,
-                        write: true),
+                        readAccess: true,
+                        writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
                         defaultValue: 0),
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "ai16_alarm_hys",
-                        stateId: "0eec5501-c2b3-11e2-90c8-000c29ddfaa4",
-                        languageInvariantLabel: "Limit hysteresis",
-                        rtfLabel: "Limit hysteresis"),
+                        resourceSet: "DeviceModelResources",
+                        key: "ai16_alarm_hys",
+                        guid: "0eec5501-c2b3-11e2-90c8-000c29ddfaa4",
+                        defaultText: "Limit hysteresis",
+                        comment: "Limit hysteresis"),
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "PA_AI_ALARM_HYS",
-                        stateId: "578cee3d-022d-43b6-bc9a-8b1beddc101a",
-                        languageInvariantLabel: "The sensitivity of triggering of the alarm messages is adjustable.",
-                        rtfLabel: "The sensitivity of triggering of the alarm messages is adjustable.")
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_AI_ALARM_HYS",
+                        guid: "578cee3d-022d-43b6-bc9a-8b1beddc101a",
+                        defaultText: "The sensitivity of triggering of the alarm messages is adjustable.",
+                        comment: "The sensitivity of triggering of the alarm messages is adjustable.")
                 };
                 return attrs;
             }
@@ -346,28 +337,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] attrs =
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
-                        SLOT: 16,
-                        SINDEX: 27,
-                        IS_READ: false,
-                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.NONE),
+                        slot: 16,
+                        index: 27),
                     new DeviceReadableWritableAttribute(
-                        read: true,
-                        write: true),
+                        readAccess: true,
+                        writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
                         defaultValue: 0),
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "ai16_pv_scale_begin_of_range",
-                        stateId: "fa9c4a29-c2b2-11e2-a5b1-000c29ddfaa4",
-                        languageInvariantLabel: "PV scale.Begin_of_Range",
-                        rtfLabel: "PV scale.Begin_of_Range"),
+                        resourceSet: "DeviceModelResources",
+                        key: "ai16_pv_scale_begin_of_range",
+                        guid: "fa9c4a29-c2b2-11e2-a5b1-000c29ddfaa4",
+                        defaultText: "PV scale.Begin_of_Range",
+                        comment: "PV scale.Begin_of_Range"),
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "PA_AI_PV_SCALE",
-                        stateId: "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082",
-                        languageInvariantLabel: "Conversion of the Process Variable into percent using the high and low scale values",
-                        rtfLabel: "Conversion of the Process Variable into percent using the high and low scale values")
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_AI_PV_SCALE",
+                        guid: "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082",
+                        defaultText: "Conversion of the Process Variable into percent using the high and low scale values",
+                        comment: "Conversion of the Process Variable into percent using the high and low scale values")
                 };
                 return attrs;
             }
@@ -381,28 +370,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] attrs =
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
-                        SLOT: 16,
-                        SINDEX: 50,
-                        IS_READ: false,
-                        MODE: CommunicationConfigPROFIBUSSlotAttribute.ModesEnum.NONE),
+                        slot: 16,
+                        index: 50),
                     new DeviceReadableWritableAttribute(
-                        read: true,
-                        write: true),
+                        readAccess: true,
+                        writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(
                         defaultValue: Convert.ToByte(79)),
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "ai16_simulate_simulate_status",
-                        stateId: "faa5e72f-c2b2-11e2-ba1c-000c29ddfaa4",
-                        languageInvariantLabel: "Simulate.Simulate_Status",
-                        rtfLabel: "Simulate.Simulate_Status"),
+                        resourceSet: "DeviceModelResources",
+                        key: "ai16_simulate_simulate_status",
+                        guid: "faa5e72f-c2b2-11e2-ba1c-000c29ddfaa4",
+                        defaultText: "Simulate.Simulate_Status",
+                        comment: "Simulate.Simulate_Status"),
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "PA_AI_SIMULATE",
-                        stateId: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
-                        languageInvariantLabel: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
-                        rtfLabel: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.")
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_AI_SIMULATE",
+                        guid: "f8afa270-0b9f-43c8-a999-1b9f8bbbbd4c",
+                        defaultText: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.",
+                        comment: "To activate simulation write 1 to parameter Enable. To disable simulation write 0 to enable.")
                 };
                 return attrs;
             }
@@ -416,27 +403,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 DataObjectDecoratorAttributeBase[] attrs =
                 {
                     new CommunicationConfigPROFIBUSSlotAttribute( // index:  16(0x00010)
-                        SLOT: 16,
-                        SINDEX: 37,
-                        IS_READ: false),
+                        slot: 16,
+                        index: 37),
                     new DeviceReadableWritableAttribute(
-                        read: true,
-                        write: true),
+                        readAccess: true,
+                        writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
                         defaultValue: 3.4e+38F),
                     new ConstantLabelAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "ai16_hi_hi_lim",
-                        stateId: "0eec5502-c2b3-11e2-86a0-000c29ddfaa4",
-                        languageInvariantLabel: "Hi Hi Lim",
-                        rtfLabel: "Hi Hi Lim"),
+                        resourceSet: "DeviceModelResources",
+                        key: "ai16_hi_hi_lim",
+                        guid: "0eec5502-c2b3-11e2-86a0-000c29ddfaa4",
+                        defaultText: "Hi Hi Lim",
+                        comment: "Hi Hi Lim"),
                     new ConstantHelpAttribute(
-                        assemblyName: "DeviceModelResources",
-                        objectId: "PA_AI_HI_HI_LIM",
-                        stateId: "5bb0fb65-3de9-4e4d-8a22-9634929bb41d",
-                        languageInvariantLabel: "The setting for the upper alarm limit in engineering units.",
-                        rtfLabel: "The setting for the upper alarm limit in engineering units.")
+                        resourceSet: "DeviceModelResources",
+                        key: "PA_AI_HI_HI_LIM",
+                        guid: "5bb0fb65-3de9-4e4d-8a22-9634929bb41d",
+                        defaultText: "The setting for the upper alarm limit in engineering units.",
+                        comment: "The setting for the upper alarm limit in engineering units.")
                 };
                 return attrs;
             }

@@ -448,15 +448,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // fewer or more initializers fails to compile.
                 return new DataObjectDecoratorAttributeBase[5] {
                     new CommunicationConfigPROFIBUSSlotAttribute(
-                        Slot: 0x21,
-                        Index: 0xB8,
-                        Circulating: false,
-                        FloatingPointByteSwap: 0x00
-                    )
+                        slot: 0x21,
+                        index: 0xB8)
                 , 
                     new DeviceReadableWritableAttribute(
-                        deviceReadable: true,
-                        deviceWritable: true
+                        readAccess: true,
+                        writeAccess: true
                     )
                 , 
                     new NoConstraintsAttribute()

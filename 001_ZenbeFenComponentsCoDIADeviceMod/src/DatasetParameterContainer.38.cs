@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] decorators = {
             new CommunicationConfigPROFIBUSSlotAttribute(27,209, true, 5),
-            new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+            new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
             new NoConstraintsAttribute(),
             new ConstantLabelAttribute("DeviceModelResources","inputbinarymodule03_inputpfm_pv_time","fa383119-c2b2-11e2-9474-000c29ddfaa4","Input Current.Value.PV_Time","Input Current.Value.PV_Time"),
              };
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] decorators = {
             new CommunicationConfigPROFIBUSSlotAttribute(27,208, true, 1),
-            new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+            new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
             new NoConstraintsAttribute(),
             new ConstantEDDEnumeratedListAttribute(typeof(inputbinarymodule03_binary_value_status_Enumerated8)),
             new ConstantLabelAttribute("DeviceModelResources","inputbinarymodule03_binary_value_status","fa8ba85a-c2b2-11e2-96b0-000c29ddfaa4","Relay State.Status","Relay State.Status"),
@@ -126,8 +126,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] inputbinarymodule03_inputpfm_range_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] decorators = {
-            new CommunicationConfigPROFIBUSSlotAttribute(27,211, bigEndian: false, fixedPointPosition: 4),
-            new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+            new CommunicationConfigPROFIBUSSlotAttribute(27,211, offset: 4),
+            new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
             new NoConstraintsAttribute(),
             new ConstantLabelAttribute("DeviceModelResources","inputbinarymodule03_inputpfm_range_end_of_range","f9fa3db3-c2b2-11e2-8a61-000c29ddfaa4","Input Current.Range.End_of_Range","Input Current.Range.End_of_Range"),
              };
@@ -140,8 +140,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] inputbinarymodule03_inputpfm_unit_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] decorators = {
-            new CommunicationConfigPROFIBUSSlotAttribute(27,210, bigEndian: false),
-            new DeviceReadableWritableAttribute(isReadable: true, isWritable: true),
+            new CommunicationConfigPROFIBUSSlotAttribute(27,210),
+            new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
             new NoConstraintsAttribute(),
             new DynamicEDDEnumeratedListAttribute(typeof(inputbinarymodule03_inputpfm_unit_Enumerated16)),
             new ConstantLabelAttribute("DeviceModelResources","inputbinarymodule03_inputpfm_unit","0a60d970-c2b3-11e2-af44-000c29ddfaa4","Input Current.Unit","Input Current.Unit"),
@@ -155,8 +155,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] inputbinarymodule03_inputpfm_range_begin_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] decorators = {
-            new CommunicationConfigPROFIBUSSlotAttribute(27,211, bigEndian: false, fixedPointPosition: 0),
-            new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+            new CommunicationConfigPROFIBUSSlotAttribute(27,211, offset: 0),
+            new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
             new NoConstraintsAttribute(),
             new ConstantLabelAttribute("DeviceModelResources","inputbinarymodule03_inputpfm_range_begin_of_range","f9fa3db2-c2b2-11e2-8780-000c29ddfaa4","Input Current.Range.Begin_of_Range","Input Current.Range.Begin_of_Range"),
              };
@@ -169,8 +169,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // the three offsets must stay consistent with a 4-byte float followed by a 1-byte
                 // status.
                 DataObjectDecoratorAttributeBase[] decorators = {
-            new CommunicationConfigPROFIBUSSlotAttribute(27,209, bigEndian: true, fixedPointPosition: 0),
-            new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+            new CommunicationConfigPROFIBUSSlotAttribute(27,209, offset: 0),
+            new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
             new NoConstraintsAttribute(),
             new DependencyAttribute(typeof(inputbinarymodule03_inputpfm_pv_global_dep), new []{"$.Parameters.inputbinarymodule03.inputbinarymodule03_inputpfm_unit"}),
             new DynamicUnitAttribute("DeviceModelResources","_unit","0a632361-c2b3-11e2-bc37-000c29ddfaa4","unit","UNIT"),
@@ -185,8 +185,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] inputbinarymodule03_binary_value_value_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] decorators = {
-            new CommunicationConfigPROFIBUSSlotAttribute(27,208, bigEndian: true, fixedPointPosition: 0),
-            new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+            new CommunicationConfigPROFIBUSSlotAttribute(27,208, offset: 0),
+            new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
             new NoConstraintsAttribute(),
             new ConstantLabelAttribute("DeviceModelResources","inputbinarymodule03_binary_value_value","fa8ba859-c2b2-11e2-a4db-000c29ddfaa4","Relay State.Value","Relay State.Value"),
              };
@@ -197,8 +197,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Offset 4 places the status byte right after the 4-byte PV float at index 209,
                 // for example bytes 0 to 3 for the PV and byte 4 for the status.
                 DataObjectDecoratorAttributeBase[] decorators = {
-            new CommunicationConfigPROFIBUSSlotAttribute(27,209, bigEndian: true, fixedPointPosition: 4),
-            new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+            new CommunicationConfigPROFIBUSSlotAttribute(27,209, offset: 4),
+            new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
             new NoConstraintsAttribute(),
             new DynamicEDDEnumeratedListAttribute(typeof(inputbinarymodule03_inputpfm_measurement_status_Enumerated8)),
             new ConstantLabelAttribute("DeviceModelResources","inputbinarymodule03_inputpfm_measurement_status","fa383118-c2b2-11e2-89fa-000c29ddfaa4","Input Current.Value.Status","Input Current.Value.Status"),
@@ -213,8 +213,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             private static DataObjectDecoratorAttributeBase[] inputbinarymodule03_st_rev_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] decorators = {
-            new CommunicationConfigPROFIBUSSlotAttribute(27,201, bigEndian: false),
-            new DeviceReadableWritableAttribute(isReadable: true, isWritable: false),
+            new CommunicationConfigPROFIBUSSlotAttribute(27,201),
+            new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
             new NoConstraintsAttribute(),
             new RefreshParametersAttribute(new string[] {"inputbinarymodule03_inputpfm_pv_time","inputbinarymodule03_binary_value_status","inputbinarymodule03_inputpfm_range_end_of_range","inputbinarymodule03_inputpfm_unit","inputbinarymodule03_inputpfm_range_begin_of_range","inputbinarymodule03_inputpfm_pv","inputbinarymodule03_binary_value_value","inputbinarymodule03_inputpfm_measurement_status" }),
             new ConstantLabelAttribute("DeviceModelResources","st_rev","0a659461-c2b3-11e2-96e7-000c29ddfaa4","ST_REV","ST_REV"),

@@ -25,8 +25,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:135,IsDataValue:true,BitPosition:5),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:135,offset:5),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_resistivity_pv_time_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_resistivity_pv_time", "fa22d45d-c2b2-11e2-ae5c-000c29ddfaa4", "Resistivity.Value.PV_Time", "Resistivity.Value.PV_Time")
@@ -44,8 +44,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:132,IsDataValue:true,BitPosition:0),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:132,offset:0),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_tc_conductivity_pv_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_cond05.meas_cond05_cond_tc_conductivity_unit"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "0ab90b92-c2b3-11e2-a0a3-000c29ddfaa4", "unit", "UNIT"),
@@ -64,8 +64,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:129,IsDataValue:true,BitPosition:5),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:129,offset:5),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_temperature_damped_pv_time_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_temperature_damped_pv_time", "fa92d43c-c2b2-11e2-8d37-000c29ddfaa4", "Temperature.Value.PV_Time", "Temperature.Value.PV_Time")
@@ -83,8 +83,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:142,IsDataValue:false),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:142),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_concentration_unit_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(typeof(meas_cond05_cond_concentration_unit_Enumerated16)),
@@ -101,8 +101,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:131,IsDataValue:false,BitPosition:4),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:131,offset:4),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_temperature_damped_range_end_of_range_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_temperature_damped_range_end_of_range", "face7dab-c2b2-11e2-99cf-000c29ddfaa4", "Temperature.Range.End_of_Range", "Temperature.Range.End_of_Range")
@@ -119,8 +119,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:144,IsDataValue:false),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:144),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_cell_constant_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_cell_constant", "0abb5581-c2b3-11e2-9904-000c29ddfaa4", "Cell constant", "Cell constant")
@@ -137,8 +137,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:139,IsDataValue:false),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: true),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:139),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_unit_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(typeof(meas_cond05_cond_concentration_tds_unit_Enumerated16)),
@@ -157,8 +157,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:138,IsDataValue:true,BitPosition:0),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:138,offset:0),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_pv_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type", "$.Parameters.meas_cond05.meas_cond05_cond_concentration_tds_unit"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "0abb5583-c2b3-11e2-b6d2-000c29ddfaa4", "unit", "UNIT"),
@@ -176,8 +176,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:137,IsDataValue:false,BitPosition:4),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:137,offset:4),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_resistivity_range_end_of_range_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_resistivity_range_end_of_range", "fa0fc183-c2b2-11e2-8d44-000c29ddfaa4", "Resistivity.Range.End_of_Range", "Resistivity.Range.End_of_Range")
@@ -194,8 +194,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:129,IsDataValue:true,BitPosition:4),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:129,offset:4),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_temperature_damped_measurement_status_global_dep), "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(typeof(meas_cond05_cond_temperature_damped_measurement_status_Enumerated8)),
@@ -212,8 +212,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:132,IsDataValue:true,BitPosition:5),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:132,offset:5),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_tc_conductivity_pv_time_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_tc_conductivity_pv_time", "fab8f9e5-c2b2-11e2-9559-000c29ddfaa4", "Conductivity(TC).Value.PV_Time", "Conductivity(TC).Value.PV_Time")
@@ -229,8 +229,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:143,IsDataValue:false,BitPosition:0),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:143,offset:0),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_concentration_range_begin_of_range_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_concentration_range_begin_of_range", "fa92d44e-c2b2-11e2-9fac-000c29ddfaa4", "Concentration.Range.Begin_of_Range", "Concentration.Range.Begin_of_Range")
@@ -246,8 +246,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:138,IsDataValue:true,BitPosition:4),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:138,offset:4),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_measurement_status_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new DynamicEDDEnumeratedListAttribute(typeof(meas_cond05_cond_concentration_tds_measurement_status_Enumerated8)),
@@ -264,8 +264,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:134,IsDataValue:false,BitPosition:4),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:134,offset:4),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_tc_conductivity_range_end_of_range_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_tc_conductivity_range_end_of_range", "faaf5d13-c2b2-11e2-a53f-000c29ddfaa4", "Conductivity(TC).Range.End_of_Range", "Conductivity(TC).Range.End_of_Range")
@@ -281,8 +281,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:138,IsDataValue:true,BitPosition:5),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:138,offset:5),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_pv_time_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_concentration_tds_pv_time", "fa906354-c2b2-11e2-aed3-000c29ddfaa4", "Concentration(TDS).Value.PV_Time", "Concentration(TDS).Value.PV_Time")
@@ -298,8 +298,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(SlotType:13,SlotPosition:140,IsDataValue:false,BitPosition:4),
-                    new DeviceReadableWritableAttribute(CanReadFromDevice: true, CanWriteToDevice: false),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:13,index:140,offset:4),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_cond05_cond_concentration_tds_range_end_of_range_global_dep), "$.Parameters.meas_cond05.meas_cond05_cond_meas_param", "$.Parameters.sensor05.sensor05_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_cond05_cond_concentration_tds_range_end_of_range", "fa0fc1bb-c2b2-11e2-9a2f-000c29ddfaa4", "Concentration(TDS).Range.End_of_Range", "Concentration(TDS).Range.End_of_Range")

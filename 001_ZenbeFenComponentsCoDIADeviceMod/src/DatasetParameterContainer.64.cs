@@ -85,22 +85,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] _do08_alarm_sum_current_Attrs = new DataObjectDecoratorAttributeBase[6]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotIndex:0x24,
-                    offsetIndex:0x17,  
-                    isEmbedded:false,
-                    dataLength:0
-                ),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:0x24,
+                    index:0x17),
                 new DeviceReadableWritableAttribute(true,false),
                 //Parameter has no constraints.
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute(0),
                 new DynamicEDDBitEnumeratedListAttribute(typeof(do08_alarm_sum_current_BitEnumerated16)),
                 new ConstantLabelAttribute(
-                    assemblyName: "DeviceModelResources",
-                    resourceName: "do08_alarm_sum_current",
-                    readOnlyId: "faa12c19-c2b2-11e2-8202-000c29ddfaa4",
-                    readOnlyText: "Alarm summary.Current",
-                    readOnlyHelp: "Alarm summary.Current")
+                    resourceSet: "DeviceModelResources",
+                    key: "do08_alarm_sum_current",
+                    guid: "faa12c19-c2b2-11e2-8202-000c29ddfaa4",
+                    defaultText: "Alarm summary.Current",
+                    comment: "Alarm summary.Current")
             };
             return _do08_alarm_sum_current_Attrs;
             }
@@ -115,21 +112,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // outside 0 to 65535.
                 DataObjectDecoratorAttributeBase[] _do08_batch_operation_Attrs = new DataObjectDecoratorAttributeBase[6]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotIndex:0x24,
-                    offsetIndex:0x18,  
-                    isEmbedded:false,
-                    dataLength:6
-                ),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:0x24,
+                    index:0x18),
                 new DeviceReadableWritableAttribute(true,true),
                 //Parameter has no constraints.
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute(Convert.ToUInt16("0")),
                 new ConstantLabelAttribute(
-                    assemblyName: "DeviceModelResources",
-                    resourceName: "do08_batch_operation",
-                    readOnlyId: "fad338b6-c2b2-11e2-aad9-000c29ddfaa4",
-                    readOnlyText: "Batch.Operation",
-                    readOnlyHelp: "Batch.Operation"),
+                    resourceSet: "DeviceModelResources",
+                    key: "do08_batch_operation",
+                    guid: "fad338b6-c2b2-11e2-aad9-000c29ddfaa4",
+                    defaultText: "Batch.Operation",
+                    comment: "Batch.Operation"),
                 new ConstantHelpAttribute(
                     "DeviceModelResources",
                     "PA_DO_BATCH",
@@ -148,20 +142,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] _do08_simulate_d_simulate_enabled_Attrs = new DataObjectDecoratorAttributeBase[5]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotIndex:0x24,
-                    offsetIndex:0x28,  
-                    isEmbedded:false,
-                    dataLength:2
-                ),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:0x24,
+                    index:0x28),
                 new DeviceReadableWritableAttribute(true,true),
                 //Parameter has no constraints.
                 new NoConstraintsAttribute(),
                 new ConstantLabelAttribute(
-                    assemblyName: "DeviceModelResources",
-                    resourceName: "do08_simulate_d_simulate_enabled",
-                    readOnlyId: "fa193777-c2b2-11e2-a2f8-000c29ddfaa4",
-                    readOnlyText: "Simulate.Simulate_Enabled",
-                    readOnlyHelp: "Simulate.Simulate_Enabled"),
+                    resourceSet: "DeviceModelResources",
+                    key: "do08_simulate_d_simulate_enabled",
+                    guid: "fa193777-c2b2-11e2-a2f8-000c29ddfaa4",
+                    defaultText: "Simulate.Simulate_Enabled",
+                    comment: "Simulate.Simulate_Enabled"),
                 new ConstantHelpAttribute(
                     "DeviceModelResources",
                     "PA_DO_SIMULATE_D",
@@ -181,21 +172,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] _do08_simulate_d_simulate_status_Attrs = new DataObjectDecoratorAttributeBase[6]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotIndex:0x24,
-                    offsetIndex:0x28,  
-                    isEmbedded:false,
-                    dataLength:0
-                ),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:0x24,
+                    index:0x28),
                 new DeviceReadableWritableAttribute(true,true),
                 //Parameter has no constraints.
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute(Convert.ToByte("79")),
                 new ConstantLabelAttribute(
-                    assemblyName: "DeviceModelResources",
-                    resourceName: "do08_simulate_d_simulate_status",
-                    readOnlyId: "fa193775-c2b2-11e2-bbe6-000c29ddfaa4",
-                    readOnlyText: "Simulate.Simulate_Status",
-                    readOnlyHelp: "Simulate.Simulate_Status"),
+                    resourceSet: "DeviceModelResources",
+                    key: "do08_simulate_d_simulate_status",
+                    guid: "fa193775-c2b2-11e2-bbe6-000c29ddfaa4",
+                    defaultText: "Simulate.Simulate_Status",
+                    comment: "Simulate.Simulate_Status"),
                 new ConstantHelpAttribute(
                     "DeviceModelResources",
                     "PA_DO_SIMULATE_D",
@@ -269,22 +257,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] _do07_alarm_sum_unreported_Attrs = new DataObjectDecoratorAttributeBase[6]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotIndex:0x23,
-                    offsetIndex:0x17,  
-                    isEmbedded:false,
-                    dataLength:4
-                ),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:0x23,
+                    index:0x17),
                 new DeviceReadableWritableAttribute(true,false),
                 //Parameter has no constraints.
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute(0),
                 new DynamicEDDBitEnumeratedListAttribute(typeof(do07_alarm_sum_unreported_BitEnumerated16)),
                 new ConstantLabelAttribute(
-                    assemblyName: "DeviceModelResources",
-                    resourceName: "do07_alarm_sum_unreported",
-                    readOnlyId: "faa12c11-c2b2-11e2-b546-000c29ddfaa4",
-                    readOnlyText: "Alarm summary.Unreported",
-                    readOnlyHelp: "Alarm summary.Unreported")
+                    resourceSet: "DeviceModelResources",
+                    key: "do07_alarm_sum_unreported",
+                    guid: "faa12c11-c2b2-11e2-b546-000c29ddfaa4",
+                    defaultText: "Alarm summary.Unreported",
+                    comment: "Alarm summary.Unreported")
             };
             return _do07_alarm_sum_unreported_Attrs;
             }
@@ -298,19 +283,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] _do07_st_rev_Attrs = new DataObjectDecoratorAttributeBase[6]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotIndex:0x23,
-                    offsetIndex:0x11,  
-                    isEmbedded:true),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:0x23,
+                    index:0x11),
                 new DeviceReadableWritableAttribute(true,false),
                 //Parameter has no constraints.
                 new NoConstraintsAttribute(),
                 new RefreshParametersAttribute(new string[]{"do07_alarm_sum_unreported","do07_tag_desc","do07_batch_operation","do07_batch_batch_id","do07_fsafe_val_d","do07_simulate_d_simulate_enabled","do07_in_channel","do07_fsafe_type","do07_alarm_sum_disabled","do07_batch_rup","do07_batch_phase","do07_simulate_d_simulate_status","do07_alert_key","do07_sp_d_value","do07_strategy","do07_alarm_sum_current","do07_sp_d_status","do07_alarm_sum_unacknowledged","do07_simulate_d_simulate_value","do07_out_channel","do07_fsafe_time"}),
                 new ConstantLabelAttribute(
-                    assemblyName: "DeviceModelResources",
-                    resourceName: "do07_st_rev",
-                    readOnlyId: "0adcc031-c2b3-11e2-9b3d-000c29ddfaa4",
-                    readOnlyText: "Static Revision No.",
-                    readOnlyHelp: "Static Revision No."),
+                    resourceSet: "DeviceModelResources",
+                    key: "do07_st_rev",
+                    guid: "0adcc031-c2b3-11e2-9b3d-000c29ddfaa4",
+                    defaultText: "Static Revision No.",
+                    comment: "Static Revision No."),
                 new ConstantHelpAttribute(
                     "DeviceModelResources",
                     "PA_ST_REV",
@@ -327,21 +311,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] _do07_batch_operation_Attrs = new DataObjectDecoratorAttributeBase[6]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotIndex:0x23,
-                    offsetIndex:0x18,  
-                    isEmbedded:false,
-                    dataLength:6
-                ),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:0x23,
+                    index:0x18),
                 new DeviceReadableWritableAttribute(true,true),
                 //Parameter has no constraints.
                 new NoConstraintsAttribute(),
                 new ConstantU16DefaultAttribute(Convert.ToUInt16("0")),
                 new ConstantLabelAttribute(
-                    assemblyName: "DeviceModelResources",
-                    resourceName: "do07_batch_operation",
-                    readOnlyId: "fad338b2-c2b2-11e2-92aa-000c29ddfaa4",
-                    readOnlyText: "Batch.Operation",
-                    readOnlyHelp: "Batch.Operation"),
+                    resourceSet: "DeviceModelResources",
+                    key: "do07_batch_operation",
+                    guid: "fad338b2-c2b2-11e2-92aa-000c29ddfaa4",
+                    defaultText: "Batch.Operation",
+                    comment: "Batch.Operation"),
                 new ConstantHelpAttribute(
                     "DeviceModelResources",
                     "PA_DO_BATCH",
@@ -360,21 +341,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] _do07_batch_batch_id_Attrs = new DataObjectDecoratorAttributeBase[6]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotIndex:0x23,
-                    offsetIndex:0x18,  
-                    isEmbedded:false,
-                    dataLength:0
-                ),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:0x23,
+                    index:0x18),
                 new DeviceReadableWritableAttribute(true,true),
                 //Parameter has no constraints.
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute(0),
                 new ConstantLabelAttribute(
-                    assemblyName: "DeviceModelResources",
-                    resourceName: "do07_batch_batch_id",
-                    readOnlyId: "fad338b0-c2b2-11e2-891d-000c29ddfaa4",
-                    readOnlyText: "Batch.Batch_ID",
-                    readOnlyHelp: "Batch.Batch_ID"),
+                    resourceSet: "DeviceModelResources",
+                    key: "do07_batch_batch_id",
+                    guid: "fad338b0-c2b2-11e2-891d-000c29ddfaa4",
+                    defaultText: "Batch.Batch_ID",
+                    comment: "Batch.Batch_ID"),
                 new ConstantHelpAttribute(
                     "DeviceModelResources",
                     "PA_DO_BATCH",
@@ -394,20 +372,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] _do07_fsafe_val_d_Attrs = new DataObjectDecoratorAttributeBase[7]
             {
-                new CommunicationConfigPROFIBUSSlotAttribute(slotIndex:0x23,
-                    offsetIndex:0x25,  
-                    isEmbedded:false),
+                new CommunicationConfigPROFIBUSSlotAttribute(slot:0x23,
+                    index:0x25),
                 new DeviceReadableWritableAttribute(true,true),
                 //Parameter has no constraints.
                 new NoConstraintsAttribute(),
                 new ConstantU8DefaultAttribute(Convert.ToByte("0")),
                 new DependencyAttribute(typeof(do07_fsafe_val_d_global_dep),new string[]{"$.Parameters.do07.do07_fsafe_type"}),
                 new ConstantLabelAttribute(
-                    assemblyName: "DeviceModelResources",
-                    resourceName: "do07_fsafe_val_d",
-                    readOnlyId: "0adcc032-c2b3-11e2-b9cb-000c29ddfaa4",
-                    readOnlyText: "Fail safe value",
-                    readOnlyHelp: "Fail safe value"),
+                    resourceSet: "DeviceModelResources",
+                    key: "do07_fsafe_val_d",
+                    guid: "0adcc032-c2b3-11e2-b9cb-000c29ddfaa4",
+                    defaultText: "Fail safe value",
+                    comment: "Fail safe value"),
                 new ConstantHelpAttribute(
                     "DeviceModelResources",
                     "PA_DO_FSAFE_VAL_D",

@@ -26,11 +26,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[6]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x8D, (bool)true, (byte)0x4),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_concentration_measurement_status_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
                    new DynamicEDDEnumeratedListAttribute(typeof(meas_cond08_cond_concentration_measurement_status_Enumerated8)),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_concentration_measurement_status", AKL:@"fa03b3a3-c2b2-11e2-8d84-000c29ddfaa4", defaultValue:"Concentration.Value.Status", defaultHelp:"Concentration.Value.Status"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_concentration_measurement_status", guid:@"fa03b3a3-c2b2-11e2-8d84-000c29ddfaa4", defaultText:"Concentration.Value.Status", comment:"Concentration.Value.Status"),
                  };
             }
 
@@ -44,10 +44,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[5]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x86, (bool)false, (byte)0x0),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_tc_conductivity_range_begin_of_range_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_tc_conductivity_range_begin_of_range", AKL:@"faaf5d18-c2b2-11e2-aaf7-000c29ddfaa4", defaultValue:"Conductivity(TC).Range.Begin_of_Range", defaultHelp:"Conductivity(TC).Range.Begin_of_Range"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_tc_conductivity_range_begin_of_range", guid:@"faaf5d18-c2b2-11e2-aaf7-000c29ddfaa4", defaultText:"Conductivity(TC).Range.Begin_of_Range", comment:"Conductivity(TC).Range.Begin_of_Range"),
                  };
             }
 
@@ -62,10 +62,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[5]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x8A, (bool)true, (byte)0x5),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_concentration_tds_pv_time_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_concentration_tds_pv_time", AKL:@"fa90635d-c2b2-11e2-b77b-000c29ddfaa4", defaultValue:"Concentration(TDS).Value.PV_Time", defaultHelp:"Concentration(TDS).Value.PV_Time"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_concentration_tds_pv_time", guid:@"fa90635d-c2b2-11e2-b77b-000c29ddfaa4", defaultText:"Concentration(TDS).Value.PV_Time", comment:"Concentration(TDS).Value.PV_Time"),
                  };
             }
 
@@ -78,10 +78,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[5]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x8D, (bool)true, (byte)0x5),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_concentration_pv_time_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_concentration_pv_time", AKL:@"fa03b3a4-c2b2-11e2-8ed2-000c29ddfaa4", defaultValue:"Concentration.Value.PV_Time", defaultHelp:"Concentration.Value.PV_Time"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_concentration_pv_time", guid:@"fa03b3a4-c2b2-11e2-8ed2-000c29ddfaa4", defaultText:"Concentration.Value.PV_Time", comment:"Concentration.Value.PV_Time"),
                  };
             }
 
@@ -97,11 +97,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[6]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x81, (bool)true, (byte)0x0),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_temperature_damped_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_cond08.meas_cond08_cond_temperature_damped_unit"),
                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(resFile:"DeviceModelResources", ResKey:"_unit", AKL:@"0ac4f270-c2b3-11e2-a46c-000c29ddfaa4", defaultValue:"unit", defaultHelp:"UNIT"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_temperature_damped_pv", AKL:@"fa92d443-c2b2-11e2-8794-000c29ddfaa4", defaultValue:"Temperature.Value.PV", defaultHelp:"Temperature.Value.PV"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_temperature_damped_pv", guid:@"fa92d443-c2b2-11e2-8794-000c29ddfaa4", defaultText:"Temperature.Value.PV", comment:"Temperature.Value.PV"),
                  };
             }
 
@@ -115,10 +115,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[5]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x8F, (bool)false, (byte)0x0),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_concentration_range_begin_of_range_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_concentration_range_begin_of_range", AKL:@"fa92d454-c2b2-11e2-989b-000c29ddfaa4", defaultValue:"Concentration.Range.Begin_of_Range", defaultHelp:"Concentration.Range.Begin_of_Range"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_concentration_range_begin_of_range", guid:@"fa92d454-c2b2-11e2-989b-000c29ddfaa4", defaultText:"Concentration.Range.Begin_of_Range", comment:"Concentration.Range.Begin_of_Range"),
                  };
             }
 
@@ -132,10 +132,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[5]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x86, (bool)false, (byte)0x4),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_tc_conductivity_range_end_of_range_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_tc_conductivity_range_end_of_range", AKL:@"faaf5d19-c2b2-11e2-8c97-000c29ddfaa4", defaultValue:"Conductivity(TC).Range.End_of_Range", defaultHelp:"Conductivity(TC).Range.End_of_Range"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_tc_conductivity_range_end_of_range", guid:@"faaf5d19-c2b2-11e2-8c97-000c29ddfaa4", defaultText:"Conductivity(TC).Range.End_of_Range", comment:"Conductivity(TC).Range.End_of_Range"),
                  };
             }
 
@@ -149,10 +149,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[5]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x89, (bool)false, (byte)0x0),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_resistivity_range_begin_of_range_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_resistivity_range_begin_of_range", AKL:@"fa0fc188-c2b2-11e2-b96e-000c29ddfaa4", defaultValue:"Resistivity.Range.Begin_of_Range", defaultHelp:"Resistivity.Range.Begin_of_Range"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_resistivity_range_begin_of_range", guid:@"fa0fc188-c2b2-11e2-b96e-000c29ddfaa4", defaultText:"Resistivity.Range.Begin_of_Range", comment:"Resistivity.Range.Begin_of_Range"),
                  };
             }
 
@@ -166,10 +166,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[5]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x8C, (bool)false, (byte)0x0),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_concentration_tds_range_begin_of_range_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_concentration_tds_range_begin_of_range", AKL:@"fa0fc1c0-c2b2-11e2-aa54-000c29ddfaa4", defaultValue:"Concentration(TDS).Range.Begin_of_Range", defaultHelp:"Concentration(TDS).Range.Begin_of_Range"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_concentration_tds_range_begin_of_range", guid:@"fa0fc1c0-c2b2-11e2-aa54-000c29ddfaa4", defaultText:"Concentration(TDS).Range.Begin_of_Range", comment:"Concentration(TDS).Range.Begin_of_Range"),
                  };
             }
 
@@ -184,10 +184,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[5]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x90, (bool)false),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_cell_constant_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_cell_constant", AKL:@"0ac4f271-c2b3-11e2-9686-000c29ddfaa4", defaultValue:"Cell constant", defaultHelp:"Cell constant"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_cell_constant", guid:@"0ac4f271-c2b3-11e2-9686-000c29ddfaa4", defaultText:"Cell constant", comment:"Cell constant"),
                  };
             }
 
@@ -200,10 +200,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[5]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x8F, (bool)false, (byte)0x4),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_concentration_range_end_of_range_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_concentration_range_end_of_range", AKL:@"fa92d455-c2b2-11e2-a3d3-000c29ddfaa4", defaultValue:"Concentration.Range.End_of_Range", defaultHelp:"Concentration.Range.End_of_Range"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_concentration_range_end_of_range", guid:@"fa92d455-c2b2-11e2-a3d3-000c29ddfaa4", defaultText:"Concentration.Range.End_of_Range", comment:"Concentration.Range.End_of_Range"),
                  };
             }
 
@@ -219,11 +219,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[6]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x80, (bool)false),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_meas_param_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                    new DynamicEDDEnumeratedListAttribute(typeof(meas_cond08_cond_meas_param_Enumerated8)),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_meas_param", AKL:@"0ac4f272-c2b3-11e2-a621-000c29ddfaa4", defaultValue:"Measurement Mode", defaultHelp:"Measurement Mode"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_meas_param", guid:@"0ac4f272-c2b3-11e2-a621-000c29ddfaa4", defaultText:"Measurement Mode", comment:"Measurement Mode"),
                  };
             }
 
@@ -237,11 +237,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[6]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x87, (bool)true, (byte)0x4),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_resistivity_measurement_status_global_dep), "$.Parameters.meas_cond08.meas_cond08_cond_meas_param", "$.Parameters.sensor08.sensor08_active_sensor_type"),
                    new DynamicEDDEnumeratedListAttribute(typeof(meas_cond08_cond_resistivity_measurement_status_Enumerated8)),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_resistivity_measurement_status", AKL:@"fa22d465-c2b2-11e2-8a0e-000c29ddfaa4", defaultValue:"Resistivity.Value.Status", defaultHelp:"Resistivity.Value.Status"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_resistivity_measurement_status", guid:@"fa22d465-c2b2-11e2-8a0e-000c29ddfaa4", defaultText:"Resistivity.Value.Status", comment:"Resistivity.Value.Status"),
                  };
             }
 
@@ -259,11 +259,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[7]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x79, (bool)true),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:false),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_st_rev_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                    new RefreshParametersAttribute("meas_cond08_cond_resistivity_unit", "meas_cond08_cond_concentration_tds_measurement_status", "meas_cond08_cond_concentration_tds_pv", "meas_cond08_cond_concentration_pv", "meas_cond08_cond_temperature_damped_pv_time", "meas_cond08_cond_concentration_unit", "meas_cond08_cond_temperature_damped_range_begin_of_range", "meas_cond08_cond_tc_conductivity_pv_time", "meas_cond08_cond_resistivity_range_end_of_range", "meas_cond08_cond_concentration_tds_range_end_of_range", "meas_cond08_cond_temperature_damped_measurement_status", "meas_cond08_cond_tc_conductivity_unit", "meas_cond08_cond_resistivity_pv", "meas_cond08_cond_resistivity_pv_time", "meas_cond08_cond_concentration_tds_unit", "meas_cond08_cond_temperature_damped_range_end_of_range", "meas_cond08_cond_concentration_measurement_status", "meas_cond08_cond_tc_conductivity_range_begin_of_range", "meas_cond08_cond_concentration_tds_pv_time", "meas_cond08_cond_concentration_pv_time", "meas_cond08_cond_temperature_damped_pv", "meas_cond08_cond_concentration_range_begin_of_range", "meas_cond08_cond_tc_conductivity_range_end_of_range", "meas_cond08_cond_resistivity_range_begin_of_range", "meas_cond08_cond_concentration_tds_range_begin_of_range", "meas_cond08_cond_cell_constant", "meas_cond08_cond_concentration_range_end_of_range", "meas_cond08_cond_meas_param", "meas_cond08_cond_resistivity_measurement_status", "meas_cond08_cond_temperature_damped_unit", "meas_cond08_cond_tc_conductivity_pv", "meas_cond08_cond_tc_conductivity_measurement_status"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"st_rev", AKL:@"0ac4f273-c2b3-11e2-a0fa-000c29ddfaa4", defaultValue:"ST_REV", defaultHelp:"ST_REV"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"st_rev", guid:@"0ac4f273-c2b3-11e2-a0fa-000c29ddfaa4", defaultText:"ST_REV", comment:"ST_REV"),
                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", @"5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."),
                  };
             }
@@ -280,11 +280,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return new DataObjectDecoratorAttributeBase[6]
                 { 
                    new CommunicationConfigPROFIBUSSlotAttribute((byte)0x10, (byte)0x82, (bool)false),
-                   new DeviceReadableWritableAttribute(readable:true, writeable:true),
+                   new DeviceReadableWritableAttribute(readAccess:true, writeAccess:true),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_temperature_damped_unit_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type"),
                    new DynamicEDDEnumeratedListAttribute(typeof(meas_cond08_cond_temperature_damped_unit_Enumerated16)),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resFile:"DeviceModelResources", ResKey:"meas_cond08_cond_temperature_damped_unit", AKL:@"0ac4f274-c2b3-11e2-94c5-000c29ddfaa4", defaultValue:"Temperature.Unit", defaultHelp:"Temperature.Unit"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_temperature_damped_unit", guid:@"0ac4f274-c2b3-11e2-94c5-000c29ddfaa4", defaultText:"Temperature.Unit", comment:"Temperature.Unit"),
                  };
             }
 

@@ -118,20 +118,19 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // of range is read from Index 0x4 of the same address, so the two indices must
                 // stay 4 apart.
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-                    SlotNumber: 0x23,
-                    Address: 0x54,
-                    ByteOrder: false,
-                    Index: 0x0
+                    slot: 0x23,
+                    index: 0x54,
+                    index: 0x0
                 );
                 // This value is read-only for the tool, because Write is false.
-                attrs[1] = new DeviceReadableWritableAttribute(Read: true, Write: false);
+                attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantLabelAttribute(
-                    ResourceId: "DeviceModelResources",
-                    Id: "regulator02_output_unipolar_plus_range_begin_of_range",
-                    Guid: "f9f7ccd0-c2b2-11e2-8f42-000c29ddfaa4",
-                    DefaultText: "Output Unipoloar Plus.Range.Begin_of_Range",
-                    DefaultDescription: "Output Unipoloar Plus.Range.Begin_of_Range"
+                    resourceSet: "DeviceModelResources",
+                    key: "regulator02_output_unipolar_plus_range_begin_of_range",
+                    guid: "f9f7ccd0-c2b2-11e2-8f42-000c29ddfaa4",
+                    defaultText: "Output Unipoloar Plus.Range.Begin_of_Range",
+                    comment: "Output Unipoloar Plus.Range.Begin_of_Range"
                 );
                 return attrs;
             }
@@ -148,24 +147,22 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // No Index is given, so the unit is addressed by its own address 0x56 alone rather
                 // than as a member of a larger record.
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-                    SlotNumber: 0x23,
-                    Address: 0x56,
-                    ByteOrder: false
-                );
+                    slot: 0x23,
+                    index: 0x56);
                 // This unit is the only entry in this block that is both readable and writable.
                 // Changing it affects the value that depends on it through its dependency
                 // attribute.
-                attrs[1] = new DeviceReadableWritableAttribute(Read: true, Write: true);
+                attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
                 attrs[2] = new NoConstraintsAttribute();
                 // The allowed unit choices come from the named enumeration type and are resolved
                 // dynamically. Entries are not listed inline here.
                 attrs[3] = new DynamicEDDEnumeratedListAttribute(typeof(regulator02_output_unipolar_minus_unit_Enumerated16));
                 attrs[4] = new ConstantLabelAttribute(
-                    ResourceId: "DeviceModelResources",
-                    Id: "regulator02_output_unipolar_minus_unit",
-                    Guid: "09c11703-c2b3-11e2-948d-000c29ddfaa4",
-                    DefaultText: "Output Unipoloar Minus.Unit",
-                    DefaultDescription: "Output Unipoloar Minus.Unit"
+                    resourceSet: "DeviceModelResources",
+                    key: "regulator02_output_unipolar_minus_unit",
+                    guid: "09c11703-c2b3-11e2-948d-000c29ddfaa4",
+                    defaultText: "Output Unipoloar Minus.Unit",
+                    comment: "Output Unipoloar Minus.Unit"
                 );
                 return attrs;
             }
@@ -183,11 +180,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // entries use false, so each entry keeps its own flag and they must not be
                 // unified.
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-                    SlotNumber: 0x23,
-                    Address: 0x47,
-                    ByteOrder: true
-                );
-                attrs[1] = new DeviceReadableWritableAttribute(Read: true, Write: false);
+                    slot: 0x23,
+                    index: 0x47);
+                attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
                 // Whenever this revision value is read, the framework is asked to refresh every
                 // parameter named in this list. The entries are matched to field names as plain
@@ -200,20 +195,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // The label resource Id is "st_rev" without the regulator02 prefix, so this text
                 // resource is looked up under the shared key rather than a per-regulator one.
                 attrs[4] = new ConstantLabelAttribute(
-                    ResourceId: "DeviceModelResources",
-                    Id: "st_rev",
-                    Guid: "09c11704-c2b3-11e2-bc73-000c29ddfaa4",
-                    DefaultText: "ST_REV",
-                    DefaultDescription: "ST_REV"
+                    resourceSet: "DeviceModelResources",
+                    key: "st_rev",
+                    guid: "09c11704-c2b3-11e2-bc73-000c29ddfaa4",
+                    defaultText: "ST_REV",
+                    comment: "ST_REV"
                 );
                 // The help text says the device changes this revision each time static data are
                 // written. That is why it triggers the refresh list above.
                 attrs[5] = new ConstantHelpAttribute(
-                    ResourceId: "DeviceModelResources",
-                    Id: "PA_ST_REV",
-                    Guid: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
-                    DefaultText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
-                    DefaultDescription: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."
+                    resourceSet: "DeviceModelResources",
+                    key: "PA_ST_REV",
+                    guid: "5b396bbe-a300-47b5-b533-8f8a6a5153aa",
+                    defaultText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.",
+                    comment: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter."
                 );
                 return attrs;
             }
@@ -232,19 +227,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // the byte at Index 4. Changing this index without the layout of that address
                 // shifts the time decoding.
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-                    SlotNumber: 0x23,
-                    Address: 0x55,
-                    ByteOrder: true,
-                    Index: 0x5
+                    slot: 0x23,
+                    index: 0x55,
+                    index: 0x5
                 );
-                attrs[1] = new DeviceReadableWritableAttribute(Read: true, Write: false);
+                attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantLabelAttribute(
-                    ResourceId: "DeviceModelResources",
-                    Id: "regulator02_output_unipolar_minus_pv_time",
-                    Guid: "faaaa212-c2b2-11e2-8ca5-000c29ddfaa4",
-                    DefaultText: "Output Unipoloar Minus.Value.PV_Time",
-                    DefaultDescription: "Output Unipoloar Minus.Value.PV_Time"
+                    resourceSet: "DeviceModelResources",
+                    key: "regulator02_output_unipolar_minus_pv_time",
+                    guid: "faaaa212-c2b2-11e2-8ca5-000c29ddfaa4",
+                    defaultText: "Output Unipoloar Minus.Value.PV_Time",
+                    comment: "Output Unipoloar Minus.Value.PV_Time"
                 );
                 return attrs;
             }
@@ -263,19 +257,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // and 4. That spacing matches one 4-byte float after another. Moving either index
                 // changes which bytes are decoded as this value.
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-                    SlotNumber: 0x23,
-                    Address: 0x54,
-                    ByteOrder: false,
-                    Index: 0x4
+                    slot: 0x23,
+                    index: 0x54,
+                    index: 0x4
                 );
-                attrs[1] = new DeviceReadableWritableAttribute(Read: true, Write: false);
+                attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantLabelAttribute(
-                    ResourceId: "DeviceModelResources",
-                    Id: "regulator02_output_unipolar_plus_range_end_of_range",
-                    Guid: "f9f7ccd1-c2b2-11e2-bf61-000c29ddfaa4",
-                    DefaultText: "Output Unipoloar Plus.Range.End_of_Range",
-                    DefaultDescription: "Output Unipoloar Plus.Range.End_of_Range"
+                    resourceSet: "DeviceModelResources",
+                    key: "regulator02_output_unipolar_plus_range_end_of_range",
+                    guid: "f9f7ccd1-c2b2-11e2-bf61-000c29ddfaa4",
+                    defaultText: "Output Unipoloar Plus.Range.End_of_Range",
+                    comment: "Output Unipoloar Plus.Range.End_of_Range"
                 );
                 return attrs;
             }
@@ -290,19 +283,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Time stamp at Index 5 of address 0x4f. This follows the same layout as the other
                 // value records: the value at 0, the status byte at 4, the time from 5.
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-                    SlotNumber: 0x23,
-                    Address: 0x4f,
-                    ByteOrder: true,
-                    Index: 0x5
+                    slot: 0x23,
+                    index: 0x4f,
+                    index: 0x5
                 );
-                attrs[1] = new DeviceReadableWritableAttribute(Read: true, Write: false);
+                attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantLabelAttribute(
-                    ResourceId: "DeviceModelResources",
-                    Id: "regulator02_output_bipolar_pv_time",
-                    Guid: "fa278f45-c2b2-11e2-b2be-000c29ddfaa4",
-                    DefaultText: "Output Bipoloar.Value.PV_Time",
-                    DefaultDescription: "Output Bipoloar.Value.PV_Time"
+                    resourceSet: "DeviceModelResources",
+                    key: "regulator02_output_bipolar_pv_time",
+                    guid: "fa278f45-c2b2-11e2-b2be-000c29ddfaa4",
+                    defaultText: "Output Bipoloar.Value.PV_Time",
+                    comment: "Output Bipoloar.Value.PV_Time"
                 );
                 return attrs;
             }
@@ -320,15 +312,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // leaves byte 4 after the 4-byte float, in the slot the record lists next as
                 // measurement status.
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-                    SlotNumber: 0x23,
-                    Address: 0x55,
-                    ByteOrder: true,
-                    Index: 0x0
+                    slot: 0x23,
+                    index: 0x55,
+                    index: 0x0
                 );
                 // This path is built before the attributes so it can be handed to the dependency
                 // attribute at index 3.
                 string[] parms = new string[] {            "$.Parameters.regulator02.regulator02_output_unipolar_minus_unit"};
-                attrs[1] = new DeviceReadableWritableAttribute(Read: true, Write: false);
+                attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
                 // The parameter's value depends on the unit parameter named in parms. That name is
                 // a path through the container layout (Parameters, then regulator02, then the
@@ -347,11 +338,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     DefaultStringKeyValue: "UNIT"
                 );
                 attrs[5] = new ConstantLabelAttribute(
-                    ResourceId: "DeviceModelResources",
-                    Id: "regulator02_output_unipolar_minus_pv",
-                    Guid: "faaaa210-c2b2-11e2-a3c1-000c29ddfaa4",
-                    DefaultText: "Output Unipoloar Minus.Value.PV",
-                    DefaultDescription: "Output Unipoloar Minus.Value.PV"
+                    resourceSet: "DeviceModelResources",
+                    key: "regulator02_output_unipolar_minus_pv",
+                    guid: "faaaa210-c2b2-11e2-a3c1-000c29ddfaa4",
+                    defaultText: "Output Unipoloar Minus.Value.PV",
+                    comment: "Output Unipoloar Minus.Value.PV"
                 );
                 return attrs;
             }
@@ -366,19 +357,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Time stamp at Index 5 of address 0x52, using the same value, status and time
                 // layout as the other output records.
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
-                    SlotNumber: 0x23,
-                    Address: 0x52,
-                    ByteOrder: true,
-                    Index: 0x5
+                    slot: 0x23,
+                    index: 0x52,
+                    index: 0x5
                 );
-                attrs[1] = new DeviceReadableWritableAttribute(Read: true, Write: false);
+                attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
                 attrs[3] = new ConstantLabelAttribute(
-                    ResourceId: "DeviceModelResources",
-                    Id: "regulator02_output_unipolar_plus_pv_time",
-                    Guid: "fa7d5081-c2b2-11e2-a031-000c29ddfaa4",
-                    DefaultText: "Output Unipoloar Plus.Value.PV_Time",
-                    DefaultDescription: "Output Unipoloar Plus.Value.PV_Time"
+                    resourceSet: "DeviceModelResources",
+                    key: "regulator02_output_unipolar_plus_pv_time",
+                    guid: "fa7d5081-c2b2-11e2-a031-000c29ddfaa4",
+                    defaultText: "Output Unipoloar Plus.Value.PV_Time",
+                    comment: "Output Unipoloar Plus.Value.PV_Time"
                 );
                 return attrs;
             }

@@ -36,9 +36,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         // each slot and offset pair must stay unique within this container.
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 84, isUserData: true, offset: 4 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 84, offset: 4 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -58,9 +58,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 89, isUserData: false, offset: 0 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 89, offset: 0 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -78,9 +78,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 98, isUserData: false, offset: 0 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 98, offset: 0 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -98,9 +98,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 83, isUserData: false, offset: 4 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 83, offset: 4 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -118,9 +118,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 99, isUserData: true, offset: 4 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 99, offset: 4 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -139,9 +139,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 98, isUserData: false, offset: 4 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 98, offset: 4 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -160,9 +160,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 78, isUserData: true, offset: 0 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 78, offset: 0 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -181,9 +181,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 92, isUserData: false, offset: 4 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 92, offset: 4 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -201,9 +201,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 107, isUserData: false, offset: 4 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 107, offset: 4 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -222,9 +222,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 87, isUserData: true, offset: 5 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 87, offset: 5 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -243,9 +243,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 96, isUserData: true, offset: 0 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 96, offset: 0 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -264,9 +264,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 89, isUserData: false, offset: 4 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 89, offset: 4 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -284,9 +284,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 81, isUserData: true, offset: 0 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 81, offset: 0 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -306,9 +306,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 81, isUserData: true, offset: 4 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 81, offset: 4 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -328,9 +328,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 93, isUserData: true, offset: 0 ), 
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 93, offset: 0 ), 
 
-            new DeviceReadableWritableAttribute (readable: true, writable: false ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: false ), 
 
             new NoConstraintsAttribute ( ), 
 
@@ -351,9 +351,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       {
         return new DataObjectDecoratorAttributeBase[]  
             { 
-             new CommunicationConfigPROFIBUSSlotAttribute (atbIdx: 16, slot: 100, isUserData: false),
+             new CommunicationConfigPROFIBUSSlotAttribute (slot: 16, index: 100),
 
-            new DeviceReadableWritableAttribute (readable: true, writable: true ), 
+            new DeviceReadableWritableAttribute (readAccess: true, writeAccess: true ), 
 
             new NoConstraintsAttribute ( ), 
 

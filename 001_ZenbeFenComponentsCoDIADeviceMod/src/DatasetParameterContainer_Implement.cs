@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x1B, 0x36, false, 8),
-                    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new DynamicEDDEnumeratedListAttribute(typeof(ao03_out_scale_units_index_Enumerated16)),
                     new ConstantLabelAttribute(
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x1B, 0x19, false, 0),
-                    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(0f),
                     new ConstantLabelAttribute(
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x1B, 0x1B, false, 10),
-                    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(Convert.ToByte(0)),
                     new ConstantLabelAttribute(
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x1B, 0x29, false),
-                    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(0f),
                     new DependencyAttribute(typeof(ao03_fsafe_value_global_dep), new[] { "$.Parameters.ao03.ao03_fsafe_type" }),
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x1B, 0x33, false, 5),
-                    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(Convert.ToByte(0)),
                     new ConstantLabelAttribute(
@@ -323,7 +323,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x1B, 0x19, false, 4),
-                    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(Convert.ToByte(75)),
                     new ConstantEDDEnumeratedListAttribute(typeof(ao03_sp_status_Enumerated8)),
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x1B, 0x1B, false, 8),
-                    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new DynamicEDDEnumeratedListAttribute(typeof(ao03_pv_scale_units_index_Enumerated16)),
                     new ConstantLabelAttribute(
@@ -374,7 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[] {
                     new CommunicationConfigPROFIBUSSlotAttribute(0x1B, 0x1B, false, 0),
-                    new DeviceReadableWritableAttribute(isDeviceReadable: true, isDeviceWritable: true),
+                    new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(51266f),
                     new ConstantLabelAttribute(

@@ -75,13 +75,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 21, UsesSubindices: false),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 21),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
 				new ConstantU8DefaultAttribute(DefaultValue: 8),
 				new DynamicEDDBitEnumeratedListAttribute(typeof(di03_target_mode_BitEnumerated8)),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_target_mode", IDText: "0e8cf6f0-c2b3-11e2-8cb5-000c29ddfaa4", LabelText: "Target mode", Description: "Target mode"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_TARGET_MODE", IDText: "b18742f6-234a-4684-89f7-3e03c0bb1965", HelpText: "The TARGET_MODE parameter indicates which mode is desired for the block.", Description: "The TARGET_MODE parameter indicates which mode is desired for the block.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_target_mode", guid: "0e8cf6f0-c2b3-11e2-8cb5-000c29ddfaa4", defaultText: "Target mode", comment: "Target mode"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TARGET_MODE", guid: "b18742f6-234a-4684-89f7-3e03c0bb1965", defaultText: "The TARGET_MODE parameter indicates which mode is desired for the block.", comment: "The TARGET_MODE parameter indicates which mode is desired for the block.")
                 };
             }
 
@@ -93,12 +93,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 23, UsesSubindices: false, Subindex: 2),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 23, offset: 2),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(DefaultValue: 0),
 				new DynamicEDDBitEnumeratedListAttribute(typeof(di03_alarm_sum_unacknowledged_BitEnumerated16)),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_alarm_sum_unacknowledged", IDText: "fa7b068b-c2b2-11e2-8052-000c29ddfaa4", LabelText: "Alarm summary.Unacknowledged", Description: "Alarm summary.Unacknowledged")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_alarm_sum_unacknowledged", guid: "fa7b068b-c2b2-11e2-8052-000c29ddfaa4", defaultText: "Alarm summary.Unacknowledged", comment: "Alarm summary.Unacknowledged")
                 };
             }
 
@@ -109,12 +109,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 24, UsesSubindices: false, Subindex: 8),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 24, offset: 8),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(DefaultValue: System.Convert.ToUInt16(0)),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_batch_phase", IDText: "fa3f5d1d-c2b2-11e2-a02c-000c29ddfaa4", LabelText: "Batch.Phase", Description: "Batch.Phase"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_BATCH", IDText: "18d847e2-d8f1-4f36-8a81-998ece35d40b", HelpText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", Description: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_batch_phase", guid: "fa3f5d1d-c2b2-11e2-a02c-000c29ddfaa4", defaultText: "Batch.Phase", comment: "Batch.Phase"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_BATCH", guid: "18d847e2-d8f1-4f36-8a81-998ece35d40b", defaultText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", comment: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
             }
 
@@ -127,12 +127,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 26, UsesSubindices: true, Subindex: 1),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 26, offset: 1),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 				new NoConstraintsAttribute(),
 				new ConstantEDDEnumeratedListAttribute(typeof(di03_out_d_status_Enumerated8)),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_out_d_status", IDText: "faa85805-c2b2-11e2-9df7-000c29ddfaa4", LabelText: "Out.Status", Description: "Out.Status"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_OUT_D", IDText: "8836307c-677f-4b47-a225-dc640575a9e2", HelpText: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.", Description: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_out_d_status", guid: "faa85805-c2b2-11e2-9df7-000c29ddfaa4", defaultText: "Out.Status", comment: "Out.Status"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_OUT_D", guid: "8836307c-677f-4b47-a225-dc640575a9e2", defaultText: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.", comment: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.")
                 };
             }
 
@@ -146,11 +146,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 26, UsesSubindices: true, Subindex: 0),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 26, offset: 0),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 				new NoConstraintsAttribute(),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_out_d_value", IDText: "faa85804-c2b2-11e2-a66f-000c29ddfaa4", LabelText: "Out.Value", Description: "Out.Value"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_OUT_D", IDText: "8836307c-677f-4b47-a225-dc640575a9e2", HelpText: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.", Description: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_out_d_value", guid: "faa85804-c2b2-11e2-a66f-000c29ddfaa4", defaultText: "Out.Value", comment: "Out.Value"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_OUT_D", guid: "8836307c-677f-4b47-a225-dc640575a9e2", defaultText: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.", comment: "OUT_D is the output of the Function Block. The value is specified by the operator in MODE Man.")
                 };
             }
 
@@ -166,13 +166,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 37, UsesSubindices: false),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 37),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
 				new ConstantU8DefaultAttribute(DefaultValue: System.Convert.ToByte(0)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(di03_fsafe_value_d_global_dep), new string[] { "$.Parameters.di03.di03_fsafe_type" }),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_fsafe_value_d", IDText: "0e8cf6f1-c2b3-11e2-b647-000c29ddfaa4", LabelText: "Fail safe value", Description: "Fail safe value"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DO_FSAFE_VAL_D", IDText: "5e17c940-bc87-4df6-af0f-631a3730c75b", HelpText: "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.", Description: "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_fsafe_value_d", guid: "0e8cf6f1-c2b3-11e2-b647-000c29ddfaa4", defaultText: "Fail safe value", comment: "Fail safe value"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DO_FSAFE_VAL_D", guid: "5e17c940-bc87-4df6-af0f-631a3730c75b", defaultText: "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.", comment: "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.")
                 };
             }
 
@@ -184,12 +184,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 24, UsesSubindices: false, Subindex: 0),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 24, offset: 0),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
 				new ConstantU32DefaultAttribute(DefaultValue: 0),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_batch_batch_id", IDText: "fa3f5d1a-c2b2-11e2-9373-000c29ddfaa4", LabelText: "Batch.Batch_ID", Description: "Batch.Batch_ID"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_BATCH", IDText: "18d847e2-d8f1-4f36-8a81-998ece35d40b", HelpText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", Description: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_batch_batch_id", guid: "fa3f5d1a-c2b2-11e2-9373-000c29ddfaa4", defaultText: "Batch.Batch_ID", comment: "Batch.Batch_ID"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_BATCH", guid: "18d847e2-d8f1-4f36-8a81-998ece35d40b", defaultText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", comment: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
             }
 
@@ -201,11 +201,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 19, UsesSubindices: false),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 19),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_strategy", IDText: "0e8cf6f2-c2b3-11e2-a56e-000c29ddfaa4", LabelText: "Strategy", Description: "Strategy"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_STRATEGY", IDText: "a8a04ca5-cdeb-4089-b99c-ce6148435584", HelpText: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", Description: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_strategy", guid: "0e8cf6f2-c2b3-11e2-a56e-000c29ddfaa4", defaultText: "Strategy", comment: "Strategy"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_STRATEGY", guid: "a8a04ca5-cdeb-4089-b99c-ce6148435584", defaultText: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.", comment: "The STRATEGY parameter has a user-specified value. This assigned value can be used in configuration or diagnostics as a key in sorting block information.")
                 };
             }
 
@@ -216,12 +216,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 24, UsesSubindices: false, Subindex: 4),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 24, offset: 4),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(DefaultValue: System.Convert.ToUInt16(0)),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_batch_rup", IDText: "fa3f5d1b-c2b2-11e2-bd3e-000c29ddfaa4", LabelText: "Batch.Rup", Description: "Batch.Rup"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_BATCH", IDText: "18d847e2-d8f1-4f36-8a81-998ece35d40b", HelpText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", Description: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_batch_rup", guid: "fa3f5d1b-c2b2-11e2-bd3e-000c29ddfaa4", defaultText: "Batch.Rup", comment: "Batch.Rup"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_BATCH", guid: "18d847e2-d8f1-4f36-8a81-998ece35d40b", defaultText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", comment: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
             }
 
@@ -232,12 +232,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 20, UsesSubindices: false),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 20),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
 				new ConstantU8DefaultAttribute(DefaultValue: System.Convert.ToByte(0)),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_alert_key", IDText: "0e8f40e1-c2b3-11e2-8bf7-000c29ddfaa4", LabelText: "Alert key", Description: "Alert key"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_ALERT_KEY", IDText: "1a197633-f3eb-4203-a8b4-a4aaae328866", HelpText: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", Description: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_alert_key", guid: "0e8f40e1-c2b3-11e2-8bf7-000c29ddfaa4", defaultText: "Alert key", comment: "Alert key"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_ALERT_KEY", guid: "1a197633-f3eb-4203-a8b4-a4aaae328866", defaultText: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", comment: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
                 };
             }
 
@@ -249,12 +249,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 23, UsesSubindices: false, Subindex: 4),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 23, offset: 4),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 				new NoConstraintsAttribute(),
 				new ConstantU16DefaultAttribute(DefaultValue: 0),
 				new DynamicEDDBitEnumeratedListAttribute(typeof(di03_alarm_sum_unreported_BitEnumerated16)),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_alarm_sum_unreported", IDText: "fa7b068c-c2b2-11e2-98bb-000c29ddfaa4", LabelText: "Alarm summary.Unreported", Description: "Alarm summary.Unreported")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_alarm_sum_unreported", guid: "fa7b068c-c2b2-11e2-98bb-000c29ddfaa4", defaultText: "Alarm summary.Unreported", comment: "Alarm summary.Unreported")
                 };
             }
 
@@ -266,12 +266,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 40, UsesSubindices: false, Subindex: 1),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 40, offset: 1),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
 				new ConstantU8DefaultAttribute(DefaultValue: System.Convert.ToByte(0)),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_simulate_d_simulate_value", IDText: "fa0fc1a1-c2b2-11e2-a85b-000c29ddfaa4", LabelText: "Simulate.Simulate_Value", Description: "Simulate.Simulate_Value"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_SIMULATE_D", IDText: "ec29cffe-a212-44fd-835f-bbcff8eb2c54", HelpText: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", Description: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_simulate_d_simulate_value", guid: "fa0fc1a1-c2b2-11e2-a85b-000c29ddfaa4", defaultText: "Simulate.Simulate_Value", comment: "Simulate.Simulate_Value"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_SIMULATE_D", guid: "ec29cffe-a212-44fd-835f-bbcff8eb2c54", defaultText: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", comment: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.")
                 };
             }
 
@@ -286,13 +286,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 36, UsesSubindices: false),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: true),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 36),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
 				new ConstantU8DefaultAttribute(DefaultValue: 1),
 				new DynamicEDDEnumeratedListAttribute(typeof(di03_fsafe_type_Enumerated8)),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_fsafe_type", IDText: "0e8f40e2-c2b3-11e2-b10d-000c29ddfaa4", LabelText: "Fail safe type", Description: "Fail safe type"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_FSAFE_TYPE", IDText: "0fb87849-2db6-49e0-8662-314daf51a66f", HelpText: "Defines reaction of the device, if a fault is detected.", Description: "Defines reaction of the device, if a fault is detected.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_fsafe_type", guid: "0e8f40e2-c2b3-11e2-b10d-000c29ddfaa4", defaultText: "Fail safe type", comment: "Fail safe type"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_FSAFE_TYPE", guid: "0fb87849-2db6-49e0-8662-314daf51a66f", defaultText: "Defines reaction of the device, if a fault is detected.", comment: "Defines reaction of the device, if a fault is detected.")
                 };
             }
 
@@ -304,11 +304,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 30, UsesSubindices: false),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 30),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 				new NoConstraintsAttribute(),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_channel", IDText: "0e8f40e3-c2b3-11e2-8798-000c29ddfaa4", LabelText: "Channel", Description: "Channel"), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_DI_CHANNEL", IDText: "ea8e28e2-98f9-491a-a160-bc49edf57438", HelpText: "Reference to the active Transducer Block which provides the measurement value to the Function Block.", Description: "Reference to the active Transducer Block which provides the measurement value to the Function Block.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_channel", guid: "0e8f40e3-c2b3-11e2-8798-000c29ddfaa4", defaultText: "Channel", comment: "Channel"), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_CHANNEL", guid: "ea8e28e2-98f9-491a-a160-bc49edf57438", defaultText: "Reference to the active Transducer Block which provides the measurement value to the Function Block.", comment: "Reference to the active Transducer Block which provides the measurement value to the Function Block.")
                 };
             }
 
@@ -323,12 +323,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
 				return new DataObjectDecoratorAttributeBase[]
                 {
-				new CommunicationConfigPROFIBUSSlotAttribute(SlotNumber: 19, AbsoluteIndex: 17, UsesSubindices: true),
-				new DeviceReadableWritableAttribute(Readable: true, Writable: false),
+				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 17),
+				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 				new NoConstraintsAttribute(),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[] {"di03_target_mode", "di03_alarm_sum_unacknowledged", "di03_batch_phase", "di03_out_d_status", "di03_out_d_value", "di03_fsafe_value_d", "di03_batch_batch_id", "di03_strategy", "di03_batch_rup", "di03_alert_key", "di03_alarm_sum_unreported", "di03_simulate_d_simulate_value", "di03_fsafe_type", "di03_channel", "di03_alarm_sum_disabled", "di03_alarm_sum_current", "di03_simulate_d_simulate_enabled", "di03_batch_operation", "di03_tag_desc", "di03_simulate_d_simulate_status"}),
-				new ConstantLabelAttribute(ResourceName: "DeviceModelResources", ResourceKey: "di03_st_rev", IDText: "0e8f40e4-c2b3-11e2-a001-000c29ddfaa4", LabelText: "Static Revision No.", Description: "Static Revision No."), 
-				new ConstantHelpAttribute(ResourceName: "DeviceModelResources", HelpKey: "PA_ST_REV", IDText: "5b396bbe-a300-47b5-b533-8f8a6a5153aa", HelpText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", Description: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
+				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_st_rev", guid: "0e8f40e4-c2b3-11e2-a001-000c29ddfaa4", defaultText: "Static Revision No.", comment: "Static Revision No."), 
+				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_ST_REV", guid: "5b396bbe-a300-47b5-b533-8f8a6a5153aa", defaultText: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", comment: "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
                 };
             }
         }

@@ -642,1214 +642,1214 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                             new IEnumListItem[]
                             {
                                 new EnumListItem(
-                                    index: 0,
-                                    innerValue: 1000,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1000",
+                                    position: 0,
+                                    value: 1000,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1000",
                                         guid: "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb",
-                                        invariant: "K",
-                                        localized: "K")),
+                                        defaultText: "K",
+                                        comment: "K")),
 
                                 new EnumListItem(
-                                    index: 1,
-                                    innerValue: 1001,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1001",
+                                    position: 1,
+                                    value: 1001,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1001",
                                         guid: "d0cb60b2-d2ad-4b7e-a839-8261d64243f7",
-                                        invariant: "°C",
-                                        localized: "°C")),
+                                        defaultText: "°C",
+                                        comment: "°C")),
 
                                 new EnumListItem(
-                                    index: 2,
-                                    innerValue: 1002,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1002",
+                                    position: 2,
+                                    value: 1002,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1002",
                                         guid: "de33171e-69a0-473e-bbd9-28b214fe85f6",
-                                        invariant: "°F",
-                                        localized: "°F")),
+                                        defaultText: "°F",
+                                        comment: "°F")),
 
                                 new EnumListItem(
-                                    index: 3,
-                                    innerValue: 1005,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1005",
+                                    position: 3,
+                                    value: 1005,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1005",
                                         guid: "78409bc4-c579-4201-a4e9-6f4481004ead",
-                                        invariant: "°",
-                                        localized: "°")),
+                                        defaultText: "°",
+                                        comment: "°")),
 
                                 new EnumListItem(
-                                    index: 4,
-                                    innerValue: 1010,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1010",
+                                    position: 4,
+                                    value: 1010,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1010",
                                         guid: "13de9e4a-b3d1-438d-955d-68e72699850a",
-                                        invariant: "m",
-                                        localized: "m")),
+                                        defaultText: "m",
+                                        comment: "m")),
 
                                 new EnumListItem(
-                                    index: 5,
-                                    innerValue: 1038,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1038",
+                                    position: 5,
+                                    value: 1038,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1038",
                                         guid: "a7582c2b-1a65-4196-aaa7-3f0a1ca6d033",
-                                        invariant: "l",
-                                        localized: "l")),
+                                        defaultText: "l",
+                                        comment: "l")),
 
                                 new EnumListItem(
-                                    index: 6,
-                                    innerValue: 1040,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1040",
+                                    position: 6,
+                                    value: 1040,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1040",
                                         guid: "8f39be31-5f74-4ca6-846c-6e328d679bd2",
-                                        invariant: "ml",
-                                        localized: "ml")),
+                                        defaultText: "ml",
+                                        comment: "ml")),
 
                                 new EnumListItem(
-                                    index: 7,
-                                    innerValue: 1054,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1054",
+                                    position: 7,
+                                    value: 1054,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1054",
                                         guid: "bc72b2a8-3882-48d5-83ec-7c2ebe55a751",
-                                        invariant: "s",
-                                        localized: "s")),
+                                        defaultText: "s",
+                                        comment: "s")),
 
                                 new EnumListItem(
-                                    index: 8,
-                                    innerValue: 1056,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1056",
+                                    position: 8,
+                                    value: 1056,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1056",
                                         guid: "a7c588df-c7dd-4ae0-a7ff-6da316b299e1",
-                                        invariant: "ms",
-                                        localized: "ms")),
+                                        defaultText: "ms",
+                                        comment: "ms")),
 
                                 new EnumListItem(
-                                    index: 9,
-                                    innerValue: 1057,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1057",
+                                    position: 9,
+                                    value: 1057,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1057",
                                         guid: "763f7fe1-8f9f-41bd-bc46-55bb6c6f0872",
-                                        invariant: "µs",
-                                        localized: "µs")),
+                                        defaultText: "µs",
+                                        comment: "µs")),
 
                                 new EnumListItem(
-                                    index: 10,
-                                    innerValue: 1058,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1058",
+                                    position: 10,
+                                    value: 1058,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1058",
                                         guid: "a9ab5f91-e289-4b7c-bea5-b2fbccd669a0",
-                                        invariant: "min",
-                                        localized: "min")),
+                                        defaultText: "min",
+                                        comment: "min")),
 
                                 new EnumListItem(
-                                    index: 11,
-                                    innerValue: 1059,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1059",
+                                    position: 11,
+                                    value: 1059,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1059",
                                         guid: "cdee1561-8522-4f58-9ef8-2cdb637a5600",
-                                        invariant: "h",
-                                        localized: "h")),
+                                        defaultText: "h",
+                                        comment: "h")),
 
                                 new EnumListItem(
-                                    index: 12,
-                                    innerValue: 1060,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1060",
+                                    position: 12,
+                                    value: 1060,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1060",
                                         guid: "a70a0d77-35cd-4d96-9950-21d7f97e713b",
-                                        invariant: "d",
-                                        localized: "d")),
+                                        defaultText: "d",
+                                        comment: "d")),
 
                                 new EnumListItem(
-                                    index: 13,
-                                    innerValue: 1061,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1061",
+                                    position: 13,
+                                    value: 1061,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1061",
                                         guid: "ec039e8d-079a-452b-a321-19fcd521310e",
-                                        invariant: "m/s",
-                                        localized: "m/s")),
+                                        defaultText: "m/s",
+                                        comment: "m/s")),
 
                                 new EnumListItem(
-                                    index: 14,
-                                    innerValue: 1062,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1062",
+                                    position: 14,
+                                    value: 1062,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1062",
                                         guid: "188346ff-6f66-405d-a9c7-a930aefc56a0",
-                                        invariant: "mm/s",
-                                        localized: "mm/s")),
+                                        defaultText: "mm/s",
+                                        comment: "mm/s")),
 
                                 new EnumListItem(
-                                    index: 15,
-                                    innerValue: 1063,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1063",
+                                    position: 15,
+                                    value: 1063,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1063",
                                         guid: "10f1e803-7551-4220-a745-749ed734189d",
-                                        invariant: "m/h",
-                                        localized: "m/h")),
+                                        defaultText: "m/h",
+                                        comment: "m/h")),
 
                                 new EnumListItem(
-                                    index: 16,
-                                    innerValue: 1066,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1066",
+                                    position: 16,
+                                    value: 1066,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1066",
                                         guid: "5c84e80f-d2c2-40ec-9ea8-e24a31211563",
-                                        invariant: "in/s",
-                                        localized: "in/s")),
+                                        defaultText: "in/s",
+                                        comment: "in/s")),
 
                                 new EnumListItem(
-                                    index: 17,
-                                    innerValue: 1067,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1067",
+                                    position: 17,
+                                    value: 1067,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1067",
                                         guid: "7e682df7-fa27-4a92-8196-a3edde150377",
-                                        invariant: "ft/s",
-                                        localized: "ft/s")),
+                                        defaultText: "ft/s",
+                                        comment: "ft/s")),
 
                                 new EnumListItem(
-                                    index: 18,
-                                    innerValue: 1069,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1069",
+                                    position: 18,
+                                    value: 1069,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1069",
                                         guid: "5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7",
-                                        invariant: "in/min",
-                                        localized: "in/min")),
+                                        defaultText: "in/min",
+                                        comment: "in/min")),
 
                                 new EnumListItem(
-                                    index: 19,
-                                    innerValue: 1072,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1072",
+                                    position: 19,
+                                    value: 1072,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1072",
                                         guid: "b9988307-73d8-4ddc-986c-2b4c032e40b6",
-                                        invariant: "in/h",
-                                        localized: "in/h")),
+                                        defaultText: "in/h",
+                                        comment: "in/h")),
 
                                 new EnumListItem(
-                                    index: 20,
-                                    innerValue: 1077,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1077",
+                                    position: 20,
+                                    value: 1077,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1077",
                                         guid: "89bc8bca-a73d-4482-9425-b0a00f7c21c7",
-                                        invariant: "Hz",
-                                        localized: "Hz")),
+                                        defaultText: "Hz",
+                                        comment: "Hz")),
 
                                 new EnumListItem(
-                                    index: 21,
-                                    innerValue: 1097,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1097",
+                                    position: 21,
+                                    value: 1097,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1097",
                                         guid: "c259cc03-30a0-4a44-a798-dd2c62540157",
-                                        invariant: "kg/m3",
-                                        localized: "kg/m3")),
+                                        defaultText: "kg/m3",
+                                        comment: "kg/m3")),
 
                                 new EnumListItem(
-                                    index: 22,
-                                    innerValue: 1103,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1103",
+                                    position: 22,
+                                    value: 1103,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1103",
                                         guid: "ee33da76-1c8a-4b92-881c-05ce813d2ffb",
-                                        invariant: "kg/l",
-                                        localized: "kg/l")),
+                                        defaultText: "kg/l",
+                                        comment: "kg/l")),
 
                                 new EnumListItem(
-                                    index: 23,
-                                    innerValue: 1104,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1104",
+                                    position: 23,
+                                    value: 1104,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1104",
                                         guid: "c3ff095e-1dd9-4748-8955-eab28690d1c4",
-                                        invariant: "g/ml",
-                                        localized: "g/ml")),
+                                        defaultText: "g/ml",
+                                        comment: "g/ml")),
 
                                 new EnumListItem(
-                                    index: 24,
-                                    innerValue: 1105,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1105",
+                                    position: 24,
+                                    value: 1105,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1105",
                                         guid: "c3a862aa-9599-462f-9e69-576886a63651",
-                                        invariant: "g/l",
-                                        localized: "g/l")),
+                                        defaultText: "g/l",
+                                        comment: "g/l")),
 
                                 new EnumListItem(
-                                    index: 25,
-                                    innerValue: 1130,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1130",
+                                    position: 25,
+                                    value: 1130,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1130",
                                         guid: "bd833776-34be-423a-879f-00656f5ae8fe",
-                                        invariant: "Pa",
-                                        localized: "Pa")),
+                                        defaultText: "Pa",
+                                        comment: "Pa")),
 
                                 new EnumListItem(
-                                    index: 26,
-                                    innerValue: 1136,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1136",
+                                    position: 26,
+                                    value: 1136,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1136",
                                         guid: "26304ba9-849a-4e9f-94bb-c9036a0cf884",
-                                        invariant: "hPa",
-                                        localized: "hPa")),
+                                        defaultText: "hPa",
+                                        comment: "hPa")),
 
                                 new EnumListItem(
-                                    index: 27,
-                                    innerValue: 1138,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1138",
+                                    position: 27,
+                                    value: 1138,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1138",
                                         guid: "51259ed5-de6a-4ba8-949e-3801e3383f35",
-                                        invariant: "mbar",
-                                        localized: "mbar")),
+                                        defaultText: "mbar",
+                                        comment: "mbar")),
 
                                 new EnumListItem(
-                                    index: 28,
-                                    innerValue: 1209,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1209",
+                                    position: 28,
+                                    value: 1209,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1209",
                                         guid: "537bc7b6-ef47-4e02-bf18-11534dba5b84",
-                                        invariant: "A",
-                                        localized: "A")),
+                                        defaultText: "A",
+                                        comment: "A")),
 
                                 new EnumListItem(
-                                    index: 29,
-                                    innerValue: 1211,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1211",
+                                    position: 29,
+                                    value: 1211,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1211",
                                         guid: "606db91d-e7be-4fe7-a810-bf2f92038307",
-                                        invariant: "mA",
-                                        localized: "mA")),
+                                        defaultText: "mA",
+                                        comment: "mA")),
 
                                 new EnumListItem(
-                                    index: 30,
-                                    innerValue: 1212,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1212",
+                                    position: 30,
+                                    value: 1212,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1212",
                                         guid: "a3b1905c-6ebf-48fa-9318-cebf682ec723",
-                                        invariant: "µA",
-                                        localized: "µA")),
+                                        defaultText: "µA",
+                                        comment: "µA")),
 
                                 new EnumListItem(
-                                    index: 31,
-                                    innerValue: 1213,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1213",
+                                    position: 31,
+                                    value: 1213,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1213",
                                         guid: "d4b419da-deb0-4e4f-9b20-b3ddba2f3c37",
-                                        invariant: "nA",
-                                        localized: "nA")),
+                                        defaultText: "nA",
+                                        comment: "nA")),
 
                                 new EnumListItem(
-                                    index: 32,
-                                    innerValue: 1214,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1214",
+                                    position: 32,
+                                    value: 1214,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1214",
                                         guid: "dee0506f-3477-426c-b34b-2d5b4cf7ff70",
-                                        invariant: "pA",
-                                        localized: "pA")),
+                                        defaultText: "pA",
+                                        comment: "pA")),
 
                                 new EnumListItem(
-                                    index: 33,
-                                    innerValue: 1221,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1221",
+                                    position: 33,
+                                    value: 1221,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1221",
                                         guid: "fe2977cb-8b6b-4380-80bd-7dfaa912a6a7",
-                                        invariant: "Ah",
-                                        localized: "Ah")),
+                                        defaultText: "Ah",
+                                        comment: "Ah")),
 
                                 new EnumListItem(
-                                    index: 34,
-                                    innerValue: 1240,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1240",
+                                    position: 34,
+                                    value: 1240,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1240",
                                         guid: "7a25310a-bb67-4f0c-a04a-f5bef95cb992",
-                                        invariant: "V",
-                                        localized: "V")),
+                                        defaultText: "V",
+                                        comment: "V")),
 
                                 new EnumListItem(
-                                    index: 35,
-                                    innerValue: 1243,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1243",
+                                    position: 35,
+                                    value: 1243,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1243",
                                         guid: "b98ee680-1076-43b1-83ff-8a2c3722ca09",
-                                        invariant: "mV",
-                                        localized: "mV")),
+                                        defaultText: "mV",
+                                        comment: "mV")),
 
                                 new EnumListItem(
-                                    index: 36,
-                                    innerValue: 1244,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1244",
+                                    position: 36,
+                                    value: 1244,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1244",
                                         guid: "f14feb38-6899-4476-91be-159eef105381",
-                                        invariant: "µV",
-                                        localized: "µV")),
+                                        defaultText: "µV",
+                                        comment: "µV")),
 
                                 new EnumListItem(
-                                    index: 37,
-                                    innerValue: 1281,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1281",
+                                    position: 37,
+                                    value: 1281,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1281",
                                         guid: "93023d75-acd9-438a-8a34-cf6589d3f3a5",
-                                        invariant: "Ω",
-                                        localized: "Ω")),
+                                        defaultText: "Ω",
+                                        comment: "Ω")),
 
                                 new EnumListItem(
-                                    index: 38,
-                                    innerValue: 1282,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1282",
+                                    position: 38,
+                                    value: 1282,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1282",
                                         guid: "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518",
-                                        invariant: "Ωm",
-                                        localized: "Ωm")),
+                                        defaultText: "Ωm",
+                                        comment: "Ωm")),
 
                                 new EnumListItem(
-                                    index: 39,
-                                    innerValue: 1283,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1283",
+                                    position: 39,
+                                    value: 1283,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1283",
                                         guid: "17b74c11-ab00-45f9-b371-6239fa870b64",
-                                        invariant: "MΩ",
-                                        localized: "MΩ")),
+                                        defaultText: "MΩ",
+                                        comment: "MΩ")),
 
                                 new EnumListItem(
-                                    index: 40,
-                                    innerValue: 1284,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1284",
+                                    position: 40,
+                                    value: 1284,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1284",
                                         guid: "bd1122e4-c0a0-4aed-a530-f17dbdc52b4a",
-                                        invariant: "kΩ",
-                                        localized: "kΩ")),
+                                        defaultText: "kΩ",
+                                        comment: "kΩ")),
 
                                 new EnumListItem(
-                                    index: 41,
-                                    innerValue: 1285,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1285",
+                                    position: 41,
+                                    value: 1285,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1285",
                                         guid: "4cde914c-e9ff-4db3-b200-65eeb72458fb",
-                                        invariant: "mΩ",
-                                        localized: "mΩ")),
+                                        defaultText: "mΩ",
+                                        comment: "mΩ")),
 
                                 new EnumListItem(
-                                    index: 42,
-                                    innerValue: 1287,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1287",
+                                    position: 42,
+                                    value: 1287,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1287",
                                         guid: "7a045e02-c2e1-431f-91e7-bb69af907eaa",
-                                        invariant: "S",
-                                        localized: "S")),
+                                        defaultText: "S",
+                                        comment: "S")),
 
                                 new EnumListItem(
-                                    index: 43,
-                                    innerValue: 1289,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1289",
+                                    position: 43,
+                                    value: 1289,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1289",
                                         guid: "5f5e722f-4082-4b1e-9ecb-4b3fc9022d97",
-                                        invariant: "mS",
-                                        localized: "mS")),
+                                        defaultText: "mS",
+                                        comment: "mS")),
 
                                 new EnumListItem(
-                                    index: 44,
-                                    innerValue: 1290,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1290",
+                                    position: 44,
+                                    value: 1290,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1290",
                                         guid: "b1cf666c-bd32-4dd7-a413-9bfad8dbf198",
-                                        invariant: "µS",
-                                        localized: "µS")),
+                                        defaultText: "µS",
+                                        comment: "µS")),
 
                                 new EnumListItem(
-                                    index: 45,
-                                    innerValue: 1291,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1291",
+                                    position: 45,
+                                    value: 1291,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1291",
                                         guid: "d7699754-f4e8-4577-94a6-17b2814cb0ba",
-                                        invariant: "Ωm",
-                                        localized: "Ωm")),
+                                        defaultText: "Ωm",
+                                        comment: "Ωm")),
 
                                 new EnumListItem(
-                                    index: 46,
-                                    innerValue: 1292,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1292",
+                                    position: 46,
+                                    value: 1292,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1292",
                                         guid: "f4922f20-7a43-4c27-9ea5-034a637f0f59",
-                                        invariant: "GΩm",
-                                        localized: "GΩm")),
+                                        defaultText: "GΩm",
+                                        comment: "GΩm")),
 
                                 new EnumListItem(
-                                    index: 47,
-                                    innerValue: 1293,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1293",
+                                    position: 47,
+                                    value: 1293,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1293",
                                         guid: "26509200-7234-413a-b875-9be8b09fae5e",
-                                        invariant: "MΩm",
-                                        localized: "MΩm")),
+                                        defaultText: "MΩm",
+                                        comment: "MΩm")),
 
                                 new EnumListItem(
-                                    index: 48,
-                                    innerValue: 1294,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1294",
+                                    position: 48,
+                                    value: 1294,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1294",
                                         guid: "8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3",
-                                        invariant: "kΩm",
-                                        localized: "kΩm")),
+                                        defaultText: "kΩm",
+                                        comment: "kΩm")),
 
                                 new EnumListItem(
-                                    index: 49,
-                                    innerValue: 1295,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1295",
+                                    position: 49,
+                                    value: 1295,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1295",
                                         guid: "ed79411a-dbc6-43fa-811c-40f03bf1bf6e",
-                                        invariant: "Ωcm",
-                                        localized: "Ωcm")),
+                                        defaultText: "Ωcm",
+                                        comment: "Ωcm")),
 
                                 new EnumListItem(
-                                    index: 50,
-                                    innerValue: 1296,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1296",
+                                    position: 50,
+                                    value: 1296,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1296",
                                         guid: "53bcf10f-a5de-40c6-8ec8-81bca050719f",
-                                        invariant: "mΩm",
-                                        localized: "mΩm")),
+                                        defaultText: "mΩm",
+                                        comment: "mΩm")),
 
                                 new EnumListItem(
-                                    index: 51,
-                                    innerValue: 1297,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1297",
+                                    position: 51,
+                                    value: 1297,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1297",
                                         guid: "efebd06d-cf36-440d-91b2-23beb66daf00",
-                                        invariant: "µΩm",
-                                        localized: "µΩm")),
+                                        defaultText: "µΩm",
+                                        comment: "µΩm")),
 
                                 new EnumListItem(
-                                    index: 52,
-                                    innerValue: 1298,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1298",
+                                    position: 52,
+                                    value: 1298,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1298",
                                         guid: "09df85cc-08a6-491e-afdf-452afe6d78f9",
-                                        invariant: "nΩm",
-                                        localized: "nΩm")),
+                                        defaultText: "nΩm",
+                                        comment: "nΩm")),
 
                                 new EnumListItem(
-                                    index: 53,
-                                    innerValue: 1299,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1299",
+                                    position: 53,
+                                    value: 1299,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1299",
                                         guid: "36d324c7-07ec-4527-afbd-bb57e858c409",
-                                        invariant: "S/m",
-                                        localized: "S/m")),
+                                        defaultText: "S/m",
+                                        comment: "S/m")),
 
                                 new EnumListItem(
-                                    index: 54,
-                                    innerValue: 1300,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1300",
+                                    position: 54,
+                                    value: 1300,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1300",
                                         guid: "0215a56d-6f2a-4969-b474-33d69a6f94ac",
-                                        invariant: "MS/m",
-                                        localized: "MS/m")),
+                                        defaultText: "MS/m",
+                                        comment: "MS/m")),
 
                                 new EnumListItem(
-                                    index: 55,
-                                    innerValue: 1301,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1301",
+                                    position: 55,
+                                    value: 1301,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1301",
                                         guid: "972ce333-b82e-4880-bdc1-fd08117f4334",
-                                        invariant: "kS/m",
-                                        localized: "kS/m")),
+                                        defaultText: "kS/m",
+                                        comment: "kS/m")),
 
                                 new EnumListItem(
-                                    index: 56,
-                                    innerValue: 1302,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1302",
+                                    position: 56,
+                                    value: 1302,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1302",
                                         guid: "076d6d7b-bff2-4bb3-a1cf-02e81dbe5999",
-                                        invariant: "mS/cm",
-                                        localized: "mS/cm")),
+                                        defaultText: "mS/cm",
+                                        comment: "mS/cm")),
 
                                 new EnumListItem(
-                                    index: 57,
-                                    innerValue: 1303,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1303",
+                                    position: 57,
+                                    value: 1303,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1303",
                                         guid: "7baaf3eb-a8c1-4139-99a1-ee69b9f56feb",
-                                        invariant: "µS/mm",
-                                        localized: "µS/mm")),
+                                        defaultText: "µS/mm",
+                                        comment: "µS/mm")),
 
                                 new EnumListItem(
-                                    index: 58,
-                                    innerValue: 1342,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1342",
+                                    position: 58,
+                                    value: 1342,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1342",
                                         guid: "f1d35af4-c592-4cac-9bab-f64bef714217",
-                                        invariant: "%",
-                                        localized: "%")),
+                                        defaultText: "%",
+                                        comment: "%")),
 
                                 new EnumListItem(
-                                    index: 59,
-                                    innerValue: 1347,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1347",
+                                    position: 59,
+                                    value: 1347,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1347",
                                         guid: "07d50f09-fe49-49dd-9309-7b953b57d498",
-                                        invariant: "m3/s",
-                                        localized: "m3/s")),
+                                        defaultText: "m3/s",
+                                        comment: "m3/s")),
 
                                 new EnumListItem(
-                                    index: 60,
-                                    innerValue: 1348,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1348",
+                                    position: 60,
+                                    value: 1348,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1348",
                                         guid: "215a18e9-4196-48f0-af55-93124c4b1a7c",
-                                        invariant: "m3/min",
-                                        localized: "m3/min")),
+                                        defaultText: "m3/min",
+                                        comment: "m3/min")),
 
                                 new EnumListItem(
-                                    index: 61,
-                                    innerValue: 1349,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1349",
+                                    position: 61,
+                                    value: 1349,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1349",
                                         guid: "53ce8a62-d470-4b14-9c06-ce8af39114dc",
-                                        invariant: "m3/h",
-                                        localized: "m3/h")),
+                                        defaultText: "m3/h",
+                                        comment: "m3/h")),
 
                                 new EnumListItem(
-                                    index: 62,
-                                    innerValue: 1350,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1350",
+                                    position: 62,
+                                    value: 1350,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1350",
                                         guid: "37797d31-edd9-4027-a8dd-751eec20b660",
-                                        invariant: "m3/d",
-                                        localized: "m3/d")),
+                                        defaultText: "m3/d",
+                                        comment: "m3/d")),
 
                                 new EnumListItem(
-                                    index: 63,
-                                    innerValue: 1351,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1351",
+                                    position: 63,
+                                    value: 1351,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1351",
                                         guid: "7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f",
-                                        invariant: "l/s",
-                                        localized: "l/s")),
+                                        defaultText: "l/s",
+                                        comment: "l/s")),
 
                                 new EnumListItem(
-                                    index: 64,
-                                    innerValue: 1352,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1352",
+                                    position: 64,
+                                    value: 1352,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1352",
                                         guid: "ff94c35b-aa93-4b29-86e3-5707d81fef9a",
-                                        invariant: "l/min",
-                                        localized: "l/min")),
+                                        defaultText: "l/min",
+                                        comment: "l/min")),
 
                                 new EnumListItem(
-                                    index: 65,
-                                    innerValue: 1353,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1353",
+                                    position: 65,
+                                    value: 1353,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1353",
                                         guid: "3a163bbd-0e3d-4a53-879f-f96a040bb7a3",
-                                        invariant: "l/h",
-                                        localized: "l/h")),
+                                        defaultText: "l/h",
+                                        comment: "l/h")),
 
                                 new EnumListItem(
-                                    index: 66,
-                                    innerValue: 1354,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1354",
+                                    position: 66,
+                                    value: 1354,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1354",
                                         guid: "8b2c5a1e-5721-4816-be46-6a4d63429cd3",
-                                        invariant: "l/d",
-                                        localized: "l/d")),
+                                        defaultText: "l/d",
+                                        comment: "l/d")),
 
                                 new EnumListItem(
-                                    index: 67,
-                                    innerValue: 1356,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1356",
+                                    position: 67,
+                                    value: 1356,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1356",
                                         guid: "b6851b95-db9b-4a21-b688-a1c806df8974",
-                                        invariant: "(cu ft)/s",
-                                        localized: "(cu ft)/s")),
+                                        defaultText: "(cu ft)/s",
+                                        comment: "(cu ft)/s")),
 
                                 new EnumListItem(
-                                    index: 68,
-                                    innerValue: 1357,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1357",
+                                    position: 68,
+                                    value: 1357,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1357",
                                         guid: "0277b135-3c21-46e1-9981-28ce974be955",
-                                        invariant: "(cu ft)/min",
-                                        localized: "(cu ft)/min")),
+                                        defaultText: "(cu ft)/min",
+                                        comment: "(cu ft)/min")),
 
                                 new EnumListItem(
-                                    index: 69,
-                                    innerValue: 1358,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1358",
+                                    position: 69,
+                                    value: 1358,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1358",
                                         guid: "833e9158-2642-4f53-93f0-cd5ff9b0250a",
-                                        invariant: "(cu ft)/h",
-                                        localized: "(cu ft)/h")),
+                                        defaultText: "(cu ft)/h",
+                                        comment: "(cu ft)/h")),
 
                                 new EnumListItem(
-                                    index: 70,
-                                    innerValue: 1359,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1359",
+                                    position: 70,
+                                    value: 1359,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1359",
                                         guid: "e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689",
-                                        invariant: "(cu ft)/d",
-                                        localized: "(cu ft)/d")),
+                                        defaultText: "(cu ft)/d",
+                                        comment: "(cu ft)/d")),
 
                                 new EnumListItem(
-                                    index: 71,
-                                    innerValue: 1362,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1362",
+                                    position: 71,
+                                    value: 1362,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1362",
                                         guid: "17f30f24-c493-4f6f-b432-84d3cbbd2cc3",
-                                        invariant: "gal/s",
-                                        localized: "gal/s")),
+                                        defaultText: "gal/s",
+                                        comment: "gal/s")),
 
                                 new EnumListItem(
-                                    index: 72,
-                                    innerValue: 1363,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1363",
+                                    position: 72,
+                                    value: 1363,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1363",
                                         guid: "1463a1f8-edce-4ef7-8265-5567cfabfccf",
-                                        invariant: "gal/min",
-                                        localized: "gal/min")),
+                                        defaultText: "gal/min",
+                                        comment: "gal/min")),
 
                                 new EnumListItem(
-                                    index: 73,
-                                    innerValue: 1364,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1364",
+                                    position: 73,
+                                    value: 1364,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1364",
                                         guid: "ea020f6c-d563-4125-9a27-a21b11facb20",
-                                        invariant: "gal/h",
-                                        localized: "gal/h")),
+                                        defaultText: "gal/h",
+                                        comment: "gal/h")),
 
                                 new EnumListItem(
-                                    index: 74,
-                                    innerValue: 1365,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1365",
+                                    position: 74,
+                                    value: 1365,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1365",
                                         guid: "c2418ee9-78de-48b5-8f77-a6a6686e9dde",
-                                        invariant: "gal/d",
-                                        localized: "gal/d")),
+                                        defaultText: "gal/d",
+                                        comment: "gal/d")),
 
                                 new EnumListItem(
-                                    index: 75,
-                                    innerValue: 1366,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1366",
+                                    position: 75,
+                                    value: 1366,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1366",
                                         guid: "7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1",
-                                        invariant: "Mgal/d",
-                                        localized: "Mgal/d")),
+                                        defaultText: "Mgal/d",
+                                        comment: "Mgal/d")),
 
                                 new EnumListItem(
-                                    index: 76,
-                                    innerValue: 1397,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1397",
+                                    position: 76,
+                                    value: 1397,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1397",
                                         guid: "fd489fe3-9359-41d1-90d3-c6e1c978e816",
-                                        invariant: "mol/m3",
-                                        localized: "mol/m3")),
+                                        defaultText: "mol/m3",
+                                        comment: "mol/m3")),
 
                                 new EnumListItem(
-                                    index: 77,
-                                    innerValue: 1399,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1399",
+                                    position: 77,
+                                    value: 1399,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1399",
                                         guid: "7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd",
-                                        invariant: "mol/l",
-                                        localized: "mol/l")),
+                                        defaultText: "mol/l",
+                                        comment: "mol/l")),
 
                                 new EnumListItem(
-                                    index: 78,
-                                    innerValue: 1422,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1422",
+                                    position: 78,
+                                    value: 1422,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1422",
                                         guid: "45394fe2-ec66-46ed-876f-56c45e4273cd",
-                                        invariant: "pH",
-                                        localized: "pH")),
+                                        defaultText: "pH",
+                                        comment: "pH")),
 
                                 new EnumListItem(
-                                    index: 79,
-                                    innerValue: 1551,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1551",
+                                    position: 79,
+                                    value: 1551,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1551",
                                         guid: "5811aac9-2a91-4d64-95f2-edcbe23e833e",
-                                        invariant: "S/cm",
-                                        localized: "S/cm")),
+                                        defaultText: "S/cm",
+                                        comment: "S/cm")),
 
                                 new EnumListItem(
-                                    index: 80,
-                                    innerValue: 1552,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1552",
+                                    position: 80,
+                                    value: 1552,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1552",
                                         guid: "1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6",
-                                        invariant: "µS/cm",
-                                        localized: "µS/cm")),
+                                        defaultText: "µS/cm",
+                                        comment: "µS/cm")),
 
                                 new EnumListItem(
-                                    index: 81,
-                                    innerValue: 1553,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1553",
+                                    position: 81,
+                                    value: 1553,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1553",
                                         guid: "f2f3f0f3-3b44-4873-aadd-2826f3b48173",
-                                        invariant: "mS/m",
-                                        localized: "mS/m")),
+                                        defaultText: "mS/m",
+                                        comment: "mS/m")),
 
                                 new EnumListItem(
-                                    index: 82,
-                                    innerValue: 1554,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1554",
+                                    position: 82,
+                                    value: 1554,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1554",
                                         guid: "8c3999aa-5db2-4ebb-8064-da0a43e74173",
-                                        invariant: "µS/m",
-                                        localized: "µS/m")),
+                                        defaultText: "µS/m",
+                                        comment: "µS/m")),
 
                                 new EnumListItem(
-                                    index: 83,
-                                    innerValue: 1562,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1562",
+                                    position: 83,
+                                    value: 1562,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1562",
                                         guid: "a9a73480-eaaf-4765-914e-5a3b875c8bfb",
-                                        invariant: "%Vol",
-                                        localized: "%Vol")),
+                                        defaultText: "%Vol",
+                                        comment: "%Vol")),
 
                                 new EnumListItem(
-                                    index: 84,
-                                    innerValue: 1995,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1995",
+                                    position: 84,
+                                    value: 1995,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1995",
                                         guid: "1cd6871d-1518-4f77-9ddb-4ba270d77b20",
-                                        invariant: "Textual unit definition",
-                                        localized: "Textual unit definition")),
+                                        defaultText: "Textual unit definition",
+                                        comment: "Textual unit definition")),
 
                                 new EnumListItem(
-                                    index: 85,
-                                    innerValue: 1997,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1997",
+                                    position: 85,
+                                    value: 1997,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1997",
                                         guid: "bf1183d6-a349-4e1d-b45c-3cbf846b0cf0",
-                                        invariant: "None",
-                                        localized: "None")),
+                                        defaultText: "None",
+                                        comment: "None")),
 
                                 new EnumListItem(
-                                    index: 86,
-                                    innerValue: 1998,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1998",
+                                    position: 86,
+                                    value: 1998,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1998",
                                         guid: "892b003c-08e1-4d0c-ae24-3266151d54e3",
-                                        invariant: "Unknown (no value selected)",
-                                        localized: "Unknown (no value selected)")),
+                                        defaultText: "Unknown (no value selected)",
+                                        comment: "Unknown (no value selected)")),
 
                                 new EnumListItem(
-                                    index: 87,
-                                    innerValue: 34000,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34000",
+                                    position: 87,
+                                    value: 34000,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34000",
                                         guid: "41255483-bb6f-4824-8283-72575c8b842c",
-                                        invariant: "K",
-                                        localized: "K")),
+                                        defaultText: "K",
+                                        comment: "K")),
 
                                 new EnumListItem(
-                                    index: 88,
-                                    innerValue: 34001,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34001",
+                                    position: 88,
+                                    value: 34001,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34001",
                                         guid: "da7a304a-8a56-431d-9562-59d0aa1f24c2",
-                                        invariant: "°C",
-                                        localized: "°C")),
+                                        defaultText: "°C",
+                                        comment: "°C")),
 
                                 new EnumListItem(
-                                    index: 89,
-                                    innerValue: 34002,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34002",
+                                    position: 89,
+                                    value: 34002,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34002",
                                         guid: "61c73dd4-d571-4bcf-aefb-f1b7021ccdd0",
-                                        invariant: "°F",
-                                        localized: "°F")),
+                                        defaultText: "°F",
+                                        comment: "°F")),
 
                                 new EnumListItem(
-                                    index: 90,
-                                    innerValue: 34003,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34003",
+                                    position: 90,
+                                    value: 34003,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34003",
                                         guid: "815db442-9c66-4b4c-897f-9599267fc905",
-                                        invariant: "%/K",
-                                        localized: "%/K")),
+                                        defaultText: "%/K",
+                                        comment: "%/K")),
 
                                 new EnumListItem(
-                                    index: 91,
-                                    innerValue: 34004,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34004",
+                                    position: 91,
+                                    value: 34004,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34004",
                                         guid: "bd0b2d73-e7f5-40c4-a736-628e7e24ce7b",
-                                        invariant: "1/K",
-                                        localized: "1/K")),
+                                        defaultText: "1/K",
+                                        comment: "1/K")),
 
                                 new EnumListItem(
-                                    index: 92,
-                                    innerValue: 34005,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34005",
+                                    position: 92,
+                                    value: 34005,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34005",
                                         guid: "b1d41fae-c5cc-4f94-b75e-9a6e5f56b702",
-                                        invariant: "1/m",
-                                        localized: "1/m")),
+                                        defaultText: "1/m",
+                                        comment: "1/m")),
 
                                 new EnumListItem(
-                                    index: 93,
-                                    innerValue: 34006,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34006",
+                                    position: 93,
+                                    value: 34006,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34006",
                                         guid: "49a3ec5e-7836-4c57-bbe1-082c5d1bd472",
-                                        invariant: "V/pH",
-                                        localized: "V/pH")),
+                                        defaultText: "V/pH",
+                                        comment: "V/pH")),
 
                                 new EnumListItem(
-                                    index: 94,
-                                    innerValue: 34007,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34007",
+                                    position: 94,
+                                    value: 34007,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34007",
                                         guid: "23bdb8e2-bc12-4354-a062-f5d8ebed1f9c",
-                                        invariant: "%/V",
-                                        localized: "%/V")),
+                                        defaultText: "%/V",
+                                        comment: "%/V")),
 
                                 new EnumListItem(
-                                    index: 95,
-                                    innerValue: 34008,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34008",
+                                    position: 95,
+                                    value: 34008,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34008",
                                         guid: "a3713e29-3940-42dd-bde5-c78b34867af0",
-                                        invariant: "V/%",
-                                        localized: "V/%")),
+                                        defaultText: "V/%",
+                                        comment: "V/%")),
 
                                 new EnumListItem(
-                                    index: 96,
-                                    innerValue: 34009,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34009",
+                                    position: 96,
+                                    value: 34009,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34009",
                                         guid: "768e9ec8-7077-4641-ba68-cde3b88c56c6",
-                                        invariant: "Pa/A",
-                                        localized: "Pa/A")),
+                                        defaultText: "Pa/A",
+                                        comment: "Pa/A")),
 
                                 new EnumListItem(
-                                    index: 97,
-                                    innerValue: 34010,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34010",
+                                    position: 97,
+                                    value: 34010,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34010",
                                         guid: "7ffc1078-12e5-44b6-b075-98f63637cd2c",
-                                        invariant: "A/Pa",
-                                        localized: "A/Pa")),
+                                        defaultText: "A/Pa",
+                                        comment: "A/Pa")),
 
                                 new EnumListItem(
-                                    index: 98,
-                                    innerValue: 34011,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34011",
+                                    position: 98,
+                                    value: 34011,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34011",
                                         guid: "6597380f-4405-47d5-a4b0-07b0a644947b",
-                                        invariant: "month",
-                                        localized: "month")),
+                                        defaultText: "month",
+                                        comment: "month")),
 
                                 new EnumListItem(
-                                    index: 99,
-                                    innerValue: 34012,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34012",
+                                    position: 99,
+                                    value: 34012,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34012",
                                         guid: "49f3b7bd-017c-491a-9271-3818cf39be9d",
-                                        invariant: "A/(kg/m3)",
-                                        localized: "A/(kg/m3)")),
+                                        defaultText: "A/(kg/m3)",
+                                        comment: "A/(kg/m3)")),
 
                                 new EnumListItem(
-                                    index: 100,
-                                    innerValue: 34013,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34013",
+                                    position: 100,
+                                    value: 34013,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34013",
                                         guid: "755d808c-a52b-425f-9c4e-4de5f1894cd4",
-                                        invariant: "FNU",
-                                        localized: "FNU")),
+                                        defaultText: "FNU",
+                                        comment: "FNU")),
 
                                 new EnumListItem(
-                                    index: 101,
-                                    innerValue: 34014,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34014",
+                                    position: 101,
+                                    value: 34014,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34014",
                                         guid: "0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39",
-                                        invariant: "rH",
-                                        localized: "rH")),
+                                        defaultText: "rH",
+                                        comment: "rH")),
 
                                 new EnumListItem(
-                                    index: 102,
-                                    innerValue: 34015,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34015",
+                                    position: 102,
+                                    value: 34015,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34015",
                                         guid: "d724fd08-c61e-48a9-b157-96f8006ecb12",
-                                        invariant: "g/kg",
-                                        localized: "g/kg")),
+                                        defaultText: "g/kg",
+                                        comment: "g/kg")),
 
                                 new EnumListItem(
-                                    index: 103,
-                                    innerValue: 34016,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34016",
+                                    position: 103,
+                                    value: 34016,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34016",
                                         guid: "2cd4314a-cac2-491e-8bca-6d805ae7319a",
-                                        invariant: "psu",
-                                        localized: "psu")),
+                                        defaultText: "psu",
+                                        comment: "psu")),
 
                                 new EnumListItem(
-                                    index: 104,
-                                    innerValue: 34017,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34017",
+                                    position: 104,
+                                    value: 34017,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34017",
                                         guid: "45cce1d4-54fb-48c3-a8ed-5268753775aa",
-                                        invariant: "kB",
-                                        localized: "kB")),
+                                        defaultText: "kB",
+                                        comment: "kB")),
 
                                 new EnumListItem(
-                                    index: 105,
-                                    innerValue: 1034,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1034",
+                                    position: 105,
+                                    value: 1034,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1034",
                                         guid: "a6afabe3-5a4f-451f-b240-cd1d3251aaf5",
-                                        invariant: "m3",
-                                        localized: "m3")),
+                                        defaultText: "m3",
+                                        comment: "m3")),
 
                                 new EnumListItem(
-                                    index: 106,
-                                    innerValue: 1011,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1011",
+                                    position: 106,
+                                    value: 1011,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1011",
                                         guid: "5c015e71-2857-4bbf-bbc5-a873deab36fd",
-                                        invariant: "km",
-                                        localized: "km")),
+                                        defaultText: "km",
+                                        comment: "km")),
 
                                 new EnumListItem(
-                                    index: 107,
-                                    innerValue: 1012,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1012",
+                                    position: 107,
+                                    value: 1012,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1012",
                                         guid: "4c7076b4-4326-464b-96c8-9762814dedde",
-                                        invariant: "cm",
-                                        localized: "cm")),
+                                        defaultText: "cm",
+                                        comment: "cm")),
 
                                 new EnumListItem(
-                                    index: 108,
-                                    innerValue: 1013,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1012",
+                                    position: 108,
+                                    value: 1013,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1012",
                                         guid: "4c7076b4-4326-464b-96c8-9762814dedde",
-                                        invariant: "cm",
-                                        localized: "cm")),
+                                        defaultText: "cm",
+                                        comment: "cm")),
 
                                 new EnumListItem(
-                                    index: 109,
-                                    innerValue: 1018,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1018",
+                                    position: 109,
+                                    value: 1018,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1018",
                                         guid: "56ece0ea-4a27-4079-ab05-2a878a5cfe8f",
-                                        invariant: "ft",
-                                        localized: "ft")),
+                                        defaultText: "ft",
+                                        comment: "ft")),
 
                                 new EnumListItem(
-                                    index: 110,
-                                    innerValue: 1019,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1019",
+                                    position: 110,
+                                    value: 1019,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1019",
                                         guid: "8a6b94e1-bb12-4c24-ac45-e85eba8302ec",
-                                        invariant: "in",
-                                        localized: "in")),
+                                        defaultText: "in",
+                                        comment: "in")),
 
                                 new EnumListItem(
-                                    index: 111,
-                                    innerValue: 1020,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1020",
+                                    position: 111,
+                                    value: 1020,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1020",
                                         guid: "8f329f18-a7d6-4857-9ff9-43f9a4257887",
-                                        invariant: "yd",
-                                        localized: "yd")),
+                                        defaultText: "yd",
+                                        comment: "yd")),
 
                                 new EnumListItem(
-                                    index: 112,
-                                    innerValue: 1021,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1021",
+                                    position: 112,
+                                    value: 1021,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1021",
                                         guid: "354c14be-6c04-40ce-bf2d-40e720195351",
-                                        invariant: "mile",
-                                        localized: "mile")),
+                                        defaultText: "mile",
+                                        comment: "mile")),
 
                                 new EnumListItem(
-                                    index: 113,
-                                    innerValue: 1062,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1062",
+                                    position: 113,
+                                    value: 1062,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1062",
                                         guid: "188346ff-6f66-405d-a9c7-a930aefc56a0",
-                                        invariant: "mm/s",
-                                        localized: "mm/s")),
+                                        defaultText: "mm/s",
+                                        comment: "mm/s")),
 
                                 new EnumListItem(
-                                    index: 114,
-                                    innerValue: 1083,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1083",
+                                    position: 114,
+                                    value: 1083,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1083",
                                         guid: "98b43e7e-e3d7-44e9-b32b-3a824df0440b",
-                                        invariant: "1/min",
-                                        localized: "1/min")),
+                                        defaultText: "1/min",
+                                        comment: "1/min")),
 
                                 new EnumListItem(
-                                    index: 115,
-                                    innerValue: 1423,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1423",
+                                    position: 115,
+                                    value: 1423,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1423",
                                         guid: "4a28e030-e54a-4900-94a2-7ce811a080e8",
-                                        invariant: "ppm",
-                                        localized: "ppm")),
+                                        defaultText: "ppm",
+                                        comment: "ppm")),
 
                                 new EnumListItem(
-                                    index: 116,
-                                    innerValue: 1424,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1424",
+                                    position: 116,
+                                    value: 1424,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1424",
                                         guid: "e7913443-444c-413f-b6b1-56108147cd7f",
-                                        invariant: "ppb",
-                                        localized: "ppb")),
+                                        defaultText: "ppb",
+                                        comment: "ppb")),
 
                                 new EnumListItem(
-                                    index: 117,
-                                    innerValue: 1558,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1558",
+                                    position: 117,
+                                    value: 1558,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1558",
                                         guid: "3e3c4915-48d1-4d1f-b701-08d91f3ba4f8",
-                                        invariant: "mg/l",
-                                        localized: "mg/l")),
+                                        defaultText: "mg/l",
+                                        comment: "mg/l")),
 
                                 new EnumListItem(
-                                    index: 118,
-                                    innerValue: 1559,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1559",
+                                    position: 118,
+                                    value: 1559,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1559",
                                         guid: "d9da50cb-9cfd-4326-8527-d80303865052",
-                                        invariant: "µg/l",
-                                        localized: "µg/l")),
+                                        defaultText: "µg/l",
+                                        comment: "µg/l")),
 
                                 new EnumListItem(
-                                    index: 119,
-                                    innerValue: 1560,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_1560",
+                                    position: 119,
+                                    value: 1560,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_1560",
                                         guid: "f6408a13-fa05-4272-b399-1ba8a736e92b",
-                                        invariant: "%SAT",
-                                        localized: "%SAT")),
+                                        defaultText: "%SAT",
+                                        comment: "%SAT")),
 
                                 new EnumListItem(
-                                    index: 120,
-                                    innerValue: 34018,
-                                    visibleValue: new LocalizedString(
-                                        resourceBaseName: "DeviceModelResources",
-                                        constantName: "PA_UNIT_34018",
+                                    position: 120,
+                                    value: 34018,
+                                    label: new LocalizedString(
+                                        resourceSet: "DeviceModelResources",
+                                        key: "PA_UNIT_34018",
                                         guid: "c0788f48-0807-4b5f-b4e3-7584ee68b1ea",
-                                        invariant: "ppm",
-                                        localized: "ppm")),
+                                        defaultText: "ppm",
+                                        comment: "ppm")),
                             });
 
             // The caller receives the complete list with its 121 entries; nothing is filtered out.

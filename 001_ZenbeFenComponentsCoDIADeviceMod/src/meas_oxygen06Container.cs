@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(14, 174, true, 4);
                 // Read-only: no write action is generated, so the tool can display this status but
                 // never send it to the device.
-                attributes[1] = new DeviceReadableWritableAttribute(generateReadDeviceAction: true, generateWriteDeviceAction: false);
+                attributes[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attributes[2] = new NoConstraintsAttribute();
                 // The dependency class is re-evaluated whenever either listed path changes. If a
                 // parameter is renamed or moved, these strings must be updated with it, because
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(14, 166, false);
                 // A write action is generated, so a user change to this unit is sent to the
                 // device.
-                attributes[1] = new DeviceReadableWritableAttribute(generateReadDeviceAction: true, generateWriteDeviceAction: true);
+                attributes[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
                 attributes[2] = new NoConstraintsAttribute();
                 attributes[3] = new DependencyAttribute(typeof(meas_oxygen06_oxygen_tau_raw_unit_global_dep), new String[] {
                                 "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas",
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[5];
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(14, 159, true, 5);
-                attributes[1] = new DeviceReadableWritableAttribute(generateReadDeviceAction: true, generateWriteDeviceAction: false);
+                attributes[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attributes[2] = new NoConstraintsAttribute();
                 // Temperature values depend only on the active sensor type, not on the main
                 // measurement. Adding the main measurement path here would tie them to a selection
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(14, 168, true, 0);
-                attributes[1] = new DeviceReadableWritableAttribute(generateReadDeviceAction: true, generateWriteDeviceAction: false);
+                attributes[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attributes[2] = new NoConstraintsAttribute();
                 // Unlike its neighbours, this value depends on its own unit parameter rather than
                 // on the main measurement. Both path strings must match the parameter tree
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[6];
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(14, 172, false);
-                attributes[1] = new DeviceReadableWritableAttribute(generateReadDeviceAction: true, generateWriteDeviceAction: true);
+                attributes[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true);
                 attributes[2] = new NoConstraintsAttribute();
                 attributes[3] = new DependencyAttribute(typeof(meas_oxygen06_oxygen_concentration_liquid_unit_global_dep), new String[] {
                                 "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas",
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Range limits are read-only here, even though the unit they belong to is
                 // writable.
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(14, 167, false, 0);
-                attributes[1] = new DeviceReadableWritableAttribute(generateReadDeviceAction: true, generateWriteDeviceAction: false);
+                attributes[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attributes[2] = new NoConstraintsAttribute();
                 attributes[3] = new DependencyAttribute(typeof(meas_oxygen06_oxygen_tau_raw_range_begin_of_range_global_dep), new String[] {
                                 "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas",
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // This entry and the begin-of-range entries carry different trailing numbers on
                 // the same slot. Keep each pairing with its own index.
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(14, 161, false, 4);
-                attributes[1] = new DeviceReadableWritableAttribute(generateReadDeviceAction: true, generateWriteDeviceAction: false);
+                attributes[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attributes[2] = new NoConstraintsAttribute();
                 attributes[3] = new DependencyAttribute(typeof(meas_oxygen06_oxygen_temperature_damped_range_end_of_range_global_dep), new String[] {
                                 "$.Parameters.sensor06.sensor06_active_sensor_type"});
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Index 164 is still slot 14. The entries in this container are spread across
                 // indices 159 to 174 of that one slot.
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(14, 164, false, 0);
-                attributes[1] = new DeviceReadableWritableAttribute(generateReadDeviceAction: true, generateWriteDeviceAction: false);
+                attributes[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attributes[2] = new NoConstraintsAttribute();
                 attributes[3] = new DependencyAttribute(typeof(meas_oxygen06_oxygen_current_compensated_range_begin_of_range_global_dep), new String[] {
                                 "$.Parameters.meas_oxygen06.meas_oxygen06_oxygen_main_meas",

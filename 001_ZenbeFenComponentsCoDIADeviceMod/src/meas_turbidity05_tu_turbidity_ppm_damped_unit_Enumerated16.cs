@@ -32,971 +32,971 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             // the same code to the enumeration below.
             global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList enumList = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] { 
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 1000u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1000" 
-                                                                                           , uniqueId:"3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb" 
-                                                                                           , defaultValue:"K" 
-                                                                                           , defaultComment:"K", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1000" 
+                                                                                           , guid:"3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb" 
+                                                                                           , defaultText:"K" 
+                                                                                           , comment:"K", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 1001u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1001" 
-                                                                                           , uniqueId:"d0cb60b2-d2ad-4b7e-a839-8261d64243f7" 
-                                                                                           , defaultValue:"°C" 
-                                                                                           , defaultComment:"°C", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1001" 
+                                                                                           , guid:"d0cb60b2-d2ad-4b7e-a839-8261d64243f7" 
+                                                                                           , defaultText:"°C" 
+                                                                                           , comment:"°C", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(2, 1002u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1002" 
-                                                                                           , uniqueId:"de33171e-69a0-473e-bbd9-28b214fe85f6" 
-                                                                                           , defaultValue:"°F" 
-                                                                                           , defaultComment:"°F", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1002" 
+                                                                                           , guid:"de33171e-69a0-473e-bbd9-28b214fe85f6" 
+                                                                                           , defaultText:"°F" 
+                                                                                           , comment:"°F", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(3, 1005u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1005" 
-                                                                                           , uniqueId:"78409bc4-c579-4201-a4e9-6f4481004ead" 
-                                                                                           , defaultValue:"°" 
-                                                                                           , defaultComment:"°", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1005" 
+                                                                                           , guid:"78409bc4-c579-4201-a4e9-6f4481004ead" 
+                                                                                           , defaultText:"°" 
+                                                                                           , comment:"°", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(4, 1010u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1010" 
-                                                                                           , uniqueId:"13de9e4a-b3d1-438d-955d-68e72699850a" 
-                                                                                           , defaultValue:"m" 
-                                                                                           , defaultComment:"m", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1010" 
+                                                                                           , guid:"13de9e4a-b3d1-438d-955d-68e72699850a" 
+                                                                                           , defaultText:"m" 
+                                                                                           , comment:"m", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(5, 1038u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1038" 
-                                                                                           , uniqueId:"a7582c2b-1a65-4196-aaa7-3f0a1ca6d033" 
-                                                                                           , defaultValue:"l" 
-                                                                                           , defaultComment:"l", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1038" 
+                                                                                           , guid:"a7582c2b-1a65-4196-aaa7-3f0a1ca6d033" 
+                                                                                           , defaultText:"l" 
+                                                                                           , comment:"l", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(6, 1040u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1040" 
-                                                                                           , uniqueId:"8f39be31-5f74-4ca6-846c-6e328d679bd2" 
-                                                                                           , defaultValue:"ml" 
-                                                                                           , defaultComment:"ml", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1040" 
+                                                                                           , guid:"8f39be31-5f74-4ca6-846c-6e328d679bd2" 
+                                                                                           , defaultText:"ml" 
+                                                                                           , comment:"ml", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(7, 1054u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1054" 
-                                                                                           , uniqueId:"bc72b2a8-3882-48d5-83ec-7c2ebe55a751" 
-                                                                                           , defaultValue:"s" 
-                                                                                           , defaultComment:"s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1054" 
+                                                                                           , guid:"bc72b2a8-3882-48d5-83ec-7c2ebe55a751" 
+                                                                                           , defaultText:"s" 
+                                                                                           , comment:"s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(8, 1056u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1056" 
-                                                                                           , uniqueId:"a7c588df-c7dd-4ae0-a7ff-6da316b299e1" 
-                                                                                           , defaultValue:"ms" 
-                                                                                           , defaultComment:"ms", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1056" 
+                                                                                           , guid:"a7c588df-c7dd-4ae0-a7ff-6da316b299e1" 
+                                                                                           , defaultText:"ms" 
+                                                                                           , comment:"ms", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(9, 1057u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1057" 
-                                                                                           , uniqueId:"763f7fe1-8f9f-41bd-bc46-55bb6c6f0872" 
-                                                                                           , defaultValue:"µs" 
-                                                                                           , defaultComment:"µs", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1057" 
+                                                                                           , guid:"763f7fe1-8f9f-41bd-bc46-55bb6c6f0872" 
+                                                                                           , defaultText:"µs" 
+                                                                                           , comment:"µs", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(10, 1058u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1058" 
-                                                                                           , uniqueId:"a9ab5f91-e289-4b7c-bea5-b2fbccd669a0" 
-                                                                                           , defaultValue:"min" 
-                                                                                           , defaultComment:"min", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1058" 
+                                                                                           , guid:"a9ab5f91-e289-4b7c-bea5-b2fbccd669a0" 
+                                                                                           , defaultText:"min" 
+                                                                                           , comment:"min", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(11, 1059u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1059" 
-                                                                                           , uniqueId:"cdee1561-8522-4f58-9ef8-2cdb637a5600" 
-                                                                                           , defaultValue:"h" 
-                                                                                           , defaultComment:"h", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1059" 
+                                                                                           , guid:"cdee1561-8522-4f58-9ef8-2cdb637a5600" 
+                                                                                           , defaultText:"h" 
+                                                                                           , comment:"h", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(12, 1060u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1060" 
-                                                                                           , uniqueId:"a70a0d77-35cd-4d96-9950-21d7f97e713b" 
-                                                                                           , defaultValue:"d" 
-                                                                                           , defaultComment:"d", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1060" 
+                                                                                           , guid:"a70a0d77-35cd-4d96-9950-21d7f97e713b" 
+                                                                                           , defaultText:"d" 
+                                                                                           , comment:"d", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(13, 1061u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1061" 
-                                                                                           , uniqueId:"ec039e8d-079a-452b-a321-19fcd521310e" 
-                                                                                           , defaultValue:"m/s" 
-                                                                                           , defaultComment:"m/s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1061" 
+                                                                                           , guid:"ec039e8d-079a-452b-a321-19fcd521310e" 
+                                                                                           , defaultText:"m/s" 
+                                                                                           , comment:"m/s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(14, 1062u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1062" 
-                                                                                           , uniqueId:"188346ff-6f66-405d-a9c7-a930aefc56a0" 
-                                                                                           , defaultValue:"mm/s" 
-                                                                                           , defaultComment:"mm/s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1062" 
+                                                                                           , guid:"188346ff-6f66-405d-a9c7-a930aefc56a0" 
+                                                                                           , defaultText:"mm/s" 
+                                                                                           , comment:"mm/s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(15, 1063u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1063" 
-                                                                                           , uniqueId:"10f1e803-7551-4220-a745-749ed734189d" 
-                                                                                           , defaultValue:"m/h" 
-                                                                                           , defaultComment:"m/h", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1063" 
+                                                                                           , guid:"10f1e803-7551-4220-a745-749ed734189d" 
+                                                                                           , defaultText:"m/h" 
+                                                                                           , comment:"m/h", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(16, 1066u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1066" 
-                                                                                           , uniqueId:"5c84e80f-d2c2-40ec-9ea8-e24a31211563" 
-                                                                                           , defaultValue:"in/s" 
-                                                                                           , defaultComment:"in/s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1066" 
+                                                                                           , guid:"5c84e80f-d2c2-40ec-9ea8-e24a31211563" 
+                                                                                           , defaultText:"in/s" 
+                                                                                           , comment:"in/s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(17, 1067u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1067" 
-                                                                                           , uniqueId:"7e682df7-fa27-4a92-8196-a3edde150377" 
-                                                                                           , defaultValue:"ft/s" 
-                                                                                           , defaultComment:"ft/s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1067" 
+                                                                                           , guid:"7e682df7-fa27-4a92-8196-a3edde150377" 
+                                                                                           , defaultText:"ft/s" 
+                                                                                           , comment:"ft/s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(18, 1069u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1069" 
-                                                                                           , uniqueId:"5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7" 
-                                                                                           , defaultValue:"in/min" 
-                                                                                           , defaultComment:"in/min", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1069" 
+                                                                                           , guid:"5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7" 
+                                                                                           , defaultText:"in/min" 
+                                                                                           , comment:"in/min", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(19, 1072u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1072" 
-                                                                                           , uniqueId:"b9988307-73d8-4ddc-986c-2b4c032e40b6" 
-                                                                                           , defaultValue:"in/h" 
-                                                                                           , defaultComment:"in/h", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1072" 
+                                                                                           , guid:"b9988307-73d8-4ddc-986c-2b4c032e40b6" 
+                                                                                           , defaultText:"in/h" 
+                                                                                           , comment:"in/h", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(20, 1077u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1077" 
-                                                                                           , uniqueId:"89bc8bca-a73d-4482-9425-b0a00f7c21c7" 
-                                                                                           , defaultValue:"Hz" 
-                                                                                           , defaultComment:"Hz", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1077" 
+                                                                                           , guid:"89bc8bca-a73d-4482-9425-b0a00f7c21c7" 
+                                                                                           , defaultText:"Hz" 
+                                                                                           , comment:"Hz", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(21, 1097u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1097" 
-                                                                                           , uniqueId:"c259cc03-30a0-4a44-a798-dd2c62540157" 
-                                                                                           , defaultValue:"kg/m3" 
-                                                                                           , defaultComment:"kg/m3", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1097" 
+                                                                                           , guid:"c259cc03-30a0-4a44-a798-dd2c62540157" 
+                                                                                           , defaultText:"kg/m3" 
+                                                                                           , comment:"kg/m3", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(22, 1103u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1103" 
-                                                                                           , uniqueId:"ee33da76-1c8a-4b92-881c-05ce813d2ffb" 
-                                                                                           , defaultValue:"kg/l" 
-                                                                                           , defaultComment:"kg/l", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1103" 
+                                                                                           , guid:"ee33da76-1c8a-4b92-881c-05ce813d2ffb" 
+                                                                                           , defaultText:"kg/l" 
+                                                                                           , comment:"kg/l", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(23, 1104u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1104" 
-                                                                                           , uniqueId:"c3ff095e-1dd9-4748-8955-eab28690d1c4" 
-                                                                                           , defaultValue:"g/ml" 
-                                                                                           , defaultComment:"g/ml", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1104" 
+                                                                                           , guid:"c3ff095e-1dd9-4748-8955-eab28690d1c4" 
+                                                                                           , defaultText:"g/ml" 
+                                                                                           , comment:"g/ml", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(24, 1105u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1105" 
-                                                                                           , uniqueId:"c3a862aa-9599-462f-9e69-576886a63651" 
-                                                                                           , defaultValue:"g/l" 
-                                                                                           , defaultComment:"g/l", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1105" 
+                                                                                           , guid:"c3a862aa-9599-462f-9e69-576886a63651" 
+                                                                                           , defaultText:"g/l" 
+                                                                                           , comment:"g/l", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(25, 1130u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1130" 
-                                                                                           , uniqueId:"bd833776-34be-423a-879f-00656f5ae8fe" 
-                                                                                           , defaultValue:"Pa" 
-                                                                                           , defaultComment:"Pa", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1130" 
+                                                                                           , guid:"bd833776-34be-423a-879f-00656f5ae8fe" 
+                                                                                           , defaultText:"Pa" 
+                                                                                           , comment:"Pa", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(26, 1136u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1136" 
-                                                                                           , uniqueId:"26304ba9-849a-4e9f-94bb-c9036a0cf884" 
-                                                                                           , defaultValue:"hPa" 
-                                                                                           , defaultComment:"hPa", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1136" 
+                                                                                           , guid:"26304ba9-849a-4e9f-94bb-c9036a0cf884" 
+                                                                                           , defaultText:"hPa" 
+                                                                                           , comment:"hPa", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(27, 1138u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1138" 
-                                                                                           , uniqueId:"51259ed5-de6a-4ba8-949e-3801e3383f35" 
-                                                                                           , defaultValue:"mbar" 
-                                                                                           , defaultComment:"mbar", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1138" 
+                                                                                           , guid:"51259ed5-de6a-4ba8-949e-3801e3383f35" 
+                                                                                           , defaultText:"mbar" 
+                                                                                           , comment:"mbar", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(28, 1209u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1209" 
-                                                                                           , uniqueId:"537bc7b6-ef47-4e02-bf18-11534dba5b84" 
-                                                                                           , defaultValue:"A" 
-                                                                                           , defaultComment:"A", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1209" 
+                                                                                           , guid:"537bc7b6-ef47-4e02-bf18-11534dba5b84" 
+                                                                                           , defaultText:"A" 
+                                                                                           , comment:"A", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(29, 1211u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1211" 
-                                                                                           , uniqueId:"606db91d-e7be-4fe7-a810-bf2f92038307" 
-                                                                                           , defaultValue:"mA" 
-                                                                                           , defaultComment:"mA", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1211" 
+                                                                                           , guid:"606db91d-e7be-4fe7-a810-bf2f92038307" 
+                                                                                           , defaultText:"mA" 
+                                                                                           , comment:"mA", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(30, 1212u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1212" 
-                                                                                           , uniqueId:"a3b1905c-6ebf-48fa-9318-cebf682ec723" 
-                                                                                           , defaultValue:"µA" 
-                                                                                           , defaultComment:"µA", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1212" 
+                                                                                           , guid:"a3b1905c-6ebf-48fa-9318-cebf682ec723" 
+                                                                                           , defaultText:"µA" 
+                                                                                           , comment:"µA", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(31, 1213u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1213" 
-                                                                                           , uniqueId:"d4b419da-deb0-4e4f-9b20-b3ddba2f3c37" 
-                                                                                           , defaultValue:"nA" 
-                                                                                           , defaultComment:"nA", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1213" 
+                                                                                           , guid:"d4b419da-deb0-4e4f-9b20-b3ddba2f3c37" 
+                                                                                           , defaultText:"nA" 
+                                                                                           , comment:"nA", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(32, 1214u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1214" 
-                                                                                           , uniqueId:"dee0506f-3477-426c-b34b-2d5b4cf7ff70" 
-                                                                                           , defaultValue:"pA" 
-                                                                                           , defaultComment:"pA", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1214" 
+                                                                                           , guid:"dee0506f-3477-426c-b34b-2d5b4cf7ff70" 
+                                                                                           , defaultText:"pA" 
+                                                                                           , comment:"pA", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(33, 1221u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1221" 
-                                                                                           , uniqueId:"fe2977cb-8b6b-4380-80bd-7dfaa912a6a7" 
-                                                                                           , defaultValue:"Ah" 
-                                                                                           , defaultComment:"Ah", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1221" 
+                                                                                           , guid:"fe2977cb-8b6b-4380-80bd-7dfaa912a6a7" 
+                                                                                           , defaultText:"Ah" 
+                                                                                           , comment:"Ah", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(34, 1240u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1240" 
-                                                                                           , uniqueId:"7a25310a-bb67-4f0c-a04a-f5bef95cb992" 
-                                                                                           , defaultValue:"V" 
-                                                                                           , defaultComment:"V", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1240" 
+                                                                                           , guid:"7a25310a-bb67-4f0c-a04a-f5bef95cb992" 
+                                                                                           , defaultText:"V" 
+                                                                                           , comment:"V", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(35, 1243u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1243" 
-                                                                                           , uniqueId:"b98ee680-1076-43b1-83ff-8a2c3722ca09" 
-                                                                                           , defaultValue:"mV" 
-                                                                                           , defaultComment:"mV", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1243" 
+                                                                                           , guid:"b98ee680-1076-43b1-83ff-8a2c3722ca09" 
+                                                                                           , defaultText:"mV" 
+                                                                                           , comment:"mV", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(36, 1244u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1244" 
-                                                                                           , uniqueId:"f14feb38-6899-4476-91be-159eef105381" 
-                                                                                           , defaultValue:"µV" 
-                                                                                           , defaultComment:"µV", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1244" 
+                                                                                           , guid:"f14feb38-6899-4476-91be-159eef105381" 
+                                                                                           , defaultText:"µV" 
+                                                                                           , comment:"µV", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(37, 1281u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1281" 
-                                                                                           , uniqueId:"93023d75-acd9-438a-8a34-cf6589d3f3a5" 
-                                                                                           , defaultValue:"Ω" 
-                                                                                           , defaultComment:"Ω", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1281" 
+                                                                                           , guid:"93023d75-acd9-438a-8a34-cf6589d3f3a5" 
+                                                                                           , defaultText:"Ω" 
+                                                                                           , comment:"Ω", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(38, 1282u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1282" 
-                                                                                           , uniqueId:"e0b0e6eb-ceab-4511-a3f0-1b8b196d8518" 
-                                                                                           , defaultValue:"Ωm" 
-                                                                                           , defaultComment:"Ωm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1282" 
+                                                                                           , guid:"e0b0e6eb-ceab-4511-a3f0-1b8b196d8518" 
+                                                                                           , defaultText:"Ωm" 
+                                                                                           , comment:"Ωm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(39, 1283u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1283" 
-                                                                                           , uniqueId:"17b74c11-ab00-45f9-b371-6239fa870b64" 
-                                                                                           , defaultValue:"MΩ" 
-                                                                                           , defaultComment:"MΩ", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1283" 
+                                                                                           , guid:"17b74c11-ab00-45f9-b371-6239fa870b64" 
+                                                                                           , defaultText:"MΩ" 
+                                                                                           , comment:"MΩ", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(40, 1284u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1284" 
-                                                                                           , uniqueId:"bd1122e4-c0a0-4aed-a530-f17dbdc52b4a" 
-                                                                                           , defaultValue:"kΩ" 
-                                                                                           , defaultComment:"kΩ", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1284" 
+                                                                                           , guid:"bd1122e4-c0a0-4aed-a530-f17dbdc52b4a" 
+                                                                                           , defaultText:"kΩ" 
+                                                                                           , comment:"kΩ", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(41, 1285u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1285" 
-                                                                                           , uniqueId:"4cde914c-e9ff-4db3-b200-65eeb72458fb" 
-                                                                                           , defaultValue:"mΩ" 
-                                                                                           , defaultComment:"mΩ", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1285" 
+                                                                                           , guid:"4cde914c-e9ff-4db3-b200-65eeb72458fb" 
+                                                                                           , defaultText:"mΩ" 
+                                                                                           , comment:"mΩ", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(42, 1287u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1287" 
-                                                                                           , uniqueId:"7a045e02-c2e1-431f-91e7-bb69af907eaa" 
-                                                                                           , defaultValue:"S" 
-                                                                                           , defaultComment:"S", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1287" 
+                                                                                           , guid:"7a045e02-c2e1-431f-91e7-bb69af907eaa" 
+                                                                                           , defaultText:"S" 
+                                                                                           , comment:"S", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(43, 1289u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1289" 
-                                                                                           , uniqueId:"5f5e722f-4082-4b1e-9ecb-4b3fc9022d97" 
-                                                                                           , defaultValue:"mS" 
-                                                                                           , defaultComment:"mS", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1289" 
+                                                                                           , guid:"5f5e722f-4082-4b1e-9ecb-4b3fc9022d97" 
+                                                                                           , defaultText:"mS" 
+                                                                                           , comment:"mS", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(44, 1290u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1290" 
-                                                                                           , uniqueId:"b1cf666c-bd32-4dd7-a413-9bfad8dbf198" 
-                                                                                           , defaultValue:"µS" 
-                                                                                           , defaultComment:"µS", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1290" 
+                                                                                           , guid:"b1cf666c-bd32-4dd7-a413-9bfad8dbf198" 
+                                                                                           , defaultText:"µS" 
+                                                                                           , comment:"µS", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(45, 1291u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1291" 
-                                                                                           , uniqueId:"d7699754-f4e8-4577-94a6-17b2814cb0ba" 
-                                                                                           , defaultValue:"Ωm" 
-                                                                                           , defaultComment:"Ωm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1291" 
+                                                                                           , guid:"d7699754-f4e8-4577-94a6-17b2814cb0ba" 
+                                                                                           , defaultText:"Ωm" 
+                                                                                           , comment:"Ωm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(46, 1292u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1292" 
-                                                                                           , uniqueId:"f4922f20-7a43-4c27-9ea5-034a637f0f59" 
-                                                                                           , defaultValue:"GΩm" 
-                                                                                           , defaultComment:"GΩm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1292" 
+                                                                                           , guid:"f4922f20-7a43-4c27-9ea5-034a637f0f59" 
+                                                                                           , defaultText:"GΩm" 
+                                                                                           , comment:"GΩm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(47, 1293u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1293" 
-                                                                                           , uniqueId:"26509200-7234-413a-b875-9be8b09fae5e" 
-                                                                                           , defaultValue:"MΩm" 
-                                                                                           , defaultComment:"MΩm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1293" 
+                                                                                           , guid:"26509200-7234-413a-b875-9be8b09fae5e" 
+                                                                                           , defaultText:"MΩm" 
+                                                                                           , comment:"MΩm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(48, 1294u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1294" 
-                                                                                           , uniqueId:"8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3" 
-                                                                                           , defaultValue:"kΩm" 
-                                                                                           , defaultComment:"kΩm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1294" 
+                                                                                           , guid:"8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3" 
+                                                                                           , defaultText:"kΩm" 
+                                                                                           , comment:"kΩm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(49, 1295u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1295" 
-                                                                                           , uniqueId:"ed79411a-dbc6-43fa-811c-40f03bf1bf6e" 
-                                                                                           , defaultValue:"Ωcm" 
-                                                                                           , defaultComment:"Ωcm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1295" 
+                                                                                           , guid:"ed79411a-dbc6-43fa-811c-40f03bf1bf6e" 
+                                                                                           , defaultText:"Ωcm" 
+                                                                                           , comment:"Ωcm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(50, 1296u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1296" 
-                                                                                           , uniqueId:"53bcf10f-a5de-40c6-8ec8-81bca050719f" 
-                                                                                           , defaultValue:"mΩm" 
-                                                                                           , defaultComment:"mΩm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1296" 
+                                                                                           , guid:"53bcf10f-a5de-40c6-8ec8-81bca050719f" 
+                                                                                           , defaultText:"mΩm" 
+                                                                                           , comment:"mΩm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(51, 1297u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1297" 
-                                                                                           , uniqueId:"efebd06d-cf36-440d-91b2-23beb66daf00" 
-                                                                                           , defaultValue:"µΩm" 
-                                                                                           , defaultComment:"µΩm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1297" 
+                                                                                           , guid:"efebd06d-cf36-440d-91b2-23beb66daf00" 
+                                                                                           , defaultText:"µΩm" 
+                                                                                           , comment:"µΩm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(52, 1298u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1298" 
-                                                                                           , uniqueId:"09df85cc-08a6-491e-afdf-452afe6d78f9" 
-                                                                                           , defaultValue:"nΩm" 
-                                                                                           , defaultComment:"nΩm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1298" 
+                                                                                           , guid:"09df85cc-08a6-491e-afdf-452afe6d78f9" 
+                                                                                           , defaultText:"nΩm" 
+                                                                                           , comment:"nΩm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(53, 1299u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1299" 
-                                                                                           , uniqueId:"36d324c7-07ec-4527-afbd-bb57e858c409" 
-                                                                                           , defaultValue:"S/m" 
-                                                                                           , defaultComment:"S/m", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1299" 
+                                                                                           , guid:"36d324c7-07ec-4527-afbd-bb57e858c409" 
+                                                                                           , defaultText:"S/m" 
+                                                                                           , comment:"S/m", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(54, 1300u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1300" 
-                                                                                           , uniqueId:"0215a56d-6f2a-4969-b474-33d69a6f94ac" 
-                                                                                           , defaultValue:"MS/m" 
-                                                                                           , defaultComment:"MS/m", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1300" 
+                                                                                           , guid:"0215a56d-6f2a-4969-b474-33d69a6f94ac" 
+                                                                                           , defaultText:"MS/m" 
+                                                                                           , comment:"MS/m", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(55, 1301u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1301" 
-                                                                                           , uniqueId:"972ce333-b82e-4880-bdc1-fd08117f4334" 
-                                                                                           , defaultValue:"kS/m" 
-                                                                                           , defaultComment:"kS/m", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1301" 
+                                                                                           , guid:"972ce333-b82e-4880-bdc1-fd08117f4334" 
+                                                                                           , defaultText:"kS/m" 
+                                                                                           , comment:"kS/m", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(56, 1302u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1302" 
-                                                                                           , uniqueId:"076d6d7b-bff2-4bb3-a1cf-02e81dbe5999" 
-                                                                                           , defaultValue:"mS/cm" 
-                                                                                           , defaultComment:"mS/cm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1302" 
+                                                                                           , guid:"076d6d7b-bff2-4bb3-a1cf-02e81dbe5999" 
+                                                                                           , defaultText:"mS/cm" 
+                                                                                           , comment:"mS/cm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(57, 1303u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1303" 
-                                                                                           , uniqueId:"7baaf3eb-a8c1-4139-99a1-ee69b9f56feb" 
-                                                                                           , defaultValue:"µS/mm" 
-                                                                                           , defaultComment:"µS/mm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1303" 
+                                                                                           , guid:"7baaf3eb-a8c1-4139-99a1-ee69b9f56feb" 
+                                                                                           , defaultText:"µS/mm" 
+                                                                                           , comment:"µS/mm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(58, 1342u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1342" 
-                                                                                           , uniqueId:"f1d35af4-c592-4cac-9bab-f64bef714217" 
-                                                                                           , defaultValue:"%" 
-                                                                                           , defaultComment:"%", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1342" 
+                                                                                           , guid:"f1d35af4-c592-4cac-9bab-f64bef714217" 
+                                                                                           , defaultText:"%" 
+                                                                                           , comment:"%", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(59, 1347u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1347" 
-                                                                                           , uniqueId:"07d50f09-fe49-49dd-9309-7b953b57d498" 
-                                                                                           , defaultValue:"m3/s" 
-                                                                                           , defaultComment:"m3/s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1347" 
+                                                                                           , guid:"07d50f09-fe49-49dd-9309-7b953b57d498" 
+                                                                                           , defaultText:"m3/s" 
+                                                                                           , comment:"m3/s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(60, 1348u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1348" 
-                                                                                           , uniqueId:"215a18e9-4196-48f0-af55-93124c4b1a7c" 
-                                                                                           , defaultValue:"m3/min" 
-                                                                                           , defaultComment:"m3/min", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1348" 
+                                                                                           , guid:"215a18e9-4196-48f0-af55-93124c4b1a7c" 
+                                                                                           , defaultText:"m3/min" 
+                                                                                           , comment:"m3/min", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(61, 1349u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1349" 
-                                                                                           , uniqueId:"53ce8a62-d470-4b14-9c06-ce8af39114dc" 
-                                                                                           , defaultValue:"m3/h" 
-                                                                                           , defaultComment:"m3/h", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1349" 
+                                                                                           , guid:"53ce8a62-d470-4b14-9c06-ce8af39114dc" 
+                                                                                           , defaultText:"m3/h" 
+                                                                                           , comment:"m3/h", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(62, 1350u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1350" 
-                                                                                           , uniqueId:"37797d31-edd9-4027-a8dd-751eec20b660" 
-                                                                                           , defaultValue:"m3/d" 
-                                                                                           , defaultComment:"m3/d", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1350" 
+                                                                                           , guid:"37797d31-edd9-4027-a8dd-751eec20b660" 
+                                                                                           , defaultText:"m3/d" 
+                                                                                           , comment:"m3/d", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(63, 1351u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1351" 
-                                                                                           , uniqueId:"7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f" 
-                                                                                           , defaultValue:"l/s" 
-                                                                                           , defaultComment:"l/s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1351" 
+                                                                                           , guid:"7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f" 
+                                                                                           , defaultText:"l/s" 
+                                                                                           , comment:"l/s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(64, 1352u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1352" 
-                                                                                           , uniqueId:"ff94c35b-aa93-4b29-86e3-5707d81fef9a" 
-                                                                                           , defaultValue:"l/min" 
-                                                                                           , defaultComment:"l/min", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1352" 
+                                                                                           , guid:"ff94c35b-aa93-4b29-86e3-5707d81fef9a" 
+                                                                                           , defaultText:"l/min" 
+                                                                                           , comment:"l/min", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(65, 1353u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1353" 
-                                                                                           , uniqueId:"3a163bbd-0e3d-4a53-879f-f96a040bb7a3" 
-                                                                                           , defaultValue:"l/h" 
-                                                                                           , defaultComment:"l/h", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1353" 
+                                                                                           , guid:"3a163bbd-0e3d-4a53-879f-f96a040bb7a3" 
+                                                                                           , defaultText:"l/h" 
+                                                                                           , comment:"l/h", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(66, 1354u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1354" 
-                                                                                           , uniqueId:"8b2c5a1e-5721-4816-be46-6a4d63429cd3" 
-                                                                                           , defaultValue:"l/d" 
-                                                                                           , defaultComment:"l/d", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1354" 
+                                                                                           , guid:"8b2c5a1e-5721-4816-be46-6a4d63429cd3" 
+                                                                                           , defaultText:"l/d" 
+                                                                                           , comment:"l/d", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(67, 1356u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1356" 
-                                                                                           , uniqueId:"b6851b95-db9b-4a21-b688-a1c806df8974" 
-                                                                                           , defaultValue:"(cu ft)/s" 
-                                                                                           , defaultComment:"(cu ft)/s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1356" 
+                                                                                           , guid:"b6851b95-db9b-4a21-b688-a1c806df8974" 
+                                                                                           , defaultText:"(cu ft)/s" 
+                                                                                           , comment:"(cu ft)/s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(68, 1357u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1357" 
-                                                                                           , uniqueId:"0277b135-3c21-46e1-9981-28ce974be955" 
-                                                                                           , defaultValue:"(cu ft)/min" 
-                                                                                           , defaultComment:"(cu ft)/min", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1357" 
+                                                                                           , guid:"0277b135-3c21-46e1-9981-28ce974be955" 
+                                                                                           , defaultText:"(cu ft)/min" 
+                                                                                           , comment:"(cu ft)/min", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(69, 1358u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1358" 
-                                                                                           , uniqueId:"833e9158-2642-4f53-93f0-cd5ff9b0250a" 
-                                                                                           , defaultValue:"(cu ft)/h" 
-                                                                                           , defaultComment:"(cu ft)/h", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1358" 
+                                                                                           , guid:"833e9158-2642-4f53-93f0-cd5ff9b0250a" 
+                                                                                           , defaultText:"(cu ft)/h" 
+                                                                                           , comment:"(cu ft)/h", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(70, 1359u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1359" 
-                                                                                           , uniqueId:"e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689" 
-                                                                                           , defaultValue:"(cu ft)/d" 
-                                                                                           , defaultComment:"(cu ft)/d", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1359" 
+                                                                                           , guid:"e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689" 
+                                                                                           , defaultText:"(cu ft)/d" 
+                                                                                           , comment:"(cu ft)/d", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(71, 1362u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1362" 
-                                                                                           , uniqueId:"17f30f24-c493-4f6f-b432-84d3cbbd2cc3" 
-                                                                                           , defaultValue:"gal/s" 
-                                                                                           , defaultComment:"gal/s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1362" 
+                                                                                           , guid:"17f30f24-c493-4f6f-b432-84d3cbbd2cc3" 
+                                                                                           , defaultText:"gal/s" 
+                                                                                           , comment:"gal/s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(72, 1363u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1363" 
-                                                                                           , uniqueId:"1463a1f8-edce-4ef7-8265-5567cfabfccf" 
-                                                                                           , defaultValue:"gal/min" 
-                                                                                           , defaultComment:"gal/min", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1363" 
+                                                                                           , guid:"1463a1f8-edce-4ef7-8265-5567cfabfccf" 
+                                                                                           , defaultText:"gal/min" 
+                                                                                           , comment:"gal/min", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(73, 1364u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1364" 
-                                                                                           , uniqueId:"ea020f6c-d563-4125-9a27-a21b11facb20" 
-                                                                                           , defaultValue:"gal/h" 
-                                                                                           , defaultComment:"gal/h", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1364" 
+                                                                                           , guid:"ea020f6c-d563-4125-9a27-a21b11facb20" 
+                                                                                           , defaultText:"gal/h" 
+                                                                                           , comment:"gal/h", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(74, 1365u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1365" 
-                                                                                           , uniqueId:"c2418ee9-78de-48b5-8f77-a6a6686e9dde" 
-                                                                                           , defaultValue:"gal/d" 
-                                                                                           , defaultComment:"gal/d", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1365" 
+                                                                                           , guid:"c2418ee9-78de-48b5-8f77-a6a6686e9dde" 
+                                                                                           , defaultText:"gal/d" 
+                                                                                           , comment:"gal/d", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(75, 1366u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1366" 
-                                                                                           , uniqueId:"7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1" 
-                                                                                           , defaultValue:"Mgal/d" 
-                                                                                           , defaultComment:"Mgal/d", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1366" 
+                                                                                           , guid:"7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1" 
+                                                                                           , defaultText:"Mgal/d" 
+                                                                                           , comment:"Mgal/d", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(76, 1397u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1397" 
-                                                                                           , uniqueId:"fd489fe3-9359-41d1-90d3-c6e1c978e816" 
-                                                                                           , defaultValue:"mol/m3" 
-                                                                                           , defaultComment:"mol/m3", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1397" 
+                                                                                           , guid:"fd489fe3-9359-41d1-90d3-c6e1c978e816" 
+                                                                                           , defaultText:"mol/m3" 
+                                                                                           , comment:"mol/m3", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(77, 1399u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1399" 
-                                                                                           , uniqueId:"7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd" 
-                                                                                           , defaultValue:"mol/l" 
-                                                                                           , defaultComment:"mol/l", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1399" 
+                                                                                           , guid:"7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd" 
+                                                                                           , defaultText:"mol/l" 
+                                                                                           , comment:"mol/l", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(78, 1422u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1422" 
-                                                                                           , uniqueId:"45394fe2-ec66-46ed-876f-56c45e4273cd" 
-                                                                                           , defaultValue:"pH" 
-                                                                                           , defaultComment:"pH", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1422" 
+                                                                                           , guid:"45394fe2-ec66-46ed-876f-56c45e4273cd" 
+                                                                                           , defaultText:"pH" 
+                                                                                           , comment:"pH", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(79, 1551u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1551" 
-                                                                                           , uniqueId:"5811aac9-2a91-4d64-95f2-edcbe23e833e" 
-                                                                                           , defaultValue:"S/cm" 
-                                                                                           , defaultComment:"S/cm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1551" 
+                                                                                           , guid:"5811aac9-2a91-4d64-95f2-edcbe23e833e" 
+                                                                                           , defaultText:"S/cm" 
+                                                                                           , comment:"S/cm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(80, 1552u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1552" 
-                                                                                           , uniqueId:"1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6" 
-                                                                                           , defaultValue:"µS/cm" 
-                                                                                           , defaultComment:"µS/cm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1552" 
+                                                                                           , guid:"1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6" 
+                                                                                           , defaultText:"µS/cm" 
+                                                                                           , comment:"µS/cm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(81, 1553u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1553" 
-                                                                                           , uniqueId:"f2f3f0f3-3b44-4873-aadd-2826f3b48173" 
-                                                                                           , defaultValue:"mS/m" 
-                                                                                           , defaultComment:"mS/m", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1553" 
+                                                                                           , guid:"f2f3f0f3-3b44-4873-aadd-2826f3b48173" 
+                                                                                           , defaultText:"mS/m" 
+                                                                                           , comment:"mS/m", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(82, 1554u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1554" 
-                                                                                           , uniqueId:"8c3999aa-5db2-4ebb-8064-da0a43e74173" 
-                                                                                           , defaultValue:"µS/m" 
-                                                                                           , defaultComment:"µS/m", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1554" 
+                                                                                           , guid:"8c3999aa-5db2-4ebb-8064-da0a43e74173" 
+                                                                                           , defaultText:"µS/m" 
+                                                                                           , comment:"µS/m", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(83, 1562u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1562" 
-                                                                                           , uniqueId:"a9a73480-eaaf-4765-914e-5a3b875c8bfb" 
-                                                                                           , defaultValue:"%Vol" 
-                                                                                           , defaultComment:"%Vol", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1562" 
+                                                                                           , guid:"a9a73480-eaaf-4765-914e-5a3b875c8bfb" 
+                                                                                           , defaultText:"%Vol" 
+                                                                                           , comment:"%Vol", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(84, 1995u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1995" 
-                                                                                           , uniqueId:"1cd6871d-1518-4f77-9ddb-4ba270d77b20" 
-                                                                                           , defaultValue:"Textual unit definition" 
-                                                                                           , defaultComment:"Textual unit definition", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1995" 
+                                                                                           , guid:"1cd6871d-1518-4f77-9ddb-4ba270d77b20" 
+                                                                                           , defaultText:"Textual unit definition" 
+                                                                                           , comment:"Textual unit definition", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(85, 1997u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1997" 
-                                                                                           , uniqueId:"bf1183d6-a349-4e1d-b45c-3cbf846b0cf0" 
-                                                                                           , defaultValue:"None" 
-                                                                                           , defaultComment:"None", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1997" 
+                                                                                           , guid:"bf1183d6-a349-4e1d-b45c-3cbf846b0cf0" 
+                                                                                           , defaultText:"None" 
+                                                                                           , comment:"None", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(86, 1998u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1998" 
-                                                                                           , uniqueId:"892b003c-08e1-4d0c-ae24-3266151d54e3" 
-                                                                                           , defaultValue:"Unknown (no value selected)" 
-                                                                                           , defaultComment:"Unknown (no value selected)", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1998" 
+                                                                                           , guid:"892b003c-08e1-4d0c-ae24-3266151d54e3" 
+                                                                                           , defaultText:"Unknown (no value selected)" 
+                                                                                           , comment:"Unknown (no value selected)", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(87, 34000u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34000" 
-                                                                                           , uniqueId:"41255483-bb6f-4824-8283-72575c8b842c" 
-                                                                                           , defaultValue:"K" 
-                                                                                           , defaultComment:"K", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34000" 
+                                                                                           , guid:"41255483-bb6f-4824-8283-72575c8b842c" 
+                                                                                           , defaultText:"K" 
+                                                                                           , comment:"K", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(88, 34001u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34001" 
-                                                                                           , uniqueId:"da7a304a-8a56-431d-9562-59d0aa1f24c2" 
-                                                                                           , defaultValue:"°C" 
-                                                                                           , defaultComment:"°C", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34001" 
+                                                                                           , guid:"da7a304a-8a56-431d-9562-59d0aa1f24c2" 
+                                                                                           , defaultText:"°C" 
+                                                                                           , comment:"°C", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(89, 34002u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34002" 
-                                                                                           , uniqueId:"61c73dd4-d571-4bcf-aefb-f1b7021ccdd0" 
-                                                                                           , defaultValue:"°F" 
-                                                                                           , defaultComment:"°F", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34002" 
+                                                                                           , guid:"61c73dd4-d571-4bcf-aefb-f1b7021ccdd0" 
+                                                                                           , defaultText:"°F" 
+                                                                                           , comment:"°F", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(90, 34003u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34003" 
-                                                                                           , uniqueId:"815db442-9c66-4b4c-897f-9599267fc905" 
-                                                                                           , defaultValue:"%/K" 
-                                                                                           , defaultComment:"%/K", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34003" 
+                                                                                           , guid:"815db442-9c66-4b4c-897f-9599267fc905" 
+                                                                                           , defaultText:"%/K" 
+                                                                                           , comment:"%/K", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(91, 34004u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34004" 
-                                                                                           , uniqueId:"bd0b2d73-e7f5-40c4-a736-628e7e24ce7b" 
-                                                                                           , defaultValue:"1/K" 
-                                                                                           , defaultComment:"1/K", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34004" 
+                                                                                           , guid:"bd0b2d73-e7f5-40c4-a736-628e7e24ce7b" 
+                                                                                           , defaultText:"1/K" 
+                                                                                           , comment:"1/K", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(92, 34005u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34005" 
-                                                                                           , uniqueId:"b1d41fae-c5cc-4f94-b75e-9a6e5f56b702" 
-                                                                                           , defaultValue:"1/m" 
-                                                                                           , defaultComment:"1/m", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34005" 
+                                                                                           , guid:"b1d41fae-c5cc-4f94-b75e-9a6e5f56b702" 
+                                                                                           , defaultText:"1/m" 
+                                                                                           , comment:"1/m", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(93, 34006u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34006" 
-                                                                                           , uniqueId:"49a3ec5e-7836-4c57-bbe1-082c5d1bd472" 
-                                                                                           , defaultValue:"V/pH" 
-                                                                                           , defaultComment:"V/pH", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34006" 
+                                                                                           , guid:"49a3ec5e-7836-4c57-bbe1-082c5d1bd472" 
+                                                                                           , defaultText:"V/pH" 
+                                                                                           , comment:"V/pH", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(94, 34007u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34007" 
-                                                                                           , uniqueId:"23bdb8e2-bc12-4354-a062-f5d8ebed1f9c" 
-                                                                                           , defaultValue:"%/V" 
-                                                                                           , defaultComment:"%/V", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34007" 
+                                                                                           , guid:"23bdb8e2-bc12-4354-a062-f5d8ebed1f9c" 
+                                                                                           , defaultText:"%/V" 
+                                                                                           , comment:"%/V", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(95, 34008u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34008" 
-                                                                                           , uniqueId:"a3713e29-3940-42dd-bde5-c78b34867af0" 
-                                                                                           , defaultValue:"V/%" 
-                                                                                           , defaultComment:"V/%", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34008" 
+                                                                                           , guid:"a3713e29-3940-42dd-bde5-c78b34867af0" 
+                                                                                           , defaultText:"V/%" 
+                                                                                           , comment:"V/%", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(96, 34009u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34009" 
-                                                                                           , uniqueId:"768e9ec8-7077-4641-ba68-cde3b88c56c6" 
-                                                                                           , defaultValue:"Pa/A" 
-                                                                                           , defaultComment:"Pa/A", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34009" 
+                                                                                           , guid:"768e9ec8-7077-4641-ba68-cde3b88c56c6" 
+                                                                                           , defaultText:"Pa/A" 
+                                                                                           , comment:"Pa/A", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(97, 34010u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34010" 
-                                                                                           , uniqueId:"7ffc1078-12e5-44b6-b075-98f63637cd2c" 
-                                                                                           , defaultValue:"A/Pa" 
-                                                                                           , defaultComment:"A/Pa", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34010" 
+                                                                                           , guid:"7ffc1078-12e5-44b6-b075-98f63637cd2c" 
+                                                                                           , defaultText:"A/Pa" 
+                                                                                           , comment:"A/Pa", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(98, 34011u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34011" 
-                                                                                           , uniqueId:"6597380f-4405-47d5-a4b0-07b0a644947b" 
-                                                                                           , defaultValue:"month" 
-                                                                                           , defaultComment:"month", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34011" 
+                                                                                           , guid:"6597380f-4405-47d5-a4b0-07b0a644947b" 
+                                                                                           , defaultText:"month" 
+                                                                                           , comment:"month", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(99, 34012u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34012" 
-                                                                                           , uniqueId:"49f3b7bd-017c-491a-9271-3818cf39be9d" 
-                                                                                           , defaultValue:"A/(kg/m3)" 
-                                                                                           , defaultComment:"A/(kg/m3)", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34012" 
+                                                                                           , guid:"49f3b7bd-017c-491a-9271-3818cf39be9d" 
+                                                                                           , defaultText:"A/(kg/m3)" 
+                                                                                           , comment:"A/(kg/m3)", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(100, 34013u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34013" 
-                                                                                           , uniqueId:"755d808c-a52b-425f-9c4e-4de5f1894cd4" 
-                                                                                           , defaultValue:"FNU" 
-                                                                                           , defaultComment:"FNU", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34013" 
+                                                                                           , guid:"755d808c-a52b-425f-9c4e-4de5f1894cd4" 
+                                                                                           , defaultText:"FNU" 
+                                                                                           , comment:"FNU", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(101, 34014u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34014" 
-                                                                                           , uniqueId:"0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39" 
-                                                                                           , defaultValue:"rH" 
-                                                                                           , defaultComment:"rH", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34014" 
+                                                                                           , guid:"0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39" 
+                                                                                           , defaultText:"rH" 
+                                                                                           , comment:"rH", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(102, 34015u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34015" 
-                                                                                           , uniqueId:"d724fd08-c61e-48a9-b157-96f8006ecb12" 
-                                                                                           , defaultValue:"g/kg" 
-                                                                                           , defaultComment:"g/kg", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34015" 
+                                                                                           , guid:"d724fd08-c61e-48a9-b157-96f8006ecb12" 
+                                                                                           , defaultText:"g/kg" 
+                                                                                           , comment:"g/kg", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(103, 34016u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34016" 
-                                                                                           , uniqueId:"2cd4314a-cac2-491e-8bca-6d805ae7319a" 
-                                                                                           , defaultValue:"psu" 
-                                                                                           , defaultComment:"psu", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34016" 
+                                                                                           , guid:"2cd4314a-cac2-491e-8bca-6d805ae7319a" 
+                                                                                           , defaultText:"psu" 
+                                                                                           , comment:"psu", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(104, 34017u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34017" 
-                                                                                           , uniqueId:"45cce1d4-54fb-48c3-a8ed-5268753775aa" 
-                                                                                           , defaultValue:"kB" 
-                                                                                           , defaultComment:"kB", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34017" 
+                                                                                           , guid:"45cce1d4-54fb-48c3-a8ed-5268753775aa" 
+                                                                                           , defaultText:"kB" 
+                                                                                           , comment:"kB", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(105, 1034u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1034" 
-                                                                                           , uniqueId:"a6afabe3-5a4f-451f-b240-cd1d3251aaf5" 
-                                                                                           , defaultValue:"m3" 
-                                                                                           , defaultComment:"m3", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1034" 
+                                                                                           , guid:"a6afabe3-5a4f-451f-b240-cd1d3251aaf5" 
+                                                                                           , defaultText:"m3" 
+                                                                                           , comment:"m3", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(106, 1011u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1011" 
-                                                                                           , uniqueId:"5c015e71-2857-4bbf-bbc5-a873deab36fd" 
-                                                                                           , defaultValue:"km" 
-                                                                                           , defaultComment:"km", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1011" 
+                                                                                           , guid:"5c015e71-2857-4bbf-bbc5-a873deab36fd" 
+                                                                                           , defaultText:"km" 
+                                                                                           , comment:"km", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(107, 1012u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1012" 
-                                                                                           , uniqueId:"4c7076b4-4326-464b-96c8-9762814dedde" 
-                                                                                           , defaultValue:"cm" 
-                                                                                           , defaultComment:"cm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1012" 
+                                                                                           , guid:"4c7076b4-4326-464b-96c8-9762814dedde" 
+                                                                                           , defaultText:"cm" 
+                                                                                           , comment:"cm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(108, 1013u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1012" 
-                                                                                           , uniqueId:"4c7076b4-4326-464b-96c8-9762814dedde" 
-                                                                                           , defaultValue:"cm" 
-                                                                                           , defaultComment:"cm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1012" 
+                                                                                           , guid:"4c7076b4-4326-464b-96c8-9762814dedde" 
+                                                                                           , defaultText:"cm" 
+                                                                                           , comment:"cm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(109, 1018u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1018" 
-                                                                                           , uniqueId:"56ece0ea-4a27-4079-ab05-2a878a5cfe8f" 
-                                                                                           , defaultValue:"ft" 
-                                                                                           , defaultComment:"ft", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1018" 
+                                                                                           , guid:"56ece0ea-4a27-4079-ab05-2a878a5cfe8f" 
+                                                                                           , defaultText:"ft" 
+                                                                                           , comment:"ft", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(110, 1019u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1019" 
-                                                                                           , uniqueId:"8a6b94e1-bb12-4c24-ac45-e85eba8302ec" 
-                                                                                           , defaultValue:"in" 
-                                                                                           , defaultComment:"in", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1019" 
+                                                                                           , guid:"8a6b94e1-bb12-4c24-ac45-e85eba8302ec" 
+                                                                                           , defaultText:"in" 
+                                                                                           , comment:"in", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(111, 1020u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1020" 
-                                                                                           , uniqueId:"8f329f18-a7d6-4857-9ff9-43f9a4257887" 
-                                                                                           , defaultValue:"yd" 
-                                                                                           , defaultComment:"yd", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1020" 
+                                                                                           , guid:"8f329f18-a7d6-4857-9ff9-43f9a4257887" 
+                                                                                           , defaultText:"yd" 
+                                                                                           , comment:"yd", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(112, 1021u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1021" 
-                                                                                           , uniqueId:"354c14be-6c04-40ce-bf2d-40e720195351" 
-                                                                                           , defaultValue:"mile" 
-                                                                                           , defaultComment:"mile", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1021" 
+                                                                                           , guid:"354c14be-6c04-40ce-bf2d-40e720195351" 
+                                                                                           , defaultText:"mile" 
+                                                                                           , comment:"mile", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(113, 1062u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1062" 
-                                                                                           , uniqueId:"188346ff-6f66-405d-a9c7-a930aefc56a0" 
-                                                                                           , defaultValue:"mm/s" 
-                                                                                           , defaultComment:"mm/s", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1062" 
+                                                                                           , guid:"188346ff-6f66-405d-a9c7-a930aefc56a0" 
+                                                                                           , defaultText:"mm/s" 
+                                                                                           , comment:"mm/s", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(114, 1083u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1083" 
-                                                                                           , uniqueId:"98b43e7e-e3d7-44e9-b32b-3a824df0440b" 
-                                                                                           , defaultValue:"1/min" 
-                                                                                           , defaultComment:"1/min", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1083" 
+                                                                                           , guid:"98b43e7e-e3d7-44e9-b32b-3a824df0440b" 
+                                                                                           , defaultText:"1/min" 
+                                                                                           , comment:"1/min", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(115, 1423u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1423" 
-                                                                                           , uniqueId:"4a28e030-e54a-4900-94a2-7ce811a080e8" 
-                                                                                           , defaultValue:"ppm" 
-                                                                                           , defaultComment:"ppm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1423" 
+                                                                                           , guid:"4a28e030-e54a-4900-94a2-7ce811a080e8" 
+                                                                                           , defaultText:"ppm" 
+                                                                                           , comment:"ppm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(116, 1424u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1424" 
-                                                                                           , uniqueId:"e7913443-444c-413f-b6b1-56108147cd7f" 
-                                                                                           , defaultValue:"ppb" 
-                                                                                           , defaultComment:"ppb", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1424" 
+                                                                                           , guid:"e7913443-444c-413f-b6b1-56108147cd7f" 
+                                                                                           , defaultText:"ppb" 
+                                                                                           , comment:"ppb", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(117, 1558u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1558" 
-                                                                                           , uniqueId:"3e3c4915-48d1-4d1f-b701-08d91f3ba4f8" 
-                                                                                           , defaultValue:"mg/l" 
-                                                                                           , defaultComment:"mg/l", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1558" 
+                                                                                           , guid:"3e3c4915-48d1-4d1f-b701-08d91f3ba4f8" 
+                                                                                           , defaultText:"mg/l" 
+                                                                                           , comment:"mg/l", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(118, 1559u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1559" 
-                                                                                           , uniqueId:"d9da50cb-9cfd-4326-8527-d80303865052" 
-                                                                                           , defaultValue:"µg/l" 
-                                                                                           , defaultComment:"µg/l", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1559" 
+                                                                                           , guid:"d9da50cb-9cfd-4326-8527-d80303865052" 
+                                                                                           , defaultText:"µg/l" 
+                                                                                           , comment:"µg/l", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(119, 1560u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_1560" 
-                                                                                           , uniqueId:"f6408a13-fa05-4272-b399-1ba8a736e92b" 
-                                                                                           , defaultValue:"%SAT" 
-                                                                                           , defaultComment:"%SAT", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_1560" 
+                                                                                           , guid:"f6408a13-fa05-4272-b399-1ba8a736e92b" 
+                                                                                           , defaultText:"%SAT" 
+                                                                                           , comment:"%SAT", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(120, 34018u, 
-							description: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceFileName:"DeviceModelResources"
-                                                                                           , resourceKey:"PA_UNIT_34018" 
-                                                                                           , uniqueId:"c0788f48-0807-4b5f-b4e3-7584ee68b1ea" 
-                                                                                           , defaultValue:"ppm" 
-                                                                                           , defaultComment:"ppm", new object[] {
+							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
+                                                                                           , key:"PA_UNIT_34018" 
+                                                                                           , guid:"c0788f48-0807-4b5f-b4e3-7584ee68b1ea" 
+                                                                                           , defaultText:"ppm" 
+                                                                                           , comment:"ppm", new object[] {
                                                                                             }))
                     });
             return enumList;

@@ -176,729 +176,729 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             // ordinals.
             IEnumListItem[] eList = {
             new EnumListItem (
-				ordinalNumber: 0,
+				position: 0,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1000_Kelvins,
-                name: new("DeviceModelResources", "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K") 
+                label: new("DeviceModelResources", "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 1,
+				position: 1,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1001_Celsius,
-                name: new("DeviceModelResources", "PA_UNIT_1001", "d0cb60b2-d2ad-4b7e-a839-8261d64243f7", "°C", "°C") 
+                label: new("DeviceModelResources", "PA_UNIT_1001", "d0cb60b2-d2ad-4b7e-a839-8261d64243f7", "°C", "°C") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 2,
+				position: 2,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1002_Fahrenheit,
-                name: new("DeviceModelResources", "PA_UNIT_1002", "de33171e-69a0-473e-bbd9-28b214fe85f6", "°F", "°F") 
+                label: new("DeviceModelResources", "PA_UNIT_1002", "de33171e-69a0-473e-bbd9-28b214fe85f6", "°F", "°F") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 3,
+				position: 3,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1005_Degree,
-                name: new("DeviceModelResources", "PA_UNIT_1005", "78409bc4-c579-4201-a4e9-6f4481004ead", "°", "°") 
+                label: new("DeviceModelResources", "PA_UNIT_1005", "78409bc4-c579-4201-a4e9-6f4481004ead", "°", "°") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 4,
+				position: 4,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1010_Meters,
-                name: new("DeviceModelResources", "PA_UNIT_1010", "13de9e4a-b3d1-438d-955d-68e72699850a", "m", "m") 
+                label: new("DeviceModelResources", "PA_UNIT_1010", "13de9e4a-b3d1-438d-955d-68e72699850a", "m", "m") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 5,
+				position: 5,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1038_Liters,
-                name: new("DeviceModelResources", "PA_UNIT_1038", "a7582c2b-1a65-4196-aaa7-3f0a1ca6d033", "l", "l") 
+                label: new("DeviceModelResources", "PA_UNIT_1038", "a7582c2b-1a65-4196-aaa7-3f0a1ca6d033", "l", "l") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 6,
+				position: 6,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1040_Milliliters,
-                name: new("DeviceModelResources", "PA_UNIT_1040", "8f39be31-5f74-4ca6-846c-6e328d679bd2", "ml", "ml") 
+                label: new("DeviceModelResources", "PA_UNIT_1040", "8f39be31-5f74-4ca6-846c-6e328d679bd2", "ml", "ml") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 7,
+				position: 7,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1054_Seconds,
-                name: new("DeviceModelResources", "PA_UNIT_1054", "bc72b2a8-3882-48d5-83ec-7c2ebe55a751", "s", "s") 
+                label: new("DeviceModelResources", "PA_UNIT_1054", "bc72b2a8-3882-48d5-83ec-7c2ebe55a751", "s", "s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 8,
+				position: 8,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1056_Milliseconds,
-                name: new("DeviceModelResources", "PA_UNIT_1056", "a7c588df-c7dd-4ae0-a7ff-6da316b299e1", "ms", "ms") 
+                label: new("DeviceModelResources", "PA_UNIT_1056", "a7c588df-c7dd-4ae0-a7ff-6da316b299e1", "ms", "ms") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 9,
+				position: 9,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1057_Microseconds,
-                name: new("DeviceModelResources", "PA_UNIT_1057", "763f7fe1-8f9f-41bd-bc46-55bb6c6f0872", "µs", "µs") 
+                label: new("DeviceModelResources", "PA_UNIT_1057", "763f7fe1-8f9f-41bd-bc46-55bb6c6f0872", "µs", "µs") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 10,
+				position: 10,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1058_Minutes,
-                name: new("DeviceModelResources", "PA_UNIT_1058", "a9ab5f91-e289-4b7c-bea5-b2fbccd669a0", "min", "min") 
+                label: new("DeviceModelResources", "PA_UNIT_1058", "a9ab5f91-e289-4b7c-bea5-b2fbccd669a0", "min", "min") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 11,
+				position: 11,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1059_Hours,
-                name: new("DeviceModelResources", "PA_UNIT_1059", "cdee1561-8522-4f58-9ef8-2cdb637a5600", "h", "h") 
+                label: new("DeviceModelResources", "PA_UNIT_1059", "cdee1561-8522-4f58-9ef8-2cdb637a5600", "h", "h") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 12,
+				position: 12,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1060_Days,
-                name: new("DeviceModelResources", "PA_UNIT_1060", "a70a0d77-35cd-4d96-9950-21d7f97e713b", "d", "d") 
+                label: new("DeviceModelResources", "PA_UNIT_1060", "a70a0d77-35cd-4d96-9950-21d7f97e713b", "d", "d") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 13,
+				position: 13,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1061_MetersPerSecond,
-                name: new("DeviceModelResources", "PA_UNIT_1061", "ec039e8d-079a-452b-a321-19fcd521310e", "m/s", "m/s") 
+                label: new("DeviceModelResources", "PA_UNIT_1061", "ec039e8d-079a-452b-a321-19fcd521310e", "m/s", "m/s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 14,
+				position: 14,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1062_MillimetersPerSecond,
-                name: new("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s") 
+                label: new("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 15,
+				position: 15,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1063_MetersPerHour,
-                name: new("DeviceModelResources", "PA_UNIT_1063", "10f1e803-7551-4220-a745-749ed734189d", "m/h", "m/h") 
+                label: new("DeviceModelResources", "PA_UNIT_1063", "10f1e803-7551-4220-a745-749ed734189d", "m/h", "m/h") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 16,
+				position: 16,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1066_InchPerSecond,
-                name: new("DeviceModelResources", "PA_UNIT_1066", "5c84e80f-d2c2-40ec-9ea8-e24a31211563", "in/s", "in/s") 
+                label: new("DeviceModelResources", "PA_UNIT_1066", "5c84e80f-d2c2-40ec-9ea8-e24a31211563", "in/s", "in/s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 17,
+				position: 17,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1067_FootPerSecond,
-                name: new("DeviceModelResources", "PA_UNIT_1067", "7e682df7-fa27-4a92-8196-a3edde150377", "ft/s", "ft/s") 
+                label: new("DeviceModelResources", "PA_UNIT_1067", "7e682df7-fa27-4a92-8196-a3edde150377", "ft/s", "ft/s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 18,
+				position: 18,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1069_InchPerMinute,
-                name: new("DeviceModelResources", "PA_UNIT_1069", "5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7", "in/min", "in/min") 
+                label: new("DeviceModelResources", "PA_UNIT_1069", "5c1c0433-2ce9-42d9-8b54-ff0a8f984ff7", "in/min", "in/min") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 19,
+				position: 19,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1072_InchPerHour,
-                name: new("DeviceModelResources", "PA_UNIT_1072", "b9988307-73d8-4ddc-986c-2b4c032e40b6", "in/h", "in/h") 
+                label: new("DeviceModelResources", "PA_UNIT_1072", "b9988307-73d8-4ddc-986c-2b4c032e40b6", "in/h", "in/h") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 20,
+				position: 20,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1077_Hertz,
-                name: new("DeviceModelResources", "PA_UNIT_1077", "89bc8bca-a73d-4482-9425-b0a00f7c21c7", "Hz", "Hz") 
+                label: new("DeviceModelResources", "PA_UNIT_1077", "89bc8bca-a73d-4482-9425-b0a00f7c21c7", "Hz", "Hz") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 21,
+				position: 21,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1097_kgPerCubicMeter,
-                name: new("DeviceModelResources", "PA_UNIT_1097", "c259cc03-30a0-4a44-a798-dd2c62540157", "kg/m3", "kg/m3") 
+                label: new("DeviceModelResources", "PA_UNIT_1097", "c259cc03-30a0-4a44-a798-dd2c62540157", "kg/m3", "kg/m3") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 22,
+				position: 22,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1103_kgPerLiter,
-                name: new("DeviceModelResources", "PA_UNIT_1103", "ee33da76-1c8a-4b92-881c-05ce813d2ffb", "kg/l", "kg/l") 
+                label: new("DeviceModelResources", "PA_UNIT_1103", "ee33da76-1c8a-4b92-881c-05ce813d2ffb", "kg/l", "kg/l") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 23,
+				position: 23,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1104_GramsPerMilliliter,
-                name: new("DeviceModelResources", "PA_UNIT_1104", "c3ff095e-1dd9-4748-8955-eab28690d1c4", "g/ml", "g/ml") 
+                label: new("DeviceModelResources", "PA_UNIT_1104", "c3ff095e-1dd9-4748-8955-eab28690d1c4", "g/ml", "g/ml") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 24,
+				position: 24,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1105_GramsPerLiter,
-                name: new("DeviceModelResources", "PA_UNIT_1105", "c3a862aa-9599-462f-9e69-576886a63651", "g/l", "g/l") 
+                label: new("DeviceModelResources", "PA_UNIT_1105", "c3a862aa-9599-462f-9e69-576886a63651", "g/l", "g/l") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 25,
+				position: 25,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1130_Pascals,
-                name: new("DeviceModelResources", "PA_UNIT_1130", "bd833776-34be-423a-879f-00656f5ae8fe", "Pa", "Pa") 
+                label: new("DeviceModelResources", "PA_UNIT_1130", "bd833776-34be-423a-879f-00656f5ae8fe", "Pa", "Pa") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 26,
+				position: 26,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1136_Hectopascals,
-                name: new("DeviceModelResources", "PA_UNIT_1136", "26304ba9-849a-4e9f-94bb-c9036a0cf884", "hPa", "hPa") 
+                label: new("DeviceModelResources", "PA_UNIT_1136", "26304ba9-849a-4e9f-94bb-c9036a0cf884", "hPa", "hPa") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 27,
+				position: 27,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1138_Millibars,
-                name: new("DeviceModelResources", "PA_UNIT_1138", "51259ed5-de6a-4ba8-949e-3801e3383f35", "mbar", "mbar") 
+                label: new("DeviceModelResources", "PA_UNIT_1138", "51259ed5-de6a-4ba8-949e-3801e3383f35", "mbar", "mbar") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 28,
+				position: 28,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1209_Amperes,
-                name: new("DeviceModelResources", "PA_UNIT_1209", "537bc7b6-ef47-4e02-bf18-11534dba5b84", "A", "A") 
+                label: new("DeviceModelResources", "PA_UNIT_1209", "537bc7b6-ef47-4e02-bf18-11534dba5b84", "A", "A") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 29,
+				position: 29,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1211_Milliamperes,
-                name: new("DeviceModelResources", "PA_UNIT_1211", "606db91d-e7be-4fe7-a810-bf2f92038307", "mA", "mA") 
+                label: new("DeviceModelResources", "PA_UNIT_1211", "606db91d-e7be-4fe7-a810-bf2f92038307", "mA", "mA") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 30,
+				position: 30,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1212_Microamperes,
-                name: new("DeviceModelResources", "PA_UNIT_1212", "a3b1905c-6ebf-48fa-9318-cebf682ec723", "µA", "µA") 
+                label: new("DeviceModelResources", "PA_UNIT_1212", "a3b1905c-6ebf-48fa-9318-cebf682ec723", "µA", "µA") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 31,
+				position: 31,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1213_Nanoamperes,
-                name: new("DeviceModelResources", "PA_UNIT_1213", "d4b419da-deb0-4e4f-9b20-b3ddba2f3c37", "nA", "nA") 
+                label: new("DeviceModelResources", "PA_UNIT_1213", "d4b419da-deb0-4e4f-9b20-b3ddba2f3c37", "nA", "nA") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 32,
+				position: 32,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1214_Picoamperes,
-                name: new("DeviceModelResources", "PA_UNIT_1214", "dee0506f-3477-426c-b34b-2d5b4cf7ff70", "pA", "pA") 
+                label: new("DeviceModelResources", "PA_UNIT_1214", "dee0506f-3477-426c-b34b-2d5b4cf7ff70", "pA", "pA") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 33,
+				position: 33,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1221_Amperehour,
-                name: new("DeviceModelResources", "PA_UNIT_1221", "fe2977cb-8b6b-4380-80bd-7dfaa912a6a7", "Ah", "Ah") 
+                label: new("DeviceModelResources", "PA_UNIT_1221", "fe2977cb-8b6b-4380-80bd-7dfaa912a6a7", "Ah", "Ah") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 34,
+				position: 34,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1240_Volts,
-                name: new("DeviceModelResources", "PA_UNIT_1240", "7a25310a-bb67-4f0c-a04a-f5bef95cb992", "V", "V") 
+                label: new("DeviceModelResources", "PA_UNIT_1240", "7a25310a-bb67-4f0c-a04a-f5bef95cb992", "V", "V") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 35,
+				position: 35,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1243_Millivolts,
-                name: new("DeviceModelResources", "PA_UNIT_1243", "b98ee680-1076-43b1-83ff-8a2c3722ca09", "mV", "mV") 
+                label: new("DeviceModelResources", "PA_UNIT_1243", "b98ee680-1076-43b1-83ff-8a2c3722ca09", "mV", "mV") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 36,
+				position: 36,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1244_Microvolts,
-                name: new("DeviceModelResources", "PA_UNIT_1244", "f14feb38-6899-4476-91be-159eef105381", "µV", "µV") 
+                label: new("DeviceModelResources", "PA_UNIT_1244", "f14feb38-6899-4476-91be-159eef105381", "µV", "µV") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 37,
+				position: 37,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1281_Ohms,
-                name: new("DeviceModelResources", "PA_UNIT_1281", "93023d75-acd9-438a-8a34-cf6589d3f3a5", "Ω", "Ω") 
+                label: new("DeviceModelResources", "PA_UNIT_1281", "93023d75-acd9-438a-8a34-cf6589d3f3a5", "Ω", "Ω") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 38,
+				position: 38,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1282_Gigaohms,
-                name: new("DeviceModelResources", "PA_UNIT_1282", "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", "Ωm", "Ωm") 
+                label: new("DeviceModelResources", "PA_UNIT_1282", "e0b0e6eb-ceab-4511-a3f0-1b8b196d8518", "Ωm", "Ωm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 39,
+				position: 39,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1283_Megaohms,
-                name: new("DeviceModelResources", "PA_UNIT_1283", "17b74c11-ab00-45f9-b371-6239fa870b64", "MΩ", "MΩ") 
+                label: new("DeviceModelResources", "PA_UNIT_1283", "17b74c11-ab00-45f9-b371-6239fa870b64", "MΩ", "MΩ") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 40,
+				position: 40,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1284_Kiloohms,
-                name: new("DeviceModelResources", "PA_UNIT_1284", "bd1122e4-c0a0-4aed-a530-f17dbdc52b4a", "kΩ", "kΩ") 
+                label: new("DeviceModelResources", "PA_UNIT_1284", "bd1122e4-c0a0-4aed-a530-f17dbdc52b4a", "kΩ", "kΩ") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 41,
+				position: 41,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1285_Milliohms,
-                name: new("DeviceModelResources", "PA_UNIT_1285", "4cde914c-e9ff-4db3-b200-65eeb72458fb", "mΩ", "mΩ") 
+                label: new("DeviceModelResources", "PA_UNIT_1285", "4cde914c-e9ff-4db3-b200-65eeb72458fb", "mΩ", "mΩ") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 42,
+				position: 42,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1287_Siemens,
-                name: new("DeviceModelResources", "PA_UNIT_1287", "7a045e02-c2e1-431f-91e7-bb69af907eaa", "S", "S") 
+                label: new("DeviceModelResources", "PA_UNIT_1287", "7a045e02-c2e1-431f-91e7-bb69af907eaa", "S", "S") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 43,
+				position: 43,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1289_Millisiemens,
-                name: new("DeviceModelResources", "PA_UNIT_1289", "5f5e722f-4082-4b1e-9ecb-4b3fc9022d97", "mS", "mS") 
+                label: new("DeviceModelResources", "PA_UNIT_1289", "5f5e722f-4082-4b1e-9ecb-4b3fc9022d97", "mS", "mS") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 44,
+				position: 44,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1290_Microsiemens,
-                name: new("DeviceModelResources", "PA_UNIT_1290", "b1cf666c-bd32-4dd7-a413-9bfad8dbf198", "µS", "µS") 
+                label: new("DeviceModelResources", "PA_UNIT_1290", "b1cf666c-bd32-4dd7-a413-9bfad8dbf198", "µS", "µS") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 45,
+				position: 45,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1291_Ohmmeters,
-                name: new("DeviceModelResources", "PA_UNIT_1291", "d7699754-f4e8-4577-94a6-17b2814cb0ba", "Ωm", "Ωm") 
+                label: new("DeviceModelResources", "PA_UNIT_1291", "d7699754-f4e8-4577-94a6-17b2814cb0ba", "Ωm", "Ωm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 46,
+				position: 46,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1292_Gigaohmmeters,
-                name: new("DeviceModelResources", "PA_UNIT_1292", "f4922f20-7a43-4c27-9ea5-034a637f0f59", "GΩm", "GΩm") 
+                label: new("DeviceModelResources", "PA_UNIT_1292", "f4922f20-7a43-4c27-9ea5-034a637f0f59", "GΩm", "GΩm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 47,
+				position: 47,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1293_Megaohmmeters,
-                name: new("DeviceModelResources", "PA_UNIT_1293", "26509200-7234-413a-b875-9be8b09fae5e", "MΩm", "MΩm") 
+                label: new("DeviceModelResources", "PA_UNIT_1293", "26509200-7234-413a-b875-9be8b09fae5e", "MΩm", "MΩm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 48,
+				position: 48,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1294_Kiloohmmeters,
-                name: new("DeviceModelResources", "PA_UNIT_1294", "8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3", "kΩm", "kΩm") 
+                label: new("DeviceModelResources", "PA_UNIT_1294", "8e0cd699-af4b-4bd8-a5c4-93aa9783a0b3", "kΩm", "kΩm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 49,
+				position: 49,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1295_Ohmcentimeters,
-                name: new("DeviceModelResources", "PA_UNIT_1295", "ed79411a-dbc6-43fa-811c-40f03bf1bf6e", "Ωcm", "Ωcm") 
+                label: new("DeviceModelResources", "PA_UNIT_1295", "ed79411a-dbc6-43fa-811c-40f03bf1bf6e", "Ωcm", "Ωcm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 50,
+				position: 50,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1296_Milliohmmeters,
-                name: new("DeviceModelResources", "PA_UNIT_1296", "53bcf10f-a5de-40c6-8ec8-81bca050719f", "mΩm", "mΩm") 
+                label: new("DeviceModelResources", "PA_UNIT_1296", "53bcf10f-a5de-40c6-8ec8-81bca050719f", "mΩm", "mΩm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 51,
+				position: 51,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1297_Microohmmeters,
-                name: new("DeviceModelResources", "PA_UNIT_1297", "efebd06d-cf36-440d-91b2-23beb66daf00", "µΩm", "µΩm") 
+                label: new("DeviceModelResources", "PA_UNIT_1297", "efebd06d-cf36-440d-91b2-23beb66daf00", "µΩm", "µΩm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 52,
+				position: 52,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1298_Nanoohmmeters,
-                name: new("DeviceModelResources", "PA_UNIT_1298", "09df85cc-08a6-491e-afdf-452afe6d78f9", "nΩm", "nΩm") 
+                label: new("DeviceModelResources", "PA_UNIT_1298", "09df85cc-08a6-491e-afdf-452afe6d78f9", "nΩm", "nΩm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 53,
+				position: 53,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1299_SiemensPerMeter,
-                name: new("DeviceModelResources", "PA_UNIT_1299", "36d324c7-07ec-4527-afbd-bb57e858c409", "S/m", "S/m") 
+                label: new("DeviceModelResources", "PA_UNIT_1299", "36d324c7-07ec-4527-afbd-bb57e858c409", "S/m", "S/m") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 54,
+				position: 54,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1300_MegasiemensPerMeter,
-                name: new("DeviceModelResources", "PA_UNIT_1300", "0215a56d-6f2a-4969-b474-33d69a6f94ac", "MS/m", "MS/m") 
+                label: new("DeviceModelResources", "PA_UNIT_1300", "0215a56d-6f2a-4969-b474-33d69a6f94ac", "MS/m", "MS/m") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 55,
+				position: 55,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1301_KilosiemensPerMeter,
-                name: new("DeviceModelResources", "PA_UNIT_1301", "972ce333-b82e-4880-bdc1-fd08117f4334", "kS/m", "kS/m") 
+                label: new("DeviceModelResources", "PA_UNIT_1301", "972ce333-b82e-4880-bdc1-fd08117f4334", "kS/m", "kS/m") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 56,
+				position: 56,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1302_MillisiemensPerCentimeter,
-                name: new("DeviceModelResources", "PA_UNIT_1302", "076d6d7b-bff2-4bb3-a1cf-02e81dbe5999", "mS/cm", "mS/cm") 
+                label: new("DeviceModelResources", "PA_UNIT_1302", "076d6d7b-bff2-4bb3-a1cf-02e81dbe5999", "mS/cm", "mS/cm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 57,
+				position: 57,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1303_MicrosiemensPerMillimeter,
-                name: new("DeviceModelResources", "PA_UNIT_1303", "7baaf3eb-a8c1-4139-99a1-ee69b9f56feb", "µS/mm", "µS/mm") 
+                label: new("DeviceModelResources", "PA_UNIT_1303", "7baaf3eb-a8c1-4139-99a1-ee69b9f56feb", "µS/mm", "µS/mm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 58,
+				position: 58,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1342_Percent,
-                name: new("DeviceModelResources", "PA_UNIT_1342", "f1d35af4-c592-4cac-9bab-f64bef714217", "%", "%") 
+                label: new("DeviceModelResources", "PA_UNIT_1342", "f1d35af4-c592-4cac-9bab-f64bef714217", "%", "%") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 59,
+				position: 59,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1347_CubicmeterPerSecond,
-                name: new("DeviceModelResources", "PA_UNIT_1347", "07d50f09-fe49-49dd-9309-7b953b57d498", "m3/s", "m3/s") 
+                label: new("DeviceModelResources", "PA_UNIT_1347", "07d50f09-fe49-49dd-9309-7b953b57d498", "m3/s", "m3/s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 60,
+				position: 60,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1348_CubicmeterPerMinute,
-                name: new("DeviceModelResources", "PA_UNIT_1348", "215a18e9-4196-48f0-af55-93124c4b1a7c", "m3/min", "m3/min") 
+                label: new("DeviceModelResources", "PA_UNIT_1348", "215a18e9-4196-48f0-af55-93124c4b1a7c", "m3/min", "m3/min") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 61,
+				position: 61,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1349_CubicmeterPerHour,
-                name: new("DeviceModelResources", "PA_UNIT_1349", "53ce8a62-d470-4b14-9c06-ce8af39114dc", "m3/h", "m3/h") 
+                label: new("DeviceModelResources", "PA_UNIT_1349", "53ce8a62-d470-4b14-9c06-ce8af39114dc", "m3/h", "m3/h") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 62,
+				position: 62,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1350_CubicmeterPerDay,
-                name: new("DeviceModelResources", "PA_UNIT_1350", "37797d31-edd9-4027-a8dd-751eec20b660", "m3/d", "m3/d") 
+                label: new("DeviceModelResources", "PA_UNIT_1350", "37797d31-edd9-4027-a8dd-751eec20b660", "m3/d", "m3/d") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 63,
+				position: 63,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1351_LitersPerSecond,
-                name: new("DeviceModelResources", "PA_UNIT_1351", "7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f", "l/s", "l/s") 
+                label: new("DeviceModelResources", "PA_UNIT_1351", "7b1c8a90-53dd-4e0a-83f4-4e625cdf8c8f", "l/s", "l/s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 64,
+				position: 64,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1352_LitersPerMinute,
-                name: new("DeviceModelResources", "PA_UNIT_1352", "ff94c35b-aa93-4b29-86e3-5707d81fef9a", "l/min", "l/min") 
+                label: new("DeviceModelResources", "PA_UNIT_1352", "ff94c35b-aa93-4b29-86e3-5707d81fef9a", "l/min", "l/min") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 65,
+				position: 65,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1353_LitersPerHour,
-                name: new("DeviceModelResources", "PA_UNIT_1353", "3a163bbd-0e3d-4a53-879f-f96a040bb7a3", "l/h", "l/h") 
+                label: new("DeviceModelResources", "PA_UNIT_1353", "3a163bbd-0e3d-4a53-879f-f96a040bb7a3", "l/h", "l/h") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 66,
+				position: 66,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1354_LitersPerDay,
-                name: new("DeviceModelResources", "PA_UNIT_1354", "8b2c5a1e-5721-4816-be46-6a4d63429cd3", "l/d", "l/d") 
+                label: new("DeviceModelResources", "PA_UNIT_1354", "8b2c5a1e-5721-4816-be46-6a4d63429cd3", "l/d", "l/d") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 67,
+				position: 67,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1356_CubicFeetPerSecond,
-                name: new("DeviceModelResources", "PA_UNIT_1356", "b6851b95-db9b-4a21-b688-a1c806df8974", "(cu ft)/s", "(cu ft)/s") 
+                label: new("DeviceModelResources", "PA_UNIT_1356", "b6851b95-db9b-4a21-b688-a1c806df8974", "(cu ft)/s", "(cu ft)/s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 68,
+				position: 68,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1357_CubicFeetPerMinute,
-                name: new("DeviceModelResources", "PA_UNIT_1357", "0277b135-3c21-46e1-9981-28ce974be955", "(cu ft)/min", "(cu ft)/min") 
+                label: new("DeviceModelResources", "PA_UNIT_1357", "0277b135-3c21-46e1-9981-28ce974be955", "(cu ft)/min", "(cu ft)/min") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 69,
+				position: 69,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1358_CubicFeetPerHour,
-                name: new("DeviceModelResources", "PA_UNIT_1358", "833e9158-2642-4f53-93f0-cd5ff9b0250a", "(cu ft)/h", "(cu ft)/h") 
+                label: new("DeviceModelResources", "PA_UNIT_1358", "833e9158-2642-4f53-93f0-cd5ff9b0250a", "(cu ft)/h", "(cu ft)/h") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 70,
+				position: 70,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1359_CubicFeetPerDay,
-                name: new("DeviceModelResources", "PA_UNIT_1359", "e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689", "(cu ft)/d", "(cu ft)/d") 
+                label: new("DeviceModelResources", "PA_UNIT_1359", "e33a0aca-7c6b-4bc8-ba8e-0b680f0bc689", "(cu ft)/d", "(cu ft)/d") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 71,
+				position: 71,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1362_GallonsPerSecond,
-                name: new("DeviceModelResources", "PA_UNIT_1362", "17f30f24-c493-4f6f-b432-84d3cbbd2cc3", "gal/s", "gal/s") 
+                label: new("DeviceModelResources", "PA_UNIT_1362", "17f30f24-c493-4f6f-b432-84d3cbbd2cc3", "gal/s", "gal/s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 72,
+				position: 72,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1363_GallonsPerMinute,
-                name: new("DeviceModelResources", "PA_UNIT_1363", "1463a1f8-edce-4ef7-8265-5567cfabfccf", "gal/min", "gal/min") 
+                label: new("DeviceModelResources", "PA_UNIT_1363", "1463a1f8-edce-4ef7-8265-5567cfabfccf", "gal/min", "gal/min") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 73,
+				position: 73,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1364_GallonsPerHour,
-                name: new("DeviceModelResources", "PA_UNIT_1364", "ea020f6c-d563-4125-9a27-a21b11facb20", "gal/h", "gal/h") 
+                label: new("DeviceModelResources", "PA_UNIT_1364", "ea020f6c-d563-4125-9a27-a21b11facb20", "gal/h", "gal/h") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 74,
+				position: 74,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1365_GallonsPerDay,
-                name: new("DeviceModelResources", "PA_UNIT_1365", "c2418ee9-78de-48b5-8f77-a6a6686e9dde", "gal/d", "gal/d") 
+                label: new("DeviceModelResources", "PA_UNIT_1365", "c2418ee9-78de-48b5-8f77-a6a6686e9dde", "gal/d", "gal/d") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 75,
+				position: 75,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1366_MegaGallonsPerDay,
-                name: new("DeviceModelResources", "PA_UNIT_1366", "7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1", "Mgal/d", "Mgal/d") 
+                label: new("DeviceModelResources", "PA_UNIT_1366", "7a919fd8-0eb0-4ce0-bd32-6204dab4e1e1", "Mgal/d", "Mgal/d") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 76,
+				position: 76,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1397_MolPerCubicMeter,
-                name: new("DeviceModelResources", "PA_UNIT_1397", "fd489fe3-9359-41d1-90d3-c6e1c978e816", "mol/m3", "mol/m3") 
+                label: new("DeviceModelResources", "PA_UNIT_1397", "fd489fe3-9359-41d1-90d3-c6e1c978e816", "mol/m3", "mol/m3") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 77,
+				position: 77,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1399_MolPerLiter,
-                name: new("DeviceModelResources", "PA_UNIT_1399", "7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd", "mol/l", "mol/l") 
+                label: new("DeviceModelResources", "PA_UNIT_1399", "7a2e8d29-4cf9-4bac-ad4e-5b94fce1ecdd", "mol/l", "mol/l") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 78,
+				position: 78,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1422_pH,
-                name: new("DeviceModelResources", "PA_UNIT_1422", "45394fe2-ec66-46ed-876f-56c45e4273cd", "pH", "pH") 
+                label: new("DeviceModelResources", "PA_UNIT_1422", "45394fe2-ec66-46ed-876f-56c45e4273cd", "pH", "pH") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 79,
+				position: 79,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1551_SiemensPerCentimeter,
-                name: new("DeviceModelResources", "PA_UNIT_1551", "5811aac9-2a91-4d64-95f2-edcbe23e833e", "S/cm", "S/cm") 
+                label: new("DeviceModelResources", "PA_UNIT_1551", "5811aac9-2a91-4d64-95f2-edcbe23e833e", "S/cm", "S/cm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 80,
+				position: 80,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1552_MicroSiemensPerCentimeter,
-                name: new("DeviceModelResources", "PA_UNIT_1552", "1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6", "µS/cm", "µS/cm") 
+                label: new("DeviceModelResources", "PA_UNIT_1552", "1caa3ed1-da22-4aa3-a2b4-1dc6a41c3df6", "µS/cm", "µS/cm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 81,
+				position: 81,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1553_MilliSiemensPerMeter,
-                name: new("DeviceModelResources", "PA_UNIT_1553", "f2f3f0f3-3b44-4873-aadd-2826f3b48173", "mS/m", "mS/m") 
+                label: new("DeviceModelResources", "PA_UNIT_1553", "f2f3f0f3-3b44-4873-aadd-2826f3b48173", "mS/m", "mS/m") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 82,
+				position: 82,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1554_MicroSiemensPerMeter,
-                name: new("DeviceModelResources", "PA_UNIT_1554", "8c3999aa-5db2-4ebb-8064-da0a43e74173", "µS/m", "µS/m") 
+                label: new("DeviceModelResources", "PA_UNIT_1554", "8c3999aa-5db2-4ebb-8064-da0a43e74173", "µS/m", "µS/m") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 83,
+				position: 83,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1562_PercentVolume,
-                name: new("DeviceModelResources", "PA_UNIT_1562", "a9a73480-eaaf-4765-914e-5a3b875c8bfb", "%Vol", "%Vol") 
+                label: new("DeviceModelResources", "PA_UNIT_1562", "a9a73480-eaaf-4765-914e-5a3b875c8bfb", "%Vol", "%Vol") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 84,
+				position: 84,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1995_TextualUnitDefinition,
-                name: new("DeviceModelResources", "PA_UNIT_1995", "1cd6871d-1518-4f77-9ddb-4ba270d77b20", "Textual unit definition", "Textual unit definition") 
+                label: new("DeviceModelResources", "PA_UNIT_1995", "1cd6871d-1518-4f77-9ddb-4ba270d77b20", "Textual unit definition", "Textual unit definition") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 85,
+				position: 85,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1997_None,
-                name: new("DeviceModelResources", "PA_UNIT_1997", "bf1183d6-a349-4e1d-b45c-3cbf846b0cf0", "None", "None") 
+                label: new("DeviceModelResources", "PA_UNIT_1997", "bf1183d6-a349-4e1d-b45c-3cbf846b0cf0", "None", "None") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 86,
+				position: 86,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1998_Unknown,
-                name: new("DeviceModelResources", "PA_UNIT_1998", "892b003c-08e1-4d0c-ae24-3266151d54e3", "Unknown (no value selected)", "Unknown (no value selected)") 
+                label: new("DeviceModelResources", "PA_UNIT_1998", "892b003c-08e1-4d0c-ae24-3266151d54e3", "Unknown (no value selected)", "Unknown (no value selected)") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 87,
+				position: 87,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34000_DeltaKelvins,
-                name: new("DeviceModelResources", "PA_UNIT_34000", "41255483-bb6f-4824-8283-72575c8b842c", "K", "K") 
+                label: new("DeviceModelResources", "PA_UNIT_34000", "41255483-bb6f-4824-8283-72575c8b842c", "K", "K") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 88,
+				position: 88,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34001_DeltaDegreesCelsius,
-                name: new("DeviceModelResources", "PA_UNIT_34001", "da7a304a-8a56-431d-9562-59d0aa1f24c2", "°C", "°C") 
+                label: new("DeviceModelResources", "PA_UNIT_34001", "da7a304a-8a56-431d-9562-59d0aa1f24c2", "°C", "°C") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 89,
+				position: 89,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34002_DeltaDegreesFahrenheit,
-                name: new("DeviceModelResources", "PA_UNIT_34002", "61c73dd4-d571-4bcf-aefb-f1b7021ccdd0", "°F", "°F") 
+                label: new("DeviceModelResources", "PA_UNIT_34002", "61c73dd4-d571-4bcf-aefb-f1b7021ccdd0", "°F", "°F") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 90,
+				position: 90,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34003_PercentPerKelvin,
-                name: new("DeviceModelResources", "PA_UNIT_34003", "815db442-9c66-4b4c-897f-9599267fc905", "%/K", "%/K") 
+                label: new("DeviceModelResources", "PA_UNIT_34003", "815db442-9c66-4b4c-897f-9599267fc905", "%/K", "%/K") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 91,
+				position: 91,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34004_PerKelvin,
-                name: new("DeviceModelResources", "PA_UNIT_34004", "bd0b2d73-e7f5-40c4-a736-628e7e24ce7b", "1/K", "1/K") 
+                label: new("DeviceModelResources", "PA_UNIT_34004", "bd0b2d73-e7f5-40c4-a736-628e7e24ce7b", "1/K", "1/K") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 92,
+				position: 92,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34005_PerMeter,
-                name: new("DeviceModelResources", "PA_UNIT_34005", "b1d41fae-c5cc-4f94-b75e-9a6e5f56b702", "1/m", "1/m") 
+                label: new("DeviceModelResources", "PA_UNIT_34005", "b1d41fae-c5cc-4f94-b75e-9a6e5f56b702", "1/m", "1/m") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 93,
+				position: 93,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34006_VoltsPerpH,
-                name: new("DeviceModelResources", "PA_UNIT_34006", "49a3ec5e-7836-4c57-bbe1-082c5d1bd472", "V/pH", "V/pH") 
+                label: new("DeviceModelResources", "PA_UNIT_34006", "49a3ec5e-7836-4c57-bbe1-082c5d1bd472", "V/pH", "V/pH") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 94,
+				position: 94,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34007_PercentPerVolt,
-                name: new("DeviceModelResources", "PA_UNIT_34007", "23bdb8e2-bc12-4354-a062-f5d8ebed1f9c", "%/V", "%/V") 
+                label: new("DeviceModelResources", "PA_UNIT_34007", "23bdb8e2-bc12-4354-a062-f5d8ebed1f9c", "%/V", "%/V") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 95,
+				position: 95,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34008_VoltsPerPercent,
-                name: new("DeviceModelResources", "PA_UNIT_34008", "a3713e29-3940-42dd-bde5-c78b34867af0", "V/%", "V/%") 
+                label: new("DeviceModelResources", "PA_UNIT_34008", "a3713e29-3940-42dd-bde5-c78b34867af0", "V/%", "V/%") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 96,
+				position: 96,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34009_PascalsPerAmpere,
-                name: new("DeviceModelResources", "PA_UNIT_34009", "768e9ec8-7077-4641-ba68-cde3b88c56c6", "Pa/A", "Pa/A") 
+                label: new("DeviceModelResources", "PA_UNIT_34009", "768e9ec8-7077-4641-ba68-cde3b88c56c6", "Pa/A", "Pa/A") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 97,
+				position: 97,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34010_AmperesPerPascal,
-                name: new("DeviceModelResources", "PA_UNIT_34010", "7ffc1078-12e5-44b6-b075-98f63637cd2c", "A/Pa", "A/Pa") 
+                label: new("DeviceModelResources", "PA_UNIT_34010", "7ffc1078-12e5-44b6-b075-98f63637cd2c", "A/Pa", "A/Pa") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 98,
+				position: 98,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34011_Month,
-                name: new("DeviceModelResources", "PA_UNIT_34011", "6597380f-4405-47d5-a4b0-07b0a644947b", "month", "month") 
+                label: new("DeviceModelResources", "PA_UNIT_34011", "6597380f-4405-47d5-a4b0-07b0a644947b", "month", "month") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 99,
+				position: 99,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34012_AmperesPerkgPerCubicmeter,
-                name: new("DeviceModelResources", "PA_UNIT_34012", "49f3b7bd-017c-491a-9271-3818cf39be9d", "A/(kg/m3)", "A/(kg/m3)") 
+                label: new("DeviceModelResources", "PA_UNIT_34012", "49f3b7bd-017c-491a-9271-3818cf39be9d", "A/(kg/m3)", "A/(kg/m3)") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 100,
+				position: 100,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34013_FormazineNephelometricUnits,
-                name: new("DeviceModelResources", "PA_UNIT_34013", "755d808c-a52b-425f-9c4e-4de5f1894cd4", "FNU", "FNU") 
+                label: new("DeviceModelResources", "PA_UNIT_34013", "755d808c-a52b-425f-9c4e-4de5f1894cd4", "FNU", "FNU") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 101,
+				position: 101,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34014_rH,
-                name: new("DeviceModelResources", "PA_UNIT_34014", "0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39", "rH", "rH") 
+                label: new("DeviceModelResources", "PA_UNIT_34014", "0bd4ae1f-f83f-4b1a-a185-7c1694cc6f39", "rH", "rH") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 102,
+				position: 102,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34015_GramsPerkg,
-                name: new("DeviceModelResources", "PA_UNIT_34015", "d724fd08-c61e-48a9-b157-96f8006ecb12", "g/kg", "g/kg") 
+                label: new("DeviceModelResources", "PA_UNIT_34015", "d724fd08-c61e-48a9-b157-96f8006ecb12", "g/kg", "g/kg") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 103,
+				position: 103,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34016_PersonalSalinityUnit,
-                name: new("DeviceModelResources", "PA_UNIT_34016", "2cd4314a-cac2-491e-8bca-6d805ae7319a", "psu", "psu") 
+                label: new("DeviceModelResources", "PA_UNIT_34016", "2cd4314a-cac2-491e-8bca-6d805ae7319a", "psu", "psu") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 104,
+				position: 104,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_34017__Kilobytes,
-                name: new("DeviceModelResources", "PA_UNIT_34017", "45cce1d4-54fb-48c3-a8ed-5268753775aa", "kB", "kB") 
+                label: new("DeviceModelResources", "PA_UNIT_34017", "45cce1d4-54fb-48c3-a8ed-5268753775aa", "kB", "kB") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 105,
+				position: 105,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1034_CubicMeter,
-                name: new("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3") 
+                label: new("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 106,
+				position: 106,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1011_Kilometer,
-                name: new("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km") 
+                label: new("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 107,
+				position: 107,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1012_Centimeter,
-                name: new("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm") 
+                label: new("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 108,
+				position: 108,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter,
-                name: new("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm") 
+                label: new("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 109,
+				position: 109,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1018_Foot,
-                name: new("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft") 
+                label: new("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 110,
+				position: 110,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1019_Inch,
-                name: new("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in") 
+                label: new("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 111,
+				position: 111,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1020_Yard,
-                name: new("DeviceModelResources", "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887", "yd", "yd") 
+                label: new("DeviceModelResources", "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887", "yd", "yd") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 112,
+				position: 112,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1021_Mile,
-                name: new("DeviceModelResources", "PA_UNIT_1021", "354c14be-6c04-40ce-bf2d-40e720195351", "mile", "mile") 
+                label: new("DeviceModelResources", "PA_UNIT_1021", "354c14be-6c04-40ce-bf2d-40e720195351", "mile", "mile") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 113,
+				position: 113,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1062_MillimeterPerSecond,
-                name: new("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s") 
+                label: new("DeviceModelResources", "PA_UNIT_1062", "188346ff-6f66-405d-a9c7-a930aefc56a0", "mm/s", "mm/s") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 114,
+				position: 114,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1083_PerMinute,
-                name: new("DeviceModelResources", "PA_UNIT_1083", "98b43e7e-e3d7-44e9-b32b-3a824df0440b", "1/min", "1/min") 
+                label: new("DeviceModelResources", "PA_UNIT_1083", "98b43e7e-e3d7-44e9-b32b-3a824df0440b", "1/min", "1/min") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 115,
+				position: 115,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1423_ppm,
-                name: new("DeviceModelResources", "PA_UNIT_1423", "4a28e030-e54a-4900-94a2-7ce811a080e8", "ppm", "ppm") 
+                label: new("DeviceModelResources", "PA_UNIT_1423", "4a28e030-e54a-4900-94a2-7ce811a080e8", "ppm", "ppm") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 116,
+				position: 116,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1424_ppb,
-                name: new("DeviceModelResources", "PA_UNIT_1424", "e7913443-444c-413f-b6b1-56108147cd7f", "ppb", "ppb") 
+                label: new("DeviceModelResources", "PA_UNIT_1424", "e7913443-444c-413f-b6b1-56108147cd7f", "ppb", "ppb") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 117,
+				position: 117,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1558_MilligramPerLiter,
-                name: new("DeviceModelResources", "PA_UNIT_1558", "3e3c4915-48d1-4d1f-b701-08d91f3ba4f8", "mg/l", "mg/l") 
+                label: new("DeviceModelResources", "PA_UNIT_1558", "3e3c4915-48d1-4d1f-b701-08d91f3ba4f8", "mg/l", "mg/l") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 118,
+				position: 118,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1159_MicroGramPerLiter,
-                name: new("DeviceModelResources", "PA_UNIT_1559", "d9da50cb-9cfd-4326-8527-d80303865052", "µg/l", "µg/l") 
+                label: new("DeviceModelResources", "PA_UNIT_1559", "d9da50cb-9cfd-4326-8527-d80303865052", "µg/l", "µg/l") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 119,
+				position: 119,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_1560_PercentSaturation,
-                name: new("DeviceModelResources", "PA_UNIT_1560", "f6408a13-fa05-4272-b399-1ba8a736e92b", "%SAT", "%SAT") 
+                label: new("DeviceModelResources", "PA_UNIT_1560", "f6408a13-fa05-4272-b399-1ba8a736e92b", "%SAT", "%SAT") 
 				)
 			,
             new EnumListItem (
-				ordinalNumber: 120,
+				position: 120,
                 value: (uint) regulator01_output_unipolar_minus_unit_Enumerated16_List.E_PA_UNIT_340018_CondTDSppm,
-                name: new("DeviceModelResources", "PA_UNIT_34018", "c0788f48-0807-4b5f-b4e3-7584ee68b1ea", "ppm", "ppm") 
+                label: new("DeviceModelResources", "PA_UNIT_34018", "c0788f48-0807-4b5f-b4e3-7584ee68b1ea", "ppm", "ppm") 
 				)
 			};
             // The list is built fresh on every call, so callers never share one EnumItemsList and
