@@ -17,6 +17,9 @@ namespace CoDIA.Infrastructure.Localization
 		}
 
 		public LocalizedString(string text) : this(null, null, null, text, null) { }
+		/// <summary>A text of a resource set without inline text: the key is shown (the resource files are not shipped).</summary>
+		public LocalizedString(string resourceSet, string key) : this(resourceSet, key, null, key, null) { }
+		public LocalizedString(string resourceSet, string key, string guid, string defaultText) : this(resourceSet, key, guid, defaultText, null) { }
 
 		public string ResourceSet { get; private set; }
 		public string Key { get; private set; }

@@ -20,6 +20,9 @@ namespace CoDIA.Extension.EDDDataTypes.List
 		public EnumItemsList(params IEnumListItem[] items) : this((IEnumerable<IEnumListItem>)items) { }
 
 		/// <summary>A copy of the list with all its items (valid or not).</summary>
+		/// <summary>Adds an item at the end of the list.</summary>
+		public void Add(IEnumListItem item) { _items.Add(item); }
+
 		public EnumItemsList GetCompleteList() { return new EnumItemsList((IEnumerable<IEnumListItem>)_items); }
 
 		/// <summary>Sets the label of the item at a position; true when there is one.</summary>

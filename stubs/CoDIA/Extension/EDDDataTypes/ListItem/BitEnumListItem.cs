@@ -6,5 +6,6 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 	public class BitEnumListItem : EnumListItem, IBitEnumListItem
 	{
 		public BitEnumListItem(long position, long value, LocalizedString label, object image = null) : base(position, value, label, image) { }
+		public BitEnumListItem(ulong position, ulong value, LocalizedString label) : base((long)position, (long)value, label) { }
 	}
 }
