@@ -1,6 +1,7 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
     using System;
     using System.Runtime.CompilerServices;
+    using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
     using global::CoDIA.Infrastructure;
     using global::CoDIA.Services;
     using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
