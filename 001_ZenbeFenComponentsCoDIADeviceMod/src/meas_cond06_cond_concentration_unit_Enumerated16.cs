@@ -3,6 +3,7 @@ using CoDIA.Extension.DataTypes.List;
 using CoDIA.Extension.DataTypes.List.ListItem;
 using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem.Atomic;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects;
 using CoDIA.Extension.Frameworks.DataObjects.Generator;
 using CoDIA.Extension.Frameworks.DataObjects.Members;

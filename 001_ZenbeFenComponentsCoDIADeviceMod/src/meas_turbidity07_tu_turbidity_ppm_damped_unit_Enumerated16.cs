@@ -13,6 +13,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.FunctionBlo
 using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.ParameterImplementation;
 using ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.RecordImplementation;
 using CoDIA.Infrastructure.Localization;
+using ListItem = CoDIA.Extension.EDDDataTypes.ListItem;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {

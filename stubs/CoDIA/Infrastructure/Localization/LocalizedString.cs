@@ -4,7 +4,7 @@ using System;
 namespace CoDIA.Infrastructure.Localization
 {
 	[Serializable]
-	public class LocalizedString
+	public class LocalizedString : ILocalizedString
 	{
 		public LocalizedString(string resourceSet, string key, string guid, string defaultText, string comment, params object[] args)
 		{
