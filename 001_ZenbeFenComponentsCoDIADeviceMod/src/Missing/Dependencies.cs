@@ -139,6 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     }
 
     // The global dependencies the model names but does not declare, one per parameter (MissingGlobalDep).
+    public class ai01_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai02_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai04_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai05_fsafe_value_global_dep : MissingGlobalDep { }
@@ -167,6 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class do05_fsafe_val_d_global_dep : MissingGlobalDep { }
     public class do06_fsafe_val_d_global_dep : MissingGlobalDep { }
     public class do07_fsafe_val_d_global_dep : MissingGlobalDep { }
+    public class do08_fsafe_val_d_global_dep : MissingGlobalDep { }
     public class image_count_used_prm_image_global_dep : MissingGlobalDep { }
     public class image_st_rev_global_dep : MissingGlobalDep { }
     public class inputanalog01_input_temperature_pv_global_dep : MissingGlobalDep { }
@@ -302,23 +304,32 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class mathematic04_math_degased_cond_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic04_math_degased_cond_pv_global_dep : MissingGlobalDep { }
     public class mathematic04_math_degased_cond_pv_time_global_dep : MissingGlobalDep { }
+    public class mathematic04_math_degased_cond_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class mathematic04_math_degased_cond_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic04_math_degased_cond_unit_global_dep : MissingGlobalDep { }
+    public class mathematic04_math_difference_cond_measurement_status_global_dep : MissingGlobalDep { }
+    public class mathematic04_math_difference_cond_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic04_math_difference_cond_unit_global_dep : MissingGlobalDep { }
+    public class mathematic04_math_difference_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic04_math_difference_pv_global_dep : MissingGlobalDep { }
     public class mathematic04_math_difference_pv_time_global_dep : MissingGlobalDep { }
     public class mathematic04_math_difference_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic04_math_difference_unit_global_dep : MissingGlobalDep { }
     public class mathematic04_math_ph_calculation_measurement_status_global_dep : MissingGlobalDep { }
+    public class mathematic04_math_ph_calculation_pv_global_dep : MissingGlobalDep { }
     public class mathematic04_math_ph_calculation_pv_time_global_dep : MissingGlobalDep { }
     public class mathematic04_math_ph_calculation_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class mathematic04_math_ph_calculation_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic04_math_ph_calculation_unit_global_dep : MissingGlobalDep { }
+    public class mathematic04_math_redundancy_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic04_math_redundancy_pv_time_global_dep : MissingGlobalDep { }
+    public class mathematic04_math_redundancy_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class mathematic04_math_redundancy_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic04_math_redundancy_unit_global_dep : MissingGlobalDep { }
     public class mathematic04_math_rh_calculation_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic04_math_rh_calculation_pv_global_dep : MissingGlobalDep { }
+    public class mathematic04_math_rh_calculation_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic04_math_rh_calculation_unit_global_dep : MissingGlobalDep { }
     public class mathematic05_math_degased_cond_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic05_math_degased_cond_pv_global_dep : MissingGlobalDep { }
     public class mathematic05_math_degased_cond_pv_time_global_dep : MissingGlobalDep { }
@@ -2109,18 +2120,24 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ph05_rh_meas_unit_global_dep : MissingGlobalDep { }
     public class meas_ph05_slope_global_dep : MissingGlobalDep { }
     public class meas_ph05_st_rev_global_dep : MissingGlobalDep { }
+    public class meas_ph06_glas_impedance_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph06_glas_impedance_pv_global_dep : MissingGlobalDep { }
     public class meas_ph06_glas_impedance_pv_time_global_dep : MissingGlobalDep { }
+    public class meas_ph06_glas_impedance_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph06_glas_impedance_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph06_glas_impedance_unit_global_dep : MissingGlobalDep { }
     public class meas_ph06_leakage_current_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph06_leakage_current_pv_global_dep : MissingGlobalDep { }
     public class meas_ph06_leakage_current_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ph06_leakage_current_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph06_leakage_current_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph06_leakage_current_unit_global_dep : MissingGlobalDep { }
+    public class meas_ph06_orp_mv_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph06_orp_mv_pv_global_dep : MissingGlobalDep { }
     public class meas_ph06_orp_mv_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ph06_orp_mv_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph06_orp_mv_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph06_orp_mv_unit_global_dep : MissingGlobalDep { }
     public class meas_ph06_orp_percent_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph06_orp_percent_pv_global_dep : MissingGlobalDep { }
     public class meas_ph06_orp_percent_range_begin_of_range_global_dep : MissingGlobalDep { }
@@ -2133,13 +2150,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ph06_ph_mv_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph06_ph_mv_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ph06_ph_mv_damped_pv_time_global_dep : MissingGlobalDep { }
+    public class meas_ph06_ph_mv_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph06_ph_mv_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph06_ph_mv_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_ph06_ph_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ph06_ph_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ph06_ph_temperature_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_ph06_ref_impedance_meas_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph06_ref_impedance_meas_pv_global_dep : MissingGlobalDep { }
+    public class meas_ph06_ref_impedance_meas_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ph06_ref_impedance_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph06_ref_impedance_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph06_rh_meas_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ph06_rh_meas_pv_global_dep : MissingGlobalDep { }
     public class meas_ph06_rh_meas_pv_time_global_dep : MissingGlobalDep { }
+    public class meas_ph06_rh_meas_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph06_rh_meas_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph06_rh_meas_unit_global_dep : MissingGlobalDep { }
     public class meas_ph06_st_rev_global_dep : MissingGlobalDep { }
@@ -3068,6 +3093,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class sensor04_sensor_serial_global_dep : MissingGlobalDep { }
     public class sensor04_sensor_sw_version_global_dep : MissingGlobalDep { }
     public class sensor04_st_rev_global_dep : MissingGlobalDep { }
+    public class sensor05_connected_sensor_type_global_dep : MissingGlobalDep { }
+    public class sensor05_current_diag_modul_global_dep : MissingGlobalDep { }
     public class sensor05_current_diag_ne107_status_global_dep : MissingGlobalDep { }
     public class sensor05_current_diag_sourcetype_global_dep : MissingGlobalDep { }
     public class sensor05_last_diag_code_global_dep : MissingGlobalDep { }
@@ -3076,11 +3103,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class sensor05_last_diag_sourcetype_global_dep : MissingGlobalDep { }
     public class sensor05_number_additional_diag_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_above_spec_temp_global_dep : MissingGlobalDep { }
+    public class sensor05_op_time_below_spec_temp_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_cap_calib_timer_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_cap_sterilisations_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_cip_cycles_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_sterilisations_global_dep : MissingGlobalDep { }
     public class sensor05_sensor_serial_global_dep : MissingGlobalDep { }
+    public class sensor05_sensor_sw_version_global_dep : MissingGlobalDep { }
     public class sensor05_sensor_tag_global_dep : MissingGlobalDep { }
     public class sensor05_st_rev_global_dep : MissingGlobalDep { }
     public class sensor06_connected_sensor_type_global_dep : MissingGlobalDep { }

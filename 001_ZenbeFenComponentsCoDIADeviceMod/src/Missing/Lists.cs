@@ -796,45 +796,33 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using System;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.EDDDataTypes.List;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Infrastructure.Localization;
-    using global::CoDIA.Extension.DataTypes;
+    using System.CodeDom.Compiler;
 
-    // As ao02_fsafe_type_Enumerated8 (same list of another channel).
-    	public class ao04_fsafe_type_Enumerated8 : IEDDEnumerationListProvider
-	{
-	    /// <summary>
-	    /// The values are sent to the device as written, so an existing value must never be
-	    /// renumbered.
-	    /// </summary>
-	    public enum ao04_fsafe_type_Enumerated8_List : uint
-	    {
-	        E_AODO_FSAFETYPE_0 = 0,	//Fail Safe Value is used as control regulator input
-	        E_AODO_FSAFETYPE_1 = 1,	//Storing last valid setpoint
-	        E_AODO_FSAFETYPE_2 = 2,	//Actuator goes to fail-safe position
-	    }
-	    /// <summary>
-	    /// A new list is built on every call, so callers may hold or alter it without affecting
-	    /// later calls.
-	    /// </summary>
-	    public EnumItemsList GetList()
-	    {
-	    // Each item passes its enum value twice, once as Int32 and once as UInt32. Since the
-	    // values are 0 to 2, both casts give the same number.
-	    EnumItemsList Items = new EnumItemsList( 
-	        new IEnumListItem[] {
-	            new EnumListItem((Int32)ao04_fsafe_type_Enumerated8_List.E_AODO_FSAFETYPE_0, (UInt32)ao04_fsafe_type_Enumerated8_List.E_AODO_FSAFETYPE_0, new LocalizedString("DeviceModelResources", "AODO_Failsafetype_0", "176b713e-36c9-4fbb-98e1-8a5e4908974b", "Fail Safe Value is used as control regulator input", "Fail Safe Value is used as control regulator input")),
-	            new EnumListItem((Int32)ao04_fsafe_type_Enumerated8_List.E_AODO_FSAFETYPE_1, (UInt32)ao04_fsafe_type_Enumerated8_List.E_AODO_FSAFETYPE_1, new LocalizedString("DeviceModelResources", "AODO_Failsafetype_1", "a34df540-7580-45e3-a6dc-df27e2d601f3", "Storing last valid setpoint", "Storing last valid setpoint")),
-	            new EnumListItem((Int32)ao04_fsafe_type_Enumerated8_List.E_AODO_FSAFETYPE_2, (UInt32)ao04_fsafe_type_Enumerated8_List.E_AODO_FSAFETYPE_2, new LocalizedString("DeviceModelResources", "AODO_Failsafetype_2", "1101d1b5-38d6-4d4c-b3b7-483247f1a69b", "Actuator goes to fail-safe position", "Actuator goes to fail-safe position"))
-	        }
-	        );
-	    return Items;
-	    }
+    // As ao01_fsafe_type_Enumerated8 (same list of another channel).
+        public class ao04_fsafe_type_Enumerated8 : IEDDEnumerationListProvider
+    {
+        public EnumItemsList GetList()
+        {
+            EnumItemsList localList = new EnumItemsList(new IEnumListItem[] { 
+                new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "AODO_Failsafetype_0", "176b713e-36c9-4fbb-98e1-8a5e4908974b", "Fail Safe Value is used as control regulator input", "Fail Safe Value is used as control regulator input", new object[0])), 
+                new EnumListItem(1, 1, new LocalizedString("DeviceModelResources", "AODO_Failsafetype_1", "a34df540-7580-45e3-a6dc-df27e2d601f3", "Storing last valid setpoint", "Storing last valid setpoint", new object[0])), 
+                new EnumListItem(2, 2, new LocalizedString("DeviceModelResources", "AODO_Failsafetype_2", "1101d1b5-38d6-4d4c-b3b7-483247f1a69b", "Actuator goes to fail-safe position", "Actuator goes to fail-safe position", new object[0]))
+             });
+            return localList;
+        }
 
-	}
+        [GeneratedCode("CoDIABuildTasks", "1.1.3572.17733")]
+        public enum ao04_fsafe_type_Enumerated8_List : uint
+        {
+            E_AODO_FSAFETYPE_0 = 0,
+            E_AODO_FSAFETYPE_1 = 1,
+            E_AODO_FSAFETYPE_2 = 2
+        }
+    }
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
@@ -6367,6 +6355,123 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
   }
 
     // As sensor03_connected_sensor_type_Enumerated8 (same list of another channel).
+      public class sensor05_connected_sensor_type_Enumerated8 : IEDDEnumerationListProvider
+  {
+    /// <summary>
+    /// Returns the list of enumeration items
+    /// </summary>
+    /// <returns></returns>
+    public EnumItemsList GetList()
+    {
+      return new EnumItemsList(new IEnumListItem[]
+      {
+        new EnumListItem(0x00, 0x00000000, new LocalizedString("DeviceModelResources", "None_Kein", "30b5aadf-e6d8-4be0-8395-1dc862e025ea", "None", "None")),
+        new EnumListItem(0x01, 0x00000001, new LocalizedString("DeviceModelResources", "SensorTypeDO_ampereometric", "fc1a771d-11d0-47b9-9ed2-3ce135f55760", "Oxygen (amp.)", "Oxygen (amp.)")),
+        new EnumListItem(0x02, 0x00000002, new LocalizedString("DeviceModelResources", "SensorTypeDO_optical", "0c7a7ffc-3d72-4503-83e6-c8d0a0aaf0fc", "Oxygen (opt.)", "Oxygen (opt.)")),
+        new EnumListItem(0x03, 0x00000003, new LocalizedString("DeviceModelResources", "SensorTypePhGlas", "9a9fc2c2-4111-4724-9fa1-b9a90ba357c7", "pH Glass", "pH Glass")),
+        new EnumListItem(0x04, 0x00000004, new LocalizedString("DeviceModelResources", "SensorTypePhOrpGlas", "b528e61e-a770-4a84-b08d-1c96c4a3eb57", "pH/ORP", "pH/ORP")),
+        new EnumListItem(0x05, 0x00000005, new LocalizedString("DeviceModelResources", "SensorTypePhIsfet", "0ba623aa-c6ba-49c1-bbfb-e0abffc309b0", "pH ISFET", "pH ISFET")),
+        new EnumListItem(0x06, 0x00000006, new LocalizedString("DeviceModelResources", "SensorTypeConductive", "c927bdd3-2588-4301-892b-80679464842c", "Cond c", "Cond c")),
+        new EnumListItem(0x07, 0x00000007, new LocalizedString("DeviceModelResources", "SensorTypeInductive", "f5db198c-9fcf-4e7e-b81e-b0b0995316c7", "Cond i", "Cond i")),
+        new EnumListItem(0x08, 0x00000008, new LocalizedString("DeviceModelResources", "SensorTypeRedoxGlas", "bdbf6021-eadd-43fd-aaf1-18b09a238eb2", "ORP", "ORP")),
+        new EnumListItem(0x09, 0x00000009, new LocalizedString("DeviceModelResources", "SensorTypeTurbidity", "a0063e50-2fc5-4ff2-bd7b-ab12c47fbfe2", "TU/TS", "TU/TS")),
+        new EnumListItem(0x0a, 0x0000000a, new LocalizedString("DeviceModelResources", "SensorTypeNitrate", "1c8334bc-c350-431f-9b1e-35d84c16701e", "Nitrate", "Nitrate")),
+        new EnumListItem(0x0b, 0x0000000b, new LocalizedString("DeviceModelResources", "SensorTypeISE", "800258e8-4908-4084-b0e5-f28b8c33fcc0", "ISE", "ISE")),
+        new EnumListItem(0x0c, 0x0000000c, new LocalizedString("DeviceModelResources", "SensorTypeSAC", "3a0ba3d6-1f62-487d-8cae-03b7e456414d", "SAC", "SAC")),
+        new EnumListItem(0x0d, 0x0000000d, new LocalizedString("DeviceModelResources", "SensorNameUIS", "c7994d5e-7923-4845-9f6a-8500b4392637", "Ultrasonic interface", "Ultrasonic interface")),
+        new EnumListItem(0x0e, 0x0000000e, new LocalizedString("DeviceModelResources", "SensorTypeChlor", "b089e33a-b84f-424f-9472-a6e54a96d87c", "Chlorine", "Chlorine")),
+        new EnumListItem(0x0f, 0x0000000f, new LocalizedString("DeviceModelResources", "e_sensorfsph1", "2af4b170-c2b3-11e2-8426-000c29ddfaa4", "E_SensorFSPH1", "E_SensorFSPH1")),
+        new EnumListItem(0x10, 0x00000010, new LocalizedString("DeviceModelResources", "e_sensorfslc1", "2af4b171-c2b3-11e2-a1ad-000c29ddfaa4", "E_SensorFSLC1", "E_SensorFSLC1")),
+        new EnumListItem(0x11, 0x00000011, new LocalizedString("DeviceModelResources", "e_sensorfsli1", "2af4b172-c2b3-11e2-babc-000c29ddfaa4", "E_SensorFSLI1", "E_SensorFSLI1")),
+        new EnumListItem(0x12, 0x00000012, new LocalizedString("DeviceModelResources", "SensorTypePhOrpGlas", "b528e61e-a770-4a84-b08d-1c96c4a3eb57", "pH/ORP", "pH/ORP"))
+      });
+    }
+
+    /// <summary>
+    /// Type of sensor
+    /// </summary>
+    public enum sensor05_connected_sensor_type_Enumerated8_List : uint
+    {
+      /// <summary>
+      /// Unknown
+      /// </summary>
+      E_SensorUnknown = 0x00000000,
+      /// <summary>
+      /// KSDO1
+      /// </summary>
+      E_SensorKSDO1 = 0x00000001,
+      /// <summary>
+      /// FKDO1
+      /// </summary>
+      E_SensorFKDO1 = 0x00000002,
+      /// <summary>
+      /// KSG1
+      /// </summary>
+      E_SensorKSG1 = 0x00000003,
+      /// <summary>
+      /// KSG2
+      /// </summary>
+      E_SensorKSG2 = 0x00000004,
+      /// <summary>
+      /// KSIS1
+      /// </summary>
+      E_SensorKSIS1 = 0x00000005,
+      /// <summary>
+      /// KSLC1
+      /// </summary>
+      E_SensorKSLC1 = 0x00000006,
+      /// <summary>
+      /// WSLI1
+      /// </summary>
+      E_SensorWSLI1 = 0x00000007,
+      /// <summary>
+      /// KSR1
+      /// </summary>
+      E_SensorKSR1 = 0x00000008,
+      /// <summary>
+      /// WSTU1
+      /// </summary>
+      E_SensorWSTU1 = 0x00000009,
+      /// <summary>
+      /// WSNC1
+      /// </summary>
+      E_SensorWSNC1 = 0x0000000A,
+      /// <summary>
+      /// FKIS1
+      /// </summary>
+      E_SensorFKIS1 = 0x0000000B,
+      /// <summary>
+      /// WSSA1
+      /// </summary>
+      E_SensorWSSA1 = 0x0000000C,
+      /// <summary>
+      /// CUS71D
+      /// </summary>
+      E_SensorCUS71D = 0x0000000D,
+      /// <summary>
+      /// KSCL1
+      /// </summary>
+      E_SensorKSCL1 = 0x0000000E,
+      /// <summary>
+      /// FSPH1
+      /// </summary>
+      E_SensorFSPH1 = 0x0000000F,
+      /// <summary>
+      /// FSLC1
+      /// </summary>
+      E_SensorFSLC1 = 0x00000010,
+      /// <summary>
+      /// FSLI1
+      /// </summary>
+      E_SensorFSLI1 = 0x00000011,
+      /// <summary>
+      /// KSK1
+      /// </summary>
+      E_SensorKSK1 = 0x00000012, 
+    }
+  }
+
+    // As sensor03_connected_sensor_type_Enumerated8 (same list of another channel).
       public class sensor06_connected_sensor_type_Enumerated8 : IEDDEnumerationListProvider
   {
     /// <summary>
@@ -7260,6 +7365,66 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         }
     }
 
+    // As sensor04_current_diag_modul_Enumerated8 (same list of another channel).
+        public class sensor05_current_diag_modul_Enumerated8 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider {
+        
+        /// <summary>
+        /// Item value 0 and item value 1 share the resource key "DiagTextSlotNumber1" and the same
+        /// resource id, so both positions are shown as "Slot 1". Changing the text for one changes
+        /// it for both.
+        /// </summary>
+        public global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList GetList() {
+            // For each item the list position and the value are equal, which holds for 0 to 10. A
+            // device value above 10 has no entry in this list.
+            global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList retVal = new global::CoDIA.Extension.EDDDataTypes.List.EnumItemsList(new global::CoDIA.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(0, 0, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagTextSlotNumber1", "66c262c8-ebfb-492d-aa10-fdeb8116b914", "Slot 1", "Slot 1", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(1, 1, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagTextSlotNumber1", "66c262c8-ebfb-492d-aa10-fdeb8116b914", "Slot 1", "Slot 1", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(2, 2, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagTextSlotNumber2", "18624bc2-eb2f-49eb-9c56-d7c59517b2a4", "Slot 2", "Slot 2", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(3, 3, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagTextSlotNumber3", "f08fc25d-6739-4424-8046-a2ee3b6df82f", "Slot 3", "Slot 3", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(4, 4, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagTextSlotNumber4", "a668ee41-eb51-43f5-8293-531019246e8e", "Slot 4", "Slot 4", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(5, 5, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagTextSlotNumber5", "91ee7767-66b6-4d08-8be6-ce1e77591830", "Slot 5", "Slot 5", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(6, 6, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagTextSlotNumber6", "a84f3136-e582-46fe-8ccb-416f3e5a215f", "Slot 6", "Slot 6", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(7, 7, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DiagTextSlotNumber7", "870114e3-1ce5-4805-92cc-987252c9835c", "Slot 7", "Slot 7", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(8, 8, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Sampler", "22b0d654-42f1-4e54-a54e-c925d9d0e087", "Sampler", "Sampler", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(9, 9, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Software", "0ae94003-0f03-4710-b8bb-509ae3520c41", "Software", "Software", new object[0])),
+                        new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(10, 10, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Analyzer", "7c90ee0f-212c-4c48-ae1c-bc67ba0c84d6", "Analyzer", "Analyzer", new object[0]))});
+            return retVal;
+        }
+        
+        /// <summary>
+        /// Values 0 to 7 map to E_FBD_Module0 to E_FBD_Module7, but the display texts run from Slot
+        /// 1 to Slot 7 with Slot 1 used twice, so an enum name and its shown text may not line up
+        /// by number.
+        /// </summary>
+        public enum sensor05_current_diag_modul_Enumerated8_List : uint {
+            
+            E_FBD_Module0 = 0,
+            
+            E_FBD_Module1 = 1,
+            
+            E_FBD_Module2 = 2,
+            
+            E_FBD_Module3 = 3,
+            
+            E_FBD_Module4 = 4,
+            
+            E_FBD_Module5 = 5,
+            
+            E_FBD_Module6 = 6,
+            
+            E_FBD_Module7 = 7,
+            
+            /// <summary>
+            /// Values 8 to 10 are shown as Sampler, Software and Analyzer rather than as slots.
+            /// </summary>
+            E_FBD_FMSY1 = 8,
+            
+            E_FBD_Software = 9,
+            
+            E_FBD_FXAB1 = 10,
+        }
+    }
+
     // As sensor04_current_diag_modul_Enumerated8 (same list of a parameter of the same name ending).
         public class sensor05_last_diag_modul_Enumerated8 : global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider {
         
@@ -7646,6 +7811,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         }
     }
 
+    public class ai01_out_status_Enumerated8 : MissingStatusList { }
     public class ai02_out_status_Enumerated8 : MissingStatusList { }
     public class ai03_out_status_Enumerated8 : MissingStatusList { }
     public class ai04_out_status_Enumerated8 : MissingStatusList { }
@@ -7681,6 +7847,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class do05_sp_d_status_Enumerated8 : MissingStatusList { }
     public class do06_sp_d_status_Enumerated8 : MissingStatusList { }
     public class do07_sp_d_status_Enumerated8 : MissingStatusList { }
+    public class do08_sp_d_status_Enumerated8 : MissingStatusList { }
     public class inputanalog01_input_temperature_measurement_status_Enumerated8 : MissingStatusList { }
     public class inputanalog02_input_temperature_measurement_status_Enumerated8 : MissingStatusList { }
     public class inputanalog03_input_temperature_measurement_status_Enumerated8 : MissingStatusList { }
@@ -7746,17 +7913,21 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class io_out_04_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_05_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_06_measurement_status_Enumerated8 : MissingStatusList { }
+    public class io_out_07_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_08_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_09_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_10_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_11_measurement_status_Enumerated8 : MissingStatusList { }
+    public class io_out_12_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_13_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_14_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_15_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_16_measurement_status_Enumerated8 : MissingStatusList { }
     public class io_out_d_01_status_Enumerated8 : MissingStatusList { }
+    public class io_out_d_02_status_Enumerated8 : MissingStatusList { }
     public class io_out_d_03_status_Enumerated8 : MissingStatusList { }
     public class io_out_d_04_status_Enumerated8 : MissingStatusList { }
+    public class io_out_d_05_status_Enumerated8 : MissingStatusList { }
     public class io_out_d_06_status_Enumerated8 : MissingStatusList { }
     public class io_out_d_07_status_Enumerated8 : MissingStatusList { }
     public class io_out_d_08_status_Enumerated8 : MissingStatusList { }
@@ -7765,6 +7936,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class io_sp_03_status_Enumerated8 : MissingStatusList { }
     public class io_sp_04_status_Enumerated8 : MissingStatusList { }
     public class io_sp_d_01_status_Enumerated8 : MissingStatusList { }
+    public class io_sp_d_02_status_Enumerated8 : MissingStatusList { }
     public class io_sp_d_03_status_Enumerated8 : MissingStatusList { }
     public class io_sp_d_04_status_Enumerated8 : MissingStatusList { }
     public class io_sp_d_05_status_Enumerated8 : MissingStatusList { }
@@ -7798,7 +7970,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class mathematic03_math_redundancy_measurement_status_Enumerated8 : MissingStatusList { }
     public class mathematic03_math_rh_calculation_measurement_status_Enumerated8 : MissingStatusList { }
     public class mathematic04_math_degased_cond_measurement_status_Enumerated8 : MissingStatusList { }
+    public class mathematic04_math_difference_cond_measurement_status_Enumerated8 : MissingStatusList { }
+    public class mathematic04_math_difference_measurement_status_Enumerated8 : MissingStatusList { }
     public class mathematic04_math_ph_calculation_measurement_status_Enumerated8 : MissingStatusList { }
+    public class mathematic04_math_redundancy_measurement_status_Enumerated8 : MissingStatusList { }
     public class mathematic04_math_rh_calculation_measurement_status_Enumerated8 : MissingStatusList { }
     public class mathematic05_math_degased_cond_measurement_status_Enumerated8 : MissingStatusList { }
     public class mathematic05_math_difference_cond_measurement_status_Enumerated8 : MissingStatusList { }
@@ -8105,12 +8280,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ph05_ph_temperature_damped_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph05_ref_impedance_meas_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph05_rh_meas_measurement_status_Enumerated8 : MissingStatusList { }
+    public class meas_ph06_glas_impedance_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph06_leakage_current_measurement_status_Enumerated8 : MissingStatusList { }
+    public class meas_ph06_orp_mv_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph06_orp_percent_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph06_ph_compensated_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph06_ph_mv_damped_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph06_ph_temperature_damped_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph06_ref_impedance_meas_measurement_status_Enumerated8 : MissingStatusList { }
+    public class meas_ph06_rh_meas_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph07_glas_impedance_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph07_leakage_current_measurement_status_Enumerated8 : MissingStatusList { }
     public class meas_ph07_orp_mv_measurement_status_Enumerated8 : MissingStatusList { }
