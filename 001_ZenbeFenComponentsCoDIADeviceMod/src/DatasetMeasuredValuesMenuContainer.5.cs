@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			// The value list is passed as a type, not as an instance, so the nested MenuItemList
 			// class must exist under exactly this name. Renaming the builder without renaming the
 			// nested type, or the reverse, breaks the link between the tab and its items.
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pb_obsersensor05identification_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pb_obsersensor05identification_MenuItemList)));
 			// The label takes a resource file name, a resource key, a unique identifier and two
 			// fallback texts. The key "sensor_tagidentification" is shared with sensor 07, but the
 			// identifier differs, so a copied builder needs a new identifier even when the key and
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_6pbb_obserprocess_valuesmeas_ph06_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_6pbb_obserprocess_valuesmeas_ph06_MenuItemList)));
 			// Several tabs show the same text "Process values". Only the key and identifier tell
 			// them apart, so the displayed caption alone cannot be used to find the right builder.
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "meas_ph06process values", "0797f572-c2b3-11e2-a59b-000c29ddfaa4", @"Process values", @"Process values"));
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserai_05ai05_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserai_05ai05_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "ai05ai 05", "06c62680-c2b3-11e2-ac88-000c29ddfaa4", @"AI 05", @"AI 05"));
 			return attributes.ToArray();
 		}
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pb_obseriofrom_ao_04_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pb_obseriofrom_ao_04_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "sp_04from ao 04", "09a467a6-c2b3-11e2-b129-000c29ddfaa4", @"from AO 04", @"from AO 04"));
 			return attributes.ToArray();
 		}
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pb_obsersensor07identification_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pb_obsersensor07identification_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "sensor_tagidentification", "097bf7bc-c2b3-11e2-9809-000c29ddfaa4", @"Identification", @"Identification"));
 			return attributes.ToArray();
 		}
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_3pbb_obserprocess_valuesmeas_oxygen03_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_3pbb_obserprocess_valuesmeas_oxygen03_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "meas_oxygen03process values", "073d5251-c2b3-11e2-a0f4-000c29ddfaa4", @"Process values", @"Process values"));
 			return attributes.ToArray();
 		}
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserdo_02do02_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserdo_02do02_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "do02do 02", "092fac72-c2b3-11e2-9374-000c29ddfaa4", @"DO 02", @"DO 02"));
 			return attributes.ToArray();
 		}
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pb_obseriofrom_ao_02_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pb_obseriofrom_ao_02_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "sp_02from ao 02", "09a46796-c2b3-11e2-a9ff-000c29ddfaa4", @"from AO 02", @"from AO 02"));
 			return attributes.ToArray();
 		}
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pb_obseriofrom_ao_03_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pb_obseriofrom_ao_03_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "sp_03from ao 03", "09a4679e-c2b3-11e2-b1ea-000c29ddfaa4", @"from AO 03", @"from AO 03"));
 			return attributes.ToArray();
 		}
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserdi_07di07_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserdi_07di07_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "di07di 07", "08c6b172-c2b3-11e2-903a-000c29ddfaa4", @"DI 07", @"DI 07"));
 			return attributes.ToArray();
 		}
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pb_obseriofrom_ao_01_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pb_obseriofrom_ao_01_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "sp_01from ao 01", "09a4678e-c2b3-11e2-933e-000c29ddfaa4", @"from AO 01", @"from AO 01"));
 			return attributes.ToArray();
 		}
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserdi_02di02_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserdi_02di02_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "di02di 02", "0813dc32-c2b3-11e2-a698-000c29ddfaa4", @"DI 02", @"DI 02"));
 			return attributes.ToArray();
 		}
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserai_02ai02_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserai_02ai02_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "ai02ai 02", "069663f2-c2b3-11e2-aac0-000c29ddfaa4", @"AI 02", @"AI 02"));
 			return attributes.ToArray();
 		}
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserdo_03do03_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserdo_03do03_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "do03do 03", "09392251-c2b3-11e2-be14-000c29ddfaa4", @"DO 03", @"DO 03"));
 			return attributes.ToArray();
 		}
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserdi_04di04_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserdi_04di04_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "di04di 04", "0845e8b0-c2b3-11e2-a108-000c29ddfaa4", @"DI 04", @"DI 04"));
 			return attributes.ToArray();
 		}
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pb_obsermeas_ise03ise_1_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pb_obsermeas_ise03ise_1_MenuItemList)));
 			// The number in the key prefix, 1 here, must match the channel in the caption "ISE 1";
 			// ISE 3 below uses "_3" in the same way.
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "ise_concentration_damped_1ise 1", "0987de9d-c2b3-11e2-909a-000c29ddfaa4", @"ISE 1", @"ISE 1"));
@@ -329,7 +329,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_5pbb_obserprocess_valuesmeas_chlor05_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_5pbb_obserprocess_valuesmeas_chlor05_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "meas_chlor05process values", "0869c461-c2b3-11e2-b001-000c29ddfaa4", @"Process values", @"Process values"));
 			return attributes.ToArray();
 		}
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obserfunction_blockspbb_obserdo_07do07_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obserfunction_blockspbb_obserdo_07do07_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "do07do 07", "096402e0-c2b3-11e2-be48-000c29ddfaa4", @"DO 07", @"DO 07"));
 			return attributes.ToArray();
 		}
@@ -358,7 +358,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pbb_obsersensor_7pbb_obserprocess_valuesmeas_ph07_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pbb_obsersensor_7pbb_obserprocess_valuesmeas_ph07_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "meas_ph07process values", "07b93911-c2b3-11e2-8628-000c29ddfaa4", @"Process values", @"Process values"));
 			return attributes.ToArray();
 		}
@@ -373,7 +373,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			attributes.Add(new EDDMenuConstraintAttribute());
 			attributes.Add(new ConstantEDDMenuAccessAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuMethodAccess.READ));
 			attributes.Add(new ConstantEDDMenuStyleAttribute(global::CoDIA.Extension.EDDDataTypes.EnumMenuStyle.TAB));
-			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetMeasuredValuesMenuContainer.online_pb_obsermeas_ise03ise_3_MenuItemList)));
+			attributes.Add(new ConstantEDDMenuValueListAttribute(typeof(online_pb_obsermeas_ise03ise_3_MenuItemList)));
 			attributes.Add(new ConstantLabelAttribute("DeviceModelResources", "ise_concentration_damped_3ise 3", "098f0a9e-c2b3-11e2-8456-000c29ddfaa4", @"ISE 3", @"ISE 3"));
 			return attributes.ToArray();
 		}

@@ -27,8 +27,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)78,false),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_0_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_0_Enumerated8)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_0_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise03_ise_meas_mode_electrode_0_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_meas_mode_electrode_0","0a6cc054-c2b3-11e2-833b-000c29ddfaa4","Measurement Mode ISE0","Measurement Mode ISE0"),
                 };
                 return attrs;
@@ -44,8 +44,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)80,false),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_2_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_2_Enumerated8)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_2_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise03_ise_meas_mode_electrode_2_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_meas_mode_electrode_2","0a6cc055-c2b3-11e2-8bbd-000c29ddfaa4","Measurement Mode ISE2","Measurement Mode ISE2"),
                 };
                 return attrs;
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)114,false,(byte)0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_range_1_begin_of_range_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1","$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_damped_range_1_begin_of_range_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1","$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_voltage_damped_range_1_begin_of_range","fa7fc18a-c2b2-11e2-a7ad-000c29ddfaa4","ORPmV.Range.Begin_of_Range","ORPmV.Range.Begin_of_Range"),
                 };
                 return attrs;
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)99,false,(byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_range_0_end_of_range_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0","$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_range_0_end_of_range_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0","$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_ph_damped_range_0_end_of_range","fa4b43e4-c2b2-11e2-98b8-000c29ddfaa4","pH.Range.End_of_Range","pH.Range.End_of_Range"),
                 };
                 return attrs;
@@ -94,8 +94,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)109,true,(byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_0_measurement_status_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0","$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_0_measurement_status_Enumerated8)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_damped_0_measurement_status_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0","$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise03_ise_voltage_damped_0_measurement_status_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_voltage_damped_0_measurement_status","fad0c7b3-c2b2-11e2-9b3a-000c29ddfaa4","ORPmV.Value.Status","ORPmV.Value.Status"),
                 };
                 return attrs;
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)112,true,(byte)5),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_1_pv_time_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1","$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_damped_1_pv_time_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1","$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_voltage_damped_1_pv_time","fa310529-c2b2-11e2-a5db-000c29ddfaa4","ORPmV.Value.PV_Time","ORPmV.Value.PV_Time"),
                 };
                 return attrs;
@@ -129,8 +129,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)130,false),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_type_electrode_1_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_type_electrode_1_Enumerated8)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_type_electrode_1_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise03_ise_meas_type_electrode_1_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_meas_type_electrode_1","0a6cc056-c2b3-11e2-beb0-000c29ddfaa4","Measurement Mode ISE1","Measurement Mode ISE1"),
                 };
                 return attrs;
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)93,false,(byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_concentration_damped_range_2_end_of_range_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2","$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_concentration_damped_range_2_end_of_range_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2","$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_concentration_damped_range_2_end_of_range","fa6582b6-c2b2-11e2-bbf2-000c29ddfaa4","Concentration.Range.End_of_Range","Concentration.Range.End_of_Range"),
                 };
                 return attrs;
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)82,true,(byte)5),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_temperature_damped_pv_time_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_temperature_damped_pv_time_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_temperature_damped_pv_time","fa8ba865-c2b2-11e2-a845-000c29ddfaa4","Temperature.Value.PV_Time","Temperature.Value.PV_Time"),
                 };
                 return attrs;
@@ -184,8 +184,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)113,false),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_unit_1_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1","$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_unit_1_Enumerated16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_damped_unit_1_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_1","$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise03_ise_voltage_damped_unit_1_Enumerated16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_voltage_damped_unit_1","0a6cc057-c2b3-11e2-af57-000c29ddfaa4","ORPmV.Unit","ORPmV.Unit"),
                 };
                 return attrs;
@@ -202,8 +202,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)119,false),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,true),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_unit_3_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3","$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_voltage_damped_unit_3_Enumerated16)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_voltage_damped_unit_3_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3","$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise03_ise_voltage_damped_unit_3_Enumerated16)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_voltage_damped_unit_3","0a6cc058-c2b3-11e2-b6e6-000c29ddfaa4","ORPmV.Unit","ORPmV.Unit"),
                 };
                 return attrs;
@@ -220,8 +220,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)97,true,(byte)4),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_0_measurement_status_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0","$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_0_measurement_status_Enumerated8)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_0_measurement_status_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_0","$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise03_ise_ph_damped_0_measurement_status_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_ph_damped_0_measurement_status","fab688d6-c2b2-11e2-8aec-000c29ddfaa4","pH.Value.Status","pH.Value.Status"),
                 };
                 return attrs;
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)108,false,(byte)0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_ph_damped_range_3_begin_of_range_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3","$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_ph_damped_range_3_begin_of_range_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_3","$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_ph_damped_range_3_begin_of_range","fa337626-c2b2-11e2-9f38-000c29ddfaa4","pH.Range.Begin_of_Range","pH.Range.Begin_of_Range"),
                 };
                 return attrs;
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)91,true,(byte)0),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_concentration_damped_2_pv_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2","$.Parameters.sensor03.sensor03_active_sensor_type","$.Parameters.meas_ise03.meas_ise03_ise_concentration_damped_unit_2"),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_concentration_damped_2_pv_global_dep),"$.Parameters.meas_ise03.meas_ise03_ise_meas_mode_electrode_2","$.Parameters.sensor03.sensor03_active_sensor_type","$.Parameters.meas_ise03.meas_ise03_ise_concentration_damped_unit_2"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources","_unit","0a6f0a40-c2b3-11e2-b384-000c29ddfaa4","unit","UNIT"),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_concentration_damped_2_pv","faaaa1fb-c2b2-11e2-9ed3-000c29ddfaa4","Concentration.Value.PV","Concentration.Value.PV"),
                 };
@@ -275,8 +275,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(27,(byte)81,false),
                     new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
-                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_3_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_ise03Container.meas_ise03_ise_meas_mode_electrode_3_Enumerated8)),
+                    new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ise03_ise_meas_mode_electrode_3_global_dep),"$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ise03_ise_meas_mode_electrode_3_Enumerated8)),
                     new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","meas_ise03_ise_meas_mode_electrode_3","0a6f0a41-c2b3-11e2-958c-000c29ddfaa4","Measurement Mode ISE3","Measurement Mode ISE3"),
                 };
                 return attrs;

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(84)), true, ((byte)(0))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_transmission_damped_pv_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_sac03.meas_sac03_sac_transmission_damped_unit"),
+                    new DependencyAttribute(typeof(meas_sac03_sac_transmission_damped_pv_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_sac03.meas_sac03_sac_transmission_damped_unit"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "09b9eb12-c2b3-11e2-b97e-000c29ddfaa4", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_transmission_damped_pv", "f9f311c8-c2b2-11e2-9e08-000c29ddfaa4", "Transmission.Value.PV", "Transmission.Value.PV")
                 };
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(71)), true),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_st_rev_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DependencyAttribute(typeof(meas_sac03_st_rev_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new RefreshParametersAttribute("meas_sac03_sac_toc_damped_pv", "meas_sac03_sac_sac_damped_measurement_status", "meas_sac03_sac_absorption_damped_pv", "meas_sac03_sac_khb_damped_pv", "meas_sac03_sac_csb_damped_measurement_status", "meas_sac03_sac_csb_damped_pv_time", "meas_sac03_sac_doc_damped_range_begin_of_range", "meas_sac03_sac_transmission_damped_range_begin_of_range", "meas_sac03_sac_temperature_damped_pv", "meas_sac03_sac_absorption_damped_range_begin_of_range", "meas_sac03_sac_temperature_damped_unit", "meas_sac03_sac_toc_damped_unit", "meas_sac03_sac_temperature_damped_range_end_of_range", "meas_sac03_sac_sac_damped_pv_time", "meas_sac03_sac_temperature_damped_measurement_status", "meas_sac03_sac_csb_damped_range_begin_of_range", "meas_sac03_sac_transmission_damped_pv_time", "meas_sac03_sac_toc_damped_range_begin_of_range", "meas_sac03_sac_sac_damped_unit", "meas_sac03_sac_temperature_damped_range_begin_of_range", "meas_sac03_sac_csb_damped_range_end_of_range", "meas_sac03_sac_khb_damped_unit", "meas_sac03_sac_absorption_damped_pv_time", "meas_sac03_sac_doc_damped_range_end_of_range", "meas_sac03_sac_doc_damped_unit", "meas_sac03_sac_temperature_damped_pv_time", "meas_sac03_sac_absorption_damped_measurement_status", "meas_sac03_sac_transmission_damped_range_end_of_range", "meas_sac03_sac_bsb_damped_range_begin_of_range", "meas_sac03_sac_sac_damped_range_begin_of_range", "meas_sac03_sac_sac_damped_range_end_of_range", "meas_sac03_sac_csb_damped_pv", "meas_sac03_sac_csb_damped_unit", "meas_sac03_sac_transmission_damped_pv", "meas_sac03_sac_doc_damped_pv_time", "meas_sac03_sac_bsb_damped_measurement_status", "meas_sac03_sac_bsb_damped_unit", "meas_sac03_sac_khb_damped_measurement_status", "meas_sac03_sac_toc_damped_range_end_of_range", "meas_sac03_sac_transmission_damped_measurement_status", "meas_sac03_sac_toc_damped_pv_time", "meas_sac03_sac_absorption_damped_range_end_of_range", "meas_sac03_sac_khb_damped_range_end_of_range", "meas_sac03_sac_bsb_damped_range_end_of_range", "meas_sac03_sac_doc_damped_pv", "meas_sac03_sac_toc_damped_measurement_status", "meas_sac03_sac_absorption_damped_unit", "meas_sac03_sac_sac_damped_pv", "meas_sac03_sac_bsb_damped_pv", "meas_sac03_sac_transmission_damped_unit", "meas_sac03_sac_bsb_damped_pv_time", "meas_sac03_sac_khb_damped_pv_time", "meas_sac03_sac_khb_damped_range_begin_of_range", "meas_sac03_sac_doc_damped_measurement_status"),
                     new ConstantLabelAttribute("DeviceModelResources", "st_rev", "09b9eb13-c2b3-11e2-8e89-000c29ddfaa4", "ST_REV", "ST_REV"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_ST_REV", "5b396bbe-a300-47b5-b533-8f8a6a5153aa", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.", "The revision level of the static data associated with the block. The Static Revision No. is changed by the device each time data are written to the static parameter.")
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(96)), true, ((byte)(5))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_doc_damped_pv_time_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DependencyAttribute(typeof(meas_sac03_sac_doc_damped_pv_time_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_doc_damped_pv_time", "fa9ebb23-c2b2-11e2-90f5-000c29ddfaa4", "DOC.Value.PV_Time", "DOC.Value.PV_Time")
                 };
                 return result;
@@ -91,8 +91,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(99)), true, ((byte)(4))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_bsb_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_bsb_damped_measurement_status_Enumerated8)),
+                    new DependencyAttribute(typeof(meas_sac03_sac_bsb_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_bsb_damped_measurement_status_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_measurement_status", "fa7b06c7-c2b2-11e2-bdb9-000c29ddfaa4", "SAC_BSB_DAMPED.Status", "SAC_BSB_DAMPED.Status")
                 };
                 return result;
@@ -112,8 +112,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(100)), false),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_bsb_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_bsb_damped_unit_Enumerated16)),
+                    new DependencyAttribute(typeof(meas_sac03_sac_bsb_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_bsb_damped_unit_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "sac_bsb_damped_unit", "09b9eb14-c2b3-11e2-acd7-000c29ddfaa4", "SAC_BSB_DAMPED_UNIT", "SAC_BSB_DAMPED_UNIT")
                 };
                 return result;
@@ -130,8 +130,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(102)), true, ((byte)(4))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_khb_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_khb_damped_measurement_status_Enumerated8)),
+                    new DependencyAttribute(typeof(meas_sac03_sac_khb_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_khb_damped_measurement_status_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_khb_damped_measurement_status", "fab688fe-c2b2-11e2-8d00-000c29ddfaa4", "KHB.Value.Status", "KHB.Value.Status")
                 };
                 return result;
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(95)), false, ((byte)(4))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_toc_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DependencyAttribute(typeof(meas_sac03_sac_toc_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_toc_damped_range_end_of_range", "fa29d943-c2b2-11e2-89b2-000c29ddfaa4", "SAC_TOC_DAMPED_RANGE.End_of_Range", "SAC_TOC_DAMPED_RANGE.End_of_Range")
                 };
                 return result;
@@ -168,8 +168,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(84)), true, ((byte)(4))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_transmission_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_transmission_damped_measurement_status_Enumerated8)),
+                    new DependencyAttribute(typeof(meas_sac03_sac_transmission_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_transmission_damped_measurement_status_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_transmission_damped_measurement_status", "f9f311c9-c2b2-11e2-b67f-000c29ddfaa4", "Transmission.Value.Status", "Transmission.Value.Status")
                 };
                 return result;
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(93)), true, ((byte)(5))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_toc_damped_pv_time_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DependencyAttribute(typeof(meas_sac03_sac_toc_damped_pv_time_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_toc_damped_pv_time", "fac26fb5-c2b2-11e2-bedf-000c29ddfaa4", "TOC.Value.PV_Time", "TOC.Value.PV_Time")
                 };
                 return result;
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(89)), false, ((byte)(4))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_absorption_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DependencyAttribute(typeof(meas_sac03_sac_absorption_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_absorption_damped_range_end_of_range", "fad0c791-c2b2-11e2-aecd-000c29ddfaa4", "Absorbtion.Range.End_of_Range", "Absorbtion.Range.End_of_Range")
                 };
                 return result;
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(104)), false, ((byte)(4))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_khb_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DependencyAttribute(typeof(meas_sac03_sac_khb_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_khb_damped_range_end_of_range", "faad12f5-c2b2-11e2-baf0-000c29ddfaa4", "KHB.Range.End_of_Range", "KHB.Range.End_of_Range")
                 };
                 return result;
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(101)), false, ((byte)(4))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DependencyAttribute(typeof(meas_sac03_sac_bsb_damped_range_end_of_range_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_bsb_damped_range_end_of_range", "fa0fc18f-c2b2-11e2-a80f-000c29ddfaa4", "DOC.Range.End_of_Range", "DOC.Range.End_of_Range")
                 };
                 return result;
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(96)), true, ((byte)(0))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_doc_damped_pv_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_sac03.meas_sac03_sac_doc_damped_unit"),
+                    new DependencyAttribute(typeof(meas_sac03_sac_doc_damped_pv_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type", "$.Parameters.meas_sac03.meas_sac03_sac_doc_damped_unit"),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "09bc3500-c2b3-11e2-84ef-000c29ddfaa4", "unit", "UNIT"),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_doc_damped_pv", "fa9ebb21-c2b2-11e2-9881-000c29ddfaa4", "DOC.Value.PV", "DOC.Value.PV")
                 };
@@ -275,8 +275,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(((byte)(19)), ((byte)(93)), true, ((byte)(4))),
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
-                    new DependencyAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_toc_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
-                    new DynamicEDDEnumeratedListAttribute(typeof(DatasetParameterContainer.meas_sac03Container.meas_sac03_sac_toc_damped_measurement_status_Enumerated8)),
+                    new DependencyAttribute(typeof(meas_sac03_sac_toc_damped_measurement_status_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type"),
+                    new DynamicEDDEnumeratedListAttribute(typeof(meas_sac03_sac_toc_damped_measurement_status_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "meas_sac03_sac_toc_damped_measurement_status", "fac26fb4-c2b2-11e2-b458-000c29ddfaa4", "TOC.Value.Status", "TOC.Value.Status")
                 };
                 return result;

@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute((byte)1),
-                    new DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.ai11Container.ai11_fsafe_type_Enumerated8)),
+                    new DynamicEDDEnumeratedListAttribute(typeof(ai11_fsafe_type_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "ai11_fsafe_type", "0ec87956-c2b3-11e2-88e2-000c29ddfaa4", "Fail safe type", "Fail safe type"), 
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_FSAFE_TYPE", "1dada53f-220c-4900-84ee-e212cb7735ad", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.", "Defines the reaction of the device, if a fault is detected. The calculated ACTUAL MODE remains in AUTO.")
                 };
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new DeviceReadableWritableAttribute(true, false),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute((byte)0),
-                    new ConstantEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.ai11Container.ai11_out_status_Enumerated8)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(ai11_out_status_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "ai11_out_status", "faaf5cef-c2b2-11e2-9301-000c29ddfaa4", "OUT.Status", "OUT.Status"), 
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT", "c7472dde-1656-4588-a7b4-18216525aa5d", "OUT contains the current measurement value.", "OUT contains the current measurement value.")
                 };
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute((byte)0),
-                    new DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.ai11Container.ai11_lin_type_Enumerated8)),
+                    new DynamicEDDEnumeratedListAttribute(typeof(ai11_lin_type_Enumerated8)),
                     new ConstantLabelAttribute("DeviceModelResources", "ai11_lin_type", "0ecaea54-c2b3-11e2-abb3-000c29ddfaa4", "Lin type", "Lin type"), 
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_LIN_TYPE", "af942c46-b0b9-45b9-801a-06378f30cbcb", "Type of linearization.", "Type of linearization.")
                 };
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)11, (byte)28, false, (byte)8),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.ai11Container.ai11_out_scale_units_index_Enumerated16)),
+                    new DynamicEDDEnumeratedListAttribute(typeof(ai11_out_scale_units_index_Enumerated16)),
                     new ConstantLabelAttribute("DeviceModelResources", "ai11_out_scale_units_index", "fa978f55-c2b2-11e2-a258-000c29ddfaa4", "Out scale.Units_Index", "Out scale.Units_Index"), 
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")
                 };

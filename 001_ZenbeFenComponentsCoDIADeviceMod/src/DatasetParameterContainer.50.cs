@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_concentration_tds_range_end_of_range_global_dep ), 
+						typeof( meas_cond04_cond_concentration_tds_range_end_of_range_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_resistivity_pv_global_dep ), 
+						typeof( meas_cond04_cond_resistivity_pv_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_resistivity_pv_time_global_dep ), 
+						typeof( meas_cond04_cond_resistivity_pv_time_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_concentration_pv_global_dep ), 
+						typeof( meas_cond04_cond_concentration_pv_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_st_rev_global_dep ), 
+						typeof( meas_cond04_st_rev_global_dep ), 
 						new string[] {
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
 							}),
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_concentration_range_end_of_range_global_dep ), 
+						typeof( meas_cond04_cond_concentration_range_end_of_range_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_temperature_damped_range_end_of_range_global_dep ), 
+						typeof( meas_cond04_cond_temperature_damped_range_end_of_range_global_dep ), 
 						new string[] {
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
 							}),
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_tc_conductivity_range_begin_of_range_global_dep ), 
+						typeof( meas_cond04_cond_tc_conductivity_range_begin_of_range_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_concentration_tds_measurement_status_global_dep ), 
+						typeof( meas_cond04_cond_concentration_tds_measurement_status_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_temperature_damped_pv_time_global_dep ), 
+						typeof( meas_cond04_cond_temperature_damped_pv_time_global_dep ), 
 						new string[] {
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
 							}),
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_concentration_measurement_status_global_dep ), 
+						typeof( meas_cond04_cond_concentration_measurement_status_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -376,7 +376,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, true ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_concentration_tds_unit_global_dep ), 
+						typeof( meas_cond04_cond_concentration_tds_unit_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -403,7 +403,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_resistivity_range_begin_of_range_global_dep ), 
+						typeof( meas_cond04_cond_resistivity_range_begin_of_range_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",
@@ -429,7 +429,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						true, false ),
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(  
-						typeof( ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_cond04Container.meas_cond04_cond_concentration_tds_pv_global_dep ), 
+						typeof( meas_cond04_cond_concentration_tds_pv_global_dep ), 
 						new string[] {
 							"$.Parameters.meas_cond04.meas_cond04_cond_meas_param",
 							"$.Parameters.sensor04.sensor04_active_sensor_type",

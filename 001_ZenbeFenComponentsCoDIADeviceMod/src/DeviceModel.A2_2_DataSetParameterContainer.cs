@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 // The dependency path is a plain string, so the compiler does not check it.
                 // Renaming sensor04_active_sensor_type or its sensor04 container breaks this link
                 // without a build error. Every parameter in this container uses the same path.
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_orp_percent_unit_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_orp_percent_unit_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 // The list of allowed units comes from the nested
                 // meas_ph04_orp_percent_unit_Enumerated16 type. Values outside that list are not
                 // offered as choices.
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 84, true, 4, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_ph_compensated_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_ph_compensated_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 // The status texts are limited to the entries of
                 // meas_ph04_ph_compensated_measurement_status_Enumerated8.
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ph04_ph_compensated_measurement_status_Enumerated8));
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 101, false, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_leakage_current_range_begin_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_leakage_current_range_begin_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_leakage_current_range_begin_of_range", "fa4417f4-c2b2-11e2-8d9c-000c29ddfaa4", "Leakage current.Range.Begin_of_Range", "Leakage current.Range.Begin_of_Range");
                 return dataObjectAttributes;
             }
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 71, true);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_st_rev_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_st_rev_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 // Each name is matched as a string against the DataObject names of this container.
                 // A renamed or misspelled entry is not caught at compile time and simply stops
                 // being refreshed. The list covers values, units, ranges, statuses and times of
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 90, true, 5, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_orp_mv_pv_time_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_orp_mv_pv_time_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_orp_mv_pv_time", "facc0cb2-c2b2-11e2-9447-000c29ddfaa4", "ORPmV.Value.PV_Time", "ORPmV.Value.PV_Time");
                 return dataObjectAttributes;
             }
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 87, true, 4, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_rh_meas_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_rh_meas_measurement_status_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 // The status values come only from
                 // meas_ph04_rh_meas_measurement_status_Enumerated8.
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_ph04_rh_meas_measurement_status_Enumerated8));
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 98, false, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_glas_impedance_range_begin_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_glas_impedance_range_begin_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_glas_impedance_range_begin_of_range", "fa5e56b6-c2b2-11e2-8f55-000c29ddfaa4", "GLAS_IMPEDANCE_RANGE.Begin_of_Range", "GLAS_IMPEDANCE_RANGE.Begin_of_Range");
                 return dataObjectAttributes;
             }
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 83, false, 4, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_ph_mv_damped_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_ph_mv_damped_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ph_mv_damped_range_end_of_range", "fa978f7b-c2b2-11e2-b76c-000c29ddfaa4", "Raw value.Range.End_of_Range", "Raw value.Range.End_of_Range");
                 return dataObjectAttributes;
             }
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 89, false, 4, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_rh_meas_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_rh_meas_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_rh_meas_range_end_of_range", "f9fcaeba-c2b2-11e2-892d-000c29ddfaa4", "rH.Range.End_of_Range", "rH.Range.End_of_Range");
                 return dataObjectAttributes;
             }
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 // of the same channel. When the unit changes, the displayed unit of this value
                 // must be re-evaluated. The path must follow any rename of
                 // meas_ph04_ph_temperature_damped_unit.
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_ph_temperature_damped_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_ph04.meas_ph04_ph_temperature_damped_unit");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_ph_temperature_damped_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_ph04.meas_ph04_ph_temperature_damped_unit");
                 // DynamicUnitAttribute makes the shown unit follow the dependency above instead of
                 // a fixed text. The GUID must differ from the one used by the other value
                 // parameters.
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 87, true, 5, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_rh_meas_pv_time_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_rh_meas_pv_time_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_rh_meas_pv_time", "fac751d3-c2b2-11e2-9dd0-000c29ddfaa4", "rH.Value.PV_Time", "rH.Value.PV_Time");
                 return dataObjectAttributes;
             }
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 // As with the temperature value, the unit parameter of the channel is a second
                 // dependency, so the unit shown for this value is updated when
                 // meas_ph04_orp_mv_unit changes.
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_orp_mv_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_ph04.meas_ph04_orp_mv_unit");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_orp_mv_pv_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type", "$.Parameters.meas_ph04.meas_ph04_orp_mv_unit");
                 // The GUID ends a run of unit entries that differ only in their first block. Each
                 // dynamic unit attribute keeps its own GUID.
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute("DeviceModelResources", "_unit", "0b21df81-c2b3-11e2-b98e-000c29ddfaa4", "unit", "UNIT");
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 95, false, 4, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_orp_percent_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_orp_percent_range_end_of_range_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_orp_percent_range_end_of_range", "fa0d5087-c2b2-11e2-a08c-000c29ddfaa4", "ORPpercent.Range.End_of_Range", "ORPpercent.Range.End_of_Range");
                 return dataObjectAttributes;
             }
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                 dataObjectAttributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(12, 105, true, 5, 0);
                 dataObjectAttributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
                 dataObjectAttributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_ph04Container.meas_ph04_ref_impedance_meas_pv_time_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
+                dataObjectAttributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph04_ref_impedance_meas_pv_time_global_dep), "$.Parameters.sensor04.sensor04_active_sensor_type");
                 dataObjectAttributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "meas_ph04_ref_impedance_meas_pv_time", "fa762493-c2b2-11e2-9cc4-000c29ddfaa4", "Leakage current.Value.PV_Time", "Leakage current.Value.PV_Time");
                 return dataObjectAttributes;
             }

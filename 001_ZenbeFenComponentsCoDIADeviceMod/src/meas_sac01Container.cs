@@ -323,7 +323,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_absorption_damped_range_begin_of_range_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_absorption_damped_range_begin_of_range_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_absorption_damped_range_begin_of_range", 
@@ -355,9 +355,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_sac_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_sac_damped_unit_Enumerated16)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_sac_damped_unit", 
 				            "0e750220-c2b3-11e2-b3d8-000c29ddfaa4", 
@@ -387,9 +387,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_toc_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_toc_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_toc_damped_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_toc_damped_unit_Enumerated16)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_toc_damped_unit", 
 				            "0e750221-c2b3-11e2-b598-000c29ddfaa4", 
@@ -420,9 +420,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_measurement_status_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_sac_damped_measurement_status_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_sac_damped_measurement_status_Enumerated8)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_sac_damped_measurement_status", 
 				            "faa37601-c2b2-11e2-9be8-000c29ddfaa4", 
@@ -452,9 +452,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_absorption_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_absorption_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_absorption_damped_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_absorption_damped_unit_Enumerated16)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_absorption_damped_unit", 
 				            "0e750222-c2b3-11e2-a362-000c29ddfaa4", 
@@ -484,9 +484,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_transmission_damped_measurement_status_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_transmission_damped_measurement_status_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_transmission_damped_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_transmission_damped_measurement_status_Enumerated8)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_transmission_damped_measurement_status", 
 				            "f9f311c3-c2b2-11e2-9349-000c29ddfaa4", 
@@ -516,7 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_pv_time_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_sac_damped_pv_time_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_sac_damped_pv_time", 
