@@ -14,6 +14,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
 		/// <summary>The value at slot/index, at the byte offset in the record there; isAlwaysModulePlaceholder: the slot is the one of the module the device has fitted (PROFIBUS module placeholder).</summary>
 		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isAlwaysModulePlaceholder = false, int offset = 0) { Slot = slot; Index = index; IsAlwaysModulePlaceholder = isAlwaysModulePlaceholder; Offset = offset; }
 		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isAlwaysModulePlaceholder, int offset, bool calculateValueSize) : this(slot, index, isAlwaysModulePlaceholder, offset) { CalculateValueSize = calculateValueSize; }
+		public CommunicationConfigPROFIBUSSlotAttribute(DataAccessType access, byte slot, byte index, bool isAlwaysModulePlaceholder, byte offset) : this(slot, index, isAlwaysModulePlaceholder, offset) { }
 		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder placeholder) : this(slot, index, placeholder != Placeholder.None) { }
 		/// <summary>The value size taken from the data object (named argument calculateValueSize).</summary>
 		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool? calculateValueSize) : this(slot, index) { CalculateValueSize = calculateValueSize == true; }
