@@ -8459,20 +8459,42 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class outputrelay06_relay_state_status_Enumerated8 : MissingStatusList { }
     public class outputrelay07_relay_state_status_Enumerated8 : MissingStatusList { }
     public class outputrelay08_relay_state_status_Enumerated8 : MissingStatusList { }
-    public class pb_current_diag_ne107_status_Enumerated8 : MissingStatusList { }
-    public class pb_global_status_Enumerated8 : MissingStatusList { }
     public class regulator01_output_bipolar_measurement_status_Enumerated8 : MissingStatusList { }
     public class regulator01_output_unipolar_minus_measurement_status_Enumerated8 : MissingStatusList { }
     public class regulator01_output_unipolar_plus_measurement_status_Enumerated8 : MissingStatusList { }
     public class regulator02_output_bipolar_measurement_status_Enumerated8 : MissingStatusList { }
     public class regulator02_output_unipolar_minus_measurement_status_Enumerated8 : MissingStatusList { }
     public class regulator02_output_unipolar_plus_measurement_status_Enumerated8 : MissingStatusList { }
-    public class sensor01_current_diag_ne107_status_Enumerated8 : MissingStatusList { }
-    public class sensor02_current_diag_ne107_status_Enumerated8 : MissingStatusList { }
-    public class sensor03_current_diag_ne107_status_Enumerated8 : MissingStatusList { }
-    public class sensor04_current_diag_ne107_status_Enumerated8 : MissingStatusList { }
-    public class sensor05_current_diag_ne107_status_Enumerated8 : MissingStatusList { }
-    public class sensor06_current_diag_ne107_status_Enumerated8 : MissingStatusList { }
-    public class sensor07_current_diag_ne107_status_Enumerated8 : MissingStatusList { }
-    public class sensor08_current_diag_ne107_status_Enumerated8 : MissingStatusList { }
+
+    /// <summary>
+    /// Pattern of the NE107 status lists the model names but lacks (pb_global_status, the current diagnoses' NE107
+    /// status): the event categories of the PROFIBUS models 003 and 004 (EventCategory_ENUM8).
+    /// </summary>
+    public abstract class MissingNe107StatusList : IEDDEnumerationListProvider
+    {
+        public EnumItemsList GetList()
+        {
+            return new EnumItemsList(
+                new IEnumListItem[]
+                    {
+                        new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "OK_UpperCase", "5c274a6d-3207-dfc0-d9b8-94d3d8ecbae7", "OK", "no description available")),
+                        new EnumListItem(1, 1, new LocalizedString("DeviceModelResources", "Failure", "5f564ef9-c4f8-dac7-efdb-aed3c9ddb3ee", "Failure (F)", "no description available")),
+                        new EnumListItem(2, 2, new LocalizedString("DeviceModelResources", "FunctionCheck", "59522c62-2763-42be-e5c8-8fe9f1dfbeeb", "Function check (C)", "no description available")),
+                        new EnumListItem(3, 8, new LocalizedString("DeviceModelResources", "OutOfSpecification", "b398cdc8-a0e4-ab59-ba83-9cb7a5c9253b", "Out of specification (S)", "no description available")),
+                        new EnumListItem(4, 4, new LocalizedString("DeviceModelResources", "MaintenanceRequired", "a9aab668-405e-492b-5d32-1d285751254b", "Maintenance required (M)", "no description available")),
+                    }
+                );
+        }
+    }
+
+    public class pb_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
+    public class pb_global_status_Enumerated8 : MissingNe107StatusList { }
+    public class sensor01_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
+    public class sensor02_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
+    public class sensor03_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
+    public class sensor04_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
+    public class sensor05_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
+    public class sensor06_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
+    public class sensor07_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
+    public class sensor08_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
 }

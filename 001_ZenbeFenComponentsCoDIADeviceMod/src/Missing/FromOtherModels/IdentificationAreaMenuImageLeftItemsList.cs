@@ -1,0 +1,32 @@
+// IdentificationAreaMenuImageLeftItemsList as model 002 has it (002_ZenbeFenComponentsCoDIADeviceMod/src/IdentificationAreaMenuImageLeftItemsList.cs), the namespace made this model's.
+using global::CoDIA.Infrastructure.Localization;
+using global::CoDIA.Extension.EDDDataTypes;
+using global::CoDIA.Extension.EDDDataTypes.List;
+using global::CoDIA.Extension.EDDDataTypes.ListItem;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Helper;
+using global::CoDIA.Extension.Frameworks.DataObjects;
+using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Helper.ParserHelper;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Helper.ParserHelper.Parameter;
+// using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.Helper.ParserHelper.Parameter.Attributes;
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    /// <summary>
+    /// Left image slot of the identification header, showing the device image. The same image name
+    /// is used by Root_PageWithImage_MenuItemsList.
+    /// </summary>
+    class IdentificationAreaMenuImageLeftItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ImageMenuListItem("AreaMenuImageLeft_Device_Image"),
+            };
+        }
+    }
+}
