@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fac751b0-c2b2-11e2-aa0d-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_damped_pv_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type","$.Parameters.meas_nitrate01.meas_nitrate01_nitrate_no3_damped_unit"}),
-					new DynamicUnitAttribute(ResourceName:"DeviceModelResources", ResourceKey:"_unit", GUID:"0b945061-c2b3-11e2-8f3f-000c29ddfaa4", DefaultLabel:"unit", DefaultHelp:"UNIT"),
+					new DynamicUnitAttribute(resourceSet:"DeviceModelResources", key:"_unit", guid:"0b945061-c2b3-11e2-8f3f-000c29ddfaa4", defaultText:"unit", comment:"UNIT"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_no3_damped_pv", "fac751b0-c2b2-11e2-aa0d-000c29ddfaa4", "Nitrate.Value.PV","Nitrate.Value.PV"),
 				};
 			}
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa193778-c2b2-11e2-a910-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_temperature_damped_pv_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type","$.Parameters.meas_nitrate01.meas_nitrate01_nitrate_temperature_damped_unit"}),
-					new DynamicUnitAttribute(ResourceName:"DeviceModelResources", ResourceKey:"_unit", GUID:"0b945062-c2b3-11e2-be3a-000c29ddfaa4", DefaultLabel:"unit", DefaultHelp:"UNIT"),
+					new DynamicUnitAttribute(resourceSet:"DeviceModelResources", key:"_unit", guid:"0b945062-c2b3-11e2-be3a-000c29ddfaa4", defaultText:"unit", comment:"UNIT"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_temperature_damped_pv", "fa193778-c2b2-11e2-a910-000c29ddfaa4", "Temperature.Value.PV","Temperature.Value.PV"),
 				};
 			}
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 					new DeviceReadableWritableAttribute( readAccess:true, writeAccess:false ),// [GUID]fa2ebb3c-c2b2-11e2-b44c-000c29ddfaa4
 					new NoConstraintsAttribute(),
 					new DependencyAttribute(typeof(meas_nitrate01_nitrate_no3_n_damped_pv_global_dep), new string[]{"$.Parameters.sensor01.sensor01_active_sensor_type","$.Parameters.meas_nitrate01.meas_nitrate01_nitrate_no3_n_damped_unit"}),
-					new DynamicUnitAttribute(ResourceName:"DeviceModelResources", ResourceKey:"_unit", GUID:"0b945064-c2b3-11e2-89c4-000c29ddfaa4", DefaultLabel:"unit", DefaultHelp:"UNIT"),
+					new DynamicUnitAttribute(resourceSet:"DeviceModelResources", key:"_unit", guid:"0b945064-c2b3-11e2-89c4-000c29ddfaa4", defaultText:"unit", comment:"UNIT"),
 					new ConstantLabelAttribute("DeviceModelResources", "meas_nitrate01_nitrate_no3_n_damped_pv", "fa2ebb3c-c2b2-11e2-b44c-000c29ddfaa4", "NO3.Value.PV","NO3.Value.PV"),
 				};
 			}

@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         writeAccess: false),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(
-                        defaultValue: 0),
+                        value: 0),
                     new ConstantEDDEnumeratedListAttribute(
                         typeof(ai16_out_status_Enumerated8)),
                     new ConstantLabelAttribute(
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
-                        defaultValue: 0),
+                        value: 0),
                     new ConstantLabelAttribute(
                         resourceSet: "DeviceModelResources",
                         key: "ai16_simulate_simulate_value",
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantU16DefaultAttribute(
-                        defaultValue: Convert.ToUInt16(0)),
+                        value: Convert.ToUInt16(0)),
                     new ConstantLabelAttribute(
                         resourceSet: "DeviceModelResources",
                         key: "ai16_batch_rup",
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
-                        defaultValue: -3.4e+38F),
+                        value: -3.4e+38F),
                     new ConstantLabelAttribute(
                         resourceSet: "DeviceModelResources",
                         key: "ai16_lo_lo_lim",
@@ -309,7 +309,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
-                        defaultValue: 0),
+                        value: 0),
                     new ConstantLabelAttribute(
                         resourceSet: "DeviceModelResources",
                         key: "ai16_alarm_hys",
@@ -344,7 +344,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
-                        defaultValue: 0),
+                        value: 0),
                     new ConstantLabelAttribute(
                         resourceSet: "DeviceModelResources",
                         key: "ai16_pv_scale_begin_of_range",
@@ -377,7 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantU8DefaultAttribute(
-                        defaultValue: Convert.ToByte(79)),
+                        value: Convert.ToByte(79)),
                     new ConstantLabelAttribute(
                         resourceSet: "DeviceModelResources",
                         key: "ai16_simulate_simulate_status",
@@ -410,7 +410,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         writeAccess: true),
                     new NoConstraintsAttribute(),
                     new ConstantFloatDefaultAttribute(
-                        defaultValue: 3.4e+38F),
+                        value: 3.4e+38F),
                     new ConstantLabelAttribute(
                         resourceSet: "DeviceModelResources",
                         key: "ai16_hi_hi_lim",

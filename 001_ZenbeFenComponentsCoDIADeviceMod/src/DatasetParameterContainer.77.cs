@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                    new DeviceReadableWritableAttribute(readAccess:true, writeAccess:false),
                    new NoConstraintsAttribute(),
                    new DependencyAttribute(typeof(meas_cond08_cond_temperature_damped_pv_global_dep), "$.Parameters.sensor08.sensor08_active_sensor_type", "$.Parameters.meas_cond08.meas_cond08_cond_temperature_damped_unit"),
-                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(resFile:"DeviceModelResources", ResKey:"_unit", AKL:@"0ac4f270-c2b3-11e2-a46c-000c29ddfaa4", defaultValue:"unit", defaultHelp:"UNIT"),
+                   new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute(resourceSet:"DeviceModelResources", key:"_unit", guid:@"0ac4f270-c2b3-11e2-a46c-000c29ddfaa4", defaultText:"unit", comment:"UNIT"),
                    new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(resourceSet:"DeviceModelResources", key:"meas_cond08_cond_temperature_damped_pv", guid:@"fa92d443-c2b2-11e2-8794-000c29ddfaa4", defaultText:"Temperature.Value.PV", comment:"Temperature.Value.PV"),
                  };
             }

@@ -331,11 +331,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // key instead of being fixed text. "UNIT" is shown only when no unit can be
                 // resolved.
                 attrs[4] = new DynamicUnitAttribute(
-                    ResourceId: "DeviceModelResources",
-                    UnitKeyName: "_unit",
-                    Guid: "09c360ee-c2b3-11e2-88ba-000c29ddfaa4",
-                    DefaultStringKeyName: "unit",
-                    DefaultStringKeyValue: "UNIT"
+                    resourceSet: "DeviceModelResources",
+                    key: "_unit",
+                    guid: "09c360ee-c2b3-11e2-88ba-000c29ddfaa4",
+                    defaultText: "unit",
+                    comment: "UNIT"
                 );
                 attrs[5] = new ConstantLabelAttribute(
                     resourceSet: "DeviceModelResources",

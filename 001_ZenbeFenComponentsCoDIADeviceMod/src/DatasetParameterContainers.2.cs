@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 21),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
-				new ConstantU8DefaultAttribute(DefaultValue: 8),
+				new ConstantU8DefaultAttribute(value: 8),
 				new DynamicEDDBitEnumeratedListAttribute(typeof(di03_target_mode_BitEnumerated8)),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_target_mode", guid: "0e8cf6f0-c2b3-11e2-8cb5-000c29ddfaa4", defaultText: "Target mode", comment: "Target mode"), 
 				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_TARGET_MODE", guid: "b18742f6-234a-4684-89f7-3e03c0bb1965", defaultText: "The TARGET_MODE parameter indicates which mode is desired for the block.", comment: "The TARGET_MODE parameter indicates which mode is desired for the block.")
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 23, offset: 2),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 				new NoConstraintsAttribute(),
-				new ConstantU16DefaultAttribute(DefaultValue: 0),
+				new ConstantU16DefaultAttribute(value: 0),
 				new DynamicEDDBitEnumeratedListAttribute(typeof(di03_alarm_sum_unacknowledged_BitEnumerated16)),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_alarm_sum_unacknowledged", guid: "fa7b068b-c2b2-11e2-8052-000c29ddfaa4", defaultText: "Alarm summary.Unacknowledged", comment: "Alarm summary.Unacknowledged")
                 };
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 24, offset: 8),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
-				new ConstantU16DefaultAttribute(DefaultValue: System.Convert.ToUInt16(0)),
+				new ConstantU16DefaultAttribute(value: System.Convert.ToUInt16(0)),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_batch_phase", guid: "fa3f5d1d-c2b2-11e2-a02c-000c29ddfaa4", defaultText: "Batch.Phase", comment: "Batch.Phase"), 
 				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_BATCH", guid: "18d847e2-d8f1-4f36-8a81-998ece35d40b", defaultText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", comment: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 37),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
-				new ConstantU8DefaultAttribute(DefaultValue: System.Convert.ToByte(0)),
+				new ConstantU8DefaultAttribute(value: System.Convert.ToByte(0)),
 				new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(di03_fsafe_value_d_global_dep), new string[] { "$.Parameters.di03.di03_fsafe_type" }),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_fsafe_value_d", guid: "0e8cf6f1-c2b3-11e2-b647-000c29ddfaa4", defaultText: "Fail safe value", comment: "Fail safe value"), 
 				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DO_FSAFE_VAL_D", guid: "5e17c940-bc87-4df6-af0f-631a3730c75b", defaultText: "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.", comment: "OUT_D transfers this value if FSAFE_TYPE = 0 and FSAFE is activated.")
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 24, offset: 0),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
-				new ConstantU32DefaultAttribute(DefaultValue: 0),
+				new ConstantU32DefaultAttribute(value: 0),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_batch_batch_id", guid: "fa3f5d1a-c2b2-11e2-9373-000c29ddfaa4", defaultText: "Batch.Batch_ID", comment: "Batch.Batch_ID"), 
 				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_BATCH", guid: "18d847e2-d8f1-4f36-8a81-998ece35d40b", defaultText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", comment: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 24, offset: 4),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
-				new ConstantU16DefaultAttribute(DefaultValue: System.Convert.ToUInt16(0)),
+				new ConstantU16DefaultAttribute(value: System.Convert.ToUInt16(0)),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_batch_rup", guid: "fa3f5d1b-c2b2-11e2-bd3e-000c29ddfaa4", defaultText: "Batch.Rup", comment: "Batch.Rup"), 
 				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_BATCH", guid: "18d847e2-d8f1-4f36-8a81-998ece35d40b", defaultText: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.", comment: "This parameter is intended to be used in Batch applications in line with IEC 61512 Part1.")
                 };
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 20),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
-				new ConstantU8DefaultAttribute(DefaultValue: System.Convert.ToByte(0)),
+				new ConstantU8DefaultAttribute(value: System.Convert.ToByte(0)),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_alert_key", guid: "0e8f40e1-c2b3-11e2-8bf7-000c29ddfaa4", defaultText: "Alert key", comment: "Alert key"), 
 				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_ALERT_KEY", guid: "1a197633-f3eb-4203-a8b4-a4aaae328866", defaultText: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.", comment: "ALERT_KEY can contain the identification number of the plant unit. It helps to identify the location (plant unit) of an event.")
                 };
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 23, offset: 4),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
 				new NoConstraintsAttribute(),
-				new ConstantU16DefaultAttribute(DefaultValue: 0),
+				new ConstantU16DefaultAttribute(value: 0),
 				new DynamicEDDBitEnumeratedListAttribute(typeof(di03_alarm_sum_unreported_BitEnumerated16)),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_alarm_sum_unreported", guid: "fa7b068c-c2b2-11e2-98bb-000c29ddfaa4", defaultText: "Alarm summary.Unreported", comment: "Alarm summary.Unreported")
                 };
@@ -269,7 +269,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 40, offset: 1),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
-				new ConstantU8DefaultAttribute(DefaultValue: System.Convert.ToByte(0)),
+				new ConstantU8DefaultAttribute(value: System.Convert.ToByte(0)),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_simulate_d_simulate_value", guid: "fa0fc1a1-c2b2-11e2-a85b-000c29ddfaa4", defaultText: "Simulate.Simulate_Value", comment: "Simulate.Simulate_Value"), 
 				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_SIMULATE_D", guid: "ec29cffe-a212-44fd-835f-bbcff8eb2c54", defaultText: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.", comment: "For commissioning and test purposes the input value from the Transducer Block in the Discrete Input Function Block DI-FB can be modified.")
                 };
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new CommunicationConfigPROFIBUSSlotAttribute(slot: 19, index: 36),
 				new DeviceReadableWritableAttribute(readAccess: true, writeAccess: true),
 				new NoConstraintsAttribute(),
-				new ConstantU8DefaultAttribute(DefaultValue: 1),
+				new ConstantU8DefaultAttribute(value: 1),
 				new DynamicEDDEnumeratedListAttribute(typeof(di03_fsafe_type_Enumerated8)),
 				new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "di03_fsafe_type", guid: "0e8f40e2-c2b3-11e2-b10d-000c29ddfaa4", defaultText: "Fail safe type", comment: "Fail safe type"), 
 				new ConstantHelpAttribute(resourceSet: "DeviceModelResources", key: "PA_DI_FSAFE_TYPE", guid: "0fb87849-2db6-49e0-8662-314daf51a66f", defaultText: "Defines reaction of the device, if a fault is detected.", comment: "Defines reaction of the device, if a fault is detected.")

@@ -3,7 +3,7 @@ using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.Provider;
-using EDDDataObjects;
+// using EDDDataObjects;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.DataObjects;
 using CoDIA.Extension.EDDDataTypes.Composition;
 using CoDIA.Infrastructure.Localization;

@@ -1,6 +1,49 @@
 // The enumeration and menu-item lists the model names but lacks, each a copy of the same list of a declared sibling (named in its comment).
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
+    using System;
+    using System.Resources;
+    using ZenbeFen.Services;
+    using global::CoDIA.Infrastructure;
+    using global::CoDIA.Services;
+    using global::CoDIA.Extension.EDDDataTypes;
+    using global::CoDIA.Extension.DataTypes;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.BusinessRule;
+    using global::CoDIA.Frameworks.Utilities;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+    using global::CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules;
+    using global::CoDIA.BasicDataTypes;
+    using ZenbeFen.Components.CoDIA.UserManagement;
+    using ZenbeFen.Services.CoDIAService;
+
+    // As online_pbb_obserfunction_blockspbb_obserai_01ai01_MenuItemList (same list of another channel).
+    	internal class online_pbb_obserfunction_blockspbb_obserai_11ai11_MenuItemList : IEDDMenuItemsListProvider
+	{
+
+		/// <summary>
+		/// Return an EDD menu item list.
+		/// </summary>
+		/// <returns>This method returns a MenuListItem[] Array.</returns>
+		public MenuListItem[] GetList()
+		{
+		// Only two entries, status first and value second. The paths point into the ai11 block
+		// rather than meas_ise04, so they follow that block's naming and carry no channel suffix.
+		MenuListItem [] MenuItemList = new MenuListItem[]{
+
+			new ParameterMenuListItem(0,MenuListItemAttribute.ParameterMask, "$.Parameters.ai11.ai11_out_status"),
+			new ParameterMenuListItem(1,MenuListItemAttribute.ParameterMask, "$.Parameters.ai11.ai11_out_value"),
+	};
+
+		return MenuItemList;
+		}
+
+	}
+}
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
     using System.Xml.Serialization;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes;
@@ -423,27 +466,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             // Hintext for label 'Fail-safe value'
             result[2] = new ParameterMenuListItem("$.Parameters.do08.do08_fsafe_val_d");
             return result;
-        }
-    }
-}
-namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
-{
-    using System.Xml.Serialization;
-    using global::CoDIA.Extension.EDDDataTypes.ListItem;
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-
-    // As online_pb_onlineiofrom_do_03_MenuItemList (same list of a parameter of the same name ending).
-        internal class online_pb_obseriofrom_do_03_MenuItemList : IEDDMenuItemsListProvider
-    {
-
-        public MenuListItem[] GetList()
-        {
-            // A single slot. The array still has length one and is never null.
-            var menuItems = new MenuListItem[1];
-
-            menuItems[0] = new ParameterMenuListItem("$.Parameters.io.io_sp_d_03_descr");
-
-            return menuItems;
         }
     }
 }
@@ -5754,21 +5776,44 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-    // As online_pb_onlineiofrom_do_02_MenuItemList (same list of a parameter of the same name ending).
-    	internal class online_pb_obseriofrom_do_02_MenuItemList : IEDDMenuItemsListProvider
-	{
-		public MenuListItem[] GetList()
-		{
-			// Size one: only the description path is listed, so growing the menu means growing
-			// this length too.
-			var itemList = new MenuListItem[1];
-			itemList[0] = new ParameterMenuListItem($"$.Parameters.io.io_sp_d_02_descr");
-			return itemList;
-		}
-	}
+    // As online_pb_obseriofrom_do_01_MenuItemList (same list of another channel).
+        internal class online_pb_obseriofrom_do_02_MenuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns three entries numbered 0 to 2.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            // Positions start at 0 and leave no gap.
+            return new MenuListItem[]
+            {
+                  new ParameterMenuListItem(0,                      (MenuListItemAttribute)4  /*Visible */, "$.Parameters.io.io_sp_d_01_status"),
+                  new ParameterMenuListItem(1,                      (MenuListItemAttribute)4  /*Visible */, "$.Parameters.io.io_sp_d_01_value"),
+                  new ParameterMenuListItem(2,                      (MenuListItemAttribute)4  /*Visible */, "$.Parameters.io.io_sp_d_01_descr")
+            };        
+        }
+    }
+
+    // As online_pb_obseriofrom_do_01_MenuItemList (same list of another channel).
+        internal class online_pb_obseriofrom_do_03_MenuItemList : IEDDMenuItemsListProvider
+    {
+        /// <summary>
+        /// Returns three entries numbered 0 to 2.
+        /// </summary>
+        public MenuListItem[] GetList()
+        {
+            // Positions start at 0 and leave no gap.
+            return new MenuListItem[]
+            {
+                  new ParameterMenuListItem(0,                      (MenuListItemAttribute)4  /*Visible */, "$.Parameters.io.io_sp_d_01_status"),
+                  new ParameterMenuListItem(1,                      (MenuListItemAttribute)4  /*Visible */, "$.Parameters.io.io_sp_d_01_value"),
+                  new ParameterMenuListItem(2,                      (MenuListItemAttribute)4  /*Visible */, "$.Parameters.io.io_sp_d_01_descr")
+            };        
+        }
+    }
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
@@ -5823,6 +5868,26 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			return itemList;
 		}
 	}
+}
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.EDDDataTypes.ListItem;
+
+    // As online_pbb_obserfunction_blockspbb_obserdo_01do01_MenuItemList (same list of another channel).
+        class online_pbb_obserfunction_blockspbb_obserdo_04do04_MenuItemList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            MenuListItem[] list =
+            {
+                new ParameterMenuListItem(0, MenuListItemAttribute.enabled, "$.Parameters.do04.do04_sp_d_value"),
+                new ParameterMenuListItem(1, MenuListItemAttribute.enabled, "$.Parameters.do04.do04_sp_d_status"),
+            };
+            // Returns 2 entries.
+            return list;
+        }
+    }
 }
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
@@ -8497,4 +8562,43 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class sensor06_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
     public class sensor07_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
     public class sensor08_current_diag_ne107_status_Enumerated8 : MissingNe107StatusList { }
+
+    /// <summary>
+    /// Pattern of the enumeration lists the model names but lacks and whose items nothing in the repository tells (no list of
+    /// the same name in this model or the sibling models: diagnosis source types, bus settings, some sampler settings): the
+    /// list has no items, so the value is shown as its number.
+    /// </summary>
+    public abstract class MissingUnknownList : IEDDEnumerationListProvider
+    {
+        public EnumItemsList GetList()
+        {
+            return new EnumItemsList(new IEnumListItem[0]);
+        }
+    }
+
+    public class pb_baudrate_Enumerated8 : MissingUnknownList { }
+    public class pb_bus_address_locked_Enumerated8 : MissingUnknownList { }
+    public class pb_bus_address_sw_hw_Enumerated8 : MissingUnknownList { }
+    public class pb_current_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class pb_last_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class pb_local_op_ena_Enumerated8 : MissingUnknownList { }
+    public class pb_utc_zone_Enumerated8 : MissingUnknownList { }
+    public class sampler_bottle_configuration_Enumerated8 : MissingUnknownList { }
+    public class sampler_man_sampling_bottle_pos_Enumerated8 : MissingUnknownList { }
+    public class sensor01_current_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor01_last_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor02_current_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor02_last_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor03_current_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor03_last_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor04_current_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor04_last_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor05_current_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor05_last_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor06_current_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor06_last_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor07_current_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor07_last_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor08_current_diag_sourcetype_Enumerated8 : MissingUnknownList { }
+    public class sensor08_last_diag_sourcetype_Enumerated8 : MissingUnknownList { }
 }

@@ -2250,7 +2250,6 @@ namespace DeviceApplication.EDD.Attributes { }
 namespace DeviceApplicationModuleBuilder.Interfaces { }
 namespace DeviceModel.PA_11_155C_0201.DeviceApplicationModules { }
 namespace DeviceModel.PA_11_155C_0201_BELVIFEN.DataTypes { }
-namespace EDDDataObjects { }
 namespace E_pa_BELVIFEN_DataObjects.BELVIFEN.PA.BELVIFEN_Users_Manual_1.Master { }
 namespace E_pa_BELVIFEN_DataObjects.BELVIFEN.PA.BELVIFEN_Users_Manual_2.Master { }
 namespace E_pa_cip.BELVIFEN.PA.BELVIFEN_Users_Manual_1.Master { }
