@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_rh_meas_measurement_status_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_rh_meas_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.meas_ph03_rh_meas_measurement_status_Enumerated8)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_rh_meas_measurement_status", @"fac751cf-c2b2-11e2-ace5-000c29ddfaa4", @"rH.Value.Status", @"rH.Value.Status")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_rh_meas_measurement_status_Attrs();
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_compensated_unit_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_ph_compensated_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.meas_ph03_ph_compensated_unit_Enumerated16)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_compensated_unit", @"0b72e5b3-c2b3-11e2-a7a6-000c29ddfaa4", @"pH.Unit", @"pH.Unit")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ph_compensated_unit_Attrs();
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_orp_mv_unit_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_orp_mv_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.meas_ph03_orp_mv_unit_Enumerated16)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_orp_mv_unit", @"0b72e5b4-c2b3-11e2-9d10-000c29ddfaa4", @"ORPmV.Unit", @"ORPmV.Unit")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_orp_mv_unit_Attrs();
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_temperature_damped_measurement_status_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_ph_temperature_damped_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.meas_ph03_ph_temperature_damped_measurement_status_Enumerated8)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_temperature_damped_measurement_status", @"fab43f0c-c2b2-11e2-86df-000c29ddfaa4", @"Temperature.Value.Status", @"Temperature.Value.Status")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ph_temperature_damped_measurement_status_Attrs();
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_ph_mv_damped_measurement_status_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_ph_mv_damped_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.meas_ph03_ph_mv_damped_measurement_status_Enumerated8)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_ph_mv_damped_measurement_status", @"fa572af1-c2b2-11e2-add5-000c29ddfaa4", @"Raw value.Status", @"Raw value.Status")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_ph_mv_damped_measurement_status_Attrs();
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_ph03_glas_impedance_measurement_status_global_dep), new string[] {
 								@"$.Parameters.sensor03.sensor03_active_sensor_type"}),
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.EnumeratedConstants.meas_ph03_glas_impedance_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.meas_ph03_glas_impedance_measurement_status_Enumerated8)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"meas_ph03_glas_impedance_measurement_status", @"fa6f1fae-c2b2-11e2-b643-000c29ddfaa4", @"GLAS_IMPEDANCE.Status", @"GLAS_IMPEDANCE.Status")
 				};
 			} // end private static DataObjectDecoratorAttributeBase[] meas_ph03_glas_impedance_measurement_status_Attrs();

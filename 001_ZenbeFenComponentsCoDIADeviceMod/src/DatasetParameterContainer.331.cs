@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:79, offset:null),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:79),
                     new DeviceReadableWritableAttribute( readAccess: true, writeAccess: true ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_temperature_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             {
                 return new DataObjectDecoratorAttributeBase[]
                 {
-                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:94, offset:null),
+                    new CommunicationConfigPROFIBUSSlotAttribute(slot:19, index:94),
                     new DeviceReadableWritableAttribute( readAccess: true, writeAccess: true ),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(meas_sac03_sac_toc_damped_unit_global_dep), "$.Parameters.sensor03.sensor03_active_sensor_type" ),

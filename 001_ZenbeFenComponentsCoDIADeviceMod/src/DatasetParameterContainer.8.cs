@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 0x23,
                     index: 0x54,
-                    index: 0x0
+                    offset: 0x0
                 );
                 // This value is read-only for the tool, because Write is false.
                 attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 0x23,
                     index: 0x55,
-                    index: 0x5
+                    offset: 0x5
                 );
                 attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 0x23,
                     index: 0x54,
-                    index: 0x4
+                    offset: 0x4
                 );
                 attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 0x23,
                     index: 0x4f,
-                    index: 0x5
+                    offset: 0x5
                 );
                 attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 0x23,
                     index: 0x55,
-                    index: 0x0
+                    offset: 0x0
                 );
                 // This path is built before the attributes so it can be handed to the dependency
                 // attribute at index 3.
@@ -359,7 +359,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(
                     slot: 0x23,
                     index: 0x52,
-                    index: 0x5
+                    offset: 0x5
                 );
                 attrs[1] = new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false);
                 attrs[2] = new NoConstraintsAttribute();

@@ -12,3 +12,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     /// <summary>The encoding of ai04_tag_desc: ASCII, as its data object.</summary>
     public class ai04_tag_desc_EncodingElement { }
 }
+
+namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
+{
+    // The unit types that DatasetParameterContainer.192.cs names with the units of meas_chlor02: the units' own lists.
+
+    /// <summary>The unit of meas_chlor02's current (its enumeration list).</summary>
+    public class meas_chlor02_chlor_current_damped_unit : meas_chlor02_chlor_current_damped_unit_Enumerated16 { }
+
+    /// <summary>The unit of meas_chlor02's temperature (its enumeration list).</summary>
+    public class meas_chlor02_chlor_temperature_damped_unit : meas_chlor02_chlor_temperature_damped_unit_Enumerated16 { }
+}

@@ -139,6 +139,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     }
 
     // The global dependencies the model names but does not declare, one per parameter (MissingGlobalDep).
+    public class PHYS_PtaOperationCode_1_GlobalDep : MissingGlobalDep { }
+    public class UpDownloadDatasetParameter_GlobalDep : MissingGlobalDep { }
     public class ai01_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai02_fsafe_value_global_dep : MissingGlobalDep { }
     public class ai04_fsafe_value_global_dep : MissingGlobalDep { }
@@ -411,6 +413,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_chlor01_chlor_temperature_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_chlor01_chlor_zero_point_global_dep : MissingGlobalDep { }
     public class meas_chlor01_st_rev_global_dep : MissingGlobalDep { }
+    public class meas_chlor02_chlor_conc_ph_compensated_measurement_status_enum_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_conc_ph_compensated_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_conc_ph_compensated_pv_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_conc_ph_compensated_pv_time_global_dep : MissingGlobalDep { }
@@ -423,6 +426,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_chlor02_chlor_current_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_current_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_slope_global_dep : MissingGlobalDep { }
+    public class meas_chlor02_chlor_temperature_damped_measurement_status_enum_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_temperature_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
@@ -768,6 +772,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_cond08_cond_temperature_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_cond08_st_rev_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_0_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise01_ise_concentration_damped_0_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_1_pv_time_global_dep : MissingGlobalDep { }
@@ -775,12 +780,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ise01_ise_concentration_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_3_pv_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_3_pv_time_global_dep : MissingGlobalDep { }
+    public class meas_ise01_ise_concentration_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_range_2_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_range_3_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise01_ise_concentration_damped_range_3_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_unit_0_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_unit_1_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_concentration_damped_unit_2_global_dep : MissingGlobalDep { }
@@ -794,6 +801,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ise01_ise_ph_damped_0_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_ph_damped_0_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_ph_damped_1_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_ise01_ise_ph_damped_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_ph_damped_1_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_ph_damped_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise01_ise_ph_damped_2_pv_global_dep : MissingGlobalDep { }

@@ -834,7 +834,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(4, 206, true, 0),
                     new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "mathematic04_math_ph_calculation_pv", guid: "fa599bd9-c2b2-11e2-bfd7-000c29ddfaa4", defaultText: "Calculated pH.Value.PV", comment: "Calculated pH.Value.PV"),
-                    new DynamicUnitAttribute(domain: "DeviceModelResources", context: "_unit", guid: "0e0e781f-c2b3-11e2-90dd-000c29ddfaa4", englishText: "unit", originalLanguageText: "UNIT"),
+                    new DynamicUnitAttribute(resourceSet: "DeviceModelResources", key: "_unit", guid: "0e0e781f-c2b3-11e2-90dd-000c29ddfaa4", defaultText: "unit", comment: "UNIT"),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic04_math_ph_calculation_pv_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode","$.Parameters.mathematic04.mathematic04_math_ph_calculation_unit"),
                 };
@@ -896,7 +896,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new CommunicationConfigPROFIBUSSlotAttribute(4, 203, true, 0),
                     new DeviceReadableWritableAttribute(readAccess: true, writeAccess: false),
                     new ConstantLabelAttribute(resourceSet: "DeviceModelResources", key: "mathematic04_math_difference_cond_pv", guid: "fa8ba849-c2b2-11e2-ae4a-000c29ddfaa4", defaultText: "Difference Conductivity.PV", comment: "Difference Conductivity.PV"),
-                    new DynamicUnitAttribute(domain: "DeviceModelResources", context: "_unit", guid: "0e0e781e-c2b3-11e2-a8de-000c29ddfaa4", englishText: "unit", originalLanguageText: "UNIT"),
+                    new DynamicUnitAttribute(resourceSet: "DeviceModelResources", key: "_unit", guid: "0e0e781e-c2b3-11e2-a8de-000c29ddfaa4", defaultText: "unit", comment: "UNIT"),
                     new NoConstraintsAttribute(),
                     new DependencyAttribute(typeof(mathematic04_math_difference_cond_pv_global_dep), "$.Parameters.mathematic04.mathematic04_math_calculation_mode","$.Parameters.mathematic04.mathematic04_math_difference_cond_unit"),
                 };

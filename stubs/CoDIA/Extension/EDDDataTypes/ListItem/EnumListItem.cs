@@ -16,6 +16,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 
 		/// <summary>With the item's help text.</summary>
 		public EnumListItem(long position, long value, global::CoDIA.Infrastructure.Localization.ILocalizedString label) : this(position, value, (LocalizedString)label) { }
+		public EnumListItem(System.Enum position, long value, LocalizedString label) : this(System.Convert.ToInt64(position), value, label) { }
 		public EnumListItem(ulong position, ulong value, LocalizedString label) : this((long)position, (long)value, label) { }
 		public EnumListItem(long position, long value, LocalizedString label, LocalizedString help) : this(position, value, label)
 		{

@@ -13,6 +13,9 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 	{
 		/// <summary>A text named by its resource set and guid only (no key, no default text).</summary>
 		public ConstantLabelAttribute(string resourceSet, string guid) : this(resourceSet, null, guid, null, null) { }
+		/// <summary>A label by resource set and text with its guid and key.</summary>
+		public ConstantLabelAttribute(string resourceSet, string key, string guid, string defaultText, string comment, object image, string originalText) : this(resourceSet, key, guid, defaultText, comment) { }
+		public ConstantLabelAttribute(string resourceSet, string defaultText, string[] guidAndKey) : this(resourceSet, guidAndKey[1], guidAndKey[0], defaultText, null) { }
 		public ConstantLabelAttribute(string resourceSet, string key, string guid, string defaultText, string comment)
 		{
 			Text = new LocalizedString(resourceSet, key, guid, defaultText, comment);

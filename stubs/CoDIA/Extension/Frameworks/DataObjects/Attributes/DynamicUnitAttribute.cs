@@ -11,6 +11,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Attributes
 {
 	public class DynamicUnitAttribute : DataObjectDecoratorAttributeBase
 	{
+		/// <summary>A unit by resource set and key with its guid and text, the unit parameter's type and path.</summary>
+		public DynamicUnitAttribute(string resourceSet, string key, string[] guidAndText, Type unitType, string unitPath, object unitDefault) : this(resourceSet, key, guidAndText[0], guidAndText[1], null) { }
 		public DynamicUnitAttribute(string resourceSet, string key, string guid, string defaultText, string comment)
 		{
 			Text = new LocalizedString(resourceSet, key, guid, defaultText, comment);

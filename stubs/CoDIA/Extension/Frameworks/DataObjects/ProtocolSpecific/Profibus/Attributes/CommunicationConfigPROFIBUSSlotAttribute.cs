@@ -15,6 +15,11 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attri
 		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isAlwaysModulePlaceholder = false, int offset = 0) { Slot = slot; Index = index; IsAlwaysModulePlaceholder = isAlwaysModulePlaceholder; Offset = offset; }
 		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isAlwaysModulePlaceholder, int offset, bool calculateValueSize) : this(slot, index, isAlwaysModulePlaceholder, offset) { CalculateValueSize = calculateValueSize; }
 		public CommunicationConfigPROFIBUSSlotAttribute(DataAccessType access, byte slot, byte index, bool isAlwaysModulePlaceholder, byte offset) : this(slot, index, isAlwaysModulePlaceholder, offset) { }
+		public CommunicationConfigPROFIBUSSlotAttribute(DataAccessType access, byte slot, byte index, bool isAlwaysModulePlaceholder) : this(slot, index, isAlwaysModulePlaceholder) { }
+		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isAlwaysModulePlaceholder, int offset, int size) : this(slot, index, isAlwaysModulePlaceholder, offset) { Size = size; }
+		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool isAlwaysModulePlaceholder, global::CoDIA.DataSerializationFramework.DataBlocks.ProfibusFDI.ParameterDataBlock.PageCache cache) : this(slot, index, isAlwaysModulePlaceholder) { }
+		/// <summary>The value's size in bytes where the model gives it (0: the size of its type).</summary>
+		public int Size { get; private set; }
 		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, Placeholder placeholder) : this(slot, index, placeholder != Placeholder.None) { }
 		/// <summary>The value size taken from the data object (named argument calculateValueSize).</summary>
 		public CommunicationConfigPROFIBUSSlotAttribute(byte slot, byte index, bool? calculateValueSize) : this(slot, index) { CalculateValueSize = calculateValueSize == true; }
