@@ -243,6 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class mathematic02_math_degased_cond_pv_global_dep : MissingGlobalDep { }
     public class mathematic02_math_degased_cond_pv_time_global_dep : MissingGlobalDep { }
     public class mathematic02_math_degased_cond_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic02_math_degased_cond_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic02_math_degased_cond_unit_global_dep : MissingGlobalDep { }
     public class mathematic02_math_difference_cond_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic02_math_difference_cond_pv_global_dep : MissingGlobalDep { }
@@ -281,6 +282,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class mathematic03_math_difference_cond_measurement_status_global_dep : MissingGlobalDep { }
     public class mathematic03_math_difference_cond_pv_time_global_dep : MissingGlobalDep { }
     public class mathematic03_math_difference_cond_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class mathematic03_math_difference_cond_range_end_of_range_global_dep : MissingGlobalDep { }
     public class mathematic03_math_difference_cond_unit_global_dep : MissingGlobalDep { }
     public class mathematic03_math_difference_pv_global_dep : MissingGlobalDep { }
     public class mathematic03_math_difference_pv_time_global_dep : MissingGlobalDep { }
@@ -424,6 +426,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_chlor02_chlor_current_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_current_damped_pv_time_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_current_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_chlor02_chlor_current_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_current_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_slope_global_dep : MissingGlobalDep { }
     public class meas_chlor02_chlor_temperature_damped_measurement_status_enum_dep : MissingGlobalDep { }
@@ -749,6 +752,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_cond08_cond_concentration_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_cond08_cond_concentration_pv_global_dep : MissingGlobalDep { }
     public class meas_cond08_cond_concentration_pv_time_global_dep : MissingGlobalDep { }
+    public class meas_cond08_cond_concentration_tds_pv_global_dep : MissingGlobalDep { }
     public class meas_cond08_cond_concentration_tds_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_cond08_cond_concentration_tds_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_cond08_cond_concentration_tds_unit_global_dep : MissingGlobalDep { }
@@ -861,6 +865,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ise02_ise_concentration_damped_2_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_3_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_concentration_damped_3_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_range_0_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_concentration_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
@@ -913,6 +918,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ise02_ise_voltage_damped_2_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_3_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise02_ise_voltage_damped_3_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_0_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise02_ise_voltage_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
@@ -1040,6 +1046,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ise04_ise_ph_damped_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_1_pv_time_global_dep : MissingGlobalDep { }
+    public class meas_ise04_ise_ph_damped_2_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_2_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise04_ise_ph_damped_3_measurement_status_global_dep : MissingGlobalDep { }
@@ -1186,6 +1193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ise06_ise_concentration_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_concentration_damped_range_2_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_range_3_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_range_3_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_concentration_damped_unit_0_global_dep : MissingGlobalDep { }
@@ -1201,6 +1209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ise06_ise_meas_type_electrode_3_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_0_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_0_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise06_ise_ph_damped_0_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_1_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_1_pv_global_dep : MissingGlobalDep { }
     public class meas_ise06_ise_ph_damped_1_pv_time_global_dep : MissingGlobalDep { }
@@ -1264,6 +1273,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ise07_ise_concentration_damped_2_pv_global_dep : MissingGlobalDep { }
     public class meas_ise07_ise_concentration_damped_3_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ise07_ise_concentration_damped_3_pv_global_dep : MissingGlobalDep { }
+    public class meas_ise07_ise_concentration_damped_3_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ise07_ise_concentration_damped_range_1_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise07_ise_concentration_damped_range_1_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ise07_ise_concentration_damped_range_2_begin_of_range_global_dep : MissingGlobalDep { }
@@ -1415,12 +1425,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ise08_ise_voltage_damped_unit_0_global_dep : MissingGlobalDep { }
     public class meas_ise08_ise_voltage_damped_unit_1_global_dep : MissingGlobalDep { }
     public class meas_ise08_ise_voltage_damped_unit_2_global_dep : MissingGlobalDep { }
+    public class meas_ise08_ise_voltage_damped_unit_3_global_dep : MissingGlobalDep { }
     public class meas_ise08_ise_zeropoint_0_global_dep : MissingGlobalDep { }
     public class meas_ise08_ise_zeropoint_1_global_dep : MissingGlobalDep { }
     public class meas_ise08_ise_zeropoint_2_global_dep : MissingGlobalDep { }
     public class meas_ise08_ise_zeropoint_3_global_dep : MissingGlobalDep { }
     public class meas_ise08_st_rev_global_dep : MissingGlobalDep { }
     public class meas_nitrate01_nitrate_no3_damped_measurement_status_global_dep : MissingGlobalDep { }
+    public class meas_nitrate01_nitrate_no3_damped_pv_time_global_dep : MissingGlobalDep { }
     public class meas_nitrate01_nitrate_no3_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_nitrate01_nitrate_no3_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_nitrate01_nitrate_no3_damped_unit_global_dep : MissingGlobalDep { }
@@ -1572,6 +1584,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_oxygen01_oxygen_partial_pressure_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_oxygen01_oxygen_partial_pressure_pv_global_dep : MissingGlobalDep { }
     public class meas_oxygen01_oxygen_partial_pressure_pv_time_global_dep : MissingGlobalDep { }
+    public class meas_oxygen01_oxygen_partial_pressure_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen01_oxygen_partial_pressure_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_oxygen01_oxygen_partial_pressure_unit_global_dep : MissingGlobalDep { }
     public class meas_oxygen01_oxygen_saturation_measurement_status_global_dep : MissingGlobalDep { }
@@ -1865,6 +1878,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_oxygen08_oxygen_tau_raw_pv_global_dep : MissingGlobalDep { }
     public class meas_oxygen08_oxygen_tau_raw_pv_time_global_dep : MissingGlobalDep { }
     public class meas_oxygen08_oxygen_tau_raw_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_oxygen08_oxygen_tau_raw_unit_global_dep : MissingGlobalDep { }
     public class meas_oxygen08_oxygen_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_oxygen08_oxygen_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_oxygen08_oxygen_temperature_damped_pv_time_global_dep : MissingGlobalDep { }
@@ -1975,6 +1989,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ph02_rh_meas_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ph02_rh_meas_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph02_rh_meas_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph02_rh_meas_unit_global_dep : MissingGlobalDep { }
     public class meas_ph02_slope_global_dep : MissingGlobalDep { }
     public class meas_ph02_st_rev_global_dep : MissingGlobalDep { }
     public class meas_ph02_zero_point_global_dep : MissingGlobalDep { }
@@ -2058,6 +2073,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ph04_ph_mv_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ph04_ph_mv_damped_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ph04_ph_mv_damped_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph04_ph_mv_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_ph04_ph_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph04_ph_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_ph04_ph_temperature_damped_pv_time_global_dep : MissingGlobalDep { }
@@ -2195,6 +2211,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_ph07_orp_percent_pv_global_dep : MissingGlobalDep { }
     public class meas_ph07_orp_percent_pv_time_global_dep : MissingGlobalDep { }
     public class meas_ph07_orp_percent_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_ph07_orp_percent_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_ph07_orp_percent_unit_global_dep : MissingGlobalDep { }
     public class meas_ph07_ph_compensated_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_ph07_ph_compensated_pv_global_dep : MissingGlobalDep { }
@@ -2355,6 +2372,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_sac02_sac_sac_damped_pv_time_global_dep : MissingGlobalDep { }
     public class meas_sac02_sac_sac_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_sac02_sac_sac_damped_range_end_of_range_global_dep : MissingGlobalDep { }
+    public class meas_sac02_sac_sac_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_sac02_sac_temperature_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_sac02_sac_temperature_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_sac02_sac_temperature_damped_pv_time_global_dep : MissingGlobalDep { }
@@ -2531,6 +2549,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_sac06_sac_doc_damped_pv_global_dep : MissingGlobalDep { }
     public class meas_sac06_sac_doc_damped_pv_time_global_dep : MissingGlobalDep { }
     public class meas_sac06_sac_doc_damped_range_begin_of_range_global_dep : MissingGlobalDep { }
+    public class meas_sac06_sac_doc_damped_range_end_of_range_global_dep : MissingGlobalDep { }
     public class meas_sac06_sac_doc_damped_unit_global_dep : MissingGlobalDep { }
     public class meas_sac06_sac_khb_damped_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_sac06_sac_khb_damped_pv_global_dep : MissingGlobalDep { }
@@ -2934,6 +2953,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class meas_uis05_uis_interface_pv_time_global_dep : MissingGlobalDep { }
     public class meas_uis05_uis_interface_range_begin_of_range_global_dep : MissingGlobalDep { }
     public class meas_uis05_uis_interface_unit_global_dep : MissingGlobalDep { }
+    public class meas_uis05_uis_turbidity_meas_global_dep : MissingGlobalDep { }
     public class meas_uis05_uis_turbidity_measurement_status_global_dep : MissingGlobalDep { }
     public class meas_uis05_uis_turbidity_pv_global_dep : MissingGlobalDep { }
     public class meas_uis05_uis_turbidity_range_begin_of_range_global_dep : MissingGlobalDep { }
@@ -2984,7 +3004,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class online_pbb_diagsensor_6_global_dep : MissingGlobalDep { }
     public class online_pbb_diagsensor_7_global_dep : MissingGlobalDep { }
     public class online_pbb_diagsensor_8_global_dep : MissingGlobalDep { }
+    public class online_pbb_obsersensor_6pbb_obserprocess_valuesmeas_ise06_global_dep : MissingGlobalDep { }
     public class online_pbb_onlinesensor_3_global_dep : MissingGlobalDep { }
+    public class online_pbb_onlinesensor_3pbb_onlineprocess_valuesmeas_ise03_global_dep : MissingGlobalDep { }
     public class outputbinarymodule01_pv_pfm_pv_global_dep : MissingGlobalDep { }
     public class outputbinarymodule03_pv_pfm_pv_global_dep : MissingGlobalDep { }
     public class outputbinarymodule04_pv_pfm_pv_global_dep : MissingGlobalDep { }
@@ -3029,6 +3051,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class sensor01_op_time_below_spec_temp_global_dep : MissingGlobalDep { }
     public class sensor01_op_time_cap_calib_timer_global_dep : MissingGlobalDep { }
     public class sensor01_op_time_cap_calibrations_global_dep : MissingGlobalDep { }
+    public class sensor01_op_time_cap_filter_changed_global_dep : MissingGlobalDep { }
     public class sensor01_op_time_cap_sterilisations_global_dep : MissingGlobalDep { }
     public class sensor01_op_time_cip_cycles_global_dep : MissingGlobalDep { }
     public class sensor01_op_time_total_global_dep : MissingGlobalDep { }
@@ -3058,6 +3081,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class sensor02_op_time_total_global_dep : MissingGlobalDep { }
     public class sensor02_sensor_hw_version_global_dep : MissingGlobalDep { }
     public class sensor02_sensor_serial_global_dep : MissingGlobalDep { }
+    public class sensor02_sensor_sw_version_global_dep : MissingGlobalDep { }
     public class sensor02_sensor_tag_global_dep : MissingGlobalDep { }
     public class sensor02_st_rev_global_dep : MissingGlobalDep { }
     public class sensor03_connected_sensor_type_global_dep : MissingGlobalDep { }
@@ -3106,6 +3130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class sensor05_current_diag_ne107_status_global_dep : MissingGlobalDep { }
     public class sensor05_current_diag_sourcetype_global_dep : MissingGlobalDep { }
     public class sensor05_last_diag_code_global_dep : MissingGlobalDep { }
+    public class sensor05_last_diag_modul_global_dep : MissingGlobalDep { }
     public class sensor05_last_diag_ne107_status_global_dep : MissingGlobalDep { }
     public class sensor05_last_diag_port_global_dep : MissingGlobalDep { }
     public class sensor05_last_diag_sourcetype_global_dep : MissingGlobalDep { }
@@ -3113,6 +3138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class sensor05_op_time_above_spec_temp_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_below_spec_temp_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_cap_calib_timer_global_dep : MissingGlobalDep { }
+    public class sensor05_op_time_cap_filter_changed_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_cap_sterilisations_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_cip_cycles_global_dep : MissingGlobalDep { }
     public class sensor05_op_time_sterilisations_global_dep : MissingGlobalDep { }
@@ -3134,6 +3160,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     public class sensor06_op_time_above_spec_temp_global_dep : MissingGlobalDep { }
     public class sensor06_op_time_below_spec_temp_global_dep : MissingGlobalDep { }
     public class sensor06_op_time_cap_calib_timer_global_dep : MissingGlobalDep { }
+    public class sensor06_op_time_cap_calibrations_global_dep : MissingGlobalDep { }
     public class sensor06_op_time_cap_filter_changed_global_dep : MissingGlobalDep { }
     public class sensor06_op_time_cap_sterilisations_global_dep : MissingGlobalDep { }
     public class sensor06_op_time_cip_cycles_global_dep : MissingGlobalDep { }
