@@ -12,10 +12,10 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 	public class DynamicEDDEnumeratedListAttribute : DataObjectDecoratorAttributeBase
 	{
 		public DynamicEDDEnumeratedListAttribute(Type listProvider) { ListProvider = listProvider; }
-		/// <summary>The items given as a list; the flags say whether all items start valid (and printable).</summary>
 		/// <summary>A list provider whose items a dependency updates (the dependency is declared with the list).</summary>
 		public DynamicEDDEnumeratedListAttribute(Type listProvider, global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute dependency) : this(listProvider) { ListDependency = dependency; }
 		public global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute ListDependency { get; private set; }
+		/// <summary>The items given as a list; the flags say whether all items start valid (and printable).</summary>
 		public DynamicEDDEnumeratedListAttribute(EnumItemsList items, bool allValid = true, bool allPrintable = true) { Items = items; AllValid = allValid; }
 		public DynamicEDDEnumeratedListAttribute(EnumItemsList items, bool[] itemValidity) { Items = items; ItemValidity = itemValidity; AllValid = true; }
 		public EnumItemsList Items { get; private set; }
