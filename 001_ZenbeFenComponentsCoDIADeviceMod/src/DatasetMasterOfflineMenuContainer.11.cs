@@ -421,7 +421,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			// Six slots, not five, because the root menu also carries a DependencyAttribute. Each
 			// index from 0 to 5 is assigned exactly once below, so a slot left unassigned would
 			// stay null in the returned array.
-			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] x = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
+			global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] x = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
 			x[0] 
 				= new global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			x[1] 
@@ -447,6 +447,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			// The last two arguments carry the same display text, "Offline Liquistation CSFxx".
 			x[5] 
 				= new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources","offline_root_menu","fad338cc-c2b2-11e2-9012-000c29ddfaa4","Offline Liquistation CSFxx","Offline Liquistation CSFxx");
+			x[6] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuEntryRootAttribute();
 			return x;
 		}
 		#endregion
