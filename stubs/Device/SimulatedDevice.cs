@@ -1,4 +1,4 @@
-// Stand-in for a field device: memory that answers CDI reads/writes (slot/index/sub-index) and PROFIBUS record reads/writes (slot/index) through the CoDIA transaction service.
+// Stand-in for a field device: memory that answers CDI reads/writes (slot/index/sub-index) and PROFIBUS record reads/writes (slot/index) through the CoDIA transaction service, and CDI commands (block/parameter/array) the frame's channel hands on.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -6,6 +6,8 @@ using System.IO;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
+using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using CoDIA.Services.Application.Communication;
 using CoDIA.Services.Application.Communication.CommunicationManagementService;
@@ -17,6 +19,11 @@ namespace Device
 	public class SimulatedDevice : ITransactionManagementServer
 	{
 		private readonly Dictionary<string, byte[]> _memory = new Dictionary<string, byte[]>();
+
+		/// <summary>The device's user management (its users are the "FDA.User=id,name,password,level" lines of the file given at start).</summary>
+		public UserManagement Users { get; } = new UserManagement();
+		/// <summary>The device's event logbook (null for a device given none at start).</summary>
+		public HistoRom HistoRom { get; private set; }
 
 		/// <summary>Number of transactions executed (reads and writes).</summary>
 		public int TransactionCount { get; private set; }
@@ -77,7 +84,8 @@ namespace Device
 
 		/// <summary>
 		/// Loads values from a text file, one "path=value" a line (e.g. "$.Parameters.SU_Temperature_1=1002"), paths resolved in the model's data;
-		/// lines starting with # are comments.
+		/// lines starting with # are comments. A line "HistoROM.Event=timestamp;event id;category[;specific data;class]" adds an event to the
+		/// device's HistoROM (its event logbook).
 		/// </summary>
 		public void LoadFile(string file, DataObjectContainerBase data)
 		{
@@ -87,6 +95,13 @@ namespace Device
 				if (text.Length == 0 || text.StartsWith("#")) continue;
 				int equals = text.IndexOf('=');
 				if (equals < 0) throw new FormatException(file + ": no '=' in " + text);
+				if (text.Substring(0, equals).Trim() == "FDA.User") { Users.Add(text.Substring(equals + 1)); continue; }
+				if (text.Substring(0, equals).Trim() == "HistoROM.Event")
+				{
+					if (HistoRom == null) HistoRom = new HistoRom();
+					HistoRom.AddEvent(text.Substring(equals + 1));
+					continue;
+				}
 				ValueDataObjectBase dataObject = data.Find(text.Substring(0, equals).Trim()) as ValueDataObjectBase;
 				if (dataObject == null) throw new FormatException(file + ": no value at " + text.Substring(0, equals));
 				object value = dataObject.Convert(text.Substring(equals + 1).Trim());
@@ -102,6 +117,16 @@ namespace Device
 			foreach (TransactionRequestBase transaction in transactions)
 			{
 				TransactionCount++;
+				CDITransactionRequest command = transaction as CDITransactionRequest;
+				if (command != null)
+				{
+					// A command the device's HistoROM does not answer (no logbook, another address) fails on the bus.
+					transaction.Response = HistoRom != null && HistoRom.Addresses(command.Command)
+						? HistoRom.Execute(command.Command, command.CommunicationData)
+						: new CDITransactionResponse(new CoDIAException(ExceptionClassification.Error, "The device does not answer " + command.Command));
+					transaction.IsExecuted = true;
+					continue;
+				}
 				CDIReadWriteTransactionRequest cdi = transaction as CDIReadWriteTransactionRequest;
 				ProfibusReadWriteTransactionRequest profibus = transaction as ProfibusReadWriteTransactionRequest;
 				string key = cdi != null ? CdiKey(cdi.Slot, cdi.Index, cdi.SubIndex) : profibus != null ? ProfibusKey(profibus.Slot, profibus.Index) : null;
@@ -116,6 +141,30 @@ namespace Device
 				}
 				transaction.IsExecuted = true;
 			}
+		}
+
+		/// <summary>The status the device answers a CDI command with at an address it holds nothing at (the stand-in's own code; 0 is success).</summary>
+		public const ushort NoDataError = 0x81;
+
+		/// <summary>The serial number the device tells when a channel connects to it.</summary>
+		public string SerialNumber { get { return "SIM-0001"; } }
+
+		/// <summary>
+		/// Executes one CDI command (as the frame's channel hands it on): ReadData answers the bytes at the command's block/parameter/array,
+		/// WriteData stores the data there; the device time and the writes of block 0 (5500-5505) are its user management's; the answer is the
+		/// command's status (0: done).
+		/// </summary>
+		public ushort Execute(CDICommand command, byte[] data, out byte[] answer)
+		{
+			TransactionCount++;
+			answer = null;
+			if (command.Type == CDICommand.CommandType.ReadDeviceTime) { answer = Users.ReadTime(); return 0; }
+			if (command.Type == CDICommand.CommandType.CDICommandNonBlockingWriteHartBasicValue && command.BlockId == 0) return Users.Write(command.ParamId, data ?? new byte[0]);
+			string key = CdiKey(command.BlockId, command.ParamId, command.ArrayId);
+			if (command.Type == CDICommand.CommandType.WriteData && data != null) { _memory[key] = (byte[])data.Clone(); return 0; }
+			if (command.Type != CDICommand.CommandType.ReadData || !_memory.TryGetValue(key, out answer)) return NoDataError;
+			answer = (byte[])answer.Clone();
+			return 0;
 		}
 
 		// The device is memory that is always reachable: opening, closing, protecting or registering changes nothing in it.

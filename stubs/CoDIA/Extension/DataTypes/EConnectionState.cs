@@ -9,6 +9,20 @@ namespace CoDIA.Extension.DataTypes
 		Connection_Completed,
 		Process_complete,
 		Disconnecting,
-		Disconnected_Disturbed
+		Disconnected_Disturbed,
+		// The states of a component DTM (a function of a device DTM): online itself or offline, and offline whether its device DTM's communication is available.
+		Online,
+		Offline,
+		Transition,
+		Offline_Available,
+		Offline_NotAvailable,
+		Offline_Disabled,
+		Undefined,
+		// The names the communication adapter (039) gives the states of its connection.
+		eCommunicationStateNotConnected = Disconnected,
+		eCommunicationStateOpen = Connecting,
+		eCommunicationStateClose = Disconnecting,
+		/// <summary>Connected to the device, the communication of a client not yet opened on it.</summary>
+		eCommunicationStateDisabled = Connected
 	}
 }

@@ -35,7 +35,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 		public IResourceManager ResourceManager { get; set; }
 
 		/// <summary>The application server of the framework; it provides the timer service.</summary>
-		public object ApplicationServer { get; set; }
+		public global::CoDIA.Services.Infrastructure.ApplicationService.IApplicationServer ApplicationServer { get; set; }
 
 		/// <summary>The module's configuration attributes (name and value), as the module builder gives them.</summary>
 		public System.Collections.Generic.IDictionary<string, string> ConfigAttributes { get; } = new System.Collections.Generic.Dictionary<string, string>();
@@ -64,6 +64,15 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules
 		{
 			Services = requiredServices ?? new RequiredServices();
 			Initialize();
+			InitializeServicesInternal(Services);
+		}
+
+		/// <summary>Starts the port as the module builder does: Initialize, then the services bound for it (the clients it hands out exist by then), then the service initialization.</summary>
+		public void Start(Func<RequiredServices> requiredServices)
+		{
+			Services = new RequiredServices();
+			Initialize();
+			Services = requiredServices() ?? new RequiredServices();
 			InitializeServicesInternal(Services);
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -32,7 +33,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
     /// user interface observe the port's data objects, and its commands read and write them through
     /// the port's data access service (online the service writes to the device).
     /// </summary>
-    public class CodiaDtmBridge : IDtmBridge, IEddCommandFactory, IDtmCommandFactory
+    public class CodiaDtmBridge : DtmBridgeBase, IDtmBridge, IEddCommandFactory, IDtmCommandFactory
     {
         /// <summary>The control factory used when the GUI configuration names none: the DevExpress-based controls.</summary>
         public const string DefaultGuiControlFactoryClassName = "ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.GuiControlFactory";
@@ -92,10 +93,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             }
         }
 
-        /// <summary>True while the data port is the device's online data.</summary>
+        /// <summary>True while the data port is the device's online data (or serves a DTM that is online).</summary>
         public bool IsOnline
         {
-            get { return DataAccessServer is DataAccessServerOnlinePortBase; }
+            get { return DataAccessServer is DataAccessServerOnlinePortBase || (DataAccessServer is IOnlineDataset && ((IOnlineDataset)DataAccessServer).IsOnline); }
         }
 
         /// <summary>The data object of the given name or path in the served data (null when there is none).</summary>
@@ -123,7 +124,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         /// <summary>
         /// The name of the device's root menu: the menu the user interface names as its root, else the
         /// menu marked as the entry root, of the online menus while online, else of the offline ones
-        /// (empty when the data has none).
+        /// (empty when the data has none); a model that marks none has its device menu (OnlineDeviceMenu,
+        /// OfflineDeviceMenu, as the other models' entry roots are named) as its root.
         /// </summary>
         public string RootMenuName
         {
@@ -139,6 +141,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
                     return _DtmUserInterface.RootMenuName;
                 }
                 EDDMenuDataObject[] roots = data.Descendants().OfType<EDDMenuDataObject>().Where(m => m.IsEntryRoot).ToArray();
+                if (roots.Length == 0)
+                {
+                    roots = data.Descendants().OfType<EDDMenuDataObject>().Where(m => m.Name == (IsOnline ? "OnlineDeviceMenu" : "OfflineDeviceMenu")).ToArray();
+                }
                 EDDMenuDataObject root = roots.FirstOrDefault(m => m.Path != null && m.Path.IndexOf(IsOnline ? "Online" : "Offline", StringComparison.Ordinal) >= 0) ?? roots.FirstOrDefault();
                 return root == null ? String.Empty : root.Name;
             }
@@ -245,7 +251,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
 
         #region IDtmBridge
 
-        public IDtmInfo DtmInfo
+        public override IDtmInfo DtmInfo
         {
             get { return _DtmInfo; }
         }
@@ -313,7 +319,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             }
         }
 
-        public IResourceManager ResourceManager
+        public override IResourceManager ResourceManager
         {
             get { return ControlPort == null ? new ResourceManager() : ControlPort.ResourceManager; }
         }
