@@ -1,90 +1,90 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
     using System;
-    using CommunicationParameterBase = global::CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationParameterBase;
+    // using CommunicationParameterBase = global::CoDIA.Extension.Frameworks.DataObjects.Framework.CommunicationParameterBase;
     using DataObjectContainerBase = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase;
     using DataObject = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObject;
     using DataObjectDecoratorAttributeBase = global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase;
-    using ApplicationParameter = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ApplicationParameter;
-    using Const = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Const;
+    // using ApplicationParameter = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ApplicationParameter;
+    // using Const = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.Const;
     using ConstantLabelAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute;
     using DynamicUnitAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicUnitAttribute;
-    using HelpMappingAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.HelpMappingAttribute;
-    using EnabledIfAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.EnabledIfAttribute;
-    using DefaultValueAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DefaultValueAttribute;
-    using DisplayFormatAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DisplayFormatAttribute;
-    using DynamicDisplayFormatAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicDisplayFormatAttribute;
+    // using HelpMappingAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.HelpMappingAttribute;
+    // using EnabledIfAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.EnabledIfAttribute;
+    // using DefaultValueAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DefaultValueAttribute;
+    // using DisplayFormatAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DisplayFormatAttribute;
+    // using DynamicDisplayFormatAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicDisplayFormatAttribute;
     using DynamicEDDEnumeratedListAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute;
-    using DynamicValueRangeIntegerAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeIntegerAttribute;
-    using DynamicValueRangeFloatAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeFloatAttribute;
-    using DynamicValueRangeDoubleAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeDoubleAttribute;
-    using DynamicValueRangeDateAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeDateAttribute;
-    using DynamicValueRangeTimeAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeTimeAttribute;
-    using DynamicValueRangeDateAndTimeAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeDateAndTimeAttribute;
-    using DataObjectMandatoryAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectMandatoryAttribute;
-    using DataObjectToolTipAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectToolTipAttribute;
-    using DataObjectHelpKeyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectHelpKeyAttribute;
-    using LocalizedComments = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.LocalizedComments;
-    using LocalizedLabel = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.LocalizedLabel;
-    using DocumentInformation = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DocumentInformation;
+    // using DynamicValueRangeIntegerAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeIntegerAttribute;
+    // using DynamicValueRangeFloatAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeFloatAttribute;
+    // using DynamicValueRangeDoubleAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeDoubleAttribute;
+    // using DynamicValueRangeDateAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeDateAttribute;
+    // using DynamicValueRangeTimeAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeTimeAttribute;
+    // using DynamicValueRangeDateAndTimeAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DynamicValueRangeDateAndTimeAttribute;
+    // using DataObjectMandatoryAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectMandatoryAttribute;
+    // using DataObjectToolTipAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectToolTipAttribute;
+    // using DataObjectHelpKeyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DataObjectHelpKeyAttribute;
+    // using LocalizedComments = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.LocalizedComments;
+    // using LocalizedLabel = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.LocalizedLabel;
+    // using DocumentInformation = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.DocumentInformation;
     using CommunicationConfigPROFIBUSSlotAttribute = global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute;
-    using RangeAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.RangeAttribute;
+    // using RangeAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.RangeAttribute;
     using DependencyAttribute = global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
     using NoConstraintsAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute;
-    using StringList = global::CoDIA.Extension.Frameworks.DataObjects.Framework.StringList;
-    using UnitList = global::CoDIA.Extension.Frameworks.DataObjects.Framework.UnitList;
-    using UserDefinedPropertiesAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.UserDefinedPropertiesAttribute;
+    // using StringList = global::CoDIA.Extension.Frameworks.DataObjects.Framework.StringList;
+    // using UnitList = global::CoDIA.Extension.Frameworks.DataObjects.Framework.UnitList;
+    // using UserDefinedPropertiesAttribute = global::CoDIA.Extension.Frameworks.DataObjects.Attributes.UserDefinedPropertiesAttribute;
 
-    using EDDDictionaryList = global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework.EDDDictionaryList;
-    using LocalizedImage = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.LocalizedImage;
-    using GridAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.GridAttribute;
-    using EDDArrayDimensionObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDArrayDimensionObject;
-    using EDDBlobDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBlobDataObject;
-    using EDDBool8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBool8DataObject;
-    using EDDBool8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBool8ListDataObject;
+    // using EDDDictionaryList = global::CoDIA.Extension.Frameworks.EDDDataObjects.Framework.EDDDictionaryList;
+    // using LocalizedImage = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.LocalizedImage;
+    // using GridAttribute = global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.GridAttribute;
+    // using EDDArrayDimensionObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDArrayDimensionObject;
+    // using EDDBlobDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBlobDataObject;
+    // using EDDBool8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBool8DataObject;
+    // using EDDBool8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBool8ListDataObject;
     using EDDDateAndTimeDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject;
-    using EDDDateAndTimeListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeListDataObject;
-    using EDDDateDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateDataObject;
-    using EDDDoubleDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDoubleDataObject;
-    using EDDDoubleListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDoubleListDataObject;
-    using EDDDurationDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDurationDataObject;
-    using EDDDurationListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDurationListDataObject;
+    // using EDDDateAndTimeListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeListDataObject;
+    // using EDDDateDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateDataObject;
+    // using EDDDoubleDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDoubleDataObject;
+    // using EDDDoubleListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDoubleListDataObject;
+    // using EDDDurationDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDurationDataObject;
+    // using EDDDurationListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDurationListDataObject;
     using EDDEnumerated16DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject;
     using EDDEnumerated32DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated32DataObject;
     using EDDEnumerated8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject;
-    using EDDEnumerated8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8ListDataObject;
+    // using EDDEnumerated8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8ListDataObject;
     using EDDFloatDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject;
-    using EDDFloatListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatListDataObject;
-    using EDDIntegerU16DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU16DataObject;
-    using EDDIntegerU16ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU16ListDataObject;
-    using EDDIntegerU32DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU32DataObject;
-    using EDDIntegerU32ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU32ListDataObject;
-    using EDDIntegerU8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU8DataObject;
-    using EDDIntegerU8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU8ListDataObject;
-    using EDDSigned16DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS16DataObject;
-    using EDDSigned16ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS16ListDataObject;
-    using EDDSigned32DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS32DataObject;
-    using EDDSigned32ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS32ListDataObject;
-    using EDDOctetStringDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDOctetStringDataObject;
-    using EDDOctetStringListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDOctetStringListDataObject;
-    using EDDReferredDeviceDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDReferredDeviceDataObject;
-    using EDDReferredDeviceListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDReferredDeviceListDataObject;
-    using EDDSigned8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS8DataObject;
-    using EDDSigned8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS8ListDataObject;
+    // using EDDFloatListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatListDataObject;
+    // using EDDIntegerU16DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU16DataObject;
+    // using EDDIntegerU16ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU16ListDataObject;
+    // using EDDIntegerU32DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU32DataObject;
+    // using EDDIntegerU32ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU32ListDataObject;
+    // using EDDIntegerU8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU8DataObject;
+    // using EDDIntegerU8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU8ListDataObject;
+    // using EDDSigned16DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS16DataObject;
+    // using EDDSigned16ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS16ListDataObject;
+    // using EDDSigned32DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS32DataObject;
+    // using EDDSigned32ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS32ListDataObject;
+    // using EDDOctetStringDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDOctetStringDataObject;
+    // using EDDOctetStringListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDOctetStringListDataObject;
+    // using EDDReferredDeviceDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDReferredDeviceDataObject;
+    // using EDDReferredDeviceListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDReferredDeviceListDataObject;
+    // using EDDSigned8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS8DataObject;
+    // using EDDSigned8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerS8ListDataObject;
     using EDDStringDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringDataObject;
-    using EDDStringListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringListDataObject;
+    // using EDDStringListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringListDataObject;
     using EDDTimeDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDTimeDataObject;
-    using EDDTimeListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDTimeListDataObject;
-    using EDDTimeValueDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDTimeValueDataObject;
-    using EDDTimeValueListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDTimeValueListDataObject;
-    using EDDUnsigned16DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU16DataObject;
-    using EDDUnsigned16ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU16ListDataObject;
-    using EDDUnsigned32DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU32DataObject;
-    using EDDUnsigned32ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU32ListDataObject;
-    using EDDUnsigned8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU8DataObject;
-    using EDDUnsigned8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU8ListDataObject;
-    using EDDVisibleStringDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDVisibleStringDataObject;
-    using EDDVisibleStringListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDVisibleStringListDataObject;
+    // using EDDTimeListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDTimeListDataObject;
+    // using EDDTimeValueDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDTimeValueDataObject;
+    // using EDDTimeValueListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDTimeValueListDataObject;
+    // using EDDUnsigned16DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU16DataObject;
+    // using EDDUnsigned16ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU16ListDataObject;
+    // using EDDUnsigned32DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU32DataObject;
+    // using EDDUnsigned32ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU32ListDataObject;
+    // using EDDUnsigned8DataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU8DataObject;
+    // using EDDUnsigned8ListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDIntegerU8ListDataObject;
+    // using EDDVisibleStringDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDVisibleStringDataObject;
+    // using EDDVisibleStringListDataObject = global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDVisibleStringListDataObject;
 
 
     /// <summary>DatasetParameterContainer object.</summary>
@@ -93,8 +93,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         /// <summary>meas_turbidity06Container object.</summary>
         public partial class meas_turbidity06Container : DataObjectContainerBase
         {
-            /// <summary>meas_turbidity06_tu_temperature_damped_pv object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_temperature_damped_pv;
 
             /// <summary>Define meas_turbidity06_tu_temperature_damped_pv constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_temperature_damped_pv_Attrs()
@@ -125,8 +123,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_range_begin_of_range object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_ppm_damped_range_begin_of_range;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_range_begin_of_range constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_range_begin_of_range_Attrs()
@@ -146,8 +142,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_turbidity_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_damped_unit_Attrs()
@@ -170,8 +164,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_cust_damped_pv object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_cust_damped_pv;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_cust_damped_pv constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_cust_damped_pv_Attrs()
@@ -193,8 +185,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_cust_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_turbidity_cust_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_cust_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_cust_damped_unit_Attrs()
@@ -214,8 +204,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_temperature_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_temperature_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_temperature_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_temperature_damped_unit_Attrs()
@@ -235,8 +223,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_range_end_of_range_Attrs()
@@ -256,8 +242,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_cust_damped_range_end_of_range_Attrs()
@@ -276,8 +260,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_pv object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_ppm_damped_pv;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_pv constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_pv_Attrs()
@@ -301,8 +283,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_percent_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_turbidity_percent_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_percent_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_percent_damped_unit_Attrs()
@@ -322,8 +302,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_unit object.</summary>
-            public EDDEnumerated16DataObject meas_turbidity06_tu_turbidity_ppm_damped_unit;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_unit constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_unit_Attrs()
@@ -342,8 +320,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_temperature_damped_range_begin_of_range object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_temperature_damped_range_begin_of_range;
 
             /// <summary>Define meas_turbidity06_tu_temperature_damped_range_begin_of_range constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_temperature_damped_range_begin_of_range_Attrs()
@@ -362,8 +338,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_measurement_status object.</summary>
-            public EDDEnumerated8DataObject meas_turbidity06_tu_turbidity_ppm_damped_measurement_status;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_measurement_status constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_measurement_status_Attrs()
@@ -387,8 +361,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_ppm_damped_pv_time object.</summary>
-            public EDDDateAndTimeDataObject meas_turbidity06_tu_turbidity_ppm_damped_pv_time;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_ppm_damped_pv_time constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_ppm_damped_pv_time_Attrs()
@@ -407,8 +379,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 return attrs;
             }
 
-            /// <summary>meas_turbidity06_tu_turbidity_damped_pv object.</summary>
-            public EDDFloatDataObject meas_turbidity06_tu_turbidity_damped_pv;
 
             /// <summary>Define meas_turbidity06_tu_turbidity_damped_pv constraints.</summary>
             private static DataObjectDecoratorAttributeBase[] meas_turbidity06_tu_turbidity_damped_pv_Attrs()

@@ -15,7 +15,7 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Services;
 using Services = CoDIA.Infrastructure.Services;
 using ConstraintCheckers = CoDIA.Extension.Frameworks.DataObjects.Datatypes.ConstraintChecker;
-using DataAccessors = CoDIA.Extension.Frameworks.DataObjects.Framework.Datatypes.ValueAccessor;
+// using DataAccessors = CoDIA.Extension.Frameworks.DataObjects.Framework.Datatypes.ValueAccessor;
 using CoDIA.Extension.DataTypes.SignalQuality;
 using CoDIA.Extension.DataTypes.OperationalStatus;
 using CoDIA.Extension.DataTypes.Interface;
@@ -29,13 +29,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     /// Container for the device's dataset parameters, built on the framework's data object
     /// container base.
     /// </summary>
-    public class DatasetParameterContainer : DataObjectContainerBase
+    public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         /// <summary>
         /// Groups the I/O parameters of the device: output, range and setpoint records plus the
         /// addressed members within them.
         /// </summary>
-        public class ioContainer : DataObjectContainerBase
+        public partial class ioContainer : DataObjectContainerBase
         {
             /// <summary>
             /// Each *_Attrs method returns the decorators for one record member; the strings passed
@@ -448,15 +448,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // fewer or more initializers fails to compile.
                 return new DataObjectDecoratorAttributeBase[5] {
                     new CommunicationConfigPROFIBUSSlotAttribute(
-                        Slot: 0x21,
-                        Index: 0xB8,
-                        Circulating: false,
-                        FloatingPointByteSwap: 0x00
-                    )
+                        slot: 0x21,
+                        index: 0xB8)
                 , 
                     new DeviceReadableWritableAttribute(
-                        deviceReadable: true,
-                        deviceWritable: true
+                        readAccess: true,
+                        writeAccess: true
                     )
                 , 
                     new NoConstraintsAttribute()

@@ -1,20 +1,20 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
 	using System.ComponentModel;
-	using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-	using CoDIA.Extension.Frameworks.DataObjects.Framework;
-	using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.DataObjects.ModelingRules;
-	using CoDIA.Extension.Frameworks.DataObjects.Types;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
-	using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-	using CoDIA.BasicDataTypes.Constraints;
-	using CoDIA.BasicDataTypes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
-	using CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
-	using CoDIA.Extension.EDDDataTypes;
-	using CoDIA.Extension.DataTypes;
+	using global::CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ModelingRules;
+	using global::CoDIA.Extension.Frameworks.DataObjects.Types;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
+	using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+	using global::CoDIA.BasicDataTypes.Constraints;
+	using global::CoDIA.BasicDataTypes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
+	using global::CoDIA.Extension.Frameworks.EDDDataObjects.Constraints;
+	using global::CoDIA.Extension.EDDDataTypes;
+	using global::CoDIA.Extension.DataTypes;
 	
 /// <summary>
 ///dataset (parameter) container
@@ -25,14 +25,6 @@ public partial class DatasetParameterContainer : global::CoDIA.Extension.Framewo
 	public partial class ioContainer : global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
 	
-		/// <summary>
-		/// The status and timestamp share slot 33, index 126 with the value below, but each has its
-		/// own subindex. The value itself sits at index 122.
-		/// </summary>
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject io_out_13_measurement_status;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject io_out_12_pv;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject io_sp_01_descr;
-		public global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateAndTimeDataObject io_out_13_pv_time;
 
 			
 

@@ -1,27 +1,19 @@
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
-    using CoDIA.Extension.Frameworks.EDDDataObjects;
-    using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using CoDIA.Extension.Frameworks.DataObjects.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
-    using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using CoDIA.Extension.Frameworks.DataObjects.Framework;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects;
+    using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+    using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+    using global::CoDIA.Extension.Frameworks.DataObjects.Framework;
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         public partial class meas_ph08Container : DataObjectContainerBase
         {
-            /// <summary>
-            /// This unit enumeration is read by the leakage current PV's dependency, so renaming it
-            /// breaks that dependency path.
-            /// </summary>
-            public EDDEnumerated16DataObject meas_ph08_leakage_current_unit;
             
-            public EDDFloatDataObject meas_ph08_ref_impedance;
             
-            public EDDDateAndTimeDataObject meas_ph08_leakage_current_pv_time;
             
-            public EDDFloatDataObject meas_ph08_leakage_current_pv;
             
             /// <summary>
             /// Reference impedance sits alone at slot 16, index 104 with the record flag false, so

@@ -1,35 +1,35 @@
 using System;
-using globaldata = CoDIA.Workspace.DataObjects.GlobalData;
-using localdata = CoDIA.Workspace.DataObjects.LocalData;
+// using globaldata = CoDIA.Workspace.DataObjects.GlobalData;
+// using localdata = CoDIA.Workspace.DataObjects.LocalData;
 using moduleserviceinterfaces = CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using basicdatatypes = CoDIA.Util.BasicDataTypes;
+// using basicdatatypes = CoDIA.Util.BasicDataTypes;
 using edddataobjects = CoDIA.Extension.Frameworks.EDDDataObjects;
 using basicdataobjects = CoDIA.Extension.Frameworks.DataObjects.Basic;
-using basicdecorators = CoDIA.Extension.Frameworks.DataObjects.BasicDecorators;
+// using basicdecorators = CoDIA.Extension.Frameworks.DataObjects.BasicDecorators;
 using basicattributes = CoDIA.Extension.Frameworks.DataObjects.Attributes;
-using datatypedecorators = CoDIA.Extension.Frameworks.DataObjects.DataTypeDecorators;
+// using datatypedecorators = CoDIA.Extension.Frameworks.DataObjects.DataTypeDecorators;
 using ruleandepdecorators = CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using contexteddattributes = CoDIA.Extension.Frameworks.EDDDataObjects.ContextEDDAttributes;
-using attoccdecorators = CoDIA.Extension.Frameworks.DataObjects.AttributesAndOccurrences; 
-using codiadomain = CoDIA.Domain.General;
-using toolkitinterfaces = CoDIA.Util.BasicDataTypes.Interfaces;
-using activities = CoDIA.Framework.DataObjects.Activities;
-using supportinterfaces = CoDIA.Framework.DataObjects.DataSupport.Interfaces;
-using basicinterfaces = CoDIA.Framework.DataObjects.Basic.Interfaces;
-using connectivitytypedecorators = CoDIA.Extension.Frameworks.ConnectivityTypeDecorators;
-using globalanddepdataobjects = CoDIA.Extension.Frameworks.GlobalAndDeviceDependenciesBasedDataObjects;
-using tablesupportinterfaces = CoDIA.Framework.DataObjects.DataSupport.Interfaces;
-using records = CoDIA.Framework.DataObjects.DataSupport.Entities.Records;
-using data = CoDIA.Framework.DataObjects.DataSupport.Entities.Tables.Data;
+// using contexteddattributes = CoDIA.Extension.Frameworks.EDDDataObjects.ContextEDDAttributes;
+// using attoccdecorators = CoDIA.Extension.Frameworks.DataObjects.AttributesAndOccurrences; 
+// using codiadomain = CoDIA.Domain.General;
+// using toolkitinterfaces = CoDIA.Util.BasicDataTypes.Interfaces;
+// using activities = CoDIA.Framework.DataObjects.Activities;
+// using supportinterfaces = CoDIA.Framework.DataObjects.DataSupport.Interfaces;
+// using basicinterfaces = CoDIA.Framework.DataObjects.Basic.Interfaces;
+// using connectivitytypedecorators = CoDIA.Extension.Frameworks.ConnectivityTypeDecorators;
+// using globalanddepdataobjects = CoDIA.Extension.Frameworks.GlobalAndDeviceDependenciesBasedDataObjects;
+// using tablesupportinterfaces = CoDIA.Framework.DataObjects.DataSupport.Interfaces;
+// using records = CoDIA.Framework.DataObjects.DataSupport.Entities.Records;
+// using data = CoDIA.Framework.DataObjects.DataSupport.Entities.Tables.Data;
 using profibusattributes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using hartattributes = CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Hart.Attributes;
-using coreattributes = CoDIA.Basic.Aspects.Attributes;
-using tableieccontainer = CoDIA.Extension.Frameworks.DataObjects.ExtraItemContainers.DataObjectFramework.TableExtensions;
-using dataobjectattributes = CoDIA.Extension.Frameworks.DataObjects.ExtraItemContainers.Attributes;
-using attributeenums = CoDIA.Basic.Aspects.Attributes.Enums;
-using dataobjectenums = CoDIA.Extension.Frameworks.DataObjects.ExtraItemContainers.Enums;
-using EDDDataTypes = CoDIA.Extension.Frameworks.DataObjects.EDDDataTypes;
-using frameenums = CoDIA.Basic.Aspects.Attributes.Enums;
+// using coreattributes = CoDIA.Basic.Aspects.Attributes;
+// using tableieccontainer = CoDIA.Extension.Frameworks.DataObjects.ExtraItemContainers.DataObjectFramework.TableExtensions;
+// using dataobjectattributes = CoDIA.Extension.Frameworks.DataObjects.ExtraItemContainers.Attributes;
+// using attributeenums = CoDIA.Basic.Aspects.Attributes.Enums;
+// using dataobjectenums = CoDIA.Extension.Frameworks.DataObjects.ExtraItemContainers.Enums;
+// using EDDDataTypes = CoDIA.Extension.Frameworks.DataObjects.EDDDataTypes;
+// using frameenums = CoDIA.Basic.Aspects.Attributes.Enums;
 
 namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 {
@@ -323,7 +323,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_absorption_damped_range_begin_of_range_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_absorption_damped_range_begin_of_range_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_absorption_damped_range_begin_of_range", 
@@ -355,9 +355,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_sac_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_sac_damped_unit_Enumerated16)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_sac_damped_unit", 
 				            "0e750220-c2b3-11e2-b3d8-000c29ddfaa4", 
@@ -387,9 +387,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_toc_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_toc_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_toc_damped_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_toc_damped_unit_Enumerated16)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_toc_damped_unit", 
 				            "0e750221-c2b3-11e2-b598-000c29ddfaa4", 
@@ -420,9 +420,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_measurement_status_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_sac_damped_measurement_status_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_sac_damped_measurement_status_Enumerated8)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_sac_damped_measurement_status", 
 				            "faa37601-c2b2-11e2-9be8-000c29ddfaa4", 
@@ -452,9 +452,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_absorption_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_absorption_damped_unit_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_absorption_damped_unit_Enumerated16)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_absorption_damped_unit_Enumerated16)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_absorption_damped_unit", 
 				            "0e750222-c2b3-11e2-a362-000c29ddfaa4", 
@@ -484,9 +484,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_transmission_damped_measurement_status_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_transmission_damped_measurement_status_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
-						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_transmission_damped_measurement_status_Enumerated8)),
+						new global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(meas_sac01_sac_transmission_damped_measurement_status_Enumerated8)),
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_transmission_damped_measurement_status", 
 				            "f9f311c3-c2b2-11e2-9349-000c29ddfaa4", 
@@ -516,7 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 						
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute(),
 						
-						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.DatasetParameterContainer.meas_sac01Container.meas_sac01_sac_sac_damped_pv_time_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
+						new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_sac01_sac_sac_damped_pv_time_global_dep),"$.Parameters.sensor01.sensor01_active_sensor_type"),
     				
 						new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", 
 							"meas_sac01_sac_sac_damped_pv_time", 
