@@ -158,7 +158,8 @@ namespace Frame
 			List<DeviceApplicationModule> modules = function.ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, device, DeviceDtmWindow.HostService, information, messaging, progress, functionManager)).ToList();
 			foreach (AbstractPort port in modules.SelectMany(m => m.Ports))
 			{
-				if (!functionManager.IsConnected && Provides(port, typeof(IFunctionExecutionServer)))
+				// (A port that is itself the function execution server answers the user interface's client directly.)
+				if (!functionManager.IsConnected && Provides(port, typeof(IFunctionExecutionServer)) && !(port is IFunctionExecutionServer))
 					functionManager.Connect((IFunctionExecutionServer)ServiceOf(port, typeof(IFunctionExecutionServer), functionManager));
 				foreach (RequiredServiceAttribute required in port.GetType().GetCustomAttributes(typeof(RequiredServiceAttribute), true))
 				{
@@ -176,13 +177,13 @@ namespace Frame
 			return port.GetType().GetCustomAttributes(typeof(ProvidedServiceAttribute), true).Cast<ProvidedServiceAttribute>().Any(p => p.ServerInterface == serverInterface);
 		}
 
-		/// <summary>The server a providing port gives the client: the port itself, or what its GetService(client) gives.</summary>
+		/// <summary>The server a providing port gives the client: what its GetService(client) gives, else the port itself.</summary>
 		private static object ServiceOf(AbstractPort port, Type serverInterface, object client)
 		{
-			if (serverInterface.IsInstanceOfType(port)) return port;
-			ProvidedServiceAttribute provided = port.GetType().GetCustomAttributes(typeof(ProvidedServiceAttribute), true).Cast<ProvidedServiceAttribute>().First(p => p.ServerInterface == serverInterface);
-			System.Reflection.MethodInfo getService = port.GetType().GetMethod("GetService", new Type[] { provided.ClientInterface });
-			return getService == null ? null : getService.Invoke(port, new object[] { client });
+			ProvidedServiceAttribute provided = port.GetType().GetCustomAttributes(typeof(ProvidedServiceAttribute), true).Cast<ProvidedServiceAttribute>().FirstOrDefault(p => p.ServerInterface == serverInterface && p.ClientInterface != null);
+			System.Reflection.MethodInfo getService = provided == null ? null : port.GetType().GetMethod("GetService", new Type[] { provided.ClientInterface });
+			if (getService != null && provided.ClientInterface.IsInstanceOfType(client)) return getService.Invoke(port, new object[] { client });
+			return serverInterface.IsInstanceOfType(port) ? port : null;
 		}
 
 		private void Open(Type controlType)
