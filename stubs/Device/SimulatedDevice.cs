@@ -1,4 +1,4 @@
-// Stand-in for a field device: memory that answers CDI reads/writes (slot/index/sub-index) and PROFIBUS record reads/writes (slot/index) through the CoDIA transaction service.
+// Stand-in for a field device: memory that answers CDI reads/writes (slot/index/sub-index) and PROFIBUS record reads/writes (slot/index) through the CoDIA transaction service, and parameters its model does not describe by path.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -11,12 +11,20 @@ using CoDIA.Services.Application.Communication;
 using CoDIA.Services.Application.Communication.CommunicationManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService.Transactions;
+using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
+using CoDIA.Infrastructure.Localization;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
 
 namespace Device
 {
-	public class SimulatedDevice : ITransactionManagementServer
+	public class SimulatedDevice : ITransactionManagementServer, IDataAccessServer
 	{
 		private readonly Dictionary<string, byte[]> _memory = new Dictionary<string, byte[]>();
+		/// <summary>The device's parameters that its DTM's model does not describe (e.g. a linearization table), by path, from the start file.</summary>
+		private readonly Dictionary<string, object> _parameters = new Dictionary<string, object>();
 
 		/// <summary>Number of transactions executed (reads and writes).</summary>
 		public int TransactionCount { get; private set; }
@@ -87,7 +95,10 @@ namespace Device
 				if (text.Length == 0 || text.StartsWith("#")) continue;
 				int equals = text.IndexOf('=');
 				if (equals < 0) throw new FormatException(file + ": no '=' in " + text);
-				ValueDataObjectBase dataObject = data.Find(text.Substring(0, equals).Trim()) as ValueDataObjectBase;
+				string path = text.Substring(0, equals).Trim();
+				ValueDataObjectBase dataObject = data.Find(path) as ValueDataObjectBase;
+				// A path of none of the model's data ("$.") is a parameter of the device the model does not describe.
+				if (dataObject == null && !path.StartsWith("$")) { _parameters[path] = Parse(text.Substring(equals + 1).Trim()); continue; }
 				if (dataObject == null) throw new FormatException(file + ": no value at " + text.Substring(0, equals));
 				object value = dataObject.Convert(text.Substring(equals + 1).Trim());
 				object old = dataObject.ObjectValue;
@@ -96,6 +107,52 @@ namespace Device
 				dataObject.LoadObjectValue(old);
 			}
 		}
+
+		/// <summary>
+		/// A parameter's value as the start file writes it: true/false, an integer, a number with a decimal point (single precision), labels
+		/// separated by '|' (an enumeration, valued 0, 1, ...), else text.
+		/// </summary>
+		private static object Parse(string text)
+		{
+			int integer;
+			float number;
+			if (text == "true" || text == "false") return new BooleanValue(text == "true");
+			if (int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out integer)) return new I32Value(integer);
+			if (float.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out number)) return new FloatValue(number);
+			if (text.Contains("|"))
+			{
+				string[] labels = text.Split('|');
+				EnumListItem[] items = new EnumListItem[labels.Length];
+				for (int i = 0; i < labels.Length; i++) items[i] = new EnumListItem(i, i, new LocalizedString(labels[i].Trim()), new LocalizedString(string.Empty));
+				return new EnumItemsList(items);
+			}
+			return new StringValue(text);
+		}
+
+		/// <summary>The value of the device's parameter at the path.</summary>
+		public object ReadValue(string path)
+		{
+			object value;
+			if (!_parameters.TryGetValue(path, out value)) throw new ArgumentException("The device has no parameter " + path);
+			return value;
+		}
+
+		/// <summary>Writes the device's parameter at the path; the device refuses a path it does not hold and a value of another kind than the one it holds.</summary>
+		public void WriteValue(string path, object value)
+		{
+			object old = ReadValue(path);
+			if (value == null || (old is EnumItemsList) != (value is EnumItemsList) || (old is StringValue) != (value is StringValue) || (old is BooleanValue) != (value is BooleanValue))
+				throw new ArgumentException("The device refuses " + value + " for " + path);
+			_parameters[path] = value;
+		}
+
+		// The device's parameters are read and written by path only (ReadValue/WriteValue); its DTM's connection answers the requests.
+		void IDataAccessServer.SetAccessModeRequest(int requestId, DataAccessMode accessMode) { throw new NotSupportedException(); }
+		void IDataAccessServer.ReadDataObjectsRequest(int requestId, DataReference[] dataReferences) { throw new NotSupportedException(); }
+		void IDataAccessServer.WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas) { throw new NotSupportedException(); }
+		void IDataAccessServer.CommitRequest(int requestId) { throw new NotSupportedException(); }
+		void IDataAccessServer.RollbackRequest(int requestId) { throw new NotSupportedException(); }
+		void IDataAccessServer.FreezeRequest(int requestId) { throw new NotSupportedException(); }
 
 		public void ExecuteTransactionsRequest(int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions)
 		{

@@ -33,6 +33,7 @@ namespace Frame
 		{
 			Module = ModuleBuilder.CreateModule(datasetType);
 			Device = SimulatedDevice.ForModule(Module, deviceValuesFile);
+			Module.FunctionManager = new FunctionManagerServer(null, Module.Configuration.Functions);
 			Text = Module.Name + " - offline";
 			Size = new Size(1000, 700);
 			ControlPort = new CodiaControlPort(new CodiaDefaultServicesMapping(DataPortAlias, "MessagingPort", "FunctionExecutionPort", "FunctionExecutionPort"));

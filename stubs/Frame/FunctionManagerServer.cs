@@ -1,19 +1,39 @@
 // Stand-in for the FDT frame application: the DTM's function manager as a component's user interface sees it (its function execution alias). A function
 // the DTM exports is named by its module's prefix and the module's own function ("LIN_ReadTable", "EVL_Update"); it is invoked on the module that serves it
-// by the module's name for it ("ReadTable", "Update"), and the module answers the user interface's client.
+// by the module's name for it ("ReadTable", "Update"), and the module answers the user interface's client. Its data (read and subscribed at the same alias)
+// tells of the device DTM's functions: "Structure.TopLevelFunctions" lists them ("Functions.NAME"), "Functions.NAME.Text/Help/IsEnabled/IsVisible/IsLocked".
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CoDIA.BasicDataTypes;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 
 namespace Frame
 {
-	public class FunctionManagerServer : IFunctionExecutionServer
+	public class FunctionManagerServer : IFunctionExecutionServer, IDataAccessServer, IBaseSubscriptionServer
 	{
 		private readonly IFunctionExecutionServer _Module;
+		private readonly List<FunctionConfiguration> _Functions;
+		private int _LastSubscription;
 
 		/// <summary>The function manager of the module whose function execution server is given (the one it gave the user interface's client).</summary>
-		public FunctionManagerServer(IFunctionExecutionServer module)
+		public FunctionManagerServer(IFunctionExecutionServer module) : this(module, null) { }
+
+		/// <summary>The function manager of a device DTM with the given functions (its configuration's &lt;Function&gt;s).</summary>
+		public FunctionManagerServer(IFunctionExecutionServer module, IEnumerable<FunctionConfiguration> functions)
 		{
 			_Module = module;
+			_Functions = functions == null ? new List<FunctionConfiguration>() : functions.ToList();
 		}
+
+		/// <summary>The clients the answers of the function manager's data go to.</summary>
+		public IDataAccessClient DataAccessClient { get; set; }
+		public IBaseSubscriptionClient SubscriptionClient { get; set; }
 
 		/// <summary>The module's name of an exported function: what follows the module's prefix.</summary>
 		public static FunctionIdentifier ModuleFunction(FunctionIdentifier exported)
@@ -22,8 +42,79 @@ namespace Frame
 			return new FunctionIdentifier(name.Substring(name.IndexOf('_') + 1));
 		}
 
-		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { _Module.InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier)); }
-		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { _Module.InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier), parameters); }
-		public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle) { _Module.CancelRequest(requestId, functionHandle); }
+		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { Module(functionIdentifier).InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier)); }
+		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { Module(functionIdentifier).InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier), parameters); }
+		public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle) { Module(null).CancelRequest(requestId, functionHandle); }
+
+		/// <summary>The module that serves the DTM's exported functions (the device DTM's own function manager has none).</summary>
+		private IFunctionExecutionServer Module(FunctionIdentifier function)
+		{
+			if (_Module == null) throw new InvalidOperationException("No module serves " + (function == null ? "the function" : function.FunctionName));
+			return _Module;
+		}
+
+		/// <summary>The value of the function manager's data at the path.</summary>
+		public object ReadValue(string path)
+		{
+			if (path == "Structure.TopLevelFunctions")
+				return new DataObjectReferenceListValue(_Functions.Select(f => new DataObjectReferenceValue(new[] { "Functions", f.Name })).ToArray());
+			string[] parts = path.Split('.');
+			FunctionConfiguration function = parts.Length == 3 && parts[0] == "Functions" ? _Functions.Find(f => f.Name == parts[1]) : null;
+			if (function != null)
+				switch (parts[2])
+				{
+					case "Text": return new StringValue(function.Text);
+					case "Help": return new StringValue(string.Empty);
+					case "IsEnabled":
+					case "IsVisible": return new BooleanValue(true);
+					case "IsLocked": return new BooleanValue(false);
+				}
+			throw new ArgumentException("The function manager has no " + path);
+		}
+
+		public void WriteValue(string path, object value) { throw new NotSupportedException("The function manager's data is read only: " + path); }
+
+		public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
+		{
+			CoDIAException result = CoDIAException.Success;
+			object[] values = new object[dataReferences.Length];
+			for (int i = 0; i < values.Length; i++)
+			{
+				try { values[i] = new ReadResponseData(dataReferences[i].ClientReference, ReadValue(Convert.ToString(dataReferences[i].DataObject))); }
+				catch (ArgumentException e) { result = new CoDIAException(ExceptionClassification.Recoverable, e.Message, e); values[i] = new ReadResponseData(result, dataReferences[i].ClientReference, null); }
+			}
+			if (DataAccessClient != null) DataAccessClient.ReadDataObjectsResponse(requestId, result, values);
+		}
+
+		public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
+		{
+			if (DataAccessClient != null) DataAccessClient.WriteDataObjectsResponse(requestId, new CoDIAException(ExceptionClassification.Recoverable, "The function manager's data is read only"), new int[0]);
+		}
+
+		public void SetAccessModeRequest(int requestId, DataAccessMode accessMode) { if (DataAccessClient != null) DataAccessClient.SetAccessModeResponse(requestId, CoDIAException.Success); }
+		public void CommitRequest(int requestId) { if (DataAccessClient != null) DataAccessClient.CommitResponse(requestId, CoDIAException.Success); }
+		public void RollbackRequest(int requestId) { if (DataAccessClient != null) DataAccessClient.RollbackResponse(requestId, CoDIAException.Success); }
+		public void FreezeRequest(int requestId) { if (DataAccessClient != null) DataAccessClient.FreezeResponse(requestId, CoDIAException.Success); }
+
+		// The functions of a device DTM do not change while it is open: a subscription publishes their state once.
+		public void Subscribe(string path, Action<string, string> handler) { ReadValue(path); }
+		public void Unsubscribe(string path, Action<string, string> handler) { }
+
+		public void SubscribeRequest(int requestId, DataReference[] dataReferences)
+		{
+			int subscription = ++_LastSubscription;
+			List<SubscriptionData> data = new List<SubscriptionData>();
+			for (int i = 0; i < dataReferences.Length; i++)
+			{
+				try { data.Add(new SubscriptionData(i, (CoDIAValue)ReadValue(Convert.ToString(dataReferences[i].DataObject)))); }
+				catch (ArgumentException) { }
+			}
+			if (SubscriptionClient == null) return;
+			SubscriptionClient.SubscribeResponse(requestId, CoDIAException.Success, Enumerable.Range(0, dataReferences.Length).ToArray(), subscription);
+			if (data.Count > 0) SubscriptionClient.PublishNotification(subscription, data.ToArray());
+		}
+
+		public void UnsubscribeRequest(int requestId, int subscriptionId) { if (SubscriptionClient != null) SubscriptionClient.UnsubscribeResponse(requestId, CoDIAException.Success); }
+		public void PublishRequest(int requestId, int subscriptionId) { if (SubscriptionClient != null) SubscriptionClient.PublishResponse(requestId, CoDIAException.Success, subscriptionId, new SubscriptionData[0]); }
 	}
 }

@@ -582,6 +582,9 @@ namespace PelnoLor.BaseLib.GUI.Controls
                         _DeviceDiagnosisStatusBarItem.Hint = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.DeviceDiagnosisStatus.DiagnosisDeactivated);
                         break;
                     }
+                case DeviceDiagnosisStatus.NotSupported:
+                    // A device without diagnosis (the state the model starts with): no status to show.
+                    break;
                 default:
                     {
                         DbC.Fail(this, string.Format("The DeviceDiagnosisStatus value is unknown: {0}.",

@@ -4,7 +4,7 @@ using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraBars
 {
-	public class BarAndDockingController : Component
+	public class BarAndDockingController : Component, ISupportInitialize
 	{
 		private readonly UserLookAndFeel lookAndFeel;
 
@@ -13,5 +13,9 @@ namespace DevExpress.XtraBars
 
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
 		public string PaintStyleName { get; set; }
+
+		// The settings take effect as they are set: nothing waits for the end of the initialization.
+		public void BeginInit() { }
+		public void EndInit() { }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for AxPELNOLORSDKLINEARIZATIONLib.AxTableEditor (ActiveX wrapper of the native linearization table editor, not to be had): a plain control hosting the editor object.
+// Stand-in for AxPELNOLORSDKLINEARIZATIONLib.AxTableEditor (ActiveX wrapper of the native linearization table editor, not to be had): a plain control showing the editor object (a grid).
 using System.ComponentModel;
 using System.Windows.Forms;
 using PELNOLORSDKLINEARIZATIONLib;
@@ -8,6 +8,12 @@ namespace AxPELNOLORSDKLINEARIZATIONLib
 	public class AxTableEditor : UserControl, ISupportInitialize
 	{
 		private readonly TableEditorAX _Ocx = new TableEditorAX();
+
+		public AxTableEditor()
+		{
+			_Ocx.Dock = DockStyle.Fill;
+			Controls.Add(_Ocx);
+		}
 
 		/// <summary>The persisted state of the ActiveX; kept, as nothing native reads it.</summary>
 		public AxHost.State OcxState { get; set; }

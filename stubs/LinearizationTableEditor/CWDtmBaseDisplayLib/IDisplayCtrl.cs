@@ -1,6 +1,9 @@
 // Stand-in for CWDtmBaseDisplayLib.IDisplayCtrl (COM type library of the DTM display base): update and shut down a display control.
+using System.Runtime.InteropServices;
 namespace CWDtmBaseDisplayLib
 {
+	// The host queries the editor object for this interface by its id (COM QueryInterface).
+	[ComVisible(true), Guid("6B1E7C10-3A52-4F0B-9C21-0A1D2E3F4A55"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IDisplayCtrl
 	{
 		void Update();

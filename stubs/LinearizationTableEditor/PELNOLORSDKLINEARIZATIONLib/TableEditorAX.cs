@@ -1,7 +1,170 @@
-// Stand-in for PELNOLORSDKLINEARIZATIONLib.TableEditorAX (the native linearization table editor, not to be had): an editor object without a table; it answers none of the SDK interfaces.
+// Stand-in for PELNOLORSDKLINEARIZATIONLib.TableEditorAX (the native linearization table editor, not to be had): a plain grid of the table's points
+// (one row a point, its values by column) and the unit of each column. Its host (042's CodiaSDKControl) starts it (ISDKModule.Initialize), hands it
+// the table's telegrams (ISdkCoreData.Data) and commands (IGuiCommand); it asks its host (ISdkCoreRequest.Request) for the initialization steps, for
+// the current telegram, to read the table again (its "Read" button) and to write the edited table (its "Write" button: a telegram of the units and
+// the points' values, in the order of the table's telegram).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using CWDtmBaseDisplayLib;
+using PelnoLorSDKCoreTypeLibManaged;
+using SDKTypeLibManaged;
+
 namespace PELNOLORSDKLINEARIZATIONLib
 {
-	public class TableEditorAX : _DTableEditorAX
+	[ComVisible(true)]
+	public class TableEditorAX : UserControl, _DTableEditorAX, ICodiaSDKInterop, ISDKModule, ISdkCoreData, IGuiCommand, IDisplayCtrl
 	{
+		/// <summary>The ids of the editor's own buttons (their dialog control ids).</summary>
+		public const uint ReadCommand = 24101, WriteCommand = 24102;
+
+		private ISdkCoreRequest _Host;
+		private readonly DataGridView _Grid = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+		private readonly Label _Message = new Label { Dock = DockStyle.Bottom, AutoSize = false, Height = 20 };
+		private readonly Button _Read = new Button { Text = "Read", Dock = DockStyle.Left };
+		private readonly Button _Write = new Button { Text = "Write", Dock = DockStyle.Left };
+		private bool _Transmit = true;
+
+		/// <summary>The table's points as shown (one a row), and the columns' keys and units.</summary>
+		public DataGridView Grid { get { return _Grid; } }
+		public List<string> ColumnKeys { get; private set; }
+		public Dictionary<string, string> Units { get; private set; }
+		/// <summary>The last message the host gave the editor (an error of a read or write).</summary>
+		public string Message { get { return _Message.Text; } }
+
+		public TableEditorAX()
+		{
+			ColumnKeys = new List<string>();
+			Units = new Dictionary<string, string>();
+			Panel buttons = new Panel { Dock = DockStyle.Bottom, Height = 28 };
+			buttons.Controls.Add(_Write);
+			buttons.Controls.Add(_Read);
+			Controls.Add(_Grid);
+			Controls.Add(_Message);
+			Controls.Add(buttons);
+			_Read.Click += (s, e) => Execute(ReadCommand);
+			_Write.Click += (s, e) => Execute(WriteCommand);
+		}
+
+		public void HandleInteropPointer(object request) { _Host = request as ISdkCoreRequest; }
+
+		/// <summary>Started by its host: the editor asks for its initialization data (the info telegram first).</summary>
+		public void Initialize(string moduleID, int functionID, string initialize, ISDKManager manager)
+		{
+			if (_Host != null) _Host.Request(enumRequestType.enumReqSDKIni, string.Empty, null);
+		}
+
+		public void OnConnectionStatusChange(string busID, enumSDKConnectionState state) { _Transmit = state == enumSDKConnectionState.SDKConnectionStateOnline; }
+		public void OnLanguageIDChange(string languageID) { }
+
+		public void Data(enumRequestType rt, string str, object varData)
+		{
+			switch (rt)
+			{
+				// The initialization: the info telegram, then the parameter telegram, then the current data.
+				case enumRequestType.enumReqSDKIni:
+					Show(varData as string);
+					_Host.Request(enumRequestType.enumReqSDKLagerIni, string.Empty, null);
+					break;
+				case enumRequestType.enumReqSDKLagerIni:
+					Show(varData as string);
+					_Host.Request(enumRequestType.enumReqIni, string.Empty, null);
+					break;
+				case enumRequestType.enumReqIni:
+				case enumRequestType.enumReqData:
+					Show(varData as string);
+					break;
+				// A command with a state: transmitting is allowed or not; after a read the host holds a new telegram, which the editor asks for.
+				case enumRequestType.enumReqSDKCmd:
+					string state = Convert.ToString(varData);
+					if (state == "TransmitActivateDevice" || state == "TransmitDeactivateDevice") _Transmit = state == "TransmitActivateDevice";
+					else _Host.Request(enumRequestType.enumReqData, string.Empty, null);
+					break;
+				case enumRequestType.enumReqIni_Error:
+					_Message.Text = Convert.ToString(varData);
+					break;
+				case enumRequestType.enumReqSDKReset:
+					_Grid.Rows.Clear();
+					break;
+			}
+		}
+
+		/// <summary>Shows the points and units of a telegram (its parameters "&lt;row&gt;&lt;column letter&gt;" and "&lt;column key&gt;_Unit", value of attribute type 1).</summary>
+		private void Show(string telegram)
+		{
+			if (string.IsNullOrEmpty(telegram) || !telegram.TrimStart().StartsWith("<")) return;
+			Dictionary<string, string> values = Parameters(telegram);
+			List<string> columns = values.Keys.Select(k => Point(k)).Where(p => p != null).Select(p => p.Item2).Distinct().OrderBy(c => c).ToList();
+			if (columns.Count == 0) return;
+			int rows = values.Keys.Select(k => Point(k)).Where(p => p != null).Max(p => p.Item1) + 1;
+			foreach (KeyValuePair<string, string> unit in values.Where(v => v.Key.EndsWith("_Unit"))) Units[unit.Key] = unit.Value;
+			_Grid.Columns.Clear();
+			foreach (string column in columns) _Grid.Columns.Add(column, column);
+			for (int row = 0; row < rows; row++)
+			{
+				string value;
+				_Grid.Rows.Add(columns.Select(c => values.TryGetValue(row + c, out value) ? (object)value : string.Empty).ToArray());
+			}
+			_Message.Text = string.Empty;
+		}
+
+		private static Dictionary<string, string> Parameters(string telegram)
+		{
+			Dictionary<string, string> values = new Dictionary<string, string>();
+			foreach (XElement parameter in XElement.Parse(telegram).Descendants("Parameter"))
+			{
+				XElement attribute = parameter.Elements("ParameterAttribute").FirstOrDefault(a => (string)a.Attribute("Type") == "1");
+				if (attribute != null) values[(string)parameter.Attribute("Name")] = (string)attribute.Attribute("Value");
+			}
+			return values;
+		}
+
+		/// <summary>The row and column of a point's parameter name ("2Y": row 2, column Y), else null.</summary>
+		private static Tuple<int, string> Point(string name)
+		{
+			int digits = name.TakeWhile(char.IsDigit).Count();
+			int row;
+			if (digits == 0 || digits == name.Length || !int.TryParse(name.Substring(0, digits), out row)) return null;
+			string column = name.Substring(digits);
+			return column.Length == 1 && char.IsLetter(column[0]) ? Tuple.Create(row, column) : null;
+		}
+
+		/// <summary>The telegram of the edited table: the units and every point's values, as the editor hands them to its host.</summary>
+		public string EditedTelegram()
+		{
+			StringBuilder telegram = new StringBuilder("<Telegram><ParameterList>");
+			foreach (KeyValuePair<string, string> unit in Units) telegram.Append(Parameter(unit.Key, unit.Value));
+			for (int row = 0; row < _Grid.Rows.Count; row++)
+				foreach (DataGridViewColumn column in _Grid.Columns)
+					telegram.Append(Parameter(row + column.Name, Convert.ToString(_Grid.Rows[row].Cells[column.Index].Value, CultureInfo.InvariantCulture)));
+			return telegram.Append("</ParameterList></Telegram>").ToString();
+		}
+
+		private static string Parameter(string name, string value)
+		{
+			return new XElement("Parameter", new XAttribute("Name", name), new XAttribute("TableID", "0"), new XElement("ParameterAttribute", new XAttribute("Type", "1"), new XAttribute("Value", value ?? string.Empty))).ToString(SaveOptions.DisableFormatting);
+		}
+
+		/// <summary>Read: the host reads the table again; Write: the host writes the edited table.</summary>
+		public void Execute(uint cmdID)
+		{
+			if (_Host == null) return;
+			if (cmdID == ReadCommand) _Host.Request(enumRequestType.enumReqSDKReset, string.Empty, null);
+			else if (cmdID == WriteCommand) _Host.Request(enumRequestType.enumReqIni, string.Empty, EditedTelegram());
+		}
+
+		public void GetItemState(uint cmdID, out bool bCheck, out bool bEnable)
+		{
+			bCheck = false;
+			bEnable = _Host != null && (cmdID == ReadCommand || (cmdID == WriteCommand && _Transmit && _Grid.Rows.Count > 0));
+		}
+
+		public void Update() { _Grid.Refresh(); }
+		public void Shutdown() { _Host = null; }
 	}
 }

@@ -135,7 +135,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
 
         /// <summary>
         /// Reads the data objects. A multi read answers with one ReadResponseData per object, its
-        /// client reference the request id plus the index; a single read answers with the value.
+        /// client reference the request id plus the index, its args the paths read; a single read answers with the value.
         /// </summary>
         private void ReadDataObjects(int requestId, DataObjectReferenceValue[] references, string portAlias, bool multi)
         {
@@ -154,7 +154,8 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
                         ReadResponseData[] data = new ReadResponseData[values.Length];
                         for (int i = 0; i < values.Length; i++)
                             data[i] = new ReadResponseData(requestId + i, values[i]);
-                        OnMultiReaderEvent(requestId, answer.Result.ResponseCode, data, portAlias);
+                        // The args of a multi read are the paths read, by client reference less the request id.
+                        OnMultiReaderEvent(requestId, answer.Result.ResponseCode, data, System.Array.ConvertAll(references, r => r.ToString()));
                     }
                     else
                         OnReaderEvent(requestId, answer.Result.ResponseCode, (values.Length > 0) ? values[0] as CoDIAValue : null, portAlias);

@@ -11,9 +11,11 @@ namespace DortaVan.Common
 		enumReqReq_DSIni,
 		enumReqReq_DSLagerIni,
 		enumReqCurrentIni,
-		eDevFunctionName,
-		eXMLInitInfoTelegram,
-		eXMLInitParameterTelegram,
-		eXMLInitCompleted
+		// The form's names of the same steps, in the editor's order: the function (its start), the info telegram, the
+		// parameter telegram, the current data (completed).
+		eDevFunctionName = enumReqInit,
+		eXMLInitInfoTelegram = enumReqReq_DSIni,
+		eXMLInitParameterTelegram = enumReqReq_DSLagerIni,
+		eXMLInitCompleted = enumReqCurrentIni
 	}
 }

@@ -14,11 +14,14 @@ namespace DortaVan.Common
 		enumRESET,
 		enumVisibility,
 		enumCmdNominalValue,
-		eInitParameter,
-		eReadParameter,
-		eWriteParameter,
-		eUploadParameter,
-		eStartXMLTelegramCreation,
-		Config
+		// The form's names of the same requests. From the editor: its data (the edited table) is written, its reset reads
+		// the table again, its data request asks for the current telegram. To the editor: a parameter telegram goes as data,
+		// the current telegram as the answer to its data request, the state after a read and the configuration as commands.
+		eWriteParameter = enumSDKDataRequest,
+		eReadParameter = enumRESET,
+		eStartXMLTelegramCreation = enumSDKIniDataRequest,
+		eInitParameter = enumSDKDataRequest,
+		eUploadParameter = enumCMD,
+		Config = enumCMD
 	}
 }

@@ -193,7 +193,7 @@ namespace DortaVan.GUI.CodiaSDK
             }
             finally 
             {
-               if (this.ocx != null)
+               if (this.ocx != null && Marshal.IsComObject(this.ocx))
                {
                    Marshal.ReleaseComObject(this.ocx);
                }           

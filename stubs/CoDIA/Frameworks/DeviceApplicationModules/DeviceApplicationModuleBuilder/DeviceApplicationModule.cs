@@ -16,6 +16,11 @@ using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Application.Communication.TransactionManagementService.Transactions;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess.DataSynchronizationService;
+using CoDIA.Services.Application.DataAccess;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Extension.DataTypes;
 
 namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder
 {
@@ -41,7 +46,130 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			public void UnregisterRequest(int requestId) { Device.UnregisterRequest(requestId); }
 		}
 
+		/// <summary>
+		/// The data of a DTM as a module joined to it reads it ("Joined:Data"): the DTM's state ("CommunicationInformation.*", "DatasetState.*",
+		/// "EnvironmentInformation.*", "UserInformation.UserLevel.Id"), its model's values ("$." paths, online from the device) and the parameters
+		/// the device it is connected to holds by path beyond its model (the device's IDataAccessServer ReadValue/WriteValue), as a data access and
+		/// subscription server: answers go to the clients of the port bound to it; a value written through it is published to its subscriptions of that path.
+		/// </summary>
+		private class JoinedData : IDataAccessServer, IBaseSubscriptionServer
+		{
+			private readonly DeviceApplicationModule _Dtm;
+			private readonly Dictionary<int, string[]> _Subscriptions = new Dictionary<int, string[]>();
+			public IDataAccessClient DataAccessClient;
+			public IBaseSubscriptionClient SubscriptionClient;
+
+			public JoinedData(DeviceApplicationModule dtm) { _Dtm = dtm; }
+
+			private IDataAccessServer Device
+			{
+				get
+				{
+					IDataAccessServer device = _Dtm._device.Device as IDataAccessServer;
+					if (device == null) throw new InvalidOperationException("The DTM is not connected to a device");
+					return device;
+				}
+			}
+
+			private static CoDIAException Failure(Exception e) { return e as CoDIAException ?? new CoDIAException(ExceptionClassification.Recoverable, e.Message, e); }
+
+			public object ReadValue(string path)
+			{
+				switch (path)
+				{
+					case "CommunicationInformation.ConnectionState": return new ObjectValue(_Dtm.IsOnline ? EConnectionState.Connected : EConnectionState.Disconnected);
+					case "CommunicationInformation.CommunicationEnabled": return new BooleanValue(true);
+					case "DatasetState.DataSetLocked": return new BooleanValue(_Dtm.DatasetLocks > 0);
+					case "DatasetState.ModifiedInDevice": return new BooleanValue(false);
+					case "EnvironmentInformation.ModalDialogsAllowed": return new BooleanValue(true);
+					case "EnvironmentInformation.LanguageId": return new StringValue(System.Globalization.CultureInfo.CurrentUICulture.Name);
+					// The frame's user: level 2 of the DTM's user levels (expert).
+					case "UserInformation.UserLevel.Id": return new U8Value(2);
+				}
+				if (path.StartsWith("$"))
+				{
+					object value = (_Dtm.IsOnline ? _Dtm.OnlineDataAccess : _Dtm.OfflineDataAccess).ReadValue(path);
+					return value is ushort ? new U16Value((ushort)value) : ObjectValue.From(value);
+				}
+				return Device.ReadValue(path);
+			}
+
+			public void WriteValue(string path, object value)
+			{
+				Device.WriteValue(path, value);
+				foreach (KeyValuePair<int, string[]> subscription in _Subscriptions.ToList())
+					for (int i = 0; i < subscription.Value.Length; i++)
+						if (subscription.Value[i] == path && SubscriptionClient != null)
+							SubscriptionClient.PublishNotification(subscription.Key, new[] { new SubscriptionData(i, ObjectValue.From(ReadValue(path))) });
+			}
+
+			public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
+			{
+				CoDIAException result = CoDIAException.Success;
+				object[] values = new object[dataReferences.Length];
+				try { for (int i = 0; i < values.Length; i++) values[i] = new ReadResponseData(dataReferences[i].ClientReference, ReadValue(Convert.ToString(dataReferences[i].DataObject))); }
+				catch (Exception e) { result = Failure(e); }
+				if (DataAccessClient != null) DataAccessClient.ReadDataObjectsResponse(requestId, result, values);
+			}
+
+			public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
+			{
+				CoDIAException result = CoDIAException.Success;
+				List<int> written = new List<int>();
+				try
+				{
+					foreach (WriteRequestData data in writeRequestDatas)
+					{
+						WriteValue(Convert.ToString(data.DataObject), data.Value);
+						written.Add(data.ClientReference);
+					}
+				}
+				catch (Exception e) { result = Failure(e); }
+				if (DataAccessClient != null) DataAccessClient.WriteDataObjectsResponse(requestId, result, written.ToArray());
+			}
+
+			public void SetAccessModeRequest(int requestId, DataAccessMode accessMode) { if (DataAccessClient != null) DataAccessClient.SetAccessModeResponse(requestId, CoDIAException.Success); }
+			public void CommitRequest(int requestId) { if (DataAccessClient != null) DataAccessClient.CommitResponse(requestId, CoDIAException.Success); }
+			public void RollbackRequest(int requestId) { if (DataAccessClient != null) DataAccessClient.RollbackResponse(requestId, CoDIAException.Success); }
+			public void FreezeRequest(int requestId) { if (DataAccessClient != null) DataAccessClient.FreezeResponse(requestId, CoDIAException.Success); }
+
+			public void Subscribe(string path, Action<string, string> handler) { ReadValue(path); }
+			public void Unsubscribe(string path, Action<string, string> handler) { }
+
+			/// <summary>Subscribes to the device's values; the current values are published with the answer.</summary>
+			public void SubscribeRequest(int requestId, DataReference[] dataReferences)
+			{
+				int subscription = _Subscriptions.Count == 0 ? 1 : _Subscriptions.Keys.Max() + 1;
+				string[] paths = dataReferences.Select(r => Convert.ToString(r.DataObject)).ToArray();
+				CoDIAException result = CoDIAException.Success;
+				List<SubscriptionData> values = new List<SubscriptionData>();
+				try { for (int i = 0; i < paths.Length; i++) values.Add(new SubscriptionData(i, ObjectValue.From(ReadValue(paths[i])))); }
+				catch (Exception e) { result = Failure(e); }
+				if (result == CoDIAException.Success) _Subscriptions[subscription] = paths;
+				if (SubscriptionClient == null) return;
+				SubscriptionClient.SubscribeResponse(requestId, result, Enumerable.Range(0, paths.Length).ToArray(), subscription);
+				if (result == CoDIAException.Success) SubscriptionClient.PublishNotification(subscription, values.ToArray());
+			}
+
+			public void UnsubscribeRequest(int requestId, int subscriptionId)
+			{
+				_Subscriptions.Remove(subscriptionId);
+				if (SubscriptionClient != null) SubscriptionClient.UnsubscribeResponse(requestId, CoDIAException.Success);
+			}
+
+			public void PublishRequest(int requestId, int subscriptionId)
+			{
+				string[] paths;
+				CoDIAException result = CoDIAException.Success;
+				List<SubscriptionData> values = new List<SubscriptionData>();
+				try { if (_Subscriptions.TryGetValue(subscriptionId, out paths)) for (int i = 0; i < paths.Length; i++) values.Add(new SubscriptionData(i, ObjectValue.From(ReadValue(paths[i])))); }
+				catch (Exception e) { result = Failure(e); }
+				if (SubscriptionClient != null) SubscriptionClient.PublishResponse(requestId, result, subscriptionId, values.ToArray());
+			}
+		}
+
 		private readonly DeviceConnection _device = new DeviceConnection();
+		private JoinedData _JoinedData;
 		private readonly List<AbstractPort> _ports = new List<AbstractPort>();
 		private readonly List<string> _portNames = new List<string>();
 
@@ -103,7 +231,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			}
 			// Every port reads the module's configuration settings.
 			foreach (AbstractPort port in _ports)
-				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) port.ModuleConfig[attribute.Key] = attribute.Value;
+				foreach (KeyValuePair<string, string> attribute in Configuration.ConfigAttributes) port.ModuleConfig[attribute.Key] = port.ConfigAttributes[attribute.Key] = attribute.Value;
 			for (int i = 0; i < _ports.Count; i++)
 			{
 				RequiredServices services = new RequiredServices();
@@ -134,11 +262,17 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					DataAccessServerPortBase dataPort = server as DataAccessServerPortBase;
 					if (dataPort != null && dataPort.DataAccessClient == null && alias.Value == typeof(IDataAccessServer))
 						dataPort.DataAccessClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IDataAccessClient;
+					JoinedData device = server as JoinedData;
+					if (device != null && alias.Value == typeof(IDataAccessServer)) device.DataAccessClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IDataAccessClient;
+					if (device != null && alias.Value == typeof(IBaseSubscriptionServer)) device.SubscriptionClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IBaseSubscriptionClient;
 				}
 				_ports[i].Start(services);
 			}
 			foreach (PortBase port in _ports.OfType<PortBase>()) port.OnConnectionChanged(false);
 		}
+
+		/// <summary>The DTM's function manager, as the frame that loaded the DTM gives it (bound as "Joined:FunctionManager" by modules joined to it).</summary>
+		public object FunctionManager { get; set; }
 
 		/// <summary>The module (the device DTM) this one is joined to; its ports are bound as "Joined:PortName".</summary>
 		public DeviceApplicationModule Joined { get; internal set; }
@@ -146,6 +280,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		private object ResolveBinding(string target)
 		{
 			if (target == "Module") return this;
+			// "Joined:FunctionManager": the function manager (function execution service) the frame gives the joined DTM.
+			if (target == "Joined:FunctionManager") return Joined == null ? null : Joined.FunctionManager;
+			// "Joined:Data": the joined DTM's state, its model's values and the parameters of the device it is connected to.
+			if (target == "Joined:Data") return Joined == null ? null : _JoinedData ?? (_JoinedData = new JoinedData(Joined));
 			if (target != null && target.StartsWith("Joined:")) return Joined == null ? null : Joined.GetPort(target.Substring(7));
 			if (target == "Device") return _device;
 			if (target != null && target.StartsWith("Port:")) return GetPort(target.Substring(5));

@@ -18,12 +18,16 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		/// <summary>The component's modules (its business object, adapters): &lt;Module&gt; elements, their types assembly-qualified; an alias bound to "Joined:PortName" is the device DTM's port.</summary>
 		public List<XElement> ModuleElements { get; private set; }
 
-		public FunctionConfiguration() { ModuleElements = new List<XElement>(); }
+		/// <summary>The configuration attributes of the component's control port (&lt;Config name value/&gt; of the function).</summary>
+		public Dictionary<string, string> ConfigAttributes { get; private set; }
+
+		public FunctionConfiguration() { ModuleElements = new List<XElement>(); ConfigAttributes = new Dictionary<string, string>(); }
 
 		public static FunctionConfiguration Parse(XElement function)
 		{
 			FunctionConfiguration configuration = new FunctionConfiguration { Name = (string)function.Attribute("name"), Text = (string)function.Attribute("text") ?? (string)function.Attribute("name"), Control = (string)function.Attribute("control") };
 			configuration.ModuleElements.AddRange(function.Elements("Module"));
+			foreach (XElement config in function.Elements("Config")) configuration.ConfigAttributes[(string)config.Attribute("name")] = (string)config.Attribute("value");
 			return configuration;
 		}
 

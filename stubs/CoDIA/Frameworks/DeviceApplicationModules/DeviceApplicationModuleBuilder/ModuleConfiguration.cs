@@ -59,6 +59,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			}
 			foreach (XElement function in module.Elements("Function")) configuration.Functions.Add(FunctionConfiguration.Parse(function));
 			if (configuration.Assembly == null) configuration.Assembly = (configuration.DatasetType ?? configuration.Ports.Select(p => p.PortType).First()).Assembly;
+			// <Config name file/>: a file shipped beside the module's assembly.
+			foreach (XElement config in module.Elements("Config").Where(c => c.Attribute("file") != null))
+				configuration.ConfigAttributes[(string)config.Attribute("name")] = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(configuration.Assembly.Location), (string)config.Attribute("file"));
 			return configuration;
 		}
 

@@ -11,6 +11,15 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 
 		public void Add(string alias, object server) { _services[alias] = server; }
 
+		private readonly Dictionary<string, object> _typed = new Dictionary<string, object>();
+
+		/// <summary>Binds one service of an alias whose services are served by several objects (a provided service's server for each client).</summary>
+		public void Add(string alias, Type serverInterface, object server)
+		{
+			_typed[alias + "|" + serverInterface.FullName] = server;
+			if (!_services.ContainsKey(alias)) _services[alias] = server;
+		}
+
 		/// <summary>The server bound to the alias, or null.</summary>
 		public object this[string alias] { get { object server; return _services.TryGetValue(alias, out server) ? server : null; } }
 
@@ -19,7 +28,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		/// <summary>The server bound to the alias as the given interface; null when none is bound and the service is optional.</summary>
 		public IAbstractServer GetService(string alias, Type serverInterface, bool optional = false)
 		{
-			object server = this[alias];
+			object server;
+			if (!_typed.TryGetValue(alias + "|" + serverInterface.FullName, out server)) server = this[alias];
 			if (server == null || !serverInterface.IsInstanceOfType(server))
 			{
 				if (optional) return null;
