@@ -19,7 +19,6 @@ namespace Frame
 	{
 		private readonly IFunctionExecutionServer _Module;
 		private readonly List<FunctionConfiguration> _Functions;
-		private int _LastSubscription;
 
 		/// <summary>The function manager of the module whose function execution server is given (the one it gave the user interface's client).</summary>
 		public FunctionManagerServer(IFunctionExecutionServer module) : this(module, null) { }
@@ -102,16 +101,21 @@ namespace Frame
 
 		public void SubscribeRequest(int requestId, DataReference[] dataReferences)
 		{
-			int subscription = ++_LastSubscription;
+			int subscription = SubscriptionIdentifier.Next();
 			List<SubscriptionData> data = new List<SubscriptionData>();
 			for (int i = 0; i < dataReferences.Length; i++)
 			{
-				try { data.Add(new SubscriptionData(i, (CoDIAValue)ReadValue(Convert.ToString(dataReferences[i].DataObject)))); }
+				try { data.Add(new SubscriptionData(dataReferences[i].ClientReference, (CoDIAValue)ReadValue(Convert.ToString(dataReferences[i].DataObject)))); }
 				catch (ArgumentException) { }
 			}
 			if (SubscriptionClient == null) return;
-			SubscriptionClient.SubscribeResponse(requestId, CoDIAException.Success, Enumerable.Range(0, dataReferences.Length).ToArray(), subscription);
-			if (data.Count > 0) SubscriptionClient.PublishNotification(subscription, data.ToArray());
+			SubscriptionClient.SubscribeResponse(requestId, CoDIAException.Success, dataReferences.Select(r => r.ClientReference).ToArray(), subscription);
+			// The state follows the answer, once the subscriber has taken it (later on the thread's message loop, where there is one).
+			IBaseSubscriptionClient client = SubscriptionClient;
+			System.Threading.SynchronizationContext later = System.Threading.SynchronizationContext.Current;
+			if (data.Count == 0) return;
+			if (later == null) client.PublishNotification(subscription, data.ToArray());
+			else later.Post(delegate { client.PublishNotification(subscription, data.ToArray()); }, null);
 		}
 
 		public void UnsubscribeRequest(int requestId, int subscriptionId) { if (SubscriptionClient != null) SubscriptionClient.UnsubscribeResponse(requestId, CoDIAException.Success); }

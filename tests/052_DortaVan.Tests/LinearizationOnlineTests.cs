@@ -12,7 +12,7 @@ using Xunit;
 public class LinearizationOnlineTests
 {
 	/// <summary>The device stand-in's start file with the linearization table.</summary>
-	static readonly string Table = Path.Combine(Program.FindRoot(AppDomain.CurrentDomain.BaseDirectory), "stubs", "Device", "LinearizationTable.txt");
+	static readonly string Table = Path.Combine(Program.FindRoot(Path.GetDirectoryName(typeof(LinearizationOnlineTests).Assembly.Location)), "stubs", "Device", "LinearizationTable.txt");
 
 	static IEnumerable<Control> All(Control control)
 	{

@@ -63,8 +63,9 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
     ACTION_USERROLE,
     ACTION_ADMINISTRATOR,
     ACTION_LANGUAGE,
-    ACTION_RESULT_READCODIAVALUE,
-    ACTION_RESULT_READMULTICODIAVALUE,
+    // A reader's result: the message a model sends its form with the reader callback (SingleReaderEvent).
+    ACTION_RESULT_READCODIAVALUE = SingleReaderEvent,
+    ACTION_RESULT_READMULTICODIAVALUE = 113,
     ACTION_RESULT_WRITECODIAVALUE,
     ACTION_RESULT_WRITEMULTICODIAVALUE,
     ACTION_RESULT_STARTMODULE,

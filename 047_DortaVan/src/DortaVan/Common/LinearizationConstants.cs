@@ -10,7 +10,8 @@ namespace DortaVan.Common
 		/// </summary>
 		public class ServiceReceiver
 		{
-			public const int DataAccessService = 0x100;
+			/// <summary>The control port's message that writes a value of its data (id, result handler, value, path).</summary>
+			public const int DataAccessService = (int)PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.ControlPortMessage.SETDEVICEPARAM;
 		}
 	}
 }

@@ -92,9 +92,10 @@ namespace CoDIA.Frameworks.BasicDataObjects.DataAccessServiceProvider
 						written.Add(request.ClientReference);
 					}
 				}
-				catch (CoDIAException e)
+				catch (Exception e)
 				{
-					_Client.WriteDataObjectsResponse(requestId, e, written.ToArray());
+					// A value the tree refuses (its own checks, or what its change sets off) is the answer's error.
+					_Client.WriteDataObjectsResponse(requestId, e as CoDIAException ?? new CoDIAException(e.Message, e), written.ToArray());
 					return;
 				}
 				_Client.WriteDataObjectsResponse(requestId, CoDIAException.Success, written.ToArray());
@@ -114,7 +115,6 @@ namespace CoDIA.Frameworks.BasicDataObjects.DataAccessServiceProvider
 			private readonly IBaseSubscriptionClient _Client;
 			private readonly Dictionary<int, DataReference[]> _Subscriptions = new Dictionary<int, DataReference[]>();
 			private readonly List<KeyValuePair<string, Action<string, string>>> _Handlers = new List<KeyValuePair<string, Action<string, string>>>();
-			private int _NextId = 1;
 
 			public SubscriptionServer(IBasicDataObjectToplevelTreenode treenode, IBaseSubscriptionClient client)
 			{
@@ -129,7 +129,7 @@ namespace CoDIA.Frameworks.BasicDataObjects.DataAccessServiceProvider
 
 			public void SubscribeRequest(int requestId, DataReference[] dataReferences)
 			{
-				int id = _NextId++;
+				int id = SubscriptionIdentifier.Next();
 				_Subscriptions[id] = dataReferences;
 				int[] clientReferences = new int[dataReferences.Length];
 				for (int i = 0; i < dataReferences.Length; i++) clientReferences[i] = dataReferences[i].ClientReference;

@@ -55,7 +55,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		private class JoinedData : IDataAccessServer, IBaseSubscriptionServer
 		{
 			private readonly DeviceApplicationModule _Dtm;
-			private readonly Dictionary<int, string[]> _Subscriptions = new Dictionary<int, string[]>();
+			private readonly Dictionary<int, DataReference[]> _Subscriptions = new Dictionary<int, DataReference[]>();
 			public IDataAccessClient DataAccessClient;
 			public IBaseSubscriptionClient SubscriptionClient;
 
@@ -97,10 +97,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			public void WriteValue(string path, object value)
 			{
 				Device.WriteValue(path, value);
-				foreach (KeyValuePair<int, string[]> subscription in _Subscriptions.ToList())
-					for (int i = 0; i < subscription.Value.Length; i++)
-						if (subscription.Value[i] == path && SubscriptionClient != null)
-							SubscriptionClient.PublishNotification(subscription.Key, new[] { new SubscriptionData(i, ObjectValue.From(ReadValue(path))) });
+				foreach (KeyValuePair<int, DataReference[]> subscription in _Subscriptions.ToList())
+					foreach (DataReference reference in subscription.Value)
+						if (Convert.ToString(reference.DataObject) == path && SubscriptionClient != null)
+							SubscriptionClient.PublishNotification(subscription.Key, new[] { new SubscriptionData(reference.ClientReference, ObjectValue.From(ReadValue(path))) });
 			}
 
 			public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
@@ -136,19 +136,23 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			public void Subscribe(string path, Action<string, string> handler) { ReadValue(path); }
 			public void Unsubscribe(string path, Action<string, string> handler) { }
 
-			/// <summary>Subscribes to the device's values; the current values are published with the answer.</summary>
+			/// <summary>Subscribes to the device's values; the current values are published after the answer.</summary>
 			public void SubscribeRequest(int requestId, DataReference[] dataReferences)
 			{
-				int subscription = _Subscriptions.Count == 0 ? 1 : _Subscriptions.Keys.Max() + 1;
-				string[] paths = dataReferences.Select(r => Convert.ToString(r.DataObject)).ToArray();
+				int subscription = SubscriptionIdentifier.Next();
 				CoDIAException result = CoDIAException.Success;
 				List<SubscriptionData> values = new List<SubscriptionData>();
-				try { for (int i = 0; i < paths.Length; i++) values.Add(new SubscriptionData(i, ObjectValue.From(ReadValue(paths[i])))); }
+				try { foreach (DataReference reference in dataReferences) values.Add(new SubscriptionData(reference.ClientReference, ObjectValue.From(ReadValue(Convert.ToString(reference.DataObject))))); }
 				catch (Exception e) { result = Failure(e); }
-				if (result == CoDIAException.Success) _Subscriptions[subscription] = paths;
+				if (result == CoDIAException.Success) _Subscriptions[subscription] = dataReferences;
 				if (SubscriptionClient == null) return;
-				SubscriptionClient.SubscribeResponse(requestId, result, Enumerable.Range(0, paths.Length).ToArray(), subscription);
-				if (result == CoDIAException.Success) SubscriptionClient.PublishNotification(subscription, values.ToArray());
+				SubscriptionClient.SubscribeResponse(requestId, result, dataReferences.Select(r => r.ClientReference).ToArray(), subscription);
+				// The values follow the answer, once the subscriber has taken it (later on the thread's message loop, where there is one).
+				IBaseSubscriptionClient client = SubscriptionClient;
+				System.Threading.SynchronizationContext later = System.Threading.SynchronizationContext.Current;
+				if (result != CoDIAException.Success) return;
+				if (later == null) client.PublishNotification(subscription, values.ToArray());
+				else later.Post(delegate { client.PublishNotification(subscription, values.ToArray()); }, null);
 			}
 
 			public void UnsubscribeRequest(int requestId, int subscriptionId)
@@ -159,10 +163,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 
 			public void PublishRequest(int requestId, int subscriptionId)
 			{
-				string[] paths;
+				DataReference[] references;
 				CoDIAException result = CoDIAException.Success;
 				List<SubscriptionData> values = new List<SubscriptionData>();
-				try { if (_Subscriptions.TryGetValue(subscriptionId, out paths)) for (int i = 0; i < paths.Length; i++) values.Add(new SubscriptionData(i, ObjectValue.From(ReadValue(paths[i])))); }
+				try { if (_Subscriptions.TryGetValue(subscriptionId, out references)) foreach (DataReference reference in references) values.Add(new SubscriptionData(reference.ClientReference, ObjectValue.From(ReadValue(Convert.ToString(reference.DataObject))))); }
 				catch (Exception e) { result = Failure(e); }
 				if (SubscriptionClient != null) SubscriptionClient.PublishResponse(requestId, result, subscriptionId, values.ToArray());
 			}

@@ -56,7 +56,6 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		#region request forms: answered to the clients bound to this port
 
 		private readonly Dictionary<int, KeyValuePair<string, Action<string, string>>[]> _Subscriptions = new Dictionary<int, KeyValuePair<string, Action<string, string>>[]>();
-		private int _LastSubscriptionId;
 
 		/// <summary>The client the data access answers go to.</summary>
 		public IDataAccessClient DataAccessClient { get; set; }
@@ -137,7 +136,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		public virtual void SubscribeRequest(int requestId, DataReference[] dataReferences)
 		{
 			CoDIAException result = null;
-			int subscriptionId = ++_LastSubscriptionId;
+			int subscriptionId = SubscriptionIdentifier.Next();
 			int count = dataReferences == null ? 0 : dataReferences.Length;
 			int[] clientReferences = new int[count];
 			KeyValuePair<string, Action<string, string>>[] handlers = new KeyValuePair<string, Action<string, string>>[count];
