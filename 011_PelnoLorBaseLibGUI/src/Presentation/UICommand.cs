@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections;
 using System.Reflection;
 using System.Windows.Forms;
@@ -52,10 +53,14 @@ namespace PelnoLor.BaseLib.GUI.Presentation
       }
     }
 
-    /// <summary>The bar item of the command as a bar button, or null.</summary>
-    public DevExpress.XtraBars.BarItem Button
+    /// <summary>The button of a command a control registers for itself: the container's control "&lt;command&gt;Button" (simpleUpdate: simpleUpdateButton), or null.</summary>
+    public Control Button
     {
-      get { return MenuItem as DevExpress.XtraBars.BarItem; }
+      get
+      {
+        Control container = _Container as Control;
+        return container == null ? null : container.Controls.Find(_Name + "Button", true).FirstOrDefault();
+      }
     }
 
     public static void AddCommand(UICommand command)
@@ -79,8 +84,11 @@ namespace PelnoLor.BaseLib.GUI.Presentation
         if (command._Target == null || command._Target.IsDisposed)
           continue;
         MethodInfo handler = FindUpdateHandler(command._Target.GetType(), "On" + command._Name + "UpdateUI");
-        if (handler != null)
-          handler.Invoke(command._Target, new object[] { command, EventArgs.Empty });
+        if (handler == null)
+          continue;
+        // A handler that fails leaves its own command as it was; the other commands are still updated.
+        try { handler.Invoke(command._Target, new object[] { command, EventArgs.Empty }); }
+        catch (TargetInvocationException e) { CoDIA.Infrastructure.Logging.Log.Warn(command, "On" + command._Name + "UpdateUI: " + e.InnerException); }
       }
     }
 

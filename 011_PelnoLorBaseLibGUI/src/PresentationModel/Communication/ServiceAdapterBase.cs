@@ -158,8 +158,14 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
                         OnMultiReaderEvent(requestId, answer.Result.ResponseCode, data, System.Array.ConvertAll(references, r => r.ToString()));
                     }
                     else
-                        OnReaderEvent(requestId, answer.Result.ResponseCode, (values.Length > 0) ? values[0] as CoDIAValue : null, portAlias);
+                        OnReaderEvent(requestId, answer.Result.ResponseCode, (values.Length > 0) ? Held(values[0] as CoDIAValue) : null, portAlias);
                 });
+        }
+
+        /// <summary>A value that holds a value (a business object's wrapper, e.g. the event list's CaEventListDataValue) is read as the value it holds.</summary>
+        private static CoDIAValue Held(CoDIAValue value)
+        {
+            return (value != null && value.BoxedValue is CoDIAValue) ? (CoDIAValue)value.BoxedValue : value;
         }
 
         /// <summary>
