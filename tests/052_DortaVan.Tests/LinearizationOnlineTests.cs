@@ -51,6 +51,9 @@ public class LinearizationOnlineTests
 			Assert.Null(window.ActivationError);
 			Assert.IsType<LinearizationOnlineModule>(window.Port);
 			Assert.True(All(window).OfType<CodiaSDKControl>().Single().Visible);
+			// The business object read the table's availability from the device stand-in ("Parameters.LinAvailability" of its start file).
+			WaitFor(() => ((LinearizationOnlineModule)window.Port).IsAvailable);
+			Assert.True(((LinearizationOnlineModule)window.Port).IsAvailable);
 		}
 	}
 }

@@ -186,7 +186,8 @@ namespace DortaVan.GUI.CodiaSDK
         {
             try
             {
-                Marshal.Release(itfUnknownPtr);
+                // Only a COM editor is released; a managed one is the runtime's to collect (its wrapper may be gone at finalization).
+                if (this.ocx != null && Marshal.IsComObject(this.ocx)) Marshal.Release(itfUnknownPtr);
             }
             catch (System.Exception)
             {
