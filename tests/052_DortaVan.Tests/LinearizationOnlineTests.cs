@@ -54,6 +54,10 @@ public class LinearizationOnlineTests
 			// The business object read the table's availability from the device stand-in ("Parameters.LinAvailability" of its start file).
 			WaitFor(() => ((LinearizationOnlineModule)window.Port).IsAvailable);
 			Assert.True(((LinearizationOnlineModule)window.Port).IsAvailable);
+			// The form's handshake with the table editor hands it the business object's telegram: the table's three points.
+			DataGridView grid = All(window).OfType<PELNOLORSDKLINEARIZATIONLib.TableEditorAX>().Single().Grid;
+			WaitFor(() => grid.Rows.Count > 0);
+			Assert.Equal(3, grid.Rows.Count);
 		}
 	}
 }

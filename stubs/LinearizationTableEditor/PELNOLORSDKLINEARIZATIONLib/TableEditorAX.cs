@@ -94,7 +94,7 @@ namespace PELNOLORSDKLINEARIZATIONLib
 			}
 		}
 
-		/// <summary>Shows the points and units of a telegram (its parameters "&lt;row&gt;&lt;column letter&gt;" and "&lt;column key&gt;_Unit", value of attribute type 1).</summary>
+		/// <summary>Shows the points and units of a telegram (its parameters "&lt;row&gt;&lt;column letter&gt;" and "&lt;column key&gt;_Unit", value of attribute type 1, a point's type 7).</summary>
 		private void Show(string telegram)
 		{
 			if (string.IsNullOrEmpty(telegram) || !telegram.TrimStart().StartsWith("<")) return;
@@ -118,7 +118,8 @@ namespace PELNOLORSDKLINEARIZATIONLib
 			Dictionary<string, string> values = new Dictionary<string, string>();
 			foreach (XElement parameter in XElement.Parse(telegram).Descendants("Parameter"))
 			{
-				XElement attribute = parameter.Elements("ParameterAttribute").FirstOrDefault(a => (string)a.Attribute("Type") == "1");
+				// The value: attribute type 1 (a parameter's value), for a point type 7.
+				XElement attribute = parameter.Elements("ParameterAttribute").FirstOrDefault(a => (string)a.Attribute("Type") == "1") ?? parameter.Elements("ParameterAttribute").FirstOrDefault(a => (string)a.Attribute("Type") == "7");
 				if (attribute != null) values[(string)parameter.Attribute("Name")] = (string)attribute.Attribute("Value");
 			}
 			return values;

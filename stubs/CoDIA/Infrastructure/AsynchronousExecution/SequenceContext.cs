@@ -132,12 +132,24 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		/// </summary>
 		public bool WaitForResponse(int position)
 		{
+			// A sequence that pulls its answer ([SequenceImplementationFound(Pull)]) asks the other way round: true when the answer is there.
+			if (IsPull) { bool taken = _AnswerTaken; _AnswerTaken = false; return taken; }
 			if (_AnswerTaken)
 			{
 				_AnswerTaken = false;
 				return false;
 			}
 			return CoRoutine.WaitForResponse(this);
+		}
+
+		private bool IsPull
+		{
+			get
+			{
+				System.Reflection.MethodInfo method = ContextInformation.SequenceFunction == null ? null : ContextInformation.SequenceFunction.Method;
+				Implementation.SequenceImplementationFoundAttribute found = method == null ? null : (Implementation.SequenceImplementationFoundAttribute)Attribute.GetCustomAttribute(method, typeof(Implementation.SequenceImplementationFoundAttribute));
+				return found != null && found.SynchronizationType == SequenceSynchronizationType.Pull;
+			}
 		}
 
 		/// <summary>True until the sequence's first yield (a sequence written with IsFirstPass/BeginSequence sends its request then).</summary>
