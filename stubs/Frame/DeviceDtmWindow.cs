@@ -52,6 +52,7 @@ namespace Frame
 				Channel = new FdtCommunicationChannel(adapter, Device);
 				Transactions = new CDICommunication(client => (ITransactionManagementServer)FdtCommunicationChannel.PortService(adapter, typeof(ITransactionManagementServer), client), Module.Name);
 			}
+			Module.FunctionManager = new FunctionManagerServer(null, Module.Configuration.Functions);
 			Text = Module.Name + " - offline";
 			Size = new Size(1000, 700);
 			ControlPort = new CodiaControlPort(new CodiaDefaultServicesMapping(DataPortAlias, "MessagingPort", "FunctionExecutionPort", "FunctionExecutionPort"));

@@ -25,5 +25,7 @@ namespace CoDIA.BasicDataTypes
 		public int Length { get { return _Value.Length; } }
 
 		public DataObjectReferenceValue this[int index] { get { return _Value[index]; } }
+
+		public override string ToString() { return string.Join(";", Array.ConvertAll(_Value, v => v.ToString())); }
 	}
 }

@@ -140,6 +140,8 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 
 		public bool WaitForResponse(int position)
 		{
+			// A sequence that pulls its answer ([SequenceImplementationFound(Pull)]) asks the other way round: true when the answer is there.
+			if (IsPull) { bool taken = _AnswerTaken; _AnswerTaken = false; return taken; }
 			// In the source dialect (a context not started), WaitForResponse tells whether the answer the Yield waited for is there.
 			if (IsSourceDialectCall)
 			{
@@ -163,6 +165,16 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			bool waiting = CoRoutine.WaitForResponse(this);
 			if (!waiting && !AnswerDeferred) ExecutionPosition = current;
 			return waiting;
+		}
+
+		private bool IsPull
+		{
+			get
+			{
+				System.Reflection.MethodInfo method = ContextInformation.SequenceFunction == null ? null : ContextInformation.SequenceFunction.Method;
+				Implementation.SequenceImplementationFoundAttribute found = method == null ? null : (Implementation.SequenceImplementationFoundAttribute)Attribute.GetCustomAttribute(method, typeof(Implementation.SequenceImplementationFoundAttribute));
+				return found != null && found.SynchronizationType == SequenceSynchronizationType.Pull;
+			}
 		}
 
 		/// <summary>True until the sequence's first yield (a sequence written with IsFirstPass/BeginSequence sends its request then).</summary>

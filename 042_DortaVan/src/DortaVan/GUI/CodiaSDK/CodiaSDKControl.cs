@@ -186,14 +186,15 @@ namespace DortaVan.GUI.CodiaSDK
         {
             try
             {
-                Marshal.Release(itfUnknownPtr);
+                // Only a COM editor is released; a managed one is the runtime's to collect (its wrapper may be gone at finalization).
+                if (this.ocx != null && Marshal.IsComObject(this.ocx)) Marshal.Release(itfUnknownPtr);
             }
             catch (System.Exception)
             {
             }
             finally 
             {
-               if (this.ocx != null)
+               if (this.ocx != null && Marshal.IsComObject(this.ocx))
                {
                    Marshal.ReleaseComObject(this.ocx);
                }           
