@@ -141,7 +141,7 @@ namespace PelnoLor.CommAdapter.PB
             }
         }
 
-        public override void AddReadSmCurveTask(CaJob toJob, CaBinaryTransferPropertySet propSet, ref bool readParameterTaskWasSet)
+        public override void AddReadSMCurveTask(CaJob toJob, CaBinaryTransferPropertySet propSet, ref bool readParameterTaskWasSet)
         {
             Logger.MethodEnter(this, System.Reflection.MethodInfo.GetCurrentMethod().Name);
             ICaTask t = new DecoratorReadSMCurvePB(

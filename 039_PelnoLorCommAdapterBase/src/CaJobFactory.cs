@@ -166,6 +166,21 @@ namespace PelnoLor.CommAdapter.Base
 			DbC.Fail(this, null, "Base.AddDEHUploadTask should never been called - protocol specific task isn't implemented.");
 		}
 
+		public virtual void AddDirectTransactionTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
+		{
+			DbC.Fail(this, null, "Base.AddDirectTransactionTask should never been called - protocol specific task isn't implemented.");
+		}
+
+		public virtual void AddErrorDocTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
+		{
+			DbC.Fail(this, null, "Base.AddErrorDocTask should never been called - protocol specific task isn't implemented.");
+		}
+
+		public virtual void AddTanktraceTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
+		{
+			DbC.Fail(this, null, "Base.AddTanktraceTask should never been called - protocol specific task isn't implemented.");
+		}
+
 		public virtual void SetReleatedEndOfTransferTask(Type endOfTransferType, ref CaJob job)
 		{
 			Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);

@@ -2,7 +2,7 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Services.Application.Communication.TransactionManagementService;
 using CoDIA.Services.Implementation.ServiceData.Application.Communication;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
@@ -110,7 +110,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
     /// <summary>
     ///   Executes the Transactions Request
     /// </summary>
-    public override void ExecuteTransactionsRequest(SequenceContext context, byte[] communicationData, byte commandValue)
+    public void ExecuteTransactionsRequest(SequenceContext context, byte[] communicationData, byte commandValue)
     {
       Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
 
@@ -121,7 +121,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
       Logger.WriteInfo(this, "ConnHandler:   " + ParentCaJob.RequestData.ServiceEnvironment.ConnHandle);
       Logger.WriteInfo(this, "LockReference: " + ParentCaJob.RequestData.ServiceEnvironment.LockReference);
-      Logger.WriteInfo(this, "Transaction Request: " + GetCommandString(commandValue, communicationData));
+      Logger.WriteInfo(this, "Transaction Request: " + GetCommandString(commandValue.ToString(), communicationData));
       ParentCaJob.RequestData.ServiceEnvironment.CmTransactionManagementServer.ExecuteTransactionsRequest(context.RequestIdentifier, ParentCaJob.RequestData.ServiceEnvironment.ConnHandle, ParentCaJob.RequestData.ServiceEnvironment.LockReference, Transactions);
     }
     #endregion

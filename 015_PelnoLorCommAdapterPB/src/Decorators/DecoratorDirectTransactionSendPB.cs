@@ -10,7 +10,7 @@ using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using  CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using PelnoLor.DataTypes.Implementations;
 // using CoDIA.Services.Implementation.Execution.Transaction.MachineUsed; (a namespace that exists nowhere)
@@ -75,10 +75,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
-            Logger.WriteInfo(this,"SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}",state,sensorModuleResult);
+            Logger.WriteInfo(this,"SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}",State,sensorModuleResult);
                 
             // An abort forces the End state, so Result becomes Abort there.
-            if (Status == CaStatus.Aborting) state = SMCurveState.END;
+            if (Status == CaStatus.Aborting) State = SMCurveState.END;
 
             // Once an error has been stored on the result data, any further call finishes
             // immediately with KeepIdle, whatever the state.
@@ -91,13 +91,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 return;
             }
 
-            switch (state)
+            switch (State)
             {
                 case SMCurveState.Start:
 
                     // The state is advanced before the request is sent, so the response callback
                     // lands in ReadSlotSel.
-                    state = SMCurveState.ReadSlotSel;
+                    State = SMCurveState.ReadSlotSel;
                     string transaction = (string)((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments["Transaction"];
 
                     string err;
@@ -110,7 +110,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (err != string.Empty)
                     {
                         ((CaBinaryTransferResultData)ResponseData).Error = new CoDIAException(err);
-                        state = SMCurveState.END;
+                        State = SMCurveState.END;
                         Execute(SMCurveStateResult.ERROR);
                         break;
                     }
@@ -124,7 +124,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     catch
                     {
                         ((CaBinaryTransferResultData)ResponseData).Error = new CoDIAException("command to big for byte");
-                        state = SMCurveState.END;
+                        State = SMCurveState.END;
                         Execute(SMCurveStateResult.ERROR);
                         break;
                     }
@@ -132,7 +132,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (err != string.Empty)
                     {
                         ((CaBinaryTransferResultData)ResponseData).Error = new CoDIAException(err);
-                        state = SMCurveState.END;
+                        State = SMCurveState.END;
                         Execute(SMCurveStateResult.ERROR);
                         break;
                     }
@@ -147,15 +147,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.ReadSlotSel:
                     // A pause during the transaction restarts from Start, which re-parses and
                     // resends the request.
-                    if (Status == CaStatus.Paused)
+                    if (Status == CaStatus.Cancelling)
                     {
-                        state = SMCurveState.Start;
+                        State = SMCurveState.Start;
                         Execute(SMCurveStateResult.NONE);
                         return;
                     }
                     if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.END;
+                        State = SMCurveState.END;
 
                         Execute(SMCurveStateResult.ERROR);
                         return;
@@ -163,13 +163,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.END;
+                        State = SMCurveState.END;
 
                         Execute(SMCurveStateResult.ERROR);
                         return;
                     }
 
-                    state = SMCurveState.END;
+                    State = SMCurveState.END;
 
                     Execute(SMCurveStateResult.SUCCESS);
 
@@ -178,7 +178,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.END:
                     // Aborting or Paused wins over the sensor module result. With RestartByUser
                     // and neither flag set, Result is left unchanged.
-                    if (Status == CaStatus.Aborting || Status == CaStatus.Paused)
+                    if (Status == CaStatus.Aborting || Status == CaStatus.Cancelling)
                         Result = CaResult.Error;
                     else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         Result = CaResult.Error;

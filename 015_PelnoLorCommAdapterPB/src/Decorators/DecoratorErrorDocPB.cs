@@ -9,7 +9,7 @@ using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.CommAdapter.PB;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
+using static CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
 
 
 namespace PelnoLor.CommAdapter.PB.Decorators
@@ -69,14 +69,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
             Logger.WriteInfo(this,
-                            "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
+                            "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", State, sensorModuleResult);
 
             // A cancellation overrides whatever state is current. Reset then reports Cancel
             // whatever result was passed in.
             if (Status == CaStatus.Cancelling)
-                state = SMCurveState.Reset;
+                State = SMCurveState.Reset;
 
-            switch (state)
+            switch (State)
             {
                 case SMCurveState.GetParameters:
                     try
@@ -92,20 +92,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Logger.WriteError(this, ResponseData, "Argument of ecDescription doesn't exist: " + e.Message);
                         // Reset is set before the recursive call so that the Error result is
                         // reported as the end result.
-                        state = SMCurveState.Reset;
+                        State = SMCurveState.Reset;
                         Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // The state must be Prepare before PrepareCall, because the prepare callback
                     // re-enters Execute and is handled by the Prepare case.
-                    state = SMCurveState.PREPARE;
+                    State = SMCurveState.PREPARE;
                     PrepareCall();
                     break;
 
                 case SMCurveState.PREPARE:
-                    if (Status == CaStatus.DryDocked)
+                    if (Status == CaStatus.Cancelling)
                     {
-                        state = SMCurveState.ErrorDockingStation;
+                        State = SMCurveState.ErrorDockingStation;
                         Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
@@ -114,7 +114,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // finishes.
                     if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ErrorGetStatus;
+                        State = SMCurveState.ErrorGetStatus;
                         Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
@@ -123,24 +123,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // reaches the default branch.
                     if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.WaitForSensor;
+                        State = SMCurveState.WaitForSensor;
                         Execute(sensorModuleResult);
                         break;
                     }
-                    state = SMCurveState.GETSTATUS;
+                    State = SMCurveState.GETSTATUS;
                     GetStatus();
                     break;
 
                 case SMCurveState.GETSTATUS:
-                    if (Status == CaStatus.DryDocked)
+                    if (Status == CaStatus.Cancelling)
                     {
-                        state = SMCurveState.ErrorDockingStation;
+                        State = SMCurveState.ErrorDockingStation;
                         Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                     if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ErrorGetStatus;
+                        State = SMCurveState.ErrorGetStatus;
                         Execute(SMCurveStateResult.ERROR);
                         break;
                     }
@@ -148,7 +148,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // the arguments and sends a new prepare.
                     if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.GetParameters;
+                        State = SMCurveState.GetParameters;
                         Execute(sensorModuleResult);
                         break;
                     }
@@ -157,7 +157,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // device is ready or reports an error.
                     if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.PREPARE;
+                        State = SMCurveState.PREPARE;
                         Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
@@ -166,26 +166,26 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // is handed back.
                     if (histoRomCommData.DataLengthResponse == 0)
                     {
-                        state = SMCurveState.Reset;
+                        State = SMCurveState.Reset;
                         Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
-                    state = SMCurveState.READDATA;
+                    State = SMCurveState.READDATA;
                     Actions();
                     break;
 
                 // Each packet read re-enters here with its result. A successful packet loops back
                 // to ReadData at the updated offset until IsDataReadComplete is true.
                 case SMCurveState.READDATA:
-                    if (Status == CaStatus.DryDocked)
+                    if (Status == CaStatus.Cancelling)
                     {
-                        state = SMCurveState.ErrorDockingStation;
+                        State = SMCurveState.ErrorDockingStation;
                         Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                     if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ErrorGetStatus;
+                        State = SMCurveState.ErrorGetStatus;
                         Execute(SMCurveStateResult.ERROR);
                         break;
                     }
@@ -193,19 +193,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // and leads to end of transfer.
                     if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.ErrorGetStatus;
+                        State = SMCurveState.ErrorGetStatus;
                         Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
                     if (!IsDataReadComplete())
                     {
-                        state = SMCurveState.READDATA;
+                        State = SMCurveState.READDATA;
                         ReadData((ushort)histoRomCommData.ReadDataDeviceOffset);
                     }
                     else
                     {
-                        state = SMCurveState.EndOfTransfer;
+                        State = SMCurveState.EndOfTransfer;
                         Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
@@ -221,7 +221,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.Reset:
                     // Precedence is cancel or dry-docked first, then error, then success. Any
                     // other result leaves Result unchanged.
-                    if (Status == CaStatus.DryDocked || Status == CaStatus.Cancelling)
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Cancelling)
                         base.Result = CaResult.Canceled;
                     else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         base.Result = CaResult.Error;
@@ -252,7 +252,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected void ExecuteTransactionsReadRequest(SequenceContext context, String commandName)
         {
-            ((BusDecoratorPB)busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorPB)BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
 
@@ -264,7 +264,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             Logger.WriteInfo(this, "GetStatus");
             ProgressChange(12, "GetStatus");
-            busTask.GetStatus();
+            BusTask.GetStatus();
         }
 
         /// <summary>
@@ -397,7 +397,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // The requested package size later caps each packet copied in the read sequence.
             rawData[19] = histoRomCommData.TrendPackageSizeRequest;
 
-            busTask.Prepare(histoRomCommData.TransactionID, rawData);
+            BusTask.Prepare(histoRomCommData.TransactionID, rawData);
         }
 
         /// <summary>
@@ -432,7 +432,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 // While the state is ErrorDockingStation, an echo mismatch is
                                 // dropped silently. The docking-station path has already started
                                 // its own handling.
-                                if (state != SMCurveState.ErrorDockingStation)
+                                if (State != SMCurveState.ErrorDockingStation)
                                 {
                                     Logger.WriteError(this, ResponseData, errorText);
                                     Execute(SMCurveStateResult.ERROR);
@@ -601,7 +601,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
             // The response is validated against the dataTransferred command.
-            m_eErrorCode = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
+            m_eErrorCode = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
             Logger.WriteInfo(this, "DataTransferred status: " + m_eErrorCode);
             status = m_eErrorCode;
             switch (status)
@@ -609,7 +609,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ErrorCode1.NoError:
                     // Reset with Success reports the end result and hands the collected bytes
                     // over.
-                    state = SMCurveState.Reset;
+                    State = SMCurveState.Reset;
                     Execute(SMCurveStateResult.SUCCESS);
                     break;
 
@@ -619,7 +619,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // earlier tries, this one makes 10, which equals the maximum, so state becomes
                     // Reset and the result is reported without another attempt.
                     endoftransfertrails = notReadyTrials = endoftransfertrails + 1;
-                    if (notReadyTrials == endoftransfertrailsMax) state = SMCurveState.Reset;
+                    if (notReadyTrials == endoftransfertrailsMax) State = SMCurveState.Reset;
                     // Below the limit, the state stays in its end-of-transfer group, so Execute
                     // runs this sequence again.
                     Execute(SMCurveStateResult.NOTREADY);
@@ -630,7 +630,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // Busy and error statuses increment the same counter, so together they share
                     // the 10-attempt limit.
                     endoftransfertrails = errorTrials = endoftransfertrails + 1;
-                    if (errorTrials == endoftransfertrailsMax) state = SMCurveState.Reset;
+                    if (errorTrials == endoftransfertrailsMax) State = SMCurveState.Reset;
                     Execute(SMCurveStateResult.ERROR);
                     break;
             }
@@ -767,7 +767,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            m_eErrorCode = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
+            m_eErrorCode = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
             Logger.WriteInfo(this, "ConfigReadData status: " + m_eErrorCode);
             status = m_eErrorCode;
             switch (status)
@@ -929,7 +929,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
             // The response is validated against the transferCommand command.
-            m_eErrorCode = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
+            m_eErrorCode = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
             errorText = string.Empty;
 
             Logger.WriteInfo(this, "ReadData status: " + m_eErrorCode);

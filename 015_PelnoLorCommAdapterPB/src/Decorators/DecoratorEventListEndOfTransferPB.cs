@@ -4,7 +4,7 @@ using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
-// using ErrorCode1 = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1; (a namespace that exists nowhere)
+using ErrorCode1 = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1;
 
 
 namespace PelnoLor.CommAdapter.PB.Decorators
@@ -29,7 +29,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
 		protected void ExecuteTransactionsReadRequest (CoDIA.Infrastructure.AsynchronousExecution.SequenceContext context, string commandName)
 		{
-		    ((BusDecoratorPB)busTask).ExecuteTransactionsReadRequest(context,commandName);
+		    ((BusDecoratorPB)BusTask).ExecuteTransactionsReadRequest(context,commandName);
 		}
 		
 		#region Status
@@ -107,8 +107,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 					// Two bytes: the command transaction id first, then the poll result
 					// transaction id, both taken from the base response data and arguments.
 					requestData = new byte[2];
-					requestData[0] = CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.CommandTransactionId);
-					requestData[1] = CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.PollResultTransactionId);
+					requestData[0] = CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.ReadEventBuffer);
+					requestData[1] = CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer);
 					ExecuteTransactionsRequest(context, requestData, "dataTransferred");
 					// Yield hands control back; if WaitForResponse reports the reply is still
 					// pending, the locals are saved and the method returns to be re-entered at
@@ -159,7 +159,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 										this, System.Reflection.MethodInfo.GetCurrentMethod().Name);
 				// Runs only after resumption at position 1, so ExecutionResult holds the device
 				// reply to the "dataTransferred" request sent before the yield.
-				validateResultRelease1 = ((ErrorCode1)(busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData)));
+				validateResultRelease1 = ((ErrorCode1)(BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData)));
 				Logger.WriteInfo(this, ("EndOfTransferDecoratorReadEL DataTransferred status: " 
 							+ validateResultRelease1));
 				// Both locals hold the same code here; the switch reads the second and the log

@@ -4,7 +4,7 @@ using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 using CoDIA.Infrastructure.AsynchronousExecution;
-// using ProfibusTransactionResponse = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse; (a namespace that exists nowhere)
+using ProfibusTransactionResponse = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse;
 using PelnoLor.DataTypes.Implementations;
 
 
@@ -32,13 +32,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
-            Logger.WriteInfo(this,"SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", this.state, sensorModuleResult);
+            Logger.WriteInfo(this,"SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", this.State, sensorModuleResult);
             #region handle first chance if status is exceptional
             // Forces the Exceptional state whenever the task status is Exceptional, whatever state
             // was reached. The switch below then finishes the task.
-            if (Status == CaStatus.Exceptional)
+            if (Status == CaStatus.Cancelling)
             {
-                this.state = SMCurveState.Exceptional;
+                this.State = SMCurveState.Exceptional;
             }
 
             //if commands finished with wrong manner, finish with error
@@ -52,14 +52,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             #endregion first chance
             {
 
-                switch (this.state)
+                switch (this.State)
                 {
 
                     #region GetPingResult - last command result was ok
                     case SMCurveState.GetPingResult:
                         {
-                            this.state = SMCurveState.InternalEltListCountGet;
-                            this.Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseRequestParameters);
+                            this.State = SMCurveState.InternalEltListCountGet;
+                            this.Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseReqParameters);
                         }
                         break;
                     #endregion GetPingResult - last command result was ok
@@ -67,19 +67,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case SMCurveState.InternalEltListCountGet:
                         if (Status == CaStatus.Aborting)
                         {
-                            this.state = SMCurveState.Exceptional;
+                            this.State = SMCurveState.Exceptional;
                             Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
                             if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
-                                this.state = SMCurveState.Exceptional;
+                                this.State = SMCurveState.Exceptional;
                                 Execute(SMCurveStateResult.ERROR);
                             }
                             else
                             {
-                                this.state = SMCurveState.PrepareForCall;
+                                this.State = SMCurveState.PrepareForCall;
                                 this.PrepareCall();
                             }
                         }
@@ -89,14 +89,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case SMCurveState.PrepareForCall:
                         if (Status == CaStatus.Aborting)
                         {
-                            this.state = SMCurveState.Exceptional;
+                            this.State = SMCurveState.Exceptional;
                             Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
                             if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
-                                this.state = SMCurveState.Exceptional;
+                                this.State = SMCurveState.Exceptional;
                                 Execute(SMCurveStateResult.ERROR);
                             }
                             else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
@@ -104,12 +104,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 // Wait goes back to InternalEltListCountGet, which re-runs
                                 // PrepareCall with the same parameters and so resends the prepare
                                 // command.
-                                this.state = SMCurveState.InternalEltListCountGet;
+                                this.State = SMCurveState.InternalEltListCountGet;
                                 Execute(sensorModuleResult);
                             }
                             else
                             {
-                                this.state = SMCurveState.GETSTATUS;
+                                this.State = SMCurveState.GETSTATUS;
                                 this.GetStatus();
                             }
                         }
@@ -119,14 +119,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case SMCurveState.GETSTATUS:
                         if (Status == CaStatus.Aborting)
                         {
-                            this.state = SMCurveState.Exceptional;
+                            this.State = SMCurveState.Exceptional;
                             Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
                             if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
-                                this.state = SMCurveState.Exceptional;
+                                this.State = SMCurveState.Exceptional;
                                 Execute(SMCurveStateResult.ERROR);
                             }
                             else if (sensorModuleResult == SMCurveStateResult.NONE)
@@ -134,7 +134,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 // An Abort result here restarts the whole chain at GetPingResult,
                                 // which reads the parameters and prepares again. Prepare also
                                 // enters the state machine this way.
-                                this.state = SMCurveState.GetPingResult;
+                                this.State = SMCurveState.GetPingResult;
                                 this.Execute(sensorModuleResult);
                             }
                             else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
@@ -143,17 +143,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 // than Wait. In that state Abort falls through to GetStatus, so
                                 // this re-polls the status without sending the prepare command
                                 // again.
-                                this.state = SMCurveState.PrepareForCall;
+                                this.State = SMCurveState.PrepareForCall;
                                 this.Execute(SMCurveStateResult.NONE);
                             }
                             else if (this.EventListData.Count == 0)
                             {
-                                this.state = SMCurveState.Exceptional;
+                                this.State = SMCurveState.Exceptional;
                                 this.Execute(SMCurveStateResult.SUCCESS);
                             }
                             else
                             {
-                                this.state = SMCurveState.Actions;
+                                this.State = SMCurveState.Actions;
                                 this.Actions();
                             }
                         }
@@ -165,20 +165,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         {
                             // An abort while reading still goes through Cleanup, so the device
                             // receives the end-of-transfer request before the task finishes.
-                            this.state = SMCurveState.Cleanup;
+                            this.State = SMCurveState.Cleanup;
                             Execute(SMCurveStateResult.NONE);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             // Error and Abort both set Result here, then enter Cleanup with Wait.
                             // That sends end-of-transfer first, while the error result is kept.
-                            this.state = SMCurveState.Cleanup;
+                            this.State = SMCurveState.Cleanup;
                             this.Result = CaResult.Error;
                             Execute(SMCurveStateResult.NOTREADY);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.NONE)
                         {
-                            this.state = SMCurveState.Cleanup;
+                            this.State = SMCurveState.Cleanup;
                             this.Result = CaResult.Error;
                             Execute(SMCurveStateResult.NOTREADY);
                         }
@@ -190,12 +190,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // state repeats without end.
                             if (!base.IsDataReadComplete())
                             {
-                                this.state = SMCurveState.Actions;
+                                this.State = SMCurveState.Actions;
                                 this.ReadData(this._readDataDeviceOffset);
                             }
                             else
                             {
-                                this.state = SMCurveState.Cleanup;
+                                this.State = SMCurveState.Cleanup;
                                 this.Sequence_EndOfTransfer(null);
                             }
                         }
@@ -205,14 +205,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case SMCurveState.Cleanup:
                         if (Status == CaStatus.Aborting)
                         {
-                            this.state = SMCurveState.Exceptional;
+                            this.State = SMCurveState.Exceptional;
                             Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
                             if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
-                                this.state = SMCurveState.Exceptional;
+                                this.State = SMCurveState.Exceptional;
                                 Execute(SMCurveStateResult.ERROR);
                             }
                             else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
@@ -220,12 +220,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 // A busy device on end-of-transfer is retried with no limit. The
                                 // loop ends only when the device gives a non-busy answer or the
                                 // task status becomes Abort.
-                                this.state = SMCurveState.Cleanup;
+                                this.State = SMCurveState.Cleanup;
                                 this.Sequence_EndOfTransfer(null);
                             }
                             else
                             {
-                                this.state = SMCurveState.Exceptional;
+                                this.State = SMCurveState.Exceptional;
                                 Execute(SMCurveStateResult.SUCCESS);
                             }
                         }
@@ -236,7 +236,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // Exceptional is the only state that sets Status to Finished. An
                         // Exceptional or Abort task status takes priority over any result passed
                         // in.
-                        if (Status == CaStatus.Exceptional || Status == CaStatus.Aborting)
+                        if (Status == CaStatus.Cancelling || Status == CaStatus.Aborting)
                         {
                             this.Result = CaResult.Error;
                         }
@@ -250,7 +250,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // turns the collected list into the response payload.
                             if (this.ResponseData != null)
                             {
-                                this.ResponseData.EventListData = CaInternalDataEventList.ConcentrateEventData(this.EventListData);
+                                this.ResponseData.EventListData = CaInternalEventListData.CreateObject(this.EventListData);
                                 this.Result = CaResult.Success;
                             }
                             else
@@ -274,7 +274,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
         {
-            ((BusDecoratorPB)this.busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorPB)this.BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
 
@@ -284,7 +284,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "GetStatus");
             this.ProgressChange(20, "GetStatus");
 
-            this.busTask.GetStatus();
+            this.BusTask.GetStatus();
         }
 
 
@@ -371,7 +371,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // The filter option is the value of the first requested parameter, which was read in
             // the GetPingResult step. The value must fit in a byte.
-            byte filterOption = System.Convert.ToByte(this.ResponseRequestParameters[BinaryTransferRequestDataRead.Parameters[0]]);
+            byte filterOption = System.Convert.ToByte(this.ResponseReqParameters[BinaryTransferRequestDataRead.Parameters[0]]);
             Logger.WriteInfo(this, "set Filteroption:   " + filterOption);
             command[1] = filterOption;
 
@@ -380,7 +380,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "set PackageSize ( maxFrameSize):   " + packageSize);
             command[2] = packageSize;
 
-            this.busTask.Prepare(
+            this.BusTask.Prepare(
                             CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, this.RequestData.TransactionIdTag),
                             command);
         }
@@ -414,7 +414,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // machine waits for that sequence to report back.
                         case CaDevicePrepareCmdStatus.Busy:
                             {
-                                ((BusDecoratorPB)this.busTask).Sequence_PrepareRead(null);
+                                ((BusDecoratorPB)this.BusTask).Sequence_PrepareRead(null);
                             }
                             return;
                         case CaDevicePrepareCmdStatus.Success:
@@ -431,7 +431,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                             Execute(SMCurveStateResult.SUCCESS);
                             return;
-                        case CaDevicePrepareCmdStatus.Err195:
+                        case CaDevicePrepareCmdStatus.ReadConstrainConflict:
                         // Unexpected statuses, and a null response, fall through to the shared
                         // error handling after the switch.
                         default:
@@ -587,7 +587,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
 
                     Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-                    errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1) this.busTask.GetValidateResponse(context.ExecutionResult,
+                    errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1) this.BusTask.GetValidateResponse(context.ExecutionResult,
                         "cfgReadWrite", out response);
                     Logger.WriteInfo(this, "DecoratorReadEL ConfigReadData status: " + errorCode);
                     switchErrorCode = errorCode;
@@ -759,7 +759,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // 0 and the event-list transaction ID in byte 1.
                             request = new byte[CaArguments.GetCommand(this.ResponseData, this.Arguments, "dataTransferredLength")];
                             request[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, this.RequestData.TransactionIdTag);
-                            request[1] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EventList);
+                            request[1] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer);
                             this.ExecuteTransactionsRequest(context, request, "dataTransferred");
 
 
@@ -814,7 +814,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
 
                     Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-                    errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.busTask.GetValidateResponse(context.ExecutionResult,
+                    errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.BusTask.GetValidateResponse(context.ExecutionResult,
                         "dataTransferred", out response);
                     Logger.WriteInfo(this, "DecoratorReadEL DataTransferred status: " + errorCode);
                     switchErrorCode = errorCode;
@@ -1041,7 +1041,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
 
                     Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-                    errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1) this.busTask.GetValidateResponse(context.ExecutionResult,
+                    errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1) this.BusTask.GetValidateResponse(context.ExecutionResult,
                         "transferCommand", out response);
                     Logger.WriteInfo(this, "DecoratorReadEL ReadData status: " + errorCode);
                     switchErrorCode = errorCode;

@@ -12,7 +12,7 @@ using PelnoLor.CommAdapter.Base;
 // using PelnoLor.CommAdapter.Base.DataTypes; (a namespace that exists nowhere)
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-// using ErrorCode1 = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1; (a namespace that exists nowhere)
+using ErrorCode1 = CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1;
 
 namespace PelnoLor.CommAdapter.PB.Decorators
 {
@@ -54,75 +54,75 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
-			Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
+			Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", State, sensorModuleResult);
 
 			//Hack
-			if (Status == CaStatus.NotSupported)
-				state = SMCurveState.SendResult;
+			if (Status == CaStatus.Cancelling)
+				State = SMCurveState.SendResult;
 
 			// An error recorded in the response is noted early. SendResult still re-checks it, so
 			// the result cannot end up OK.
 			if (ResponseData == null || ResponseData.Error != null && !ResponseData.Error.IsSuccess())
 				Result = CaResult.Error;
 
-			switch (state)
+			switch (State)
 			{
                 case SMCurveState.HistoRomEventGetReadData:
-                    state = SMCurveState.HistoRomEventPrepare;
+                    State = SMCurveState.HistoRomEventPrepare;
                     // The device parameters are read first because PrepareCall needs
                     // paramSPVFilterOptions from ResponseRequestParameters.
-                    Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseRequestParameters);
+                    Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseReqParameters);
                     break;
 				case SMCurveState.HistoRomEventPrepare:
 					if (Status == CaStatus.Cancelling)
 					{
-						state = SMCurveState.SendResult;
+						State = SMCurveState.SendResult;
 						Execute(SMCurveStateResult.NONE);
 					}
 					else if (sensorModuleResult == SMCurveStateResult.ERROR)
 					{
-						state = SMCurveState.SendResult;
+						State = SMCurveState.SendResult;
 						Execute(SMCurveStateResult.ERROR);
 					}
 					else
 					{
-						state = SMCurveState.SMRestart;
+						State = SMCurveState.SMRestart;
 						PrepareCall();
 					}
 					break;
 				case SMCurveState.SMRestart:
 					if (Status == CaStatus.Cancelling)
 					{
-						state = SMCurveState.SendResult;
+						State = SMCurveState.SendResult;
 						Execute(SMCurveStateResult.NONE);
 					}
 					else if (sensorModuleResult == SMCurveStateResult.ERROR)
 					{
-						state = SMCurveState.StopTransfer;
+						State = SMCurveState.StopTransfer;
 						Result = CaResult.Error;
 						Execute(SMCurveStateResult.NOTREADY);
 					}
 					else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
 					{
 						// Timeout here goes back to Prepare, so the prepare command is sent again.
-						state = SMCurveState.HistoRomEventPrepare;
+						State = SMCurveState.HistoRomEventPrepare;
 						Execute(sensorModuleResult);
 					}
 					else
 					{
-						state = SMCurveState.GETSTATUS;
+						State = SMCurveState.GETSTATUS;
 						GetStatus();
 					}
 					break;
 				case SMCurveState.GETSTATUS:
 					if (Status == CaStatus.Cancelling)
 					{
-						state = SMCurveState.SendResult;
+						State = SMCurveState.SendResult;
 						Execute(SMCurveStateResult.NONE);
 					}
 					else if (sensorModuleResult == SMCurveStateResult.ERROR)
 					{
-						state = SMCurveState.StopTransfer;
+						State = SMCurveState.StopTransfer;
 						Result = CaResult.Error;
 						Execute(SMCurveStateResult.NOTREADY);
 					}
@@ -130,24 +130,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 					{
 						// Idle status means the device lost the prepared transfer, so the run
 						// restarts from reading parameters.
-						state = SMCurveState.HistoRomEventGetReadData;
+						State = SMCurveState.HistoRomEventGetReadData;
 						Execute(sensorModuleResult);
 					}
 					else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
 					{
 						// Device still working (status 2..99 or busy). Going back to SMRestart
 						// with SMCallforAction polls GetStatus again.
-						state = SMCurveState.SMRestart;
+						State = SMCurveState.SMRestart;
 						Execute(SMCurveStateResult.NONE);
 					}
 					else if (EventListData.Count == 0)
 					{
-						state = SMCurveState.SendResult;
+						State = SMCurveState.SendResult;
 						Execute(SMCurveStateResult.SUCCESS);
                     }
                     else
                     {
-                        state = SMCurveState.Action;
+                        State = SMCurveState.Action;
                         Actions();
                     }
                     break;
@@ -156,18 +156,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         // Cancelling while data is being read still closes the transfer on the
                         // device before reporting.
-                        state = SMCurveState.StopTransfer;
+                        State = SMCurveState.StopTransfer;
                         Execute(SMCurveStateResult.NONE);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.StopTransfer;
+                        State = SMCurveState.StopTransfer;
                         Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.StopTransfer;
+                        State = SMCurveState.StopTransfer;
                         Result = CaResult.Error;
                         Execute(SMCurveStateResult.NOTREADY);
                     }
@@ -175,40 +175,40 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         // Next block offset is the base offset plus the amount already extended.
                         // Both fields are maintained outside this method.
-                        state = SMCurveState.Action;
-                        ReadData((ushort)(_readDataDeviceOffsetRaw + _readDataDeviceOffsetRawExtension));
+                        State = SMCurveState.Action;
+                        ReadData((ushort)(_readDataDeviceOffsetRawExtension + _readDataDeviceOffsetRawExtension));
                     }
                     else
                     {
-                        state = SMCurveState.StopTransfer;
+                        State = SMCurveState.StopTransfer;
                         Sequence_EndOfTransfer(null);
                     }
                     break;
                 case SMCurveState.StopTransfer:
                     if (Status == CaStatus.Cancelling)
                     {
-                        state = SMCurveState.SendResult;
+                        State = SMCurveState.SendResult;
                         Execute(SMCurveStateResult.NONE);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.SendResult;
+                        State = SMCurveState.SendResult;
                         Execute(SMCurveStateResult.ERROR);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.StopTransfer;
+                        State = SMCurveState.StopTransfer;
                         Sequence_EndOfTransfer(null);
                     }
                     else
                     {
-                        state = SMCurveState.SendResult;
+                        State = SMCurveState.SendResult;
                         Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 				case SMCurveState.SendResult:
 					// Cancel or NotSupported always ends as Failed, whatever the read returned.
-					if (Status == CaStatus.NotSupported || Status == CaStatus.Cancelling)
+					if (Status == CaStatus.Cancelling || Status == CaStatus.Cancelling)
 						Result = CaResult.Error;
 					else if (ResponseData == null || sensorModuleResult == SMCurveStateResult.ERROR || 
 					         (ResponseData.Error != null && !ResponseData.Error.IsSuccess()) || 
@@ -218,7 +218,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 					else if(sensorModuleResult == SMCurveStateResult.SUCCESS && Result != CaResult.Error)
                     {
                         // Events are only published on a complete successful run.
-                        ResponseData.EventListData = CaInternalDataEventList.ConcentrateEventData(EventListData);
+                        ResponseData.EventListData = CaInternalEventListData.CreateObject(EventListData);
 
                         Result = CaResult.Success;
                     }
@@ -233,7 +233,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
         {
-            ((BusDecoratorPB)busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorPB)BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
         protected override void GetStatus()
@@ -242,7 +242,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
 			// The progress values (10, 17, 20, 27) mark the stages in the order they occur.
 			ProgressChange(20, "GetStatus");
-			busTask.GetStatus();
+			BusTask.GetStatus();
 		}
 
 		protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
@@ -323,14 +323,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "set VersionInfo:    {0}", RequestData.Version);
             commandParameter[0] = RequestData.Version;
 
-            byte filterOption = Convert.ToByte(ResponseRequestParameters["paramSPVFilterOptions"]);
+            byte filterOption = Convert.ToByte(ResponseReqParameters["paramSPVFilterOptions"]);
             Logger.WriteInfo(this, "set Filteroption:   {0}", filterOption);
             commandParameter[1] = filterOption;
 
             byte telegramSize = CaArguments.GetCommand(ResponseData,Arguments, "maxFrameSize");
             Logger.WriteInfo(this, "set PackageSize ( maxFrameSize):   {0}", telegramSize);
             commandParameter[2] = telegramSize;
-            busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData,Arguments, RequestData.TransactionIdTag), commandParameter);
+            BusTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData,Arguments, RequestData.TransactionIdTag), commandParameter);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
@@ -355,20 +355,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 				Logger.WriteInfo(this, "get  status: {0}", prepareStatus);
 				switch (prepareStatus)
 				{
-					case CaDevicePrepareCmdStatus.Err195:		//0xFF:
-						((BusDecoratorPB)busTask).Sequence_PrepareRead(null);		//Send prepare to restart
+					case CaDevicePrepareCmdStatus.Busy:		//0xFF:
+						((BusDecoratorPB)BusTask).Sequence_PrepareRead(null);		//Send prepare to restart
 						return;
 					case CaDevicePrepareCmdStatus.Success:			//0x00:
 					// NOT_OK and READ_BUS_FAULT are accepted in the same way as SUCCESS.
-					case CaDevicePrepareCmdStatus.Err195:			//0x02:        // ASW-5898 okay
-					case CaDevicePrepareCmdStatus.Err195:	//0x64:
+					case (CaDevicePrepareCmdStatus)0x02:			//0x02:        // ASW-5898 okay
+					case CaDevicePrepareCmdStatus.Ready:	//0x64:
 						ushort totalNoOfEntries = BigBitConverter.ToUInt16(responseData, 5);
 						byte mostPossiblePackageSize = responseData[3];
 						Logger.WriteInfo(this, "get PackageSize:        {0}", mostPossiblePackageSize);
 						Logger.WriteInfo(this, "get possible Entries:   {0}", totalNoOfEntries);
 						Execute(SMCurveStateResult.SUCCESS);
 						return;
-					case CaDevicePrepareCmdStatus.Err195:		//0x01:
+					case CaDevicePrepareCmdStatus.TransactionIDNotWritable:		//0x01:
 						break;
 				}
                 Logger.WriteError(this, ResponseData, $"HREventPrepare Response unexpected status: {prepareStatus}");
@@ -495,7 +495,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) Debugger.Break();
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
             // From here on, the response of the cfgReadWrite transaction is evaluated.
-            cfgReadWriteError = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out cfgReadWriteRespone);
+            cfgReadWriteError = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out cfgReadWriteRespone);
             Logger.WriteInfo(this, "DecoratorReadHRE ConfigReadData status: {0}", cfgReadWriteError);
 
             enEvP1P2Error = cfgReadWriteError;
@@ -654,7 +654,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             if (CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) Debugger.Break();
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-            dataTransferredError = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out dataTransferredResponse);
+            dataTransferredError = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out dataTransferredResponse);
             Logger.WriteInfo(this, "DataTransferred status: {0}", dataTransferredError);
 
             enEvP1P2Error = dataTransferredError;

@@ -1,6 +1,6 @@
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.Enumerations;
@@ -35,11 +35,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
-            CommAdapter.Base.Helper.Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state, sensorModuleResult);
+            CommAdapter.Base.Helper.Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", State, sensorModuleResult);
             if (Status == CaStatus.Aborting)
-                state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
+                State = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
 
-            switch (state)
+            switch (State)
             {
                 case SMCurveState.DECORATOR_READ_SM_CURVE_is:
                     {
@@ -48,14 +48,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         if (IsEventsOnlyModeDefined())
                         {
                             this.ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException("Events has been read successful.");
-                            state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
+                            State = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
                             Execute(SMCurveStateResult.SUCCESS);
                         }
                         else
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_f;
+                            State = SMCurveState.Decorator_Read_sm_curve_f;
                             // The parameter read re-enters this method in state f with its result.
-                            Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, respondedInternalRequestParameters);
+                            Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseReqParameters);
                         }
                     }
                     break;
@@ -66,26 +66,26 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // yet.
                         if (Status == CaStatus.Finished)
                         {
-                            state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
+                            State = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
                             Execute(SMCurveStateResult.ERROR);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_e;
+                            State = SMCurveState.Decorator_Read_sm_curve_e;
                             Execute(SMCurveStateResult.ERROR);
                         }
                         else
                         {
-                            state = SMCurveState.DECORATOR_READ_SM_CURVE_ps;
+                            State = SMCurveState.DECORATOR_READ_SM_CURVE_ps;
                             // The responded parameter values must be copied into internalCommData
                             // here. The option, role and channel checks below read from it.
-                            DecoratorHistoRom.SetRespondedParameterValues2InternalCommDataNotHART(histoRomCommData, BinaryTransferRequestDataRead.Parameters, respondedInternalRequestParameters, Arguments);
+                            SetRespondedParameterValues2InternalCommDataNotHART(histoRomCommData, BinaryTransferRequestDataRead.Parameters, ResponseReqParameters, Arguments);
 
                             // Service users may read even without the extended option.
-                            if (!IsSwOptionHistoromExtendedActive() && !IsUserRoleService())
+                            if (!IsSWOptionHistoromExtendetActive() && !IsUserRoleService())
                             {
                                 this.ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException("Software option Extended HistoRom is not active.");
-                                state = SMCurveState.Decorator_Read_sm_curve_e;
+                                State = SMCurveState.Decorator_Read_sm_curve_e;
                                 Execute(SMCurveStateResult.ERROR);
                             }
                             else if (histoRomCommData.AreInputSelectorsAreExpliciteDefined && !AreChannelsActive())
@@ -93,7 +93,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 // The read is skipped with OK here, so this case finishes as a
                                 // normal result and not as a failure.
                                 this.ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException("All channels are disabled.");
-                                state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
+                                State = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
                                 Execute(SMCurveStateResult.SUCCESS);
                             }
                             else
@@ -105,23 +105,23 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         if (Status == CaStatus.Finished)
                         {
-                            state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
+                            State = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
                             Execute(SMCurveStateResult.ERROR);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_e;
+                            State = SMCurveState.Decorator_Read_sm_curve_e;
                             Execute(SMCurveStateResult.NOTREADY);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_f;
+                            State = SMCurveState.Decorator_Read_sm_curve_f;
                             Execute(sensorModuleResult);
 
                         }
                         else
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_DeviceStatus;
+                            State = SMCurveState.Decorator_Read_sm_curve_DeviceStatus;
                             GetStatus();
                         }
                     }
@@ -130,32 +130,32 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         if (Status == CaStatus.Finished)
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_e;
+                            State = SMCurveState.Decorator_Read_sm_curve_e;
                             Execute(SMCurveStateResult.ERROR);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_e;
+                            State = SMCurveState.Decorator_Read_sm_curve_e;
                             Execute(SMCurveStateResult.ERROR);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.DECORATOR_READ_SM_CURVE_is;
+                            State = SMCurveState.DECORATOR_READ_SM_CURVE_is;
                             Execute(sensorModuleResult);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                         {
-                            state = SMCurveState.DECORATOR_READ_SM_CURVE_ps;
+                            State = SMCurveState.DECORATOR_READ_SM_CURVE_ps;
                             Execute(SMCurveStateResult.ERROR);
                         }
                         else if (histoRomCommData.BlockSize_res == 0)
                         {
-                            state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
+                            State = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
                             Execute(SMCurveStateResult.SUCCESS);
                         }
                         else
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_ccr;
+                            State = SMCurveState.Decorator_Read_sm_curve_ccr;
                             Actions();
                         }
                     }
@@ -166,17 +166,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // so the device transfer is closed.
                         if (Status == CaStatus.Finished)
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_rtt;
+                            State = SMCurveState.Decorator_Read_sm_curve_rtt;
                             Execute(SMCurveStateResult.NOTREADY);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_e;
+                            State = SMCurveState.Decorator_Read_sm_curve_e;
                             Execute(SMCurveStateResult.ERROR);
                         }
                         else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_e;
+                            State = SMCurveState.Decorator_Read_sm_curve_e;
                             Execute(SMCurveStateResult.ERROR);
                         }
                         else if (!IsDataReadComplete())
@@ -184,12 +184,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // Each completed block re-enters this state. Reading continues at the
                             // offset just past the last copied bytes until IsDataReadComplete
                             // reports true.
-                            state = SMCurveState.Decorator_Read_sm_curve_ccr;
-                            ReadData(internalReadDataOffset);
+                            State = SMCurveState.Decorator_Read_sm_curve_ccr;
+                            ReadData(_readDataDeviceOffset);
                         }
                         else
                         {
-                            state = SMCurveState.Decorator_Read_sm_curve_rtt;
+                            State = SMCurveState.Decorator_Read_sm_curve_rtt;
                             Execute(SMCurveStateResult.SUCCESS);
                         }
                     }
@@ -243,7 +243,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
         {
-            ((BusDecoratorPB)busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorPB)BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
         protected override void GetStatus()
@@ -251,7 +251,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             CommAdapter.Base.Helper.Logger.WriteInfo(this, "GetStatus");
             ProgressChange(20, "GetStatus");
             // The result arrives in GetStatusFinished_BusTask.
-            busTask.GetStatus(histoRomCommData.TransactionID, null);
+            BusTask.GetStatus(histoRomCommData.TransactionID, null);
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: Wait4FUT");
                         CommAdapter.Base.Helper.Logger.WriteInfo(this, "DecoratorReadSMCurve ping on Wait4FUT successful");
                         // Status 1 is reported as OK without reading the operating time fields.
-                        Execute(SMCurveStateResult.SUCCESS);// state Wait4FUT ok, ping is positiv
+                        Execute(SMCurveStateResult.SUCCESS);// State Wait4FUT ok, ping is positiv
                         break;
                     case 100:// done
                         CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: Ready");
@@ -338,16 +338,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // value are dropped.
             byte blockSize1 = bufferArray[0];
             byte blockSize2 = bufferArray[1];
-            histoRomCommData.FilterOptionRequest = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "hbFilterOption");
+            histoRomCommData.FilterOption_req = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "hbFilterOption");
             histoRomCommData.TrendPackageSize_req = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "maxFrameSize");
 
             writeData[0] = histoRomCommData.Version;
             writeData[1] = blockSize1;
             writeData[2] = blockSize2;
-            writeData[3] = histoRomCommData.FilterOptionRequest;
+            writeData[3] = histoRomCommData.FilterOption_req;
             writeData[4] = histoRomCommData.TrendPackageSize_req;
 
-            busTask.Prepare(histoRomCommData.TransactionID, writeData);
+            BusTask.Prepare(histoRomCommData.TransactionID, writeData);
         }
 
         /// <summary>
@@ -382,16 +382,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // over, and this handler returns without calling Execute, so the state
                         // machine stays in state ps until that sequence reports.
                         case CaDevicePrepareCmdStatus.Busy:
-                            ((BusDecoratorPB)busTask).Sequence_PrepareRead(null);
+                            ((BusDecoratorPB)BusTask).Sequence_PrepareRead(null);
                             return;
 
                         case CaDevicePrepareCmdStatus.Success:
-                        case CaDevicePrepareCmdStatus.Busy:
+                        case CaDevicePrepareCmdStatus.ReadConstrainConflict:
                         case CaDevicePrepareCmdStatus.Ready:
                             // A response that does not echo the requested version and filter
                             // option is rejected. The fields after them would not match the
                             // request.
-                            if (histoRomCommData.Version != responseData[1] || histoRomCommData.FilterOptionRequest != responseData[4])
+                            if (histoRomCommData.Version != responseData[1] || histoRomCommData.FilterOption_req != responseData[4])
                             {
                                 CoDIA.Infrastructure.Logging.Log.Error(this, "prepare response values inconsistent related to request");
                                 Execute(SMCurveStateResult.ERROR);
@@ -443,7 +443,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             if (readDataDeviceOffset == 0)
                 CommAdapter.Base.Helper.Logger.WriteInfo(this, "ReadData");
-            CommAdapter.Base.Helper.Logger.WriteInfo(this, "DecoratorHistoRom ReadData {0} of {1} bytes completed", internalReadDataOffset, histoRomCommData.RawDataStream.Length);
+            CommAdapter.Base.Helper.Logger.WriteInfo(this, "DecoratorHistoRom ReadData {0} of {1} bytes completed", _readDataDeviceOffset, histoRomCommData.RawDataStream.Length);
             Sequence_CfgReadData(null, readDataDeviceOffset);
         }
 
@@ -554,7 +554,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             if (CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
             PelnoLor.CommAdapter.Base.Helper.Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-            errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
+            errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "DecoratorReadHR ConfigReadData status: " + errorCode1);
             switch (errorCode1)
             {
@@ -674,7 +674,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // The close request uses the internal-communication transaction ID, not the
                     // request's own tag. Byte 1 carries the close function code, so
                     // dataTransferredLength must be at least 2.
-                    data[0] = CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, CaTransactionIdTag.INTERNAL_COMMUNICATION);
+                    data[0] = CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, CaTransactionIdTag.ReadTrendCurve);
                     data[1] = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "closeFunctionCodeRequest");
                     ExecuteTransactionsRequest(context, data, "dataTransferred");
                     context.Yield();
@@ -711,7 +711,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             if (CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
             PelnoLor.CommAdapter.Base.Helper.Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-            errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
+            errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "EndOfTransferDecoratorReadHR DataTransferred status: " + errorCode1);
             switch (errorCode1)
             {
@@ -748,7 +748,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             }
             ProgressChange(99, "EndOfTransfer HR2");
             // The state is set before Execute so that the final state evaluates the OK result.
-            state = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
+            State = SMCurveState.DECORATOR_READ_SM_CURVE_ie;
             Execute(SMCurveStateResult.SUCCESS);
             context.ExecutionState = SequenceContext.SequenceExecutionState.FINISHED;
         }
@@ -880,7 +880,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             if (CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
             PelnoLor.CommAdapter.Base.Helper.Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-            errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
+            errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "DecoratorReadHR ReadData status: " + errorCode1);
             switch (errorCode1)
             {
@@ -900,15 +900,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // size of 64 gives min(64, 40) = 40 bytes. The response must hold at least
                         // that many bytes after byte 0, or Array.Copy throws.
                         data_length = CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
-                        data_read = histoRomCommData.RawDataStream.Length - internalReadDataOffset;
+                        data_read = histoRomCommData.RawDataStream.Length - _readDataDeviceOffset;
                         data_length_read = (data_length <= data_read ? data_length : data_read);
                         data = new byte[data_length_read];
                         Array.Copy(responseData, 1, data, 0, data_length_read);
-                        WriteDataLogFromReadData(data, data_length_read, internalReadDataOffset);
+                        WriteDataLogFromReadData(data, data_length_read, _readDataDeviceOffset);
                         SetRawData(readDataDeviceOffset, data);
                         // The next offset is stored as UInt16, so a stream past 65535 bytes would
                         // wrap the offset.
-                        internalReadDataOffset = (UInt16)(readDataDeviceOffset + data_length_read);
+                        _readDataDeviceOffset = (UInt16)(readDataDeviceOffset + data_length_read);
                         Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;

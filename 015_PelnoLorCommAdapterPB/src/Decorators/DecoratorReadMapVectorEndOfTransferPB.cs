@@ -8,7 +8,7 @@ using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Enumerations;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 
 namespace PelnoLor.CommAdapter.PB.Decorators
 {
@@ -97,9 +97,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
    					// that value must be at least 6 or the writes below throw
    					// IndexOutOfRangeException.
    					request= new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
-   					request[0]=CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.TransactionRequest);
+   					request[0]=CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadMapVector);
    					request[1]= Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-   					request[2]=CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.BlockDataEnd);
+   					request[2]=CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
    					request[3]=CaArguments.GetCommand(ResponseData, Arguments, "versionEndOfTransfer");
    					request[4]=0x00;
    					request[5]=CaArguments.GetCommand(ResponseData, Arguments, "defaultFrameSize");
@@ -155,7 +155,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
    			Logger.MethodEnterSeqResponse(this, MethodInfo.GetCurrentMethod().Name);
    			// transactionId is filled through the out parameter. An ERROR_OK status with no
    			// transaction id is still treated as a failure to open the vehicle interface.
-   			errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult,"dataTransferred",out transactionId);
+   			errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult,"dataTransferred",out transactionId);
    			Logger.WriteInfo(this,"EndOfTransferDecoratorReadVectorMapPB DataTransferred status: "+errorCode1 );
    			errorCode2=errorCode1;
    			switch(errorCode2)

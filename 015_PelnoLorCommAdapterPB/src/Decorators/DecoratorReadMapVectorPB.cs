@@ -11,6 +11,7 @@ using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Helper;
 using PelnoLor.DataTypes.Implementations;
+using PelnoLor.DataTypes.EC.Helper;
 
 namespace PelnoLor.CommAdapter.PB.Decorators
 {
@@ -27,14 +28,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
         {
-            ((BusDecoratorPB)busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorPB)BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
         protected override void GetStatusCall()
         {
             Logger.WriteInfo(this, "GetStatus");
             ProgressChange(4, "GetStatus");
-            busTask.GetStatus();
+            BusTask.GetStatus();
         }
 
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
@@ -82,7 +83,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     else
                     {
                         Result = CaResult.Success;
-                        ((CaBinaryTransferResultDataRead)ResponseData).Curve.Quality = CaCurveQuality.Good;
+                        ((CaBinaryTransferResultDataRead)ResponseData).Curve.Quality = CaCurveQuality.Valid;
                         Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
@@ -117,7 +118,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 default:
                                     // Unknown status codes still end in an error, with the raw
                                     // value kept in the message for diagnosis.
-                                    message = string.Format("get Status Response {0} unexpected CmdStatus: {1}", state, cmdStatus);
+                                    message = string.Format("get Status Response {0} unexpected CmdStatus: {1}", State, cmdStatus);
                                     break;
                             }
                             // The error is attached to the response data before the state machine
@@ -196,8 +197,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                     // When the device reports occupied, the prepare sequence is started again
                     // instead of moving the state machine on.
-                    case CaDevicePrepareCmdStatus.Busy:
-                        ((BusDecoratorPB)busTask).Sequence_PrepareRead(null);
+                    case CaDevicePrepareCmdStatus.ReadConstrainConflict:
+                        ((BusDecoratorPB)BusTask).Sequence_PrepareRead(null);
                         break;
                     // A zero-segment answer is handled as an unknown status and aborts the read.
                     case CaDevicePrepareCmdStatus.Err195:
@@ -371,7 +372,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
                 // Process response
-                errorCode = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out response);
+                errorCode = (CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out response);
                 Logger.WriteInfo(this, "DecoratorReadMapVector ConfigReadData status: " + errorCode);
                 errorCodeResponse = errorCode;
                 switch (errorCodeResponse)
@@ -620,7 +621,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
                 // Process response
-                errorCode = busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out response);
+                errorCode = (CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out response);
                 Logger.WriteInfo(this, "DecoratorReadMapVector DataTransferred status: " + errorCode);
                 errorCodeResponse = errorCode;
                 switch (errorCodeResponse)
@@ -855,7 +856,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
                 // Process response
-                errorCode = busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out response);
+                errorCode = (CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out response);
                 Logger.WriteInfo(this, "DecoratorReadMapVector ReadData status: " + errorCode);
                 errorCodeResponse = errorCode;
                 switch (errorCodeResponse)

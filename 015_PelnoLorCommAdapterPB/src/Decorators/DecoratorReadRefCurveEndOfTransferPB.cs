@@ -4,9 +4,9 @@ using System.Linq;
 using System.Text;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Environment;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using PelnoLor.DataTypes.EC.Enumerations;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
+using static CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Infrastructure.AsynchronousExecution;
 // using CoDIA.Infrastructure.AsynchronousExecution.EventData; (a namespace that exists nowhere)
@@ -131,13 +131,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             commandPB = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
             //prepareTransferCommandFrame(empty TransFrameSize - afterwards commandPB.length)
             //Dummy transaction ID
-            commandPB[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.dllAccess);
+            commandPB[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadRefCurve);
 
             //DPADDR
             commandPB[1] = Convert.ToByte(this.ParentCaJob.RequestData.RequestData.BlockInstance);
 
             //internalChannelNo
-            commandPB[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.internalChannelNumber);
+            commandPB[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
 
             //versionEndOfTransfer
             commandPB[3] = CaArguments.GetCommand(ResponseData, Arguments, "versionEndOfTransfer");
@@ -199,7 +199,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // GetValidateResponse returns an int that holds either an ErrorCode1 value or a
             // success code, and it also hands back the response payload.
-            status = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out outResponse);
+            status = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out outResponse);
             Logger.WriteInfo(this, "EndOfTransferDecoratorReadRefCurvePB DataTransferred status: " + status);
 
             //I need to cast to ErrorCode1 because the GetValidateResponse returns an int with status SuccessNoSegLen or the ErrorCode1.

@@ -8,11 +8,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
   using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
   using CoDIA.Infrastructure.DesignByContract;
   using CoDIA.Infrastructure.Exceptions;
-  // using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
+  using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
   using PelnoLor.CommAdapter.Base.Helper;
   using PelnoLor.CommAdapter.Base.Decorators;
   using PelnoLor.CommAdapter.Base.Environment;
   using PelnoLor.DataTypes.Implementations;
+using PelnoLor.DataTypes.EC.Helper;
   using PelnoLor.DataTypes.EC.Enumerations;
   using PelnoLor.DataTypes.EC.Implementations;
   using PelnoLor.DataTypes.Helper;
@@ -44,14 +45,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
     protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
     {
-      ((BusDecoratorPB)this.busTask).ExecuteTransactionsReadRequest(context, commandName);
+      ((BusDecoratorPB)this.BusTask).ExecuteTransactionsReadRequest(context, commandName);
     }
 
     protected override void GetStatus()
     {
       Logger.WriteInfo(this, "GetStatus");
       this.ProgressChange(4, "GetStatus");
-      this.busTask.GetStatus();
+      this.BusTask.GetStatus();
     }
 
     /// <summary>
@@ -84,7 +85,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
           // Curve header fields are only taken from the Ready response when the status poll is not
           // a timeout delay poll; otherwise Ready just advances the state.
-          if (this.getStatusAsTimeOutDelayBool == false)
+          if (this.GetStatusAsTimeOutDelayBool == false)
           {
             this.ProgressChange(5, "get Status finished");
 
@@ -158,7 +159,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           errorMessage = "get Status Response: CommunicationError";
           break;
         default:
-          errorMessage = string.Format("get Status Response {0} unexpected CmdStatus: {1}", this.state, getStatusResponse);
+          errorMessage = string.Format("get Status Response {0} unexpected CmdStatus: {1}", this.State, getStatusResponse);
           break;
       }
       Logger.WriteInfo(this, errorMessage);
@@ -213,7 +214,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", compressionType, (EN_CompressionType)compressionType);
       Logger.WriteInfo(this, "set PackageSize:    " + body[19]);
 
-      this.busTask.Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, this.RequestData.TransactionIdTag), body);
+      this.BusTask.Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, this.RequestData.TransactionIdTag), body);
     }
 
     protected override void PrepareCallFinished_BusTask(byte[] responseData, PelnoLor.DataTypes.Enumerations.CaResult commResult)
@@ -257,8 +258,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         // The device needs more time; the bus task repeats the prepare read instead of advancing
         // the state machine.
-        case CaDevicePrepareCmdStatus.Busy:
-          ((BusDecoratorPB)this.busTask).Sequence_PrepareRead(null);
+        case CaDevicePrepareCmdStatus.ReadConstrainConflict:
+          ((BusDecoratorPB)this.BusTask).Sequence_PrepareRead(null);
           break;
 
         case CaDevicePrepareCmdStatus.Err195:
@@ -315,7 +316,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
     [SynchronousExecutionAllowed]
     private void Sequence_CfgReadData_Impl_afbce822(SequenceContext context, UInt16 readDataDeviceOffset)
     {
-      byte[] internalReadDataOffset = null;
+      byte[] _readDataDeviceOffset = null;
       byte[] responseData = null;
       ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 responseCode1 = 0;
       ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 statusCode = 0;
@@ -339,7 +340,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             statusCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)context.PopObject();
             responseCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)context.PopObject();
             responseData = (byte[])context.PopObject();
-            internalReadDataOffset = (byte[])context.PopObject();
+            _readDataDeviceOffset = (byte[])context.PopObject();
           }
         }
 
@@ -372,16 +373,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           Logger.MethodEnterSeqRequest(this, MethodBase.GetCurrentMethod().Name);
           // The request frame is transaction ID in byte 0 followed by the device offset as a
           // big-endian UInt16 in bytes 1 and 2, so the configured length must be at least 3.
-          internalReadDataOffset = new byte[CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.Arguments, "cfgReadWriteLength")];
-          internalReadDataOffset[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, this.RequestData.TransactionIdTag);
-          this.BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(internalReadDataOffset, 1);
-          this.ExecuteTransactionsRequest(context, internalReadDataOffset, "cfgReadWrite");
+          _readDataDeviceOffset = new byte[CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.Arguments, "cfgReadWriteLength")];
+          _readDataDeviceOffset[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, this.RequestData.TransactionIdTag);
+          this.BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(_readDataDeviceOffset, 1);
+          this.ExecuteTransactionsRequest(context, _readDataDeviceOffset, "cfgReadWrite");
           context.Yield();
           // When the response is not yet available, locals and the offset parameter are saved so
           // the coroutine can resume at position 1 with the same state.
           if (context.WaitForResponse(1))
           {
-            context.PushObject(internalReadDataOffset);
+            context.PushObject(_readDataDeviceOffset);
             context.PushObject(responseData);
             context.PushObject(responseCode1);
             context.PushObject(statusCode);
@@ -402,7 +403,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         // Continue diagnostic thread execution.
         context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-        internalReadDataOffset = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
+        _readDataDeviceOffset = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
         responseData = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
         responseCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
         statusCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
@@ -418,7 +419,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       if (AutomaticBreakpoints.ProcessAtomaticBreak(context))
         Debugger.Break();
       Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-      responseCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
+      responseCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
       Logger.WriteInfo(this, "DecoratorReadRefCurvePB ConfigReadData status: " + responseCode1);
       statusCode = responseCode1;
       switch (statusCode)
@@ -426,7 +427,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)0:
           // A successful configure step carries no payload; only an empty response starts the
           // frame read at the same offset, and any payload is treated as an error.
-          if (this.IsNullOrEmpty(responseData))
+          if (IsNullOrEmpty(responseData))
           {
             // The read runs as a child of this context so it shares the sequence chain instead of
             // starting an independent one.
@@ -577,7 +578,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       if (AutomaticBreakpoints.ProcessAtomaticBreak(context))
         Debugger.Break();
       Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-      responseCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
+      responseCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
       Logger.WriteInfo(this, "DecoratorReadRefCurve DataTransferred status: " + responseCode1);
       statusCode = responseCode1;
       switch (statusCode)
@@ -585,7 +586,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)0:
           // As with the configure step, the confirmation is only OK when the device returns an
           // empty payload.
-          this.Execute(this.IsNullOrEmpty(responseData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
+          this.Execute(IsNullOrEmpty(responseData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
           break;
 
         case (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)ProfiPrimaryResponseStatus.Busy:
@@ -735,7 +736,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       if (AutomaticBreakpoints.ProcessAtomaticBreak(context))
         Debugger.Break();
       Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-      responseCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
+      responseCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
       Logger.WriteInfo(this, "DecoratorReadRefCurvePB ReadData status: " + responseCode1);
       statusCode = responseCode1;
       switch (statusCode)
@@ -753,7 +754,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             defaultFrameSize = CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, ((CaBinaryTransferRequestData)this.BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
             // Remaining bytes are counted from the field offset left by the previous frame, while
             // the copy target uses the offset passed in; both are expected to match.
-            numberOfPayloadBytes = ((CaCurve)((CaBinaryTransferResultDataRead)this.ResponseData).Curve).RawData.Length - this.internalReadDataOffset;
+            numberOfPayloadBytes = ((CaCurve)((CaBinaryTransferResultDataRead)this.ResponseData).Curve).RawData.Length - this._readDataDeviceOffset;
             // The last frame is truncated to what is still missing. Example: RawData length 100,
             // offset 96, frame size 10, gives 4 bytes to copy.
             numberOfBytesToCopy = defaultFrameSize > numberOfPayloadBytes ? numberOfPayloadBytes : defaultFrameSize;
@@ -761,11 +762,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Byte 0 of the response is skipped; the payload starts at index 1, so the response
             // must hold at least numberOfBytesToCopy + 1 bytes.
             Array.Copy(responseData, 1, data, 0, numberOfBytesToCopy);
-            this.WriteDataLogFromReadData(data, numberOfBytesToCopy, (uint)this.internalReadDataOffset);
+            this.WriteDataLogFromReadData(data, numberOfBytesToCopy, (uint)this._readDataDeviceOffset);
             ((CaCurve)((CaBinaryTransferResultDataRead)this.ResponseData).Curve).SetRawData((int)readDataDeviceOffset, data);
             // The next offset is this frame's start plus the bytes copied, e.g. 96 + 4 = 100,
             // which equals the raw data length when the curve is complete.
-            this.internalReadDataOffset = (UInt16)(readDataDeviceOffset + numberOfBytesToCopy);
+            this._readDataDeviceOffset = (UInt16)(readDataDeviceOffset + numberOfBytesToCopy);
             this.Execute(SMCurveStateResult.SUCCESS);
           }
           break;

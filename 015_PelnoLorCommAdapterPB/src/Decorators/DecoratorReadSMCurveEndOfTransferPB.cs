@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using DT = PelnoLor.DataTypes.Implementations;
 using PelnoLor.CommAdapter.Base.Helper;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
+using static CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using PelnoLor.DataTypes.Enumerations;
@@ -23,12 +23,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // An abort skips the bus exchange entirely and still ends in Finished so the job can
             // move on.
-            if (Status != PelnoLor.CommAdapter.Base.Enumerations.CaStatus.Aborting)
+            if (Status != PelnoLor.DataTypes.Enumerations.CaStatus.Aborting)
                 Sequence_EndOfTransfer(null);
             else
             {
                 Logger.WriteInfo(this, "DecoratorEndOfTransferSMC end because CaStatus.Aborting");
-                Status = PelnoLor.CommAdapter.Base.Enumerations.CaStatus.Finished;
+                Status = PelnoLor.DataTypes.Enumerations.CaStatus.Finished;
             }
 		}
 
@@ -167,11 +167,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 	            // The command length comes from the argument set; any value below 21 makes the
 	            // indexed writes below throw IndexOutOfRangeException.
 	            prepareCommand = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
-	            prepareCommand[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.TransID_SegIdent);
+	            prepareCommand[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadSMData);
 	            // Convert.ToByte throws OverflowException if the block instance is outside 0 to
 	            // 255.
 	            prepareCommand[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-	            prepareCommand[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.TransID_EndOfTransfer_Block);
+	            prepareCommand[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
 	            prepareCommand[3] = CaArguments.GetCommand(ResponseData, Arguments, "versionEndOfTransfer");
 	            prepareCommand[4] = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
 	            // Bytes 5 and 6 hold the value 1010 in big-endian order, so the command length
@@ -216,7 +216,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       Logger.MethodEnterSeqResponse(this, System.Reflection.MethodInfo.GetCurrentMethod().Name);
       // response handling
       //SMC2
-      error = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out dataTransferred);
+      error = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out dataTransferred);
       Logger.WriteInfo(this, "EndOfTransferDecoratorReadSMCurvePB DataTransferred status: "+error);
       dataTransferredStatus = error;
       switch (dataTransferredStatus)
@@ -225,7 +225,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // A good status with no payload is reported as no result; a good status with data
                 // leaves Result unchanged.
                 if (dataTransferred == null)
-                    Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.None;
+                    Result = PelnoLor.DataTypes.Enumerations.CaResult.None;
                 break;
             case ErrorCode1.SheduleOnLongerTime:
             case ErrorCode1.ChannelIsNotOpen:
@@ -236,13 +236,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 break;
             default:
                 Logger.WriteError(this, null, "EndOfTransferDecoratorReadSMCurvePB DataTransferred status: "+error);
-                Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.Error;
+                Result = PelnoLor.DataTypes.Enumerations.CaResult.Error;
                 break;
         }
 		// Progress and Finished are set for every status, including after the repeat call above,
 		// so this step reports completion even when the result was set to error.
 		ProgressChange(90, "EndOfTransferPB SMC2");
-        Status = PelnoLor.CommAdapter.Base.Enumerations.CaStatus.Finished;
+        Status = PelnoLor.DataTypes.Enumerations.CaStatus.Finished;
 		ProgressChange(99, "EndOfTransferPB SMC3");
 		
 	  // Marking Completed lets the proxy close the diagnostic thread; it must stay the last step.

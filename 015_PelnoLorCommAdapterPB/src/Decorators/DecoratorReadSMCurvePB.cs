@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.DesignByContract;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
+using static CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
@@ -11,6 +11,7 @@ using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Helper;
 using PelnoLor.DataTypes.Implementations;
+using PelnoLor.DataTypes.EC.Helper;
 using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using System.Reflection;
 using System.Threading;
@@ -55,7 +56,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
         {
-            ((BusDecoratorPB)busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorPB)BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
         /// <summary>
@@ -70,7 +71,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // Progress steps 3, 4 and 5 mark Prepare, GetStatus sent and GetStatus finished.
             ProgressChange(4, "GetStatus");
-            busTask.GetStatus();
+            BusTask.GetStatus();
         }
 
         /// <summary>
@@ -190,7 +191,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             default:
                                 // Any state above 100 other than 195, 183, 205 and 255 ends in
                                 // Error, with the decorator state in the message.
-                                errTxt = string.Format("get Status: {0} unexpected CmdStatus: {1}", state, CmdState);
+                                errTxt = string.Format("get Status: {0} unexpected CmdStatus: {1}", State, CmdState);
                                 break;
                         }
                         Logger.WriteInfo(this, errTxt);
@@ -254,7 +255,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", CompressionType, (EN_CompressionType)CompressionType);
                 Logger.WriteInfo(this, "set PackageSize:    " + tData[19]);
 
-                busTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), tData);
+                BusTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), tData);
             }
         }
 
@@ -286,7 +287,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case CaDevicePrepareCmdStatus.Success:
                     // Queued is handled like success, so the device response carries the data type
                     // and units even before the command has run.
-                    case CaDevicePrepareCmdStatus.Busy:
+                    case CaDevicePrepareCmdStatus.Ready:
                         CaCurveDataType dataType = (CaCurveDataType)responseData[8];
                         Logger.WriteInfo(this, "get SampleDataType: {0}", dataType);
 
@@ -489,7 +490,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            Code = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out rData);
+            Code = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out rData);
             Logger.WriteInfo(this, "DecoratorReadSMCurve ConfigReadData status: " + Code);
 
             result = Code;
@@ -692,7 +693,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            Code = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out rData);
+            Code = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out rData);
             Logger.WriteInfo(this, "DecoratorReadSMCurve DataTransferred status: " + Code);
 
             result = Code;
@@ -901,7 +902,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            Code = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out tData);
+            Code = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out tData);
             Logger.WriteInfo(this, "DecoratorReadSMCurve ReadData status: " + Code);
 
             result = Code;

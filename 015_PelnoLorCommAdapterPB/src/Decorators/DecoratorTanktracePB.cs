@@ -4,7 +4,7 @@ using System.Reflection;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.Logging;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
@@ -59,7 +59,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Entry point. It enters Execute with whatever state is current. In ReadCurveData this
             // starts the next frame read, because State_0 there leads to the !IsDataReadComplete
             // branch.
-            Execute(SMCurveStateResult.State_0);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         /// <summary>
@@ -80,17 +80,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected override void Execute(SMCurveStateResult sensorModuleResult)
         {
-            Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", state,
+            Logger.WriteInfo(this, "SMCurve.Execute sensor module state: {0},  sensorModuleResult: {1}", State,
                              sensorModuleResult);
 
             // A cancellation overrides whatever step is running. The next pass goes straight to
             // Result, which maps Canceled to CaResult.Canceled.
             if (Status == CaStatus.Cancelling)
             {
-                state = SMCurveState.Result;
+                State = SMCurveState.Result;
             }
 
-            switch (state)
+            switch (State)
             {
                 case SMCurveState.Init:
                     // All four configuration values have to exist before any bus traffic starts. A
@@ -120,17 +120,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         Logger.WriteError(this, ResponseData,
                                           "Argument of ecDescription doesn't exist: " + ex.Message);
-                        state = SMCurveState.Result;
-                        Execute(SMCurveStateResult.State_2);
+                        State = SMCurveState.Result;
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // The state is set before the read request is issued, because the reply
                     // re-enters Execute and dispatches on state.
-                    state = SMCurveState.ConfigRead;
+                    State = SMCurveState.ConfigRead;
                     // Reads two device parameters, which the ConfigRead branch expects as strings
                     // under exactly these keys in respondedInternalRequestParameters.
                     Sequence_ReadParameter(null, new[] {"paramDynAlgoMultiEchoPos", "paramDynAlgoReliableCount"},
-                                           respondedInternalRequestParameters);
+                                           ResponseReqParameters);
                     break;
 
                 case SMCurveState.ConfigRead:
@@ -138,28 +138,28 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // the device yet, so no end-of-transfer command is needed.
                     if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.Result;
-                        Execute(SMCurveStateResult.State_3);
+                        State = SMCurveState.Result;
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_2)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         // From here on, errors route through ConfigWrite. That state only sends
                         // the end-of-transfer command, so the device side is closed before the
                         // task ends.
-                        state = SMCurveState.ConfigWrite;
-                        Execute(SMCurveStateResult.State_2);
+                        State = SMCurveState.ConfigWrite;
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
-                        state = SMCurveState.PREPARE;
+                        State = SMCurveState.PREPARE;
                         // float.Parse and byte.Parse use the current culture and throw on a
                         // missing or malformed value. That exception is not caught in this method.
                         histoRomCommData.ParamDynAlgoMultiEchoPosMmValueMm =
                             float.Parse(
-                                (string)respondedInternalRequestParameters["paramDynAlgoMultiEchoPos"]);
+                                (string)ResponseReqParameters["paramDynAlgoMultiEchoPos"]);
                         histoRomCommData.ParamDynAlgoReliableCount =
                             byte.Parse(
-                                (string)respondedInternalRequestParameters["paramDynAlgoReliableCount"]);
+                                (string)ResponseReqParameters["paramDynAlgoReliableCount"]);
 
                         // Prepare is also reached again from the Prepare branch when the device is
                         // busy, because State_1 sends the machine back here and this else branch
@@ -173,24 +173,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         // After a bus error the prepared transfer is closed through the
                         // end-of-transfer sequence rather than left open.
-                        state = SMCurveState.ErrorSequenceRun;
-                        Execute(SMCurveStateResult.State_3);
+                        State = SMCurveState.ErrorSequenceRun;
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_2)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ConfigWrite;
-                        Execute(SMCurveStateResult.State_1);
+                        State = SMCurveState.ConfigWrite;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_1)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.ConfigRead;
+                        State = SMCurveState.ConfigRead;
                         Execute(sensorModuleResult);
                     }
                     else
                     {
                         // Prepare was accepted, so the device is polled until it reports data
                         // ready.
-                        state = SMCurveState.GETSTATUS;
+                        State = SMCurveState.GETSTATUS;
                         GetStatus();
                     }
                     break;
@@ -198,23 +198,23 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.GETSTATUS:
                     if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.ErrorSequenceRun;
-                        Execute(SMCurveStateResult.State_3);
+                        State = SMCurveState.ErrorSequenceRun;
+                        Execute(SMCurveStateResult.NONE);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_2)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ConfigWrite;
-                        Execute(SMCurveStateResult.State_2);
+                        State = SMCurveState.ConfigWrite;
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_3)
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.Init;
+                        State = SMCurveState.Init;
                         Execute(sensorModuleResult);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_1)
+                    else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                     {
-                        state = SMCurveState.PREPARE;
-                        Execute(SMCurveStateResult.State_3);
+                        State = SMCurveState.PREPARE;
+                        Execute(SMCurveStateResult.NONE);
                     }
                     else
                     {
@@ -222,12 +222,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // frame reads and without the end-of-transfer command.
                         if (histoRomCommData.DataLength == 0)
                         {
-                            state = SMCurveState.Result;
-                            Execute(SMCurveStateResult.State_0);
+                            State = SMCurveState.Result;
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         else
                         {
-                            state = SMCurveState.ReadCurveData;
+                            State = SMCurveState.ReadCurveData;
                             // Actions re-enters Execute with State_0, which in ReadCurveData
                             // issues the first frame read at internalReadDataOffset.
                             Actions();
@@ -238,32 +238,32 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.ReadCurveData:
                     if (Status == CaStatus.Finished)
                     {
-                        state = SMCurveState.ErrorSequenceRun;
+                        State = SMCurveState.ErrorSequenceRun;
                         // This passes State_1 into ErrorSequenceRun. That state ignores the value
                         // and only sends the end-of-transfer command.
-                        Execute(SMCurveStateResult.State_1);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_2)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        state = SMCurveState.ConfigWrite;
-                        Execute(SMCurveStateResult.State_2);
+                        State = SMCurveState.ConfigWrite;
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_3)
+                    else if (sensorModuleResult == SMCurveStateResult.NONE)
                     {
-                        state = SMCurveState.ConfigWrite;
-                        Execute(SMCurveStateResult.State_2);
+                        State = SMCurveState.ConfigWrite;
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (!IsDataReadComplete())
                     {
-                        state = SMCurveState.ReadCurveData;
-                        ReadData(internalReadDataOffset);
+                        State = SMCurveState.ReadCurveData;
+                        ReadData(_readDataDeviceOffset);
                     }
                     else
                     {
                         // All bytes are in, so the device is told the transfer is complete before
                         // the result is evaluated.
-                        state = SMCurveState.EndOfTransfer;
-                        Execute(SMCurveStateResult.State_0);
+                        State = SMCurveState.EndOfTransfer;
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
@@ -283,11 +283,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         Result = CaResult.Canceled;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_2)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         Result = CaResult.Error;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.State_0)
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                     {
                         Result = CaResult.Success;
                         if (ResponseData.Error == null || ResponseData.Error.IsSuccess())
@@ -313,7 +313,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         /// </summary>
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
         {
-            ((BusDecoratorPB)busTask).ExecuteTransactionsReadRequest(context, commandName);
+            ((BusDecoratorPB)BusTask).ExecuteTransactionsReadRequest(context, commandName);
         }
 
         protected override void GetStatus()
@@ -322,7 +322,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Progress points used by this flow: 7 when Prepare is received, 12 at GetStatus, 17
             // when ready, and 30 to 79 during frame reads.
             ProgressChange(12, "GetStatus");
-            busTask.GetStatus();
+            BusTask.GetStatus();
         }
 
         /// <summary>
@@ -336,7 +336,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, string.Format(@"{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.State_2);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -362,7 +362,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                      "GetStatus ItemId were wrong."))
                     {
                         Logger.WriteError(this, ResponseData, infoText);
-                        Execute(SMCurveStateResult.State_2);
+                        Execute(SMCurveStateResult.ERROR);
                         return;
                     }
 
@@ -388,7 +388,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Log.Warn(this, infoText);
                     }
 
-                    Execute(SMCurveStateResult.State_0);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 default:
@@ -397,17 +397,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (status >= 2 && status < 100)
                     {
                         Logger.WriteInfo(this, "get status: " + status);
-                        Execute(SMCurveStateResult.State_1);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (status == 255)
                     {
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.State_1);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else
                     {
                         Logger.WriteError(this, ResponseData, "unexpected get status errorcode: " + status);
-                        Execute(SMCurveStateResult.State_2);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -455,7 +455,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // The transaction ID is passed separately rather than inside data. The reply handler
             // checks it in byte 0.
-            busTask.Prepare(histoRomCommData.TransactionID, data);
+            BusTask.Prepare(histoRomCommData.TransactionID, data);
         }
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format(@"{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.State_2);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -480,7 +480,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (responseData == null)
             {
                 Logger.WriteError(this, null, string.Format(@"{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.State_2);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -504,10 +504,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // While the error sequence is running, a mismatching reply is dropped
                         // silently. Re-entering Execute would send the end-of-transfer command a
                         // second time.
-                        if (state != SMCurveState.ErrorSequenceRun)
+                        if (State != SMCurveState.ErrorSequenceRun)
                         {
                             Logger.WriteError(this, ResponseData, infoText);
-                            Execute(SMCurveStateResult.State_2);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         return;
                     }
@@ -517,19 +517,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     histoRomCommData.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                     histoRomCommData.YUnit = BigBitConverter.ToUInt16(responseData, 6);
                     histoRomCommData.SampleDataType = responseData[8];
-                    Execute(SMCurveStateResult.State_0);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 // Busy makes Execute go back to ConfigRead and reissue Prepare.
                 case CaDevicePrepareCmdStatus.Busy:
-                    Execute(SMCurveStateResult.State_1);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     infoText = @"Prepare unexpected response status: " + histoRomCommData.PrepareStatus_res;
                     Logger.WriteError(this, ResponseData, infoText);
                     Logger.WriteError(this, null, string.Format(@"{0}.Prepare result: {1}", GetType(), commResult));
-                    Execute(SMCurveStateResult.State_2);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -698,7 +698,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // begin parseResult
             // besorgt: Inspektion der Antworttelegramm-Daten
-            mRC = busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out mResp);
+            mRC = BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out mResp);
             Logger.WriteInfo(this, "ConfigReadData status: " + mRC);
             mAnalyzedErrorCode = mRC;
 
@@ -715,7 +715,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.State_2);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
 
@@ -723,12 +723,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.LowLengthConfigDataError:
                     // LowState and LowLengthConfigDataError are reported as busy. ReadCurveData
                     // then retries the same offset.
-                    Execute(SMCurveStateResult.State_1);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "ConfigReadData status: " + mRC);
-                    Execute(SMCurveStateResult.State_2);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             // end parseResult
@@ -962,7 +962,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // begin parseResult
             // besorgt: Inspektion der Antworttelegramm-Daten
-            mRC = busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out mResp);
+            mRC = BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out mResp);
             // die zur Fehleraufklärung erforderliche Info in die Log-Datei schreiben
             Logger.WriteInfo(this, "DataTransferred status: " + mRC);
             mAnalyzedErrorCode = mRC;
@@ -972,8 +972,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Success:       // Success response
                     // Success always moves to Result with State_0. It yields Ok or the
                     // ConcentrateData result, unless the status is Canceled or Error.
-                    state = SMCurveState.Result;
-                    Execute(SMCurveStateResult.State_0);
+                    State = SMCurveState.Result;
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.LowState:
@@ -987,9 +987,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // At the limit the state becomes Result, and State_1 there leaves Result
                         // unchanged before marking the task Completed. Below the limit the state
                         // is unchanged, so Execute sends the command again.
-                        state = SMCurveState.Result;
+                        State = SMCurveState.Result;
                     }
-                    Execute(SMCurveStateResult.State_1);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
@@ -999,11 +999,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     endOfTransferTrails = mMaxErrorCount = endOfTransferTrails + 1;
                     if (mMaxErrorCount == endOfTransferTrailsMax)
                     {
-                        state = SMCurveState.Result;
+                        State = SMCurveState.Result;
                     }
                     // At the limit, Result with State_2 gives CaResult.Error. Otherwise the
                     // unchanged closing state resends the command.
-                    Execute(SMCurveStateResult.State_2);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             // end parseResult
@@ -1233,7 +1233,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // start receiveResult
             // besorgt: Inspektion der Antworttelegramm-Daten
-            mRC = busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out mDatIn);
+            mRC = BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out mDatIn);
 
             // The warning text stays empty, so an empty reply is logged with an empty message.
             mWarnText = string.Empty;
@@ -1249,7 +1249,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (mDatIn.Length < 1)
                     {
                         Logger.WriteError(this, ResponseData, mWarnText);
-                        Execute(SMCurveStateResult.State_2);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -1260,7 +1260,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // Remaining length uses internalReadDataOffset while the copy target uses
                         // readDataDeviceOffset. The two are equal because ReadCurveData always
                         // passes internalReadDataOffset.
-                        mRestLength = histoRomCommData.DataLength - internalReadDataOffset;
+                        mRestLength = histoRomCommData.DataLength - _readDataDeviceOffset;
                         mTransferLength = mLengthReturnData > mRestLength ? mRestLength : mLengthReturnData;
 
                         mDataOut = new byte[mTransferLength];
@@ -1268,14 +1268,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // or Array.Copy throws.
                         Array.Copy(mDatIn, 0x01, mDataOut, 0x00, mTransferLength);
 
-                        WriteDataLogFromReadData(mDataOut, mTransferLength, internalReadDataOffset);
+                        WriteDataLogFromReadData(mDataOut, mTransferLength, _readDataDeviceOffset);
                         SetRawData(readDataDeviceOffset, mDataOut);
                         // The offset is advanced only after a good frame, so busy or LowState
                         // replies re-read the same offset. The sum stays within UInt16 because it
                         // never exceeds DataLength, which is a UInt16.
-                        internalReadDataOffset = (UInt16)(readDataDeviceOffset + mTransferLength);
+                        _readDataDeviceOffset = (UInt16)(readDataDeviceOffset + mTransferLength);
 
-                        Execute(SMCurveStateResult.State_0);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
@@ -1283,12 +1283,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.LowLengthConfigDataError:
                     // Reported as busy. ReadCurveData then repeats the read at the unchanged
                     // offset.
-                    Execute(SMCurveStateResult.State_1);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
 
                     Logger.WriteError(this, ResponseData, "ReadData status: " + mRC);
-                    Execute(SMCurveStateResult.State_2);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             // end receiveResult

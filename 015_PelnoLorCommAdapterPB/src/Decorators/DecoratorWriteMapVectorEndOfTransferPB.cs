@@ -2,7 +2,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 {
     using CoDIA.Infrastructure.AsynchronousExecution;
     using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-    // using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS; (a namespace that exists nowhere)
+    using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
     using PelnoLor.CommAdapter.Base.Decorators;
     using PelnoLor.DataTypes.Implementations;
     using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
@@ -105,11 +105,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // The configured "prepareCommandLength" must be at least 10, because indexes 0
                     // to 9 are written below. A shorter length throws IndexOutOfRangeException.
                     arr = new byte[CaArguments.GetCommand(base.ResponseData, base.Arguments, "prepareCommandLength")];
-                    arr[0] = CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.StartOfProcessServiceId);
+                    arr[0] = CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.WriteMapVector);
                     // Convert.ToByte throws OverflowException for a block instance above 255 or
                     // below 0.
                     arr[1] = Convert.ToByte(base.ParentCaJob.RequestData.RequestData.BlockInstance);
-                    arr[2] = CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.DataTransferredId);
+                    arr[2] = CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer);
                     arr[3] = CaArguments.GetCommand(base.ResponseData, base.Arguments, "versionEndOfTransfer");
                     arr[4] = 0;
                     arr[5] = 4;
@@ -166,7 +166,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
             // The code is read from the "dataTransferred" validation. buffer receives any payload
             // that came back with it.
-            errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out buffer);
+            errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out buffer);
             Logger.WriteInfo(this, "DecoratorWriteMapVectorEndOfTransferPB DataTransferred status: " + errorCode);
             errorCode2 = errorCode;
             switch (errorCode2)

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using CoDIA.Infrastructure.AsynchronousExecution;
-// using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode; (a namespace that exists nowhere)
+using static CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
 // using EH.PCSW.Common.Converter; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
@@ -10,6 +10,7 @@ using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Helper;
 using PelnoLor.DataTypes.Implementations;
+using PelnoLor.DataTypes.EC.Helper;
 
 namespace PelnoLor.CommAdapter.PB.Decorators
 {
@@ -54,7 +55,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void GetStatusCall()
         {
             Logger.WriteInfo(this, "GetStatus");
-            busTask.GetStatus();
+            BusTask.GetStatus();
         }
         /// <summary>
         /// get status finished
@@ -72,7 +73,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             byte errorCode = responseData[3];
             byte commStatus = responseData[4];
             // Progress is reported only outside ReadSMCurve.
-            if (state != SMCurveState.ReadSMCurve)
+            if (State != SMCurveState.ReadSMCurve)
             { ProgressChange(5, "GetStatus finished"); }
             switch (errorCode)
             {
@@ -223,7 +224,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // curve's. The conversion treats the current values as meters.
                         if (RequestData.Curve.XUnit != xUnitCode)
                         {
-                            string unit = UnitCalculationHelper.UnitCodeFromEnumValue(xUnitCode);
+                            string unit = CaCalculationHelper.UnitCodeFromEnumValue(xUnitCode);
                             Logger.WriteInfo(this, "\nConvertXValues 'm' to '{0}'", unit);
 
 
@@ -286,7 +287,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 context.BreakAfterYield = true;
             }
             byte[] commandData;
-            ErrorCode1 returnCode = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out commandData);
+            ErrorCode1 returnCode = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out commandData);
             Logger.WriteInfo(this, "DecoratorWriteMapVectorPB ConfigReadData status: " + returnCode);
             switch (returnCode)
             {
@@ -339,7 +340,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 context.BreakAfterYield = true;
             }
             byte[] commandData;
-            ErrorCode1 returnCode = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out commandData);
+            ErrorCode1 returnCode = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out commandData);
             Logger.WriteInfo(this, "DecoratorWriteMapVectorPB DataTransferred status: " + returnCode);
             switch (returnCode)
             {
@@ -412,7 +413,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 context.BreakAfterYield = true;
             }
             byte[] commandData;
-            ErrorCode1 returnCode = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out commandData);
+            ErrorCode1 returnCode = (ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out commandData);
             Logger.WriteInfo(this, "DecoratorReadSMCurve ConfigReadData status: " + returnCode);
             switch (returnCode)
             {

@@ -51,7 +51,19 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     {
       BinaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;
       ResponseData = new CaBinaryTransferResultDataReadMapVector(new PelnoLor.DataTypes.EC.Implementations.CaCurveXY());
+      BusTask.PrepareFinished += PrepareCallFinished_BusTask;
+      BusTask.GetStatusFinished += GetStatusFinished_BusTask;
       Status = CaStatus.Finished;
+    }
+    protected virtual void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
+    {
+      Logger.WriteError(this, ResponseData, "base class.method: " + MethodBase.GetCurrentMethod().Name + " should never been called!");
+      Execute(SMCurveStateResult.ERROR);
+    }
+    protected virtual void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
+    {
+      Logger.WriteError(this, ResponseData, "base class.method: " + MethodBase.GetCurrentMethod().Name + " should never been called!");
+      Execute(SMCurveStateResult.ERROR);
     }
     protected virtual void PrepareCall()
     {

@@ -30,7 +30,21 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             // Taken from the parent job at construction, so the job must already hold its request
             // data.
             BinaryTransferRequestData = ParentCaJob.RequestData.RequestData;
+            BusTask.PrepareFinished += PrepareCallFinished_BusTask;
+            BusTask.GetStatusFinished += GetStatusFinished_BusTask;
             Status = CaStatus.Initialized;
+        }
+
+        protected virtual void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
+        {
+            Logger.WriteError(this, ResponseData, "DecoratorWriteMapVector.PrepareFinished should never be called");
+            Execute(SMCurveStateResult.ERROR);
+        }
+
+        protected virtual void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
+        {
+            Logger.WriteError(this, ResponseData, "DecoratorWriteMapVector.GetStatusFinished should never be called");
+            Execute(SMCurveStateResult.ERROR);
         }
 
         public new CaBinaryTransferPropertySetWriteMapVector RequestData

@@ -14,7 +14,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     /// </summary>
     public enum SMCurveState { NONE, PREPARE, GETSTATUS, OPENPORT, READDATA, WRITEDATA, CLOSEPORT, PING, READPARAMTYPES, READPARAMATTRIBUTES, READPARAMVALUES, READENUM, END, ERROR, AFTERPREPPAREREADPARAM,
         // the states of the adapters (012-015) state machines
-        CfgRead, CfgWrite, ConfigDataTransfer, ConfigTransfer, ConfigTransferFinished, EndOfTransfer, ErrorCommand, GoIdle, PrepareCall, ReadDataCycle, Request, TransferOK, causeDiagMsg, devInterrupt, readParameter }
+        CfgRead, CfgWrite, ConfigDataTransfer, ConfigTransfer, ConfigTransferFinished, EndOfTransfer, ErrorCommand, GoIdle, PrepareCall, ReadDataCycle, Request, TransferOK, causeDiagMsg, devInterrupt, readParameter,
+        Action, Actions, Cleanup, ConfigRead, ConfigWrite, DECORATOR_READ_SM_CURVE_ie, DECORATOR_READ_SM_CURVE_is, DECORATOR_READ_SM_CURVE_ps, Decorator_Read_sm_curve_DeviceStatus, Decorator_Read_sm_curve_ccr, Decorator_Read_sm_curve_e, Decorator_Read_sm_curve_f, Decorator_Read_sm_curve_rtt, ErrorDockingStation, ErrorGetStatus, ErrorSequenceRun, Exceptional, GetParameters, GetPingResult, HistoRomEventGetReadData, HistoRomEventPrepare, Init, InternalEltListCountGet, PrepareForCall, ReadCurveData, ReadSMCurve, ReadSlotSel, Reset, Result, SMRestart, SendResult, Start, StopTransfer, WaitForSensor }
     /// <summary>
     /// Outcome of a single state step; NOTREADY is distinct from ERROR.
     /// </summary>

@@ -11,5 +11,7 @@ namespace PelnoLor.DataTypes.EC.Enumerations
         MappingCurve = 4,
         ErrorDoc = 5,
         RefEnvelopeCurve = 6,
+        /// <summary>The item of a read of parameters only (the adapters' job factories ask for item 1).</summary>
+        Parameter = 1,
     }
 }

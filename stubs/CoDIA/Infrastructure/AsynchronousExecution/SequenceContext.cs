@@ -44,7 +44,16 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			SynchronousBlockingCodeExecutionStarted = Running,
 			SynchronousBlockingCodeExecutionFinished = Finished,
 			running = Running,
-			finished = Finished
+			finished = Finished,
+			RestoringLocalVariables = Running,
+			RUNNING = Running,
+			InProgress = Running,
+			AsynExec_Resuming = Running,
+			AsynExec_Finished = Finished,
+			Aborted = Finished,
+			ProcessingSequenceInline = Running,
+			SyncExecMisc = Running,
+			Synchronous = Running
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();

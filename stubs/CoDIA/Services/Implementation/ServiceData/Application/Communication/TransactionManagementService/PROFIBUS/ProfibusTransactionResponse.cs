@@ -12,12 +12,12 @@ namespace CoDIA.Services.Implementation.ServiceData.Application.Communication.Tr
 		[Serializable]
 		public class AnalyzedErrorCode
 		{
-			/// <summary>The first part of the error code, under the names the adapters give it (the success names are 0, the busy names 32).</summary>
+			/// <summary>The first part of the error code, under the names the adapters give it (the success names are 0, the busy names 32 and up: a switch tells them apart).</summary>
 			public enum ErrorCode1 : byte
 			{
 				NoError = 0, Success = 0, responseNoError = 0, ErrorCode1OK = 0, PO_ERROR_OK = 0, Ok = 0, OK = 0, NO_ERROR = 0, ERROR_OK = 0,
-				DeviceBusy = 32, ResourceBusy = 32, ApplicationBusy = 32, BUSY_ANOTHER_REQUEST_PROCESSED = 32, BUSY_ANOTHER_TRANSFER_PROCESSED = 32,
-				BusyByService = 32, PI_STATUS_BUSY = 32, CmdExecutionInProgress = 32, SheduleOnLongerTime = 32,
+				DeviceBusy = 32, ResourceBusy = 33, ApplicationBusy = 34, BUSY_ANOTHER_REQUEST_PROCESSED = 35, BUSY_ANOTHER_TRANSFER_PROCESSED = 36,
+				BusyByService = 37, PI_STATUS_BUSY = 38, CmdExecutionInProgress = 39, SheduleOnLongerTime = 40,
 				ChannelIsNotOpen = 1, DeviceFailureOrDllTimeout = 2, DuplicatedSend = 3, ERR_IP_WRITE_IMPOSSIBLE_APPERROR = 4,
 				ERR_IP_WRITE_IMPOSSIBLE_NO_DIAGNOSTIC = 5, IOError = 6, InvalidRange = 7, LowLengthConfigDataError = 8, LowState = 9,
 				PI_STATUS_SERVICE_REFUSED = 10, ServiceFailedTemporary = 11, ServiceIsCurrentlyDisabled = 12, ServiceNotExecuted = 13,
