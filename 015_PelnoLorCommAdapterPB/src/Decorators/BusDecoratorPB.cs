@@ -110,7 +110,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
     /// <summary>
     ///   Executes the Transactions Request
     /// </summary>
-    public void ExecuteTransactionsRequest(SequenceContext context, byte[] communicationData, byte commandValue)
+    public override void ExecuteTransactionsRequest(SequenceContext context, byte[] communicationData, byte commandValue)
     {
       Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
 

@@ -46,7 +46,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 string errorMsg = string.Format("unexpected answer: {0}", ex.Result.ResponseCode);
                 Logger.WriteError(this, (CaBinaryTransferResultData)base.ResponseData, errorMsg);
-                return Convert.ToByte((CaDeviceStatusCode)(-1));
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
             
             ProfibusTransactionResponse[] responseArray = (ProfibusTransactionResponse[])ex.Result.ResponseParameters;
@@ -58,7 +58,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 string errorMsg = string.Format("commError: {0}", response.Exception);
                 Logger.WriteError(this, (CaBinaryTransferResultData)base.ResponseData, errorMsg);
                 
-                return Convert.ToByte((CaDeviceStatusCode)(-1));
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
 
             responseData = GetString(response.CommunicationData);
@@ -340,7 +340,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                 // Complete is treated as a restart request rather than success; the error is still
                 // recorded on the result data.
-                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
+                case CaDeviceStatusCode.Busy:
                     {
                         ((CaBinaryTransferResultData)ResponseData).Error = new CoDIAException(responseCode.ToString());
                         Execute(SMCurveStateResult.NONE);

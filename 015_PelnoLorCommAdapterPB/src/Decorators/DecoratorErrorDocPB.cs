@@ -85,7 +85,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // Error result via Reset, so no bus request is sent.
                         histoRomCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)base.RequestData).TransactionIdTag);
                         histoRomCommData.Version = CaArguments.GetCommand(ResponseData, base.Arguments, "versionErrorDocData");
-                        histoRomCommData.TrendPackageSizeRequest = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
+                        histoRomCommData.TrendPackageSize_req = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
                     }
                     catch (Exception e)
                     {
@@ -395,7 +395,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDecimation), 0, rawData, 14, 4);
             rawData[18] = histoRomCommData.CompressionTypeValue;
             // The requested package size later caps each packet copied in the read sequence.
-            rawData[19] = histoRomCommData.TrendPackageSizeRequest;
+            rawData[19] = histoRomCommData.TrendPackageSize_req;
 
             BusTask.Prepare(histoRomCommData.TransactionID, rawData);
         }
@@ -423,7 +423,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     switch (histoRomCommData.PrepareStatus_res)
                     {
                         case CaDevicePrepareCmdStatus.Success:
-                        case CaDevicePrepareCmdStatus.Success:
+                        case CaDevicePrepareCmdStatus.Ready:
 
                             if (!Validate(responseData[0], histoRomCommData.TransactionID, ref errorText, string.Format("{0}.Prepare TransactionID were wrong.", GetType()))
                                 || !Validate(responseData[1], histoRomCommData.BlockInstance, ref errorText, string.Format("{0}.Prepare BlockInstance were wrong.", GetType()))
@@ -548,7 +548,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     rawData = new byte[CaArguments.GetCommand(ResponseData, base.Arguments, "prepareCommandLength")];
                     rawData[0] = histoRomCommData.TransactionID;
                     rawData[1] = (byte)base.ParentCaJob.RequestData.RequestData.BlockInstance;
-                    rawData[2] = CaArguments.GetTransactionIDValue(ResponseData, base.Arguments, CaTransactionIdTag.WriteItemId);
+                    rawData[2] = CaArguments.GetTransactionIDValue(ResponseData, base.Arguments, CaTransactionIdTag.EndOfTransfer);
                     rawData[3] = histoRomCommData.Version;
                     rawData[4] = histoRomCommData.BitResolution;
                     Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XUnit), 0, rawData, 5, 2);
@@ -556,7 +556,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMax), 0, rawData, 11, 4);
                     Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDecimation), 0, rawData, 15, 4);
                     rawData[19] = histoRomCommData.CompressionTypeValue;
-                    rawData[20] = histoRomCommData.TrendPackageSizeRequest;
+                    rawData[20] = histoRomCommData.TrendPackageSize_req;
 
                     ExecuteTransactionsRequest(context, rawData, "prepareCommand");
                     context.Yield();
@@ -948,7 +948,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     // The last packet is cut to what remains. Example: with a package size of 64,
                     // a 150-byte stream and offset 128, 22 bytes remain, so 22 bytes are copied.
-                    packageSize = histoRomCommData.TrendPackageSizeRequest;
+                    packageSize = histoRomCommData.TrendPackageSize_req;
                     remainingLength = histoRomCommData.RawDataStream.Length - histoRomCommData.ReadDataDeviceOffset;
                     dataLength = packageSize > remainingLength ? remainingLength : packageSize;
                     data = new byte[dataLength];

@@ -379,7 +379,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                   "GetStatus XMinReq != XminRes")
                         || !Validate(BigBitConverter.ToSingle(responseData, 14), histoRomCommData.XMax, ref infoText,
                                      "GetStatus XMaxReq != XMaxRes")
-                        || !Validate(BigBitConverter.ToSingle(responseData, 18), histoRomCommData.XDec, ref infoText,
+                        || !Validate(BigBitConverter.ToSingle(responseData, 18), histoRomCommData.XDecimation, ref infoText,
                                      "GetStatus XDecReq != XDecRes")
                         || !Validate(responseData[22], histoRomCommData.BitResolution, ref infoText,
                                      "GetStatus BitResolution != BitResolution")
@@ -429,7 +429,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             histoRomCommData.XUnit = ((CaBinaryTransferPropertySet)RequestData).XUnit;
             histoRomCommData.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
             histoRomCommData.XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
-            histoRomCommData.XDec = ((CaBinaryTransferPropertySet)RequestData).XMaxDecimation;
+            histoRomCommData.XDecimation = ((CaBinaryTransferPropertySet)RequestData).XMaxDecimation;
             // Bit resolution comes from configuration. GetStatus later compares it with what the
             // device reports, and only warns on a mismatch.
             histoRomCommData.BitResolution = CaArguments.GetCommand(ResponseData, Arguments,
@@ -449,7 +449,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XUnit), 0, data, 4, 2);
             Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMin), 0, data, 6, 4);
             Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMax), 0, data, 10, 4);
-            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDec), 0, data, 14, 4);
+            Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDecimation), 0, data, 14, 4);
             data[18] = histoRomCommData.CompressionTypeValue;
             data[19] = histoRomCommData.FrameSizeTankTrace;
 
@@ -698,7 +698,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // begin parseResult
             // besorgt: Inspektion der Antworttelegramm-Daten
-            mRC = BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out mResp);
+            mRC = (CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out mResp);
             Logger.WriteInfo(this, "ConfigReadData status: " + mRC);
             mAnalyzedErrorCode = mRC;
 
@@ -891,14 +891,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     mData = new Byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
                     mData[0] = histoRomCommData.TransactionID;
                     mData[1] = (Byte)ParentCaJob.RequestData.RequestData.BlockInstance;
-                    mData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.Tag21);
+                    mData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
                     mData[3] = histoRomCommData.Version;
                     mData[4] = histoRomCommData.BitResolution;
 
                     Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XUnit), 0, mData, 5, 2);
                     Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMin), 0, mData, 7, 4);
                     Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XMax), 0, mData, 11, 4);
-                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDec), 0, mData, 15, 4);
+                    Array.Copy(BigBitConverter.GetBytes(histoRomCommData.XDecimation), 0, mData, 15, 4);
                     mData[19] = histoRomCommData.CompressionTypeValue;
                     mData[20] = histoRomCommData.FrameSizeTankTrace;
 
@@ -962,7 +962,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // begin parseResult
             // besorgt: Inspektion der Antworttelegramm-Daten
-            mRC = BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out mResp);
+            mRC = (CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out mResp);
             // die zur Fehleraufklärung erforderliche Info in die Log-Datei schreiben
             Logger.WriteInfo(this, "DataTransferred status: " + mRC);
             mAnalyzedErrorCode = mRC;
@@ -1233,7 +1233,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // start receiveResult
             // besorgt: Inspektion der Antworttelegramm-Daten
-            mRC = BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out mDatIn);
+            mRC = (CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out mDatIn);
 
             // The warning text stays empty, so an empty reply is logged with an empty message.
             mWarnText = string.Empty;

@@ -165,6 +165,12 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             throw new Exception("no protocol defined - use a busDecorator CLASS");
         }
 
+        /// <summary>Sends the bytes with the command given by its value (a protocol-specific subclass does).</summary>
+        public virtual void ExecuteTransactionsRequest(SequenceContext context, byte[] communicationData, byte commandValue)
+        {
+            throw new Exception("no protocol defined - use a busDecorator CLASS");
+        }
+
         public virtual byte GetValidateResponse(ExecutionResult ex, string commandName, out byte[] responseData)
         {
             throw new Exception("no protocol defined - use a busDecorator CLASS");

@@ -6,31 +6,45 @@ using PelnoLor.DataTypes.Implementations;
 
 namespace PelnoLor.CommAdapter.Base.Decorators
 {
-	public class DecoratorErrorDoc : TransactionDecorator
+	/// <summary>
+	/// Base of an error documentation read (written from the PROFIBUS adapter's error documentation decorator): a
+	/// HistoROM-like transfer of the device's error documentation; its bytes end in the result's error documentation data.
+	/// </summary>
+	public class DecoratorErrorDoc : DecoratorHistoRom
 	{
 		public DecoratorErrorDoc(ICaTaskBus task) : base(task)
 		{
-			BusTask.PrepareFinished += PrepareCallFinished_BusTask;
-			BusTask.GetStatusFinished += GetStatusFinished_BusTask;
+			ResponseData = new CaBinaryTransferResultDataErrorDoc();
 		}
 
-		protected virtual void Execute(SMCurveStateResult sensorModuleResult)
+		/// <summary>The error documentation's property set.</summary>
+		public new CaBinaryTransferPropertySet RequestData
 		{
-			Logger.WriteError(this, ResponseData, GetType().Name + ".Execute: no protocol defined");
-			Result = CaResult.Error;
-			Status = CaStatus.Finished;
+			get { return (CaBinaryTransferPropertySet)((TransactionDecorator)this).RequestData; }
 		}
 
-		protected virtual void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
+		public new CaBinaryTransferResultDataErrorDoc ResponseData
 		{
-			Logger.WriteError(this, ResponseData, GetType().Name + ".PrepareFinished should never be called");
-			Execute(SMCurveStateResult.ERROR);
+			get { return ((TransactionDecorator)this).ResponseData as CaBinaryTransferResultDataErrorDoc; }
+			set { ((TransactionDecorator)this).ResponseData = value; }
 		}
 
-		protected virtual void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
+		/// <summary>True when the device echoes the requested value; else the message goes into infoText.</summary>
+		protected bool Validate(byte responded, byte requested, ref string infoText, string message)
 		{
-			Logger.WriteError(this, ResponseData, GetType().Name + ".GetStatusFinished should never be called");
-			Execute(SMCurveStateResult.ERROR);
+			return Validate(responded == requested, ref infoText, message);
+		}
+
+		/// <summary>True when the device echoes the requested value; else the message goes into infoText.</summary>
+		protected bool Validate(float responded, float requested, ref string infoText, string message)
+		{
+			return Validate(responded == requested, ref infoText, message);
+		}
+
+		internal static bool Validate(bool equal, ref string infoText, string message)
+		{
+			if (!equal) infoText = message;
+			return equal;
 		}
 	}
 }

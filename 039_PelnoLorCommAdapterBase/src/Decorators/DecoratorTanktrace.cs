@@ -6,31 +6,44 @@ using PelnoLor.DataTypes.Implementations;
 
 namespace PelnoLor.CommAdapter.Base.Decorators
 {
-	public class DecoratorTanktrace : TransactionDecorator
+	/// <summary>
+	/// Base of a tank trace read (written from the PROFIBUS adapter's tank trace decorator): a HistoROM-like transfer of the
+	/// device's tank trace into the HistoROM communication data; the protocol's decorator drives its steps.
+	/// </summary>
+	public class DecoratorTanktrace : DecoratorHistoRom
 	{
 		public DecoratorTanktrace(ICaTaskBus task) : base(task)
 		{
-			BusTask.PrepareFinished += PrepareCallFinished_BusTask;
-			BusTask.GetStatusFinished += GetStatusFinished_BusTask;
 		}
 
-		protected virtual void Execute(SMCurveStateResult sensorModuleResult)
+		/// <summary>The tank trace's property set.</summary>
+		public new CaBinaryTransferPropertySet RequestData
 		{
-			Logger.WriteError(this, ResponseData, GetType().Name + ".Execute: no protocol defined");
-			Result = CaResult.Error;
-			Status = CaStatus.Finished;
+			get { return (CaBinaryTransferPropertySet)((TransactionDecorator)this).RequestData; }
 		}
 
-		protected virtual void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
+		/// <summary>The read request the tank trace belongs to.</summary>
+		protected CaBinaryTransferRequestDataRead binaryTransferRequestDataRead
 		{
-			Logger.WriteError(this, ResponseData, GetType().Name + ".PrepareFinished should never be called");
-			Execute(SMCurveStateResult.ERROR);
+			get { return BinaryTransferRequestDataRead; }
 		}
 
-		protected virtual void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
+		/// <summary>Hands the read HistoROM communication data to the result's HistoROM data.</summary>
+		protected CaResult ConcentrateData(CaHistoRomCommunicationData commData, CaBinaryTransferResultDataHistoRom responseData)
 		{
-			Logger.WriteError(this, ResponseData, GetType().Name + ".GetStatusFinished should never be called");
-			Execute(SMCurveStateResult.ERROR);
+			return ConcentrateData(commData, responseData.HistoRomData);
+		}
+
+		/// <summary>True when the device echoes the requested value; else the message goes into infoText.</summary>
+		protected bool Validate(byte responded, byte requested, ref string infoText, string message)
+		{
+			return DecoratorErrorDoc.Validate(responded == requested, ref infoText, message);
+		}
+
+		/// <summary>True when the device echoes the requested value; else the message goes into infoText.</summary>
+		protected bool Validate(float responded, float requested, ref string infoText, string message)
+		{
+			return DecoratorErrorDoc.Validate(responded == requested, ref infoText, message);
 		}
 	}
 }

@@ -38,6 +38,13 @@ namespace PelnoLor.DataTypes.Implementations
 
         public byte[] RawDataStream;
 
+        // The curve-like transfers' fields (the PROFIBUS adapter's tank trace and error documentation): the request echoed
+        // by the device, the answer's lengths, units and compression, the tank trace's parameters.
+        public byte BitResolution, BlockInstance, ItemId, CompressionTypeValue, CompressionTypeResponse, CompressionStatusResponse, SampleDataType, FrameSizeTankTrace, ParamDynAlgoReliableCount;
+        public float XMin, XMax, XDecimation, XminCorr, XmaxCorr, ParamDynAlgoMultiEchoPosMmValueMm;
+        public ushort XUnit, YUnit, DataLength, DataLengthResponse, DataPointsResponse, ReadDataDeviceOffset;
+        public string ParameterTTStatusNotActiveEnumValue;
+
         /// <summary>True when the transfer's description names the channels' input selectors.</summary>
         public bool AreInputSelectorsAreExpliciteDefined;
 
