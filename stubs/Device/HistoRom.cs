@@ -1,17 +1,19 @@
-// Stand-in for a field device's HistoROM (its event logbook memory) and the CDI commands that transfer it: prepare, status, frame offset, frame read, end of transfer.
+// Stand-in for a field device's HistoROM (its event logbook memory) and the commands that transfer it (prepare, status, frame offset, frame read, end of transfer), in CDI and PROFIBUS addressing.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 
 namespace Device
 {
 	/// <summary>
 	/// The device's event logbook and its transfer. The logbook holds the events given at start (lines
-	/// "HistoROM.Event=timestamp;event id;category[;specific data;class]" of the device's start file); it is read by CDI commands
-	/// on the HistoROM block (long address block 200, instance 1, array 0): command 1 prepares a transfer (write: transaction id,
+	/// "HistoROM.Event=timestamp;event id;category[;specific data;class]" of the device's start file); it is read by commands
+	/// in the protocol's addressing: CDI commands on the HistoROM block (long address block 200, instance 1, array 0, the
+	/// command the parameter id), PROFIBUS record accesses of slot 0, index 199 + command (a write carries bytes): command 1 prepares a transfer (write: transaction id,
 	/// version, filter, frame size; read: the prepared transfer, status and entry count), 2 gives the status (transaction id, 100
 	/// ready, entry count), 3 sets the offset of the next frame (transaction id, offset), 4 reads a frame (transaction id, the
 	/// events' bytes from the offset), 5 ends the transfer (transaction id, abort flag). Each event is 19 bytes: the 13 characters of
@@ -27,6 +29,9 @@ namespace Device
 		public const ushort OffsetCommand = 3;
 		public const ushort TransferCommand = 4;
 		public const ushort EndOfTransferCommand = 5;
+		/// <summary>The PROFIBUS address of the HistoROM: its slot, and the index before the first command's.</summary>
+		public const byte ProfibusSlot = 0;
+		public const byte ProfibusIndexBase = 199;
 		/// <summary>The transfer version the device speaks.</summary>
 		public const byte Version = 1;
 		public const int EventLength = 19;
@@ -65,15 +70,46 @@ namespace Device
 			_Events.Add(entry);
 		}
 
-		/// <summary>Carries out a command: the answer with the device's status and data.</summary>
+		/// <summary>Carries out a CDI command: the answer with the device's status and data.</summary>
 		public CDITransactionResponse Execute(CDICommand command, byte[] data)
 		{
-			bool write = command.Type == CDICommand.CommandType.WriteData;
-			switch (command.ParamId)
+			byte[] answer;
+			if (!Execute(command.ParamId, command.Type == CDICommand.CommandType.WriteData, data, out answer)) return Refuse(command);
+			return Answer(command, answer ?? new byte[0]);
+		}
+
+		/// <summary>True for a PROFIBUS record access of the HistoROM (slot 0, indices 200 to 204 for commands 1 to 5).</summary>
+		public static bool Addresses(ProfibusTransactionRequest request)
+		{
+			return request != null && request.Slot == ProfibusSlot && request.Index > ProfibusIndexBase && request.Index <= ProfibusIndexBase + EndOfTransferCommand;
+		}
+
+		/// <summary>Carries out a PROFIBUS record access (a write when it carries bytes): the answer's error code and data.</summary>
+		public ProfibusTransactionResponse Execute(ProfibusTransactionRequest request)
+		{
+			byte[] answer;
+			if (!Execute((ushort)(request.Index - ProfibusIndexBase), request.IsWrite, request.CommunicationData, out answer))
+				return new ProfibusTransactionResponse(ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.InvalidRange, null);
+			return new ProfibusTransactionResponse(ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.NoError, answer);
+		}
+
+		/// <summary>
+		/// Carries out a command of the transfer, in whatever addressing it came: false when the device refuses it; else the
+		/// answer's bytes (null for none).
+		/// </summary>
+		public bool Execute(ushort command, bool write, byte[] data, out byte[] answer)
+		{
+			answer = null;
+			switch (command)
 			{
 				case PrepareCommand:
-					if (!write) return _Snapshot == null ? Refuse(command) : Answer(command, _TransactionId, Version, _Filter, _FrameSize, 0, (byte)(EntryCount >> 8), (byte)EntryCount);
-					if (data == null || data.Length < 4 || data[1] != Version || data[3] == 0) return Refuse(command);
+					if (!write)
+					{
+						if (_Snapshot == null) return false;
+						answer = new byte[] { _TransactionId, Version, _Filter, _FrameSize, 0, (byte)(EntryCount >> 8), (byte)EntryCount };
+						return true;
+					}
+					if (data == null || data.Length < 4 || data[1] != Version || data[3] == 0) return false;
 					_TransactionId = data[0];
 					_Filter = data[2];
 					_FrameSize = data[3];
@@ -81,29 +117,30 @@ namespace Device
 					// The transfer reads the logbook as it is when it is prepared; events logged later come with the next transfer.
 					_Snapshot = new byte[_Events.Count * EventLength];
 					for (int i = 0; i < _Events.Count; i++) Array.Copy(_Events[i], 0, _Snapshot, i * EventLength, EventLength);
-					return Answer(command);
+					return true;
 				case StatusCommand:
-					if (write || _Snapshot == null) return Refuse(command);
-					return Answer(command, _TransactionId, 100, (byte)(EntryCount >> 8), (byte)EntryCount);
+					if (write || _Snapshot == null) return false;
+					answer = new byte[] { _TransactionId, 100, (byte)(EntryCount >> 8), (byte)EntryCount };
+					return true;
 				case OffsetCommand:
-					if (!write || _Snapshot == null || data == null || data.Length < 3 || data[0] != _TransactionId) return Refuse(command);
+					if (!write || _Snapshot == null || data == null || data.Length < 3 || data[0] != _TransactionId) return false;
 					_Offset = (data[1] << 8) | data[2];
-					return _Offset > _Snapshot.Length ? Refuse(command) : Answer(command);
+					return _Offset <= _Snapshot.Length;
 				case TransferCommand:
-					if (write || _Snapshot == null) return Refuse(command);
+					if (write || _Snapshot == null) return false;
 					int length = Math.Min(_FrameSize, _Snapshot.Length - _Offset);
-					byte[] frame = new byte[1 + length];
-					frame[0] = _TransactionId;
-					Array.Copy(_Snapshot, _Offset, frame, 1, length);
-					return Answer(command, frame);
+					answer = new byte[1 + length];
+					answer[0] = _TransactionId;
+					Array.Copy(_Snapshot, _Offset, answer, 1, length);
+					return true;
 				case EndOfTransferCommand:
 					// Ending when no transfer runs leaves nothing to end.
-					if (write && _Snapshot == null) return Answer(command);
-					if (!write || data == null || data.Length < 1 || data[0] != _TransactionId) return Refuse(command);
+					if (write && _Snapshot == null) return true;
+					if (!write || data == null || data.Length < 1 || data[0] != _TransactionId) return false;
 					_Snapshot = null;
-					return Answer(command);
+					return true;
 				default:
-					return Refuse(command);
+					return false;
 			}
 		}
 

@@ -6,6 +6,7 @@ using System.IO;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
@@ -124,6 +125,16 @@ namespace Device
 					transaction.Response = HistoRom != null && HistoRom.Addresses(command.Command)
 						? HistoRom.Execute(command.Command, command.CommunicationData)
 						: new CDITransactionResponse(new CoDIAException(ExceptionClassification.Error, "The device does not answer " + command.Command));
+					transaction.IsExecuted = true;
+					continue;
+				}
+				ProfibusTransactionRequest record = transaction as ProfibusTransactionRequest;
+				if (record != null)
+				{
+					// A record the device's HistoROM does not hold (no logbook, another slot or index) is not answered on the bus.
+					transaction.Response = HistoRom != null && HistoRom.Addresses(record)
+						? HistoRom.Execute(record)
+						: new ProfibusTransactionResponse("The device does not answer slot " + record.Slot + " index " + record.Index);
 					transaction.IsExecuted = true;
 					continue;
 				}

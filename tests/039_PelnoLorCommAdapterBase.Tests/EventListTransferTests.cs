@@ -63,7 +63,7 @@ public class EventListTransferTests
 	}
 
 	/// <summary>EVL_Update as the GUI asks it of the business object, then the list it serves.</summary>
-	static CaEventListData Update(IDataAccessServer bo, GuiClient gui)
+	internal static CaEventListData Update(IDataAccessServer bo, GuiClient gui)
 	{
 		bo.WriteDataObjectsRequest(1, new WriteRequestData[] { new WriteRequestData(new BoUpdateEventListReferenceValue(), 100, null) });
 		bo.ReadDataObjectsRequest(2, new DataReference[] { new DataReference(new BoEventListDataReferenceValue(), 101) });

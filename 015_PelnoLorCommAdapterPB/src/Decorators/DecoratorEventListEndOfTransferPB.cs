@@ -14,7 +14,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 		public DecoratorEventListEndOfTransferPB(ICaTaskBus task)
 			: base(task)
 		{
-			Status = CaStatus.Running;
+			Status = CaStatus.Initialized;
 		}
 
 		/// <summary>

@@ -17,6 +17,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         public DecoratorEventListPB(ICaTaskBus task) : base(task)
         {
+            // The state machine starts with the transfer's parameters read (filter, operating times).
+            State = SMCurveState.GetPingResult;
         }
 
 

@@ -11,8 +11,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         public DecoratorHistoRomEndOfTransferPB(ICaTaskBus task)
             : base(task)
         {
-            // The status stays unassigned until Prepare runs this step.
-            Status = CaStatus.Undefined;
+            // The job runs this step (Execute starts an initialized task).
+            Status = CaStatus.Initialized;
         }
 
         #endregion
