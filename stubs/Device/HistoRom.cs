@@ -1,4 +1,4 @@
-// Stand-in for a field device's HistoROM (its event logbook memory) and the commands that transfer it (prepare, status, frame offset, frame read, end of transfer), in CDI and PROFIBUS addressing.
+// Stand-in for a field device's HistoROM (its event logbook memory) and the commands that transfer it (prepare, status, frame offset, frame read, end of transfer), in CDI, PROFIBUS and EtherNet/IP (CIP) addressing.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -6,6 +6,7 @@ using System.Text;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
 
 namespace Device
 {
@@ -13,7 +14,8 @@ namespace Device
 	/// The device's event logbook and its transfer. The logbook holds the events given at start (lines
 	/// "HistoROM.Event=timestamp;event id;category[;specific data;class]" of the device's start file); it is read by commands
 	/// in the protocol's addressing: CDI commands on the HistoROM block (long address block 200, instance 1, array 0, the
-	/// command the parameter id), PROFIBUS record accesses of slot 0, index 199 + command (a write carries bytes): command 1 prepares a transfer (write: transaction id,
+	/// command the parameter id), PROFIBUS record accesses of slot 0, index 199 + command (a write carries bytes), CIP services on the HistoROM object
+	/// (class 0x64, instance 1, the command the attribute; Set_Attribute_Single 0x10 writes, Get_Attribute_Single 0x0E reads): command 1 prepares a transfer (write: transaction id,
 	/// version, filter, frame size; read: the prepared transfer, status and entry count), 2 gives the status (transaction id, 100
 	/// ready, entry count), 3 sets the offset of the next frame (transaction id, offset), 4 reads a frame (transaction id, the
 	/// events' bytes from the offset), 5 ends the transfer (transaction id, abort flag). Each event is 19 bytes: the 13 characters of
@@ -32,6 +34,12 @@ namespace Device
 		/// <summary>The PROFIBUS address of the HistoROM: its slot, and the index before the first command's.</summary>
 		public const byte ProfibusSlot = 0;
 		public const byte ProfibusIndexBase = 199;
+		/// <summary>The CIP address of the HistoROM: its object's class and instance, the services that read and write an attribute, the status of a refused one.</summary>
+		public const ushort CipClass = 0x64;
+		public const ushort CipInstance = 1;
+		public const byte CipGetAttribute = 0x0E;
+		public const byte CipSetAttribute = 0x10;
+		public const byte CipObjectStateConflict = 0x0C;
 		/// <summary>The transfer version the device speaks.</summary>
 		public const byte Version = 1;
 		public const int EventLength = 19;
@@ -91,6 +99,23 @@ namespace Device
 			if (!Execute((ushort)(request.Index - ProfibusIndexBase), request.IsWrite, request.CommunicationData, out answer))
 				return new ProfibusTransactionResponse(ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.InvalidRange, null);
 			return new ProfibusTransactionResponse(ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.NoError, answer);
+		}
+
+		/// <summary>True for a CIP service on the HistoROM object (class 0x64, instance 1; the attribute is the command).</summary>
+		public static bool Addresses(DataExchangeRequest request)
+		{
+			return request != null && request.Address != null && request.Address.ObjectId != null && request.Address.ObjectId.ClassId == CipClass
+				&& request.Address.ObjectId.InstanceId == CipInstance && (request.ServiceCode == CipGetAttribute || request.ServiceCode == CipSetAttribute);
+		}
+
+		/// <summary>Carries out a CIP service (Set_Attribute_Single writes, Get_Attribute_Single reads): the answer's general status and data.</summary>
+		public DataExchangeResponse Execute(DataExchangeRequest request)
+		{
+			byte[] answer;
+			bool write = request.ServiceCode == CipSetAttribute;
+			if (!Execute(request.Address.ObjectId.AttributeId, write, write && request.Data != null ? request.Data.byteArray : null, out answer))
+				return new DataExchangeResponse(CipObjectStateConflict, null);
+			return new DataExchangeResponse(0, answer);
 		}
 
 		/// <summary>

@@ -7,6 +7,7 @@ using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
@@ -135,6 +136,16 @@ namespace Device
 					transaction.Response = HistoRom != null && HistoRom.Addresses(record)
 						? HistoRom.Execute(record)
 						: new ProfibusTransactionResponse("The device does not answer slot " + record.Slot + " index " + record.Index);
+					transaction.IsExecuted = true;
+					continue;
+				}
+				DataExchangeRequest service = transaction as DataExchangeRequest;
+				if (service != null)
+				{
+					// A service on another object (or no logbook) does not reach the device.
+					transaction.Response = HistoRom != null && HistoRom.Addresses(service)
+						? (TransactionResponseBase)HistoRom.Execute(service)
+						: new CommunicationError("The device does not answer " + service);
 					transaction.IsExecuted = true;
 					continue;
 				}

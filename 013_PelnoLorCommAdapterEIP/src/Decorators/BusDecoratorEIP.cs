@@ -262,7 +262,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
             Transactions = new TransactionRequestBase[] { dataExchangeRequest };
             Logger.WriteInfo( this,"ConnHandler:          " + ParentCaJob.RequestData.ServiceEnvironment.ConnHandle );
             Logger.WriteInfo( this,"LockReference:        " + ParentCaJob.RequestData.ServiceEnvironment.LockReference );
-            Logger.WriteInfo( this,"Transaction Request:  " + GetCommandString( commandValue, communicationDataRaw ) );
+            Logger.WriteInfo( this,"Transaction Request:  " + GetCommandString( commandValue.ToString(), communicationDataRaw ) );
             Logger.WriteInfo( this,"DataExchange Request: " + dataExchangeRequest);
             
 
@@ -652,7 +652,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                     {
                         // Any non-busy prepare status ends the preparation. The raw response is
                         // handed up so the caller can judge the status byte itself.
-                        PrepareFinishedTrigger( prepareResponseData, CaResult.Error );
+                        PrepareFinishedTrigger( prepareResponseData, CaResult.Success );
                     }
                     break;
                 case CaDeviceStatusCode.Busy:
@@ -1008,7 +1008,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                         }
                         else
                         {
-                            GetStatusFinishedTrigger( statusResponseData, CaResult.Error );
+                            GetStatusFinishedTrigger( statusResponseData, CaResult.Success );
                         }
                     }
                     break;

@@ -1,6 +1,6 @@
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.Enumerations; using PelnoLor.DataTypes.EC.Enumerations;
-using CoDIA.Extension.Formats;
+// using CoDIA.Extension.Formats; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Helper;
 
 namespace PelnoLor.CommAdapter.EIP.Decorators
@@ -9,7 +9,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
 	{
 		public DecoratorHistoRomEndOfTransferEIP(ICaTaskBus task) : base(task)
 		{
-			Status = CaStatus.Running;
+			Status = CaStatus.Initialized;
 		}
 
 		protected override void Prepare()
@@ -31,7 +31,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
 		protected override void Actions()
 		{
 			Result = CaResult.Success;
-			Status = CaStatus.Initialized;
+			Status = CaStatus.Finished;
 		}
 	}
 }

@@ -53,7 +53,9 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			Aborted = Finished,
 			ProcessingSequenceInline = Running,
 			SyncExecMisc = Running,
-			Synchronous = Running
+			Synchronous = Running,
+			Resuming = Running,
+			Returned = Finished
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();
