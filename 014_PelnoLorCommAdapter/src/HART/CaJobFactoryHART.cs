@@ -1,14 +1,14 @@
 using System;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.CommAdapter.Base;
-using PelnoLor.CommAdapter.Base.Adapter;
-using PelnoLor.CommAdapter.Base.Communicators;
+// using PelnoLor.CommAdapter.Base.Adapter; (a namespace that exists nowhere)
+// using PelnoLor.CommAdapter.Base.Communicators; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.HART.Adapter;
+// using PelnoLor.CommAdapter.HART.Adapter; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.HART.Decorators;
-using PelnoLor.CommAdapter.HART.Environment;
+// using PelnoLor.CommAdapter.HART.Environment; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.Implementations;
 

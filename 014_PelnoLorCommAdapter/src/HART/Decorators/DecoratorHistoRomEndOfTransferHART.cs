@@ -1,15 +1,15 @@
 using System.Reflection;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using PelnoLor.CommAdapter.HART.Helper;
-using PelnoLor.CommAdapter.HART.Environment;
+// using PelnoLor.CommAdapter.HART.Helper; (a namespace that exists nowhere)
+// using PelnoLor.CommAdapter.HART.Environment; (a namespace that exists nowhere)
 
 using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.EC.ExtensionMethods;
+// using PelnoLor.DataTypes.EC.ExtensionMethods; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
-using PelnoLor.DataTypes.ExtensionMethods;
+// using PelnoLor.DataTypes.ExtensionMethods; (a namespace that exists nowhere)
 
 using PelnoLor.CommAdapter.Base.Environment;
 

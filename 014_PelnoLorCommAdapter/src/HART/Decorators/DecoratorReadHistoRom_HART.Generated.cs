@@ -4,7 +4,7 @@ using System.Diagnostics;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 
 namespace PelnoLor.CommAdapter.HART.Decorators

@@ -1,10 +1,10 @@
 namespace PelnoLor.CommAdapter.HART.Decorators
 {
   using CoDIA.Infrastructure.AsynchronousExecution;
-  using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine;
-  using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+  using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine;
+  using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
   using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
-  using CoDIA.Services.DeviceApplication.DataTypes.ControlActions;
+  // using CoDIA.Services.DeviceApplication.DataTypes.ControlActions; (a namespace that exists nowhere)
   using System;
   using System.Reflection;
   using System.Diagnostics;
@@ -16,10 +16,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
   using PelnoLor.CommAdapter.Base.Decorators;
   using PelnoLor.CommAdapter.Base.Environment;
   using PelnoLor.CommAdapter.Base.Helper;
-  using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.CommunicationAdapter;
+  // using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.CommunicationAdapter; (a namespace that exists nowhere)
   using CoDIA.Infrastructure.Diagnostics;
-  using CoDIA.Infrastructure.Diagnostics.Interfaces;
-  using CoDIA.Infrastructure.Diagnostics.Cdvtl;
+  // using CoDIA.Infrastructure.Diagnostics.Interfaces; (a namespace that exists nowhere)
+  // using CoDIA.Infrastructure.Diagnostics.Cdvtl; (a namespace that exists nowhere)
 
 
   public class DecoratorReadMapVectorEndOfTransferHART : 

@@ -4,9 +4,9 @@ using System.Text;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.Processing;
+// using PelnoLor.CommAdapter.Base.Processing; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Extensions;
+// using PelnoLor.CommAdapter.Base.Extensions; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.HART.Decorators
 {

@@ -6,7 +6,7 @@ using CoDIA.Services.Application.DataAccess;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Infrastructure.Comparison;
+// using CoDIA.Infrastructure.Comparison; (a namespace that exists nowhere)
 using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 
 using PelnoLor.CommAdapter.Base;

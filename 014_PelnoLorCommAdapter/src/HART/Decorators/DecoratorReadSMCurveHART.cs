@@ -6,8 +6,8 @@ using CoDIA.Infrastructure.DesignByContract;
 using CoDIA.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
 using CoDIA.Services.Application.DataAccess;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Extension.EDDDataTypes.DeviceWritingData.Application;
-using CoDIA.Services.Application.DataAccess.DataAccessService.Mapping;  //Important: So the Array of Read/Write Responses are returned and not the Response Base Class object
+// using CoDIA.Extension.EDDDataTypes.DeviceWritingData.Application; (a namespace that exists nowhere)
+// using CoDIA.Services.Application.DataAccess.DataAccessService.Mapping; (a namespace that exists nowhere)
 
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Environment;

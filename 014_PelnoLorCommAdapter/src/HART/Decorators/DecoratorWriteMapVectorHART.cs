@@ -2,17 +2,17 @@ using System;
 using System.Reflection;
 using System.Text;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.HART.Helper;
+// using PelnoLor.CommAdapter.HART.Helper; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
-using PelnoLor.DataTypes.EC.Extension;
+// using PelnoLor.DataTypes.EC.Extension; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.EC.Helper;
 using CoDIA.Infrastructure;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
-using PelnoLor.CommAdapter.Base.Implementation;
+using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
+// using PelnoLor.CommAdapter.Base.Implementation; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.EC.Enumerations;
 
 namespace PelnoLor.CommAdapter.HART.Decorators

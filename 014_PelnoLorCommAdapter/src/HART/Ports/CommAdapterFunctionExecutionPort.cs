@@ -5,7 +5,7 @@ using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.DataTypes.Interfaces;
-using PelnoLor.TransferService.Core;
+// using PelnoLor.TransferService.Core; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Ports;
 namespace PelnoLor.CommAdapter.HART.Ports
 {

@@ -1,16 +1,16 @@
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using CoDIA.Services.Core.Aspects;
-using CoDIA.Services.Database.DatabaseAccessService;
+// using CoDIA.Services.Core.Aspects; (a namespace that exists nowhere)
+// using CoDIA.Services.Database.DatabaseAccessService; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.DataTypes.Interfaces;
-using PelnoLor.TransferService.Core;
+// using PelnoLor.TransferService.Core; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Ports;
 using PelnoLor.Services.Interfaces;
 using CoDIA.Services;
-using PelnoLor.Services.Extension;
+// using PelnoLor.Services.Extension; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.HART.Ports
 {

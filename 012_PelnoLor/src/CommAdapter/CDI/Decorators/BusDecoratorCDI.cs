@@ -128,7 +128,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         /// Sends a single write transaction carrying the payload. It replaces the Transactions
         /// property, so only the most recent request is kept there.
         /// </summary>
-        public void ExecuteTransactionsRequest(
+        public override void ExecuteTransactionsRequest(
             SequenceContext context,
             byte[] communicationData,
             byte commandValue)
