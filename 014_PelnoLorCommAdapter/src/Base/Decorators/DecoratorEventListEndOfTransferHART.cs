@@ -17,7 +17,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     {
         CaBinaryTransferRequestDataRead BinaryTransferRequestDataRead;
 
-        public DecoratorEventListEndOfTransferHART(CoDIA.Infrastructure.ICaTaskBus task)
+        public DecoratorEventListEndOfTransferHART(PelnoLor.CommAdapter.Base.Decorators.ICaTaskBus task)
             : base(task)
         {
             // The cast assumes the parent job carries binary-transfer read data. Any other request

@@ -148,7 +148,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             // The cast throws if the service returns parameters of another response type. Only a
             // reply of exactly one response is accepted, matching the single request sent.
-            var responseParameters = (TransactionManagementService.HART.HartTransactionResponse[])
+            var responseParameters = (CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART.HartTransactionResponse[])
                 ex.Result.ResponseParameters;
             if (responseParameters == null || responseParameters.Length != 1)
             {

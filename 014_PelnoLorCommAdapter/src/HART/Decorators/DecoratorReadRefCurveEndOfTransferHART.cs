@@ -12,7 +12,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 {
     public class DecoratorReadRefCurveEndOfTransferHART : DecoratorReadRefCurveEndOfTransfer
     {
-        public DecoratorReadRefCurveEndOfTransferHART(CommAdapter.Base.Decorators.ICaTaskBus task)
+        public DecoratorReadRefCurveEndOfTransferHART(PelnoLor.CommAdapter.Base.Decorators.ICaTaskBus task)
             : base(task)
         {
             // Subscribe in the constructor so that the reply handler is attached before Prepare
