@@ -79,17 +79,17 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             switch (responseStatus)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A short or mismatched reply is only logged; the step still ends as Success.
                     // The byte checks flag a mismatch only when the transaction ID, the response
                     // code and the status byte all differ.
-                    if ((receivedResult.Length < 6) || ((receivedResult[0] != arrTransaction[0]) && (receivedResult[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse")) && (receivedResult[1] != (Byte)CaDeviceStatusCode.Success)))
+                    if ((receivedResult.Length < 6) || ((receivedResult[0] != arrTransaction[0]) && (receivedResult[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse")) && (receivedResult[1] != (Byte)CaDeviceStatusCode.NO_COMMAND_ERRORS)))
                         Logger.WriteError(this, ResponseData, "Sequence_ClosePort response data are inconsistent");
                     ProgressChange(97, "ClosePort finished");
                     Result = CaResult.Success;
-                    Status = CaStatus.Closed;
+                    Status = CaStatus.Finished;
                     break;
-                case CaDeviceStatusCode.Ok:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A busy reply sends the same command again. The shown code sets no limit on
                     // the number of repeats.
                     Sequence_ClosePort(null);
@@ -98,7 +98,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     Logger.WriteError(this, ResponseData, "DecoratorReadEventList ClosePort response status: {0}.", responseStatus);
                     // Any other status advises a retry, yet the step is still marked Closed.
                     Result = CaResult.TryIfFailureReoccurentcontinue;
-                    Status = CaStatus.Closed;
+                    Status = CaStatus.Finished;
                     break;
             }
         }

@@ -298,7 +298,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteInfo(this, "BusDecoratorHART Prepare status: {0}", status);
                     switch (status)
                     {
-                        case CaDeviceStatusCode.No_device_specific_errors:
+                        case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                             // A reply is accepted only if it holds at least four bytes and its
                             // first three bytes repeat the request's first three. The request must
                             // therefore carry at least three bytes; Prepare() with no arguments
@@ -315,12 +315,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // independent sequence with the same data, and no event is raised for this
                         // attempt. Repeats carry no count limit, so a device that stays in this
                         // state causes endless resends.
-                        case CaDeviceStatusCode.Command__response__information_not_available:
+                        case CaDeviceStatusCode.ERROR:
                             Logger.WriteInfo(this, "get status: " + status);
                             Logger.WriteInfo(this, "Prepare repeat");
                             // Result is set to OathError before the repeat so the step is not seen
                             // as finished while the resend is still pending.
-                            Result = CaResult.OathError;
+                            Result = CaResult.Error;
                             Sequence_Prepare(null, transactionData);
                             break;
                         default:
@@ -519,7 +519,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteInfo(this, "BusDecoratorHART GetStatus status: {0}", status);
                     switch (status)
                     {
-                        case CaDeviceStatusCode.No_device_specific_errors:
+                        case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                             // A status reply is accepted only when it is non-empty and its first
                             // byte echoes the transaction id that was sent.
                             if (responseData.Length >= 1 && requestData[0] == responseData[0])
@@ -530,12 +530,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // The busy status triggers a resend with the same request bytes in a fresh
                         // sequence, with no limit on the number of repeats. The finished event is
                         // raised only by a later attempt.
-                        case CaDeviceStatusCode.Command__response__information_not_available:
+                        case CaDeviceStatusCode.ERROR:
                             Logger.WriteInfo(this, "get status: " + status);
                             Logger.WriteInfo(this, "GetStatus repeat");
                             // Result is set to OathError before the resend so the step is not
                             // treated as complete while the resend is pending.
-                            Result = CaResult.OathError;
+                            Result = CaResult.Error;
                             Sequence_GetStatus(null, requestData);
                             break;
                         default:

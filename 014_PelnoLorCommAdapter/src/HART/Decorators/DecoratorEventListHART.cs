@@ -55,9 +55,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             // An abort does not return here. It only redirects to End, so the error check or the
             // End case below still runs in this same call.
-            if (Status == CaStatus.aborted)
+            if (Status == CaStatus.Aborting)
             {
-                State = SMCurveState.End;
+                State = SMCurveState.END;
             }
 
             // A device error already in ResponseData ends the task at once, whatever the state.
@@ -65,9 +65,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (ResponseData != null && ResponseData.Error != null &&
                 !ResponseData.Error.IsSuccess())
             {
-                Result = CaResult.failure;
+                Result = CaResult.Error;
                 Logger.WriteInfo(this, "\nExecute first chance end result {0}\n", Result);
-                Status = CaStatus.ready;
+                Status = CaStatus.Running;
             }
             else
                 switch (State)
@@ -78,17 +78,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             null, BinaryTransferRequestDataRead.Parameters, ResponseReqParameters);
                         break;
                     case SMCurveState.GetParameter:
-                        if (Status == CaStatus.timeout)
+                        if (Status == CaStatus.Aborting)
                         {
-                            State = SMCurveState.End;
+                            State = SMCurveState.END;
                             // The timeout route passes error, not failure. In End this still gives
                             // aborted, because End checks the timeout status first.
-                            Execute(SMCurveStateResult.error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (smResult == SMCurveStateResult.failure)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.failure);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else
                         {
@@ -97,19 +97,19 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         }
                         break;
                     case SMCurveState.PrepareCall:
-                        if (Status == CaStatus.timeout)
+                        if (Status == CaStatus.Aborting)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.error);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (smResult == SMCurveStateResult.failure)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
+                            State = SMCurveState.END;
                             // A failed prepare ends with busy. End has no branch for busy, so
                             // Result keeps whatever value it had before.
-                            Execute(SMCurveStateResult.busy);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.busy)
+                        else if (smResult == SMCurveStateResult.NOTREADY)
                         {
                             // A busy prepare (the buffer overflow status) rebuilds the sequence
                             // from GetParameter. The recursive call passes busy, which
@@ -121,113 +121,113 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         }
                         else
                         {
-                            State = SMCurveState.GetStatus;
+                            State = SMCurveState.GETSTATUS;
                             GetStatus();
                         }
                         break;
-                    case SMCurveState.GetStatus:
-                        if (Status == CaStatus.timeout)
+                    case SMCurveState.GETSTATUS:
+                        if (Status == CaStatus.Aborting)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.error);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (smResult == SMCurveStateResult.failure)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.failure);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (smResult == SMCurveStateResult.error)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
                             // Error restarts the whole chain from Start, which reads the
                             // parameters again.
                             State = SMCurveState.Start;
                             Execute(smResult);
                         }
-                        else if (smResult == SMCurveStateResult.busy)
+                        else if (smResult == SMCurveStateResult.NOTREADY)
                         {
                             // A busy status goes back to PrepareCall, re-entered with error.
                             // PrepareCall has no error branch, so it falls through to GetStatus
                             // and polls again without sending a new prepare.
                             State = SMCurveState.PrepareCall;
-                            Execute(SMCurveStateResult.error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else if (EventListData.Count == 0)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.success);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         else
                         {
-                            State = SMCurveState.OpenPort;
+                            State = SMCurveState.OPENPORT;
                             // Actions opens the transfer port. Its reply re-enters with State
                             // OpenPort.
                             Actions();
                         }
                         break;
-                    case SMCurveState.OpenPort:
-                        if (Status == CaStatus.timeout)
+                    case SMCurveState.OPENPORT:
+                        if (Status == CaStatus.Aborting)
                         {
-                            State = SMCurveState.End;
+                            State = SMCurveState.END;
                             // Timeouts and failures while opening the port end with busy. End
                             // leaves Result unchanged for busy, except that a timeout gives
                             // aborted.
-                            Execute(SMCurveStateResult.busy);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.failure)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.busy);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.busy)
+                        else if (smResult == SMCurveStateResult.NOTREADY)
                         {
-                            State = SMCurveState.OpenPort;
+                            State = SMCurveState.OPENPORT;
                             // A WrongModus reply makes the open-port request repeat until the
                             // device accepts it, with no limit.
                             Sequence_OpenPort(null);
                         }
                         else
                         {
-                            State = SMCurveState.ReadData;
+                            State = SMCurveState.READDATA;
                             // The first segment is always read from device offset 0.
                             ReadData(0);
                         }
                         break;
-                    case SMCurveState.ReadData:
-                        if (Status == CaStatus.timeout)
+                    case SMCurveState.READDATA:
+                        if (Status == CaStatus.Aborting)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.busy);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.failure)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.failure);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (smResult == SMCurveStateResult.error)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.failure);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else if (!IsDataReadComplete())
                         {
-                            State = SMCurveState.ReadData;
+                            State = SMCurveState.READDATA;
                             // A busy reply (WrongModus) also lands here and re-reads from the
                             // same, unchanged offset.
                             ReadData(_readDataDeviceOffset);
                         }
                         else
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.success);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         break;
-                    case SMCurveState.End:
+                    case SMCurveState.END:
                         // Abort and timeout take priority over whatever smResult came in.
-                        if (Status == CaStatus.aborted || Status == CaStatus.timeout)
+                        if (Status == CaStatus.Aborting || Status == CaStatus.Aborting)
                             Result = CaResult.aborted;
-                        else if (smResult == SMCurveStateResult.failure)
-                            Result = CaResult.failure;
-                        else if (smResult == SMCurveStateResult.success)
+                        else if (smResult == SMCurveStateResult.ERROR)
+                            Result = CaResult.Error;
+                        else if (smResult == SMCurveStateResult.SUCCESS)
                         {
                             // The list is copied into the response only on success. Failed or
                             // aborted runs leave ResponseData.EventListData untouched.
@@ -238,7 +238,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Logger.WriteInfo(this, "\nEnd result {0}\n", Result);
                         // Setting the status to ready is what tells the host that the task is
                         // done. Every exit path of the machine must pass through here.
-                        Status = CaStatus.ready;
+                        Status = CaStatus.Running;
                         break;
                     default:
                         throw new Exception("Task execution error");
@@ -250,7 +250,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             ProgressChange(10, "Prepare");
             // The entry point sends error, but State is Start at this point, so smResult is
             // ignored and the parameter read begins.
-            Execute(SMCurveStateResult.error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         protected void PrepareCall()
@@ -292,11 +292,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         protected override void PrepareCallFinished_BusTask(
             byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.failure)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData,
                     String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.failure);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -313,14 +313,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     case CaDevicePrepareCmdStatus.BufferOverflow:
                         // A buffer overflow is reported as busy, which makes the machine rebuild
                         // the request from GetParameter.
-                        Execute(SMCurveStateResult.busy);
+                        Execute(SMCurveStateResult.NOTREADY);
                         return;
                     case CaDevicePrepareCmdStatus.Success:
                     case CaDevicePrepareCmdStatus.Success_SomeEvents:
                     {
                         var countEntries = BigBitConverter.ToUInt16(responseData, 4);
                         Logger.WriteInfo(this, "get possible Entries:   {0}", countEntries);
-                        Execute(SMCurveStateResult.success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         return;
                     }
                     default:
@@ -331,7 +331,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             }
 
             Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
-            Execute(SMCurveStateResult.failure);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         protected override void GetStatus()
@@ -349,11 +349,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.failure)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, 
                     String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.failure);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -366,7 +366,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // Wait4FUT counts as success without creating list data. The GetStatus case
                     // then decides between an empty list and OpenPort from whatever EventListData
                     // already holds.
-                    Execute(SMCurveStateResult.success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case CaDeviceGetStatus.Ready:
                     Logger.WriteInfo(this, "get status: Ready");
@@ -374,7 +374,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // before the machine checks Count.
                     CreateInternalEventListData(responseData); 
                     ProgressChange(27, "get Status finished");
-                    Execute(SMCurveStateResult.success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 default:
                     // Values 2-99, and 255, mean the device is still working. They map to busy,
@@ -382,17 +382,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     if (status >= 2 && status < 100)
                     {
                         Logger.WriteInfo(this, "get status: " + status);
-                        Execute(SMCurveStateResult.busy);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (status == 255)
                     {
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.busy);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else // we got a reply with a status that is not acceptable
                     {
                         Logger.WriteError(this, ResponseData, "get status: " + status);
-                        Execute(SMCurveStateResult.failure);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -574,7 +574,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             responseDeviceStatus = status;
             switch (responseDeviceStatus)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // Reply layout: [id, byte1, length, b3, b4, ...], with the data starting at
                     // index 7. The header bytes 0, 1, 3 and 4 must echo the request, and the
                     // declared length must fit in the buffer. For example, a length of 20 needs at
@@ -586,7 +586,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         requestBuffer[3] != responseBuffer[3] ||
                         requestBuffer[4] != responseBuffer[4])
                     {
-                        Execute(SMCurveStateResult.failure);
+                        Execute(SMCurveStateResult.ERROR);
                         ProgressChange(87, "ReadData");
                         break;
                     }
@@ -604,18 +604,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // = 320. A cast to ushort wraps around above 65535.
                     _readDataDeviceOffset =
                         (ushort)(readDataDeviceOffset + dataLength);
-                    Execute(SMCurveStateResult.success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 // WrongModus is reported as busy. ReadData then repeats the same offset, because
                 // _readDataDeviceOffset was not moved forward.
-                case CaDeviceStatusCode.WrongModus:
-                    Execute(SMCurveStateResult.busy);
+                case CaDeviceStatusCode.ERROR:
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     ProgressChange(87, "ReadData");
                     Logger.WriteError(this, ResponseData,
                         "DecoratorEventList ReadData status: " + status);
-                    Execute(SMCurveStateResult.failure);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             // Marking the sequence Finished lets the proxy close the diagnostic thread. Every
@@ -798,7 +798,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             responseDeviceStatus = status;
             switch (responseDeviceStatus)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 // OperationNotSupported is accepted the same way as Success, provided the reply is
                 // consistent.
                 case CaDeviceStatusCode.OperationNotSupported:
@@ -811,7 +811,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             "Sequence_OpenPort response data are inconsistent");
                         Logger.WriteError(this, ResponseData,
                             "DecoratorReadSMCurve OpenPort response status: " + status);
-                        Execute(SMCurveStateResult.failure);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -824,18 +824,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Logger.WriteInfo(this, "get MasterOffset:  " + masterOffset);
                         Logger.WriteInfo(this, "get DeviceOffset:  " + deviceOffset);
                         ProgressChange(37, "OpenPort finished");
-                        Execute(SMCurveStateResult.success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
-                case CaDeviceStatusCode.WrongModus:
+                case CaDeviceStatusCode.ERROR:
                     // WrongModus is reported as busy, which makes the OpenPort state send the open
                     // request again.
-                    Execute(SMCurveStateResult.busy);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData,
                         "DecoratorReadSMCurve OpenPort response status: " + status);
-                    Execute(SMCurveStateResult.failure);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

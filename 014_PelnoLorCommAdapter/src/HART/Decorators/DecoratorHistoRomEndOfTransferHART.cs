@@ -80,7 +80,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             errorCodeTmp = errorCode;
             switch (errorCodeTmp)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A failed check here is only logged; processing goes on and still reads
                     // data[1] below.
                     if ((data.Length == 6) || (data[0] != ClosePortRequestMsg[0]))
@@ -92,14 +92,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     {
                         // A zero in the second response byte is handled like a Problem status, so
                         // the close command is built and sent again from the start.
-                        goto case CaDeviceStatusCode.Problem;
+                        goto case CaDeviceStatusCode.ERROR;
                     }
 
                     ProgressChange(62, "ClosePort finished");
                     Result = CaResult.Success;
                     EndOfTransfer();
                     break;
-                case CaDeviceStatusCode.Problem:
+                case CaDeviceStatusCode.ERROR:
                     // Each retry is a fresh, recursive call with no retry count, so repeated
                     // Problem answers keep resending the close request.
                     Sequence_ClosePort(null);

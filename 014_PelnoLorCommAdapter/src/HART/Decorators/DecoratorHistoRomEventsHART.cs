@@ -54,7 +54,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             #region compute failure
             // A failed task skips any pending step and goes straight to Return, which maps Failed
             // to a Cancelled result.
-            if (Status == CaStatus.Failed)
+            if (Status == CaStatus.Finished)
                 State = SMCurveState.Return;
             #endregion compute failure
 
@@ -80,19 +80,19 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     {
                         // Before the port is opened, a cancel goes straight to Return because
                         // there is no port to close yet.
-                        if (Status == CaStatus.Cancelled)
+                        if (Status == CaStatus.Cancelling)
                         {
                             State = SMCurveState.Return;
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.Cancel)
+                        else if (smResult == SMCurveStateResult.NONE)
                         {
                             State = SMCurveState.Return;
-                            Execute(SMCurveStateResult.Cancel);
+                            Execute(SMCurveStateResult.NONE);
                         }
                         else
                         {
-                            State = SMCurveState.Prepare;
+                            State = SMCurveState.PREPARE;
                             PrepareCall();
                         }
                     }
@@ -101,26 +101,26 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 #region Prepare
                 // Once the prepare request has been sent, any cancel is routed through ClosePort.
-                case SMCurveState.Prepare:
+                case SMCurveState.PREPARE:
                     {
-                        if (Status == CaStatus.Cancelled)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Wait);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.Cancel)
+                        else if (smResult == SMCurveStateResult.NONE)
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Retry);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.Retry)
+                        else if (smResult == SMCurveStateResult.NOTREADY)
                         {
                             State = SMCurveState.AskForEventListSize;
                             Execute(smResult);
                         }
                         else
                         {
-                            State = SMCurveState.GetStatus;
+                            State = SMCurveState.GETSTATUS;
                             GetStatus();
                         }
                     }
@@ -130,36 +130,36 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 #region GetStatus
                 // Result of GetStatus. Retry means the list is still being built, so the state
                 // machine goes back through Prepare. Wait restarts from Initial.
-                case SMCurveState.GetStatus:
+                case SMCurveState.GETSTATUS:
                     {
-                        if (Status == CaStatus.Cancelled)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Wait);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.Cancel)
+                        else if (smResult == SMCurveStateResult.NONE)
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (smResult == SMCurveStateResult.Wait)
+                        else if (smResult == SMCurveStateResult.NOTREADY)
                         {
                             State = SMCurveState.Initial;
                             Execute(smResult);
                         }
-                        else if (smResult == SMCurveStateResult.Retry)
+                        else if (smResult == SMCurveStateResult.NOTREADY)
                         {
-                            State = SMCurveState.Prepare;
-                            Execute(SMCurveStateResult.Wait);
+                            State = SMCurveState.PREPARE;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else if (EventListData.Count == 0)
                         {
                             State = SMCurveState.Return;
-                            Execute(SMCurveStateResult.Ok);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         else
                         {
-                            State = SMCurveState.OpenPort;
+                            State = SMCurveState.OPENPORT;
                             Actions();
                         }
                     }
@@ -168,26 +168,26 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 #region OpenPort
                 // Result of OpenPort. DeviceBusy reissues the open request in the same state.
-                case SMCurveState.OpenPort:
+                case SMCurveState.OPENPORT:
                     {
-                        if (Status == CaStatus.Cancelled)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Retry);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.Cancel)
+                        else if (smResult == SMCurveStateResult.NONE)
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Retry);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.Retry)
+                        else if (smResult == SMCurveStateResult.NOTREADY)
                         {
-                            State = SMCurveState.OpenPort;
+                            State = SMCurveState.OPENPORT;
                             Sequence_OpenPort(null);
                         }
                         else
                         {
-                            State = SMCurveState.ReadData;
+                            State = SMCurveState.READDATA;
                             ReadData(0);
                         }
                     }
@@ -196,32 +196,32 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 #region ReadData
                 // Result of one ReadData chunk. Every exit from here goes through ClosePort.
-                case SMCurveState.ReadData:
+                case SMCurveState.READDATA:
                     {
-                        if (Status == CaStatus.Cancelled)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Retry);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (smResult == SMCurveStateResult.Cancel)
+                        else if (smResult == SMCurveStateResult.NONE)
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.NONE);
                         }
-                        else if (smResult == SMCurveStateResult.Wait)
+                        else if (smResult == SMCurveStateResult.NOTREADY)
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Cancel);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.NONE);
                         }
                         else if (!IsDataReadComplete())
                         {
-                            State = SMCurveState.ReadData;
+                            State = SMCurveState.READDATA;
                             ReadData(_readDataDeviceOffset);
                         }
                         else
                         {
-                            State = SMCurveState.ClosePort;
-                            Execute(SMCurveStateResult.Ok);
+                            State = SMCurveState.CLOSEPORT;
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                     }
                     break;
@@ -230,7 +230,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 #region ClosePort
                 // ClosePort ignores smResult. The close response handler alone decides how Return
                 // is entered.
-                case SMCurveState.ClosePort:
+                case SMCurveState.CLOSEPORT:
                     {
                         Sequence_ClosePort(null);
                     }
@@ -244,18 +244,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case SMCurveState.Return:
                     {
                         if (
-                            Status == CaStatus.Failed ||
-                            Status == CaStatus.Cancelled
+                            Status == CaStatus.Finished ||
+                            Status == CaStatus.Cancelling
                             )
                             Result = CaResult.Cancelled;
                         else if (
-                            smResult == SMCurveStateResult.Cancel ||
+                            smResult == SMCurveStateResult.NONE ||
                             (ResponseData.Error != null && !ResponseData.Error.IsSuccess())
                             )
                         {
-                            Result = CaResult.Failed;
+                            Result = CaResult.Error;
                         }
-                        else if (smResult == SMCurveStateResult.Ok)
+                        else if (smResult == SMCurveStateResult.SUCCESS)
                         {
                             ResponseData.EventListData =
                                 CaInternalEventListData.CreateObject(
@@ -265,7 +265,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Logger.WriteInfo(this, "\nEnd result {0}\n", Result);
                         // Ended marks the task as finished. Nothing re-enters the state machine
                         // after this.
-                        Status = CaStatus.Ended;
+                        Status = CaStatus.Finished;
                     }
                     break;
                 #endregion
@@ -403,7 +403,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         responseCode = resStatusOpenCloseCommand;
                         switch (responseCode)
                         {
-                            case CaDeviceStatusCode.Success:
+                            case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                                 // An inconsistent close response is only logged. The transfer
                                 // still finishes through Return with Ok.
                                 if (respOpenCloseCommand.Length < 6 || (((respOpenCloseCommand[0] != reqOpenCloseCommand[0]))
@@ -414,11 +414,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 }
 
                                 State = SMCurveState.Return;
-                                Execute(SMCurveStateResult.Ok);
+                                Execute(SMCurveStateResult.SUCCESS);
                                 break;
                             // Busy sends the close again with a new context and does not change
                             // State.
-                            case CaDeviceStatusCode.DeviceBusy:
+                            case CaDeviceStatusCode.Busy:
                                 Sequence_ClosePort(null);
                                 break;
                             default:
@@ -427,7 +427,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 // Any other status records an Abort result before entering Return.
                                 State = SMCurveState.Return;
                                 Result = CaResult.Abort;
-                                Execute(SMCurveStateResult.Ok);
+                                Execute(SMCurveStateResult.SUCCESS);
                                 break;
                         }
                     }
@@ -502,7 +502,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Progress values run from 10 at prepare to 87 at the end of reading.
             ProgressChange(10, "Prepare");
 
-            Execute(SMCurveStateResult.Wait);
+            Execute(SMCurveStateResult.NOTREADY);
         }
 
         /// <summary>
@@ -562,12 +562,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // A failed bus call turns into Cancel, which the Prepare state routes through
             // ClosePort.
-            if (commResult == CaResult.Failed)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData,
                     String.Format("{0}.Prepare result: {1}",
                                       this.GetType(), commResult));
-                Execute(SMCurveStateResult.Cancel);
+                Execute(SMCurveStateResult.NONE);
                 return;
             }
 
@@ -586,7 +586,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // DeviceBusy sends the state machine back to AskForEventListSize so that
                     // prepare is sent again.
                     case CaDevicePrepareCmdStatus.DeviceBusy:
-                        Execute(SMCurveStateResult.Retry);
+                        Execute(SMCurveStateResult.NOTREADY);
                         return;
                     case CaDevicePrepareCmdStatus.Success:
                     case CaDevicePrepareCmdStatus.Warning:
@@ -596,7 +596,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Logger.WriteInfo(this,
                             "get possible Entries:   {0}", possibleEntries);
 
-                        Execute(SMCurveStateResult.Ok);
+                        Execute(SMCurveStateResult.SUCCESS);
                         return;
                 }
 
@@ -607,7 +607,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             Logger.WriteError(this, ResponseData,
                     "Prepare result: " + commResult);
-            Execute(SMCurveStateResult.Cancel);
+            Execute(SMCurveStateResult.NONE);
         }
 
         /// <summary>
@@ -633,14 +633,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             byte[] responseData,
             CaResult commResult)
         {
-            if (commResult == CaResult.Failed)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData,
                     String.Format(
                         "{0}.GetStatus result: {1}",
                         this.GetType(),
                         commResult));
-                Execute(SMCurveStateResult.Cancel);
+                Execute(SMCurveStateResult.NONE);
                 return;
             }
 
@@ -655,7 +655,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                     Logger.WriteInfo(this,
                         "DecoratorHistoRomEventsHART ping on Wait4FUT successful");
-                    Execute(SMCurveStateResult.Ok);
+                    Execute(SMCurveStateResult.SUCCESS);
                     return;
 
                 // Status 100 means the list is ready. The list data is built from this response
@@ -667,7 +667,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         responseData);
 
                     ProgressChange(27, "get Status finished");
-                    Execute(SMCurveStateResult.Ok);
+                    Execute(SMCurveStateResult.SUCCESS);
                     return;
             }
 
@@ -676,18 +676,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (status >= 2 && status < 100)
             {
                 Logger.WriteInfo(this, "get status: " + status);
-                Execute(SMCurveStateResult.Retry);
+                Execute(SMCurveStateResult.NOTREADY);
             }
             else if (status == 0xFF)
             {
                 Logger.WriteInfo(this, "get status: Busy");
-                Execute(SMCurveStateResult.Retry);
+                Execute(SMCurveStateResult.NOTREADY);
             }
             else
             {
                 Logger.WriteError(this, ResponseData,
                     "get status: " + status);
-                Execute(SMCurveStateResult.Cancel);
+                Execute(SMCurveStateResult.NONE);
             }
         }
 
@@ -828,7 +828,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         responseCode = resStatus;
                         switch (responseCode)
                         {
-                            case CaDeviceStatusCode.Success:
+                            case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                                 // The response must echo bytes 0, 1, 3 and 4 of the request and
                                 // carry at least 7 + count bytes, where count is byte 2. For
                                 // example, count 20 needs 27 bytes, and the data sits at bytes 7
@@ -842,7 +842,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                     Logger.WriteError(this,
                                         ResponseData,
                                         "DecoratorHistoRomEventsHART ReadData response doesn't match on request!");
-                                    Execute(SMCurveStateResult.Cancel);
+                                    Execute(SMCurveStateResult.NONE);
                                     // On a mismatch, progress jumps to the end of the read range
                                     // before the cancel is handled.
                                     ProgressChange(87, "ReadData");
@@ -865,20 +865,20 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                         readDataDeviceOffset,
                                         tempDataChunk);
                                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + count);
-                                    Execute(SMCurveStateResult.Ok);
+                                    Execute(SMCurveStateResult.SUCCESS);
                                 }
                                 break;
                             // Busy gives a Retry, which the ReadData state turns into a ClosePort
                             // rather than a re-read.
-                            case CaDeviceStatusCode.DeviceBusy:
-                                Execute(SMCurveStateResult.Retry);
+                            case CaDeviceStatusCode.Busy:
+                                Execute(SMCurveStateResult.NOTREADY);
                                 break;
                             default:
                                 ProgressChange(87, "ReadData");
                                 Logger.WriteError(this,
                                     ResponseData,
                                     "DecoratorHistoRomEventsHART ReadData status: " + resStatus);
-                                Execute(SMCurveStateResult.Cancel);
+                                Execute(SMCurveStateResult.NONE);
                                 break;
                         }
                     }
@@ -1072,7 +1072,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         responseCode = resStatusOpenPort;
                         switch (responseCode)
                         {
-                            case CaDeviceStatusCode.Success:
+                            case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                             // AccessRestricted is accepted like Success when the response is well
                             // formed.
                             case CaDeviceStatusCode.AccessRestricted:
@@ -1085,7 +1085,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 {
                                     Logger.WriteError(this, ResponseData, "Sequence_OpenPort response data are inconsistent");
                                     Logger.WriteError(this, ResponseData, "DecoratorHistoRomEventsHART OpenPort response status: " + resStatusOpenPort);
-                                    Execute(SMCurveStateResult.Cancel);
+                                    Execute(SMCurveStateResult.NONE);
                                 }
                                 else
                                 {
@@ -1096,17 +1096,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                     Logger.WriteInfo(this, "get MasterOffset:  " + psbbMasterPointer);
                                     Logger.WriteInfo(this, "get DeviceOffset:  " + psbbDevicePointer);
                                     ProgressChange(37, "OpenPort finished");
-                                    Execute(SMCurveStateResult.Ok);
+                                    Execute(SMCurveStateResult.SUCCESS);
                                 }
                                 break;
                             // Busy gives a Retry, which the OpenPort state answers by sending the
                             // open again.
-                            case CaDeviceStatusCode.DeviceBusy:
-                                Execute(SMCurveStateResult.Retry);
+                            case CaDeviceStatusCode.Busy:
+                                Execute(SMCurveStateResult.NOTREADY);
                                 break;
                             default:
                                 Logger.WriteError(this, ResponseData, "DecoratorHistoRomEventsHART OpenPort response status: " + resStatusOpenPort);
-                                Execute(SMCurveStateResult.Cancel);
+                                Execute(SMCurveStateResult.NONE);
                                 break;
                         }
                     }

@@ -32,7 +32,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             // A stopped task skips whatever state it was in and goes straight to Close. Close then
             // reports Result Stopped and never assembles curves.
-            if (Status == DataTypes.Enumerations.CaStatus.Stopped)
+            if (Status == DataTypes.Enumerations.CaStatus.Finished)
             { State = Base.Decorators.SMCurveState.Close; }
 
             switch (State)
@@ -47,22 +47,22 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 #endregion
                 #region SMCurveState.PrepareCall
                 case Base.Decorators.SMCurveState.PrepareCall:
-                    if (Status == DataTypes.Enumerations.CaStatus.Failed)
+                    if (Status == DataTypes.Enumerations.CaStatus.Finished)
                     {
                         State = Base.Decorators.SMCurveState.Close;
-                        Execute(Base.Decorators.SMCurveStateResult.Stopped);
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Error)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.ERROR)
                     {
                         State = Base.Decorators.SMCurveState.ErrorClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.Error);
+                        Execute(Base.Decorators.SMCurveStateResult.ERROR);
                     }
                     else
                     {
                         // The state is set first because PrepareCall() below hands its reply to
                         // PrepareCallFinished_BusTask, which calls Execute again. The two early
                         // exits below overwrite this state.
-                        State = Base.Decorators.SMCurveState.AfterPrepareReadParam;
+                        State = Base.Decorators.SMCurveState.AFTERPREPPAREREADPARAM;
 
 
                         // These values come back from the device as strings. UInt16.Parse,
@@ -91,7 +91,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         {
                             ResponseData.Error = new CoDIAException("Software option Extended HistoRom isn't active.");
                             State = Base.Decorators.SMCurveState.ErrorClosePort;
-                            Execute(Base.Decorators.SMCurveStateResult.Error);
+                            Execute(Base.Decorators.SMCurveStateResult.ERROR);
                         }
                         else if (!AreChannelsActive())
                         {
@@ -100,28 +100,28 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             // ResponseData.Error is set, Close does not call ConcentrateData.
                             ResponseData.Error = new CoDIAException("All channels are disabled.");
                             State = Base.Decorators.SMCurveState.Close;
-                            Execute(Base.Decorators.SMCurveStateResult.Success);
+                            Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                         }
                         else
                             PrepareCall();
                     }
                     break;
                 #endregion
-                #region SMCurveState.AfterPrepareReadParam
+                #region SMCurveState.AFTERPREPPAREREADPARAM
                 // Handles the reply to the prepare command and decides whether to go on to read
                 // the trend storage parameters.
-                case Base.Decorators.SMCurveState.AfterPrepareReadParam:
-                    if (Status == DataTypes.Enumerations.CaStatus.Failed)
+                case Base.Decorators.SMCurveState.AFTERPREPPAREREADPARAM:
+                    if (Status == DataTypes.Enumerations.CaStatus.Finished)
                     {
                         State = Base.Decorators.SMCurveState.Close;
-                        Execute(Base.Decorators.SMCurveStateResult.Stopped);
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Error)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.ERROR)
                     {
                         State = Base.Decorators.SMCurveState.ErrorClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.NotAvailable)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.NONE)
                     {
                         State = Base.Decorators.SMCurveState.PrepareCall;
                         Execute(smResult);
@@ -137,17 +137,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 #endregion
                 #region SMCurveState.CheckStatus
                 case Base.Decorators.SMCurveState.CheckStatus:
-                    if (Status == DataTypes.Enumerations.CaStatus.Failed)
+                    if (Status == DataTypes.Enumerations.CaStatus.Finished)
                     {
                         State = Base.Decorators.SMCurveState.Close;
-                        Execute(Base.Decorators.SMCurveStateResult.Stopped);
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Error)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.ERROR)
                     {
                         State = Base.Decorators.SMCurveState.ErrorClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.NotAvailable)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.NONE)
                     {
                         State = Base.Decorators.SMCurveState.CheckStatus;
                         Execute(smResult);
@@ -156,33 +156,33 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     {
                         // The state is set to OpenPort before polling, so the status reply from
                         // GetStatusFinished_BusTask is evaluated in the OpenPort case.
-                        State = Base.Decorators.SMCurveState.OpenPort;
+                        State = Base.Decorators.SMCurveState.OPENPORT;
                         GetStatus();
                     }
                     break;
                 #endregion
-                #region SMCurveState.OpenPort
+                #region SMCurveState.OPENPORT
                 // This case handles the transfer status poll, not an open-port reply.
-                case Base.Decorators.SMCurveState.OpenPort:
-                    if (Status == DataTypes.Enumerations.CaStatus.Failed)
+                case Base.Decorators.SMCurveState.OPENPORT:
+                    if (Status == DataTypes.Enumerations.CaStatus.Finished)
                     {
                         State = Base.Decorators.SMCurveState.ErrorClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.Stopped);
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Error)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.ERROR)
                     {
                         State = Base.Decorators.SMCurveState.ErrorClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.Error);
+                        Execute(Base.Decorators.SMCurveStateResult.ERROR);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Stopped)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.NONE)
                     {
                         State = Base.Decorators.SMCurveState.PrepareReadParam;
                         Execute(smResult);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.NotAvailable)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.NONE)
                     {
-                        State = Base.Decorators.SMCurveState.AfterPrepareReadParam;
-                        Execute(Base.Decorators.SMCurveStateResult.Stopped);
+                        State = Base.Decorators.SMCurveState.AFTERPREPPAREREADPARAM;
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
                     else
                     {
@@ -192,33 +192,33 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         if (histoRomCommData.BlockSize_res == 0)
                         {
                             State = Base.Decorators.SMCurveState.Close;
-                            Execute(Base.Decorators.SMCurveStateResult.Success);
+                            Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                         }
                         else
                         {
                             // The state is set before the open command is sent, so the open reply
                             // is handled in the ReadData case.
-                            State = Base.Decorators.SMCurveState.ReadData;
+                            State = Base.Decorators.SMCurveState.READDATA;
                             Actions();
                         }
                     }
                     break;
                 #endregion 
-                #region SMCurveState.ReadData
-                case Base.Decorators.SMCurveState.ReadData:
-                    if (Status == DataTypes.Enumerations.CaStatus.Failed)
+                #region SMCurveState.READDATA
+                case Base.Decorators.SMCurveState.READDATA:
+                    if (Status == DataTypes.Enumerations.CaStatus.Finished)
                     {
-                        State = Base.Decorators.SMCurveState.ClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                        State = Base.Decorators.SMCurveState.CLOSEPORT;
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Error)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.ERROR)
                     {
                         State = Base.Decorators.SMCurveState.ErrorClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.NotAvailable)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.NONE)
                     {
-                        State = Base.Decorators.SMCurveState.ReadData;
+                        State = Base.Decorators.SMCurveState.READDATA;
                         Sequence_OpenPort(null);
                     }
                     else
@@ -232,20 +232,20 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 #endregion
                 #region SMCurveState.ReadDataFinished
                 case Base.Decorators.SMCurveState.ReadDataFinished:
-                    if (Status == DataTypes.Enumerations.CaStatus.Failed)
+                    if (Status == DataTypes.Enumerations.CaStatus.Finished)
                     {
-                        State = Base.Decorators.SMCurveState.ClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                        State = Base.Decorators.SMCurveState.CLOSEPORT;
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Error)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.ERROR)
                     {
                         State = Base.Decorators.SMCurveState.ErrorClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.Error);
+                        Execute(Base.Decorators.SMCurveStateResult.ERROR);
                     }
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Stopped)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.NONE)
                     {
                         State = Base.Decorators.SMCurveState.ErrorClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.Error);
+                        Execute(Base.Decorators.SMCurveStateResult.ERROR);
                     }
                     else if (!IsDataReadComplete())
                     {
@@ -256,16 +256,16 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     {
                         // The port is closed even after a complete read. The close reply then
                         // moves the task on to Close.
-                        State = Base.Decorators.SMCurveState.ClosePort;
-                        Execute(Base.Decorators.SMCurveStateResult.Success);
+                        State = Base.Decorators.SMCurveState.CLOSEPORT;
+                        Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                     }
                     break;
                 #endregion
-                #region SMCurveState.ClosePort
+                #region SMCurveState.CLOSEPORT
                 // ClosePort and ErrorClosePort both send the same close command. The close reply
                 // always continues into Close with Success, so an earlier failure reaches the
                 // caller only through ResponseData.Error.
-                case Base.Decorators.SMCurveState.ClosePort:
+                case Base.Decorators.SMCurveState.CLOSEPORT:
                     Sequence_ClosePort(null);
                     break;
                 #endregion
@@ -279,11 +279,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // Close maps its outcome as follows. A task that was stopped or failed gives
                     // Stopped. An Error result gives Failed. Success gives Success. Any other
                     // result leaves Result as it was. In every case the status is set to Closed.
-                    if (Status == DataTypes.Enumerations.CaStatus.Stopped || Status == DataTypes.Enumerations.CaStatus.Failed)
+                    if (Status == DataTypes.Enumerations.CaStatus.Finished || Status == DataTypes.Enumerations.CaStatus.Finished)
                         Result = DataTypes.Enumerations.CaResult.Stopped;
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Error)
-                        Result = DataTypes.Enumerations.CaResult.Failed;
-                    else if (smResult == Base.Decorators.SMCurveStateResult.Success)
+                    else if (smResult == Base.Decorators.SMCurveStateResult.ERROR)
+                        Result = DataTypes.Enumerations.CaResult.Error;
+                    else if (smResult == Base.Decorators.SMCurveStateResult.SUCCESS)
                     {
                         Result = DataTypes.Enumerations.CaResult.Success;
                         // Curves are assembled only if no error was recorded or the recorded error
@@ -293,7 +293,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             ConcentrateData(histoRomCommData, ResponseData.HistoRomData);
                     }
                     Base.Helper.Logger.WriteInfo(this, "\nEnd result {0}\n", Result);
-                    Status = DataTypes.Enumerations.CaStatus.Closed;
+                    Status = DataTypes.Enumerations.CaStatus.Finished;
                     break;
                 #endregion
                 #region default
@@ -462,7 +462,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         tacoStatus_343 = transactionStatus_343;
                         switch (tacoStatus_343)
                         {
-                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Success:
+                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
                                 // This check only logs; the reply is still used afterwards.
                                 if (tacobytesResult_343.Length == 6 || tacobytesResult_343[0]!=tacobytes_343[0])
                                     Base.Helper.Logger.WriteError(this, ResponseData, "Sequence_ClosePort response data are inconsistent");
@@ -472,11 +472,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 if (tacobytesResult_343[1] != 0)
                                 {
                                     State = Base.Decorators.SMCurveState.Close;
-                                    Execute(Base.Decorators.SMCurveStateResult.Success);
+                                    Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                                     break;
                                 }
-                                goto case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Response;
-                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Response:
+                                goto case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.ERROR;
+                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.ERROR:
                                 // The device is still busy, so a new close sequence starts with a
                                 // fresh context. This repeats until it answers with a nonzero byte
                                 // 1 or an unexpected status.
@@ -489,7 +489,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 // Success, and Close then sets Result to Success again.
                                 Result = DataTypes.Enumerations.CaResult.NotAvailable;
                                 State = Base.Decorators.SMCurveState.Close;
-                                Execute(Base.Decorators.SMCurveStateResult.Success);
+                                Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                                 break;
                         }
                         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -569,7 +569,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         protected override void Prepare()
         {
             ProgressChange(10, "Prepare");
-            Execute(Base.Decorators.SMCurveStateResult.Stopped);
+            Execute(Base.Decorators.SMCurveStateResult.NONE);
         }
 
         /// <summary>
@@ -621,7 +621,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void PrepareCallFinished_BusTask(Byte[] responseData, DataTypes.Enumerations.CaResult commResult)
         {
-            if (commResult == DataTypes.Enumerations.CaResult.Failed)
+            if (commResult == DataTypes.Enumerations.CaResult.Error)
             {
                 // Only this exact message text is replaced with a clearer one, so the match
                 // depends on how the message is worded elsewhere.
@@ -629,7 +629,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     ResponseData.Error = new CoDIAException("Historom access isn't allowed or not available.");
 
                 Base.Helper.Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(Base.Decorators.SMCurveStateResult.Error);
+                Execute(Base.Decorators.SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -644,7 +644,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // ACCESS_RESTRICTED is reported as NotAvailable, which makes
                     // AfterPrepareReadParam send the prepare again.
                     case DataTypes.Enumerations.CaDevicePrepareCmdStatus.ACCESS_RESTRICTED:
-                        Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                        Execute(Base.Decorators.SMCurveStateResult.NONE);
                         return;
                     case DataTypes.Enumerations.CaDevicePrepareCmdStatus.SUCCESS_:
                     // A dynamic variable overflow is accepted the same way as SUCCESS_.
@@ -654,7 +654,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 histoRomCommData.FilterOption_req != responseData[4])
                             {
                                 Log.Error(this, "prepare response values inconsistent related to request");
-                                Execute(Base.Decorators.SMCurveStateResult.Error);
+                                Execute(Base.Decorators.SMCurveStateResult.ERROR);
                             }
                             else
                             {
@@ -667,10 +667,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 if (histoRomCommData.InitialRawDataStream(true) == 0)
                                 {
                                     Base.Helper.Logger.WriteError(this, ResponseData, "No channel is active currently.");
-                                    Execute(Base.Decorators.SMCurveStateResult.Error);
+                                    Execute(Base.Decorators.SMCurveStateResult.ERROR);
                                 }
                                 else
-                                    Execute(Base.Decorators.SMCurveStateResult.Success);
+                                    Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                             }
                             return;
                         }
@@ -680,7 +680,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             }
 
             Base.Helper.Logger.WriteError(this, ResponseData, "Prepare result: {0}", commResult);
-            Execute(Base.Decorators.SMCurveStateResult.Error);
+            Execute(Base.Decorators.SMCurveStateResult.ERROR);
         }
 
         /// <summary>
@@ -701,10 +701,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(Byte[] responseData, DataTypes.Enumerations.CaResult commResult)
         {
-            if (commResult == DataTypes.Enumerations.CaResult.Failed)
+            if (commResult == DataTypes.Enumerations.CaResult.Error)
             {
                 Base.Helper.Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(Base.Decorators.SMCurveStateResult.Error);
+                Execute(Base.Decorators.SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -715,13 +715,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case DataTypes.EC.Enumerations.Tscc_status.W4FUT:
                     Base.Helper.Logger.WriteInfo(this, "get status: Wait4FUT");
                     Base.Helper.Logger.WriteInfo(this, "DecoratorReadSMCurve ping on Wait4FUT successful");
-                    Execute(Base.Decorators.SMCurveStateResult.Success);
+                    Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                     break;
 
                 case DataTypes.EC.Enumerations.Tscc_status.READY:
                     Base.Helper.Logger.WriteInfo(this, "get status: Ready");
                     ProgressChange(27, "get Status finished");
-                    Execute(Base.Decorators.SMCurveStateResult.Success);
+                    Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                     break;
 
 
@@ -733,18 +733,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             (byte)tsccStatus < 100)
                         {
                             Base.Helper.Logger.WriteInfo(this, "get status: ", (byte)tsccStatus, DateTime.Now);
-                            Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                            Execute(Base.Decorators.SMCurveStateResult.NONE);
                         }
                         else if ((DataTypes.EC.Enumerations.Tscc_status)tsccStatus == DataTypes.EC.Enumerations.Tscc_status.BUSY)
                         {
                             Base.Helper.Logger.WriteInfo(this, "Busy");
-                            Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                            Execute(Base.Decorators.SMCurveStateResult.NONE);
                         }
                         else
                         {
                             Base.Helper.Logger.WriteInfo(this, "errorcode " + (byte)tsccStatus);
                             Base.Helper.Logger.WriteInfo(this, "DecoratorEventlist GSF2 , status {0} end", (byte)tsccStatus);
-                            Execute(Base.Decorators.SMCurveStateResult.Error);
+                            Execute(Base.Decorators.SMCurveStateResult.ERROR);
                         }
 
                         break;
@@ -857,7 +857,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         tacoStatus_349 = transactionStatus_349;
                         switch (tacoStatus_349)
                         {
-                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Success:
+                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
                                 // The reply must echo the transaction ID and bytes 1, 3 and 4 of
                                 // the request. Byte 2 is the byte count of this block.
                                 if (tacobytesResult_349.Length < 6 ||
@@ -867,7 +867,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                    (tacobytes_349[4] != tacobytesResult_349[4])) //requestOffset response
                                 {
                                     Log.Error(this, "readdata response values inconsistent related to request");
-                                    Execute(Base.Decorators.SMCurveStateResult.Error);
+                                    Execute(Base.Decorators.SMCurveStateResult.ERROR);
                                     ProgressChange(87, "ReadData");
                                     break;
                                 }
@@ -887,20 +887,20 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                     // The sum is cast to UInt16 in unchecked code, so an offset
                                     // plus count above 65535 wraps around to a small offset.
                                     _readDataDeviceOffset = (UInt16)(readDataDeviceOffset + dataLength_349);
-                                    Execute(Base.Decorators.SMCurveStateResult.Success);
+                                    Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                                     break;
                                 }
                             // Response means the device is not ready yet. NotAvailable in the
                             // ReadDataFinished state is not handled as a retry there, so it falls
                             // through to the completeness check.
-                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Response:
+                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.ERROR:
                                 //wait
-                                Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                                Execute(Base.Decorators.SMCurveStateResult.NONE);
                                 break;
                             default:
                                 ProgressChange(87, "ReadData");
                                 Base.Helper.Logger.WriteError(this, ResponseData, "DecoratorHistoRom ReadData status: " + transactionStatus_349);
-                                Execute(Base.Decorators.SMCurveStateResult.Error);
+                                Execute(Base.Decorators.SMCurveStateResult.ERROR);
                                 break;
                         }
 
@@ -1054,7 +1054,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         tacoStatus_353 = transactionStatus_353;
                         switch (tacoStatus_353)
                         {
-                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Success:
+                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
                             case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Response_Acknowledge:
                                 // A valid reply is exactly 7 bytes long. It echoes bytes 0, 1, 3
                                 // and 4 of the request and has zeros in bytes 5 and 6. An
@@ -1076,18 +1076,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                     // that was sent, not from the reply.
                                     histoRomCommData.TrendPackageSize_res = tacobytes_353[2];
                                     ProgressChange(37, "OpenPort finished");
-                                    Execute(Base.Decorators.SMCurveStateResult.Success);
+                                    Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                                     break;
                                 }
                                 goto default;
                             // Response means the port is not open yet. The ReadData state answers
                             // this by sending the open command again.
-                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Response:
-                                Execute(Base.Decorators.SMCurveStateResult.NotAvailable);
+                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.ERROR:
+                                Execute(Base.Decorators.SMCurveStateResult.NONE);
                                 break;
                             default:
                                 Base.Helper.Logger.WriteError(this, ResponseData, "OpenPort response status: " + transactionStatus_353);
-                                Execute(Base.Decorators.SMCurveStateResult.Error);
+                                Execute(Base.Decorators.SMCurveStateResult.ERROR);
                                 break;
                         }
 

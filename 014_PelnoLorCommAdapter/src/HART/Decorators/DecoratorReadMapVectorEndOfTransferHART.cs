@@ -165,7 +165,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
       this.ProgressChange(80, "EndOfTransfer RMV3");
       // suResponse is only filled by this call; it is read only when the device status is Ok.
       deviceStatus = ((CaDeviceStatusCode)(BusTask.GetValidateResponse(context.ExecutionResult, "prepareCommand", out suResponse)));
-      if ((deviceStatus == CaDeviceStatusCode.Ok))
+      if ((deviceStatus == CaDeviceStatusCode.NO_COMMAND_ERRORS))
       {
         // Byte 3 of the validated response carries the command status.
         cmdStatus = ((CaDevicePrepareCmdStatus)(suResponse[3]));
@@ -180,18 +180,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
       // An abort requested during the transfer takes priority over the device result.
       if ((Status == CaStatus.Aborting))
       {
-        Result = (CaResult.Aborted);
+        Result = (CaResult.Canceled);
       }
       else
       {
         // Any device status other than Ok counts as a failed job, even if a response was received.
-        Result = ((deviceStatus != CaDeviceStatusCode.Ok) ? CaResult.Failed : CaResult.Success);
+        Result = ((deviceStatus != CaDeviceStatusCode.NO_COMMAND_ERRORS) ? CaResult.Error : CaResult.Success);
       }
       Logger.WriteInfo(this, "DecoratorReadMapVectorEndOfTransferHART end");
       this.ProgressChange(90, "EndOfTransfer RMV4");
       // Ended is set before the final progress report, so observers see the job ended at 99
       // percent, never at 100.
-      Status = CaStatus.Ended;
+      Status = CaStatus.Finished;
       this.ProgressChange(99, "EndOfTransfer RMV5");
       context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
@@ -250,14 +250,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
     {
       // Only an already aborted job skips the transfer; an Aborting job still runs it and ends as
       // Aborted.
-      if ((this.Status != CaStatus.Aborted))
+      if ((this.Status != CaStatus.Aborting))
       {
         this.Sequence_EndOfTransfer(null);
       }
       else
       {
         Logger.WriteInfo(this, "DecoratorReadMapVectorEndOfTransferHART end because CaStatus.Aborting");
-        this.Status = CaStatus.Ended;
+        this.Status = CaStatus.Finished;
       }
     }
   }

@@ -64,7 +64,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (commResult == CaResult.Error || responseData == null || responseData.Length < 9)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -103,19 +103,19 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     ResponseData.Curve.YFactor = 1.0f;
                     ResponseData.Curve.YOffset = 0.0f;
 
-                    Execute(SMCurveStateResult.OK);
+                    Execute(SMCurveStateResult.SUCCESS);
                     return;
                 
                 // An overloaded device is reported as Busy, so the state machine can retry Prepare
                 // rather than fail.
                 case CaDevicePrepareCmdStatus.CmdOverloaded:
-                    Execute(SMCurveStateResult.Busy);
+                    Execute(SMCurveStateResult.NOTREADY);
                     return;
             }
             // Any other command status, including ones not defined in the enum, ends the job as an
             // error.
             Logger.WriteError(this, ResponseData, "Prepare RMV3 Response unexpected CmdStatus: " + prepareCmdStatus);
-            Execute(SMCurveStateResult.Error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         #endregion Prepare
@@ -145,7 +145,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (commResult == CaResult.Error || responseData == null || responseData.Length < 10)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -163,7 +163,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case (byte)CaStatus.EmptyData:  // Wait4FUT
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                     Logger.WriteInfo(this, "DecoratorReadMapVector ping on Wait4FUT successful");
-                    Execute(SMCurveStateResult.OK);
+                    Execute(SMCurveStateResult.SUCCESS);
                     return;
 
                 case (byte)CaStatus.EmptyCurveData:
@@ -180,20 +180,20 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // acquisition from a failed one.
                     if (dataLength > 0)
                     {
-                        Execute(SMCurveStateResult.OK);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     else
                     {
                         Result = CaResult.Fault;
                         // set as no data acquisition for network storage
                         ResponseData.Curve.Quality = CaCurveQuality.NoData;
-                        Execute(SMCurveStateResult.NOK);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     return;
 
-                case (byte)CaStatus.Busy:
+                case (byte)CaStatus.Running:
                     Logger.WriteInfo(this, "get status: Busy");
-                    Execute(SMCurveStateResult.Busy);
+                    Execute(SMCurveStateResult.NOTREADY);
                     return;
             }
 
@@ -201,18 +201,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Busy. This relies on those enum values being contiguous, and on EmptyData,
             // EmptyCurveData and Busy being handled above so that they never reach this range
             // test.
-            if ((cmdStatus >= (byte)CaStatus.Staged)
+            if ((cmdStatus >= (byte)CaStatus.Running)
                     && (cmdStatus <= (byte)CaStatus.Ready))
             {
-				string status = cmdStatus == (byte)CaStatus.Staged ? "get status: Queued" : "get status: " + cmdStatus;
+				string status = cmdStatus == (byte)CaStatus.Running ? "get status: Queued" : "get status: " + cmdStatus;
                 Logger.WriteInfo(this, status);
-                Execute(SMCurveStateResult.Busy);
+                Execute(SMCurveStateResult.NOTREADY);
             }
             else
             {
                 switch (cmdStatus)  // Device response command (examples from real decive in headline)
                 {
-                    case (byte)CaStatus.Timeout: // 0xC3
+                    case (byte)CaStatus.Finished: // 0xC3
                         errTxt = string.Format("get Status Response: Timeout");
                         break;
                     case (byte)CaStatus.InvalidBlock: // 0xB7
@@ -229,7 +229,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // reason even though it is only logged at info level here.
                 ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException(errTxt);
                 Logger.WriteInfo(this, errTxt);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
         }
 
@@ -311,8 +311,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status)
             {
-                case CaDeviceStatusCode.NoError:
-                case CaDeviceStatusCode.DeviceBusy:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
+                case CaDeviceStatusCode.Busy:
                     // This check runs only after GetStatus has sized the curve. A null curve or
                     // one with no points means the steps ran out of order, so the port is not
                     // used. DeviceBusy is accepted like NoError as long as the payload is
@@ -321,7 +321,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     {
                         Logger.WriteError(this, ResponseData, "Sequence_OpenPort response data are inconsistent");
                         Logger.WriteError(this, ResponseData, "DecoratorReadMapVector OpenPort response status: " + status);
-                        this.Execute(SMCurveStateResult.Error);
+                        this.Execute(SMCurveStateResult.ERROR);
                         break;
                     }
                     // dataLength := Length of Segment IA = Length of Actual Segment in Device (called block in DTM) see Doc: 80379F0031 Remote HART Device, User Manual, 1.2 Terms and Abbreviations
@@ -331,16 +331,16 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteInfo(this, "get DataLength:    " + _totalActSegmentLength);
                     Logger.WriteInfo(this, "get MasterOffset:  " + masterOffset);
                     Logger.WriteInfo(this, "get DeviceOffset:  " + deviceOffset);
-                    this.Execute(SMCurveStateResult.OK);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
                 // A device timeout is mapped to Busy so that the step is retried rather than
                 // aborting the read.
-                case CaDeviceStatusCode.TimeOutDevice:
-                    this.Execute(SMCurveStateResult.Busy);
+                case CaDeviceStatusCode.ERROR:
+                    this.Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadMapVector OpenPort response status: " + status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             // The context is always marked finished, whatever the outcome, so it cannot be
@@ -398,14 +398,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             switch(status)
             {
 
-                case CaDeviceStatusCode.NoError:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The payload length byte [2] must be covered by the response: a segment of n
                     // bytes needs at least 7 + n bytes, so a 10-byte payload needs a 17-byte
                     // response. Bytes 1, 3 and 4 are echoed back as sent, so a mismatch there
                     // rejects the segment.
                     if ((transferFuncResponse.Length < 7) || (transferFuncRequest[0] != transferFuncResponse[0]) || (transferFuncRequest[1] != transferFuncResponse[1]) || (transferFuncRequest[3] != transferFuncResponse[3]) || (transferFuncRequest[4] != transferFuncResponse[4]) || (transferFuncResponse.Length < 7 + transferFuncResponse[2]))
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         // Progress jumps to the end of the read range so that the close step
                         // continues from 78.
                         ProgressChange(77, "ReadData");
@@ -426,17 +426,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // The next request offset is the echoed offset plus the bytes just read. For
                     // example, offset 40 with 24 bytes gives 64. The cast wraps past 65535.
                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + actualDataLength);
-                    Execute(SMCurveStateResult.OK);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
-                case CaDeviceStatusCode.TimeOutDevice:
-                    Execute(SMCurveStateResult.Busy);
+                case CaDeviceStatusCode.ERROR:
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     ProgressChange(77, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ReadData status: " + status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -484,24 +484,24 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status_Request)
             {
-                case CaDeviceStatusCode.NoError:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A close response needs at least 6 bytes, the echoed transaction number and
                     // the matching close function code.
                     if ((closeFuncResponse.Length < 6) || (closeFuncRequest[0] != closeFuncResponse[0]) || (closeFuncResponse[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse")))
                     {
                         Logger.WriteError(this, ResponseData, "Sequence_ClosePort response data are inconsistent");
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
-                    Execute(SMCurveStateResult.OK);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 // A close that times out is retried as Busy, not treated as a failure.
-                case CaDeviceStatusCode.TimeOutDevice:
-                    Execute(SMCurveStateResult.Busy);
+                case CaDeviceStatusCode.ERROR:
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ClosePort response status: {0}.", status_Request);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

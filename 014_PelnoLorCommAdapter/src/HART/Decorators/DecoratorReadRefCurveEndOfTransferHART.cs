@@ -18,7 +18,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Subscribe in the constructor so that the reply handler is attached before Prepare
             // sends anything on the bus.
             base.BusTask.PrepareFinished += PrepareCallFinished_BusTask;
-            base.Status = CaStatus.Busy;
+            base.Status = CaStatus.Running;
         }
 
         protected override void Prepare()
@@ -79,7 +79,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 Logger.WriteInfo(this, "get cmdStatus:      {0}", cmdStatus);
 
                 // An abort takes precedence over whatever status the device reports.
-                Result = Status == CaStatus.Aborting ? CaResult.Aborted
+                Result = Status == CaStatus.Aborting ? CaResult.Canceled
                        : cmdStatus == CaDevicePrepareCmdStatus.NotAllowed ? CaResult.NotAllowed
                        : CaResult.Error;
             }

@@ -193,7 +193,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 Logger.WriteError(this, ResponseData, message);
 
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             // Marking the context BROKEN ends the sequence. The proxy then closes any diagnostic
@@ -338,7 +338,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
             if (context.ExecutionResult.IsSuccessful())
             {
-                Execute(SMCurveStateResult.Succeeded);
+                Execute(SMCurveStateResult.SUCCESS);
             }
             else
             {
@@ -346,7 +346,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // the close result.
                 type = string.Format("OpenBlockDataPortRequest was not successful - {0}", context.ExecutionResult);
                 Logger.WriteError(this, ResponseData, type);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.BROKEN;
@@ -841,10 +841,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             // A Prepare answer shorter than 9 bytes is an error because byte 8 carries the sample
             // data type.
-            if (commResult == PelnoLor.DataTypes.Enumerations.CaResult.CommunicationError || responseData == null || responseData.Length < 9)
+            if (commResult == PelnoLor.DataTypes.Enumerations.CaResult.Error || responseData == null || responseData.Length < 9)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -872,14 +872,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Logger.WriteInfo(this, "get xmin:           {0}", ResponseData.Curve.XMin);
                         Logger.WriteInfo(this, "get xmax:           {0}", ResponseData.Curve.XMax);
 
-                        Execute(SMCurveStateResult.Succeeded);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     case PelnoLor.DataTypes.Enumerations.CaDevicePrepareCmdStatus.Busy:
-                        Execute(SMCurveStateResult.Wait);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     default:
                         Logger.WriteError(this, ResponseData, "Prepare Response unexpected CmdStatus: " + cmdStatus);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -915,10 +915,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, PelnoLor.DataTypes.Enumerations.CaResult commResult)
         {
-            if (commResult == PelnoLor.DataTypes.Enumerations.CaResult.CommunicationError || responseData == null || responseData.Length < 4)
+            if (commResult == PelnoLor.DataTypes.Enumerations.CaResult.Error || responseData == null || responseData.Length < 4)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -931,7 +931,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 {
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                     Logger.WriteInfo(this, "DecoratorReadRefCurve ping on Wait4FUT successful");
-                    Execute(SMCurveStateResult.Succeeded);
+                    Execute(SMCurveStateResult.SUCCESS);
                     return;
                 }
 
@@ -948,7 +948,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             if (responseData.Length < 23)
                             {
                                 Logger.WriteError(this, ResponseData, "get Status response data are inconsistent");
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                                 break;
                             }
 
@@ -980,11 +980,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             Logger.WriteInfo(this, "get DataLength:    {0}", dataLength);
                             Logger.WriteInfo(this, "get compr. Type:   {0} ({1})", CompressionType, (EN_CompressionType)CompressionType);
                         }
-                        Execute(SMCurveStateResult.Succeeded);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     case (byte)PelnoLor.DataTypes.Enumerations.CaDevcieGetStatus.Busy:
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.Wait);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     default:
                         // Status values from 2 to 99 are treated as transient queue states and
@@ -993,7 +993,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         {
                             logstring = (devStatus == 2) ? "get status: Queued" : "get status: " + devStatus;
                             Logger.WriteInfo(this, logstring);
-                            Execute(SMCurveStateResult.Wait);
+                            Execute(SMCurveStateResult.NOTREADY);
                             return;
                         }
 
@@ -1017,7 +1017,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                         Logger.WriteInfo(this, logstring);
                         ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException(logstring);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -1201,7 +1201,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (rsp_status)
             {
-                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NoError:
+                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 // A Busy status is accepted the same way as NoError, provided the response data
                 // passes the checks below.
                 case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Busy:
@@ -1227,22 +1227,22 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteInfo(this, "get MasterOffset:  " + MasterOffset);
                     Logger.WriteInfo(this, "get DeviceOffset:  " + DeviceOffset);
 
-                    Execute(SMCurveStateResult.Succeeded);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 // DeviceBusy and FatalCurveError both lead to a Wait result, so the state machine
                 // retries instead of failing.
-                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.DeviceBusy: /* device is busy */
+                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Busy: /* device is busy */
                 case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.FatalCurveError: /* fatal curve error */
 
                     Logger.WriteInfo(this, rsp_status.ToString());
-                    Execute(SMCurveStateResult.Wait);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
 
                     Logger.WriteError(this, ResponseData, "DecoratorReadRefCurve OpenPort response status: " + rsp_status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -1427,7 +1427,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (rsp_status)
             {
-                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NoError:
+                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The segment is accepted only if the frame holds the 7-byte header plus the
                     // declared segment length and echoes bytes 0, 1, 3 and 4 of the request. With
                     // rsp_data[2] = 40, at least 47 bytes are needed. A short or mismatched frame
@@ -1439,7 +1439,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         req_data[3] != rsp_data[3] ||
                         req_data[4] != rsp_data[4])
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         ProgressChange(77, "ReadData");
                         break;
                     }
@@ -1462,18 +1462,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // to ushort wraps silently past 65535.
                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + transferSegmentLength);
 
-                    Execute(SMCurveStateResult.Succeeded);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
-                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.DeviceBusy: /* device is busy */
+                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Busy: /* device is busy */
 
-                    Execute(SMCurveStateResult.Wait);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     ProgressChange(77, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorReadRefCurve ReadData status: " + rsp_status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -1653,7 +1653,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (rsp_status)
             {
-                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NoError:
+                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
 
                     // The close is confirmed only if the response echoes the transaction id and
                     // carries the configured close response code, in a frame of at least 6 bytes.
@@ -1662,21 +1662,21 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         rsp_data[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse"))
                     {
                         Logger.WriteError(this, ResponseData, "Sequence_ClosePort response data are inconsistent");
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
-                        Execute(SMCurveStateResult.Succeeded);
+                        Execute(SMCurveStateResult.SUCCESS);
                     break;
 
-                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.DeviceBusy: /* device is busy */
+                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Busy: /* device is busy */
 
-                    Execute(SMCurveStateResult.Wait);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
 
                     Logger.WriteError(this, ResponseData, "DecoratorReadRefCurve ClosePort response status: {0}.", rsp_status);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 

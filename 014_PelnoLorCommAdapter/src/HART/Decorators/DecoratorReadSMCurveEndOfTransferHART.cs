@@ -40,7 +40,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (Status == CaStatus.Aborting)
             {
                 Helper.Logger.WriteInfo(this, @"DecoratorEndOfTransferReadSMCurve end because CaStatus.Aborting");
-                Status = CaStatus.Aborted;
+                Status = CaStatus.Aborting;
                 return;
             }
             ProgressChange(50, @"EndOfTransfer SMC1");
@@ -61,7 +61,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             ProgressChange(80, @"EndOfTransfer finished");
             // Only a communication failure sets the result directly; no response bytes are read
             // then.
-            if (commResult == CaResult.CommunicationProblem)
+            if (commResult == CaResult.Error)
             {
                 Result = commResult;
                 Helper.Logger.WriteInfo(this, @"get commResult:      {0}", commResult);
@@ -73,9 +73,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             Helper.Logger.WriteInfo(this, @"get cmdStatus:      {0}", cmdStatus);
             // A pending abort gives DataInconsistency, NoCommandResponse gives DataInsufficient,
             // and any other status gives CommunicationProblem.
-            Result = (Status == CaStatus.Aborting) ? CaResult.DataInconsistency : (cmdStatus == CaDevicePrepareCmdStatus.NoCommandResponse) ? CaResult.DataInsufficient : CaResult.CommunicationProblem;
+            Result = (Status == CaStatus.Aborting) ? CaResult.DataInconsistency : (cmdStatus == CaDevicePrepareCmdStatus.NoCommandResponse) ? CaResult.DataInsufficient : CaResult.Error;
             ProgressChange(90, @"EndOfTransfer SMC2");
-            Status = CaStatus.Aborted;
+            Status = CaStatus.Aborting;
             ProgressChange(99, @"EndOfTransfer SMC3");
         }
     }

@@ -88,7 +88,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         // If the job has already failed, the curve is not read, but the port just opened is still
         // closed. Closing it is what raises the final state result.
-        if( Status == CaStatus.Error ) {
+        if( Status == CaStatus.Finished ) {
           Sequence_PBDTClosePort( null, BlockTransferHandle);            // job is in error --> close block transfer port, finished
         }
         else {
@@ -103,7 +103,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         Logger.WriteError(this, ResponseData, message);
 
         //Start an Async Execute
-        Execute( SMCurveStateResult.Error );
+        Execute( SMCurveStateResult.ERROR );
       }
     }
     #endregion PBDT methods
@@ -131,7 +131,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
       if( context.ExecutionResult.IsSuccessful() )
       {
         //Start an Async Execute
-        Execute( SMCurveStateResult.OK );
+        Execute( SMCurveStateResult.SUCCESS );
       }
       else 
       {
@@ -139,7 +139,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         Logger.WriteError(this, ResponseData, ConfigId);
 
         //Start an Async Execute
-        Execute( SMCurveStateResult.Error );
+        Execute( SMCurveStateResult.ERROR );
       }
     }
 
@@ -246,7 +246,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
       // AbortRequested always requests a cancel. Error only does so while a transfer handle is
       // stored, which is between the read request and its response.
       if ((status == CaStatus.AbortRequested) || 
-          ((status == CaStatus.Error) && (blockDataTemporaryTransferHandle) != null))
+          ((status == CaStatus.Finished) && (blockDataTemporaryTransferHandle) != null))
         Sequence_PBDTReadBlockDataCancel(null);
     }
 
@@ -352,12 +352,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
       // Only a service timeout is treated as a transport failure here. Any other result is decoded
       // from the response bytes.
-      if( commResult == CaResult.ServiceTimeout )
+      if( commResult == CaResult.Error )
       {
         Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
 
         //Start an Async Execute
-        Execute( SMCurveStateResult.Error );
+        Execute( SMCurveStateResult.ERROR );
       }
       else
       {
@@ -391,20 +391,20 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           Logger.WriteInfo( this, "get xmax:           {0}", ResponseData.Curve.XMax );
 
           //Start an Async Execute
-          Execute( SMCurveStateResult.OK );
+          Execute( SMCurveStateResult.SUCCESS );
           break;
 
         // Busy is not an error. The state machine repeats the prepare call.
         case CaDevicePrepareCmdStatus.Busy:
           //Start an Async Execute
-          Execute( SMCurveStateResult.Busy );
+          Execute( SMCurveStateResult.NOTREADY );
           break;
 
         default:
           Logger.WriteError( this, ResponseData, "Prepare Response unexpected CmdStatus: " + cmdStatus );
 
           //Start an Async Execute
-          Execute( SMCurveStateResult.Error );
+          Execute( SMCurveStateResult.ERROR );
           break;
         }
       }
@@ -431,11 +431,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
     {
 
       // A missing response is handled like a timeout.
-      if( ( commResult == CaResult.ServiceTimeout ) || ( responseData == null ) ) {
+      if( ( commResult == CaResult.Error ) || ( responseData == null ) ) {
         Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
 
         //Start an Async Execute
-        Execute( SMCurveStateResult.Error );
+        Execute( SMCurveStateResult.ERROR );
       }
       else
       {
@@ -455,7 +455,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           Logger.WriteInfo( this, "DecoratorReadSMCurve ping on Wait4FUT successful" );
 
           //Start an Async Execute
-          Execute( SMCurveStateResult.OK );
+          Execute( SMCurveStateResult.SUCCESS );
           break;
 
         case (Byte)CaDevicePrepareCmdStatus.Ready:
@@ -496,7 +496,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           }
 
           //Start an Async Execute
-          Execute( SMCurveStateResult.OK );
+          Execute( SMCurveStateResult.SUCCESS );
           break;
 
         case (Byte)CaDevicePrepareCmdStatus.Busy:
@@ -504,7 +504,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           Logger.WriteInfo( this, "GetStatus" );
 
           //Start an Async Execute
-          Execute( SMCurveStateResult.Busy );
+          Execute( SMCurveStateResult.NOTREADY );
           break;
 
         default:
@@ -512,10 +512,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
           // Every status from Queued up to, but not including, Ready is treated like Busy and
           // polled again.
-          if( ( cmdStatus >= (Byte)CaDevicePrepareCmdStatus.Queued ) &&
+          if( ( cmdStatus >= (Byte)CaDevicePrepareCmdStatus.Busy ) &&
               ( cmdStatus < (Byte)CaDevicePrepareCmdStatus.Ready ) ) // Busy => Retry
           {
-            if( cmdStatus == (Byte)CaDevicePrepareCmdStatus.Queued ) // 2
+            if( cmdStatus == (Byte)CaDevicePrepareCmdStatus.Busy ) // 2
               errorText = "get status: Queued";
             else
               errorText = "get status: " + cmdStatus;
@@ -523,7 +523,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             Logger.WriteInfo( this, errorText );
 
             //Start an Async Execute
-            Execute( SMCurveStateResult.Busy );
+            Execute( SMCurveStateResult.NOTREADY );
           }
           else
           {
@@ -550,7 +550,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             ResponseData.Error = new CoDIA.Infrastructure.Exceptions.CoDIAException( errorText );
 
             //Start an Async Execute
-            Execute( SMCurveStateResult.Error );
+            Execute( SMCurveStateResult.ERROR );
           }
           break;
         } //switch( cmdStatus )
@@ -609,7 +609,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
       Logger.WriteInfo(this, "get status:        " + openPortResponseStatus);
       switch( openPortResponseStatus )
       {
-      case CaDeviceStatusCode.Ok: // 0x00
+      case CaDeviceStatusCode.NO_COMMAND_ERRORS: // 0x00
       // CompletionRepetition is accepted like Ok, because the device reports it when the frame
       // size is too small.
       case CaDeviceStatusCode.CompletionRepetition: // 0x08 - command Progress - may happen in case of too less framesize 
@@ -625,7 +625,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve OpenPort response status: " + openPortResponseStatus);
 
           //Start an Async Execute
-          Execute( SMCurveStateResult.Error );
+          Execute( SMCurveStateResult.ERROR );
         }
         else
         {
@@ -640,7 +640,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           Logger.WriteInfo( this, "get DeviceOffset:  " + deviceOffset );
 
           //Start an Async Execute
-          Execute( SMCurveStateResult.OK );
+          Execute( SMCurveStateResult.SUCCESS );
         }
         break;
 
@@ -650,14 +650,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         //Start an Async Execute
         //Overwrite requestPing!!!
-        Execute(SMCurveStateResult.Busy);
+        Execute(SMCurveStateResult.NOTREADY);
         break;
 
       default:
         Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve OpenPort response status: " + openPortResponseStatus);
 
         //Start an Async Execute
-        Execute(SMCurveStateResult.Error);
+        Execute(SMCurveStateResult.ERROR);
         break;
       }
     }
@@ -713,7 +713,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
       switch( readDataResponseStatus )
       {
-      case CaDeviceStatusCode.Ok: // 0x00
+      case CaDeviceStatusCode.NO_COMMAND_ERRORS: // 0x00
         // The response must echo bytes 0, 1, 3 and 4 of the request. Its payload length in byte 2
         // must fit in the frame, and offset plus length must lie inside the raw buffer. For
         // example, offset 100 with 40 bytes in a 120-byte buffer gives 140 > 120, which is an
@@ -727,7 +727,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           ( BigBitConverter.ToUInt16( responseData, 5 ) + responseData[2] > ResponseData.Curve.RawData.Length ) )
         {
           //Start an Async Execute
-          Execute(SMCurveStateResult.Error);
+          Execute(SMCurveStateResult.ERROR);
           ProgressChange( 77, "ReadData" );
         }
         else
@@ -747,14 +747,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           _readDataDeviceOffset = (ushort)(readDataDeviceOffset + xferCnt);
 
           //Start an Async Execute
-          Execute( SMCurveStateResult.OK ); //OK
+          Execute( SMCurveStateResult.SUCCESS ); //OK
         }
         break;
 
       // Busy repeats the same segment read.
       case CaDeviceStatusCode.Busy: // 0x20
         //Start an Async Execute
-        Execute(SMCurveStateResult.Busy);
+        Execute(SMCurveStateResult.NOTREADY);
         break;
 
       default:
@@ -764,7 +764,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve ReadData status: " + readDataResponseStatus);
 
         //Start an Async Execute
-        Execute(SMCurveStateResult.Error);
+        Execute(SMCurveStateResult.ERROR);
         break;
       } //switch(readDataResponseStatus)
     }
@@ -808,7 +808,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
       switch( responseStatus )
       {
-      case CaDeviceStatusCode.Ok: // 0x00
+      case CaDeviceStatusCode.NO_COMMAND_ERRORS: // 0x00
         // A close response needs at least 6 bytes and must echo the transaction id and the
         // expected close function code.
         if( ( responseData.Length < 6 ) ||
@@ -818,26 +818,26 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           Logger.WriteError(this, ResponseData, "Sequence_ClosePort response data are inconsistent");
 
           //Start an Async Execute
-          Execute( SMCurveStateResult.Error );
+          Execute( SMCurveStateResult.ERROR );
         }
         else
         {
           //Start an Async Execute
-          Execute(SMCurveStateResult.OK);
+          Execute(SMCurveStateResult.SUCCESS);
         }
         break;
 
       // Busy repeats the close request.
       case CaDeviceStatusCode.Busy: // 0x20
         //Start an Async Execute
-        Execute(SMCurveStateResult.Busy);
+        Execute(SMCurveStateResult.NOTREADY);
         break;
 
       default:
         Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve ClosePort response status: {0}.", responseStatus);
 
         //Start an Async Execute
-        Execute( SMCurveStateResult.Error );
+        Execute( SMCurveStateResult.ERROR );
         break;
       }
     }

@@ -31,7 +31,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			if (Status == CaStatus.Aborting)
 			{
 				Logger.WriteInfo(this, "DecoratorWriteMapVectorEndOfTransferHART end because CaStatus.Aborting");
-				Status = CaStatus.Aborted;
+				Status = CaStatus.Aborting;
 			}
 			else
 			{
@@ -82,7 +82,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			ProgressChange(80, "EndOfTransfer WMV3");
 
 			deviceStatus = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "prepareCommand", out responseData);
-			if (deviceStatus == CaDeviceStatusCode.Success)
+			if (deviceStatus == CaDeviceStatusCode.NO_COMMAND_ERRORS)
 			{
 				// Byte 3 is read only when the device status is Success, and the command status is
 				// only logged.
@@ -102,12 +102,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			else
 			{
 				// The result depends only on the device status, not on the command status.
-				Result = deviceStatus == CaDeviceStatusCode.Success ? CaResult.Success : CaResult.Failed;
+				Result = deviceStatus == CaDeviceStatusCode.NO_COMMAND_ERRORS ? CaResult.Success : CaResult.Error;
 			}
 
 			Logger.WriteInfo(this, "DecoratorWriteMapVectorEndOfTransferHART end");
 			ProgressChange(90, "EndOfTransfer WMV4");
-			Status = CaStatus.Aborted;
+			Status = CaStatus.Aborting;
 			ProgressChange(99, "EndOfTransfer WMV5");
 		}
 		#endregion EndOfTransfer

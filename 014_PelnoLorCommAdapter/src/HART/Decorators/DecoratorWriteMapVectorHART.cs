@@ -82,7 +82,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Failure);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
             
@@ -114,19 +114,19 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         if (!ConvertXValuesFromMeter(xUnit, RequestData.Curve))
                         {
                             Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorHART convert error");
-                            Execute(SMCurveStateResult.Failure);
+                            Execute(SMCurveStateResult.ERROR);
                             // This break leaves the switch, so after a conversion failure the
                             // Success result below is not also sent.
                             break;
                         }
                     }
 
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "Prepare WMV4 Response unexpected CmdStatus: " + cmdStatus);
-                    Execute(SMCurveStateResult.Failure);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -152,7 +152,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if ((commResult == CaResult.Error) || (responseData == null))
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Failure);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -168,24 +168,24 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 case DataIDStatesHelper.Wait4FUT:
                     Logger.WriteInfo(this, "get status: Wait4FUT");
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case DataIDStatesHelper.Ready4TX:
                     Logger.WriteInfo(this, "get status: ready4Tx");
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case DataIDStatesHelper.Ready:
                     Logger.WriteInfo(this, "get status: Ready");
                     Logger.WriteInfo(this, "get compr. Status:  {0}", completeCmd);
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case DataIDStatesHelper.InvalidRange:
                     Logger.WriteInfo(this, "get status: InvalidRange - indicates wrong dataID must be 4");
-                    Execute(SMCurveStateResult.Failure);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
                 case DataIDStatesHelper.CommunicationError:
                     Logger.WriteError(this, ResponseData, "get status: CommunicationError");
-                    Execute(SMCurveStateResult.Failure);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
                 default:
                     // Status codes above 2 and below Ready count as transfer still running, so the
@@ -193,19 +193,19 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     if ((cmdStatus > 2) && (cmdStatus < DataIDStatesHelper.Ready))
                     {
                         Logger.WriteInfo(this, "get status: " + cmdStatus);
-                        Execute(SMCurveStateResult.Waiting);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (cmdStatus == DataIDStatesHelper.Busy)
                     {
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.Waiting);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else
                     {
                         // Every status not handled above, including 0 to 2 apart from the named
                         // states, ends the transfer.
                         Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorHART status: {0}", cmdStatus);
-                        Execute(SMCurveStateResult.Failure);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -289,7 +289,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 case CaDeviceStatusCode.Warning:
                     // Success and Warning both need at least 7 bytes echoing the transaction id.
                     // An inconsistent response leaves the switch and ends in Failure below.
@@ -305,17 +305,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     UInt16 deviceOffset = BigBitConverter.ToUInt16(responseData, 5);
                     Logger.WriteInfo(this, "get MasterOffset:  " + masterOffset);
                     Logger.WriteInfo(this, "get DeviceOffset:  " + deviceOffset);
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     return;
 
                 // Busy makes the state machine retry the open instead of failing.
                 case CaDeviceStatusCode.Busy:
-                    Execute(SMCurveStateResult.Waiting);
+                    Execute(SMCurveStateResult.NOTREADY);
                     return;
             }
 
             Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorHART OpenPort response status: " + status);
-            Execute(SMCurveStateResult.Failure);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         /// <summary>
@@ -369,12 +369,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The response must have at least 7 bytes and must echo the transaction id and
                     // the second byte of the request; otherwise the frame counts as failed.
                     if ((responseData.Length < 7) || (writeCommand[0] != responseData[0]) || (writeCommand[1] != responseData[1]))
                     {
-                        Execute(SMCurveStateResult.Failure);
+                        Execute(SMCurveStateResult.ERROR);
                         // Progress jumps to 77, the end of the 8..77 write range, on failure.
                         ProgressChange(77, "WriteData");
                     }
@@ -384,18 +384,18 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // this offset plus dataLength, so the device decides where the next frame
                         // starts.
                         _writeDataDeviceOffset = BigBitConverter.ToUInt16(responseData, 3);
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
                 case CaDeviceStatusCode.Busy:
-                    Execute(SMCurveStateResult.Waiting);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     ProgressChange(77, "WriteData");
                     Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorHART WriteData status: " + status);
-                    Execute(SMCurveStateResult.Failure);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -429,31 +429,31 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (status)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The close response needs 6 bytes and must echo the transaction id and the
                     // close function code from "closeFunctionCodeResponse".
                     if ((responseData.Length < 6) || (responseData[0] != closeCommand[0]) ||
                         (responseData[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestData.Arguments, "closeFunctionCodeResponse")))
                     {
                         Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorHART Sequence_ClosePort response data are inconsistent");
-                        Execute(SMCurveStateResult.Failure);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
                         // The result is set to Success only here, after a validated close, so an
                         // upload counts as successful only when the channel has been closed.
                         Result = CaResult.Success;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
                 case CaDeviceStatusCode.Busy:
-                    Execute(SMCurveStateResult.Waiting);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorHART ClosePort response status: {0}.", status);
-                    Execute(SMCurveStateResult.Failure);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }

@@ -55,7 +55,11 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			SyncExecMisc = Running,
 			Synchronous = Running,
 			Resuming = Running,
-			Returned = Finished
+			Returned = Finished,
+			BROKEN = Finished,
+			INWORK = Running,
+			Complete = Finished,
+			Immediate = Running
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();
