@@ -27,7 +27,7 @@ namespace PelnoLor.CommAdapter.HART
         public override void SetReleatedEndOfTransferTask(Type endOfTransferType, ref CaJob job)
         {
             Logger.MethodEnter(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-            ICaTaskBus busDecorator = new BusDecoratorHART(new CaTask(job));
+            ICaTaskBus busDecorator = new BusDecoratorHART(new CaTask(job, null));
             SetReleatedEndOfTransferTask(busDecorator, endOfTransferType, ref job);
         }
 
@@ -65,7 +65,7 @@ namespace PelnoLor.CommAdapter.HART
             // Queued with key 1 and inserted ahead of other tasks with key 1, so it runs before
             // them; the AddTask result is not checked here, unlike the other Add methods.
             task = new DecoratorWriteMapVectorHART(new BusDecoratorHART(new CaTask(toJob, propSet)));
-            toJob.AddTask(1, task, insertTaskBeforeEqualKeys: true);
+            toJob.AddTask(1, task, isEndOfTransferTaskNecessary: true);
         }
 
         public override void AddReadMapVectorTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
@@ -77,7 +77,7 @@ namespace PelnoLor.CommAdapter.HART
 
             ICaTask task = new DecoratorReadMapVectorHART(new BusDecoratorHART(new CaTask(toJob, propSet)));
 
-            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, insertTaskBeforeEqualKeys: true))
+            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, isEndOfTransferTaskNecessary: true))
                 throw new NotSupportedException("ReadMapVector task not queueable");
         }
 
@@ -104,7 +104,7 @@ namespace PelnoLor.CommAdapter.HART
             propSet.XMaxPoints = 0;
             propSet.XUnit = (ushort)1010;
             ICaTask task = new DecoratorReadSMCurveHART(new BusDecoratorHART(new CaTask(toJob, propSet)));
-            toJob.AddTask(1, task, insertTaskBeforeEqualKeys: true);
+            toJob.AddTask(1, task, isEndOfTransferTaskNecessary: true);
         }
 
         public override void AddReadSMCurveTask(CaJob toJob, CaBinaryTransferPropertySet propSet, ref bool readParameterTaskWasSet)
@@ -114,10 +114,10 @@ namespace PelnoLor.CommAdapter.HART
 
             // Flags the caller when this curve read already covers the process value, so a
             // separate parameter read can be skipped.
-            if ((CaDataIDNames)((CaBinaryTransferPropertySetReadSMData)propSet).ItemId == CaDataIDNames.PROCESS_DATA_VALUE)
+            if ((CaDataIDNames)((CaBinaryTransferPropertySetReadSMData)propSet).ItemId == CaDataIDNames.Parameter)
                 readParameterTaskWasSet = true;
 
-            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, insertTaskBeforeEqualKeys: true))
+            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, isEndOfTransferTaskNecessary: true))
                 throw new NotSupportedException("ReadSMCurve task not queueable");
         }
 
@@ -125,7 +125,7 @@ namespace PelnoLor.CommAdapter.HART
         {
             Logger.MethodEnter(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
             ICaTask task = new DecoratorReadRefCurveHART(new BusDecoratorHART(new CaTask(toJob, propSet)));
-            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, insertTaskBeforeEqualKeys: true))
+            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, isEndOfTransferTaskNecessary: true))
                 throw new NotSupportedException("ReadRefCurve task not queueable");
         }
 
@@ -136,7 +136,7 @@ namespace PelnoLor.CommAdapter.HART
             propSet.ReadOrderKey = 40;
 
             ICaTask task = new DecoratorEventListHART(new BusDecoratorHART(new CaTask(toJob, propSet)));
-            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, insertTaskBeforeEqualKeys: true))
+            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, isEndOfTransferTaskNecessary: true))
                 throw new NotSupportedException("ReadEventListTask task not queueable");
         }
 
@@ -147,7 +147,7 @@ namespace PelnoLor.CommAdapter.HART
             // event and event-list tasks go before them.
             propSet.ReadOrderKey = 40;
             ICaTask task = new DecoratorHistoRomHART(new BusDecoratorHART(new CaTask(toJob, propSet)));
-            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, insertTaskBeforeEqualKeys: false))
+            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, isEndOfTransferTaskNecessary: false))
                 throw new NotSupportedException("ReadHistoRomTask task not queueable");
         }
 
@@ -156,7 +156,7 @@ namespace PelnoLor.CommAdapter.HART
             Logger.MethodEnter(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
             propSet.ReadOrderKey = 40;
             ICaTask task = new DecoratorHistoRomEventsHART(new BusDecoratorHART(new CaTask(toJob, propSet)));
-            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, insertTaskBeforeEqualKeys: true))
+            if (!toJob.AddTask((int)propSet.ReadOrderKey, task, isEndOfTransferTaskNecessary: true))
                 throw new NotSupportedException("ReadHistoRomTask task not queueable");
         }
     }

@@ -23,7 +23,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             // The cast assumes the parent job carries binary-transfer read data. Any other request
             // type throws InvalidCastException here.
             BinaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;
-            Status = CaStatus.NotStarted;
+            Status = CaStatus.Initialized;
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             // The five-byte request is the session transaction ID, the close function code and
             // three zero bytes. Byte 0 of the reply is compared with the transaction ID.
-            Byte[] arrTransaction = new Byte[] { CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.Session), (Byte)CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest"), 0, 0, 0 };
+            Byte[] arrTransaction = new Byte[] { CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadEventBuffer), (Byte)CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest"), 0, 0, 0 };
 
             // request
             ExecuteTransactionsRequest(context, arrTransaction, "openCloseCommand");
@@ -89,7 +89,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     Result = CaResult.Success;
                     Status = CaStatus.Finished;
                     break;
-                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
+                case CaDeviceStatusCode.Busy:
                     // A busy reply sends the same command again. The shown code sets no limit on
                     // the number of repeats.
                     Sequence_ClosePort(null);
@@ -97,7 +97,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadEventList ClosePort response status: {0}.", responseStatus);
                     // Any other status advises a retry, yet the step is still marked Closed.
-                    Result = CaResult.TryIfFailureReoccurentcontinue;
+                    Result = CaResult.Error;
                     Status = CaStatus.Finished;
                     break;
             }

@@ -224,7 +224,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     case SMCurveState.END:
                         // Abort and timeout take priority over whatever smResult came in.
                         if (Status == CaStatus.Aborting || Status == CaStatus.Aborting)
-                            Result = CaResult.aborted;
+                            Result = CaResult.Canceled;
                         else if (smResult == SMCurveStateResult.ERROR)
                             Result = CaResult.Error;
                         else if (smResult == SMCurveStateResult.SUCCESS)
@@ -233,7 +233,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             // aborted runs leave ResponseData.EventListData untouched.
                             ResponseData.EventListData = 
                                 CaInternalEventListData.CreateObject(EventListData);
-                            Result = CaResult.success;
+                            Result = CaResult.Success;
                         }
                         Logger.WriteInfo(this, "\nEnd result {0}\n", Result);
                         // Setting the status to ready is what tells the host that the task is
@@ -310,13 +310,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 Logger.WriteInfo(this, "get status:         {0}", status);
                 switch (status)
                 {
-                    case CaDevicePrepareCmdStatus.BufferOverflow:
+                    case CaDevicePrepareCmdStatus.Busy:
                         // A buffer overflow is reported as busy, which makes the machine rebuild
                         // the request from GetParameter.
                         Execute(SMCurveStateResult.NOTREADY);
                         return;
                     case CaDevicePrepareCmdStatus.Success:
-                    case CaDevicePrepareCmdStatus.Success_SomeEvents:
+                    case CaDevicePrepareCmdStatus.Ready:
                     {
                         var countEntries = BigBitConverter.ToUInt16(responseData, 4);
                         Logger.WriteInfo(this, "get possible Entries:   {0}", countEntries);
@@ -801,7 +801,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                 // OperationNotSupported is accepted the same way as Success, provided the reply is
                 // consistent.
-                case CaDeviceStatusCode.OperationNotSupported:
+                case CaDeviceStatusCode.ERROR:
                     if (responseBuffer.Length != 7 ||
                         responseBuffer[0] != requestBuffer[0] ||
                         responseBuffer[1] != CaArguments.GetCommand(ResponseData,
@@ -827,7 +827,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
-                case CaDeviceStatusCode.ERROR:
+                case CaDeviceStatusCode.TRANSMITTER_SPEC_CMD_ERROR:
                     // WrongModus is reported as busy, which makes the OpenPort state send the open
                     // request again.
                     Execute(SMCurveStateResult.NOTREADY);

@@ -29,7 +29,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // The parent job's request data must be a CaBinaryTransferRequestDataRead, or this
             // cast throws during construction.
             BinaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;
-            Status = CaStatus.Executing;
+            Status = CaStatus.Running;
         }
 
         protected override void Prepare()
@@ -61,7 +61,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             byte[] ClosePortRequestMsg = new byte[5];
             // The first byte carries the transaction ID, and the response's first byte is compared
             // against it.
-            ClosePortRequestMsg[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.command);
+            ClosePortRequestMsg[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadTrendCurve);
             ClosePortRequestMsg[1] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest");
             ClosePortRequestMsg[2] = 0;
             ClosePortRequestMsg[3] = 0;
@@ -106,7 +106,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadHistoRom ClosePort response status: {0}.", errorCode);
-                    Result = CaResult.Failure;
+                    Result = CaResult.Error;
                     EndOfTransfer();
                     break;
             }
@@ -120,7 +120,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             ProgressChange(95, "EndOfTransfer finished");
             Result = CaResult.Success;
-            Status = CaStatus.Completed;
+            Status = CaStatus.Finished;
         }
     }
 }

@@ -247,7 +247,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             Status == CaStatus.Finished ||
                             Status == CaStatus.Cancelling
                             )
-                            Result = CaResult.Cancelled;
+                            Result = CaResult.Canceled;
                         else if (
                             smResult == SMCurveStateResult.NONE ||
                             (ResponseData.Error != null && !ResponseData.Error.IsSuccess())
@@ -340,7 +340,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 CaArguments.GetTransactionIDValue(
                                     ResponseData,
                                     Arguments,
-                                    CaTransactionIdTag.OpenCloseCommand),
+                                    CaTransactionIdTag.ReadEventBuffer),
                                         CaArguments.GetCommand(
                                             ResponseData,
                                             BinaryTransferRequestDataRead.Arguments,
@@ -426,7 +426,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 "", responseCode);
                                 // Any other status records an Abort result before entering Return.
                                 State = SMCurveState.Return;
-                                Result = CaResult.Abort;
+                                Result = CaResult.Canceled;
                                 Execute(SMCurveStateResult.SUCCESS);
                                 break;
                         }
@@ -585,11 +585,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 {
                     // DeviceBusy sends the state machine back to AskForEventListSize so that
                     // prepare is sent again.
-                    case CaDevicePrepareCmdStatus.DeviceBusy:
+                    case CaDevicePrepareCmdStatus.Busy:
                         Execute(SMCurveStateResult.NOTREADY);
                         return;
                     case CaDevicePrepareCmdStatus.Success:
-                    case CaDevicePrepareCmdStatus.Warning:
+                    case CaDevicePrepareCmdStatus.Ready:
                         // Warning is accepted like Success. The possible-entries count is
                         // big-endian at bytes 4 and 5 and is only logged.
                         ushort possibleEntries = BigBitConverter.ToUInt16(responseData, 4);
@@ -1075,7 +1075,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                             // AccessRestricted is accepted like Success when the response is well
                             // formed.
-                            case CaDeviceStatusCode.AccessRestricted:
+                            case CaDeviceStatusCode.ACCESS_RESTRICTED:
                                 // A valid open response is exactly 7 bytes: ID echo, function
                                 // code, segment length, master pointer in bytes 3 and 4, and
                                 // device pointer in bytes 5 and 6. Both pointers are big-endian.

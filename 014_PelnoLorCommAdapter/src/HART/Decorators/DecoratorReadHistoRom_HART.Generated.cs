@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Diagnostics;
 using CoDIA.Infrastructure.Exceptions;
+using PelnoLor.DataTypes.Enumerations;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using static CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
@@ -280,7 +281,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // Stopped. An Error result gives Failed. Success gives Success. Any other
                     // result leaves Result as it was. In every case the status is set to Closed.
                     if (Status == DataTypes.Enumerations.CaStatus.Finished || Status == DataTypes.Enumerations.CaStatus.Finished)
-                        Result = DataTypes.Enumerations.CaResult.Stopped;
+                        Result = DataTypes.Enumerations.CaResult.Error;
                     else if (smResult == Base.Decorators.SMCurveStateResult.ERROR)
                         Result = DataTypes.Enumerations.CaResult.Error;
                     else if (smResult == Base.Decorators.SMCurveStateResult.SUCCESS)
@@ -424,7 +425,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // arguments, not from histoRomCommData.TransactionID. Its five bytes are
                         // the transaction ID, the close function code from the binary transfer
                         // arguments, and three zero bytes.
-                        tacobytes_343[0] = Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, DataTypes.Enumerations.CaTransactionIdTag.OpenPort);
+                        tacobytes_343[0] = Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, DataTypes.Enumerations.CaTransactionIdTag.ReadTrendCurve);
                         tacobytes_343[1] = Base.Environment.CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest");
                         tacobytes_343[2] = 0x00;
                         tacobytes_343[3] = 0x00;
@@ -487,7 +488,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 // An unexpected close status is only logged and marked
                                 // NotAvailable. The state machine still goes to Close with
                                 // Success, and Close then sets Result to Success again.
-                                Result = DataTypes.Enumerations.CaResult.NotAvailable;
+                                Result = DataTypes.Enumerations.CaResult.Error;
                                 State = Base.Decorators.SMCurveState.Close;
                                 Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                                 break;
@@ -643,12 +644,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 {
                     // ACCESS_RESTRICTED is reported as NotAvailable, which makes
                     // AfterPrepareReadParam send the prepare again.
-                    case DataTypes.Enumerations.CaDevicePrepareCmdStatus.ACCESS_RESTRICTED:
+                    case DataTypes.Enumerations.CaDevicePrepareCmdStatus.Err195:
                         Execute(Base.Decorators.SMCurveStateResult.NONE);
                         return;
-                    case DataTypes.Enumerations.CaDevicePrepareCmdStatus.SUCCESS_:
+                    case DataTypes.Enumerations.CaDevicePrepareCmdStatus.Success:
                     // A dynamic variable overflow is accepted the same way as SUCCESS_.
-                    case DataTypes.Enumerations.CaDevicePrepareCmdStatus.DEVICE_DYNAMIC_VARIABLE_OVERFLOW:
+                    case DataTypes.Enumerations.CaDevicePrepareCmdStatus.ReadConstrainConflict:
                         {
                             if (histoRomCommData.Version != responseData[1] ||
                                 histoRomCommData.FilterOption_req != responseData[4])
@@ -691,7 +692,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             Base.Helper.Logger.WriteInfo(this, "GetStatus");
             ProgressChange(20, "GetStatus");
-            BusTask.GetStatus(histoRomCommData.TransactionID);
+            BusTask.GetStatus(histoRomCommData.TransactionID, (byte[])null);
         }
 
         /// <summary>
@@ -708,17 +709,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 return;
             }
 
-            DataTypes.EC.Enumerations.Tscc_status tsccStatus = (DataTypes.EC.Enumerations.Tscc_status)responseData[1];
+            CaDeviceGetStatus tsccStatus = (CaDeviceGetStatus)responseData[1];
 
             switch (tsccStatus)
             {
-                case DataTypes.EC.Enumerations.Tscc_status.W4FUT:
+                case CaDeviceGetStatus.Wait4FUT:
                     Base.Helper.Logger.WriteInfo(this, "get status: Wait4FUT");
                     Base.Helper.Logger.WriteInfo(this, "DecoratorReadSMCurve ping on Wait4FUT successful");
                     Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
                     break;
 
-                case DataTypes.EC.Enumerations.Tscc_status.READY:
+                case CaDeviceGetStatus.Ready:
                     Base.Helper.Logger.WriteInfo(this, "get status: Ready");
                     ProgressChange(27, "get Status finished");
                     Execute(Base.Decorators.SMCurveStateResult.SUCCESS);
@@ -735,7 +736,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             Base.Helper.Logger.WriteInfo(this, "get status: ", (byte)tsccStatus, DateTime.Now);
                             Execute(Base.Decorators.SMCurveStateResult.NONE);
                         }
-                        else if ((DataTypes.EC.Enumerations.Tscc_status)tsccStatus == DataTypes.EC.Enumerations.Tscc_status.BUSY)
+                        else if ((CaDeviceGetStatus)tsccStatus == CaDeviceGetStatus.Busy)
                         {
                             Base.Helper.Logger.WriteInfo(this, "Busy");
                             Execute(Base.Decorators.SMCurveStateResult.NONE);
@@ -1055,7 +1056,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         switch (tacoStatus_353)
                         {
                             case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
-                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Response_Acknowledge:
+                            case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
                                 // A valid reply is exactly 7 bytes long. It echoes bytes 0, 1, 3
                                 // and 4 of the request and has zeros in bytes 5 and 6. An
                                 // inconsistent reply is logged and then ends in Error through the

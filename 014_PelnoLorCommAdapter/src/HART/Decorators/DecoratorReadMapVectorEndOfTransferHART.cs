@@ -99,9 +99,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
           // big-endian floats, 19 is the compression type.
           suCommand = new byte[20];
           this.ProgressChange(50, "EndOfTransfer RMV2");
-          suCommand[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, CaTransactionIdTag.CommandIdTransactionNum);
+          suCommand[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, CaTransactionIdTag.ReadMapVector);
           suCommand[1] = Convert.ToByte(this.ParentCaJob.RequestData.RequestData.BlockInstance);
-          suCommand[2] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, CaTransactionIdTag.CommandTransactionID);
+          suCommand[2] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, CaTransactionIdTag.EndOfTransfer);
           suCommand[3] = 1;
           suCommand[4] = CaArguments.GetCommand(this.ResponseData, this.Arguments, "bitResolutionDefault");
           suCommand[5] = 0;

@@ -36,9 +36,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             Logger.WriteInfo(this, "Prepare");
 
             Logger.WriteInfo(this, "set Channel:        " + (byte)ParentCaJob.RequestData.RequestData.BlockInstance);
-            Logger.WriteInfo(this, "set ItemId:         {0} ({1})", (byte)CaDataIDNames.ReadVector_ID, (CaDataIDNames)CaDataIDNames.ReadVector_ID);
+            Logger.WriteInfo(this, "set ItemId:         {0} ({1})", (byte)CaDataIDNames.MappingCurve, (CaDataIDNames)CaDataIDNames.MappingCurve);
             Logger.WriteInfo(this, "set VersionInfo:    " + this.RequestData.Version);
-            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", (byte)EN_CompressionType.enCompressionStandard, EN_CompressionType.enCompressionStandard);
+            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", (byte)EN_CompressionType.None, EN_CompressionType.None);
 
             /* request command 
              * --> Channel number
@@ -48,9 +48,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
              */
             byte[] commandRequest = new byte[4];
             commandRequest[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance;
-            commandRequest[1] = (byte) (CaDataIDNames) CaDataIDNames.ReadVector_ID;
+            commandRequest[1] = (byte) (CaDataIDNames) CaDataIDNames.MappingCurve;
             commandRequest[2] = this.RequestData.Version;
-            commandRequest[3] = (byte) EN_CompressionType.enCompressionStandard;
+            commandRequest[3] = (byte) EN_CompressionType.None;
 
             base.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, this.RequestData.TransactionIdTag), commandRequest);
         }
@@ -74,7 +74,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             switch (prepareCmdStatus)
             {
-                case CaDevicePrepareCmdStatus.CmdAccepted:
+                case CaDevicePrepareCmdStatus.Success:
                     /* devive response command
                      * --> Cmd status
                      * --> Datatype ID
@@ -108,7 +108,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 
                 // An overloaded device is reported as Busy, so the state machine can retry Prepare
                 // rather than fail.
-                case CaDevicePrepareCmdStatus.CmdOverloaded:
+                case CaDevicePrepareCmdStatus.Busy:
                     Execute(SMCurveStateResult.NOTREADY);
                     return;
             }
@@ -129,7 +129,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             this.GetStatus(
                 CaArguments.GetTransactionIDValue(ResponseData, Arguments, this.RequestData.TransactionIdTag),
                 (byte)this.ParentCaJob.RequestData.RequestData.BlockInstance,
-                (byte)CaDataIDNames.ReadVector_ID,
+                (byte)CaDataIDNames.MappingCurve,
                 (uint)CmdItemInfo.VersionInfo);
         }
 
@@ -160,13 +160,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 // EmptyData means the device is still waiting. It is reported as OK so that the
                 // polling step counts as a successful ping.
-                case (byte)CaStatus.EmptyData:  // Wait4FUT
+                case (byte)PelnoLor.DataTypes.Enumerations.CaDeviceGetStatus.Wait4FUT:  // Wait4FUT
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                     Logger.WriteInfo(this, "DecoratorReadMapVector ping on Wait4FUT successful");
                     Execute(SMCurveStateResult.SUCCESS);
                     return;
 
-                case (byte)CaStatus.EmptyCurveData:
+                case (byte)PelnoLor.DataTypes.Enumerations.CaDeviceGetStatus.Ready:
                     Logger.WriteInfo(this, "get status: Ready");
                     Logger.WriteInfo(this, "get DataLength:     {0}", dataLength);
                     ((CaCurveXY)(ResponseData.Curve)).SetPoints(((ushort)(dataLength/ 8)));   // for RMV3 datalength is byte count
@@ -184,14 +184,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     else
                     {
-                        Result = CaResult.Fault;
+                        Result = CaResult.Error;
                         // set as no data acquisition for network storage
-                        ResponseData.Curve.Quality = CaCurveQuality.NoData;
+                        ResponseData.Curve.Quality = CaCurveQuality.Error;
                         Execute(SMCurveStateResult.ERROR);
                     }
                     return;
 
-                case (byte)CaStatus.Running:
+                case (byte)PelnoLor.DataTypes.Enumerations.CaDeviceGetStatus.Busy:
                     Logger.WriteInfo(this, "get status: Busy");
                     Execute(SMCurveStateResult.NOTREADY);
                     return;
@@ -202,7 +202,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // EmptyCurveData and Busy being handled above so that they never reach this range
             // test.
             if ((cmdStatus >= (byte)CaStatus.Running)
-                    && (cmdStatus <= (byte)CaStatus.Ready))
+                    && (cmdStatus <= (byte)CaStatus.Running))
             {
 				string status = cmdStatus == (byte)CaStatus.Running ? "get status: Queued" : "get status: " + cmdStatus;
                 Logger.WriteInfo(this, status);
@@ -212,13 +212,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 switch (cmdStatus)  // Device response command (examples from real decive in headline)
                 {
-                    case (byte)CaStatus.Finished: // 0xC3
+                    case 0xC3: // 0xC3
                         errTxt = string.Format("get Status Response: Timeout");
                         break;
-                    case (byte)CaStatus.InvalidBlock: // 0xB7
+                    case 0xB7: // 0xB7
                         errTxt = string.Format("get Status Response: InvalidRange");
                         break;
-                    case (byte)CaStatus.CommunicationError:
+                    case (byte)CaDeviceStatusCode.ERROR:
                         errTxt = string.Format("get Status Response: CommunicationError");
                         break;
                     default:

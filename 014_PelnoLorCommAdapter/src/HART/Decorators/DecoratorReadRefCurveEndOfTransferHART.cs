@@ -49,14 +49,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // byte 1 and the value 0x01 at byte 2, followed by zeroed fields.
             byte[] data = new byte[10];
             data[0] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-            data[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.TransferSessionID);
+            data[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadRefCurve);
             data[2] = 0x01;
             BigBitConverter.GetBytes((float)0x00).CopyTo(data, 3);
             BigBitConverter.GetBytes((float)0x00).CopyTo(data, 6);
             data[9] = 0x00;
             
             Logger.WriteInfo(this, "EndOfTransferSMC");
-            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ContainerID),
+            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer),
                    data);
         }
 
@@ -80,7 +80,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 // An abort takes precedence over whatever status the device reports.
                 Result = Status == CaStatus.Aborting ? CaResult.Canceled
-                       : cmdStatus == CaDevicePrepareCmdStatus.NotAllowed ? CaResult.NotAllowed
+                       : cmdStatus == CaDevicePrepareCmdStatus.Err195 ? CaResult.Error
                        : CaResult.Error;
             }
 

@@ -555,13 +555,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (context.ExecutionResult.IsSuccessful())
             {
                 // Copy the response to the response data
-                responseParams = context.ExecutionResult.Result.ResponseParameters as DataAccessService.ReadResponseData[];
+                responseParams = context.ExecutionResult.Result.ResponseParameters as CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData[];
 
                 // Responses are matched to requests by index, so the service must return them in
                 // request order and at least as many. The first entry for a name wins.
                 for (ids = 0; ids < ResponseReq.Length; ids++)
                 {
-                    ResponseReq[ids].Value = responseParams[ids].Value;
+                    ResponseReq[ids].Value = (CoDIA.BasicDataTypes.CoDIAValue)responseParams[ids].Value;
                     WriteParameter2Log(ids, snappedValidParam[ids], ResponseReq);
 
                     if (!ResponseReqParameters.ContainsKey(ResponseReq[ids].Name))
@@ -624,7 +624,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // if canceled, or finished while a block data request is still pending,
             // cancel the pending block data request
-            if (status == PelnoLor.DataTypes.Enumerations.CaStatus.FormatCanceled ||
+            if (status == PelnoLor.DataTypes.Enumerations.CaStatus.Cancelling ||
                 (status == PelnoLor.DataTypes.Enumerations.CaStatus.Finished &&
                  blockDataTemporaryTransferHandle != null))
                 Sequence_PBDTReadBlockDataCancel(null);
@@ -853,7 +853,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 Logger.WriteInfo(this, "get cmdStatus:      {0}", cmdStatus);
                 switch (cmdStatus)
                 {
-                    case PelnoLor.DataTypes.Enumerations.CaDevicePrepareCmdStatus.NoError:
+                    case PelnoLor.DataTypes.Enumerations.CaDevicePrepareCmdStatus.Success:
                         PelnoLor.DataTypes.EC.Enumerations.CaCurveDataType dataType = (PelnoLor.DataTypes.EC.Enumerations.CaCurveDataType)responseData[8];
                         Logger.WriteInfo(this, "get SampleDataType: {0}", dataType);
 
@@ -927,7 +927,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 // Wait4Fut is handled before the switch and counts as a successful ping. No curve
                 // fields are read for it.
-                if (devStatus == (byte)PelnoLor.DataTypes.Enumerations.CaDevcieGetStatus.Wait4Fut)
+                if (devStatus == (byte)PelnoLor.DataTypes.Enumerations.CaDeviceGetStatus.Wait4FUT)
                 {
                     Logger.WriteInfo(this, "get status: Wait4FUT");
                     Logger.WriteInfo(this, "DecoratorReadRefCurve ping on Wait4FUT successful");
@@ -937,7 +937,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 switch (devStatus)
                 {
-                    case (byte)PelnoLor.DataTypes.Enumerations.CaDevcieGetStatus.Ready:
+                    case (byte)PelnoLor.DataTypes.Enumerations.CaDeviceGetStatus.Ready:
                         Logger.WriteInfo(this, "get status: Ready");
                         // When GetStatus is used only as a timed delay, a Ready status is reported
                         // as success without reading the curve geometry.
@@ -982,7 +982,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         }
                         Execute(SMCurveStateResult.SUCCESS);
                         break;
-                    case (byte)PelnoLor.DataTypes.Enumerations.CaDevcieGetStatus.Busy:
+                    case (byte)PelnoLor.DataTypes.Enumerations.CaDeviceGetStatus.Busy:
                         Logger.WriteInfo(this, "get status: Busy");
                         Execute(SMCurveStateResult.NOTREADY);
                         break;
@@ -1232,8 +1232,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 // DeviceBusy and FatalCurveError both lead to a Wait result, so the state machine
                 // retries instead of failing.
-                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Busy: /* device is busy */
-                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.FatalCurveError: /* fatal curve error */
+                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.PORT_IN_USE: /* device is busy */
+                case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.ERROR: /* fatal curve error */
 
                     Logger.WriteInfo(this, rsp_status.ToString());
                     Execute(SMCurveStateResult.NOTREADY);

@@ -24,7 +24,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         protected override void Prepare()
         {
-            Helper.Logger.WriteInfo(this, @"DecoratorEndOfTransferReadSMCurve start");
+            PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, @"DecoratorEndOfTransferReadSMCurve start");
             Actions();
         }
 
@@ -39,7 +39,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // command.
             if (Status == CaStatus.Aborting)
             {
-                Helper.Logger.WriteInfo(this, @"DecoratorEndOfTransferReadSMCurve end because CaStatus.Aborting");
+                PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, @"DecoratorEndOfTransferReadSMCurve end because CaStatus.Aborting");
                 Status = CaStatus.Aborting;
                 return;
             }
@@ -47,13 +47,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Layout is 10 bytes: block instance, curve transaction ID, flag, two big-endian zero
             // floats at offsets 3 and 6, trailing zero byte.
             commandData[0] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-            commandData[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadSMCurveTransactionID);
+            commandData[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadSMData);
             commandData[2] = 0x01;
             BigBitConverter.GetBytes(0f).CopyTo(commandData, 3);
             BigBitConverter.GetBytes(0f).CopyTo(commandData, 6);
             commandData[9] = 0x00;
-            Helper.Logger.WriteInfo(this, @"EndOfTransferSMC");
-            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.Unknown0), commandData);
+            PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, @"EndOfTransferSMC");
+            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer), commandData);
         }
 
         private void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
@@ -64,16 +64,16 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (commResult == CaResult.Error)
             {
                 Result = commResult;
-                Helper.Logger.WriteInfo(this, @"get commResult:      {0}", commResult);
+                PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, @"get commResult:      {0}", commResult);
                 return;
             }
 
             // Byte 3 of the reply carries the device's command status.
             var cmdStatus = (CaDevicePrepareCmdStatus)responseData[3];
-            Helper.Logger.WriteInfo(this, @"get cmdStatus:      {0}", cmdStatus);
+            PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, @"get cmdStatus:      {0}", cmdStatus);
             // A pending abort gives DataInconsistency, NoCommandResponse gives DataInsufficient,
             // and any other status gives CommunicationProblem.
-            Result = (Status == CaStatus.Aborting) ? CaResult.DataInconsistency : (cmdStatus == CaDevicePrepareCmdStatus.NoCommandResponse) ? CaResult.DataInsufficient : CaResult.Error;
+            Result = (Status == CaStatus.Aborting) ? CaResult.Error : (cmdStatus == CaDevicePrepareCmdStatus.Err195) ? CaResult.Error : CaResult.Error;
             ProgressChange(90, @"EndOfTransfer SMC2");
             Status = CaStatus.Aborting;
             ProgressChange(99, @"EndOfTransfer SMC3");

@@ -210,7 +210,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         for (int i = 0; i < _local_PingSaveReqParameters.Length; i++ )
         {
           // This assumes one response per requested parameter, in the same order as the request.
-          _local_PingSaveReqParameters[i].Value = responses[i].Value;
+          _local_PingSaveReqParameters[i].Value = (CoDIA.BasicDataTypes.CoDIAValue)responses[i].Value;
 
           // In the CaParameter which are mapped to local CaBinaryTransferPropertySet properties, they only have to insert, if responseItemId is same as requestItemId!
           WriteParameter2Log(i, snapArray[i], _local_PingSaveReqParameters);
@@ -245,7 +245,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
     {
       // AbortRequested always requests a cancel. Error only does so while a transfer handle is
       // stored, which is between the read request and its response.
-      if ((status == CaStatus.AbortRequested) || 
+      if ((status == CaStatus.Cancelling) || 
           ((status == CaStatus.Finished) && (blockDataTemporaryTransferHandle) != null))
         Sequence_PBDTReadBlockDataCancel(null);
     }
@@ -314,7 +314,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         // This can overwrite the default bit resolution and provides the x decimation. Without a
         // request both keep their defaults.
-        SetPrepareResolution( RequestData, out xUnitDefault, ref bitResolutionDefault);
+        BusDecorator.SetPrepareResolution( RequestData, out xUnitDefault, ref bitResolutionDefault);
       }
       data[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance;
       data[1] = itemId;
@@ -369,7 +369,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         switch( cmdStatus )
         {
-        case CaDevicePrepareCmdStatus.Ok:
+        case CaDevicePrepareCmdStatus.Success:
           // Byte 8 holds the sample data type. The curve object is created here, and it must exist
           // before the status and read steps fill it.
           curveDataType = (DataTypes.EC.Enumerations.CaCurveDataType)responseData[8];
@@ -450,7 +450,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
         // Wait4Fut counts as a successful poll and moves the state machine on without reading any
         // curve data.
-        case (Byte)CaDevicePrepareCmdStatus.Wait4Fut:
+        case (Byte)CaDevicePrepareCmdStatus.TransactionIDNotWritable:
           Logger.WriteInfo( this, "get status: Wait4FUT" );
           Logger.WriteInfo( this, "DecoratorReadSMCurve ping on Wait4FUT successful" );
 
@@ -612,7 +612,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
       case CaDeviceStatusCode.NO_COMMAND_ERRORS: // 0x00
       // CompletionRepetition is accepted like Ok, because the device reports it when the frame
       // size is too small.
-      case CaDeviceStatusCode.CompletionRepetition: // 0x08 - command Progress - may happen in case of too less framesize 
+      case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE: // 0x08 - command Progress - may happen in case of too less framesize 
         // The response must have at least 7 bytes and must echo the transaction id and the
         // expected open function code. The curve must already be prepared with at least one point.
         if( ( responseData.Length < 7 ) ||
@@ -644,7 +644,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         }
         break;
 
-      case CaDeviceStatusCode.Queued: // 0x02
+      case CaDeviceStatusCode.INVALID_SELECTION: // 0x02
       case CaDeviceStatusCode.Busy: // 0x20
         Logger.WriteInfo( this, openPortResponseStatus.ToString() );
 

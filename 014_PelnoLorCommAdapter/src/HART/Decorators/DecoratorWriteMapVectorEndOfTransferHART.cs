@@ -60,7 +60,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			// one for the end of transfer.
 			requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.WriteMapVector);
 			requestData[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-			requestData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.MapVectorEndOfTransfer);
+			requestData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
 			requestData[3] = 1;
 			requestData[4] = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
 			requestData[5] = 0;
@@ -95,7 +95,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			}
 
 			// Cancellation overrides the device outcome.
-			if (Status == CaStatus.Canceled)
+			if (Status == CaStatus.Cancelling)
 			{
 				Result = CaResult.Canceled;
 			}

@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Text;
 using PelnoLor.CommAdapter.Base.Helper;
-// using PelnoLor.CommAdapter.HART.Helper; (a namespace that exists nowhere)
+using PelnoLor.CommAdapter.HART.Helper;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.Enumerations;
@@ -30,7 +30,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // bus task completion then drives Execute on this instance.
             BusTask.PrepareFinished   += PrepareFinished_BusTask;
             BusTask.GetStatusFinished += GetStatusFinished_BusTask;
-            Status = CaStatus.Initialize;
+            Status = CaStatus.Initialized;
 		}
 
         #endregion
@@ -46,7 +46,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             byte[] prepareCommand, yLength, pointCount;
 
             Logger.WriteInfo(this, "set Channel:        " + (byte)ParentCaJob.RequestData.RequestData.BlockInstance);
-            Logger.WriteInfo(this, "set ItemId:         {0} ({1})", DataIDNamesHelper.MapVectorID, CaDataIDNames.MapVectorID);
+            Logger.WriteInfo(this, "set ItemId:         {0} ({1})", DataIDNamesHelper.MapVectorID, CaDataIDNames.MappingCurve);
             Logger.WriteInfo(this, "set VersionInfo:    " + ((CaBinaryTransferPropertySet)RequestData).Version);
             // The data length is Curve.Count << 3, eight bytes per point. Example: 10 points give
             // 80 bytes.
@@ -56,7 +56,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // than 8191 points the byte length wraps around, and with more than 65535 points the
             // count wraps too.
             yLength      = BigBitConverter.GetBytes((UInt16)(RequestData.Curve.Count << 3));
-            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", CompressionTypeHelper.No, EN_CompressionType.No);
+            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", CompressionTypeHelper.No, EN_CompressionType.None);
             Logger.WriteInfo(this, "set Point count:    {0}", RequestData.Curve.Count);
             
             pointCount   = BigBitConverter.GetBytes((UInt16)RequestData.Curve.Count);
@@ -111,7 +111,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         String unitCode = CaCalculationHelper.UnitCodeFromEnumValue(xUnit);
                         Logger.WriteInfo(this, "\nConvertXValues 'm' to '{0}'", unitCode);
 
-                        if (!ConvertXValuesFromMeter(xUnit, RequestData.Curve))
+                        if (!ConvertXValuesFromMeter(xUnit, (PelnoLor.DataTypes.EC.Implementations.CaCurveXY)RequestData.Curve))
                         {
                             Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorHART convert error");
                             Execute(SMCurveStateResult.ERROR);
@@ -290,7 +290,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             switch (status)
             {
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
-                case CaDeviceStatusCode.Warning:
+                case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE:
                     // Success and Warning both need at least 7 bytes echoing the transaction id.
                     // An inconsistent response leaves the switch and ends in Failure below.
                     if ((responseData.Length < 7) || (responseData[0] != openCommand[0]))
