@@ -1,4 +1,4 @@
-// Stand-in for a field device's HistoROM (its event logbook memory) and the commands that transfer it (prepare, status, frame offset, frame read, end of transfer), in CDI, PROFIBUS and EtherNet/IP (CIP) addressing.
+// Stand-in for a field device's HistoROM (its event logbook memory) and the commands that transfer it (prepare, status, frame offset, frame read, end of transfer), in CDI, PROFIBUS, EtherNet/IP (CIP) and HART addressing.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -7,6 +7,7 @@ using CoDIA.Extension.Services.Implementation.Application.Communication.Transact
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 
 namespace Device
 {
@@ -15,7 +16,7 @@ namespace Device
 	/// "HistoROM.Event=timestamp;event id;category[;specific data;class]" of the device's start file); it is read by commands
 	/// in the protocol's addressing: CDI commands on the HistoROM block (long address block 200, instance 1, array 0, the
 	/// command the parameter id), PROFIBUS record accesses of slot 0, index 199 + command (a write carries bytes), CIP services on the HistoROM object
-	/// (class 0x64, instance 1, the command the attribute; Set_Attribute_Single 0x10 writes, Get_Attribute_Single 0x0E reads): command 1 prepares a transfer (write: transaction id,
+	/// (class 0x64, instance 1, the command the attribute; Set_Attribute_Single 0x10 writes, Get_Attribute_Single 0x0E reads), HART commands 231 to 234 (see Execute(HartTransactionRequest)): command 1 prepares a transfer (write: transaction id,
 	/// version, filter, frame size; read: the prepared transfer, status and entry count), 2 gives the status (transaction id, 100
 	/// ready, entry count), 3 sets the offset of the next frame (transaction id, offset), 4 reads a frame (transaction id, the
 	/// events' bytes from the offset), 5 ends the transfer (transaction id, abort flag). Each event is 19 bytes: the 13 characters of
@@ -40,6 +41,9 @@ namespace Device
 		public const byte CipGetAttribute = 0x0E;
 		public const byte CipSetAttribute = 0x10;
 		public const byte CipObjectStateConflict = 0x0C;
+		/// <summary>The HART commands of the transfer, the open and close port function codes, the response code of a refused command.</summary>
+		public const byte HartPrepare = 231, HartStatus = 232, HartOpenClose = 233, HartTransfer = 234;
+		public const byte HartOpenPort = 1, HartClosePort = 2, HartRefused = 2;
 		/// <summary>The transfer version the device speaks.</summary>
 		public const byte Version = 1;
 		public const int EventLength = 19;
@@ -117,6 +121,59 @@ namespace Device
 				return new DataExchangeResponse(CipObjectStateConflict, null);
 			return new DataExchangeResponse(0, answer);
 		}
+
+		/// <summary>True for a HART command of the HistoROM transfer (231 prepare, 232 status, 233 open/close port, 234 frame read).</summary>
+		public static bool Addresses(HartTransactionRequest request)
+		{
+			return request != null && request.Command >= HartPrepare && request.Command <= HartTransfer;
+		}
+
+		/// <summary>
+		/// Carries out a HART command of the transfer, in HART's layout: prepare [transaction id, version, filter] answers them
+		/// with the prepare status 0 and the entry count; status [transaction id] answers the transaction id, 100 ready and the
+		/// entry count; open port [transaction id, 1, frame size] answers the transaction id, 0x81, the frame size and the
+		/// master and device offsets (0); close port [transaction id, 2, ...] ends the transfer (answer 0x82); a frame read
+		/// [transaction id, 0, 0, 0, 0, offset] answers the request's first bytes with the frame's length, then the offset
+		/// and the frame. A command out of order is refused with response code 2.
+		/// </summary>
+		public HartTransactionResponse Execute(HartTransactionRequest request)
+		{
+			byte[] data = request.CommunicationData ?? new byte[0];
+			byte[] answer;
+			switch (request.Command)
+			{
+				case HartPrepare:
+					if (data.Length < 3 || !Execute(PrepareCommand, true, new byte[] { data[0], data[1], data[2], EventLength }, out answer)) return HartRefuse();
+					return HartAnswer(data[0], data[1], data[2], 0, (byte)(EntryCount >> 8), (byte)EntryCount);
+				case HartStatus:
+					if (data.Length < 1 || data[0] != _TransactionId || !Execute(StatusCommand, false, null, out answer)) return HartRefuse();
+					return HartAnswer(answer);
+				case HartOpenClose:
+					if (data.Length < 2 || data[0] != _TransactionId) return HartRefuse();
+					if (data[1] == HartClosePort)
+					{
+						if (!Execute(EndOfTransferCommand, true, new byte[] { data[0], 0 }, out answer)) return HartRefuse();
+						return HartAnswer(data[0], HartClosePort | 0x80, 0, 0, 0, 0, 0);
+					}
+					if (data[1] != HartOpenPort || data.Length < 3 || data[2] == 0 || _Snapshot == null) return HartRefuse();
+					_FrameSize = data[2];
+					return HartAnswer(data[0], HartOpenPort | 0x80, _FrameSize, 0, 0, 0, 0);
+				case HartTransfer:
+					if (data.Length < 7 || data[0] != _TransactionId
+						|| !Execute(OffsetCommand, true, new byte[] { data[0], data[5], data[6] }, out answer)
+						|| !Execute(TransferCommand, false, null, out answer)) return HartRefuse();
+					byte[] frame = new byte[7 + answer.Length - 1];
+					Array.Copy(data, frame, 7);
+					frame[2] = (byte)(answer.Length - 1);
+					Array.Copy(answer, 1, frame, 7, answer.Length - 1);
+					return HartAnswer(frame);
+				default:
+					return HartRefuse();
+			}
+		}
+
+		private static HartTransactionResponse HartAnswer(params byte[] data) { return new HartTransactionResponse(0, data); }
+		private static HartTransactionResponse HartRefuse() { return new HartTransactionResponse(HartRefused, null); }
 
 		/// <summary>
 		/// Carries out a command of the transfer, in whatever addressing it came: false when the device refuses it; else the

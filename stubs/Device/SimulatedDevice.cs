@@ -8,6 +8,7 @@ using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
 using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
@@ -136,6 +137,16 @@ namespace Device
 					transaction.Response = HistoRom != null && HistoRom.Addresses(record)
 						? HistoRom.Execute(record)
 						: new ProfibusTransactionResponse("The device does not answer slot " + record.Slot + " index " + record.Index);
+					transaction.IsExecuted = true;
+					continue;
+				}
+				HartTransactionRequest hart = transaction as HartTransactionRequest;
+				if (hart != null)
+				{
+					// A command the device's HistoROM does not answer (no logbook, another command) does not reach the device.
+					transaction.Response = HistoRom != null && HistoRom.Addresses(hart)
+						? HistoRom.Execute(hart)
+						: new HartTransactionResponse("The device does not answer HART command " + hart.Command);
 					transaction.IsExecuted = true;
 					continue;
 				}

@@ -45,7 +45,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
         protected override void Actions()
         {
-            Sequence_ClosePort(null);
+            Sequence_ClosePort(new SequenceContext());
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 case CaDeviceStatusCode.Busy:
                     // A busy reply sends the same command again. The shown code sets no limit on
                     // the number of repeats.
-                    Sequence_ClosePort(null);
+                    Sequence_ClosePort(new SequenceContext());
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadEventList ClosePort response status: {0}.", responseStatus);

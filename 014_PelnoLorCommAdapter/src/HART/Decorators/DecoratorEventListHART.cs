@@ -36,6 +36,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         public DecoratorEventListHART(ICaTaskBus task)
             : base(task)
         {
+            // The state machine starts with the transfer's parameters read (filter, operating times).
+            State = SMCurveState.Start;
         }
 
         #endregion
@@ -67,7 +69,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 Result = CaResult.Error;
                 Logger.WriteInfo(this, "\nExecute first chance end result {0}\n", Result);
-                Status = CaStatus.Running;
+                Status = CaStatus.Finished;
             }
             else
                 switch (State)
@@ -238,7 +240,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Logger.WriteInfo(this, "\nEnd result {0}\n", Result);
                         // Setting the status to ready is what tells the host that the task is
                         // done. Every exit path of the machine must pass through here.
-                        Status = CaStatus.Running;
+                        Status = CaStatus.Finished;
                         break;
                     default:
                         throw new Exception("Task execution error");

@@ -29,7 +29,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // The parent job's request data must be a CaBinaryTransferRequestDataRead, or this
             // cast throws during construction.
             BinaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;
-            Status = CaStatus.Running;
+            Status = CaStatus.Initialized;
         }
 
         protected override void Prepare()

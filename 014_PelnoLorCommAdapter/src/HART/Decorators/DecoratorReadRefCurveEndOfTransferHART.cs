@@ -18,7 +18,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Subscribe in the constructor so that the reply handler is attached before Prepare
             // sends anything on the bus.
             base.BusTask.PrepareFinished += PrepareCallFinished_BusTask;
-            base.Status = CaStatus.Running;
+            base.Status = CaStatus.Initialized;
         }
 
         protected override void Prepare()

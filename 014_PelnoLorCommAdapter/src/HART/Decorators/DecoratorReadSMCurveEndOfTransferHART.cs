@@ -19,7 +19,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             : base(task)
         {
             BusTask.PrepareFinished += PrepareCallFinished_BusTask;
-            Status = CaStatus.Running;
+            Status = CaStatus.Initialized;
         }
 
         protected override void Prepare()
