@@ -6,6 +6,9 @@ using System.IO;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes;
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
+using CoDIA.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using CoDIA.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
@@ -181,6 +184,36 @@ namespace Device
 					transaction.Response = HistoRom != null && HistoRom.Addresses(command.Command)
 						? HistoRom.Execute(command.Command, command.CommunicationData)
 						: new CDITransactionResponse(new CoDIAException(ExceptionClassification.Error, "The device does not answer " + command.Command));
+					transaction.IsExecuted = true;
+					continue;
+				}
+				ProfibusTransactionRequest record = transaction as ProfibusTransactionRequest;
+				if (record != null)
+				{
+					// A record the device's HistoROM does not hold (no logbook, another slot or index) is not answered on the bus.
+					transaction.Response = HistoRom != null && HistoRom.Addresses(record)
+						? HistoRom.Execute(record)
+						: new ProfibusTransactionResponse("The device does not answer slot " + record.Slot + " index " + record.Index);
+					transaction.IsExecuted = true;
+					continue;
+				}
+				HartTransactionRequest hart = transaction as HartTransactionRequest;
+				if (hart != null)
+				{
+					// A command the device's HistoROM does not answer (no logbook, another command) does not reach the device.
+					transaction.Response = HistoRom != null && HistoRom.Addresses(hart)
+						? HistoRom.Execute(hart)
+						: new HartTransactionResponse("The device does not answer HART command " + hart.Command);
+					transaction.IsExecuted = true;
+					continue;
+				}
+				DataExchangeRequest service = transaction as DataExchangeRequest;
+				if (service != null)
+				{
+					// A service on another object (or no logbook) does not reach the device.
+					transaction.Response = HistoRom != null && HistoRom.Addresses(service)
+						? (TransactionResponseBase)HistoRom.Execute(service)
+						: new CommunicationError("The device does not answer " + service);
 					transaction.IsExecuted = true;
 					continue;
 				}

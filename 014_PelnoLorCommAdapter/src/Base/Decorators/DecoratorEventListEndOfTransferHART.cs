@@ -17,13 +17,13 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     {
         CaBinaryTransferRequestDataRead BinaryTransferRequestDataRead;
 
-        public DecoratorEventListEndOfTransferHART(CoDIA.Infrastructure.ICaTaskBus task)
+        public DecoratorEventListEndOfTransferHART(PelnoLor.CommAdapter.Base.Decorators.ICaTaskBus task)
             : base(task)
         {
             // The cast assumes the parent job carries binary-transfer read data. Any other request
             // type throws InvalidCastException here.
             BinaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;
-            Status = CaStatus.NotStarted;
+            Status = CaStatus.Initialized;
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
         protected override void Actions()
         {
-            Sequence_ClosePort(null);
+            Sequence_ClosePort(new SequenceContext());
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             // The five-byte request is the session transaction ID, the close function code and
             // three zero bytes. Byte 0 of the reply is compared with the transaction ID.
-            Byte[] arrTransaction = new Byte[] { CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.Session), (Byte)CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest"), 0, 0, 0 };
+            Byte[] arrTransaction = new Byte[] { CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadEventBuffer), (Byte)CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest"), 0, 0, 0 };
 
             // request
             ExecuteTransactionsRequest(context, arrTransaction, "openCloseCommand");
@@ -79,26 +79,26 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             switch (responseStatus)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A short or mismatched reply is only logged; the step still ends as Success.
                     // The byte checks flag a mismatch only when the transaction ID, the response
                     // code and the status byte all differ.
-                    if ((receivedResult.Length < 6) || ((receivedResult[0] != arrTransaction[0]) && (receivedResult[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse")) && (receivedResult[1] != (Byte)CaDeviceStatusCode.Success)))
+                    if ((receivedResult.Length < 6) || ((receivedResult[0] != arrTransaction[0]) && (receivedResult[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse")) && (receivedResult[1] != (Byte)CaDeviceStatusCode.NO_COMMAND_ERRORS)))
                         Logger.WriteError(this, ResponseData, "Sequence_ClosePort response data are inconsistent");
                     ProgressChange(97, "ClosePort finished");
                     Result = CaResult.Success;
-                    Status = CaStatus.Closed;
+                    Status = CaStatus.Finished;
                     break;
-                case CaDeviceStatusCode.Ok:
+                case CaDeviceStatusCode.Busy:
                     // A busy reply sends the same command again. The shown code sets no limit on
                     // the number of repeats.
-                    Sequence_ClosePort(null);
+                    Sequence_ClosePort(new SequenceContext());
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadEventList ClosePort response status: {0}.", responseStatus);
                     // Any other status advises a retry, yet the step is still marked Closed.
-                    Result = CaResult.TryIfFailureReoccurentcontinue;
-                    Status = CaStatus.Closed;
+                    Result = CaResult.Error;
+                    Status = CaStatus.Finished;
                     break;
             }
         }

@@ -1,15 +1,15 @@
 using System.Reflection;
 using CoDIA.Infrastructure.AsynchronousExecution;
-using PelnoLor.CommAdapter.HART.Helper;
-using PelnoLor.CommAdapter.HART.Environment;
+// using PelnoLor.CommAdapter.HART.Helper; (a namespace that exists nowhere)
+// using PelnoLor.CommAdapter.HART.Environment; (a namespace that exists nowhere)
 
 using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.EC;
 using PelnoLor.DataTypes.EC.Enumerations;
-using PelnoLor.DataTypes.EC.ExtensionMethods;
+// using PelnoLor.DataTypes.EC.ExtensionMethods; (a namespace that exists nowhere)
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
-using PelnoLor.DataTypes.ExtensionMethods;
+// using PelnoLor.DataTypes.ExtensionMethods; (a namespace that exists nowhere)
 
 using PelnoLor.CommAdapter.Base.Environment;
 
@@ -29,7 +29,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // The parent job's request data must be a CaBinaryTransferRequestDataRead, or this
             // cast throws during construction.
             BinaryTransferRequestDataRead = (CaBinaryTransferRequestDataRead)ParentCaJob.RequestData.RequestData;
-            Status = CaStatus.Executing;
+            Status = CaStatus.Initialized;
         }
 
         protected override void Prepare()
@@ -61,7 +61,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             byte[] ClosePortRequestMsg = new byte[5];
             // The first byte carries the transaction ID, and the response's first byte is compared
             // against it.
-            ClosePortRequestMsg[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.command);
+            ClosePortRequestMsg[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadTrendCurve);
             ClosePortRequestMsg[1] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest");
             ClosePortRequestMsg[2] = 0;
             ClosePortRequestMsg[3] = 0;
@@ -80,7 +80,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             errorCodeTmp = errorCode;
             switch (errorCodeTmp)
             {
-                case CaDeviceStatusCode.Success:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A failed check here is only logged; processing goes on and still reads
                     // data[1] below.
                     if ((data.Length == 6) || (data[0] != ClosePortRequestMsg[0]))
@@ -92,21 +92,21 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     {
                         // A zero in the second response byte is handled like a Problem status, so
                         // the close command is built and sent again from the start.
-                        goto case CaDeviceStatusCode.Problem;
+                        goto case CaDeviceStatusCode.ERROR;
                     }
 
                     ProgressChange(62, "ClosePort finished");
                     Result = CaResult.Success;
                     EndOfTransfer();
                     break;
-                case CaDeviceStatusCode.Problem:
+                case CaDeviceStatusCode.ERROR:
                     // Each retry is a fresh, recursive call with no retry count, so repeated
                     // Problem answers keep resending the close request.
                     Sequence_ClosePort(null);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadHistoRom ClosePort response status: {0}.", errorCode);
-                    Result = CaResult.Failure;
+                    Result = CaResult.Error;
                     EndOfTransfer();
                     break;
             }
@@ -120,7 +120,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             ProgressChange(95, "EndOfTransfer finished");
             Result = CaResult.Success;
-            Status = CaStatus.Completed;
+            Status = CaStatus.Finished;
         }
     }
 }

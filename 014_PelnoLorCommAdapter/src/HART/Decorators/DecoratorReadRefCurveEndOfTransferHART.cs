@@ -4,21 +4,21 @@ using System.Text;
 using PelnoLor.CommAdapter.Base.Decorators;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
-using PelnoLor.CommAdapter.Base.Processing;
+// using PelnoLor.CommAdapter.Base.Processing; (a namespace that exists nowhere)
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.Base.Extensions;
+// using PelnoLor.CommAdapter.Base.Extensions; (a namespace that exists nowhere)
 
 namespace PelnoLor.CommAdapter.HART.Decorators
 {
     public class DecoratorReadRefCurveEndOfTransferHART : DecoratorReadRefCurveEndOfTransfer
     {
-        public DecoratorReadRefCurveEndOfTransferHART(CommAdapter.Base.Decorators.ICaTaskBus task)
+        public DecoratorReadRefCurveEndOfTransferHART(PelnoLor.CommAdapter.Base.Decorators.ICaTaskBus task)
             : base(task)
         {
             // Subscribe in the constructor so that the reply handler is attached before Prepare
             // sends anything on the bus.
             base.BusTask.PrepareFinished += PrepareCallFinished_BusTask;
-            base.Status = CaStatus.Busy;
+            base.Status = CaStatus.Initialized;
         }
 
         protected override void Prepare()
@@ -49,14 +49,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // byte 1 and the value 0x01 at byte 2, followed by zeroed fields.
             byte[] data = new byte[10];
             data[0] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-            data[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.TransferSessionID);
+            data[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadRefCurve);
             data[2] = 0x01;
             BigBitConverter.GetBytes((float)0x00).CopyTo(data, 3);
             BigBitConverter.GetBytes((float)0x00).CopyTo(data, 6);
             data[9] = 0x00;
             
             Logger.WriteInfo(this, "EndOfTransferSMC");
-            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ContainerID),
+            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer),
                    data);
         }
 
@@ -79,8 +79,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 Logger.WriteInfo(this, "get cmdStatus:      {0}", cmdStatus);
 
                 // An abort takes precedence over whatever status the device reports.
-                Result = Status == CaStatus.Aborting ? CaResult.Aborted
-                       : cmdStatus == CaDevicePrepareCmdStatus.NotAllowed ? CaResult.NotAllowed
+                Result = Status == CaStatus.Aborting ? CaResult.Canceled
+                       : cmdStatus == CaDevicePrepareCmdStatus.Err195 ? CaResult.Error
                        : CaResult.Error;
             }
 

@@ -31,7 +31,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			if (Status == CaStatus.Aborting)
 			{
 				Logger.WriteInfo(this, "DecoratorWriteMapVectorEndOfTransferHART end because CaStatus.Aborting");
-				Status = CaStatus.Aborted;
+				Status = CaStatus.Aborting;
 			}
 			else
 			{
@@ -60,7 +60,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			// one for the end of transfer.
 			requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.WriteMapVector);
 			requestData[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-			requestData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.MapVectorEndOfTransfer);
+			requestData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
 			requestData[3] = 1;
 			requestData[4] = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
 			requestData[5] = 0;
@@ -82,7 +82,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			ProgressChange(80, "EndOfTransfer WMV3");
 
 			deviceStatus = (CaDeviceStatusCode)BusTask.GetValidateResponse(context.ExecutionResult, "prepareCommand", out responseData);
-			if (deviceStatus == CaDeviceStatusCode.Success)
+			if (deviceStatus == CaDeviceStatusCode.NO_COMMAND_ERRORS)
 			{
 				// Byte 3 is read only when the device status is Success, and the command status is
 				// only logged.
@@ -95,19 +95,19 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			}
 
 			// Cancellation overrides the device outcome.
-			if (Status == CaStatus.Canceled)
+			if (Status == CaStatus.Cancelling)
 			{
 				Result = CaResult.Canceled;
 			}
 			else
 			{
 				// The result depends only on the device status, not on the command status.
-				Result = deviceStatus == CaDeviceStatusCode.Success ? CaResult.Success : CaResult.Failed;
+				Result = deviceStatus == CaDeviceStatusCode.NO_COMMAND_ERRORS ? CaResult.Success : CaResult.Error;
 			}
 
 			Logger.WriteInfo(this, "DecoratorWriteMapVectorEndOfTransferHART end");
 			ProgressChange(90, "EndOfTransfer WMV4");
-			Status = CaStatus.Aborted;
+			Status = CaStatus.Aborting;
 			ProgressChange(99, "EndOfTransfer WMV5");
 		}
 		#endregion EndOfTransfer

@@ -46,7 +46,22 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			running = Running,
 			finished = Finished,
 			Ok = Finished,
-			Suspended = AfterYield
+			Suspended = AfterYield,
+			RestoringLocalVariables = Running,
+			RUNNING = Running,
+			InProgress = Running,
+			AsynExec_Resuming = Running,
+			AsynExec_Finished = Finished,
+			Aborted = Finished,
+			ProcessingSequenceInline = Running,
+			SyncExecMisc = Running,
+			Synchronous = Running,
+			Resuming = Running,
+			Returned = Finished,
+			BROKEN = Finished,
+			INWORK = Running,
+			Complete = Finished,
+			Immediate = Running
 		}
 
 		private readonly Stack<object> _Locals = new Stack<object>();
