@@ -48,3 +48,18 @@ public class DataTypeConversionTests
 		Assert.Equal(new short[] { -1, 1 }, CaCurveInvoke.BitwiseUShortToShort(new ushort[] { 65535, 1 }));
 	}
 }
+
+public class CurveDecoderTests
+{
+	[Fact]
+	public void HuffmanCodedCurveStreamIsDecodedByTheNativeDecoder()
+	{
+		Assert.True(CaCurveInvoke.ExistsBelmeVikFacade);
+		// codes: 5 -> 0, 7 -> 10, 9 -> 11; samples 5 7 9 5 are the bits 0101 10
+		byte[] stream = { 0, 3, 0, 5, 1, 0, 7, 2, 0, 9, 2, 0x58 };
+		ushort[] samples;
+		int result = CaCurveInvoke.Decode(stream, 16, EN_SampleDataType.Uint16, EN_CompressionType.StdHuffman, 1, false, 4, out samples);
+		Assert.Equal(0, result);
+		Assert.Equal(new ushort[] { 5, 7, 9, 5 }, samples);
+	}
+}
