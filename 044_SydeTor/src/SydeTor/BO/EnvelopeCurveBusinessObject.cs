@@ -1,0 +1,353 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.AsynchronousExecution;
+using CoDIA.Infrastructure.Exceptions;
+using CoDIA.Infrastructure.Logging;
+using CoDIA.Infrastructure.Localization;
+using PelnoLor.BaseLib.CALTEZO.Interfaces;
+using PelnoLor.BaseLib.CALTEZO.UserInteraction;
+using PelnoLor.DataTypes.EC.Enumerations;
+using PelnoLor.DataTypes.EC.Implementations;
+using PelnoLor.DataTypes.EC.Interfaces;
+using PelnoLor.DataTypes.Enumerations;
+using PelnoLor.DataTypes.Implementations;
+using PelnoLor.Services.Implementations.Clients;
+using PelnoLor.Services.Interfaces;
+
+namespace SydeTor.BO
+{
+    /// <summary>
+    /// The envelope curve business object (instance "Envelopecurve"): reads the envelope, map and reference curves of the
+    /// device through the HistoROM communication adapter's binary transactions, keeps them as records of its data set,
+    /// writes the edited map (special curve) back, and serves the records, their description and the read settings to the
+    /// envelope curve user interface (036's services, see EnvelopeCurveServer).
+    /// </summary>
+    public class EnvelopeCurveBusinessObject : IBusinessObjectBase
+    {
+        public const string InstanceName = "Envelopecurve";
+        public const string CurveSetId = "Envelopecurve";
+        public const string EnvelopeCurveId = "crvEnv";
+        public const string MapCurveId = "crvMap";
+        public const string ReferenceCurveId = "crvRef";
+        /// <summary>The device's curve item read as the envelope curve (the signal of the first channel).</summary>
+        public const uint EnvelopeCurveItem = 1;
+
+        private readonly IResourceManager _ResourceManager;
+        private readonly List<EnvelopeCurveServer> _Servers = new List<EnvelopeCurveServer>();
+        private System.Threading.Timer _CyclicTimer;
+        private Guid _RunningTransaction = Guid.Empty;
+        private Action<CoDIAException> _RunningCompletion;
+        private CaTransactionIdTag _RunningTag;
+
+        public EnvelopeCurveBusinessObject(IResourceManager resourceManager)
+        {
+            _ResourceManager = resourceManager;
+            DataSet = new EnvelopeCurveDataSet();
+            ReadSettings = new BoReadSettings(false, 0, 0, "m", 0, new[] {
+                new BoReadSettingsCurve { _CurveId = EnvelopeCurveId, _Selected = true },
+                new BoReadSettingsCurve { _CurveId = MapCurveId, _Selected = true } }, false, false, true);
+            CyclicReadSettings = new BoCyclicReadSettings(1000);
+            CustomParameters = new BoParameterIdSet();
+            DisplayConfig = new BoDisplayConfig();
+            Description = CreateDescription();
+            OperationMode = BoOperationMode.Foreground;
+        }
+
+        #region data
+
+        public EnvelopeCurveDataSet DataSet { get; private set; }
+        public BoReadSettings ReadSettings { get; set; }
+        public BoCyclicReadSettings CyclicReadSettings { get; set; }
+        public BoParameterIdSet CustomParameters { get; set; }
+        public BoDisplayConfig DisplayConfig { get; set; }
+        public BoCurveSetDescData Description { get; private set; }
+        public BoOperationMode OperationMode { get; set; }
+        /// <summary>The records the last filter left (all records when none was set).</summary>
+        public BoExpression Filter { get; set; }
+        /// <summary>The HistoROM adapter's binary transactions (the port's required service), and their client.</summary>
+        public ICaBinaryTransactionServer BinaryTransactionServer { get; set; }
+        public CommAdapterBinaryTransactionConsumer BinaryTransactionConsumer { get; set; }
+        public bool IsReading { get { return _RunningTransaction != Guid.Empty || _CyclicTimer != null; } }
+
+        public IResourceManager ResourceManager { get { return _ResourceManager; } }
+
+        public void Sequence_DelayRequest(SequenceContext context, TimeSpan milliSeconds) { }
+
+        /// <summary>The description of the one curve set: the envelope curve, the map (editable, written to the device) and the reference curve.</summary>
+        private static BoCurveSetDescData CreateDescription()
+        {
+            Hashtable none = new Hashtable();
+            BoCurveDescData envelope = new BoCurveDescData(EnvelopeCurveId, "Envelope curve", "The echo signal over the distance", Color.Blue,
+                BoCurveKind.SmCurve, false, true, false, false, false, true, true, BoCurveDisplayMode.InitiallyVisible, "", true, "", none, new string[0], 4096, 2, false);
+            BoCurveDescData map = new BoCurveDescData(MapCurveId, "Map", "The interference echo suppression map", Color.Red,
+                BoCurveKind.MapVector, false, false, true, true, true, true, true, BoCurveDisplayMode.InitiallyVisible, "", false, "MapVectorEditor", none, new string[0], 256, 1, false);
+            BoCurveDescData reference = new BoCurveDescData(ReferenceCurveId, "Reference curve", "The envelope curve stored in the device", Color.Green,
+                BoCurveKind.RefCurve, false, false, true, false, true, false, true, BoCurveDisplayMode.OnDemand, "", false, "", none, new string[0], 4096, 0, false);
+            return new BoCurveSetDescData(new BoParameterIdSet(), new[] { envelope, map, reference }, new BoMarkerDescData[0], "",
+                "m", "dB", 0, 20, 0, 120, false, new BoTargetDescData[0]);
+        }
+
+        #endregion
+
+        #region clients
+
+        public void Register(EnvelopeCurveServer server) { lock (_Servers) _Servers.Add(server); }
+
+        private void Notify(Action<EnvelopeCurveServer> notification)
+        {
+            EnvelopeCurveServer[] servers;
+            lock (_Servers) servers = _Servers.ToArray();
+            foreach (EnvelopeCurveServer server in servers) notification(server);
+        }
+
+        #endregion
+
+        #region reading and writing the device's curves
+
+        /// <summary>Reads the selected curves (envelope curve, map) once into a new record; completed is called with the result.</summary>
+        public void ReadCurves(Action<CoDIAException> completed)
+        {
+            CaBinaryTransferRequestDataRead request = new CaBinaryTransferRequestDataRead();
+            foreach (BoReadSettingsCurve curve in ReadSettings.Curves.Where(c => c._Selected))
+            {
+                if (curve._CurveId == EnvelopeCurveId)
+                {
+                    CaBinaryTransferPropertySetReadSMData envelope = new CaBinaryTransferPropertySetReadSMData();
+                    envelope.ItemId = EnvelopeCurveItem;
+                    envelope.Uncompressed = ReadSettings.Uncompressed;
+                    envelope.Resolution = ReadSettings.Resolution;
+                    if (ReadSettings.ReadRangeValid) { envelope.XMin = ReadSettings.ReadRangeLower; envelope.XMax = ReadSettings.ReadRangeUpper; }
+                    request.Add(envelope);
+                }
+                else if (curve._CurveId == MapCurveId)
+                    request.Add(new CaBinaryTransferPropertySetReadMapVector());
+            }
+            Transfer(request, CaTransactionIdTag.ReadSMData, completed);
+        }
+
+        /// <summary>Reads the reference curve the device holds into the special record "crvRef".</summary>
+        public void ReadReferenceCurve(Action<CoDIAException> completed)
+        {
+            CaBinaryTransferRequestDataRead request = new CaBinaryTransferRequestDataRead();
+            request.Add(new CaBinaryTransferPropertySetReadRefData());
+            Transfer(request, CaTransactionIdTag.ReadRefCurve, completed);
+        }
+
+        /// <summary>Writes the special curve (the edited map) to the device.</summary>
+        public void WriteSpecialCurve(string curveId, Action<CoDIAException> completed)
+        {
+            BoRecord record = DataSet.GetSpecial(curveId);
+            BoCurve curve = record == null ? null : EnvelopeCurveDataSet.Curves(record).FirstOrDefault(c => c.UniqueId == curveId) ?? EnvelopeCurveDataSet.Curves(record).FirstOrDefault();
+            if (curve == null)
+            {
+                completed(new CoDIAException(ExceptionClassification.Recoverable, "There is no curve " + curveId + " to write"));
+                return;
+            }
+            CaCurve deviceCurve = new CaCurve(CaCurveDataType.Float, (uint)curve.Points1.Count, (uint)curve.Points1.Count * 4, true);
+            for (int i = 0; i < curve.Points1.Count; i++)
+            {
+                PointF point = (PointF)curve.Points1[i];
+                deviceCurve.SetPoint(i, point.X, point.Y);
+            }
+            deviceCurve.XMin = curve.XMin;
+            deviceCurve.XMax = curve.XMax;
+            deviceCurve.Quality = CaCurveQuality.Valid;
+            CaBinaryTransferPropertySetWriteMapVector write = new CaBinaryTransferPropertySetWriteMapVector();
+            write.Curve = deviceCurve;
+            CaBinaryTransferRequestDataWrite request = new CaBinaryTransferRequestDataWrite();
+            request.Add(write);
+            Notify(s => s.WriteSequenceStarted());
+            Transfer(request, CaTransactionIdTag.WriteMapVector, delegate(CoDIAException error)
+            {
+                if (error.IsSuccess()) DataSet.Modified = true;
+                Notify(s => s.WriteCurvesCompleted(error.IsSuccess() ? new BoWriteCurvesCompletionInfo(new Hashtable { { curveId, error } }) : new BoWriteCurvesCompletionInfo(error)));
+                Notify(s => s.WriteSequenceEnded());
+                completed(error);
+            });
+        }
+
+        /// <summary>Reads the curves again each cycle time until StopCyclicRead; each read makes a new record.</summary>
+        public void StartCyclicRead(Action<CoDIAException> firstRead)
+        {
+            bool first = true;
+            _CyclicTimer = new System.Threading.Timer(delegate
+            {
+                if (_RunningTransaction != Guid.Empty || _CyclicTimer == null) return;
+                ReadCurves(delegate(CoDIAException error)
+                {
+                    if (first) { first = false; firstRead(error); }
+                    if (!error.IsSuccess()) StopCyclicRead();
+                });
+            }, null, 0, Math.Max(100, (int)CyclicReadSettings.CycleTime));
+        }
+
+        public void StopCyclicRead()
+        {
+            System.Threading.Timer timer = _CyclicTimer;
+            _CyclicTimer = null;
+            if (timer != null) timer.Dispose();
+            if (_RunningTransaction != Guid.Empty && BinaryTransactionConsumer != null)
+                BinaryTransactionConsumer.CancelBinaryTransaction(_RunningTransaction, delegate { });
+        }
+
+        private void Transfer(CaBinaryTransferRequestData request, CaTransactionIdTag tag, Action<CoDIAException> completed)
+        {
+            if (BinaryTransactionServer == null || BinaryTransactionConsumer == null)
+            {
+                completed(new CoDIAException(ExceptionClassification.Recoverable, "No communication adapter reaches the device"));
+                return;
+            }
+            if (_RunningTransaction != Guid.Empty)
+            {
+                completed(new CoDIAException(ExceptionClassification.Recoverable, "A transfer with the device is running"));
+                return;
+            }
+            Guid invokeId = Guid.NewGuid();
+            _RunningTransaction = invokeId;
+            _RunningCompletion = completed;
+            _RunningTag = tag;
+            if (tag != CaTransactionIdTag.WriteMapVector) Notify(s => s.ReadSequenceStarted());
+            BinaryTransactionConsumer.StartBinaryTransaction(invokeId, request, delegate(Guid id, CoDIAException error)
+            {
+                if (!error.IsSuccess()) Finish(id, error, null);
+            });
+        }
+
+        /// <summary>The adapter's notifications of the running transfer (the consumer's events).</summary>
+        public void OnTransactionCompleted(Guid invokeId, uint compressionType, CaBinaryTransferResponseData results)
+        {
+            Finish(invokeId, CoDIAException.Success, results);
+        }
+
+        public void OnTransactionFailed(Guid invokeId, CoDIAException error)
+        {
+            Finish(invokeId, error, null);
+        }
+
+        private void Finish(Guid invokeId, CoDIAException error, CaBinaryTransferResponseData results)
+        {
+            if (invokeId != _RunningTransaction) return;
+            Action<CoDIAException> completed = _RunningCompletion;
+            CaTransactionIdTag tag = _RunningTag;
+            _RunningTransaction = Guid.Empty;
+            _RunningCompletion = null;
+            if (error.IsSuccess() && results != null)
+            {
+                foreach (CaBinaryTransferResultData result in results)
+                    if (result.Error != null && !result.Error.IsSuccess()) { error = result.Error; break; }
+            }
+            if (tag != CaTransactionIdTag.WriteMapVector)
+            {
+                BoReadCurvesCompletionInfo info;
+                if (error.IsSuccess()) info = Store(tag, results);
+                else info = new BoReadCurvesCompletionInfo(error);
+                Notify(s => s.ReadCurvesCompleted(info));
+                Notify(s => s.ReadSequenceEnded());
+            }
+            completed(error);
+        }
+
+        /// <summary>Makes a record of the curves read: a new sequential record, its map also the special record "crvMap"; the reference curve the special record "crvRef".</summary>
+        private BoReadCurvesCompletionInfo Store(CaTransactionIdTag tag, CaBinaryTransferResponseData results)
+        {
+            BoRecord record = new BoRecord();
+            record.Info.TimeStamp = DateTime.Now;
+            record.Info.XUnit = ReadSettings.XUnit;
+            foreach (CaBinaryTransferResultData result in results)
+            {
+                CaBinaryTransferResultDataRead read = result as CaBinaryTransferResultDataRead;
+                if (read == null || read.Curve == null) continue;
+                string id = result.TransactionIdTag == CaTransactionIdTag.ReadMapVector ? MapCurveId
+                    : result.TransactionIdTag == CaTransactionIdTag.ReadRefCurve ? ReferenceCurveId : EnvelopeCurveId;
+                record.AddCurve(ToBoCurve(id, read.Curve));
+            }
+            if (tag == CaTransactionIdTag.ReadRefCurve)
+            {
+                record.Info.RefCurveTimeStampString = record.Info.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss");
+                DataSet.SetSpecial(ReferenceCurveId, record);
+                return new BoReadCurvesCompletionInfo(0, false, true, new[] { ReferenceCurveId }, new string[0]);
+            }
+            BoCurve map = EnvelopeCurveDataSet.Curves(record).FirstOrDefault(c => c.UniqueId == MapCurveId);
+            if (map != null)
+            {
+                BoRecord special = new BoRecord();
+                special.Info.TimeStamp = record.Info.TimeStamp;
+                special.Info.XUnit = record.Info.XUnit;
+                special.AddCurve(new BoCurve(map));
+                DataSet.SetSpecial(MapCurveId, special);
+            }
+            uint number = DataSet.Add(record);
+            return new BoReadCurvesCompletionInfo(number, true, false, map == null ? new string[0] : new[] { MapCurveId }, map == null ? new string[0] : new[] { MapCurveId });
+        }
+
+        private static BoCurve ToBoCurve(string id, ICaCurve deviceCurve)
+        {
+            BoCurve curve = new BoCurve(id);
+            for (int i = 0; i < deviceCurve.Count; i++)
+            {
+                float x, y;
+                deviceCurve.GetPoint(i, out x, out y);
+                curve.Points1.Add(new PointF(x, y));
+            }
+            curve.Quality = deviceCurve.Quality;
+            EnvelopeCurveDataSet.SetRange(curve);
+            return curve;
+        }
+
+        #endregion
+
+        #region expressions
+
+        /// <summary>The sequential records the expression selects (all records without one).</summary>
+        public List<BoRecord> Select(BoExpression expression)
+        {
+            return DataSet.SequentialRecords.Where(r => expression == null || expression.Root == null || Convert.ToBoolean(Evaluate(expression.Root, r))).ToList();
+        }
+
+        private static object Evaluate(BoExpressionNode node, BoRecord record)
+        {
+            BoExpressionLogical logical = node as BoExpressionLogical;
+            if (logical != null)
+                return logical.Kind == BoExpressionLogicalKind.And ? logical.Operands.All(o => Convert.ToBoolean(Evaluate(o, record)))
+                                                                  : logical.Operands.Any(o => Convert.ToBoolean(Evaluate(o, record)));
+            BoExpressionRelational relational = node as BoExpressionRelational;
+            if (relational != null)
+            {
+                int comparison = Compare(Evaluate(relational.Operand1, record), Evaluate(relational.Operand2, record));
+                switch (relational.Kind)
+                {
+                    case BoExpressionRelationalKind.Equal: return comparison == 0;
+                    case BoExpressionRelationalKind.Unequal: return comparison != 0;
+                    case BoExpressionRelationalKind.Less: return comparison < 0;
+                    case BoExpressionRelationalKind.LessEqual: return comparison <= 0;
+                    case BoExpressionRelationalKind.Greater: return comparison > 0;
+                    default: return comparison >= 0;
+                }
+            }
+            if (node is BoExpressionRecordNumber) return (double)record.SeqNumber;
+            if (node is BoExpressionRecordDateTime) return record.Info.TimeStamp;
+            BoExpressionParameter parameter = node as BoExpressionParameter;
+            if (parameter != null)
+                return record.Parameters.ContainsKey(parameter.UniqueId) ? ((BoParameter)record.Parameters[parameter.UniqueId]).UIValue : null;
+            BoExpressionVariable variable = node as BoExpressionVariable;
+            return variable == null || variable.Value == null ? null : variable.Value.BoxedValue;
+        }
+
+        private static int Compare(object a, object b)
+        {
+            if (a == null || b == null) return a == b ? 0 : a == null ? -1 : 1;
+            if (a is DateTime || b is DateTime) return Convert.ToDateTime(a).CompareTo(Convert.ToDateTime(b));
+            double x, y;
+            if (double.TryParse(Convert.ToString(a, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out x)
+                && double.TryParse(Convert.ToString(b, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out y))
+                return x.CompareTo(y);
+            return string.Compare(Convert.ToString(a), Convert.ToString(b), StringComparison.Ordinal);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using CoDIA.Services.AbstractService;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
+using PelnoLor.Services.EC.Interfaces;
+using PelnoLor.Services.Implementations.Clients;
+using PelnoLor.Services.Interfaces;
+
+namespace SydeTor.BO
+{
+    /// <summary>
+    /// The port of the envelope curve business object: the operation services (reading, loading and writing curves, operation
+    /// state, persistence, exporting, extracting, print configuration), the curve data, settings and description by data access
+    /// and the record filter, each client with its server. It requires the HistoROM communication adapter's binary transactions.
+    /// </summary>
+    [PortDefinition("EnvelopeCurvePort")]
+    [ProvidedService(typeof(IBoCurveReadingServer), typeof(IBoCurveReadingClient))]
+    [ProvidedService(typeof(IBoCurveLoadingServer), typeof(IBoCurveLoadingClient))]
+    [ProvidedService(typeof(IBoCurveWritingServer), typeof(IBoCurveWritingClient))]
+    [ProvidedService(typeof(IBoOperationStateServer), typeof(IBoOperationStateClient))]
+    [ProvidedService(typeof(IBoPersistenceProviderServer), typeof(IBoPersistenceProviderClient))]
+    [ProvidedService(typeof(IBoRecordExportingServer), typeof(IBoRecordExportingClient))]
+    [ProvidedService(typeof(IBoRecordExtractingServer), typeof(IBoRecordExtractingClient))]
+    [ProvidedService(typeof(IBoRecordFilteringServer), typeof(IBoRecordFilteringClient))]
+    [ProvidedService(typeof(IBoPrintConfigServer), typeof(IBoPrintConfigClient))]
+    [ProvidedService(typeof(IDataAccessServer), typeof(IDataAccessClient))]
+    [RequiredService(CommunicationAdapterAlias, typeof(ICaBinaryTransactionServer))]
+    public class EnvelopeCurvePort : PelnoLor.BaseLib.CALTEZO.Ports.DynamicPort
+    {
+        public const string CommunicationAdapterAlias = "CommunicationAdapterAlias";
+
+        private CommAdapterBinaryTransactionConsumer _Consumer;
+
+        public EnvelopeCurvePort() : base(false)
+        {
+        }
+
+        private EnvelopeCurveBusinessObject BusinessObject { get { return ((EnvelopeCurveMainPort)MainPort).BusinessObject; } }
+
+        public IBoCurveReadingServer GetService(IBoCurveReadingClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+        public IBoCurveLoadingServer GetService(IBoCurveLoadingClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+        public IBoCurveWritingServer GetService(IBoCurveWritingClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+        public IBoOperationStateServer GetService(IBoOperationStateClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+        public IBoPersistenceProviderServer GetService(IBoPersistenceProviderClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+        public IBoRecordExportingServer GetService(IBoRecordExportingClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+        public IBoRecordExtractingServer GetService(IBoRecordExtractingClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+        public IBoRecordFilteringServer GetService(IBoRecordFilteringClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+        public IBoPrintConfigServer GetService(IBoPrintConfigClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+        public IDataAccessServer GetService(IDataAccessClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+
+        public override IAbstractClient GetServiceClient(string portAliasName, Type requestedService)
+        {
+            if (requestedService == typeof(ICaBinaryTransactionServer))
+            {
+                if (_Consumer == null)
+                {
+                    _Consumer = new CommAdapterBinaryTransactionConsumer();
+                    _Consumer.BinaryTransactionCompletedNotificationEvent += BusinessObject.OnTransactionCompleted;
+                    _Consumer.BinaryTransactionFailedNotificationEvent += BusinessObject.OnTransactionFailed;
+                }
+                return _Consumer;
+            }
+            return base.GetServiceClient(portAliasName, requestedService);
+        }
+
+        protected override void InitializeServicesRequest(RequiredServices requiredServices)
+        {
+            ICaBinaryTransactionServer server = requiredServices.GetService(CommunicationAdapterAlias, typeof(ICaBinaryTransactionServer)) as ICaBinaryTransactionServer;
+            GetServiceClient(CommunicationAdapterAlias, typeof(ICaBinaryTransactionServer));
+            _Consumer.Initialize(server);
+            BusinessObject.BinaryTransactionServer = server;
+            BusinessObject.BinaryTransactionConsumer = _Consumer;
+            base.InitializeServicesRequest(requiredServices);
+        }
+    }
+}
