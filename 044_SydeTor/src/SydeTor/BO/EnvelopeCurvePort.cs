@@ -2,7 +2,12 @@ using System;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Services.AbstractService;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
+using PelnoLor.BaseLib.CALTEZO.DataAccess;
+using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
+using PelnoLor.BaseLib.CALTEZO.UserInteraction;
 using PelnoLor.Services.EC.Interfaces;
 using PelnoLor.Services.Implementations.Clients;
 using PelnoLor.Services.Interfaces;
@@ -11,7 +16,7 @@ namespace SydeTor.BO
 {
     /// <summary>
     /// The port of the envelope curve business object: the operation services (reading, loading and writing curves, operation
-    /// state, persistence, exporting, extracting, print configuration), the curve data, settings and description by data access
+    /// state, persistence, exporting, extracting, print configuration), progress information, the subscriptions of the device's parameters, the curve data, settings and description by data access
     /// and the record filter, each client with its server. It requires the HistoROM communication adapter's binary transactions.
     /// </summary>
     [PortDefinition("EnvelopeCurvePort")]
@@ -25,12 +30,20 @@ namespace SydeTor.BO
     [ProvidedService(typeof(IBoRecordFilteringServer), typeof(IBoRecordFilteringClient))]
     [ProvidedService(typeof(IBoPrintConfigServer), typeof(IBoPrintConfigClient))]
     [ProvidedService(typeof(IDataAccessServer), typeof(IDataAccessClient))]
+    [ProvidedService(typeof(IBaseSubscriptionServer), typeof(IBaseSubscriptionClient))]
+    [ProvidedService(typeof(IProgressInformationServer), typeof(IProgressInformationClient))]
     [RequiredService(CommunicationAdapterAlias, typeof(ICaBinaryTransactionServer))]
+    [RequiredService(DeviceModelAlias, typeof(IBaseSubscriptionServer))]
     public class EnvelopeCurvePort : PelnoLor.BaseLib.CALTEZO.Ports.DynamicPort
     {
         public const string CommunicationAdapterAlias = "CommunicationAdapterAlias";
+        /// <summary>The device DTM's data: the user interface's subscriptions of the device's parameters go there.</summary>
+        public const string DeviceModelAlias = "DeviceModelAlias";
 
         private CommAdapterBinaryTransactionConsumer _Consumer;
+        private TransparentProgressInformationServer _ProgressInformationServer;
+        private ProxySubscriptionServer _SubscriptionServer;
+        private BaseSubscriptionClient _DeviceModelSubscriptionClient;
 
         public EnvelopeCurvePort() : base(false)
         {
@@ -49,8 +62,28 @@ namespace SydeTor.BO
         public IBoPrintConfigServer GetService(IBoPrintConfigClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
         public IDataAccessServer GetService(IDataAccessClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
 
+        public IProgressInformationServer GetService(IProgressInformationClient client)
+        {
+            if (_ProgressInformationServer == null) _ProgressInformationServer = new TransparentProgressInformationServer(1);
+            _ProgressInformationServer.SetClient(client);
+            return _ProgressInformationServer;
+        }
+
+        public IBaseSubscriptionServer GetService(IBaseSubscriptionClient client)
+        {
+            if (_SubscriptionServer == null) _SubscriptionServer = new ProxySubscriptionServer(this);
+            GetServiceClient(DeviceModelAlias, typeof(IBaseSubscriptionServer));
+            _SubscriptionServer.SetClient(client, _DeviceModelSubscriptionClient);
+            return _SubscriptionServer;
+        }
+
         public override IAbstractClient GetServiceClient(string portAliasName, Type requestedService)
         {
+            if (requestedService == typeof(IBaseSubscriptionServer))
+            {
+                if (_DeviceModelSubscriptionClient == null) _DeviceModelSubscriptionClient = new BaseSubscriptionClient();
+                return _DeviceModelSubscriptionClient;
+            }
             if (requestedService == typeof(ICaBinaryTransactionServer))
             {
                 if (_Consumer == null)
@@ -71,6 +104,8 @@ namespace SydeTor.BO
             _Consumer.Initialize(server);
             BusinessObject.BinaryTransactionServer = server;
             BusinessObject.BinaryTransactionConsumer = _Consumer;
+            if (_SubscriptionServer == null) _SubscriptionServer = new ProxySubscriptionServer(this);
+            _SubscriptionServer.SetServer(requiredServices.GetService(DeviceModelAlias, typeof(IBaseSubscriptionServer), true) as IBaseSubscriptionServer);
             base.InitializeServicesRequest(requiredServices);
         }
     }
