@@ -30,6 +30,8 @@ namespace Device
 
 		/// <summary>The device's event logbook (null for a device given none at start).</summary>
 		public HistoRom HistoRom { get; private set; }
+		/// <summary>The curves of a level device (start-file lines "Curve.Envelope/Map/Reference=..."), null when it has none.</summary>
+		public EnvelopeCurves Curves { get; private set; }
 
 		/// <summary>Number of transactions executed (reads and writes).</summary>
 		public int TransactionCount { get; private set; }
@@ -101,6 +103,12 @@ namespace Device
 				if (text.Length == 0 || text.StartsWith("#")) continue;
 				int equals = text.IndexOf('=');
 				if (equals < 0) throw new FormatException(file + ": no '=' in " + text);
+				if (text.Substring(0, equals).Trim().StartsWith("Curve."))
+				{
+					if (Curves == null) Curves = new EnvelopeCurves();
+					Curves.SetCurve(text.Substring(6, equals - 6).Trim(), text.Substring(equals + 1).Trim());
+					continue;
+				}
 				if (text.Substring(0, equals).Trim() == "HistoROM.Event")
 				{
 					if (HistoRom == null) HistoRom = new HistoRom();
@@ -174,9 +182,10 @@ namespace Device
 				CDITransactionRequest command = transaction as CDITransactionRequest;
 				if (command != null)
 				{
-					// A command the device's HistoROM does not answer (no logbook, another address) fails on the bus.
+					// A command the device's HistoROM or curve memory does not answer (none, another address) fails on the bus.
 					transaction.Response = HistoRom != null && HistoRom.Addresses(command.Command)
 						? HistoRom.Execute(command.Command, command.CommunicationData)
+						: Curves != null && EnvelopeCurves.Addresses(command.Command) ? Curves.Execute(command.Command, command.CommunicationData)
 						: new CDITransactionResponse(new CoDIAException(ExceptionClassification.Error, "The device does not answer " + command.Command));
 					transaction.IsExecuted = true;
 					continue;

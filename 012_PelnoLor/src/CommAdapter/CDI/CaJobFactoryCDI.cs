@@ -90,6 +90,37 @@ namespace PelnoLor.CommAdapter.CDI
             }
         }
 
+        /// <summary>The curve transfers (envelope curve, reference curve, map read and write) on the device's curve block.</summary>
+        public override void AddReadSMCurveTask(CaJob toJob, CaBinaryTransferPropertySet propSet, ref bool readParameterTaskWasSet)
+        {
+            AddCurveTask(toJob, propSet);
+            readParameterTaskWasSet = true;
+        }
+
+        public override void AddReadRefCurveTask(CaJob toJob, CaBinaryTransferPropertySet propSet, ref bool readParameterTaskWasSet)
+        {
+            AddCurveTask(toJob, propSet);
+        }
+
+        public override void AddReadMapVectorTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
+        {
+            AddCurveTask(toJob, propSet);
+        }
+
+        public override void AddWriteMapVectorTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
+        {
+            AddCurveTask(toJob, propSet);
+        }
+
+        private void AddCurveTask(CaJob toJob, CaBinaryTransferPropertySet propSet)
+        {
+            Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
+            propSet.ReadOrderKey = 40;
+            ICaTask task = new DecoratorCurveCDI(new BusDecoratorCDI(new CaTask(toJob, propSet)));
+            if (toJob.AddTask((int)propSet.ReadOrderKey, task, true) == false)
+                throw new NotSupportedException(propSet.TransactionIdTag + " task not queue able");
+        }
+
         #endregion
 
         public override void SetReleatedEndOfTransferTask(Type endOfTransferType, ref CaJob job)
@@ -116,6 +147,9 @@ namespace PelnoLor.CommAdapter.CDI
                 job.SetEndTask(new DecoratorDEHDownloadEndOfTransferCDI(_busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetDEHUpload))
                 job.SetEndTask(new DecoratorDEHUploadEndOfTransferCDI(_busDecorator));
+            else if (endOfTransferType == typeof(CaBinaryTransferPropertySetReadSMData) || endOfTransferType == typeof(CaBinaryTransferPropertySetReadMapVector)
+                     || endOfTransferType == typeof(CaBinaryTransferPropertySetReadRefData) || endOfTransferType == typeof(CaBinaryTransferPropertySetWriteMapVector))
+                job.SetEndTask(new DecoratorCurveEndOfTransferCDI(_busDecorator));
             else
             {
                 // Any property-set type not listed here has no end-of-transfer step for this

@@ -40,8 +40,7 @@ namespace SydeTor.BO
         private readonly List<EnvelopeCurveServer> _Servers = new List<EnvelopeCurveServer>();
         private System.Threading.Timer _CyclicTimer;
         private Guid _RunningTransaction = Guid.Empty;
-        private Action<CoDIAException> _RunningCompletion;
-        private CaTransactionIdTag _RunningTag;
+        private Action<CoDIAException, IEnumerable<CaBinaryTransferResultData>> _RunningCompletion;
 
         public EnvelopeCurveBusinessObject(IResourceManager resourceManager)
         {
@@ -108,33 +107,76 @@ namespace SydeTor.BO
 
         #region reading and writing the device's curves
 
-        /// <summary>Reads the selected curves (envelope curve, map) once into a new record; completed is called with the result.</summary>
+        /// <summary>
+        /// The arguments of the transfers for the adapter: the device's curve block and its commands (CDI long address block 201,
+        /// instance 1, array 0; 1 prepare, 2 status, 4 frame, 5 end, 6 write) and the transaction id of each kind of transfer.
+        /// </summary>
+        private static Hashtable Arguments()
+        {
+            return new Hashtable
+            {
+                { "cdiLongAddressBlockID", (ushort)201 }, { "cdiLongAddressInstance", (byte)1 }, { "cdiLongAddressArrayID", (byte)0 },
+                { "prepareCommand", (byte)1 }, { "statusCommand", (byte)2 }, { "transferCommand", (byte)4 }, { "dataTransferred", (byte)5 },
+                { "writeCommand", (byte)6 }, { "nextJobDelayMS", (uint)0 },
+                { "TransactionIdReadSMData", (byte)1 }, { "TransactionIdReadMapVector", (byte)2 }, { "TransactionIdWriteMapVector", (byte)3 },
+                { "TransactionIdReadRefCurve", (byte)4 }, { "TransactionIdEndOfTransfer", (byte)0 }
+            };
+        }
+
+        private static CaBinaryTransferRequestData Request(CaBinaryTransferRequestData request, CaBinaryTransferPropertySet propertySet)
+        {
+            request.Arguments = Arguments();
+            request.Add(propertySet);
+            return request;
+        }
+
+        /// <summary>Reads the selected curves once (the envelope curve, then the map) into a new record; completed is called with the result.</summary>
         public void ReadCurves(Action<CoDIAException> completed)
         {
-            CaBinaryTransferRequestDataRead request = new CaBinaryTransferRequestDataRead();
-            foreach (BoReadSettingsCurve curve in ReadSettings.Curves.Where(c => c._Selected))
+            bool envelope = ReadSettings.Curves.Any(c => c._Selected && c._CurveId == EnvelopeCurveId);
+            bool map = ReadSettings.Curves.Any(c => c._Selected && c._CurveId == MapCurveId);
+            CaBinaryTransferPropertySetReadSMData curve = new CaBinaryTransferPropertySetReadSMData();
+            curve.ItemId = EnvelopeCurveItem;
+            curve.Uncompressed = ReadSettings.Uncompressed;
+            curve.Resolution = ReadSettings.Resolution;
+            if (ReadSettings.ReadRangeValid) { curve.XMin = ReadSettings.ReadRangeLower; curve.XMax = ReadSettings.ReadRangeUpper; }
+            List<CaBinaryTransferResultData> read = new List<CaBinaryTransferResultData>();
+            Notify(s => s.ReadSequenceStarted());
+            Action<CoDIAException> done = delegate(CoDIAException error)
             {
-                if (curve._CurveId == EnvelopeCurveId)
+                BoReadCurvesCompletionInfo info = error.IsSuccess() ? Store(CaTransactionIdTag.ReadSMData, read) : new BoReadCurvesCompletionInfo(error);
+                Notify(s => s.ReadCurvesCompleted(info));
+                Notify(s => s.ReadSequenceEnded());
+                completed(error);
+            };
+            Action readMap = delegate
+            {
+                if (!map) { done(CoDIAException.Success); return; }
+                Transfer(Request(new CaBinaryTransferRequestDataRead(), new CaBinaryTransferPropertySetReadMapVector()), delegate(CoDIAException error, IEnumerable<CaBinaryTransferResultData> results)
                 {
-                    CaBinaryTransferPropertySetReadSMData envelope = new CaBinaryTransferPropertySetReadSMData();
-                    envelope.ItemId = EnvelopeCurveItem;
-                    envelope.Uncompressed = ReadSettings.Uncompressed;
-                    envelope.Resolution = ReadSettings.Resolution;
-                    if (ReadSettings.ReadRangeValid) { envelope.XMin = ReadSettings.ReadRangeLower; envelope.XMax = ReadSettings.ReadRangeUpper; }
-                    request.Add(envelope);
-                }
-                else if (curve._CurveId == MapCurveId)
-                    request.Add(new CaBinaryTransferPropertySetReadMapVector());
-            }
-            Transfer(request, CaTransactionIdTag.ReadSMData, completed);
+                    if (results != null) read.AddRange(results);
+                    done(error);
+                });
+            };
+            if (!envelope) { readMap(); return; }
+            Transfer(Request(new CaBinaryTransferRequestDataRead(), curve), delegate(CoDIAException error, IEnumerable<CaBinaryTransferResultData> results)
+            {
+                if (results != null) read.AddRange(results);
+                if (error.IsSuccess()) readMap(); else done(error);
+            });
         }
 
         /// <summary>Reads the reference curve the device holds into the special record "crvRef".</summary>
         public void ReadReferenceCurve(Action<CoDIAException> completed)
         {
-            CaBinaryTransferRequestDataRead request = new CaBinaryTransferRequestDataRead();
-            request.Add(new CaBinaryTransferPropertySetReadRefData());
-            Transfer(request, CaTransactionIdTag.ReadRefCurve, completed);
+            Notify(s => s.ReadSequenceStarted());
+            Transfer(Request(new CaBinaryTransferRequestDataRead(), new CaBinaryTransferPropertySetReadRefData()), delegate(CoDIAException error, IEnumerable<CaBinaryTransferResultData> results)
+            {
+                BoReadCurvesCompletionInfo info = error.IsSuccess() ? Store(CaTransactionIdTag.ReadRefCurve, results) : new BoReadCurvesCompletionInfo(error);
+                Notify(s => s.ReadCurvesCompleted(info));
+                Notify(s => s.ReadSequenceEnded());
+                completed(error);
+            });
         }
 
         /// <summary>Writes the special curve (the edited map) to the device.</summary>
@@ -147,7 +189,7 @@ namespace SydeTor.BO
                 completed(new CoDIAException(ExceptionClassification.Recoverable, "There is no curve " + curveId + " to write"));
                 return;
             }
-            CaCurve deviceCurve = new CaCurve(CaCurveDataType.Float, (uint)curve.Points1.Count, (uint)curve.Points1.Count * 4, true);
+            CaCurveXY deviceCurve = new CaCurveXY(curve.Points1.Count);
             for (int i = 0; i < curve.Points1.Count; i++)
             {
                 PointF point = (PointF)curve.Points1[i];
@@ -158,10 +200,8 @@ namespace SydeTor.BO
             deviceCurve.Quality = CaCurveQuality.Valid;
             CaBinaryTransferPropertySetWriteMapVector write = new CaBinaryTransferPropertySetWriteMapVector();
             write.Curve = deviceCurve;
-            CaBinaryTransferRequestDataWrite request = new CaBinaryTransferRequestDataWrite();
-            request.Add(write);
             Notify(s => s.WriteSequenceStarted());
-            Transfer(request, CaTransactionIdTag.WriteMapVector, delegate(CoDIAException error)
+            Transfer(Request(new CaBinaryTransferRequestDataWrite(), write), delegate(CoDIAException error, IEnumerable<CaBinaryTransferResultData> results)
             {
                 if (error.IsSuccess()) DataSet.Modified = true;
                 Notify(s => s.WriteCurvesCompleted(error.IsSuccess() ? new BoWriteCurvesCompletionInfo(new Hashtable { { curveId, error } }) : new BoWriteCurvesCompletionInfo(error)));
@@ -174,11 +214,14 @@ namespace SydeTor.BO
         public void StartCyclicRead(Action<CoDIAException> firstRead)
         {
             bool first = true;
+            bool reading = false;
             _CyclicTimer = new System.Threading.Timer(delegate
             {
-                if (_RunningTransaction != Guid.Empty || _CyclicTimer == null) return;
+                if (reading || _CyclicTimer == null) return;
+                reading = true;
                 ReadCurves(delegate(CoDIAException error)
                 {
+                    reading = false;
                     if (first) { first = false; firstRead(error); }
                     if (!error.IsSuccess()) StopCyclicRead();
                 });
@@ -194,23 +237,21 @@ namespace SydeTor.BO
                 BinaryTransactionConsumer.CancelBinaryTransaction(_RunningTransaction, delegate { });
         }
 
-        private void Transfer(CaBinaryTransferRequestData request, CaTransactionIdTag tag, Action<CoDIAException> completed)
+        private void Transfer(CaBinaryTransferRequestData request, Action<CoDIAException, IEnumerable<CaBinaryTransferResultData>> completed)
         {
             if (BinaryTransactionServer == null || BinaryTransactionConsumer == null)
             {
-                completed(new CoDIAException(ExceptionClassification.Recoverable, "No communication adapter reaches the device"));
+                completed(new CoDIAException(ExceptionClassification.Recoverable, "No communication adapter reaches the device"), null);
                 return;
             }
             if (_RunningTransaction != Guid.Empty)
             {
-                completed(new CoDIAException(ExceptionClassification.Recoverable, "A transfer with the device is running"));
+                completed(new CoDIAException(ExceptionClassification.Recoverable, "A transfer with the device is running"), null);
                 return;
             }
             Guid invokeId = Guid.NewGuid();
             _RunningTransaction = invokeId;
             _RunningCompletion = completed;
-            _RunningTag = tag;
-            if (tag != CaTransactionIdTag.WriteMapVector) Notify(s => s.ReadSequenceStarted());
             BinaryTransactionConsumer.StartBinaryTransaction(invokeId, request, delegate(Guid id, CoDIAException error)
             {
                 if (!error.IsSuccess()) Finish(id, error, null);
@@ -231,28 +272,18 @@ namespace SydeTor.BO
         private void Finish(Guid invokeId, CoDIAException error, CaBinaryTransferResponseData results)
         {
             if (invokeId != _RunningTransaction) return;
-            Action<CoDIAException> completed = _RunningCompletion;
-            CaTransactionIdTag tag = _RunningTag;
+            Action<CoDIAException, IEnumerable<CaBinaryTransferResultData>> completed = _RunningCompletion;
             _RunningTransaction = Guid.Empty;
             _RunningCompletion = null;
-            if (error.IsSuccess() && results != null)
-            {
-                foreach (CaBinaryTransferResultData result in results)
+            List<CaBinaryTransferResultData> list = results == null ? new List<CaBinaryTransferResultData>() : results.Cast<CaBinaryTransferResultData>().ToList();
+            if (error.IsSuccess())
+                foreach (CaBinaryTransferResultData result in list)
                     if (result.Error != null && !result.Error.IsSuccess()) { error = result.Error; break; }
-            }
-            if (tag != CaTransactionIdTag.WriteMapVector)
-            {
-                BoReadCurvesCompletionInfo info;
-                if (error.IsSuccess()) info = Store(tag, results);
-                else info = new BoReadCurvesCompletionInfo(error);
-                Notify(s => s.ReadCurvesCompleted(info));
-                Notify(s => s.ReadSequenceEnded());
-            }
-            completed(error);
+            completed(error, list);
         }
 
         /// <summary>Makes a record of the curves read: a new sequential record, its map also the special record "crvMap"; the reference curve the special record "crvRef".</summary>
-        private BoReadCurvesCompletionInfo Store(CaTransactionIdTag tag, CaBinaryTransferResponseData results)
+        private BoReadCurvesCompletionInfo Store(CaTransactionIdTag tag, IEnumerable<CaBinaryTransferResultData> results)
         {
             BoRecord record = new BoRecord();
             record.Info.TimeStamp = DateTime.Now;
@@ -261,8 +292,7 @@ namespace SydeTor.BO
             {
                 CaBinaryTransferResultDataRead read = result as CaBinaryTransferResultDataRead;
                 if (read == null || read.Curve == null) continue;
-                string id = result.TransactionIdTag == CaTransactionIdTag.ReadMapVector ? MapCurveId
-                    : result.TransactionIdTag == CaTransactionIdTag.ReadRefCurve ? ReferenceCurveId : EnvelopeCurveId;
+                string id = result is CaBinaryTransferResultDataReadMapVector ? MapCurveId : result is CaBinaryTransferResultDataReadRefData ? ReferenceCurveId : EnvelopeCurveId;
                 record.AddCurve(ToBoCurve(id, read.Curve));
             }
             if (tag == CaTransactionIdTag.ReadRefCurve)
