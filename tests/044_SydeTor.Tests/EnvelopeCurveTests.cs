@@ -53,7 +53,7 @@ public class EnvelopeCurveTests
 	{
 		ModuleConfiguration configuration = ModuleBuilder.ReadConfigurations(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset).Assembly)[0];
 		Dtm = ModuleBuilder.CreateModule(configuration);
-		DeviceStandIn = SimulatedDevice.ForModule(Dtm, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Curves.txt"));
+		DeviceStandIn = SimulatedDevice.ForModule(Dtm, Path.Combine(Path.GetDirectoryName(typeof(EnvelopeCurveTests).Assembly.Location), "Curves.txt"));
 		Dtm.GoOnline(DeviceStandIn);
 		DeviceApplicationModule[] modules = configuration.Functions.Single(f => f.Name == "EC_Dialog").ModuleConfigurations().Select(m => ModuleBuilder.CreateModule(m, Dtm)).ToArray();
 		foreach (DeviceApplicationModule module in modules) module.Activate();

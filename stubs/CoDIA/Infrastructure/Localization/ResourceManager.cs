@@ -1,4 +1,4 @@
-// Stand-in for the resource manager of a CoDIA module (CoDIA framework): the resource files are not shipped, so texts are their inline defaults and images blank placeholders of the requested kind.
+// Stand-in for the resource manager of a CoDIA module (CoDIA framework): the resource files are not shipped, so texts are their inline defaults (a text without one: an embedded resource "ResourceSet.Key" a part ships) and images blank placeholders of the requested kind.
 using System.Collections.Generic;
 using System.Drawing;
 
@@ -10,7 +10,16 @@ namespace CoDIA.Infrastructure.Localization
 
 		public string GetString(LocalizedString localizedString)
 		{
-			return localizedString == null ? string.Empty : localizedString.Text;
+			if (localizedString == null) return string.Empty;
+			// A text with no inline default that a part ships as an embedded resource "ResourceSet.Key" (e.g. a form's bar description).
+			if (string.IsNullOrEmpty(localizedString.DefaultText) && localizedString.ResourceSet != null)
+				foreach (System.Reflection.Assembly assembly in System.AppDomain.CurrentDomain.GetAssemblies())
+				{
+					if (assembly.IsDynamic) continue;
+					using (System.IO.Stream stream = assembly.GetManifestResourceStream(localizedString.ResourceSet + "." + localizedString.Key))
+						if (stream != null) using (System.IO.StreamReader reader = new System.IO.StreamReader(stream)) return reader.ReadToEnd();
+				}
+			return localizedString.Text;
 		}
 
 		public string GetString(string resourceNamespace, string id, string uuid, string defaultText, params object[] args)

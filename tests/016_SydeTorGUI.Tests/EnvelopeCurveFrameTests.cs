@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Frame;
+using SydeTor.GUI.Presentation;
+using SydeTor.GUI.PresentationModel;
+using Xunit;
+
+/// <summary>The envelope curve as the frame opens it: device DTM 005's function EC_Dialog, joined to 044's business object, the HistoROM adapter (039, 012) and the device stand-in holding the curves of Curves.txt.</summary>
+public class EnvelopeCurveFrameTests
+{
+	static readonly string Curves = Path.Combine(Path.GetDirectoryName(typeof(EnvelopeCurveFrameTests).Assembly.Location), "Curves.txt");
+
+	static IEnumerable<Control> All(Control control)
+	{
+		foreach (Control child in control.Controls)
+		{
+			yield return child;
+			foreach (Control grandChild in All(child)) yield return grandChild;
+		}
+	}
+
+	static void WaitFor(Func<bool> condition, int times = 500)
+	{
+		for (int i = 0; i < times && !condition(); i++)
+		{
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(10);
+		}
+	}
+
+	static ComponentDtmWindow Open(DeviceDtmWindow device)
+	{
+		device.Show();
+		device.GoOnline();
+		ComponentDtmWindow window = (ComponentDtmWindow)device.OpenFunction("EC_Dialog");
+		WaitFor(() => false, 100);
+		return window;
+	}
+
+	[Fact]
+	public void TheEnvelopeCurveOpensJoinedToItsBusinessObject()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			if (window.ActivationError != null) File.WriteAllText("/tmp/act.txt", window.ActivationError.ToString());
+			Assert.Null(window.ActivationError);
+			Assert.IsType<EnvelopeCurveModule>(window.Port);
+		}
+	}
+}
