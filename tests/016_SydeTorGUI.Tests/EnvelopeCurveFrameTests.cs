@@ -47,9 +47,12 @@ public class EnvelopeCurveFrameTests
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
 		{
 			ComponentDtmWindow window = Open(device);
-			if (window.ActivationError != null) File.WriteAllText("/tmp/act.txt", window.ActivationError.ToString());
 			Assert.Null(window.ActivationError);
 			Assert.IsType<EnvelopeCurveModule>(window.Port);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			// The form has read the business object's curve set: its curves are described.
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			Assert.Equal(new[] { "crvEnv", "crvMap", "crvRef" }, proxy.BoCurveSetDescDataValue.Value.Curves.Select(c => c.UniqueId).ToArray());
 		}
 	}
 }

@@ -115,6 +115,7 @@ namespace SydeTor.GUI.PresentationModel
         /// </summary>
         public void InvokeCurveSetDescDataReader(int requestId, string curveSetId)
         {
+            _ReadCurveSetId = curveSetId;
             ReadDataObjectsRequest(requestId, new BoCurveSetReferenceValue(curveSetId), "DescriptionAccessPortAlias");
         }
 

@@ -65,6 +65,8 @@ namespace SydeTor.BO
         public BoDisplayConfig DisplayConfig { get; set; }
         public BoCurveSetDescData Description { get; private set; }
         public BoOperationMode OperationMode { get; set; }
+        /// <summary>The state the user interface starts from: undefined until it has read the global information and the curve sets.</summary>
+        public BoOperationState OperationState { get { return BoOperationState.Undefined; } }
         /// <summary>The records the last filter left (all records when none was set).</summary>
         public BoExpression Filter { get; set; }
         /// <summary>The HistoROM adapter's binary transactions (the port's required service), and their client.</summary>

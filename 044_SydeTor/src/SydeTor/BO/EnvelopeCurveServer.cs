@@ -136,7 +136,7 @@ namespace SydeTor.BO
 
         public void GetOperationStateRequest(int requestId)
         {
-            Client<IBoOperationStateClient>().GetOperationStateResponse(requestId, CoDIAException.Success, new BoOperationStateInfo(BoOperationState.Operable, new BoIncidentList()));
+            Client<IBoOperationStateClient>().GetOperationStateResponse(requestId, CoDIAException.Success, new BoOperationStateInfo(_Bo.OperationState, new BoIncidentList()));
         }
 
         public void GetIncidentHistoryRequest(int requestId) { Client<IBoOperationStateClient>().GetIncidentHistoryResponse(requestId, CoDIAException.Success, new BoIncidentList()); }
