@@ -52,6 +52,8 @@ public class EnvelopeCurveFrameTests
 			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
 			// The form has read the business object's curve set: its curves are described.
 			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			// It sees the device DTM's communication through the business object's port.
+			Assert.True(form.UserInteractionProxy.IsCommunicationEnabled);
 			Assert.Equal(new[] { "crvEnv", "crvMap", "crvRef" }, proxy.BoCurveSetDescDataValue.Value.Curves.Select(c => c.UniqueId).ToArray());
 		}
 	}

@@ -4,8 +4,6 @@ using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.I
 using CoDIA.Services.AbstractService;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
-using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
-using PelnoLor.BaseLib.CALTEZO.DataAccess;
 using CoDIA.Services.Application.UserInteraction.ProgressInformationService;
 using PelnoLor.BaseLib.CALTEZO.UserInteraction;
 using PelnoLor.Services.EC.Interfaces;
@@ -42,8 +40,7 @@ namespace SydeTor.BO
 
         private CommAdapterBinaryTransactionConsumer _Consumer;
         private TransparentProgressInformationServer _ProgressInformationServer;
-        private ProxySubscriptionServer _SubscriptionServer;
-        private BaseSubscriptionClient _DeviceModelSubscriptionClient;
+        private readonly EnvelopeCurveSubscriptionServer _SubscriptionServer = new EnvelopeCurveSubscriptionServer();
 
         public EnvelopeCurvePort() : base(false)
         {
@@ -71,19 +68,13 @@ namespace SydeTor.BO
 
         public IBaseSubscriptionServer GetService(IBaseSubscriptionClient client)
         {
-            if (_SubscriptionServer == null) _SubscriptionServer = new ProxySubscriptionServer(this);
-            GetServiceClient(DeviceModelAlias, typeof(IBaseSubscriptionServer));
-            _SubscriptionServer.SetClient(client, _DeviceModelSubscriptionClient);
+            _SubscriptionServer.Client = client;
             return _SubscriptionServer;
         }
 
         public override IAbstractClient GetServiceClient(string portAliasName, Type requestedService)
         {
-            if (requestedService == typeof(IBaseSubscriptionServer))
-            {
-                if (_DeviceModelSubscriptionClient == null) _DeviceModelSubscriptionClient = new BaseSubscriptionClient();
-                return _DeviceModelSubscriptionClient;
-            }
+            if (requestedService == typeof(IBaseSubscriptionServer)) return _SubscriptionServer;
             if (requestedService == typeof(ICaBinaryTransactionServer))
             {
                 if (_Consumer == null)
@@ -104,8 +95,7 @@ namespace SydeTor.BO
             _Consumer.Initialize(server);
             BusinessObject.BinaryTransactionServer = server;
             BusinessObject.BinaryTransactionConsumer = _Consumer;
-            if (_SubscriptionServer == null) _SubscriptionServer = new ProxySubscriptionServer(this);
-            _SubscriptionServer.SetServer(requiredServices.GetService(DeviceModelAlias, typeof(IBaseSubscriptionServer), true) as IBaseSubscriptionServer);
+            _SubscriptionServer.Server = requiredServices.GetService(DeviceModelAlias, typeof(IBaseSubscriptionServer), true) as IBaseSubscriptionServer;
             base.InitializeServicesRequest(requiredServices);
         }
     }
