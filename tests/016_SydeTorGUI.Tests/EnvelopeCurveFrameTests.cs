@@ -54,6 +54,8 @@ public class EnvelopeCurveFrameTests
 			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
 			// It sees the device DTM's communication through the business object's port.
 			Assert.True(form.UserInteractionProxy.IsCommunicationEnabled);
+			// The business object has told it that curves can be read and written.
+			Assert.True(proxy.IsReadingWritingAvailable);
 			Assert.Equal(new[] { "crvEnv", "crvMap", "crvRef" }, proxy.BoCurveSetDescDataValue.Value.Curves.Select(c => c.UniqueId).ToArray());
 		}
 	}

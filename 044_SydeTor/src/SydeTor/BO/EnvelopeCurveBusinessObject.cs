@@ -105,6 +105,13 @@ namespace SydeTor.BO
             foreach (EnvelopeCurveServer server in servers) notification(server);
         }
 
+        /// <summary>Tells the reading and writing clients whether curves can be transferred (the adapter is joined).</summary>
+        public void NotifyAvailability()
+        {
+            bool available = BinaryTransactionServer != null;
+            Notify(s => s.CurveAvailabilityChanged(available));
+        }
+
         #endregion
 
         #region reading and writing the device's curves

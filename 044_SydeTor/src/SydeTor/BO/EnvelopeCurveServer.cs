@@ -330,6 +330,17 @@ namespace SydeTor.BO
                 catch (Exception e) { result = Error(e); values[i] = new ReadResponseData(result, dataReferences[i].ClientReference, null); }
             }
             Client<IDataAccessClient>().ReadDataObjectsResponse(requestId, result, values);
+            // The user interface that has the curve set learns whether curves can be read and written (the adapter is joined).
+            foreach (DataReference reference in dataReferences)
+                if (Path(reference.DataObject)[0] == "CurveSet") _Bo.NotifyAvailability();
+        }
+
+        public void CurveAvailabilityChanged(bool available)
+        {
+            IBoCurveReadingClient reading = Client<IBoCurveReadingClient>();
+            if (reading != null) reading.CurveReadingAvailableChanged(available);
+            IBoCurveWritingClient writing = Client<IBoCurveWritingClient>();
+            if (writing != null) writing.CurveWritingAvailableChanged(available);
         }
 
         public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
