@@ -12,7 +12,7 @@ using Xunit;
 public class LinearizationOnlineTests
 {
 	/// <summary>The device stand-in's start file with the linearization table.</summary>
-	static readonly string Table = Path.Combine(Program.FindRoot(AppDomain.CurrentDomain.BaseDirectory), "stubs", "Device", "LinearizationTable.txt");
+	static readonly string Table = Path.Combine(Program.FindRoot(Path.GetDirectoryName(typeof(LinearizationOnlineTests).Assembly.Location)), "stubs", "Device", "LinearizationTable.txt");
 
 	static IEnumerable<Control> All(Control control)
 	{
@@ -51,6 +51,9 @@ public class LinearizationOnlineTests
 			Assert.Null(window.ActivationError);
 			Assert.IsType<LinearizationOnlineModule>(window.Port);
 			Assert.True(All(window).OfType<CodiaSDKControl>().Single().Visible);
+			// The business object read the table's availability from the device stand-in ("Parameters.LinAvailability" of its start file).
+			WaitFor(() => ((LinearizationOnlineModule)window.Port).IsAvailable);
+			Assert.True(((LinearizationOnlineModule)window.Port).IsAvailable);
 		}
 	}
 }
