@@ -59,4 +59,24 @@ public class EnvelopeCurveFrameTests
 			Assert.Equal(new[] { "crvEnv", "crvMap", "crvRef" }, proxy.BoCurveSetDescDataValue.Value.Curves.Select(c => c.UniqueId).ToArray());
 		}
 	}
+
+	[Fact]
+	public void ReadCurveFromTheFormsModuleMakesARecordOfTheDevicesCurves()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveModule module = (EnvelopeCurveModule)window.Port;
+			CoDIA.Infrastructure.Exceptions.CoDIAException read = null;
+
+			// EC_ReadCurve as the form's "Read Curve" asks it of its module.
+			module.SingleReadCurves(delegate(int requestId, CoDIA.Infrastructure.Exceptions.CoDIAException result, string[] args) { read = result; });
+			WaitFor(() => read != null);
+
+			Assert.NotNull(read);
+			Assert.True(read.IsSuccess());
+			WaitFor(() => module.GetRecordCount() == 1);
+			Assert.Equal(1u, module.GetRecordCount());
+		}
+	}
 }
