@@ -79,4 +79,27 @@ public class EnvelopeCurveFrameTests
 			Assert.Equal(1u, module.GetRecordCount());
 		}
 	}
+
+	[Fact]
+	public void AMapTheDeviceRefusesEndsInTheWritesError()
+	{
+		// The device holds a map reaching beyond its measuring range: written back, it is refused.
+		string start = Path.GetTempFileName();
+		File.WriteAllText(start, "Curve.Envelope=0;10;60 50 40 30 20\nCurve.Map=0;12;10 10 10\n");
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), start))
+		{
+			EnvelopeCurveModule module = (EnvelopeCurveModule)Open(device).Port;
+			CoDIA.Infrastructure.Exceptions.CoDIAException read = null, written = null;
+			module.SingleReadCurves(delegate(int requestId, CoDIA.Infrastructure.Exceptions.CoDIAException result, string[] args) { read = result; });
+			WaitFor(() => read != null);
+
+			// EC_WriteSpecialCurve as the form's "Write map to device" asks it.
+			module.WriteSpecialCurve(delegate(int requestId, CoDIA.Infrastructure.Exceptions.CoDIAException result, string[] args) { written = result; }, "crvMap");
+			WaitFor(() => written != null);
+
+			Assert.True(read.IsSuccess());
+			Assert.NotNull(written);
+			Assert.False(written.IsSuccess());
+		}
+	}
 }
