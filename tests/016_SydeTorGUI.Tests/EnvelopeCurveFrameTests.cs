@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Frame;
+using SydeTor.GUI.Presentation;
+using SydeTor.GUI.PresentationModel;
+using Xunit;
+
+/// <summary>The envelope curve as the frame opens it: device DTM 005's function EC_Dialog, joined to 044's business object, the HistoROM adapter (039, 012) and the device stand-in holding the curves of Curves.txt.</summary>
+public class EnvelopeCurveFrameTests
+{
+	static readonly string Curves = Path.Combine(Path.GetDirectoryName(typeof(EnvelopeCurveFrameTests).Assembly.Location), "Curves.txt");
+
+	static IEnumerable<Control> All(Control control)
+	{
+		foreach (Control child in control.Controls)
+		{
+			yield return child;
+			foreach (Control grandChild in All(child)) yield return grandChild;
+		}
+	}
+
+	static void WaitFor(Func<bool> condition, int times = 500)
+	{
+		for (int i = 0; i < times && !condition(); i++)
+		{
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(10);
+		}
+	}
+
+	static ComponentDtmWindow Open(DeviceDtmWindow device)
+	{
+		device.Show();
+		device.GoOnline();
+		ComponentDtmWindow window = (ComponentDtmWindow)device.OpenFunction("EC_Dialog");
+		WaitFor(() => false, 100);
+		return window;
+	}
+
+	[Fact]
+	public void TheEnvelopeCurveOpensJoinedToItsBusinessObject()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			Assert.Null(window.ActivationError);
+			Assert.IsType<EnvelopeCurveModule>(window.Port);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			// The form has read the business object's curve set: its curves are described.
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			// It sees the device DTM's communication through the business object's port.
+			Assert.True(form.UserInteractionProxy.IsCommunicationEnabled);
+			// The business object has told it that curves can be read and written.
+			Assert.True(proxy.IsReadingWritingAvailable);
+			Assert.Equal(new[] { "crvEnv", "crvMap", "crvRef" }, proxy.BoCurveSetDescDataValue.Value.Curves.Select(c => c.UniqueId).ToArray());
+		}
+	}
+
+	[Fact]
+	public void ReadCurveFromTheFormsModuleMakesARecordOfTheDevicesCurves()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveModule module = (EnvelopeCurveModule)window.Port;
+			CoDIA.Infrastructure.Exceptions.CoDIAException read = null;
+
+			// EC_ReadCurve as the form's "Read Curve" asks it of its module.
+			module.SingleReadCurves(delegate(int requestId, CoDIA.Infrastructure.Exceptions.CoDIAException result, string[] args) { read = result; });
+			WaitFor(() => read != null);
+
+			Assert.NotNull(read);
+			Assert.True(read.IsSuccess());
+			WaitFor(() => module.GetRecordCount() == 1);
+			Assert.Equal(1u, module.GetRecordCount());
+		}
+	}
+
+	[Fact]
+	public void AMapTheDeviceRefusesEndsInTheWritesError()
+	{
+		// The device holds a map reaching beyond its measuring range: written back, it is refused.
+		string start = Path.GetTempFileName();
+		File.WriteAllText(start, "Curve.Envelope=0;10;60 50 40 30 20\nCurve.Map=0;12;10 10 10\n");
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), start))
+		{
+			EnvelopeCurveModule module = (EnvelopeCurveModule)Open(device).Port;
+			CoDIA.Infrastructure.Exceptions.CoDIAException read = null, written = null;
+			module.SingleReadCurves(delegate(int requestId, CoDIA.Infrastructure.Exceptions.CoDIAException result, string[] args) { read = result; });
+			WaitFor(() => read != null);
+
+			// EC_WriteSpecialCurve as the form's "Write map to device" asks it.
+			module.WriteSpecialCurve(delegate(int requestId, CoDIA.Infrastructure.Exceptions.CoDIAException result, string[] args) { written = result; }, "crvMap");
+			WaitFor(() => written != null);
+
+			Assert.True(read.IsSuccess());
+			Assert.NotNull(written);
+			Assert.False(written.IsSuccess());
+		}
+	}
+}
