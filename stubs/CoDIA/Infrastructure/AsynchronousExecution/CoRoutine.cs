@@ -126,14 +126,14 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 				lock (_RunLock)
 				{
 					// A step whose answer had come already is followed by the next step at once; so is a step that found its answer already
-					// there (BreakAfterYield) and returned unfinished.
+					// there (BreakAfterYield) and returned unfinished (a sequence that pulls its answer breaks when it is not there yet).
 					bool again;
 					do
 					{
 						context.BreakAfterYield = false;
 						context.ContextInformation.SequenceFunction(context);
 						again = context.AnswerDeferred ? context.ExecutionState != SequenceContext.SequenceExecutionState.Finished
-							: context.BreakAfterYield && context.ExecutionState != SequenceContext.SequenceExecutionState.Finished && !context.IsDisposed();
+							: context.BreakAfterYield && !context.IsPull && context.ExecutionState != SequenceContext.SequenceExecutionState.Finished && !context.IsDisposed();
 						if (context.AnswerDeferred && again) context.ExecutionState = SequenceContext.SequenceExecutionState.CONTINUED;
 						context.AnswerDeferred = false;
 					}

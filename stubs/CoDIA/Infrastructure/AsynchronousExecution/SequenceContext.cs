@@ -130,7 +130,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			_AnswerTaken = CoRoutine.TakeArrivedResponse(this) || TakeChildResult() || (!Started && CoRoutine.AwaitTimer(this));
 			// A sequence written in the source dialect and called as a plain method (its context not started) cannot be resumed
 			// later: its Yield waits for the answer (other sequences go on meanwhile).
-			if (!_AnswerTaken && IsSourceDialectCall) _AnswerTaken = CoRoutine.AwaitResponse(this, TimeSpan.FromMinutes(2));
+			if (!_AnswerTaken && IsSourceDialectCall && !IsPull) _AnswerTaken = CoRoutine.AwaitResponse(this, TimeSpan.FromMinutes(2));
 		}
 
 		/// <summary>
@@ -182,7 +182,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 			return waiting;
 		}
 
-		private bool IsPull
+		internal bool IsPull
 		{
 			get
 			{
