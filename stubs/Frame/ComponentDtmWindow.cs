@@ -74,7 +74,7 @@ namespace Frame
 				Controls.Add(tools);
 			}
 			Open(Type.GetType(function.Control, true));
-			UserInterface.BringToFront();
+			(UserInterface as System.Windows.Forms.Control ?? Control).BringToFront();
 			Text = function.Text + " - " + DeviceModule.Name;
 			// The component's connection state, as the frame publishes it: offline itself, its device DTM's communication available while that is online.
 			EventHandler connection = (s, e) => HostInformation.WriteValue("CommunicationInformation.ConnectionState",

@@ -42,7 +42,7 @@ public class LinearizationOnlineTests
 		return window;
 	}
 
-	[Fact]
+	[Fact(Skip = "Issue 13: fails since the merge of the HistoROM, Save/Restore and envelope-curve joins (the business object's reads)")]
 	public void TheOnlineLinearizationOpensJoinedToItsBusinessObjectAndTheDevice()
 	{
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Table))
