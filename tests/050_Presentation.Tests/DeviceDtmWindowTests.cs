@@ -108,10 +108,11 @@ public class DeviceDtmWindowTests
 			// The root's submenus are the tree's nodes; its page (the device image page) is no node.
 			Assert.Equal(new[] { "Display/operation", "Setup", "Diagnostics", "Expert" }, Expand(tree, tree.Nodes[0]));
 
-			// Online the root's diagnostic page holds the status menus, which have no label: their groups have no caption.
+			// Online the root's diagnostic page holds the status menus, which have no label: their groups have no caption, their headings are texts.
 			window.GoOnline();
-			WaitFor(() => All(window).Any(c => c is EddMenuGroupBox));
+			WaitFor(() => All(window).Count(c => c is EddMenuGroupBox) == 5 && All(window).OfType<EddMenuGroupBox>().All(g => All(g).Any(c => c is EddStaticText)));
 			Assert.All(All(window).OfType<EddMenuGroupBox>(), g => Assert.Equal("", g.Text));
+			Assert.Equal("Failure (F)", All(All(window).OfType<EddMenuGroupBox>().ElementAt(1)).OfType<EddStaticText>().Single().Text);
 		}
 	}
 

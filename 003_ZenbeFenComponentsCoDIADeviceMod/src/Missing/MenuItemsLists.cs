@@ -2,11 +2,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 {
     using global::CoDIA.Extension.EDDDataTypes.ListItem;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
+    using global::CoDIA.Infrastructure.Localization;
 
     // Menu item lists that the first commit names but lacks (see README). The identification
     // area, root and diagnostic pages have the layout of the same lists of the sibling PROFIBUS
     // model PA_11_1563_0101_5x2B, with this model's menus, images and parameters; the Online_
-    // pages list what their declared Offline_ twins list.
+    // pages list what their declared Offline_ twins list. The status pages' headings (006's layout, which 004 gives as
+    // its menus' labels) are this model's event category labels.
 
     internal class OnlineIdentificationAreaMenuItemsList : IEDDMenuItemsListProvider
     {
@@ -101,9 +103,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     {
         public MenuListItem[] GetList()
         {
-            var items = new MenuListItem[2];
+            var items = new MenuListItem[3];
             items[0] = new ImageMenuListItem("FMCS_Ok_DiagnosticImage");
             items[1] = new ColumnbreakMenuListItem(0);
+            items[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "OK_UpperCase", "5c274a6d-3207-dfc0-d9b8-94d3d8ecbae7", "OK", "OK"));
             return items;
         }
     }
@@ -112,19 +115,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     {
         public MenuListItem[] GetList()
         {
-            var items = new MenuListItem[12];
+            var items = new MenuListItem[13];
             items[0] = new ImageMenuListItem("FMCS_Failure_DiagnosticImage");
             items[1] = new ColumnbreakMenuListItem(0);
-            items[2] = new ParameterMenuListItem("Failure_DiagListItem1Union_Local");
-            items[3] = new ParameterMenuListItem("Failure_DiagListItem1Union_Local_MI");
-            items[4] = new ParameterMenuListItem("Failure_DiagListItem2Union_Local");
-            items[5] = new ParameterMenuListItem("Failure_DiagListItem2Union_Local_MI");
-            items[6] = new ParameterMenuListItem("Failure_DiagListItem3Union_Local");
-            items[7] = new ParameterMenuListItem("Failure_DiagListItem3Union_Local_MI");
-            items[8] = new ParameterMenuListItem("Failure_DiagListItem4Union_Local");
-            items[9] = new ParameterMenuListItem("Failure_DiagListItem4Union_Local_MI");
-            items[10] = new ParameterMenuListItem("Failure_DiagListItem5Union_Local");
-            items[11] = new ParameterMenuListItem("Failure_DiagListItem5Union_Local_MI");
+            items[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "Failure", "5f564ef9-c4f8-dac7-efdb-aed3c9ddb3ee", "Failure (F)", "Failure"));
+            items[3] = new ParameterMenuListItem("Failure_DiagListItem1Union_Local");
+            items[4] = new ParameterMenuListItem("Failure_DiagListItem1Union_Local_MI");
+            items[5] = new ParameterMenuListItem("Failure_DiagListItem2Union_Local");
+            items[6] = new ParameterMenuListItem("Failure_DiagListItem2Union_Local_MI");
+            items[7] = new ParameterMenuListItem("Failure_DiagListItem3Union_Local");
+            items[8] = new ParameterMenuListItem("Failure_DiagListItem3Union_Local_MI");
+            items[9] = new ParameterMenuListItem("Failure_DiagListItem4Union_Local");
+            items[10] = new ParameterMenuListItem("Failure_DiagListItem4Union_Local_MI");
+            items[11] = new ParameterMenuListItem("Failure_DiagListItem5Union_Local");
+            items[12] = new ParameterMenuListItem("Failure_DiagListItem5Union_Local_MI");
             return items;
         }
     }
@@ -133,19 +137,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     {
         public MenuListItem[] GetList()
         {
-            var items = new MenuListItem[12];
+            var items = new MenuListItem[13];
             items[0] = new ImageMenuListItem("FMCS_Check_DiagnosticImage");
             items[1] = new ColumnbreakMenuListItem(0);
-            items[2] = new ParameterMenuListItem("Check_DiagListItem1Union_Local");
-            items[3] = new ParameterMenuListItem("Check_DiagListItem1Union_Local_MI");
-            items[4] = new ParameterMenuListItem("Check_DiagListItem2Union_Local");
-            items[5] = new ParameterMenuListItem("Check_DiagListItem2Union_Local_MI");
-            items[6] = new ParameterMenuListItem("Check_DiagListItem3Union_Local");
-            items[7] = new ParameterMenuListItem("Check_DiagListItem3Union_Local_MI");
-            items[8] = new ParameterMenuListItem("Check_DiagListItem4Union_Local");
-            items[9] = new ParameterMenuListItem("Check_DiagListItem4Union_Local_MI");
-            items[10] = new ParameterMenuListItem("Check_DiagListItem5Union_Local");
-            items[11] = new ParameterMenuListItem("Check_DiagListItem5Union_Local_MI");
+            items[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "FunctionCheck", "59522c62-2763-42be-e5c8-8fe9f1dfbeeb", "Function check (C)", "Check"));
+            items[3] = new ParameterMenuListItem("Check_DiagListItem1Union_Local");
+            items[4] = new ParameterMenuListItem("Check_DiagListItem1Union_Local_MI");
+            items[5] = new ParameterMenuListItem("Check_DiagListItem2Union_Local");
+            items[6] = new ParameterMenuListItem("Check_DiagListItem2Union_Local_MI");
+            items[7] = new ParameterMenuListItem("Check_DiagListItem3Union_Local");
+            items[8] = new ParameterMenuListItem("Check_DiagListItem3Union_Local_MI");
+            items[9] = new ParameterMenuListItem("Check_DiagListItem4Union_Local");
+            items[10] = new ParameterMenuListItem("Check_DiagListItem4Union_Local_MI");
+            items[11] = new ParameterMenuListItem("Check_DiagListItem5Union_Local");
+            items[12] = new ParameterMenuListItem("Check_DiagListItem5Union_Local_MI");
             return items;
         }
     }
@@ -154,19 +159,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     {
         public MenuListItem[] GetList()
         {
-            var items = new MenuListItem[12];
+            var items = new MenuListItem[13];
             items[0] = new ImageMenuListItem("FMCS_Out_Of_Specification_DiagnosticImage");
             items[1] = new ColumnbreakMenuListItem(0);
-            items[2] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem1Union_Local");
-            items[3] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem1Union_Local_MI");
-            items[4] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem2Union_Local");
-            items[5] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem2Union_Local_MI");
-            items[6] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem3Union_Local");
-            items[7] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem3Union_Local_MI");
-            items[8] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem4Union_Local");
-            items[9] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem4Union_Local_MI");
-            items[10] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem5Union_Local");
-            items[11] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem5Union_Local_MI");
+            items[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "EventOutOfSpecification", "b398cdc8-a0e4-ab59-ba83-9cb7a5c9253b", "Out of specification (S)", "Out_Of_Specification"));
+            items[3] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem1Union_Local");
+            items[4] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem1Union_Local_MI");
+            items[5] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem2Union_Local");
+            items[6] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem2Union_Local_MI");
+            items[7] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem3Union_Local");
+            items[8] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem3Union_Local_MI");
+            items[9] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem4Union_Local");
+            items[10] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem4Union_Local_MI");
+            items[11] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem5Union_Local");
+            items[12] = new ParameterMenuListItem("Out_Of_Specification_DiagListItem5Union_Local_MI");
             return items;
         }
     }
@@ -175,19 +181,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
     {
         public MenuListItem[] GetList()
         {
-            var items = new MenuListItem[12];
+            var items = new MenuListItem[13];
             items[0] = new ImageMenuListItem("FMCS_Maintenance_DiagnosticImage");
             items[1] = new ColumnbreakMenuListItem(0);
-            items[2] = new ParameterMenuListItem("Maintenance_DiagListItem1Union_Local");
-            items[3] = new ParameterMenuListItem("Maintenance_DiagListItem1Union_Local_MI");
-            items[4] = new ParameterMenuListItem("Maintenance_DiagListItem2Union_Local");
-            items[5] = new ParameterMenuListItem("Maintenance_DiagListItem2Union_Local_MI");
-            items[6] = new ParameterMenuListItem("Maintenance_DiagListItem3Union_Local");
-            items[7] = new ParameterMenuListItem("Maintenance_DiagListItem3Union_Local_MI");
-            items[8] = new ParameterMenuListItem("Maintenance_DiagListItem4Union_Local");
-            items[9] = new ParameterMenuListItem("Maintenance_DiagListItem4Union_Local_MI");
-            items[10] = new ParameterMenuListItem("Maintenance_DiagListItem5Union_Local");
-            items[11] = new ParameterMenuListItem("Maintenance_DiagListItem5Union_Local_MI");
+            items[2] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MaintenanceRequired", "a9aab668-405e-492b-5d32-1d285751254b", "Maintenance required (M)", "Maintenance"));
+            items[3] = new ParameterMenuListItem("Maintenance_DiagListItem1Union_Local");
+            items[4] = new ParameterMenuListItem("Maintenance_DiagListItem1Union_Local_MI");
+            items[5] = new ParameterMenuListItem("Maintenance_DiagListItem2Union_Local");
+            items[6] = new ParameterMenuListItem("Maintenance_DiagListItem2Union_Local_MI");
+            items[7] = new ParameterMenuListItem("Maintenance_DiagListItem3Union_Local");
+            items[8] = new ParameterMenuListItem("Maintenance_DiagListItem3Union_Local_MI");
+            items[9] = new ParameterMenuListItem("Maintenance_DiagListItem4Union_Local");
+            items[10] = new ParameterMenuListItem("Maintenance_DiagListItem4Union_Local_MI");
+            items[11] = new ParameterMenuListItem("Maintenance_DiagListItem5Union_Local");
+            items[12] = new ParameterMenuListItem("Maintenance_DiagListItem5Union_Local_MI");
             return items;
         }
     }
