@@ -60,7 +60,7 @@ public class EnvelopeCurveFrameTests
 		}
 	}
 
-	[Fact(Skip = "Issue 14: since the CDI device DTMs go online through the CDI adapter 034, 012's curve transfer gets its answer as another array type and fails")]
+	[Fact]
 	public void ReadCurveFromTheFormsModuleMakesARecordOfTheDevicesCurves()
 	{
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
@@ -80,7 +80,7 @@ public class EnvelopeCurveFrameTests
 		}
 	}
 
-	[Fact(Skip = "Issue 14: since the CDI device DTMs go online through the CDI adapter 034, 012's curve transfer gets its answer as another array type and fails")]
+	[Fact]
 	public void AMapTheDeviceRefusesEndsInTheWritesError()
 	{
 		// The device holds a map reaching beyond its measuring range: written back, it is refused.

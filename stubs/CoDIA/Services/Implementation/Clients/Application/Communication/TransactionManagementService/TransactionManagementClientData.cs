@@ -16,7 +16,7 @@ namespace CoDIA.Services.Implementation.Clients.Application.Communication.Transa
 			public readonly TransactionResponseBase[] TransactionResponses;
 
 			public ExecuteTransactionsResponse(int requestId, CoDIAException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses)
-				: base(requestId, result)
+				: base(requestId, result, transactionResponses)
 			{
 				Handle = handle;
 				TransactionResponses = transactionResponses;
