@@ -35,7 +35,7 @@ namespace UploadDownloadManagerGui
     /// <summary>
     /// User control for Save/Restore interface
     /// </summary>
-    public partial class SaveRestoreControl : XtraUserControl, IGuiControl
+    public partial class SaveRestoreControl : XtraUserControl, IGuiControl, IGuiInteractionClient
     {
         internal struct DownloadOptionList
         {
@@ -319,7 +319,7 @@ namespace UploadDownloadManagerGui
 
                     case InfoTextClassification.Warning:
                         txt_Information.ErrorText = txt_Information.Text;
-                        txt_Information.ErrorIcon = new Icon(Assembly.GetExecutingAssembly().GetManifestResourceStream("UploadDownloadManagerGui.warning.ico"));
+                        txt_Information.ErrorIcon = new Icon(Assembly.GetExecutingAssembly().GetManifestResourceStream("UploadDownloadManagerGui.warning.ico")).ToBitmap();
                         txt_Information.Properties.Appearance.ForeColor = SystemColors.ControlText;
                         break;
 
@@ -1887,7 +1887,7 @@ namespace UploadDownloadManagerGui
 
                     // Splits at the last backslash. The file name takes everything after it, and
                     // the directory everything before it.
-                    int index = filepath.LastIndexOf("\\");
+                    int index = filepath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 
                     _Controller.Dataset.Constant.FileName_Save = filepath.Substring(index + 1);
                     _Controller.Dataset.Constant.DirectoryName_Save = filepath.Substring(0, index);
@@ -1948,7 +1948,7 @@ namespace UploadDownloadManagerGui
 
                     txt_FilePath_Restore.Text = filepath;
 
-                    int index = filepath.LastIndexOf("\\");
+                    int index = filepath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
 
                     // store to data set
                     _Controller.Dataset.Constant.FileName_Restore = filepath.Substring(index);

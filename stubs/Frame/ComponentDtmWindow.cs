@@ -199,14 +199,15 @@ namespace Frame
 			if (!typeof(CodiaDtmUserInterfaceBase).IsAssignableFrom(controlType)) { OpenControl(controlType, portType); return; }
 			ControlPort = (CodiaControlPort)Activator.CreateInstance(portType);
 			ControlPort.ModuleName = Text;
-			RequiredServices services = new RequiredServices();
+			RequiredServices services = new RequiredServices { PortInitializationData = new GUIFunctionInitializationData(new FunctionHandle(Function == null ? Text : Function.Name)) };
 			Dictionary<string, DevicePortServer> devicePorts = new Dictionary<string, DevicePortServer>();
 			// An alias that requires the transaction service is bound first (as the device DTM's data port), whatever else it requires; then an alias
 			// whose service one of the function's modules provides is bound to that module.
 			foreach (RequiredServiceAttribute required in portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true).Cast<RequiredServiceAttribute>()
 				.OrderBy(r => r.ServerInterface == typeof(ITransactionManagementServer) ? 0 : FunctionModules.SelectMany(m => m.Ports).Any(p => r.ServerInterface.IsInstanceOfType(p)) ? 1 : 2))
 			{
-				if (services[required.Alias] != null) continue;
+				// An alias bound already is bound again only for another service of it that one of the function's modules provides (each its own server).
+				if (services[required.Alias] != null && (required.ServerInterface.IsInstanceOfType(services[required.Alias]) || !FunctionModules.SelectMany(m => m.Ports).Any(p => Provides(p, required.ServerInterface)))) continue;
 				// A component working on the device's transactions belongs to a device DTM: the alias is that DTM's data port.
 				if (required.ServerInterface == typeof(ITransactionManagementServer) && (DeviceModule != null || _DeviceDataset != null))
 				{
@@ -231,7 +232,7 @@ namespace Frame
 				// A service one of the component's own modules provides is that module's port (or what the port gives the control port's client).
 				AbstractPort provider = FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => required.ServerInterface.IsInstanceOfType(p))
 					?? FunctionModules.SelectMany(m => m.Ports).FirstOrDefault(p => Provides(p, required.ServerInterface));
-				if (provider != null) services.Add(required.Alias, FunctionManaged(ServiceOf(provider, required.ServerInterface, ControlPort.GetServiceClient(required.Alias, required.ServerInterface))));
+				if (provider != null) services.Add(required.Alias, required.ServerInterface, FunctionManaged(ServiceOf(provider, required.ServerInterface, ControlPort.GetServiceClient(required.Alias, required.ServerInterface))));
 				else if (required.ServerInterface.IsInstanceOfType(HostInformation))
 					services.Add(required.Alias, HostInformation);
 			}

@@ -20,5 +20,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		/// eCached: reads the values cached in the DTM.
 		/// </summary>
 		eCached,
+		/// <summary>DataAccess: reads and writes through the DTM's data access (the Save/Restore wizard's port).</summary>
+		DataAccess,
 	}
 }

@@ -1,21 +1,21 @@
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.DesignByContract;
-using CoDIA.Basic.Types;
-using CoDIA.Frameworks.Reflection.AssemblyBased;
+//using CoDIA.Basic.Types;
+//using CoDIA.Frameworks.Reflection.AssemblyBased;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
-using CoDIA.Services.Device.DataAccess.BackupDataAccessService;
-using CoDIA.Basic.AsynchronousExecution;
+//using CoDIA.Services.Device.DataAccess.BackupDataAccessService;
+//using CoDIA.Basic.AsynchronousExecution;
 
 using ZenbeFen.Frameworks.GenericUI;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer;
 
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
-using ZenbeFen.Frameworks.GenericUI.DtmBridge.DataDictionary;
-using CoDIA.Infrastructure.TransactionHandling;
+//using ZenbeFen.Frameworks.GenericUI.DtmBridge.DataDictionary;
+//using CoDIA.Infrastructure.TransactionHandling;
 
 namespace UploadDownloadManagerGui.UserInterface
 {

@@ -6,7 +6,7 @@ using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA;
-using ZenbeFen.Frameworks.GenericUI.DtmBridge.DataDictionary;
+//using ZenbeFen.Frameworks.GenericUI.DtmBridge.DataDictionary;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 
 namespace UploadDownloadManagerGui.UserInterface
@@ -15,7 +15,7 @@ namespace UploadDownloadManagerGui.UserInterface
     /// Class, which controls the visibility of the Save and Restore buttons according to the DownloadPersistence method
     /// </summary>
     /// 
-    public class SaveRestoreController
+    public partial class SaveRestoreController
     {
         // Backup Data Access Service, it is needed for the start of the enumeration
         private IBaseSubscriptionServer _backupDataAccessService;
@@ -75,15 +75,11 @@ namespace UploadDownloadManagerGui.UserInterface
         /// 
         public void Sequence_ActivatePort(object sender, int requestIdentifier)
         {
-            // Starts the activation without blocking. requestIdentifier is not used here; the
-            // reply goes out later through Sequence_EndActivatePort with the callback value.
-            CoDIA.Basic.AsynchronousExecution.AsynchronousOperation asynOperation = new CoDIA.Basic.AsynchronousExecution.AsynchronousOperation("", _functionExecutionService.Sequence_BeginActivatePort(this));
-            // Both handlers are attached before StartAsynchronel, so neither can miss the
-            // completion. The pre-end handler only logs, and the post-end handler finishes the
-            // activation.
-            asynOperation.PreEndHandler += Sequence_AfterActivatePort;
-            asynOperation.PostEndHandler += Sequence_ActivationAfterGetFunctionReference;
-            asynOperation.StartAsynchronel();                        
+            // The function execution service here needs no activation of its own (no asynchronous
+            // operation): its pre-end step (it only logs) and post-end step (it finishes the
+            // activation, answering the port's activation request) follow at once.
+            Sequence_AfterActivatePort(this, System.EventArgs.Empty);
+            Sequence_ActivationAfterGetFunctionReference(this, requestIdentifier);
         }
 
         /// <summary>
@@ -94,10 +90,10 @@ namespace UploadDownloadManagerGui.UserInterface
         /// 
         public void Sequence_ActivationAfterGetFunctionReference(object sender, object callbackValue)
         {
-            // Shortcuts are mapped before EndActivatePort, so by the time the service reports the
-            // port active, the loaded device functions are reachable through their shortcuts.
-            _dtmBridge.MapAllShortcuts();           
-            _functionExecutionService.Sequence_EndActivatePort(callbackValue);
+            // (The bridge here has no shortcuts of device functions to map.) The business object's
+            // values are subscribed, then the port's activation is answered.
+            Sequence_SubscribeData();
+            CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence((int)callbackValue);
         }
 
         /// <summary>
@@ -107,10 +103,10 @@ namespace UploadDownloadManagerGui.UserInterface
         /// <param name="requestIdentifier">The request identifier for responding the port deactivation</param>        
         public void Sequence_DeactivatePort(object sender, int requestIdentifier)
         {
-            // The service is deactivated first, then the mappings made at activation are cleared,
-            // so a later activation starts from an empty map. requestIdentifier is not used.
-            _functionExecutionService.Sequence_DeactivatePort(this);
-            _dtmBridge.DataManager.ClearAllShortcutMappings();
+            // The subscription of the business object's values ends, the control is told, and the
+            // port's deactivation is answered (no shortcut mappings were made).
+            Sequence_UnsubscribeData();
+            CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.ContinueSequence(requestIdentifier);
         }
 
 
@@ -118,7 +114,7 @@ namespace UploadDownloadManagerGui.UserInterface
         /// <summary>
         /// Pre-end step of the activation; it only logs and answers nothing.
         /// </summary>
-        public void Sequence_AfterActivatePort(object sender, ICoDIAEndResponseEventArgs eventArgs)
+        public void Sequence_AfterActivatePort(object sender, System.EventArgs eventArgs)
         {
             Log.Debug(this, "Function Execution Server: Data Access Service is activated");
         }

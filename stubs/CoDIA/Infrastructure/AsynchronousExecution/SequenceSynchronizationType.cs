@@ -48,6 +48,7 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		SyncAsync,
 		SynchronousExecution,
 		Unsynchronized,
-		UseSequentialSynchronization
+		UseSequentialSynchronization,
+		GUIThreadOnly
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using CoDIA.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -8,6 +9,10 @@ using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.AbstractService;
 using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
+using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Application.DataAccess.DataAccessService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
+using CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 
@@ -26,6 +31,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         private bool _PostponePortActivateResponse;
         private bool _IsActive;
         private readonly FunctionExecutionClient _FunctionExecutionClient = new FunctionExecutionClient();
+        private readonly Dictionary<string, BaseSubscriptionClient> _SubscriptionClients = new Dictionary<string, BaseSubscriptionClient>();
+        private readonly Dictionary<string, DataAccessClient> _DataAccessClients = new Dictionary<string, DataAccessClient>();
+        private GUIFunctionInitializationData _FunctionData;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="CodiaControlPort"/> class.
@@ -88,7 +96,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         /// <summary>Takes the services bound to the aliases and hands them to the bridge.</summary>
         protected override void InitializeServicesRequest(RequiredServices requiredServices)
         {
-            _ServiceManager = new CodiaServiceManager(requiredServices, _ServicesMapping, _FunctionExecutionClient);
+            _ServiceManager = new CodiaServiceManager(requiredServices, _ServicesMapping, _FunctionExecutionClient, _SubscriptionClients);
+            _FunctionData = requiredServices.GetPortInitializationData() as GUIFunctionInitializationData;
             if (_DtmBridge != null)
             {
                 _DtmBridge.OnServicesChanged();
@@ -103,7 +112,31 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             {
                 return _FunctionExecutionClient;
             }
+            // The clients of an alias's data access and subscription (those of the service manager).
+            if (requestedService == typeof(IBaseSubscriptionServer))
+            {
+                if (!_SubscriptionClients.ContainsKey(serviceAliasName)) _SubscriptionClients[serviceAliasName] = new BaseSubscriptionClient();
+                return _SubscriptionClients[serviceAliasName];
+            }
+            if (requestedService == typeof(IDataAccessServer))
+            {
+                if (!_DataAccessClients.ContainsKey(serviceAliasName)) _DataAccessClients[serviceAliasName] = new DataAccessClient();
+                return _DataAccessClients[serviceAliasName];
+            }
             return base.GetServiceClient(serviceAliasName, requestedService);
+        }
+
+        /// <summary>The data of the GUI function the port serves (its function instance), as the host initialized the port with it.</summary>
+        public GUIFunctionInitializationData FunctionData
+        {
+            get { return _FunctionData; }
+        }
+
+        /// <summary>Goes on in the CoDIA thread: the stand-in runs every sequence there, so the sequence ends at once.</summary>
+        public void Sequence_SwitchToCoDIAThread(SequenceContext context)
+        {
+            context.ContextInformation.SequenceFunction = delegate(SequenceContext step) { step.ExecutionState = SequenceContext.SequenceExecutionState.Finished; };
+            CoRoutine.ExecuteSequence(context);
         }
 
         /// <summary>Activates the port (the framework's activation request); an active port stays as it is.</summary>

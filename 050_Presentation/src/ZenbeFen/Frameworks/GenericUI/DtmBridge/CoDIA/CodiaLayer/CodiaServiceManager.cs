@@ -21,10 +21,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         private readonly RequiredServices _Services;
         private readonly CodiaDefaultServicesMapping _Mapping;
         private readonly FunctionExecutionClient _FunctionExecutionClient;
-        private readonly Dictionary<string, BaseSubscriptionClient> _SubscriptionClients = new Dictionary<string, BaseSubscriptionClient>();
+        private Dictionary<string, BaseSubscriptionClient> _SubscriptionClients = new Dictionary<string, BaseSubscriptionClient>();
 
-        public CodiaServiceManager(RequiredServices services, CodiaDefaultServicesMapping mapping, FunctionExecutionClient functionExecutionClient = null)
+        public CodiaServiceManager(RequiredServices services, CodiaDefaultServicesMapping mapping, FunctionExecutionClient functionExecutionClient = null, Dictionary<string, BaseSubscriptionClient> subscriptionClients = null)
         {
+            if (subscriptionClients != null) _SubscriptionClients = subscriptionClients;
             _FunctionExecutionClient = functionExecutionClient ?? new FunctionExecutionClient();
             DbC.RequireParameterNotNull(this, services);
             DbC.RequireParameterNotNull(this, mapping);
@@ -42,10 +43,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         /// <summary>The data access service bound to the alias.</summary>
         public CodiaServiceBinding<IDataAccessServer, object> GetDataAccessService(string portAliasName)
         {
-            return new CodiaServiceBinding<IDataAccessServer, object>(_Services[portAliasName] as IDataAccessServer, null);
+            return new CodiaServiceBinding<IDataAccessServer, object>(_Services.GetService(portAliasName, typeof(IDataAccessServer), true) as IDataAccessServer, null);
         }
 
-        /// <summary>The subscription service bound to the alias; its client is created once per alias.</summary>
+        /// <summary>The subscription service bound to the alias (each service of an alias may be bound to its own server); its client is created once per alias.</summary>
         public CodiaServiceBinding<IBaseSubscriptionServer, BaseSubscriptionClient> GetBaseSubscriptionService(string portAliasName)
         {
             BaseSubscriptionClient client;
@@ -54,7 +55,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
                 client = new BaseSubscriptionClient();
                 _SubscriptionClients[portAliasName] = client;
             }
-            return new CodiaServiceBinding<IBaseSubscriptionServer, BaseSubscriptionClient>(_Services[portAliasName] as IBaseSubscriptionServer, client);
+            return new CodiaServiceBinding<IBaseSubscriptionServer, BaseSubscriptionClient>(_Services.GetService(portAliasName, typeof(IBaseSubscriptionServer), true) as IBaseSubscriptionServer, client);
         }
 
         /// <summary>The data access service of the default data port.</summary>
