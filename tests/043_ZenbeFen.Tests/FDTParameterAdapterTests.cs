@@ -139,7 +139,7 @@ public class FDTParameterAdapterTests
 		return client;
 	}
 
-	static XmlElement Parameter(XmlDocument document, string node)
+	internal static XmlElement Parameter(XmlDocument document, string node)
 	{
 		foreach (XmlElement parameter in document.GetElementsByTagName("Parameter"))
 			if (parameter.GetAttribute("node") == node) return parameter;
@@ -193,6 +193,8 @@ public class FrameFdtTests
 		Assert.Equal("8000", ((XmlElement)bus.GetElementsByTagName("TCPIPAddress")[0]).GetAttribute("port"));
 		XmlDocument documentation = new XmlDocument();
 		documentation.LoadXml(host.Print());
-		Assert.Equal("System units", documentation.DocumentElement.FirstChild.Attributes["name", "x-schema:FDTDataTypesSchema.xml"].Value);
+		Assert.Equal("Promag 100", documentation.DocumentElement.FirstChild.Attributes["name", "x-schema:FDTDataTypesSchema.xml"].Value);
+		// The whole root menu, down to a text that holds nothing yet (the MAC address).
+		Assert.Equal("", FDTParameterAdapterTests.Parameter(documentation, "CDIIP_MACAddressString_1").GetAttribute("value"));
 	}
 }

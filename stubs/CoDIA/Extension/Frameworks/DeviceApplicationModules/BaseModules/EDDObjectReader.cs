@@ -47,7 +47,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 					EDDVariableType type = TypeOf(variable);
 					type.Variable = path;
 					return type;
-				case "Value": return ToValue(variable.ObjectValue);
+				// A string variable that holds no text yet has a string value (of no text).
+				case "Value": return variable.ObjectValue == null && variable.ValueType == typeof(string) ? new StringValue(null) : ToValue(variable.ObjectValue);
 				case "EnumList":
 					IEDDBitEnumeratedDataObject bits = dataObject as IEDDBitEnumeratedDataObject;
 					if (bits != null) return bits.ItemList == null ? null : new BitItems(bits.ItemList);
