@@ -51,6 +51,7 @@ namespace Frame
 				DeviceApplicationModule adapter = ModuleBuilder.CreateModule(communication, Module);
 				Channel = new FdtCommunicationChannel(adapter, Device);
 				Transactions = new CDICommunication(client => (ITransactionManagementServer)FdtCommunicationChannel.PortService(adapter, typeof(ITransactionManagementServer), client), Module.Name);
+				Module.DeviceParameters = Device;
 			}
 			Module.FunctionManager = new FunctionManagerServer(null, Module.Configuration.Functions);
 			Text = Module.Name + " - offline";

@@ -42,7 +42,7 @@ public class LinearizationOnlineTests
 		return window;
 	}
 
-	[Fact(Skip = "Issue 13: fails since the merge of the HistoROM, Save/Restore and envelope-curve joins (the business object's reads)")]
+	[Fact]
 	public void TheOnlineLinearizationOpensJoinedToItsBusinessObjectAndTheDevice()
 	{
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Table))
@@ -58,6 +58,7 @@ public class LinearizationOnlineTests
 			DataGridView grid = All(window).OfType<PELNOLORSDKLINEARIZATIONLib.TableEditorAX>().Single().Grid;
 			WaitFor(() => grid.Rows.Count > 0);
 			Assert.Equal(3, grid.Rows.Count);
+			Assert.Equal("95", grid.Rows[2].Cells["Y"].Value);
 		}
 	}
 }

@@ -68,7 +68,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			{
 				get
 				{
-					IDataAccessServer device = _Dtm._device.Device as IDataAccessServer;
+					// (Through a communication module the DTM's transactions reach the device by the frame's channel: its parameters are the device's.)
+					IDataAccessServer device = _Dtm._device.Device as IDataAccessServer ?? (_Dtm._device.Device == null ? null : _Dtm.DeviceParameters);
 					if (device == null) throw new InvalidOperationException("The DTM is not connected to a device");
 					return device;
 				}
@@ -420,6 +421,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 
 		/// <summary>The transaction service data is read and written through: the module's port that provides it, else the device.</summary>
 		internal ITransactionManagementServer Transactions { get { return GetService<ITransactionManagementServer>(true) ?? (ITransactionManagementServer)_device; } }
+
+		/// <summary>The parameters the device holds beyond the model (read and written by path), where its transactions go through a communication module.</summary>
+		public IDataAccessServer DeviceParameters { get; set; }
 
 		/// <summary>Binds the module's device transactions ("Device") to a server (the device, or for a communication module the frame's channel).</summary>
 		public void Connect(ITransactionManagementServer device) { _device.Device = device; }
