@@ -250,7 +250,7 @@ namespace Device
 
 		/// <summary>
 		/// Executes one CDI command (as the frame's channel hands it on): ReadData answers the bytes at the command's block/parameter/array,
-		/// WriteData stores the data there; the device time and the writes of block 0 (5500-5505) are its user management's, the HistoROM's and curves' commands theirs; the answer is the
+		/// WriteData stores the data there; the device time and the writes of block 0 (5500-5505) are its user management's; the answer is the
 		/// command's status (0: done).
 		/// </summary>
 		public ushort Execute(CDICommand command, byte[] data, out byte[] answer)
@@ -259,10 +259,13 @@ namespace Device
 			answer = null;
 			if (command.Type == CDICommand.CommandType.ReadDeviceTime) { answer = Users.ReadTime(); return 0; }
 			if (command.Type == CDICommand.CommandType.CDICommandNonBlockingWriteHartBasicValue && command.BlockId == 0) return Users.Write(command.ParamId, data ?? new byte[0]);
-			// The HistoROM's and the curves' commands are theirs, as on the transaction service.
-			CDITransactionResponse own = HistoRom != null && HistoRom.Addresses(command) ? HistoRom.Execute(command, data)
-				: Curves != null && EnvelopeCurves.Addresses(command) ? Curves.Execute(command, data) : null;
-			if (own != null) { answer = own.Data; return own.Status.ErrorCode; }
+			// The HistoROM's and the curves' commands are theirs, as on the direct path (a device without them holds nothing there).
+			if (HistoRom.Addresses(command) || EnvelopeCurves.Addresses(command))
+			{
+				CDITransactionResponse own = HistoRom != null && HistoRom.Addresses(command) ? HistoRom.Execute(command, data) : Curves != null && EnvelopeCurves.Addresses(command) ? Curves.Execute(command, data) : null;
+				answer = own == null ? null : own.Data;
+				return own == null ? NoDataError : own.Status.ErrorCode;
+			}
 			string key = CdiKey(command.BlockId, command.ParamId, command.ArrayId);
 			if (command.Type == CDICommand.CommandType.WriteData && data != null) { _memory[key] = (byte[])data.Clone(); return 0; }
 			if (command.Type != CDICommand.CommandType.ReadData || !_memory.TryGetValue(key, out answer)) return NoDataError;

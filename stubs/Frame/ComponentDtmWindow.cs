@@ -73,6 +73,9 @@ namespace Frame
 				});
 				Controls.Add(tools);
 			}
+			// The frame grants the DTM the lock of its data set while the function's window is open (011's components work only then).
+			DeviceModule.LockDatasetRequest(CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.UndefinedRequestIdentifier);
+			FormClosed += (s, e) => DeviceModule.UnlockDatasetRequest(CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.UndefinedRequestIdentifier);
 			Open(Type.GetType(function.Control, true));
 			(UserInterface as System.Windows.Forms.Control ?? Control).BringToFront();
 			Text = function.Text + " - " + DeviceModule.Name;

@@ -78,7 +78,7 @@ public class EnvelopeCurveTests
 		return ((ReadResponseData)Assert.Single(Gui.Read)).Value;
 	}
 
-	BoRecord Record(uint index) { return ((BoRecordValue)Read(new BoSequentialRecordReferenceValue(index))).Value; }
+	BoRecord Record(uint number) { return ((BoRecordValue)Read(new BoSequentialRecordReferenceValue(number))).Value; }
 	static BoCurve Curve(BoRecord record, string id) { return (BoCurve)record.Curves[id]; }
 	uint Count() { return ((U32Value)Read(new BoSequentialRecordCountReferenceValue())).Value; }
 
@@ -87,7 +87,7 @@ public class EnvelopeCurveTests
 	{
 		Assert.True(Invoke("ReadCurve", new InstanceParameters("Envelopecurve")).IsSuccess());
 
-		BoRecord record = Record(0);
+		BoRecord record = Record(1);
 		BoCurve envelope = Curve(record, "crvEnv");
 		Assert.Equal(101, envelope.Points1.Count);
 		Assert.Equal(new PointF(6, 48.1f), (PointF)envelope.Points1[60], new PointComparer());
@@ -125,7 +125,7 @@ public class EnvelopeCurveTests
 		Assert.True(Invoke("ReadCurve", new InstanceParameters("Envelopecurve")).IsSuccess());
 		BoRecord map = new BoRecord();
 		BoCurve curve = new BoCurve("crvMap");
-		foreach (PointF point in Curve(Record(0), "crvMap").Points1) curve.Points1.Add(new PointF(point.X * xmax / 10, point.Y + raise));
+		foreach (PointF point in Curve(Record(1), "crvMap").Points1) curve.Points1.Add(new PointF(point.X * xmax / 10, point.Y + raise));
 		EnvelopeCurveDataSet.SetRange(curve);
 		map.AddCurve(curve);
 		Data.WriteDataObjectsRequest(3, new[] { new WriteRequestData(new BoSpecialRecordReferenceValue("crvMap"), 8, new BoRecordValue(map)) });
@@ -169,8 +169,8 @@ public class EnvelopeCurveTests
 		Port.GetService(persistence).OpenDataSetRequest(6, file);
 
 		Assert.Equal(2u, Count());
-		Assert.Equal(101, Curve(Record(1), "crvEnv").Points1.Count);
-		Assert.Equal(48.1f, ((PointF)Curve(Record(1), "crvEnv").Points1[60]).Y, 1);
+		Assert.Equal(101, Curve(Record(2), "crvEnv").Points1.Count);
+		Assert.Equal(48.1f, ((PointF)Curve(Record(2), "crvEnv").Points1[60]).Y, 1);
 	}
 
 	[Fact]
@@ -201,7 +201,7 @@ public class EnvelopeCurveTests
 		Port.GetService(new BoRecordExtractingClient()).ExtractByExpressionRequest(4, Guid.NewGuid(), expression);
 
 		Assert.Equal(2u, Count());
-		Assert.Equal(new uint[] { 2, 3 }, new[] { Record(0).SeqNumber, Record(1).SeqNumber });
+		Assert.Equal(new uint[] { 2, 3 }, new[] { Record(1).SeqNumber, Record(2).SeqNumber });
 	}
 
 	class PointComparer : IEqualityComparer<PointF>

@@ -8,11 +8,13 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
         Idle = 0,
         Start,
         Stop,
-        Initial,
-        Play,
-        GUI,
-        Displayed,
-        MeasurementIdle,
-        ReadingSelectedRecord,
+        // The envelope curve form's names of these three: the recorder idle (its initial state) lets the device be read and the
+        // map be edited; a selection of records (GUI) starts it, which then displays them record by record.
+        Initial = Idle,
+        Play = Idle,
+        GUI = Start,
+        Displayed = Start,
+        MeasurementIdle = Idle,
+        ReadingSelectedRecord = Start,
     }
 }

@@ -66,7 +66,16 @@ namespace SydeTor.BO
         public BoCurveSetDescData Description { get; private set; }
         public BoOperationMode OperationMode { get; set; }
         /// <summary>The state the user interface starts from: undefined until it has read the global information and the curve sets.</summary>
-        public BoOperationState OperationState { get { return BoOperationState.Undefined; } }
+        public BoOperationState OperationState { get; private set; } = BoOperationState.Undefined;
+
+        /// <summary>The user interface has read the global information: the business object works normally, as its operation-state clients are told.</summary>
+        public void GlobalInfoRead()
+        {
+            if (OperationState != BoOperationState.Undefined) return;
+            OperationState = BoOperationState.Normal;
+            BoOperationStateChange change = new BoOperationStateChange(BoOperationState.Undefined, OperationState, new BoIncidentList(), new BoIncidentList());
+            Notify(s => s.OperationStateChanged(change));
+        }
         /// <summary>The records the last filter left (all records when none was set).</summary>
         public BoExpression Filter { get; set; }
         /// <summary>The HistoROM adapter's binary transactions (the port's required service), and their client.</summary>

@@ -139,6 +139,8 @@ namespace SydeTor.BO
             Client<IBoOperationStateClient>().GetOperationStateResponse(requestId, CoDIAException.Success, new BoOperationStateInfo(_Bo.OperationState, new BoIncidentList()));
         }
 
+        public void OperationStateChanged(BoOperationStateChange change) { IBoOperationStateClient client = Client<IBoOperationStateClient>(); if (client != null) client.OperationStateChanged(change); }
+
         public void GetIncidentHistoryRequest(int requestId) { Client<IBoOperationStateClient>().GetIncidentHistoryResponse(requestId, CoDIAException.Success, new BoIncidentList()); }
         public void GetOperationModeRequest(int requestId) { Client<IBoOperationStateClient>().GetOperationModeResponse(requestId, CoDIAException.Success, _Bo.OperationMode); }
 
@@ -280,11 +282,12 @@ namespace SydeTor.BO
                     if (path.Length > 1 && path[1] == EnvelopeCurveBusinessObject.CurveSetId) return new BoCurveSetDescDataValue(_Bo.Description);
                     break;
                 case "Global": return new BoGlobalDescDataValue(new BoGlobalDescData());
-                case "GlobalInfo": return new BoGlobalInfoValue(new BoGlobalInfo());
+                case "GlobalInfo": _Bo.GlobalInfoRead(); return new BoGlobalInfoValue(new BoGlobalInfo());
                 case "SequentialRecordCount": return new U32Value(data.Count);
                 case "SequentialRecordTotal": return new U32Value(data.Total);
                 case "SequentialRecord":
-                    BoRecord record = path.Length > 1 ? data.GetSequential(Convert.ToUInt32(path[1])) : null;
+                    // The record number of 036's reference counts the records from 1 (as the user interface steps through them).
+                    BoRecord record = path.Length > 1 ? data.GetSequential(Convert.ToUInt32(path[1]) - 1) : null;
                     if (record != null) return new BoRecordValue(record);
                     break;
                 case "SpecialRecord":
@@ -304,7 +307,7 @@ namespace SydeTor.BO
                 case "CustomParameters": _Bo.CustomParameters = ((BoParameterIdSetValue)value).Value; return;
                 case "SpecialRecord": _Bo.DataSet.SetSpecial(path[1], ((BoRecordValue)value).Value); return;
                 case "SequentialRecord":
-                    BoRecord record = _Bo.DataSet.GetSequential(Convert.ToUInt32(path[1]));
+                    BoRecord record = _Bo.DataSet.GetSequential(Convert.ToUInt32(path[1]) - 1);
                     if (record != null && path.Length > 2 && path[2] == "Remarks") { record.Info.Comment = Convert.ToString(value is CoDIAValue ? ((CoDIAValue)value).BoxedValue : value); _Bo.DataSet.Modified = true; return; }
                     break;
             }

@@ -15,6 +15,7 @@ namespace CoDIA.Services.Implementation.Clients.Application.Communication.Transa
 			public readonly ConnectionHandle Handle;
 			public readonly TransactionResponseBase[] TransactionResponses;
 
+			/// <summary>Its response parameters are the transaction answers (as the sequences of a transaction client read them).</summary>
 			public ExecuteTransactionsResponse(int requestId, CoDIAException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses)
 				: base(requestId, result, transactionResponses)
 			{
