@@ -32,6 +32,9 @@ public class AboutBoxTests
 			Assert.Equal("1.2.37-7433", Find(window, "_SetupInfoVersionDisplay").Text);
 			Assert.Equal("TCP_11_103A_0101_5x1B CDI DTM", Find(window, "_DtmInfoNameDisplay").Text);
 			Assert.Equal("1.2.37-7433", Find(window, "_DtmInfoVersionDisplay").Text);
+			// The DTM's date: the file date of CoDIA's module builder interfaces, which the about box finds among its references.
+			string interfaces = typeof(CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.ControlAttribute).Assembly.Location;
+			Assert.Equal(new System.IO.FileInfo(interfaces).CreationTime.ToShortDateString(), Find(window, "_DtmInfoDateDisplay").Text);
 			Assert.Equal(device.Module.Name, Find(window, "_DeviceStringDisplayLabel").Text);
 			Assert.Equal("1.2.37.7377", Find(window, "_DeviceVersionDisplayLabel").Text);
 
