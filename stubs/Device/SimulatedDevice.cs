@@ -259,6 +259,13 @@ namespace Device
 			answer = null;
 			if (command.Type == CDICommand.CommandType.ReadDeviceTime) { answer = Users.ReadTime(); return 0; }
 			if (command.Type == CDICommand.CommandType.CDICommandNonBlockingWriteHartBasicValue && command.BlockId == 0) return Users.Write(command.ParamId, data ?? new byte[0]);
+			// The HistoROM's and the curves' commands are theirs, as on the direct path (a device without them holds nothing there).
+			if (HistoRom.Addresses(command) || EnvelopeCurves.Addresses(command))
+			{
+				CDITransactionResponse own = HistoRom != null && HistoRom.Addresses(command) ? HistoRom.Execute(command, data) : Curves != null && EnvelopeCurves.Addresses(command) ? Curves.Execute(command, data) : null;
+				answer = own == null ? null : own.Data;
+				return own == null ? NoDataError : own.Status.ErrorCode;
+			}
 			string key = CdiKey(command.BlockId, command.ParamId, command.ArrayId);
 			if (command.Type == CDICommand.CommandType.WriteData && data != null) { _memory[key] = (byte[])data.Clone(); return 0; }
 			if (command.Type != CDICommand.CommandType.ReadData || !_memory.TryGetValue(key, out answer)) return NoDataError;

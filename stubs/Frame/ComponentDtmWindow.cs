@@ -298,7 +298,7 @@ namespace Frame
 				{
 					if (ControlFunctionManager == null)
 						ControlFunctionManager = new FunctionManagerServer((IFunctionExecutionServer)Provided(service.Key, typeof(IFunctionExecutionServer), Port.GetServiceClient(service.Key, typeof(IFunctionExecutionServer)), providers),
-							DeviceModule == null ? null : DeviceModule.Configuration.Functions);
+							DeviceModule == null ? null : DeviceModule.Configuration.Functions) { RunsLater = true };
 					if (service.Value == typeof(IDataAccessServer)) ControlFunctionManager.DataAccessClient = client as IDataAccessClient;
 					if (service.Value == typeof(IBaseSubscriptionServer)) ControlFunctionManager.SubscriptionClient = client as IBaseSubscriptionClient;
 					server = ControlFunctionManager;

@@ -50,9 +50,22 @@ namespace Frame
 			return new FunctionIdentifier(name.Substring(name.IndexOf('_') + 1));
 		}
 
-		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { Module(functionIdentifier).InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier)); }
-		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { Module(functionIdentifier).InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier), parameters); }
-		public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle) { Module(null).CancelRequest(requestId, functionHandle); }
+		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { IFunctionExecutionServer module = Module(functionIdentifier); Later(() => module.InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier))); }
+		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { IFunctionExecutionServer module = Module(functionIdentifier); Later(() => module.InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier), parameters)); }
+
+		/// <summary>
+		/// Whether a function runs once its request is handed on (later on the thread's message loop, where there is one), as a user interface on
+		/// 011's GUI base expects: its answers do not come during its request (037's form clears its list after asking for a refresh).
+		/// </summary>
+		public bool RunsLater { get; set; }
+
+		private void Later(Action invoke)
+		{
+			System.Threading.SynchronizationContext later = RunsLater ? System.Threading.SynchronizationContext.Current : null;
+			if (later == null) invoke(); else later.Post(delegate { invoke(); }, null);
+		}
+
+		public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle) { IFunctionExecutionServer module = Module(null); Later(() => module.CancelRequest(requestId, functionHandle)); }
 
 		/// <summary>The module that serves the DTM's exported functions (the device DTM's own function manager has none).</summary>
 		private IFunctionExecutionServer Module(FunctionIdentifier function)

@@ -4,14 +4,23 @@ using System.Linq;
 using System.Windows.Forms;
 using Frame;
 using LanvoVo.GUI.Presentation;
+using LanvoVo.GUI.Presentation.Interfaces;
 using LanvoVo.GUI.PresentationModel;
 using Xunit;
 
 /// <summary>The event list as the frame opens it: device DTM 005's function EV_Dialog.</summary>
 public class EventListWindowTests
 {
+	/// <summary>The events the form's list shows (the rows of an event in its lists).</summary>
+	static IOpParameter[] Shown(Control parent)
+	{
+		DevExpress.XtraTreeList.TreeList list = parent as DevExpress.XtraTreeList.TreeList;
+		IOpParameter[] own = list == null ? new IOpParameter[0] : list.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => n.Tag).OfType<IOpParameter>().ToArray();
+		return own.Concat(parent.Controls.Cast<Control>().SelectMany(Shown)).ToArray();
+	}
+
 	[Fact]
-	public void TheEventListOpensJoinedToItsBusinessObjectAndTheFunctionManager()
+	public void TheEventListOpensJoinedAndListsTheDevicesEvents()
 	{
 		string start = Path.Combine(Program.FindRoot(Path.GetDirectoryName(typeof(EventListWindowTests).Assembly.Location)), "stubs", "Device", "LinearizationTable.txt");
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), start))
@@ -25,6 +34,9 @@ public class EventListWindowTests
 			Assert.IsType<EventListForm>(window.Control);
 			// The function manager lists the DTM's functions and serves the business object's (EVL_Update) to the event list.
 			Assert.Equal("Event list", ((CoDIA.BasicDataTypes.StringValue)window.ControlFunctionManager.ReadValue("Functions.EV_Dialog.Text")).Value);
+			// The device stand-in's logbook, read through 039/012 and the DTM's CDI adapter (034), with the texts of 005's event enumeration.
+			for (int i = 0; i < 1000 && Shown(window.Control).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+			Assert.Equal(new[] { "0010:02:00:00 F062 SensorConnection", "0012:05:30:00 I1089 PowerOn" }, Shown(window.Control).Select(e => e.OperationHours + " " + e.Event.EventDescr).OrderBy(e => e).ToArray());
 		}
 	}
 }

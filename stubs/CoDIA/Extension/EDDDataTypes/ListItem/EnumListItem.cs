@@ -28,7 +28,9 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		public LocalizedString Label { get; set; }
 		/// <summary>The item's image (a CoDIA LocalizedImage), or null.</summary>
 		public object Image { get; private set; }
-		public LocalizedString Help { get; private set; }
+		/// <summary>The item's help text (empty when the model gives none).</summary>
+		public LocalizedString Help { get { return _Help ?? new LocalizedString(string.Empty); } private set { _Help = value; } }
+		private LocalizedString _Help;
 		public override LocalizedString Description { get { return Label ?? new LocalizedString(Value.ToString()); } }
 		public bool IsValid { get; set; }
 

@@ -91,6 +91,11 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				}
 				if (path.StartsWith("$"))
 				{
+					// "<variable>.EDDEnumerationlist": the enumeration list of the model's enumerated variable.
+					const string EnumerationList = ".EDDEnumerationlist";
+					global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDEnumeratedDataObject enumerated = path.EndsWith(EnumerationList)
+						? (_Dtm.OnlineData ?? _Dtm.OfflineData).Find(path.Substring(0, path.Length - EnumerationList.Length)) as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDEnumeratedDataObject : null;
+					if (enumerated != null) return enumerated.ItemList;
 					object value = (_Dtm.IsOnline ? _Dtm.OnlineDataAccess : _Dtm.OfflineDataAccess).ReadValue(path);
 					return value is ushort ? new U16Value((ushort)value) : ObjectValue.From(value);
 				}

@@ -15,8 +15,9 @@ namespace CoDIA.Services.Implementation.Clients.Application.Communication.Transa
 			public readonly ConnectionHandle Handle;
 			public readonly TransactionResponseBase[] TransactionResponses;
 
+			/// <summary>Its response parameters are the transaction answers (as the sequences of a transaction client read them).</summary>
 			public ExecuteTransactionsResponse(int requestId, CoDIAException result, ConnectionHandle handle, TransactionResponseBase[] transactionResponses)
-				: base(requestId, result)
+				: base(requestId, result, transactionResponses)
 			{
 				Handle = handle;
 				TransactionResponses = transactionResponses;
