@@ -96,7 +96,11 @@ namespace Frame
 			// The print catalog is opened first (the item's print is prepared from it).
 			OneClickPrintCatalogClient catalogClient = new OneClickPrintCatalogClient();
 			bool opened = false;
-			catalogClient.PrintCatalogChanged += (h, c) => opened = true;
+			OneClickPrintCatalog opening = null;
+			catalogClient.PrintCatalogChanged += (h, c) => { opened = true; opening = c; };
+			// A prepared item asks for its first page (its catalog status), or the print service tells its preparation finished.
+			bool pageRequested = false;
+			catalogClient.StatusChanged += (h, status) => pageRequested |= status.Status == PrintStatus.PageRequested;
 			IOneClickPrintCatalogServer catalog = FunctionModules.SelectMany(m => m.Ports).Select(p => ServerFor(p, catalogClient)).OfType<IOneClickPrintCatalogServer>().FirstOrDefault();
 			if (catalog != null)
 			{
@@ -104,8 +108,9 @@ namespace Frame
 				Wait(() => opened);
 			}
 			List<string> files = new List<string>();
-			server.PreparePrintRequest(1, null);
-			Wait(() => client.Prepared || client.Error != null);
+			// The catalog's root item is printed (as the frame's one-click print does).
+			server.PreparePrintRequest(1, opening == null || opening.RootPrintItem == null ? null : opening.RootPrintItem.PrintItemId);
+			Wait(() => client.Prepared || pageRequested || client.Error != null);
 			while (client.Error == null && client.Handle != null)
 			{
 				using (Bitmap page = new Bitmap(827, 1169))

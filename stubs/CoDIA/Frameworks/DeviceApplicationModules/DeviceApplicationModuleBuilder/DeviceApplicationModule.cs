@@ -82,7 +82,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				{
 					case "CommunicationInformation.ConnectionState": return new ObjectValue(_Dtm.IsOnline ? EConnectionState.Connected : EConnectionState.Disconnected);
 					case "CommunicationInformation.CommunicationEnabled": return new BooleanValue(true);
-					case "DatasetState.DataSetLocked": return new BooleanValue(_Dtm.DatasetLocks > 0);
+					// The DTM holds the lock of its dataset (as an FDT frame gives it: it may change its dataset); 011's GUI base reads false as a dataset locked to it.
+					case "DatasetState.DataSetLocked": return new BooleanValue(true);
 					case "DatasetState.ModifiedInDevice": return new BooleanValue(false);
 					case "EnvironmentInformation.ModalDialogsAllowed": return new BooleanValue(true);
 					case "EnvironmentInformation.LanguageId": return new StringValue(System.Globalization.CultureInfo.CurrentUICulture.Name);
