@@ -83,7 +83,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				{
 					case "CommunicationInformation.ConnectionState": return new ObjectValue(_Dtm.IsOnline ? EConnectionState.Connected : EConnectionState.Disconnected);
 					case "CommunicationInformation.CommunicationEnabled": return new BooleanValue(true);
-					case "DatasetState.DataSetLocked": return new BooleanValue(_Dtm.DatasetLocks > 0);
+					// The DTM holds the lock of its dataset (as an FDT frame gives it: it may change its dataset); 011's GUI base reads false as a dataset locked to it.
+					case "DatasetState.DataSetLocked": return new BooleanValue(true);
 					case "DatasetState.ModifiedInDevice": return new BooleanValue(false);
 					case "EnvironmentInformation.ModalDialogsAllowed": return new BooleanValue(true);
 					case "EnvironmentInformation.LanguageId": return new StringValue(System.Globalization.CultureInfo.CurrentUICulture.Name);
@@ -92,6 +93,11 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				}
 				if (path.StartsWith("$"))
 				{
+					// "<variable>.EDDEnumerationlist": the enumeration list of the model's enumerated variable.
+					const string EnumerationList = ".EDDEnumerationlist";
+					global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDEnumeratedDataObject enumerated = path.EndsWith(EnumerationList)
+						? (_Dtm.OnlineData ?? _Dtm.OfflineData).Find(path.Substring(0, path.Length - EnumerationList.Length)) as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDEnumeratedDataObject : null;
+					if (enumerated != null) return enumerated.ItemList;
 					object value = (_Dtm.IsOnline ? _Dtm.OnlineDataAccess : _Dtm.OfflineDataAccess).ReadValue(path);
 					return value is ushort ? new U16Value((ushort)value) : ObjectValue.From(value);
 				}
