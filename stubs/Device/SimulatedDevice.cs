@@ -169,6 +169,9 @@ namespace Device
 			object old = ReadValue(path);
 			if (value == null || (old is EnumItemsList) != (value is EnumItemsList) || (old is StringValue) != (value is StringValue) || (old is BooleanValue) != (value is BooleanValue))
 				throw new ArgumentException("The device refuses " + value + " for " + path);
+			// A number is held in the parameter's own type (an integer parameter stays an integer, a number with a point a float).
+			if (old is I32Value && value is CoDIAValue && !(value is I32Value)) value = new I32Value(Convert.ToInt32(((CoDIAValue)value).BoxedValue, CultureInfo.InvariantCulture));
+			if (old is FloatValue && value is CoDIAValue && !(value is FloatValue)) value = new FloatValue(Convert.ToSingle(((CoDIAValue)value).BoxedValue, CultureInfo.InvariantCulture));
 			_parameters[path] = value;
 		}
 

@@ -135,6 +135,10 @@ public class LinearizationBusinessObjectTests
 		device.Values["Parameters.TableMode.EDDEnumerationlist"] = Labels("Manual", "Semiautomatic");
 		device.Values["Parameters.TableActivation"] = new I32Value(0);
 		device.Values["Parameters.TableActivation.EDDEnumerationlist"] = Labels("Disabled", "Enabled");
+		device.Values["Parameters.Lin.Unit0"] = new I32Value(0);
+		device.Values["Parameters.Lin.Unit1"] = new I32Value(0);
+		device.Values["Parameters.Lin.Unit0.EDDEnumerationlist"] = Labels("%", "m");
+		device.Values["Parameters.Lin.Unit1.EDDEnumerationlist"] = Labels("l", "m3");
 		for (int i = 0; i < 3; i++)
 		{
 			device.Values["Parameters.Lin.X" + i] = new FloatValue(i * 10f);
@@ -194,8 +198,8 @@ public class LinearizationBusinessObjectTests
 		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunction), new RequestParameters("OnlinePort", -1));
 
 		Assert.True(gui.Finished.IsSuccess());
-		// Point by point, x then y, each at the path the column's device path gives it.
-		Assert.Equal(new[] { "Parameters.Lin.X0", "Parameters.Lin.Y0", "Parameters.Lin.X1", "Parameters.Lin.Y1", "Parameters.Lin.X2", "Parameters.Lin.Y2" }, device.Reads);
+		// Point by point, x then y, each at the path the column's device path gives it (the units come with the reading's subscriptions).
+		Assert.Equal(new[] { "Parameters.Lin.X0", "Parameters.Lin.Y0", "Parameters.Lin.X1", "Parameters.Lin.Y1", "Parameters.Lin.X2", "Parameters.Lin.Y2" }, device.Reads.FindAll(r => !r.StartsWith("Parameters.Lin.Unit")));
 		data.ReadDataObjectsRequest(3, new DataReference[] { new DataReference(new DataObjectReferenceValue("Table[0].Column[1]._Values[2].Value"), 30) });
 		Assert.Equal("205", ((ReadResponseData)Assert.Single(gui.Read)).Value.ToString());
 	}
@@ -211,7 +215,7 @@ public class LinearizationBusinessObjectTests
 		gui.Finished = null;
 
 		// The table editor's telegram: the output unit and the points by their keys.
-		string telegram = "<Telegram><ParameterList>" + Point("DDLin_Volume_Unit", "2") + Point("0X", "0") + Point("0Y", "5") + Point("1X", "12.5") + Point("1Y", "110") + Point("2X", "20") + Point("2Y", "207") + "</ParameterList></Telegram>";
+		string telegram = "<Telegram><ParameterList>" + Point("DDLin_OutputUnit", "2") + Point("0X", "0") + Point("0Y", "5") + Point("1X", "12.5") + Point("1Y", "110") + Point("2X", "20") + Point("2Y", "207") + "</ParameterList></Telegram>";
 		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMWriteTableFunction), new StringParameters("OnlinePort", telegram));
 
 		Assert.True(gui.Finished.IsSuccess());

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using CoDIA.BasicDataTypes;
 using DortaVan.GUI.CodiaSDK;
+using PELNOLORSDKLINEARIZATIONLib;
 using DortaVan.GUI.PresentationModel;
 using Frame;
 using Xunit;
@@ -55,10 +57,71 @@ public class LinearizationOnlineTests
 			WaitFor(() => ((LinearizationOnlineModule)window.Port).IsAvailable);
 			Assert.True(((LinearizationOnlineModule)window.Port).IsAvailable);
 			// The form's handshake with the table editor hands it the business object's telegram: the table's three points.
-			DataGridView grid = All(window).OfType<PELNOLORSDKLINEARIZATIONLib.TableEditorAX>().Single().Grid;
+			DataGridView grid = All(window).OfType<TableEditorAX>().Single().Grid;
 			WaitFor(() => grid.Rows.Count > 0);
 			Assert.Equal(3, grid.Rows.Count);
 			Assert.Equal("95", grid.Rows[2].Cells["Y"].Value);
+		}
+	}
+
+	static TableEditorAX Editor(ComponentDtmWindow window)
+	{
+		TableEditorAX editor = All(window).OfType<TableEditorAX>().Single();
+		bool check, enabled = false;
+		// The form activates the transmission (the editor's Write) once it has the device's table.
+		WaitFor(() => { editor.GetItemState(TableEditorAX.WriteCommand, out check, out enabled); return enabled && "95".Equals(editor.Grid.Rows[2].Cells["Y"].Value); });
+		return editor;
+	}
+
+	/// <summary>The editor's Read: the table is read again from the device and shown.</summary>
+	[Fact]
+	public void ReadShowsTheDevicesTableAgain()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Table))
+		{
+			TableEditorAX editor = Editor(Open(device));
+			device.Device.WriteValue("Parameters.Lin.Y1", new FloatValue(42f));
+			editor.Execute(TableEditorAX.ReadCommand);
+			WaitFor(() => "42".Equals(editor.Grid.Rows[1].Cells["Y"].Value));
+			Assert.Equal("42", editor.Grid.Rows[1].Cells["Y"].Value);
+		}
+	}
+
+	/// <summary>A point edited in the editor and written reaches the device; read back, the editor shows it.</summary>
+	[Fact]
+	public void AnEditedPointIsWrittenToTheDeviceAndReadBack()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Table))
+		{
+			TableEditorAX editor = Editor(Open(device));
+			// Read (the table's units come with the reading's subscriptions), edit, write.
+			editor.Execute(TableEditorAX.ReadCommand);
+			WaitFor(() => editor.Grid.Columns["Y"].HeaderText.Contains("unit"));
+			editor.Grid.Rows[2].Cells["Y"].Value = "90.5";
+			editor.Execute(TableEditorAX.WriteCommand);
+			WaitFor(() => device.Device.ReadValue("Parameters.Lin.Y2").ToString() == "90.5");
+			Assert.Equal("90.5", device.Device.ReadValue("Parameters.Lin.Y2").ToString());
+			Assert.Equal("40", device.Device.ReadValue("Parameters.Lin.Y1").ToString());
+			editor.Grid.Rows[2].Cells["Y"].Value = "0";
+			editor.Execute(TableEditorAX.ReadCommand);
+			WaitFor(() => "90.5".Equals(editor.Grid.Rows[2].Cells["Y"].Value));
+			Assert.Equal("90.5", editor.Grid.Rows[2].Cells["Y"].Value);
+		}
+	}
+
+	/// <summary>A write the device refuses (its DTM went offline) leaves the device's table; the editor shows the table as read.</summary>
+	[Fact]
+	public void ARefusedWriteLeavesTheDevicesTable()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Table))
+		{
+			TableEditorAX editor = Editor(Open(device));
+			device.GoOffline();
+			editor.Grid.Rows[0].Cells["Y"].Value = "7";
+			editor.Execute(TableEditorAX.WriteCommand);
+			WaitFor(() => "5".Equals(editor.Grid.Rows[0].Cells["Y"].Value));
+			Assert.Equal("5", editor.Grid.Rows[0].Cells["Y"].Value);
+			Assert.Equal("5", device.Device.ReadValue("Parameters.Lin.Y0").ToString());
 		}
 	}
 }

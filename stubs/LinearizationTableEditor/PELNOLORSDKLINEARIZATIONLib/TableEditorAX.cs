@@ -1,8 +1,8 @@
 // Stand-in for PELNOLORSDKLINEARIZATIONLib.TableEditorAX (the native linearization table editor, not to be had): a plain grid of the table's points
 // (one row a point, its values by column) and the unit of each column. Its host (042's CodiaSDKControl) starts it (ISDKModule.Initialize), hands it
 // the table's telegrams (ISdkCoreData.Data) and commands (IGuiCommand); it asks its host (ISdkCoreRequest.Request) for the initialization steps, for
-// the current telegram, to read the table again (its "Read" button) and to write the edited table (its "Write" button: a telegram of the units and
-// the points' values, in the order of the table's telegram).
+// the current telegram, to read the table again (its "Read" button) and to write the edited table (its "Write" button: the table update telegram
+// the form's XML controller decomposes: the two columns with their units (DDLin_InputUnit, DDLin_OutputUnit), then the points' values x, y, ...).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -102,9 +102,9 @@ namespace PELNOLORSDKLINEARIZATIONLib
 			List<string> columns = values.Keys.Select(k => Point(k)).Where(p => p != null).Select(p => p.Item2).Distinct().OrderBy(c => c).ToList();
 			if (columns.Count == 0) return;
 			int rows = values.Keys.Select(k => Point(k)).Where(p => p != null).Max(p => p.Item1) + 1;
-			foreach (KeyValuePair<string, string> unit in values.Where(v => v.Key.EndsWith("_Unit"))) Units[unit.Key] = unit.Value;
+			foreach (string unit in UnitKeys) if (values.ContainsKey(unit)) Units[unit] = values[unit];
 			_Grid.Columns.Clear();
-			foreach (string column in columns) _Grid.Columns.Add(column, column);
+			for (int c = 0; c < columns.Count; c++) _Grid.Columns.Add(columns[c], c < UnitKeys.Length && Units.ContainsKey(UnitKeys[c]) ? columns[c] + " (unit " + Units[UnitKeys[c]] + ")" : columns[c]);
 			for (int row = 0; row < rows; row++)
 			{
 				string value;
@@ -135,20 +135,24 @@ namespace PELNOLORSDKLINEARIZATIONLib
 			return column.Length == 1 && char.IsLetter(column[0]) ? Tuple.Create(row, column) : null;
 		}
 
-		/// <summary>The telegram of the edited table: the units and every point's values, as the editor hands them to its host.</summary>
+		/// <summary>The units' parameters of the table's telegram, the first column's and the second's (as the form's XML controller names them).</summary>
+		private static readonly string[] UnitKeys = { "DDLin_InputUnit", "DDLin_OutputUnit" };
+
+		/// <summary>
+		/// The table update telegram of the edited table, as the editor hands it to its host: a column element (its id and unit) for each of
+		/// the two columns, then the points' values row by row (x, y), one element each.
+		/// </summary>
 		public string EditedTelegram()
 		{
-			StringBuilder telegram = new StringBuilder("<Telegram><ParameterList>");
-			foreach (KeyValuePair<string, string> unit in Units) telegram.Append(Parameter(unit.Key, unit.Value));
+			XElement table = new XElement("Table");
+			for (int c = 0; c < UnitKeys.Length; c++)
+			{
+				string unit;
+				table.Add(new XElement("Column", new XAttribute("ID", c), new XAttribute("ColumnUnit", Units.TryGetValue(UnitKeys[c], out unit) ? unit : "0")));
+			}
 			for (int row = 0; row < _Grid.Rows.Count; row++)
-				foreach (DataGridViewColumn column in _Grid.Columns)
-					telegram.Append(Parameter(row + column.Name, Convert.ToString(_Grid.Rows[row].Cells[column.Index].Value, CultureInfo.InvariantCulture)));
-			return telegram.Append("</ParameterList></Telegram>").ToString();
-		}
-
-		private static string Parameter(string name, string value)
-		{
-			return new XElement("Parameter", new XAttribute("Name", name), new XAttribute("TableID", "0"), new XElement("ParameterAttribute", new XAttribute("Type", "1"), new XAttribute("Value", value ?? string.Empty))).ToString(SaveOptions.DisableFormatting);
+				table.Add(new XElement("Point", _Grid.Columns.Cast<DataGridViewColumn>().Select(column => new XElement(column.Name, Convert.ToString(_Grid.Rows[row].Cells[column.Index].Value, CultureInfo.InvariantCulture)))));
+			return table.ToString(SaveOptions.DisableFormatting);
 		}
 
 		/// <summary>Read: the host reads the table again; Write: the host writes the edited table.</summary>

@@ -83,7 +83,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				{
 					case "CommunicationInformation.ConnectionState": return new ObjectValue(_Dtm.IsOnline ? EConnectionState.Connected : EConnectionState.Disconnected);
 					case "CommunicationInformation.CommunicationEnabled": return new BooleanValue(true);
-					case "DatasetState.DataSetLocked": return new BooleanValue(_Dtm.DatasetLocks > 0);
+					// As the components read it (011's ControlPortBase: false is a locked dataset): true while no write holds the dataset's lock.
+					case "DatasetState.DataSetLocked": return new BooleanValue(_Dtm.DatasetLocks == 0);
 					case "DatasetState.ModifiedInDevice": return new BooleanValue(false);
 					case "EnvironmentInformation.ModalDialogsAllowed": return new BooleanValue(true);
 					case "EnvironmentInformation.LanguageId": return new StringValue(System.Globalization.CultureInfo.CurrentUICulture.Name);
