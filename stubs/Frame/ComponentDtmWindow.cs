@@ -96,7 +96,8 @@ namespace Frame
 			// The print catalog is opened first (the item's print is prepared from it).
 			OneClickPrintCatalogClient catalogClient = new OneClickPrintCatalogClient();
 			bool opened = false;
-			catalogClient.PrintCatalogChanged += (h, c) => opened = true;
+			OneClickPrintCatalog printCatalog = null;
+			catalogClient.PrintCatalogChanged += (h, c) => { opened = true; printCatalog = c; };
 			IOneClickPrintCatalogServer catalog = FunctionModules.SelectMany(m => m.Ports).Select(p => ServerFor(p, catalogClient)).OfType<IOneClickPrintCatalogServer>().FirstOrDefault();
 			if (catalog != null)
 			{
@@ -104,7 +105,8 @@ namespace Frame
 				Wait(() => opened);
 			}
 			List<string> files = new List<string>();
-			server.PreparePrintRequest(1, null);
+			// The item printed is the catalog's root item (where the catalog has one).
+			server.PreparePrintRequest(1, printCatalog == null || printCatalog.RootPrintItem == null ? null : printCatalog.RootPrintItem.PrintItemId);
 			Wait(() => client.Prepared || client.Error != null);
 			while (client.Error == null && client.Handle != null)
 			{

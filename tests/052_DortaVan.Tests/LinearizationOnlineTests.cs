@@ -124,4 +124,19 @@ public class LinearizationOnlineTests
 			Assert.Equal("5", device.Device.ReadValue("Parameters.Lin.Y0").ToString());
 		}
 	}
+
+	/// <summary>The frame's print of the function (one-click print, to page images): the business object reads the table and prints it.</summary>
+	[Fact]
+	public void PrintPrintsTheTable()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Table))
+		{
+			ComponentDtmWindow window = Open(device);
+			Editor(window);
+			string folder = Path.Combine(Path.GetTempPath(), "LinearizationPrint-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			try { Assert.Equal(2, window.Print(folder).Count(File.Exists)); }
+			finally { Directory.Delete(folder, true); }
+		}
+	}
 }
