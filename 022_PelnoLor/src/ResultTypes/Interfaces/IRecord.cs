@@ -5,7 +5,8 @@ namespace PelnoLor.ResultTypes.Interfaces
 	/// <summary>
 	/// defines the types of records in pelnolor
 	/// </summary>
-	public enum RecordType {SequentialRec, SpecialRec, UnknownRec, TAD_C_SCAN, Sequential = SequentialRec, Special = SpecialRec, Map, Envelope}
+	// The envelope curve's names: its curves read from the device are sequential records (Envelope), its map a special record (Map).
+	public enum RecordType {SequentialRec, SpecialRec, UnknownRec, TAD_C_SCAN, Sequential = SequentialRec, Special = SpecialRec, Map = SpecialRec, Envelope = SequentialRec}
 
 	/// <summary>
 	/// types to access an pelnolor record

@@ -288,11 +288,12 @@ namespace SydeTor.BO
                 case "SequentialRecord":
                     // The record number of 036's reference counts the records from 1 (as the user interface steps through them).
                     BoRecord record = path.Length > 1 ? data.GetSequential(Convert.ToUInt32(path[1]) - 1) : null;
-                    if (record != null) return new BoRecordValue(record);
+                    // A record handed to a client is prepared as for its serialization: the user interface reads its curve and marker arrays.
+                    if (record != null) { record.PrepareSerialization(); return new BoRecordValue(record); }
                     break;
                 case "SpecialRecord":
                     BoRecord special = path.Length > 1 ? data.GetSpecial(path[1]) : null;
-                    if (special != null) return new BoRecordValue(special);
+                    if (special != null) { special.PrepareSerialization(); return new BoRecordValue(special); }
                     break;
             }
             throw new ArgumentException("The envelope curve business object has no " + string.Join(".", path));
