@@ -1191,6 +1191,57 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View
     }
 
     /// <summary>
+    /// Lays the section out from each side inwards: the pad (its extent in pixels, when visible), the outer separator, the
+    /// scale group (its preferred extent, when visible) and the inner separator; the rest is the content area. The scale
+    /// groups and the content get the sizes of their areas.
+    /// </summary>
+    protected override void Rethink()
+    {
+      base.Rethink();
+      int left = PadExtent(ScaleLocation.Left), right = _Size.Width - PadExtent(ScaleLocation.Right);
+      int top = PadExtent(ScaleLocation.Top), bottom = _Size.Height - PadExtent(ScaleLocation.Bottom);
+      _LeftPadArea = new Rectangle(0, 0, left, _Size.Height);
+      _RightPadArea = new Rectangle(right, 0, _Size.Width - right, _Size.Height);
+      _TopPadArea = new Rectangle(0, 0, _Size.Width, top);
+      _BottomPadArea = new Rectangle(0, bottom, _Size.Width, _Size.Height - bottom);
+      _PaddedArea = Rectangle.FromLTRB(left, top, right, bottom);
+      left += ViewModel.GetSeparatorThickness(false, ScaleLocation.Left);
+      right -= ViewModel.GetSeparatorThickness(false, ScaleLocation.Right);
+      top += ViewModel.GetSeparatorThickness(false, ScaleLocation.Top);
+      bottom -= ViewModel.GetSeparatorThickness(false, ScaleLocation.Bottom);
+      int leftExtent = GroupExtent(LeftScaleGroup), rightExtent = GroupExtent(RightScaleGroup);
+      int topExtent = GroupExtent(TopScaleGroup), bottomExtent = GroupExtent(BottomScaleGroup);
+      Rectangle content = Rectangle.FromLTRB(
+        left + leftExtent + ViewModel.GetSeparatorThickness(true, ScaleLocation.Left),
+        top + topExtent + ViewModel.GetSeparatorThickness(true, ScaleLocation.Top),
+        Math.Max(0, right - rightExtent - ViewModel.GetSeparatorThickness(true, ScaleLocation.Right)),
+        Math.Max(0, bottom - bottomExtent - ViewModel.GetSeparatorThickness(true, ScaleLocation.Bottom)));
+      if (content.Width < 0 || content.Height < 0) content = new Rectangle(content.Location, new Size(Math.Max(0, content.Width), Math.Max(0, content.Height)));
+      _LeftScaleGroupArea = new Rectangle(left, content.Top, leftExtent, content.Height);
+      _RightScaleGroupArea = new Rectangle(right - rightExtent, content.Top, rightExtent, content.Height);
+      _TopScaleGroupArea = new Rectangle(content.Left, top, content.Width, topExtent);
+      _BottomScaleGroupArea = new Rectangle(content.Left, bottom - bottomExtent, content.Width, bottomExtent);
+      if (LeftScaleGroup != null) LeftScaleGroup.Size = _LeftScaleGroupArea.Size;
+      if (RightScaleGroup != null) RightScaleGroup.Size = _RightScaleGroupArea.Size;
+      if (TopScaleGroup != null) TopScaleGroup.Size = _TopScaleGroupArea.Size;
+      if (BottomScaleGroup != null) BottomScaleGroup.Size = _BottomScaleGroupArea.Size;
+      bool changed = content != _ContentArea;
+      _ContentArea = content;
+      if (Content != null) Content.Size = _ContentArea.Size;
+      if (changed) OnContentAreaChanged();
+    }
+
+    private int PadExtent(ScaleLocation location)
+    {
+      return ViewModel.GetPadVisible(location) ? (int)Math.Round(ViewModel.GetPadExtent(location)) : 0;
+    }
+
+    private static int GroupExtent(BaseScaleGroupView group)
+    {
+      return group == null || group.ViewModel == null || !group.ViewModel.IsVisible ? 0 : group.PreferredExtent;
+    }
+
+    /// <summary>
     /// Fires the <c>ContentAreaChanged</c> event.
     /// </summary>
     protected virtual void OnContentAreaChanged()

@@ -163,6 +163,7 @@ namespace SydeTor.BO
             Action<CoDIAException> done = delegate(CoDIAException error)
             {
                 BoReadCurvesCompletionInfo info = error.IsSuccess() ? Store(CaTransactionIdTag.ReadSMData, read) : new BoReadCurvesCompletionInfo(error);
+                if (error.IsSuccess()) NotifyReadRange();
                 Notify(s => s.ReadCurvesCompleted(info));
                 Notify(s => s.ReadSequenceEnded());
                 completed(error);
@@ -182,6 +183,16 @@ namespace SydeTor.BO
                 if (results != null) read.AddRange(results);
                 if (error.IsSuccess()) readMap(); else done(error);
             });
+        }
+
+        /// <summary>Tells the reading clients the device's measuring range: the distances the envelope curve just read spans.</summary>
+        private void NotifyReadRange()
+        {
+            BoRecord record = DataSet.SequentialRecords.LastOrDefault();
+            BoCurve envelope = record == null ? null : EnvelopeCurveDataSet.Curves(record).FirstOrDefault(c => c.UniqueId == EnvelopeCurveId);
+            if (envelope == null || envelope.Points1.Count == 0) return;
+            float lower = envelope.Points1.Cast<PointF>().Min(p => p.X), upper = envelope.Points1.Cast<PointF>().Max(p => p.X);
+            Notify(s => s.ReadRangeChanged(true, lower, upper, "m"));
         }
 
         /// <summary>Reads the reference curve the device holds into the special record "crvRef".</summary>
