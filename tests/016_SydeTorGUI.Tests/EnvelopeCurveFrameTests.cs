@@ -81,6 +81,28 @@ public class EnvelopeCurveFrameTests
 	}
 
 	[Fact]
+	public void TheFormsReadCurveCommandReadsTheCurveAndShowsTheDevicesRange()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			// What the form's device commands wait for: idle, the recorder playing, the business object normal, the DTM's data set locked for the function.
+			Assert.True(form.IsIdleMode);
+			Assert.Equal(SydeTor.GUI.PresentationModel.Interfaces.RecorderState.Play, proxy.RecorderState);
+			Assert.Equal(PelnoLor.DataTypes.EC.Enumerations.BoOperationState.Normal, proxy.OperationState);
+			Assert.False(form.IsLockedByDeviceModel);
+
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 1 && proxy.InitiallyReadRangeUpper > 0);
+
+			Assert.Equal(1u, proxy.GetRecordCount());
+			// The diagram spans the distances of the envelope curve read (Curves.txt: 0 to 10 m).
+			Assert.Equal(10.0, proxy.InitiallyReadRangeUpper, 1);
+		}
+	}
+
+	[Fact]
 	public void AMapTheDeviceRefusesEndsInTheWritesError()
 	{
 		// The device holds a map reaching beyond its measuring range: written back, it is refused.
