@@ -149,7 +149,17 @@ namespace SydeTor.BO
         }
 
         /// <summary>Reads the selected curves once (the envelope curve, then the map) into a new record; completed is called with the result.</summary>
-        public void ReadCurves(Action<CoDIAException> completed)
+        public void ReadCurves(Action<CoDIAException> completed) { ReadCurves(completed, false); }
+
+        /// <summary>Tells the reading clients the step of the read cycle (as the form counts a sequence running).</summary>
+        private void Cycle(BoCurveCycleState from, BoCurveCycleState to)
+        {
+            BoCurveCycleStateChangeInfo change = new BoCurveCycleStateChangeInfo(new BoCurveCycleStateInfo(to), new BoCurveCycleStateInfo(from));
+            Notify(s => s.ReadCurvesXmitStateChanged(change));
+        }
+
+        /// <summary>One read cycle; a cycle of a cyclic read neither starts nor ends the read sequence.</summary>
+        private void ReadCurves(Action<CoDIAException> completed, bool cyclic)
         {
             bool envelope = ReadSettings.Curves.Any(c => c._Selected && c._CurveId == EnvelopeCurveId);
             bool map = ReadSettings.Curves.Any(c => c._Selected && c._CurveId == MapCurveId);
@@ -159,13 +169,16 @@ namespace SydeTor.BO
             curve.Resolution = ReadSettings.Resolution;
             if (ReadSettings.ReadRangeValid) { curve.XMin = ReadSettings.ReadRangeLower; curve.XMax = ReadSettings.ReadRangeUpper; }
             List<CaBinaryTransferResultData> read = new List<CaBinaryTransferResultData>();
-            Notify(s => s.ReadSequenceStarted());
+            if (!cyclic) Notify(s => s.ReadSequenceStarted());
+            Cycle(BoCurveCycleState.Ready, BoCurveCycleState.Active);
             Action<CoDIAException> done = delegate(CoDIAException error)
             {
                 BoReadCurvesCompletionInfo info = error.IsSuccess() ? Store(CaTransactionIdTag.ReadSMData, read) : new BoReadCurvesCompletionInfo(error);
                 if (error.IsSuccess()) NotifyReadRange();
+                if (error.IsSuccess()) { Cycle(BoCurveCycleState.Active, BoCurveCycleState.DataAvailable); Cycle(BoCurveCycleState.DataAvailable, BoCurveCycleState.Complete); }
                 Notify(s => s.ReadCurvesCompleted(info));
-                Notify(s => s.ReadSequenceEnded());
+                if (error.IsSuccess()) Cycle(BoCurveCycleState.Complete, BoCurveCycleState.Successful);
+                if (!cyclic) Notify(s => s.ReadSequenceEnded());
                 completed(error);
             };
             Action readMap = delegate
@@ -244,6 +257,7 @@ namespace SydeTor.BO
         {
             bool first = true;
             bool reading = false;
+            Notify(s => s.ReadSequenceStarted());
             _CyclicTimer = new System.Threading.Timer(delegate
             {
                 if (reading || _CyclicTimer == null) return;
@@ -253,7 +267,7 @@ namespace SydeTor.BO
                     reading = false;
                     if (first) { first = false; firstRead(error); }
                     if (!error.IsSuccess()) StopCyclicRead();
-                });
+                }, true);
             }, null, 0, Math.Max(100, (int)CyclicReadSettings.CycleTime));
         }
 
@@ -262,6 +276,8 @@ namespace SydeTor.BO
             System.Threading.Timer timer = _CyclicTimer;
             _CyclicTimer = null;
             if (timer != null) timer.Dispose();
+            // The cyclic read sequence ends when it is stopped.
+            if (timer != null) { Cycle(BoCurveCycleState.Ready, BoCurveCycleState.Canceled); Notify(s => s.ReadSequenceEnded()); }
             if (_RunningTransaction != Guid.Empty && BinaryTransactionConsumer != null)
                 BinaryTransactionConsumer.CancelBinaryTransaction(_RunningTransaction, delegate { });
         }

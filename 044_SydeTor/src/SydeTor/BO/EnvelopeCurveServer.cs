@@ -339,6 +339,8 @@ namespace SydeTor.BO
                 if (Path(reference.DataObject)[0] == "CurveSet") _Bo.NotifyAvailability();
         }
 
+        public void ReadCurvesXmitStateChanged(BoCurveCycleStateChangeInfo change) { IBoCurveReadingClient client = Client<IBoCurveReadingClient>(); if (client != null) client.ReadCurvesXmitStateChanged(change); }
+
         public void ReadRangeChanged(bool valid, float lower, float upper, string unit) { IBoCurveReadingClient client = Client<IBoCurveReadingClient>(); if (client != null) client.ReadRangeChanged(valid, lower, upper, unit); }
 
         public void CurveAvailabilityChanged(bool available)
