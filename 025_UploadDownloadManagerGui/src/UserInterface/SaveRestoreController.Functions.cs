@@ -177,10 +177,23 @@ namespace UploadDownloadManagerGui.UserInterface
         #endregion subscription of the business object's values
         #region the wizard's choices and functions
 
-        /// <summary>Writes the values to the business object (its answer is not waited for: its values come published).</summary>
+        /// <summary>Writes the values to the business object (what follows of them comes published); a refused write is logged.</summary>
         private void Write(SequenceContext context, params WriteRequestData[] values)
         {
-            _backupDeviceService.WriteDataObjectsRequest((context ?? new SequenceContext()).RequestIdentifier, values);
+            context = context ?? new SequenceContext();
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_Write_Impl);
+            CoRoutine.ExecuteSequence(context, new object[] { values });
+        }
+
+        [SequenceImplementationFound, SynchronousExecutionAllowed]
+        private void Sequence_Write_Impl(SequenceContext context)
+        {
+            WriteRequestData[] values = (WriteRequestData[])context.SequenceParameters[0];
+            _backupDeviceService.WriteDataObjectsRequest(context.RequestIdentifier, values);
+            context.Yield();
+            if (!context.ExecutionResult.IsSuccessful())
+                Log.Error(this, "Writing to the business object failed: " + values[0].DataObjectReference, context.ExecutionResult.Result.ResponseCode);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         private static WriteRequestData Value(string path, int index, CoDIAValue value)
@@ -230,16 +243,50 @@ namespace UploadDownloadManagerGui.UserInterface
         {
             _Control = control;
             _CurrentFunctionState = FunctionState.Started;
+            _FunctionHandle = null;
             if (control != null)
                 control.LockButtons();
             Log.Debug(this, "Start of " + function);
-            _functionExecutionService.InvokeFunctionRequest((context ?? new SequenceContext()).RequestIdentifier, new FunctionIdentifier(function));
+            context = context ?? new SequenceContext();
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_StartFunction_Impl);
+            CoRoutine.ExecuteSequence(context, function);
         }
 
-        /// <summary>The end of the function started: the wizard's buttons finish (success) or are free again.</summary>
+        /// <summary>Invokes the function; its answer is the handle of the function instance, whose end the wizard waits for.</summary>
+        [SequenceImplementationFound, SynchronousExecutionAllowed]
+        private void Sequence_StartFunction_Impl(SequenceContext context)
+        {
+            _functionExecutionService.InvokeFunctionRequest(context.RequestIdentifier, new FunctionIdentifier((string)context.SequenceParameters[0]));
+            context.Yield();
+            if (!context.ExecutionResult.IsSuccessful())
+            {
+                OnFunctionFinished(context.ExecutionResult.Result.ResponseCode, null, null);
+            }
+            else
+            {
+                _FunctionHandle = context.ExecutionResult.Result.ToObject() as FunctionInstanceHandle;
+                if (_FinishedEarly != null && _FinishedEarly.Value.Key.Equals(_FunctionHandle))
+                    OnFunctionFinished(_FinishedEarly.Value.Value, _FunctionHandle, null);
+            }
+            _FinishedEarly = null;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        private FunctionInstanceHandle _FunctionHandle;
+        /// <summary>A function that ended before its start was answered (its handle, its error).</summary>
+        private System.Collections.Generic.KeyValuePair<FunctionInstanceHandle, CoDIAException>? _FinishedEarly;
+
+        /// <summary>The end of the function started (not of another one, e.g. the DTM's upload it runs): the wizard's buttons finish (success) or are free again.</summary>
         private void OnFunctionFinished(CoDIAException error, FunctionInstanceHandle functionHandle, FunctionResult functionResult)
         {
             if (_CurrentFunctionState != FunctionState.Started)
+                return;
+            if (_FunctionHandle == null && functionHandle != null)
+            {
+                _FinishedEarly = new System.Collections.Generic.KeyValuePair<FunctionInstanceHandle, CoDIAException>(functionHandle, error);
+                return;
+            }
+            if (functionHandle != null && !functionHandle.Equals(_FunctionHandle))
                 return;
             bool success = error == null || error.IsSuccess();
             _CurrentFunctionState = success ? FunctionState.FinishedSuccess : FunctionState.FinishedError;

@@ -42,6 +42,11 @@ namespace UploadDownloadManagerGui.Wizard
 				buttons[i].Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 				_pnlButtons.Controls.Add(buttons[i]);
 			}
+			_btnBack.Name = "_btnBack";
+			_btnNext.Name = "_btnNext";
+			_btnConfirmDownload.Name = "_btnConfirmDownload";
+			_btnClose.Name = "_btnClose";
+			_btnConfirmDownload.VisibleChanged += new EventHandler(Buttons_Resize);
 			_btnBack.Text = "< &Back";
 			_btnNext.Text = _ButtonNextCaption;
 			_btnClose.Text = "&Close";

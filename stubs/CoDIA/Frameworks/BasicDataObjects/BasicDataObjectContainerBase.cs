@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Frameworks.BasicDataObjects.BasicDataObjectContainerBase (CoDIA framework): a container of basic data objects (its public data-object fields), made by InitializeFull, and a node of the data-object tree.
+// Stand-in for CoDIA.Frameworks.BasicDataObjects.BasicDataObjectContainerBase (CoDIA framework): a container of basic data objects (its public data-object fields), made by InitializeFull, and a node of the data-object tree that publishes the writes of its data objects.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -36,8 +36,17 @@ namespace CoDIA.Frameworks.BasicDataObjects
 
 		public DataObjectReferenceValue BaseName { get { return new DataObjectReferenceValue(new string[] { Tag }); } }
 
-		/// <summary>Not raised: the container's data objects are plain fields that publish no changes.</summary>
-		public event DataObjectTreeElementEventDelegate TreeElementEvent { add { } remove { } }
+		/// <summary>Raised when one of the container's data objects (or of the containers it holds) is written.</summary>
+		public event DataObjectTreeElementEventDelegate TreeElementEvent;
+
+		/// <summary>Publishes the write of a data object of this container, and through the container holding it.</summary>
+		public void OnDataObjectChanged(IBasicObject sender, IBasicPublishingReasons reason, object value)
+		{
+			DataObjectTreeElementEventDelegate handler = TreeElementEvent;
+			if (handler != null) handler(sender, reason, value);
+			BasicDataObjectContainerBase parent = Parent as BasicDataObjectContainerBase;
+			if (parent != null) parent.OnDataObjectChanged(sender, reason, value);
+		}
 
 		/// <summary>The container's data objects are its fields; one added otherwise is only given this container as its parent.</summary>
 		public void AddDataObject(IBasicDataObjectBase dataObject)
@@ -70,7 +79,7 @@ namespace CoDIA.Frameworks.BasicDataObjects
 			return FindDataObject(path) as IBasicDataObjectBase;
 		}
 
-		/// <summary>Nothing is held back: the container publishes no changes.</summary>
+		/// <summary>Nothing is held back: the container publishes changes as they are written.</summary>
 		public void TransactionFinished()
 		{
 		}

@@ -167,7 +167,7 @@ namespace CoDIA.Frameworks.BasicDataObjects.DataAccessServiceProvider
 					if (handler.Key == path) handler.Value(path, "Value");
 				foreach (KeyValuePair<int, DataReference[]> subscription in new List<KeyValuePair<int, DataReference[]>>(_Subscriptions))
 					foreach (DataReference reference in subscription.Value)
-						if (Convert.ToString(reference.DataObject) == path)
+						if (Convert.ToString(reference.DataObject) == path || _Treenode.FindDataObject(Convert.ToString(reference.DataObject)) == dataObject)
 						{
 							SubscriptionData data = new SubscriptionData(reference.ClientReference, (CoDIAValue)dataObject.VariantValue);
 							data.ValueChanged = reason.ValueChanged;

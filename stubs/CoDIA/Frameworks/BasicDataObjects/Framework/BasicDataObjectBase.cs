@@ -49,12 +49,15 @@ namespace CoDIA.Frameworks.BasicDataObjects.Framework
 
 		public DataObjectReferenceValue FullQualifiedName { get { return new DataObjectReferenceValue(Name); } }
 
-		/// <summary>After a write: publishes the write (and whether the value changed) through the holding node.</summary>
+		/// <summary>After a write: publishes the write (and whether the value changed) through the holding node or container.</summary>
 		protected void WriteChecksAndFireObservers(bool valueChanged)
 		{
 			BasicDataObjectTreeNode node = Parent as BasicDataObjectTreeNode;
 			if (node != null)
 				node.OnDataObjectChanged(this, new BasicPublishingReasons(valueChanged, false, true), VariantValue);
+			global::CoDIA.Frameworks.BasicDataObjects.BasicDataObjectContainerBase container = Parent as global::CoDIA.Frameworks.BasicDataObjects.BasicDataObjectContainerBase;
+			if (container != null)
+				container.OnDataObjectChanged(this, new BasicPublishingReasons(valueChanged, false, true), VariantValue);
 		}
 
 		public override string ToString() { return Name; }

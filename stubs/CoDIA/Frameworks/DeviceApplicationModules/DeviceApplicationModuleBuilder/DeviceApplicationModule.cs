@@ -301,7 +301,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					if (communicationPort != null && alias.Value == typeof(ITransactionManagementServer))
 						communicationPort.AddTransactionClient(_ports[i].GetServiceClient(alias.Key, alias.Value) as ITransactionManagementClient);
 					UpDownloadPortBase upDownloadPort = server as UpDownloadPortBase;
-					if (upDownloadPort != null && upDownloadPort.UploadDownloadClient == null && alias.Value == typeof(IUploadDownloadServer))
+					// The upload/download port answers the module joined to it last (a function opened again gets its answers, not the one opened before).
+					if (upDownloadPort != null && alias.Value == typeof(IUploadDownloadServer))
 						upDownloadPort.UploadDownloadClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IUploadDownloadClient;
 				}
 				return services;
