@@ -82,6 +82,8 @@ namespace Frame
 			connection(this, EventArgs.Empty);
 			device.ConnectionChanged += connection;
 			FormClosed += (s, e) => device.ConnectionChanged -= connection;
+			// A user interface that ends its function instance (e.g. the Save/Restore wizard's Close and Finish) is closed.
+			FunctionManager.FunctionClosed += handle => BeginInvoke((MethodInvoker)Close);
 		}
 
 		/// <summary>

@@ -28,7 +28,21 @@ namespace Frame
 
 		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { Module.InvokeFunctionRequest(requestId, FunctionManagerServer.ModuleFunction(functionIdentifier)); }
 		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { Module.InvokeFunctionRequest(requestId, FunctionManagerServer.ModuleFunction(functionIdentifier), parameters); }
-		public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle) { Module.CancelRequest(requestId, functionHandle); }
+		public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle)
+		{
+			// The function instance of a user interface the frame opened (its handle is the frame's) is the frame's to end: the cancel is answered and the
+			// frame closes the user interface.
+			if (functionHandle is FunctionHandle)
+			{
+				CoRoutine.ContinueSequence(requestId, CoDIAException.Success, functionHandle);
+				if (FunctionClosed != null) FunctionClosed(functionHandle);
+				return;
+			}
+			Module.CancelRequest(requestId, functionHandle);
+		}
+
+		/// <summary>Raised when a user interface ends its own function instance (cancels the frame's handle).</summary>
+		public event Action<FunctionInstanceHandle> FunctionClosed;
 
 		private IFunctionExecutionServer Module
 		{
