@@ -143,6 +143,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         public void ActivatePort()
         {
             if (_IsActive) return;
+            // Active from the request on, also for a port whose activation does not end in this base's (025's, which answers it later).
+            _IsActive = true;
             SequenceContext context = new SequenceContext("ActivatePort");
             OnPortActivate(context);
         }
