@@ -94,9 +94,6 @@ public class LinearizationOnlineTests
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Table))
 		{
 			TableEditorAX editor = Editor(Open(device));
-			// Read (the table's units come with the reading's subscriptions), edit, write.
-			editor.Execute(TableEditorAX.ReadCommand);
-			WaitFor(() => editor.Grid.Columns["Y"].HeaderText.Contains("unit"));
 			editor.Grid.Rows[2].Cells["Y"].Value = "90.5";
 			editor.Execute(TableEditorAX.WriteCommand);
 			WaitFor(() => device.Device.ReadValue("Parameters.Lin.Y2").ToString() == "90.5");

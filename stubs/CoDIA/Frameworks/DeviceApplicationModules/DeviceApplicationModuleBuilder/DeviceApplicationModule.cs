@@ -114,7 +114,12 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 				object[] values = new object[dataReferences.Length];
 				try { for (int i = 0; i < values.Length; i++) values[i] = new ReadResponseData(dataReferences[i].ClientReference, ReadValue(Convert.ToString(dataReferences[i].DataObject))); }
 				catch (Exception e) { result = Failure(e); }
-				if (DataAccessClient != null) DataAccessClient.ReadDataObjectsResponse(requestId, result, values);
+				if (DataAccessClient == null) return;
+				// A device's answer comes later (on the thread's message loop, where there is one), after the publications already due.
+				IDataAccessClient client = DataAccessClient;
+				System.Threading.SynchronizationContext later = System.Threading.SynchronizationContext.Current;
+				if (later == null) client.ReadDataObjectsResponse(requestId, result, values);
+				else later.Post(delegate { client.ReadDataObjectsResponse(requestId, result, values); }, null);
 			}
 
 			public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
