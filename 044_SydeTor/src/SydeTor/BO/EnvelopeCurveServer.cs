@@ -349,6 +349,9 @@ namespace SydeTor.BO
             if (reading != null) reading.CurveReadingAvailableChanged(available);
             IBoCurveWritingClient writing = Client<IBoCurveWritingClient>();
             if (writing != null) writing.CurveWritingAvailableChanged(available);
+            // The reference curve function reads the device's reference curve through the same adapter.
+            IBoPersistenceProviderClient persistence = Client<IBoPersistenceProviderClient>();
+            if (persistence != null) persistence.FunctionRefCurveChanged(available, available ? string.Empty : "No communication adapter reaches the device");
         }
 
         public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
