@@ -8,9 +8,10 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
         OnCancelReadingCurves = EnvelopeCurveActionIds.CancelReadCurves,
         OnCancelSaveDataSetAs = 3000,
         OnCancelWritingCurves = EnvelopeCurveActionIds.CancelWriteCurve,
-        OnCurveExportAll = EnvelopeCurveActionIds.ExportAll,
+        // The export dialog's first choice (the displayed records) sends the record numbers, its second (all records) none.
+        OnCurveExportAll = EnvelopeCurveActionIds.ExportRecords,
         OnCurveExportExpression = EnvelopeCurveActionIds.ExportByExpression,
-        OnCurveExportSingle = EnvelopeCurveActionIds.ExportRecords,
+        OnCurveExportSingle = EnvelopeCurveActionIds.ExportAll,
         OnCurveExportStepping = 3001,
         OnCurveExtract = EnvelopeCurveActionIds.ExtractByExpression,
         OnCurveExtraktStepping = 3002,
