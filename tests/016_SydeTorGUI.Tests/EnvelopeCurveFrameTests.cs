@@ -56,7 +56,7 @@ public class EnvelopeCurveFrameTests
 			Assert.True(form.UserInteractionProxy.IsCommunicationEnabled);
 			// The business object has told it that curves can be read and written.
 			Assert.True(proxy.IsReadingWritingAvailable);
-			Assert.Equal(new[] { "crvEnv", "crvMap", "crvRef" }, proxy.BoCurveSetDescDataValue.Value.Curves.Select(c => c.UniqueId).ToArray());
+			Assert.Equal(new[] { "crvEnv", "crvMap", "crvRef", "crvIdealEcho" }, proxy.BoCurveSetDescDataValue.Value.Curves.Select(c => c.UniqueId).ToArray());
 		}
 	}
 
@@ -99,6 +99,23 @@ public class EnvelopeCurveFrameTests
 			Assert.Equal(1u, proxy.GetRecordCount());
 			// The diagram spans the distances of the envelope curve read (Curves.txt: 0 to 10 m).
 			Assert.Equal(10.0, proxy.InitiallyReadRangeUpper, 1);
+		}
+	}
+
+	[Fact]
+	public void TheFormsReadReferenceCurveCommandShowsTheReferenceCurveAndEndsItsOperation()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+
+			form.MenuBar.DelegateMenuClickById("idReadReferenceCurve");
+			WaitFor(() => proxy.BoSpecialRecordValue("crvRef") != null && form.IsIdleMode);
+
+			Assert.NotNull(proxy.BoSpecialRecordValue("crvRef"));
+			// The form has ended its operation: its device commands are enabled again.
+			Assert.True(form.IsIdleMode);
 		}
 	}
 

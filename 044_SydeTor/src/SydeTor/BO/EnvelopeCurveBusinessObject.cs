@@ -33,6 +33,7 @@ namespace SydeTor.BO
         public const string EnvelopeCurveId = "crvEnv";
         public const string MapCurveId = "crvMap";
         public const string ReferenceCurveId = "crvRef";
+        public const string IdealEchoCurveId = "crvIdealEcho";
         /// <summary>The device's curve item read as the envelope curve (the signal of the first channel).</summary>
         public const uint EnvelopeCurveItem = 1;
 
@@ -87,7 +88,10 @@ namespace SydeTor.BO
 
         public void Sequence_DelayRequest(SequenceContext context, TimeSpan milliSeconds) { }
 
-        /// <summary>The description of the one curve set: the envelope curve, the map (editable, written to the device) and the reference curve.</summary>
+        /// <summary>
+        /// The description of the one curve set: the envelope curve, the map (editable, written to the device), the reference curve and
+        /// the ideal echo curve (loaded from a curves file, global with a moving editor, as the user interface looks for it).
+        /// </summary>
         private static BoCurveSetDescData CreateDescription()
         {
             Hashtable none = new Hashtable();
@@ -97,7 +101,9 @@ namespace SydeTor.BO
                 BoCurveKind.MapVector, false, false, true, true, true, true, true, BoCurveDisplayMode.InitiallyVisible, "", false, "MapVectorEditor", none, new string[0], 256, 1, false);
             BoCurveDescData reference = new BoCurveDescData(ReferenceCurveId, "Reference curve", "The envelope curve stored in the device", Color.Green,
                 BoCurveKind.RefCurve, false, false, true, false, true, false, true, BoCurveDisplayMode.OnDemand, "", false, "", none, new string[0], 4096, 0, false);
-            return new BoCurveSetDescData(new BoParameterIdSet(), new[] { envelope, map, reference }, new BoMarkerDescData[0], "",
+            BoCurveDescData idealEcho = new BoCurveDescData(IdealEchoCurveId, "Ideal echo curve", "An ideal echo moved over the envelope curve", Color.Orange,
+                BoCurveKind.SmCurve, false, false, true, false, false, false, true, BoCurveDisplayMode.OnDemand, "IdealEchoMover", true, "", none, new string[0], 4096, 3, false);
+            return new BoCurveSetDescData(new BoParameterIdSet(), new[] { envelope, map, reference, idealEcho }, new BoMarkerDescData[0], "",
                 "m", "dB", 0, 20, 0, 120, false, new BoTargetDescData[0]);
         }
 
