@@ -120,6 +120,31 @@ public class EnvelopeCurveFrameTests
 	}
 
 	[Fact]
+	public void AnOpenedDataSetSpansTheDiagramAndAnExtractLeavesTheRecordsKept()
+	{
+		string curves = Path.GetTempFileName();
+		string record = "<Record TimeStamp=\"2026-12-13T10:00:00\" XUnit=\"m\" Comment=\"\"><Curve Id=\"crvEnv\" Quality=\"Valid\">0;60 4;40 8;20</Curve></Record>";
+		File.WriteAllText(curves, "<Curves>" + record + record + record + "</Curves>");
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			EnvelopeCurveModule module = (EnvelopeCurveModule)window.Port;
+			var display = (PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay)form.EnvelopeCurveDisplay;
+
+			// The form's "Open" once its file dialog has given the file.
+			typeof(EnvelopeCurveForm).GetMethod("ExecuteOpenDataSet", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { curves });
+			WaitFor(() => module.GetRecordTotal() == 3 && form.IsIdleMode);
+			// The diagram's distance axis spans the record's curves.
+			Assert.Equal(8.0, display.CurrentDisplayRange.EchoUpper, 1);
+
+			module.ExtractRecords(delegate { }, new uint[] { 0, 2 });
+			WaitFor(() => module.GetRecordTotal() == 2);
+			Assert.Equal(2u, module.GetRecordTotal());
+		}
+	}
+
+	[Fact]
 	public void AMapTheDeviceRefusesEndsInTheWritesError()
 	{
 		// The device holds a map reaching beyond its measuring range: written back, it is refused.

@@ -28,7 +28,6 @@ namespace SydeTor.BO
 
         public IList<BoRecord> SequentialRecords { get { return _Sequential; } }
         public uint Count { get { return (uint)_Sequential.Count; } }
-        public uint Total { get { return _LastNumber; } }
 
         public BoRecord GetSequential(uint index)
         {
@@ -52,6 +51,9 @@ namespace SydeTor.BO
         /// <summary>Appends a record read from the device; its number follows the last one.</summary>
         public uint Add(BoRecord record)
         {
+            // The record's distance range (the user interface sets the diagram's distance axis from the first record it shows): the range its curves span.
+            List<BoCurve> curves = Curves(record).Where(c => c.Points1.Count > 0).ToList();
+            if (curves.Count > 0) { record.Info.XMin = curves.Min(c => c.XMin); record.Info.XMax = curves.Max(c => c.XMax); }
             record.PrepareSerialization();
             record.CompleteDeserialization((uint)_Sequential.Count, ++_LastNumber);
             _Sequential.Add(record);

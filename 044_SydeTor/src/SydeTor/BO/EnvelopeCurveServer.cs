@@ -284,7 +284,7 @@ namespace SydeTor.BO
                 case "Global": return new BoGlobalDescDataValue(new BoGlobalDescData());
                 case "GlobalInfo": _Bo.GlobalInfoRead(); return new BoGlobalInfoValue(new BoGlobalInfo());
                 case "SequentialRecordCount": return new U32Value(data.Count);
-                case "SequentialRecordTotal": return new U32Value(data.Total);
+                case "SequentialRecordTotal": return new U32Value(data.Count);
                 case "SequentialRecord":
                     // The record number of 036's reference counts the records from 1 (as the user interface steps through them).
                     BoRecord record = path.Length > 1 ? data.GetSequential(Convert.ToUInt32(path[1]) - 1) : null;
