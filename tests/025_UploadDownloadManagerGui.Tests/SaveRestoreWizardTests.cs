@@ -139,6 +139,7 @@ public class SaveRestoreWizardTests : IDisposable
 		Assert.Equal("1051", saved.CompressedFile.Content.Header.Device.DeviceID);
 		Assert.Equal("55", saved.CompressedFile.Content.FindValue("Parameters.DISP_Contrast_1"));
 		Assert.Equal("Saving finished successfully", Information(window));
+		Assert.Contains("Active Data Set in the DTM\nStandard Dataset", Find(window, "rtb_Summary").Text);
 
 		Click(window, "_btnNext");
 		Pump(() => window.IsDisposed);

@@ -1,29 +1,20 @@
 // Stand-in for CoDIA.Frameworks.BasicDataObjects.U16DataObject (CoDIA framework): a basic data object holding an unsigned 16-bit value.
-using CoDIA.Frameworks.BasicDataObjects.Framework;
+using CoDIA.BasicDataTypes;
 
 namespace CoDIA.Frameworks.BasicDataObjects
 {
-	public class U16DataObject : IBasicObject
+	public class U16DataObject : ValueObject
 	{
-		public string Name { get; internal set; }
-
-		public ushort Value { get; set; }
-
-		public IBasicObject Parent { get; internal set; }
-
-		public string Tag { get { return Name.Substring(Name.LastIndexOf('.') + 1); } }
-
-		/// <summary>The value, boxed; a CoDIA value written is unboxed.</summary>
-		public object VariantValue
+		public U16DataObject()
 		{
-			get { return Value; }
-			set
-			{
-				object raw = value is CoDIA.BasicDataTypes.CoDIAValue ? ((CoDIA.BasicDataTypes.CoDIAValue)value).BoxedValue : value;
-				Value = System.Convert.ToUInt16(raw);
-			}
+			_value = new U16Value(0);
+			DefaultValue = new U16Value(0);
 		}
 
-		public override string ToString() { return Name; }
+		public ushort Value
+		{
+			get { return ((U16Value)VariantValue).Value; }
+			set { VariantValue = new U16Value(value); }
+		}
 	}
 }
