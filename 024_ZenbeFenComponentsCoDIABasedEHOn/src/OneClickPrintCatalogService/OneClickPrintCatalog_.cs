@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrint
 		Initial = 11,					// The print item is ready for a print request.
 		InitialRequested = 12,			// The first page has been requested.
 		InitialPrinting = 13,			// The first page is being printed.
-		PageRequested = 14,				// A following page has been requested.
+		PageRequested = Printing,		// A page has been requested: the item is printing (036's Printing).
 		PageProvided = 15,				// The requested page has been provided.
 		Completed = 16,					// All pages have been printed.
 		Canceled = 17,					// The printing was canceled.
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrint
 		Invalid = 19,					// The print item holds no valid data.
 		Busy = 20,						// The print item is busy with another operation.
 		Unavailable = 21,				// The print item cannot be printed now.
-		Preparing = 22,					// The print item is preparing its pages.
+		Preparing = InitialRequested,	// The print item is preparing its pages (030's InitialRequested).
 		Ready = 23,						// The print catalog is ready to print.
 		Canceling = 24,					// The printing is being canceled.
 		Finished = 25,					// The printing has finished.
