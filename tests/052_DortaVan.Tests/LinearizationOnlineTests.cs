@@ -132,7 +132,9 @@ public class LinearizationOnlineTests
 			Editor(window);
 			string folder = Path.Combine(Path.GetTempPath(), "LinearizationPrint-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(folder);
-			try { Assert.Equal(2, window.Print(folder).Count(File.Exists)); }
+			// The print goes on when the server tells it prepared (the frame waits 30 s for that at most).
+			System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+			try { Assert.Equal(2, window.Print(folder).Count(File.Exists)); Assert.True(watch.Elapsed.TotalSeconds < 20); }
 			finally { Directory.Delete(folder, true); }
 		}
 	}
