@@ -136,6 +136,9 @@ public class LinearizationOnlineTests
 			System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
 			try { Assert.Equal(2, window.Print(folder).Count(File.Exists)); Assert.True(watch.Elapsed.TotalSeconds < 20); }
 			finally { Directory.Delete(folder, true); }
+			// The table's units are printed from the columns' unit lists, which the reading filled.
+			DortaVan.BO.Interfaces.IBusinessObject linearization = (DortaVan.BO.Interfaces.IBusinessObject)window.FunctionModules.SelectMany(m => m.Ports).OfType<DortaVan.BO.FunctionExecutionMainPort>().First().Manager.GetBusinessObject("OnlinePort");
+			Assert.All(((DortaVan.BO.DataObjects.EHInstance)linearization.RootData).Table[0].Column, column => Assert.NotEqual(0, column._Unit._EnumList.Value.Count));
 		}
 	}
 }
