@@ -132,8 +132,13 @@ public class LinearizationOnlineTests
 			Editor(window);
 			string folder = Path.Combine(Path.GetTempPath(), "LinearizationPrint-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(folder);
-			try { Assert.Equal(2, window.Print(folder).Count(File.Exists)); }
+			// The print goes on when the server tells it prepared (the frame waits 30 s for that at most).
+			System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
+			try { Assert.Equal(2, window.Print(folder).Count(File.Exists)); Assert.True(watch.Elapsed.TotalSeconds < 20); }
 			finally { Directory.Delete(folder, true); }
+			// The table's units are printed from the columns' unit lists, which the reading filled.
+			DortaVan.BO.Interfaces.IBusinessObject linearization = (DortaVan.BO.Interfaces.IBusinessObject)window.FunctionModules.SelectMany(m => m.Ports).OfType<DortaVan.BO.FunctionExecutionMainPort>().First().Manager.GetBusinessObject("OnlinePort");
+			Assert.All(((DortaVan.BO.DataObjects.EHInstance)linearization.RootData).Table[0].Column, column => Assert.NotEqual(0, column._Unit._EnumList.Value.Count));
 		}
 	}
 }
