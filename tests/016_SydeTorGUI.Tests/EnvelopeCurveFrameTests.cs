@@ -145,6 +145,29 @@ public class EnvelopeCurveFrameTests
 	}
 
 	[Fact]
+	public void TheFormsEditMapCommandEditsTheMapAndWriteMapToDeviceEndsTheEditing()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			var display = (SydeTor.GUI.Presentation.Controls.CurveDisplayExtension)form.EnvelopeCurveDisplay;
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+
+			// The map of the record shown becomes the special record the diagram edits.
+			form.MenuBar.DelegateMenuClickById("idEditMap");
+			WaitFor(() => display.IsEditingCurve);
+			Assert.True(display.IsEditingCurve);
+			Assert.NotNull(proxy.BoSpecialRecordValue("crvMap"));
+
+			form.MenuBar.DelegateMenuClickById("idWriteMapToDevice");
+			WaitFor(() => !display.IsEditingCurve && form.IsIdleMode);
+			Assert.False(display.IsEditingCurve);
+		}
+	}
+
+	[Fact]
 	public void AMapTheDeviceRefusesEndsInTheWritesError()
 	{
 		// The device holds a map reaching beyond its measuring range: written back, it is refused.

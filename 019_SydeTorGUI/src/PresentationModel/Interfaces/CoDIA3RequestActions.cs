@@ -6,6 +6,6 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
     public enum CoDIA3RequestActions
     {
         DisplayCurveFromRecord = EnvelopeCurveActionIds.SeqRecordValueGetter,
-        ReadSpecialCurveForRecord = EnvelopeCurveActionIds.ReadReferenceCurve,
+        ReadSpecialCurveForRecord = EnvelopeCurveActionIds.ReadSpecialCurve,
     }
 }

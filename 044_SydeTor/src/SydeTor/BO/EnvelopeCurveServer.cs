@@ -56,7 +56,7 @@ namespace SydeTor.BO
             // The special curve for editing: a copy of the curve of the record (the last one read when there is none at the index).
             BoRecord source = _Bo.DataSet.GetSequential(recordIndex) ?? _Bo.DataSet.SequentialRecords.LastOrDefault();
             BoCurve curve = source == null ? null : EnvelopeCurveDataSet.Curves(source).FirstOrDefault(c => c.UniqueId == curveId);
-            if (curve == null && _Bo.DataSet.GetSpecial(curveId) != null) { Client<IBoCurveReadingClient>().ReadSpecialCurveResponse(requestId, CoDIAException.Success); return; }
+            if (curve == null && _Bo.DataSet.GetSpecial(curveId) != null) { Client<IBoCurveReadingClient>().ReadSpecialCurveResponse(requestId, CoDIAException.Success); SpecialCurveRead(curveId); return; }
             if (curve == null) { Client<IBoCurveReadingClient>().ReadSpecialCurveResponse(requestId, new CoDIAException(ExceptionClassification.Recoverable, "No record holds the curve " + curveId)); return; }
             BoRecord special = new BoRecord();
             special.Info.TimeStamp = source.Info.TimeStamp;
@@ -64,6 +64,13 @@ namespace SydeTor.BO
             special.AddCurve(new BoCurve(curve));
             _Bo.DataSet.SetSpecial(curveId, special);
             Client<IBoCurveReadingClient>().ReadSpecialCurveResponse(requestId, CoDIAException.Success);
+            SpecialCurveRead(curveId);
+        }
+
+        /// <summary>Tells the client that the global (special) curve is there to be read, as after a read of the device's curves.</summary>
+        private void SpecialCurveRead(string curveId)
+        {
+            ReadCurvesCompleted(new BoReadCurvesCompletionInfo(0, false, false, new[] { curveId }, new string[0]));
         }
 
         public void CancelReadCurvesRequest(int requestId)
