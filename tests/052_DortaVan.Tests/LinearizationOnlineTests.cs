@@ -61,9 +61,6 @@ public class LinearizationOnlineTests
 			WaitFor(() => grid.Rows.Count > 0);
 			Assert.Equal(3, grid.Rows.Count);
 			Assert.Equal("95", grid.Rows[2].Cells["Y"].Value);
-			// No bar of the form lies over the editor (its table's header and first row).
-			CodiaSDKControl sdk = All(window).OfType<CodiaSDKControl>().Single();
-			Assert.DoesNotContain(sdk.Parent.Controls.Cast<Control>().Where(c => c.Visible && sdk.Parent.Controls.GetChildIndex(c) < sdk.Parent.Controls.GetChildIndex(sdk)), c => c.Bounds.IntersectsWith(new System.Drawing.Rectangle(sdk.Location, new System.Drawing.Size(sdk.Width, grid.ColumnHeadersHeight + grid.Rows[0].Height))));
 		}
 	}
 

@@ -129,9 +129,6 @@ namespace DevExpress.XtraBars
 		{
 			if (lockUpdate > 0 || form == null || form.IsDisposed) { return; }
 			form.SuspendLayout();
-			// Dock controls given no side take theirs by their place in DockControls (top, bottom, left, right, as a designer adds them).
-			DockStyle[] sides = { DockStyle.Top, DockStyle.Bottom, DockStyle.Left, DockStyle.Right };
-			for (int i = 0; i < dockControls.Count && i < sides.Length; i++) { if (dockControls[i].Dock == DockStyle.None) { dockControls[i].Dock = sides[i]; } }
 			foreach (Bar bar in bars)
 			{
 				ToolStrip strip = bar.CreateStrip();
