@@ -98,6 +98,9 @@ namespace UploadDownloadManagerBO
                 {
                     MirrorDeviceModelData.Add(6, "DownloadMode");
                     references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DownloadModeReference), 6));
+                    // its items, which the wizard offers and the download checks the configured smooth mode against
+                    MirrorDeviceModelData.Add(7, "DownloadModeItemList");
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DownloadModeReference + ".EDDEnumerationlist"), 7));
                 }
                 ServerClientManager.BaseSubscriptionServerDeviceModel.SubscribeRequest(context.RequestIdentifier, references.ToArray());
                 context.Yield();

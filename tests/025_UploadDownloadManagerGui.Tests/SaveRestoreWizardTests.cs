@@ -111,7 +111,7 @@ public class SaveRestoreWizardTests : IDisposable
 		ChooseFile(window, file);
 		Click(window, "_btnNext");
 		Click(window, "_btnNext");
-		Pump(() => Information(window) != "Online");
+		if (!start) Pump(() => Information(window) != "Online");
 		if (start)
 		{
 			Click(window, "_btnNext");
@@ -170,6 +170,23 @@ public class SaveRestoreWizardTests : IDisposable
 		Assert.True(Finished(window), Information(window));
 		Assert.Equal(55f, _Device.Module.OfflineDataAccess.ReadValue(Contrast));
 		Assert.Equal(25f, _Device.Module.OnlineDataAccess.ReadValue(Contrast));
+	}
+
+	[Fact]
+	public void TheDownloadModeChosenIsTheModelsDownloadMode()
+	{
+		string file = SavedFile();
+		Form window = Wizard();
+		((CheckEdit)Find(window, "chb_LoadData")).Checked = true;
+		((CheckEdit)Find(window, "chb_DownloadData")).Checked = true;
+		Click(window, "_btnNext");
+		ChooseFile(window, file);
+		Click(window, "_btnNext");
+
+		Find(window, "DownloadModeControl").Controls.OfType<RadioButton>().Single(b => b.Text == "Download to identical device").Checked = true;
+		Pump(() => Convert.ToInt32(_Device.Module.OfflineDataAccess.ReadValue("$.Parameters.DownloadMode")) == 1);
+
+		Assert.Equal(1, Convert.ToInt32(_Device.Module.OfflineDataAccess.ReadValue("$.Parameters.DownloadMode")));
 	}
 
 	[Fact]

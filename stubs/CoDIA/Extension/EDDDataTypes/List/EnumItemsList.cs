@@ -55,6 +55,9 @@ namespace CoDIA.Extension.EDDDataTypes.List
 
 		public int Count { get { return _items.Count; } }
 
+		/// <summary>The items' labels (the list is its own boxed value).</summary>
+		public override string ToString() { return string.Join(", ", _items); }
+
 		public IEnumListItem this[int index] { get { return _items[index]; } }
 
 		public static implicit operator EnumItemsList(global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem[] items) { return new EnumItemsList((IEnumerable<IEnumListItem>)items); }

@@ -173,6 +173,13 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 						clientReferences[i] = clientReference;
 						continue;
 					}
+					if (path.EndsWith(".EDDEnumerationlist"))
+					{
+						// A variable's enumeration list (constant in the model): published with the present values only.
+						handlers[i] = new KeyValuePair<string, Action<string, string>>(path, null);
+						clientReferences[i] = clientReference;
+						continue;
+					}
 					Action<string, string> handler = (changedPath, attribute) => Publish(subscriptionId, clientReference, changedPath);
 					Subscribe(path, handler);
 					handlers[i] = new KeyValuePair<string, Action<string, string>>(path, handler);
@@ -209,7 +216,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
 		private object ReadSubscribed(string path)
 		{
-			if (path != ConnectionStatePath) return ReadValue(path);
+			if (path != ConnectionStatePath) return path.EndsWith(".EDDEnumerationlist") ? ReadReference(path) : ReadValue(path);
 			return new global::CoDIA.Extension.DataTypes.ConnectionStateValue(Module != null && Module.IsOnline ? global::CoDIA.Extension.DataTypes.EConnectionState.Connected : global::CoDIA.Extension.DataTypes.EConnectionState.Disconnected);
 		}
 
