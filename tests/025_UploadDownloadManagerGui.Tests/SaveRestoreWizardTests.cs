@@ -190,6 +190,20 @@ public class SaveRestoreWizardTests : IDisposable
 	}
 
 	[Fact]
+	public void ADownloadTheDeviceEndsWithItsWarningAsksForConfirmation()
+	{
+		string warning = Path.Combine(_Dir, "warning.txt");
+		File.WriteAllText(warning, "$.Parameters.STD_UDLStatus_1=32867\n");
+		_Device.Device.LoadFile(warning, _Device.Module.OfflineData);
+
+		Form window = Restore(SavedFile(), true, true);
+		Pump(() => Find(window, "_btnConfirmDownload").Visible);
+
+		Assert.True(Find(window, "_btnConfirmDownload").Visible);
+		Assert.Equal("Download terminated with warnings", Find(window, "txt_Status").Text);
+	}
+
+	[Fact]
 	public void AFileOfAnotherDeviceTypeIsRefusedWithTheWizardsMessage()
 	{
 		DEHFile file = new DEHFile(SavedFile(), Protocol.CDI);
