@@ -103,6 +103,26 @@ public class EnvelopeCurveFrameTests
 	}
 
 	[Fact]
+	public void AfterReadCurveACursorIsSetOnACurveFromTheCursorMenu()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+
+			// Cursor 1's entry of the envelope curve ("crvEnv[n]", the first of the two cursors' entries).
+			string entry = form.MenuBar.GetDynamicDescriptions("crvEnv").Cast<string>().OrderBy(id => id).First();
+			var item = (DevExpress.XtraBars.BarCheckItem)form.MenuBar.GetItemById(entry);
+			Assert.True(item.Enabled);
+			form.MenuBar.DelegateMenuClickById(entry);
+			Assert.True(item.Checked);
+			Assert.True(((DevExpress.XtraBars.BarCheckItem)form.MenuBar.GetItemById("idCursorOneActive")).Checked);
+		}
+	}
+
+	[Fact]
 	public void TheFormsReadReferenceCurveCommandShowsTheReferenceCurveAndEndsItsOperation()
 	{
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))

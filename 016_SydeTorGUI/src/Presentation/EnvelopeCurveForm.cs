@@ -352,11 +352,11 @@ namespace SydeTor.GUI.Presentation
 							break;
 					} // switch
 					base.AdaptMenu(sender, enable, independendByDTM);
-					AdaptDynamicCursorMenuSection(MenuAction.Check
+					AdaptDynamicCursorMenuSection(MenuAction.Enable
 						, _DisplayData.Cursor1.CursorNumber
 						, enable);
 
-					AdaptDynamicCursorMenuSection(MenuAction.Check
+					AdaptDynamicCursorMenuSection(MenuAction.Enable
 						, _DisplayData.Cursor2.CursorNumber
 						, enable);
 				} // if

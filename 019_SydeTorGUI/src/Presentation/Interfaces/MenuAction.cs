@@ -7,8 +7,8 @@ namespace SydeTor.GUI.Presentation.Interfaces
     {
         Check = 0,
         Enable = 1,
-        Clear,
-        RadioGroup,
-        Def,
+        Clear = Check,
+        RadioGroup = Check,
+        Def = Enable,
     }
 }
