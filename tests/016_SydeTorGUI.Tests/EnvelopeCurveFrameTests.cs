@@ -41,6 +41,18 @@ public class EnvelopeCurveFrameTests
 		return window;
 	}
 
+	/// <summary>The form's Read Curve, then Edit map: the diagram edits the map of the record read.</summary>
+	static SydeTor.GUI.Presentation.Controls.CurveDisplayExtension EditMap(EnvelopeCurveForm form)
+	{
+		var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+		var display = (SydeTor.GUI.Presentation.Controls.CurveDisplayExtension)form.EnvelopeCurveDisplay;
+		form.MenuBar.DelegateMenuClickById("idReadCurve");
+		WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+		form.MenuBar.DelegateMenuClickById("idEditMap");
+		WaitFor(() => display.IsEditingCurve);
+		return display;
+	}
+
 	[Fact]
 	public void TheEnvelopeCurveOpensJoinedToItsBusinessObject()
 	{
@@ -170,16 +182,10 @@ public class EnvelopeCurveFrameTests
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
 		{
 			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
-			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
-			var display = (SydeTor.GUI.Presentation.Controls.CurveDisplayExtension)form.EnvelopeCurveDisplay;
-			form.MenuBar.DelegateMenuClickById("idReadCurve");
-			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
-
 			// The map of the record shown becomes the special record the diagram edits.
-			form.MenuBar.DelegateMenuClickById("idEditMap");
-			WaitFor(() => display.IsEditingCurve);
+			var display = EditMap(form);
 			Assert.True(display.IsEditingCurve);
-			Assert.NotNull(proxy.BoSpecialRecordValue("crvMap"));
+			Assert.NotNull(((SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy).BoSpecialRecordValue("crvMap"));
 
 			form.MenuBar.DelegateMenuClickById("idWriteMapToDevice");
 			WaitFor(() => !display.IsEditingCurve && form.IsIdleMode);
@@ -188,25 +194,32 @@ public class EnvelopeCurveFrameTests
 	}
 
 	[Fact]
-	public void AMapTheDeviceRefusesEndsInTheWritesError()
+	public void AMapTheDeviceRefusesEndsInTheFormsErrorMessage()
 	{
-		// The device holds a map reaching beyond its measuring range: written back, it is refused.
+		// The device holds a map longer than it takes (256 points): written back, it is refused.
 		string start = Path.GetTempFileName();
-		File.WriteAllText(start, "Curve.Envelope=0;10;60 50 40 30 20\nCurve.Map=0;12;10 10 10\n");
+		File.WriteAllText(start, "Curve.Envelope=0;10;60 50 40 30 20\nCurve.Map=0;10;" + string.Join(" ", Enumerable.Repeat("10", 300)) + "\n");
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), start))
 		{
-			EnvelopeCurveModule module = (EnvelopeCurveModule)Open(device).Port;
-			CoDIA.Infrastructure.Exceptions.CoDIAException read = null, written = null;
-			module.SingleReadCurves(delegate(int requestId, CoDIA.Infrastructure.Exceptions.CoDIAException result, string[] args) { read = result; });
-			WaitFor(() => read != null);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			EditMap(form);
+			// The form's error message is a (modal) message box over its window, which the test closes.
+			string message = null;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired);
+				if (box == null) return;
+				timer.Dispose();
+				message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+				box.Close();
+			};
+			timer.Start();
+			form.MenuBar.DelegateMenuClickById("idWriteMapToDevice");
+			WaitFor(() => message != null);
 
-			// EC_WriteSpecialCurve as the form's "Write map to device" asks it.
-			module.WriteSpecialCurve(delegate(int requestId, CoDIA.Infrastructure.Exceptions.CoDIAException result, string[] args) { written = result; }, "crvMap");
-			WaitFor(() => written != null);
-
-			Assert.True(read.IsSuccess());
-			Assert.NotNull(written);
-			Assert.False(written.IsSuccess());
+			Assert.Contains("refused", message);
+			Assert.True(form.IsIdleMode);
 		}
 	}
 }

@@ -667,6 +667,11 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 						}
 						break;
 
+					// The form's error (a failed result) is shown as the FDT error message.
+					case (int)BaseGUIActionIds.ShowFdtErrorMessage:
+						UpdateErrorLog((CoDIAException)args[0]);
+						break;
+
 					case (int)ControlPortMessage.NOTIFY_READER:
 						if (args[0] is CoDIAValueReaderCallback)
 						{
