@@ -61,6 +61,19 @@ public class EnvelopeCurveFrameTests
 	}
 
 	[Fact]
+	public void TheToolBarHoldsItsQuickStartButtonsAndTheFormUpdatesThem()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			// The tool bar's own items, no copy of the menu's commands.
+			Assert.Null(form.ToolBar.GetItemById("idReadCurve"));
+			// The DTM has no Save/Restore function: the form's update disables its button (an item starts enabled).
+			Assert.False(form.ToolBar.GetItemById("idUDMModule").Enabled);
+		}
+	}
+
+	[Fact]
 	public void ReadCurveFromTheFormsModuleMakesARecordOfTheDevicesCurves()
 	{
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))

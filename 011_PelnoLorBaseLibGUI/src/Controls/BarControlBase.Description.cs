@@ -6,6 +6,7 @@ using CoDIA.Infrastructure.Logging;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using PelnoLor.BaseLib.GUI.Presentation;
+using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 
 namespace PelnoLor.BaseLib.GUI.Controls
 {
@@ -25,6 +26,8 @@ namespace PelnoLor.BaseLib.GUI.Controls
     /// become context menus. Item elements (with id, type - a DevExpress.XtraBars item type,
     /// BarButtonItem when missing -, caption, image, group) become bar items.
     /// With names given, only the top-level Popup and Context elements of those ids are read.
+    /// A tool bar reads only the ToolBar element (its items are the bar's buttons), a menu bar all
+    /// others; the ids count over the whole description, so an id names one item in all its bars.
     /// </summary>
     public bool Initialize(XmlNode root, ImageCollection images, params string[] name)
     {
@@ -41,8 +44,14 @@ namespace PelnoLor.BaseLib.GUI.Controls
           string id = element.GetAttribute("id");
           if (name != null && name.Length > 0 && Array.IndexOf(name, id) < 0)
             continue;
+          if ((element.LocalName == "ToolBar") != (_BarType == BarType.BarToolbar))
+          {
+            _LastDescriptionId += element.SelectNodes("descendant-or-self::*").Count;
+            continue;
+          }
           switch (element.LocalName)
           {
+            case "ToolBar":
             case "Popup":
               ReadPopup(element, null);
               _PopupPosList.Add(id);

@@ -14,6 +14,6 @@ namespace PelnoLor.BaseLib.GUI.Presentation.Interfaces
     // Names of the bar controls for the same bars.
     BarMenu = MenuBar,
     BarToolbar = ToolBar,
-    MainMenuBar = MenuBar
+    MainMenuBar = ToolBar
   }
 }
