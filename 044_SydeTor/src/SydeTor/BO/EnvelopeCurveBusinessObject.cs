@@ -52,6 +52,8 @@ namespace SydeTor.BO
                 new BoReadSettingsCurve { _CurveId = MapCurveId, _Selected = true } }, false, false, true);
             CyclicReadSettings = new BoCyclicReadSettings(1000);
             CustomParameters = new BoParameterIdSet();
+            PrintManager = new Printing.EnvelopeCurvePrintManager();
+            PrintManager.Initialize(this, resourceManager);
             DisplayConfig = new BoDisplayConfig();
             Description = CreateDescription();
             OperationMode = BoOperationMode.Foreground;
@@ -63,7 +65,10 @@ namespace SydeTor.BO
         public BoReadSettings ReadSettings { get; set; }
         public BoCyclicReadSettings CyclicReadSettings { get; set; }
         public BoParameterIdSet CustomParameters { get; set; }
-        public BoDisplayConfig DisplayConfig { get; set; }
+        /// <summary>The display configuration the user interface writes (036's print configuration): what the print manager prints.</summary>
+        public BoDisplayConfig DisplayConfig { get { return (BoDisplayConfig)PrintManager.DisplayConfig; } set { PrintManager.DisplayConfig = value; } }
+        /// <summary>The one-click print of the data set's curves (030's print framework).</summary>
+        public Printing.EnvelopeCurvePrintManager PrintManager { get; private set; }
         public BoCurveSetDescData Description { get; private set; }
         public BoOperationMode OperationMode { get; set; }
         /// <summary>The state the user interface starts from: undefined until it has read the global information and the curve sets.</summary>

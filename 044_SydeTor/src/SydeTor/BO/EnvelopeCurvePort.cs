@@ -9,12 +9,14 @@ using PelnoLor.BaseLib.CALTEZO.UserInteraction;
 using PelnoLor.Services.EC.Interfaces;
 using PelnoLor.Services.Implementations.Clients;
 using PelnoLor.Services.Interfaces;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
 
 namespace SydeTor.BO
 {
     /// <summary>
     /// The port of the envelope curve business object: the operation services (reading, loading and writing curves, operation
-    /// state, persistence, exporting, extracting, print configuration), progress information, the subscriptions of the device's parameters, the curve data, settings and description by data access
+    /// state, persistence, exporting, extracting, print configuration), the one-click print of its curves, progress information, the subscriptions of the device's parameters, the curve data, settings and description by data access
     /// and the record filter, each client with its server. It requires the HistoROM communication adapter's binary transactions.
     /// </summary>
     [PortDefinition("EnvelopeCurvePort")]
@@ -30,6 +32,8 @@ namespace SydeTor.BO
     [ProvidedService(typeof(IDataAccessServer), typeof(IDataAccessClient))]
     [ProvidedService(typeof(IBaseSubscriptionServer), typeof(IBaseSubscriptionClient))]
     [ProvidedService(typeof(IProgressInformationServer), typeof(IProgressInformationClient))]
+    [ProvidedService(typeof(IOneClickPrintCatalogServer), typeof(IOneClickPrintCatalogClient))]
+    [ProvidedService(typeof(IOneClickPrintServer), typeof(IOneClickPrintClient))]
     [RequiredService(CommunicationAdapterAlias, typeof(ICaBinaryTransactionServer))]
     [RequiredService(DeviceModelAlias, typeof(IBaseSubscriptionServer))]
     public class EnvelopeCurvePort : PelnoLor.BaseLib.CALTEZO.Ports.DynamicPort
@@ -41,6 +45,7 @@ namespace SydeTor.BO
         private CommAdapterBinaryTransactionConsumer _Consumer;
         private TransparentProgressInformationServer _ProgressInformationServer;
         private readonly EnvelopeCurveSubscriptionServer _SubscriptionServer = new EnvelopeCurveSubscriptionServer();
+        private Printing.EnvelopeCurveOneClickPrintServer _PrintServer;
 
         public EnvelopeCurvePort() : base(false)
         {
@@ -58,6 +63,18 @@ namespace SydeTor.BO
         public IBoRecordFilteringServer GetService(IBoRecordFilteringClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
         public IBoPrintConfigServer GetService(IBoPrintConfigClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
         public IDataAccessServer GetService(IDataAccessClient client) { return new EnvelopeCurveServer(BusinessObject, client); }
+
+        public IOneClickPrintCatalogServer GetService(IOneClickPrintCatalogClient client) { PrintServer.SetClient(client); return PrintServer; }
+        public IOneClickPrintServer GetService(IOneClickPrintClient client) { PrintServer.SetClient(client); return PrintServer; }
+
+        private Printing.EnvelopeCurveOneClickPrintServer PrintServer
+        {
+            get
+            {
+                if (_PrintServer == null) { _PrintServer = new Printing.EnvelopeCurveOneClickPrintServer(); _PrintServer.Initialize(BusinessObject.PrintManager); }
+                return _PrintServer;
+            }
+        }
 
         public IProgressInformationServer GetService(IProgressInformationClient client)
         {
