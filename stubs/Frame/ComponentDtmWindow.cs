@@ -64,13 +64,7 @@ namespace Frame
 			if (FunctionModules.SelectMany(m => m.Ports).Any(p => p is IOneClickPrintServer || p.GetType().GetMethods().Any(g => g.Name == "GetService" && g.ReturnType == typeof(IOneClickPrintServer))))
 			{
 				ToolStrip tools = new ToolStrip { Dock = DockStyle.Top };
-				tools.Items.Add("Print", null, (s, e) =>
-				{
-					string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Frame-print-" + DateTime.Now.ToString("yyyyMMdd-HHmmss"));
-					System.IO.Directory.CreateDirectory(folder);
-					try { MessageBox.Show(this, string.Join(Environment.NewLine, Print(folder)), "Printed"); }
-					catch (Exception error) { MessageBox.Show(this, error.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Error); }
-				});
+				tools.Items.Add("Print", null, (s, e) => PrintCommand());
 				Controls.Add(tools);
 			}
 			// The frame grants the DTM the lock of its data set while the function's window is open (011's components work only then).
@@ -87,6 +81,25 @@ namespace Frame
 			FormClosed += (s, e) => device.ConnectionChanged -= connection;
 			// A user interface that ends its function instance (e.g. the Save/Restore wizard's Close and Finish) is closed.
 			FunctionManager.FunctionClosed += handle => BeginInvoke((MethodInvoker)Close);
+		}
+
+		/// <summary>The frame's print command: prints into a new folder of the temporary folder and lists the files in a window ("Printed"); a failure is shown.</summary>
+		public CoDIA.Infrastructure.Exceptions.CoDIAException PrintCommand()
+		{
+			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Frame-print-" + DateTime.Now.ToString("yyyyMMdd-HHmmss"));
+			System.IO.Directory.CreateDirectory(folder);
+			try
+			{
+				Form printed = new Form { Text = "Printed - " + Text, Size = new Size(600, 200) };
+				printed.Controls.Add(new TextBox { Multiline = true, ReadOnly = true, Dock = DockStyle.Fill, Text = string.Join(Environment.NewLine, Print(folder)) });
+				printed.Show(this);
+				return CoDIA.Infrastructure.Exceptions.CoDIAException.Success;
+			}
+			catch (Exception error)
+			{
+				MessageBox.Show(this, error.Message, "Print", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return error as CoDIA.Infrastructure.Exceptions.CoDIAException ?? new CoDIA.Infrastructure.Exceptions.CoDIAException(error.Message, error);
+			}
 		}
 
 		/// <summary>
@@ -309,7 +322,8 @@ namespace Frame
 				{
 					if (ControlFunctionManager == null)
 						ControlFunctionManager = new FunctionManagerServer((IFunctionExecutionServer)Provided(service.Key, typeof(IFunctionExecutionServer), Port.GetServiceClient(service.Key, typeof(IFunctionExecutionServer)), providers),
-							DeviceModule == null ? null : DeviceModule.Configuration.Functions) { RunsLater = true };
+							DeviceModule == null ? null : DeviceModule.Configuration.Functions) { RunsLater = true,
+							Client = Port.GetServiceClient(service.Key, typeof(IFunctionExecutionServer)) as IFunctionExecutionClient, StartFunction = Start };
 					if (service.Value == typeof(IDataAccessServer)) ControlFunctionManager.DataAccessClient = client as IDataAccessClient;
 					if (service.Value == typeof(IBaseSubscriptionServer)) ControlFunctionManager.SubscriptionClient = client as IBaseSubscriptionClient;
 					server = ControlFunctionManager;
@@ -335,6 +349,13 @@ namespace Frame
 					Text += " - activation failed: " + e.Message;
 				}
 			};
+		}
+
+		/// <summary>The frame's start of a quick-start module of the DTM the component starts: "OneClickPrint_GUI" is the frame's print command.</summary>
+		private CoDIA.Infrastructure.Exceptions.CoDIAException Start(FunctionConfiguration function)
+		{
+			if (function.Name == "OneClickPrint_GUI") return PrintCommand();
+			return new FunctionNotFoundException("The frame starts no function " + function.Name);
 		}
 
 		/// <summary>The server a port of the component's modules provides ([ProvidedService]) for the client: its GetService(client), else the port itself.</summary>

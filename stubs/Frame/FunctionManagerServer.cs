@@ -50,8 +50,22 @@ namespace Frame
 			return new FunctionIdentifier(name.Substring(name.IndexOf('_') + 1));
 		}
 
-		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { IFunctionExecutionServer module = Module(functionIdentifier); Later(() => module.InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier))); }
-		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { IFunctionExecutionServer module = Module(functionIdentifier); Later(() => module.InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier), parameters)); }
+		/// <summary>
+		/// The frame's start of one of the DTM's own functions without a control that a component starts (a quick-start module, 011's
+		/// "OneClickPrint_GUI"): answered to the client with the start's result; null where the frame starts none (the invoke goes to the module).
+		/// </summary>
+		public Func<FunctionConfiguration, CoDIAException> StartFunction { get; set; }
+		public IFunctionExecutionClient Client { get; set; }
+
+		private bool Started(int requestId, FunctionIdentifier function)
+		{
+			FunctionConfiguration own = StartFunction == null ? null : _Functions.Find(f => f.Name == function.FunctionName && f.Control == null);
+			if (own != null) Later(() => Client.InvokeFunctionResponse(requestId, StartFunction(own), new FunctionHandle(own.Name)));
+			return own != null;
+		}
+
+		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { if (Started(requestId, functionIdentifier)) return; IFunctionExecutionServer module = Module(functionIdentifier); Later(() => module.InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier))); }
+		public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { if (Started(requestId, functionIdentifier)) return; IFunctionExecutionServer module = Module(functionIdentifier); Later(() => module.InvokeFunctionRequest(requestId, ModuleFunction(functionIdentifier), parameters)); }
 
 		/// <summary>
 		/// Whether a function runs once its request is handed on (later on the thread's message loop, where there is one), as a user interface on

@@ -102,26 +102,29 @@ public class EnvelopeCurveFrameTests
 		}
 	}
 
-	/// <summary>The frame's print of the function (one-click print, to page images): the business object prints the curve read in its diagram.</summary>
+	/// <summary>The form's print command starts the DTM's one-click print, which the frame answers with its print (to page images): the business object prints the curve read.</summary>
 	[Fact]
-	public void PrintPrintsTheCurveRead()
+	public void TheFormsPrintCommandPrintsTheCurveRead()
 	{
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
 		{
-			ComponentDtmWindow window = Open(device);
-			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
 			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
 			form.MenuBar.DelegateMenuClickById("idReadCurve");
 			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
-			string folder = Path.Combine(Path.GetTempPath(), "EnvelopeCurvePrint-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(folder);
+
+			form.MenuBar.DelegateMenuClickById("idOCPModule");
+			WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Text.StartsWith("Printed")));
+			Form printed = Application.OpenForms.Cast<Form>().First(f => f.Text.StartsWith("Printed"));
+			string file = printed.Controls[0].Text;
+			printed.Close();
 			try
 			{
 				// One page; the envelope curve (blue) is drawn in its diagram.
-				using (System.Drawing.Bitmap page = new System.Drawing.Bitmap(Assert.Single(window.Print(folder))))
+				using (System.Drawing.Bitmap page = new System.Drawing.Bitmap(file))
 					Assert.True(Enumerable.Range(0, page.Width * page.Height).Select(i => page.GetPixel(i % page.Width, i / page.Width)).Count(c => c.B > 150 && c.R < 100 && c.G < 100) > 100);
 			}
-			finally { Directory.Delete(folder, true); }
+			finally { Directory.Delete(Path.GetDirectoryName(file), true); }
 		}
 	}
 
