@@ -13,8 +13,8 @@ namespace SydeTor.BO.Printing
 {
     /// <summary>
     /// Prints the envelope curve on one page: a title with the record and the diagram of the curves the data set holds, as the user
-    /// interface's display configuration shows them (its current record, its curves, its display range and grid). Nothing is read from the
-    /// device: the record printed is the one read or loaded last shown; without one the diagram is empty.
+    /// interface's display configuration shows them (its current record, its curves, its display range and grid), and the special records'
+    /// global curves. Nothing is read from the device: without a record the diagram holds the global curves only.
     /// </summary>
     public class EnvelopeCurvePrintJob : PrintJobBase
     {
@@ -96,8 +96,9 @@ namespace SydeTor.BO.Printing
                 diagram.AddRecord(number, curves.Select(c => new CurveData(c.UniqueId, c.Points1.Cast<PointF>().ToArray(), null)).ToArray());
                 diagram.CurrentRecord = number;
             }
-            // The special records' curves the record does not hold (the reference curve) are the diagram's global curves.
-            foreach (string id in description.Curves.Where(d => d.Global && (shown.Length == 0 || shown.Contains(d.UniqueId))).Select(d => d.UniqueId).Except(curves.Select(c => c.UniqueId)))
+            // The special records' curves the record does not hold (the reference curve, the ideal echo curve) are the diagram's global curves,
+            // shown when there (as the form shows them when they arrive: they are not in its display configuration).
+            foreach (string id in description.Curves.Where(d => d.Global).Select(d => d.UniqueId).Except(record == null ? new string[0] : EnvelopeCurveDataSet.Curves(record).Select(c => c.UniqueId)))
             {
                 BoRecord special = BusinessObject.DataSet.GetSpecial(id);
                 BoCurve curve = special == null ? null : EnvelopeCurveDataSet.Curves(special).FirstOrDefault(c => c.UniqueId == id);
