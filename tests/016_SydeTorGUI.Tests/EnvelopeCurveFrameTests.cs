@@ -116,9 +116,12 @@ public class EnvelopeCurveFrameTests
 			string entry = form.MenuBar.GetDynamicDescriptions("crvEnv").Cast<string>().OrderBy(id => id).First();
 			var item = (DevExpress.XtraBars.BarCheckItem)form.MenuBar.GetItemById(entry);
 			Assert.True(item.Enabled);
-			form.MenuBar.DelegateMenuClickById(entry);
+			// Clicked as the user does: through the bar manager to the form.
+			item.PerformClick();
 			Assert.True(item.Checked);
 			Assert.True(((DevExpress.XtraBars.BarCheckItem)form.MenuBar.GetItemById("idCursorOneActive")).Checked);
+			// The cursor is shown (its "Off" unchecked) and the cursor group reads its position.
+			Assert.True(((PelnoLor.BaseLib.GUI.CompositeControls.DataLayer.CurveDisplayModel)form.EnvelopeCurveDisplay.Data).Cursor1.IsVisible);
 		}
 	}
 

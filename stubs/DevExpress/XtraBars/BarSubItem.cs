@@ -22,15 +22,19 @@ namespace DevExpress.XtraBars
 		public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
 		public LinksInfo LinksPersistInfo { get { return linksPersistInfo; } }
 
-		public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
+		public BarItemLink AddItem(BarItem item) { Join(item); return itemLinks.Add(item); }
 		public void AddItems(BarItem[] items) { itemLinks.AddRange(items); }
 
 		/// <summary>Places the item in the sub-menu in front of an existing link.</summary>
 		public BarItemLink InsertItem(BarItemLink beforeLink, BarItem item)
 		{
+			Join(item);
 			int index = beforeLink == null ? itemLinks.Count : itemLinks.IndexOf(beforeLink);
 			return itemLinks.Insert(index < 0 ? itemLinks.Count : index, item);
 		}
+
+		/// <summary>An item added to the sub-menu belongs to the sub-item's manager (its clicks reach the manager's ItemClick).</summary>
+		private void Join(BarItem item) { if (item.Manager == null && Manager != null) { Manager.Items.Add(item); } }
 
 		internal override BarItemLink CreateLink(BarItemLinkCollection owner) { return new BarSubItemLink(this, owner); }
 
