@@ -87,7 +87,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					case "DatasetState.DataSetLocked": return new BooleanValue(_Dtm.DatasetLocks > 0);
 					case "DatasetState.ModifiedInDevice": return new BooleanValue(false);
 					case "EnvironmentInformation.ModalDialogsAllowed": return new BooleanValue(true);
-					case "EnvironmentInformation.LanguageId": return new StringValue(System.Globalization.CultureInfo.CurrentUICulture.Name);
+					case "EnvironmentInformation.LanguageId": return new CultureInfoValue(System.Globalization.CultureInfo.CurrentUICulture);
 					// The frame's user: level 2 of the DTM's user levels (expert).
 					case "UserInformation.UserLevel.Id": return new U8Value(2);
 				}
