@@ -608,6 +608,41 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.OperationControl
 		#region User Interface
 		#region Mouse Event
 		//	Mouse Down & Up
+		protected override void OnMouseDown(System.Windows.Forms.MouseEventArgs e)
+		{
+			try
+			{
+				base.OnMouseDown(e);
+				if (e.Button == MouseButtons.Left)
+				{
+					this.Focus();
+					_MouseLeftPressed = true;
+					_MouseLeftDownPosition = new Point(e.X, e.Y);
+					this.ProcessLeftMouseDown();
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		protected override void OnMouseUp(System.Windows.Forms.MouseEventArgs e)
+		{
+			try
+			{
+				base.OnMouseUp(e);
+				if (e.Button == MouseButtons.Left && _MouseLeftPressed)
+				{
+					_MouseLeftUpPosition = new Point(e.X, e.Y);
+					this.ProcessLeftMouseUp();
+					_MouseLeftPressed = false;
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
 		protected override void OnMouseMove(System.Windows.Forms.MouseEventArgs e)
 		{
 			try
