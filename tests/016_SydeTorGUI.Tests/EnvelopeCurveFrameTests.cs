@@ -53,6 +53,23 @@ public class EnvelopeCurveFrameTests
 		return display;
 	}
 
+	/// <summary>Answers the next (modal) message box as a user would, by its button; the box's text once answered.</summary>
+	static Func<string> AnswerMessageBox(string button)
+	{
+		string message = null;
+		Timer timer = new Timer { Interval = 50 };
+		timer.Tick += (s, e) =>
+		{
+			Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired);
+			if (box == null) return;
+			timer.Dispose();
+			message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+			All(box).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
+		};
+		timer.Start();
+		return () => message;
+	}
+
 	[Fact]
 	public void TheEnvelopeCurveOpensJoinedToItsBusinessObject()
 	{
@@ -204,22 +221,39 @@ public class EnvelopeCurveFrameTests
 			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
 			EditMap(form);
 			// The form's error message is a (modal) message box over its window, which the test closes.
-			string message = null;
-			Timer timer = new Timer { Interval = 50 };
-			timer.Tick += (s, e) =>
-			{
-				Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && !f.InvokeRequired);
-				if (box == null) return;
-				timer.Dispose();
-				message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-				box.Close();
-			};
-			timer.Start();
+			Func<string> message = AnswerMessageBox("OK");
 			form.MenuBar.DelegateMenuClickById("idWriteMapToDevice");
-			WaitFor(() => message != null);
+			WaitFor(() => message() != null);
 
-			Assert.Contains("refused", message);
+			Assert.Contains("refused", message());
 			Assert.True(form.IsIdleMode);
+		}
+	}
+
+	[Fact]
+	public void NewAfterReadCurveAsksAndYesMakesANewDataSet()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+
+			// The curve read is not saved: "New" asks whether to discard it (message 22, ShowFdtMessageBox); "Yes" makes the new, empty data set.
+			Func<string> message = AnswerMessageBox("Yes");
+			form.MenuBar.DelegateMenuClickById("idCurveNew");
+			WaitFor(() => message() != null && form.IsIdleMode);
+
+			Assert.Contains("unsaved", message());
+			Assert.True(form.IsIdleMode);
+			// The business object's data set holds no record.
+			EnvelopeCurveModule module = (EnvelopeCurveModule)window.Port;
+			bool counted = false;
+			module.GetSequentialBoRecordTotalCountValue(delegate { counted = true; }, 1);
+			WaitFor(() => counted);
+			Assert.Equal(0u, module.GetRecordTotal());
 		}
 	}
 }

@@ -222,6 +222,7 @@ namespace SydeTor.GUI.Presentation
             {
                 switch (requestId)
                 {
+                    case (int)SydeTor.GUI.PresentationModel.RequestActions.MsgBoxCurveOpen:
                     case RequestId.RQID_DATASETDIALOG_CLOSE:
                         // Close Message Box answer arrived
                         UserInteractionProxy.ServiceEvents.RemoveResultEvent(requestId);

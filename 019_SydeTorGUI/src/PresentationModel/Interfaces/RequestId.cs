@@ -5,7 +5,8 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
     /// </summary>
     public static class RequestId
     {
-        public const int RQID_DATASETDIALOG_CLOSE = 3800;
+        /// <summary>The answer to the question whether unsaved curves are discarded: the number the form's New asks it by (016's RequestActions.MsgBoxCurveNew).</summary>
+        public const int RQID_DATASETDIALOG_CLOSE = 2000;
         public const int RQID_DATASETDIALOG_SAVE = 3801;
         public const int RQID_SELECTCURVEDIALOG_OUTER = 3802;
         public const int RQID_STOPRECORDING = 3803;

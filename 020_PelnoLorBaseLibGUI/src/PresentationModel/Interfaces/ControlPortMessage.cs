@@ -4,7 +4,8 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
   /// Messages between the control port (presentation model) and its user interface, sent through
   /// the user interaction proxy. The notifications to the user interface have the numbers of the
   /// form actions (BaseGUIActionIds.ACTION_*) they are handled as; the requests of the user
-  /// interface to the model have numbers of their own from 200 on.
+  /// interface to the model have numbers of their own from 200 on, but those the forms send by
+  /// their action number (BaseGUIActionIds) have that number.
   /// </summary>
   public enum ControlPortMessage
   {
@@ -28,6 +29,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
 
     // user interface to model
     INVOKE_FUNC = BaseGUIActionIds.ACTION_INQUIRE_START_MODULE,
+    SHOW_USERINFO = BaseGUIActionIds.ShowFdtMessageBox,
     CUSTOMIZATION = 200,
     CUSTOMIZATIONSTATUS,
     CUSTOMIZATIONONLINESTATUS,
@@ -40,7 +42,6 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
     GET_DEVMOD_SINGLEDATA,
     GETDEVICEPARAM,
     SETDEVICEPARAM,
-    SHOW_USERINFO,
     COMMUNICATION_ENABLED
   }
 }
