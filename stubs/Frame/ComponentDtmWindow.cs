@@ -37,6 +37,7 @@ namespace Frame
 		public Exception ActivationError { get; private set; }
 
 		public FunctionConfiguration Function { get; private set; }
+		private readonly DeviceDtmWindow _Device;
 		/// <summary>The component's own modules (business object, adapters), joined to the device DTM.</summary>
 		public List<DeviceApplicationModule> FunctionModules { get; private set; }
 		private readonly Type _DeviceDataset;
@@ -54,6 +55,7 @@ namespace Frame
 		public ComponentDtmWindow(FunctionConfiguration function, DeviceDtmWindow device)
 		{
 			Function = function;
+			_Device = device;
 			DeviceModule = device.Module;
 			Device = device.Device;
 			_Transactions = device.Transactions;
@@ -351,10 +353,11 @@ namespace Frame
 			};
 		}
 
-		/// <summary>The frame's start of a quick-start module of the DTM the component starts: "OneClickPrint_GUI" is the frame's print command.</summary>
+		/// <summary>The frame's start of a quick-start module of the DTM the component starts: "OneClickPrint_GUI" is the frame's print command, a function with a control opens its window.</summary>
 		private CoDIA.Infrastructure.Exceptions.CoDIAException Start(FunctionConfiguration function)
 		{
 			if (function.Name == "OneClickPrint_GUI") return PrintCommand();
+			if (function.Control != null && _Device != null && _Device.OpenFunction(function.Name) != null) return CoDIA.Infrastructure.Exceptions.CoDIAException.Success;
 			return new FunctionNotFoundException("The frame starts no function " + function.Name);
 		}
 

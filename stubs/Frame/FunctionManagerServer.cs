@@ -51,7 +51,7 @@ namespace Frame
 		}
 
 		/// <summary>
-		/// The frame's start of one of the DTM's own functions without a control that a component starts (a quick-start module, 011's
+		/// The frame's start of one of the DTM's own functions that a component starts (a quick-start module of 011's tool bar, e.g.
 		/// "OneClickPrint_GUI"): answered to the client with the start's result; null where the frame starts none (the invoke goes to the module).
 		/// </summary>
 		public Func<FunctionConfiguration, CoDIAException> StartFunction { get; set; }
@@ -59,7 +59,7 @@ namespace Frame
 
 		private bool Started(int requestId, FunctionIdentifier function)
 		{
-			FunctionConfiguration own = StartFunction == null ? null : _Functions.Find(f => f.Name == function.FunctionName && f.Control == null);
+			FunctionConfiguration own = StartFunction == null ? null : _Functions.Find(f => f.Name == function.FunctionName);
 			if (own != null) Later(() => Client.InvokeFunctionResponse(requestId, StartFunction(own), new FunctionHandle(own.Name)));
 			return own != null;
 		}
@@ -98,8 +98,8 @@ namespace Frame
 			if (function != null)
 				switch (parts[2])
 				{
-					case "Text": return new StringValue(function.Text);
-					case "Help": return new StringValue(string.Empty);
+					case "Text": return new LocalizedStringValue(function.Text);
+					case "Help": return new LocalizedStringValue(string.Empty);
 					case "IsEnabled":
 					case "IsVisible": return new BooleanValue(true);
 					case "IsLocked": return new BooleanValue(false);

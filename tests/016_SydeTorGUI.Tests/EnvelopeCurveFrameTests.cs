@@ -155,7 +155,9 @@ public class EnvelopeCurveFrameTests
 			form.MenuBar.DelegateMenuClickById("idReadCurve");
 			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
 
-			form.MenuBar.DelegateMenuClickById("idOCPModule");
+			// The tool bar's quick-start "Print" (the DTM's function OneClickPrint_GUI, started by the frame).
+			Assert.True(form.ToolBar.GetItemById("idOCPModule").Enabled);
+			form.ToolBar.GetItemById("idOCPModule").PerformClick();
 			WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f.Text.StartsWith("Printed")));
 			Form printed = Application.OpenForms.Cast<Form>().First(f => f.Text.StartsWith("Printed"));
 			string file = printed.Controls[0].Text;

@@ -33,7 +33,7 @@ public class EventListWindowTests
 			Assert.IsType<EventListModule>(window.Port);
 			Assert.IsType<EventListForm>(window.Control);
 			// The function manager lists the DTM's functions and serves the business object's (EVL_Update) to the event list.
-			Assert.Equal("Event list", ((CoDIA.BasicDataTypes.StringValue)window.ControlFunctionManager.ReadValue("Functions.EV_Dialog.Text")).Value);
+			Assert.Equal("Event list", ((CoDIA.BasicDataTypes.LocalizedStringValue)window.ControlFunctionManager.ReadValue("Functions.EV_Dialog.Text")).Text);
 			// The device stand-in's logbook, read through 039/012 and the DTM's CDI adapter (034), with the texts of 005's event enumeration.
 			for (int i = 0; i < 1000 && Shown(window.Control).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
 			Assert.Equal(new[] { "0010:02:00:00 F062 SensorConnection", "0012:05:30:00 I1089 PowerOn" }, Shown(window.Control).Select(e => e.OperationHours + " " + e.Event.EventDescr).OrderBy(e => e).ToArray());
