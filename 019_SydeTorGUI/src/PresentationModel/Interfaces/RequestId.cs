@@ -7,7 +7,8 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
     {
         /// <summary>The answer to the question whether unsaved curves are discarded: the number the form's New asks it by (016's RequestActions.MsgBoxCurveNew).</summary>
         public const int RQID_DATASETDIALOG_CLOSE = 2000;
-        public const int RQID_DATASETDIALOG_SAVE = 3801;
+        /// <summary>The answer to the question whether a data set saved onto an existing file overwrites or appends to it: the number "Save as" asks it by.</summary>
+        public const int RQID_DATASETDIALOG_SAVE = (int)InputDialogHintTextId.OnEnvelopeCurveOverwriteAppendFile;
         public const int RQID_SELECTCURVEDIALOG_OUTER = 3802;
         public const int RQID_STOPRECORDING = 3803;
     }
