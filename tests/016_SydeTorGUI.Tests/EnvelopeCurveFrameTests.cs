@@ -70,6 +70,21 @@ public class EnvelopeCurveFrameTests
 		return () => message;
 	}
 
+	/// <summary>Answers the next file dialog as a user would: the file name typed, then its "Save" button.</summary>
+	static void AnswerFileDialog(string file)
+	{
+		Timer timer = new Timer { Interval = 50 };
+		timer.Tick += (s, e) =>
+		{
+			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => All(f).OfType<Button>().Any(b => b.Text.Replace("&", "") == "Save"));
+			if (dialog == null) return;
+			timer.Dispose();
+			All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+			All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+		};
+		timer.Start();
+	}
+
 	[Fact]
 	public void TheEnvelopeCurveOpensJoinedToItsBusinessObject()
 	{
@@ -298,6 +313,37 @@ public class EnvelopeCurveFrameTests
 			module.GetSequentialBoRecordTotalCountValue(delegate { counted = true; }, 1);
 			WaitFor(() => counted);
 			Assert.Equal(0u, module.GetRecordTotal());
+		}
+	}
+
+	[Fact]
+	public void SaveAsOntoAnExistingFileAsksAndYesAppendsTheRecords()
+	{
+		string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".curves");
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+			try
+			{
+				AnswerFileDialog(file);
+				form.MenuBar.DelegateMenuClickById("idCurveSaveAs");
+				WaitFor(() => File.Exists(file) && form.IsIdleMode);
+				int saved = File.ReadAllText(file).Split(new[] { "<Record " }, StringSplitOptions.None).Length;
+
+				// The file exists: the form asks whether to append ("Yes") or overwrite; "Yes" adds the record read to the file.
+				AnswerFileDialog(file);
+				Func<string> message = AnswerMessageBox("Yes");
+				form.MenuBar.DelegateMenuClickById("idCurveSaveAs");
+				WaitFor(() => message() != null && form.IsIdleMode);
+				Assert.Contains("append", message());
+				WaitFor(() => File.ReadAllText(file).Split(new[] { "<Record " }, StringSplitOptions.None).Length > saved);
+				Assert.Equal(saved + 1, File.ReadAllText(file).Split(new[] { "<Record " }, StringSplitOptions.None).Length);
+				Assert.True(form.IsIdleMode);
+			}
+			finally { File.Delete(file); }
 		}
 	}
 }
