@@ -346,4 +346,23 @@ public class EnvelopeCurveFrameTests
 			finally { File.Delete(file); }
 		}
 	}
+
+	[Fact]
+	public void AnIncidentOfTheMapEditorShowsTheFormsMessageBox()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			Control diagram = All(EditMap(form)).OfType<PelnoLor.BaseLib.CALTEZO.DiagramBase.OperationControl.BaseDiagramControl>().First();
+			// Delete, pressed on the map's points, until the editor refuses (the first point, or the last two points): the editor's incident is shown.
+			Func<string> message = AnswerMessageBox("OK");
+			MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+			for (int i = 0; i < 20 && message() == null; i++)
+			{
+				keyDown.Invoke(diagram, new object[] { new KeyEventArgs(Keys.Delete) });
+				WaitFor(() => message() != null, 20);
+			}
+			Assert.NotNull(message());
+		}
+	}
 }

@@ -9,7 +9,8 @@ namespace SydeTor.GUI.Presentation.Interfaces
         SetDeviceStateValue = 3701,
         SetEcEditMode = 3702,
         SetEcErrorValue = 3703,
-        ShowEcMessageBox = 3704,
+        /// <summary>The map editor's incident as the base form's message box (the model shows it).</summary>
+        ShowEcMessageBox = PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.BaseGUIActionIds.ShowFdtMessageBox,
         UpdateEcUI = 3705,
         WriteDisplayConfig = SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.SetDisplayConfig,
         WriteSpecialRecord = SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.SpecialRecordSetter,
