@@ -41,6 +41,16 @@ public class EnvelopeCurveFrameTests
 		return window;
 	}
 
+	/// <summary>The form opened from the frame, after its Read Curve (one record read).</summary>
+	static EnvelopeCurveForm ReadCurve(DeviceDtmWindow device)
+	{
+		EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+		var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+		form.MenuBar.DelegateMenuClickById("idReadCurve");
+		WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+		return form;
+	}
+
 	/// <summary>The form's Read Curve, then Edit map: the diagram edits the map of the record read.</summary>
 	static SydeTor.GUI.Presentation.Controls.CurveDisplayExtension EditMap(EnvelopeCurveForm form)
 	{
@@ -165,10 +175,7 @@ public class EnvelopeCurveFrameTests
 	{
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
 		{
-			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
-			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
-			form.MenuBar.DelegateMenuClickById("idReadCurve");
-			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+			EnvelopeCurveForm form = ReadCurve(device);
 
 			// The tool bar's quick-start "Print" (the DTM's function OneClickPrint_GUI, started by the frame).
 			Assert.True(form.ToolBar.GetItemById("idOCPModule").Enabled);
@@ -192,10 +199,7 @@ public class EnvelopeCurveFrameTests
 	{
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
 		{
-			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
-			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
-			form.MenuBar.DelegateMenuClickById("idReadCurve");
-			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+			EnvelopeCurveForm form = ReadCurve(device);
 
 			// Cursor 1's entry of the envelope curve ("crvEnv[n]", the first of the two cursors' entries).
 			string entry = form.MenuBar.GetDynamicDescriptions("crvEnv").Cast<string>().OrderBy(id => id).First();
@@ -322,10 +326,7 @@ public class EnvelopeCurveFrameTests
 		string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".curves");
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
 		{
-			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
-			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
-			form.MenuBar.DelegateMenuClickById("idReadCurve");
-			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+			EnvelopeCurveForm form = ReadCurve(device);
 			try
 			{
 				AnswerFileDialog(file);
