@@ -39,4 +39,25 @@ public class EventListWindowTests
 			Assert.Equal(new[] { "0010:02:00:00 F062 SensorConnection", "0012:05:30:00 I1089 PowerOn" }, Shown(window.Control).Select(e => e.OperationHours + " " + e.Event.EventDescr).OrderBy(e => e).ToArray());
 		}
 	}
+
+	/// <summary>A second function whose modules join 039's adapter opens beside the first: the event list opened after the envelope curve lists the events.</summary>
+	[Fact]
+	public void TheEventListOpensBesideTheEnvelopeCurve()
+	{
+		string start = Path.Combine(Program.FindRoot(Path.GetDirectoryName(typeof(EventListWindowTests).Assembly.Location)), "stubs", "Device", "LinearizationTable.txt");
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), start))
+		using (Timer refusal = new Timer { Interval = 50 })
+		{
+			device.Show();
+			device.GoOnline();
+			Assert.NotNull(device.OpenFunction("EC_Dialog"));
+			// The frame's message box of a function that failed to open is closed, so that the open answers null.
+			refusal.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray()) box.Close(); };
+			refusal.Start();
+			ComponentDtmWindow window = (ComponentDtmWindow)device.OpenFunction("EV_Dialog");
+			Assert.NotNull(window);
+			for (int i = 0; i < 1000 && Shown(window.Control).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+			Assert.Equal(2, Shown(window.Control).Length);
+		}
+	}
 }

@@ -306,9 +306,10 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					JoinedData device = server as JoinedData;
 					if (device != null && alias.Value == typeof(IDataAccessServer)) device.DataAccessClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IDataAccessClient;
 					if (device != null && alias.Value == typeof(IBaseSubscriptionServer)) device.SubscriptionClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IBaseSubscriptionClient;
-					// Its publications go to the subscription client, its transaction answers and notices to the transaction client.
-					if (dataPort != null && dataPort.SubscriptionClient == null && alias.Value == typeof(IBaseSubscriptionServer))
-						dataPort.SubscriptionClient = _ports[i].GetServiceClient(alias.Key, alias.Value) as IBaseSubscriptionClient;
+					// Its publications go to the subscription client (a port bound after the first gets its own server, answering its client), its transaction answers and notices to the transaction client.
+					IBaseSubscriptionClient subscriber = dataPort != null && alias.Value == typeof(IBaseSubscriptionServer) ? _ports[i].GetServiceClient(alias.Key, alias.Value) as IBaseSubscriptionClient : null;
+					if (subscriber != null && dataPort.SubscriptionClient == null) dataPort.SubscriptionClient = subscriber;
+					else if (subscriber != null && subscriber != dataPort.SubscriptionClient) services.Add(alias.Key, alias.Value, dataPort.SubscriptionServerFor(subscriber));
 					ExtendedCommunicationPortBase communicationPort = server as ExtendedCommunicationPortBase;
 					if (communicationPort != null && alias.Value == typeof(ITransactionManagementServer))
 						communicationPort.AddTransactionClient(_ports[i].GetServiceClient(alias.Key, alias.Value) as ITransactionManagementClient);

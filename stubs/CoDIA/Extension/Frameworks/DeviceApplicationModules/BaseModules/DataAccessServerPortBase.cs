@@ -60,8 +60,29 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		/// <summary>The client the data access answers go to.</summary>
 		public IDataAccessClient DataAccessClient { get; set; }
 
-		/// <summary>The client the subscription answers and published values go to.</summary>
-		public IBaseSubscriptionClient SubscriptionClient { get; set; }
+		/// <summary>The client the subscription answers and published values go to (the first bound; another's requests through SubscriptionServerFor answer it).</summary>
+		public IBaseSubscriptionClient SubscriptionClient { get { return _Requesting ?? _SubscriptionClient; } set { _SubscriptionClient = value; } }
+		private IBaseSubscriptionClient _SubscriptionClient, _Requesting;
+		private readonly Dictionary<int, IBaseSubscriptionClient> _Subscribers = new Dictionary<int, IBaseSubscriptionClient>();
+
+		/// <summary>The client whose subscription it is (its values are published to it).</summary>
+		protected IBaseSubscriptionClient SubscriberOf(int subscriptionId) { IBaseSubscriptionClient client; return _Subscribers.TryGetValue(subscriptionId, out client) ? client : SubscriptionClient; }
+		protected void Subscribed(int subscriptionId) { _Subscribers[subscriptionId] = SubscriptionClient; }
+
+		/// <summary>This port's subscription service for a client other than the first bound (a second module joined to it): its requests answer that client, its subscriptions publish to it.</summary>
+		public IBaseSubscriptionServer SubscriptionServerFor(IBaseSubscriptionClient client) { return new ClientSubscriptionServer { Port = this, Client = client }; }
+
+		private class ClientSubscriptionServer : IBaseSubscriptionServer
+		{
+			public DataAccessServerPortBase Port;
+			public IBaseSubscriptionClient Client;
+			private void Request(Action request) { IBaseSubscriptionClient before = Port._Requesting; Port._Requesting = Client; try { request(); } finally { Port._Requesting = before; } }
+			public void Subscribe(string path, Action<string, string> handler) { Port.Subscribe(path, handler); }
+			public void Unsubscribe(string path, Action<string, string> handler) { Port.Unsubscribe(path, handler); }
+			public void SubscribeRequest(int requestId, DataReference[] dataReferences) { Request(() => Port.SubscribeRequest(requestId, dataReferences)); }
+			public void UnsubscribeRequest(int requestId, int subscriptionId) { Request(() => Port.UnsubscribeRequest(requestId, subscriptionId)); }
+			public void PublishRequest(int requestId, int subscriptionId) { Request(() => Port.PublishRequest(requestId, subscriptionId)); }
+		}
 
 		private static CoDIAException ToResult(Exception ex)
 		{
@@ -186,6 +207,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 					clientReferences[i] = clientReference;
 				}
 				_Subscriptions[subscriptionId] = handlers;
+				Subscribed(subscriptionId);
 				_ClientReferences[subscriptionId] = clientReferences;
 			}
 			catch (Exception ex) { result = ToResult(ex); }
@@ -225,7 +247,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		{
 			if (SubscriptionClient == null) return;
 			foreach (KeyValuePair<int, int> subscription in _ConnectionStateSubscriptions.ToArray())
-				SubscriptionClient.PublishNotification(subscription.Key, new SubscriptionData[] { new SubscriptionData(subscription.Value, Typed(ReadSubscribed(ConnectionStatePath))) });
+				SubscriberOf(subscription.Key).PublishNotification(subscription.Key, new SubscriptionData[] { new SubscriptionData(subscription.Value, Typed(ReadSubscribed(ConnectionStatePath))) });
 		}
 
 		public virtual void UnsubscribeRequest(int requestId, int subscriptionId)
@@ -258,7 +280,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private void Publish(int subscriptionId, int clientReference, string path)
 		{
 			if (SubscriptionClient != null)
-				SubscriptionClient.PublishNotification(subscriptionId, new SubscriptionData[] { new SubscriptionData(clientReference, Typed(ReadValue(path))) });
+				SubscriberOf(subscriptionId).PublishNotification(subscriptionId, new SubscriptionData[] { new SubscriptionData(clientReference, Typed(ReadValue(path))) });
 		}
 
 		#endregion

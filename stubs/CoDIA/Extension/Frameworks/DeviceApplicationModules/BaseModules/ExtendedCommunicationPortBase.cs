@@ -110,6 +110,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			}
 			int subscriptionId = -(++_LastStateSubscription);
 			_ConnectionStateSubscriptions[subscriptionId] = dataReferences[0].ClientReference;
+			Subscribed(subscriptionId);
 			if (SubscriptionClient == null) return;
 			SubscriptionClient.SubscribeResponse(requestId, CoDIAException.Success, new[] { dataReferences[0].ClientReference }, subscriptionId);
 			PublishConnectionState();
@@ -125,7 +126,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		{
 			if (SubscriptionClient == null) return;
 			foreach (KeyValuePair<int, int> subscription in new List<KeyValuePair<int, int>>(_ConnectionStateSubscriptions))
-				SubscriptionClient.PublishNotification(subscription.Key, new[] { new SubscriptionData(subscription.Value, new ObjectValue(ConnectionState)) });
+				SubscriberOf(subscription.Key).PublishNotification(subscription.Key, new[] { new SubscriptionData(subscription.Value, new ObjectValue(ConnectionState)) });
 		}
 
 		internal override void OnConnectionChanged(bool online)
