@@ -63,14 +63,19 @@ namespace PelnoLor.BaseLib.GUI.Presentation
       }
     }
 
+    /// <summary>Registers the command; one its target registered before (a repeated initialization) is replaced.</summary>
     public static void AddCommand(UICommand command)
     {
+      foreach (UICommand old in _Commands.ToArray())
+        if (old._Target == command._Target && old._Name == command._Name) _Commands.Remove(old);
       _Commands.Add(command);
     }
 
+    /// <summary>Removes the commands of disposed targets; those of other open forms (several functions' windows) stay.</summary>
     public static void RemoveCommands()
     {
-      _Commands.Clear();
+      foreach (UICommand old in _Commands.ToArray())
+        if (old._Target == null || old._Target.IsDisposed) _Commands.Remove(old);
     }
 
     /// <summary>
