@@ -40,7 +40,7 @@ public class EventListWindowTests
 		}
 	}
 
-	/// <summary>A second function whose modules join 039's adapter opens beside the first: the event list opened after the envelope curve lists the events.</summary>
+	/// <summary>A second function whose modules join 039's adapter opens beside the first: the event list, started from the envelope curve's tool bar, lists the events.</summary>
 	[Fact]
 	public void TheEventListOpensBesideTheEnvelopeCurve()
 	{
@@ -50,11 +50,16 @@ public class EventListWindowTests
 		{
 			device.Show();
 			device.GoOnline();
-			Assert.NotNull(device.OpenFunction("EC_Dialog"));
-			// The frame's message box of a function that failed to open is closed, so that the open answers null.
+			var envelope = (SydeTor.GUI.Presentation.EnvelopeCurveForm)((ComponentDtmWindow)device.OpenFunction("EC_Dialog")).Control;
+			for (int i = 0; i < 100; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+			// The frame's message box of a function that failed to open is closed, so that no window opens.
 			refusal.Tick += (s, e) => { foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray()) box.Close(); };
 			refusal.Start();
-			ComponentDtmWindow window = (ComponentDtmWindow)device.OpenFunction("EV_Dialog");
+			// The envelope curve's tool bar button "Event list" starts the DTM's function EV_Dialog, which the frame opens.
+			envelope.ToolBar.GetItemById("idEVModule").PerformClick();
+			Func<ComponentDtmWindow> opened = () => Application.OpenForms.OfType<ComponentDtmWindow>().FirstOrDefault(w => w.Function != null && w.Function.Name == "EV_Dialog");
+			for (int i = 0; i < 500 && opened() == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+			ComponentDtmWindow window = opened();
 			Assert.NotNull(window);
 			for (int i = 0; i < 1000 && Shown(window.Control).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
 			Assert.Equal(2, Shown(window.Control).Length);
