@@ -96,6 +96,13 @@ namespace Frame
 			return services;
 		}
 
+		/// <summary>The windows of the DTM's functions go with the DTM's window.</summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing) foreach (Form function in OwnedForms) function.Dispose();
+			base.Dispose(disposing);
+		}
+
 		/// <summary>Opens the DTM's function of the given name (or text): its component DTM joined to this DTM.</summary>
 		public Form OpenFunction(string name)
 		{

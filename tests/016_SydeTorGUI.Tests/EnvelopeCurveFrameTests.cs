@@ -83,11 +83,13 @@ public class EnvelopeCurveFrameTests
 	/// <summary>Answers the next file dialog as a user would: the file name typed, then its "Save" button.</summary>
 	static void AnswerFileDialog(string file)
 	{
+		int shown = 0;
 		Timer timer = new Timer { Interval = 50 };
 		timer.Tick += (s, e) =>
 		{
 			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => All(f).OfType<Button>().Any(b => b.Text.Replace("&", "") == "Save"));
-			if (dialog == null) return;
+			// Answered once it has listed its folder (Mono's dialog fills its list on a thread of its own, which fails on a dialog closed before).
+			if (dialog == null || ++shown < 10) return;
 			timer.Dispose();
 			All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
 			All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();

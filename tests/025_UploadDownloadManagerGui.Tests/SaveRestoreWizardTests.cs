@@ -59,11 +59,13 @@ public class SaveRestoreWizardTests : IDisposable
 	private static void ChooseFile(Control window, string path)
 	{
 		bool chosen = false;
+		int shown = 0;
 		System.Windows.Forms.Timer user = new System.Windows.Forms.Timer { Interval = 50 };
 		user.Tick += delegate
 		{
 			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("CommonDialog") && f.Visible);
-			if (dialog == null || chosen) return;
+			// Accepted once it has listed its folder (Mono's dialog fills its list on a thread of its own, which fails on a dialog closed before).
+			if (dialog == null || chosen || ++shown < 10) return;
 			chosen = true;
 			foreach (Control control in dialog.Controls)
 				if (control.GetType() == typeof(ComboBox) && ((ComboBox)control).DropDownStyle == ComboBoxStyle.DropDown)
