@@ -97,6 +97,22 @@ public class EnvelopeCurveFrameTests
 		timer.Start();
 	}
 
+	/// <summary>Answers the export dialog as a user would: the file name typed, its choices clicked, then "OK".</summary>
+	static void AnswerExportDialog(string file, params string[] choices)
+	{
+		Timer timer = new Timer { Interval = 50 };
+		timer.Tick += (s, e) =>
+		{
+			Form dialog = Application.OpenForms.OfType<SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveExportDialog>().FirstOrDefault(f => f.Visible);
+			if (dialog == null) return;
+			timer.Dispose();
+			All(dialog).First(c => c.Name == "ExportFileEdit").Text = file;
+			foreach (string choice in choices) All(dialog).OfType<RadioButton>().First(b => b.Text == choice).PerformClick();
+			((IButtonControl)All(dialog).First(c => c.Name == "OKButton")).PerformClick();
+		};
+		timer.Start();
+	}
+
 	[Fact]
 	public void TheEnvelopeCurveOpensJoinedToItsBusinessObject()
 	{
@@ -272,6 +288,67 @@ public class EnvelopeCurveFrameTests
 			form.MenuBar.DelegateMenuClickById("idWriteMapToDevice");
 			WaitFor(() => !display.IsEditingCurve && form.IsIdleMode);
 			Assert.False(display.IsEditingCurve);
+		}
+	}
+
+	[Fact]
+	public void ExportAllRecordsOfTheirCurvesWritesTheCurvesOfEveryRecord()
+	{
+		string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = ReadCurve(device);
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 2 && form.IsIdleMode);
+			try
+			{
+				AnswerExportDialog(file, "Export All Records", "Export Curves");
+				form.MenuBar.DelegateMenuClickById("idExporting");
+				WaitFor(() => File.Exists(file) && new FileInfo(file).Length > 0 && form.IsIdleMode);
+
+				// The curves alone (no parameter table), of both records read, not only of the one displayed.
+				string[] lines = File.ReadAllLines(file);
+				Assert.Equal("Record;Curve;X;Y", lines[0]);
+				Assert.Equal(new[] { "1", "2" }, lines.Skip(1).Select(line => line.Split(';')[0]).Distinct().ToArray());
+			}
+			finally { File.Delete(file); }
+		}
+	}
+
+	[Fact]
+	public void AMapWrittenToTheDeviceReadsBackOverItsDistances()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			var display = EditMap(form);
+			form.MenuBar.DelegateMenuClickById("idWriteMapToDevice");
+			WaitFor(() => !display.IsEditingCurve && form.IsIdleMode);
+
+			// Read back, the map the device holds spans the distances of the map edited (Curves.txt: 0 to 10 m).
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 2 && form.IsIdleMode);
+			var map = (PelnoLor.DataTypes.EC.Implementations.BoCurve)proxy.BoRecordValue.Value.Curves["crvMap"];
+			Assert.Equal(0.0, ((System.Drawing.PointF)map.Points1[0]).X, 1);
+			Assert.Equal(10.0, ((System.Drawing.PointF)map.Points1[map.Points1.Count - 1]).X, 1);
+		}
+	}
+
+	[Fact]
+	public void DiscardingTheMapsEditingEnablesTheFileCommandsAgain()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var display = EditMap(form);
+			Assert.False(form.MenuBar.GetItemById("idCurveNew").Enabled);
+
+			form.MenuBar.DelegateMenuClickById("idDiscardEditMap");
+			WaitFor(() => !display.IsEditingCurve && form.MenuBar.GetItemById("idCurveNew").Enabled);
+			Assert.True(form.MenuBar.GetItemById("idCurveNew").Enabled);
+			Assert.True(form.MenuBar.GetItemById("idCurveSaveAs").Enabled);
 		}
 	}
 

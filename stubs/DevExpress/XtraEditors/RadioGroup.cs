@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.RadioGroup (DevExpress): a group of radio buttons; EditValue is the chosen item's value.
+// Stand-in for DevExpress.XtraEditors.RadioGroup (DevExpress): a group of radio buttons; SelectedIndex is the item chosen (items may share a value), EditValue its value.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors
 		private readonly List<RadioButton> buttons = new List<RadioButton>();
 		private bool updating;
 		private int lastIndex = -1;
+		private int selectedIndex = -1;
 
 		public RadioGroup()
 		{
@@ -29,8 +30,14 @@ namespace DevExpress.XtraEditors
 
 		public int SelectedIndex
 		{
-			get { return Properties.Items.GetItemIndexByValue(EditValue); }
-			set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+			get { return selectedIndex; }
+			set
+			{
+				selectedIndex = value >= 0 && value < Properties.Items.Count ? value : -1;
+				EditValue = selectedIndex >= 0 ? Properties.Items[selectedIndex].Value : null;
+				UpdateDisplayText();
+				RaiseSelectedIndexChanged();
+			}
 		}
 
 		protected override void OnPropertiesChanged()
@@ -87,11 +94,17 @@ namespace DevExpress.XtraEditors
 
 		protected override void OnEditValueChanged()
 		{
+			// A value set directly chooses its item, unless the item chosen holds it already.
+			if (selectedIndex < 0 || selectedIndex >= Properties.Items.Count || !Equals(Properties.Items[selectedIndex].Value, EditValue)) { selectedIndex = Properties.Items.GetItemIndexByValue(EditValue); }
 			base.OnEditValueChanged();
-			int index = SelectedIndex;
-			if (index != lastIndex)
+			RaiseSelectedIndexChanged();
+		}
+
+		private void RaiseSelectedIndexChanged()
+		{
+			if (selectedIndex != lastIndex)
 			{
-				lastIndex = index;
+				lastIndex = selectedIndex;
 				if (SelectedIndexChanged != null) { SelectedIndexChanged(this, EventArgs.Empty); }
 			}
 		}

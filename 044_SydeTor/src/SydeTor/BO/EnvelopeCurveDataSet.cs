@@ -42,6 +42,8 @@ namespace SydeTor.BO
 
         public void SetSpecial(string id, BoRecord record)
         {
+            // The curves' distance ranges from their points (an edited map comes with its points only).
+            foreach (BoCurve curve in Curves(record)) SetRange(curve);
             record.PrepareSerialization();
             record.CompleteDeserialization(id);
             _Special[id] = record;
