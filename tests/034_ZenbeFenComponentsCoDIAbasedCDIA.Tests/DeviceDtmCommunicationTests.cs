@@ -27,4 +27,21 @@ public class DeviceDtmCommunicationTests
 			Assert.Equal(new byte[] { 0x42, 0x8C, 0x00, 0x00 }, window.Device.Fetch(contrast));
 		}
 	}
+
+	[Fact]
+	public void Device005Online_ArrayElementsAreWrittenAndReadBackEachAtItsOwnArrayIndex()
+	{
+		const string Formula1 = "$.Parameters.MID_PlantFormula_1[0].MID_PlantFormula_1", Formula3 = "$.Parameters.MID_PlantFormula_1[2].MID_PlantFormula_1";
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(Dataset)))
+		{
+			window.GoOnline();
+
+			window.Module.OnlineDataAccess.WriteValue(Formula1, "AI(1;1)");
+			window.Module.OnlineDataAccess.WriteValue(Formula3, "DI(1;2)+LV(0;1)*4");
+
+			Assert.Contains(window.Channel.Documents, d => d.Contains("commandType=\"WriteData\"><LongAddress blockID=\"91\" instance=\"0\" relParamID=\"99\" arrayID=\"2\""));
+			Assert.Equal("AI(1;1)", window.Module.OnlineDataAccess.ReadValue(Formula1));
+			Assert.Equal("DI(1;2)+LV(0;1)*4", window.Module.OnlineDataAccess.ReadValue(Formula3));
+		}
+	}
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Reflection;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
+using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
@@ -78,7 +79,12 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 							Add(field.Name + "[" + i + "]", child);
 							// An element's indexed labels ("Calibration factor {0}", the static indexing placeholder) count from 1.
 							foreach (DataObjectBase member in new[] { child }.Concat(child is DataObjectContainerBase ? ((DataObjectContainerBase)child).Descendants() : new DataObjectBase[0]))
+							{
 								if (member.Label != null && member.Label.Contains("{0}")) member.Label = member.Label.Replace("{0}", (i + 1).ToString());
+								// An element's address placeholder is its index in the array.
+								CommunicationConfigCDIReadWriteAttribute cdi = member.CommunicationConfig as CommunicationConfigCDIReadWriteAttribute;
+								if (cdi != null) member.CommunicationConfig = cdi.ForElement(i);
+							}
 						}
 					}
 				}

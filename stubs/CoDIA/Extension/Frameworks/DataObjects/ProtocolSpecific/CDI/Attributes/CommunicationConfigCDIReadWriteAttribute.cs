@@ -15,7 +15,7 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 		public CommunicationConfigCDIReadWriteAttribute(ushort slot, ushort index, byte subIndex = 0) { Slot = slot; Index = index; SubIndex = subIndex; }
 		/// <summary>An address with the leading flag some of the models' parameters carry (kept; it does not change the address).</summary>
 		public CommunicationConfigCDIReadWriteAttribute(bool flag, ushort slot, ushort index, byte subIndex = 0) : this(slot, index, subIndex) { Flag = flag; }
-		/// <summary>An address whose index comes from a placeholder (e.g. the array index of the object).</summary>
+		/// <summary>An address of an array's element whose sub-index (the CDI array index) the element's index fills (the placeholder; the models spell it and its meaning many ways).</summary>
 		public CommunicationConfigCDIReadWriteAttribute(bool flag, ushort slot, ushort index, byte subIndex, Placeholder placeholder, PlaceholderMeaning meaning) : this(flag, slot, index, subIndex) { Placeholder = placeholder; PlaceholderMeaning = meaning; }
 		public Placeholder Placeholder { get; private set; }
 		public PlaceholderMeaning PlaceholderMeaning { get; private set; }
@@ -25,6 +25,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes
 		public byte SubIndex { get; private set; }
 		/// <summary>The device memory key of this address.</summary>
 		public string Address { get { return "CDI:" + Slot + "/" + Index + "/" + SubIndex; } }
+		/// <summary>The address of the element at the (0-based) index of its array: the sub-index moved on by the index where a placeholder asks for it.</summary>
+		public CommunicationConfigCDIReadWriteAttribute ForElement(int index) { return Placeholder == Placeholder.None ? this : new CommunicationConfigCDIReadWriteAttribute(Flag, Slot, Index, (byte)(SubIndex + index)); }
 		public override void Decorate(DataObjectBase dataObject) { dataObject.CommunicationConfig = this; }
 	}
 }
