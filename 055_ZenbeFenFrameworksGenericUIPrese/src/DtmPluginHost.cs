@@ -198,6 +198,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
             // of the DtmPluginHost and PluginControl for convenience normally expected.
             _PluginControl.Dock = DockStyle.Fill;
             this.Dock = DockStyle.Fill;
+            // The plugin fills the host but not below its own size: a smaller host scrolls it, as a page scrolls content taller than itself.
+            this.AutoScrollMinSize = _PluginControl.Size;
          }
          else
          {

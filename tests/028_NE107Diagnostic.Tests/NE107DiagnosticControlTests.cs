@@ -1,8 +1,10 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList.Nodes;
 using Frame;
 using NE107Diagnostic;
 using NE107Diagnostic.GUI;
@@ -59,6 +61,14 @@ public class NE107DiagnosticControlTests
 	private static int Category(NE107DiagnosticControl control, string diagnostic)
 	{
 		return Row(control, diagnostic).Select((box, index) => box.Checked ? index : -1).Single(index => index >= 0);
+	}
+
+	/// <summary>The visible child node of the label, the parent expanded as a click on its "+" does.</summary>
+	private static TreeListNode Node(DtmNavigationTree tree, TreeListNode parent, string label)
+	{
+		parent.Expanded = true;
+		for (int i = 0; i < 100 && !parent.Nodes.Cast<TreeListNode>().Any(n => n.Visible && n.GetDisplayText(tree.Columns[0]) == label); i++) Wait(50);
+		return parent.Nodes.Cast<TreeListNode>().Single(n => n.Visible && n.GetDisplayText(tree.Columns[0]) == label);
 	}
 
 	private static object Behaviour(DeviceDtmWindow window, string parameter)
@@ -140,6 +150,44 @@ public class NE107DiagnosticControlTests
 			Assert.Equal(OutOfSpecification, Category(control, "832"));
 			Assert.Equal("Apply", apply.Text);
 			Assert.False(apply.Enabled);
+		}
+	}
+
+	[Fact]
+	public void InTheMaximisedWindowThePageScrollsToThePluginsApplyWhichWritesTheBehaviourToTheDevice()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.Dataset)))
+		{
+			window.Show();
+			window.Bounds = new Rectangle(0, 0, 1400, 900);
+			for (int i = 0; i < 100 && !All(window).OfType<DtmNavigationTree>().Any(t => t.SelectedItem != null); i++) Wait(50);
+			window.GoOnline();
+			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
+			// Online the root also lists its Diagnostics menu.
+			for (int i = 0; i < 200 && !tree.Nodes[0].Nodes.Cast<TreeListNode>().Any(n => n.Visible && n.GetDisplayText(tree.Columns[0]) == "Diagnostics"); i++) Wait(50);
+			// The page is selected in the tree as a user does; a node is taken again while the tree still renews its nodes after an expansion.
+			for (int i = 0; i < 50 && !All(window).Any(c => c.Text == "Assign behavior of diagnostic no. 252"); i++)
+			{
+				tree.FocusedNode = Node(tree, Node(tree, Node(tree, Node(tree, tree.Nodes[0], "Expert"), "System "), "Diagnostic handling"), "Diagnostic behavior");
+				Wait(200);
+			}
+			NE107DiagnosticControl control = All(window).OfType<NE107DiagnosticControl>().Single();
+			SimpleButton apply = All(control).OfType<SimpleButton>().Single(b => b.Text == "Apply");
+			Control page = All(window).OfType<DtmDisplayArea>().Single();
+
+			// The plug-in (902x615) is taller than the page: the user scrolls the page to its end, as with its scroll bar.
+			ScrollableControl scrolled = All(page).OfType<ScrollableControl>().SingleOrDefault(s => s.Contains(apply) && s.VerticalScroll.Visible);
+			Assert.NotNull(scrolled);
+			scrolled.AutoScrollPosition = new Point(0, scrolled.VerticalScroll.Maximum);
+			for (int i = 0; i < 100 && !page.RectangleToScreen(page.ClientRectangle).Contains(apply.RectangleToScreen(apply.ClientRectangle)); i++) Wait(50);
+			Assert.True(page.RectangleToScreen(page.ClientRectangle).Contains(apply.RectangleToScreen(apply.ClientRectangle)));
+
+			Row(control, "252")[NoEffect].Checked = true;
+			apply.PerformClick();
+			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.SPV_EventClassIncompHWConfiguration_1");
+			for (int i = 0; i < 100 && !((ushort)33298).Equals(data.ObjectValue); i++) Wait(50);
+			Assert.Equal((ushort)33298, data.ObjectValue);
+			Assert.Equal(data.Encode(), window.Device.Fetch(data));
 		}
 	}
 }
