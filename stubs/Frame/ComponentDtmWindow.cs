@@ -217,6 +217,7 @@ namespace Frame
 
 		private void Open(Type controlType)
 		{
+			ShellFolders.Enter();
 			Type portType = controlType.Assembly.GetTypes().First(t => t.IsDefined(typeof(ControlPortAttribute), false));
 			Text = controlType.Assembly.GetName().Name;
 			Size = new Size(800, 600);

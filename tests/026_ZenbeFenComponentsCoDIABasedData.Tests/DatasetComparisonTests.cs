@@ -45,6 +45,15 @@ public class DatasetComparisonTests
 		return file;
 	}
 
+	/// <summary>
+	/// The tests' machine registry is one of their own, empty as Mono's is on a fresh machine (its Windows shell folders, where the panel proposes
+	/// its export folder, are there only once something entered them), so no earlier run or other test project (046's) decides what they find.
+	/// </summary>
+	static DatasetComparisonTests()
+	{
+		Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "026-registry-" + Guid.NewGuid().ToString("N")));
+	}
+
 	private DeviceDtmWindow _Device;
 	private Form _Window;
 	private Control _Panel;
@@ -55,7 +64,7 @@ public class DatasetComparisonTests
 		_Device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), DeviceValues());
 		if (online) _Device.GoOnline();
 		_Window = _Device.OpenFunction("CMP_StartCompare");
-		Pump(() => Find(_Window, "CompareGuiPanel") != null, 10);
+		Pump(() => Find(_Window, "CompareGuiPanel") != null);
 		_Panel = Find(_Window, "CompareGuiPanel");
 		Application.DoEvents();
 		((ComboBoxEdit)Field(_Panel, "_ModeSelectionComboBoxEdit")).SelectedIndex = 0;
@@ -85,7 +94,7 @@ public class DatasetComparisonTests
 
 	private void Compare()
 	{
-		Pump(() => Button("_CompareButton").Enabled, 5);
+		Pump(() => Button("_CompareButton").Enabled);
 		((SimpleButton)Button("_CompareButton")).PerformClick();
 		Pump(() => Tree.Nodes.Count > 0);
 	}
@@ -127,11 +136,11 @@ public class DatasetComparisonTests
 	public void CancelStopsARunningComparison()
 	{
 		Open(true);
-		Pump(() => Button("_CompareButton").Enabled, 5);
+		Pump(() => Button("_CompareButton").Enabled);
 		((SimpleButton)Button("_CompareButton")).PerformClick();
 		Assert.True(Button("_CancelButton").Enabled);
 		((SimpleButton)Button("_CancelButton")).PerformClick();
-		Pump(() => !Button("_CancelButton").Enabled, 10);
+		Pump(() => !Button("_CancelButton").Enabled);
 		Application.DoEvents();
 		Assert.False(Button("_CancelButton").Enabled);
 		Assert.Equal(0, Tree.Nodes.Count);
