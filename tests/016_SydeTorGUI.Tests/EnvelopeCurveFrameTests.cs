@@ -129,6 +129,31 @@ public class EnvelopeCurveFrameTests
 		}
 	}
 
+	/// <summary>The control a user sees at a point of the screen: the front-most shown control there, its deepest child.</summary>
+	static Control At(Control root, System.Drawing.Point screen)
+	{
+		Control child = root.GetChildAtPoint(root.PointToClient(screen), GetChildAtPointSkip.Invisible);
+		return child == null ? root : At(child, screen);
+	}
+
+	/// <summary>The menu bar and below it the tool bar show, each in its bar control, above the diagram, which no bar covers.</summary>
+	[Fact]
+	public void TheMenuBarAndToolBarShowAboveTheDiagram()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			ToolStrip menu = form.MenuBar.Bar.ToolStrip, tools = form.ToolBar.Bar.ToolStrip;
+			Control diagram = (Control)form.EnvelopeCurveDisplay;
+			Assert.Same(menu, At(window, menu.PointToScreen(new System.Drawing.Point(menu.Width / 2, menu.Height / 2))));
+			Assert.Same(tools, At(window, tools.PointToScreen(new System.Drawing.Point(tools.Width / 2, tools.Height / 2))));
+			Assert.True(menu.PointToScreen(System.Drawing.Point.Empty).Y < tools.PointToScreen(System.Drawing.Point.Empty).Y);
+			Control top = At(window, diagram.PointToScreen(new System.Drawing.Point(diagram.Width / 2, 3)));
+			Assert.True(top == diagram || diagram.Contains(top), top.GetType().Name);
+		}
+	}
+
 	[Fact]
 	public void ReadCurveFromTheFormsModuleMakesARecordOfTheDevicesCurves()
 	{

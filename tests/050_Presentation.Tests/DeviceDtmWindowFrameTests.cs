@@ -67,7 +67,7 @@ public class DeviceDtmWindowFrameTests
 		{
 			window.Show();
 			IDtmInfo info = window.UserInterface.GetDtmBridge().DtmInfo;
-			ToolStripItem[] status = All(window).OfType<DtmStatusBar>().Single().Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().ToArray();
+			ToolStripItem[] status = All(All(window).OfType<DtmStatusBar>().Single()).OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().ToArray();
 			Assert.Equal("Disconnected", status[0].Text);
 			Assert.Contains(status, i => i.ToolTipText == "Dataset");
 
@@ -87,7 +87,7 @@ public class DeviceDtmWindowFrameTests
 		{
 			window.Show();
 			WaitFor(() => All(window).OfType<EddImagePictureBox>().Any() && All(window).OfType<DtmNavigationTree>().Single().SelectedItem != null);
-			ToolStripItem[] buttons = All(window).OfType<DtmToolBar>().Single().Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().ToArray();
+			ToolStripItem[] buttons = All(All(window).OfType<DtmToolBar>().Single()).OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().ToArray();
 			Control navigation = All(window).OfType<DtmNavigationArea>().Single();
 			Control identification = All(window).OfType<DtmIdentificationArea>().Single();
 			Func<bool> imagesShown = () => All(window).OfType<EddImagePictureBox>().Any(p => p.Visible);

@@ -73,6 +73,30 @@ public class LinearizationOnlineTests
 		return editor;
 	}
 
+	/// <summary>The control a user sees at a point of the screen: the front-most shown control there, its deepest child.</summary>
+	static Control At(Control root, System.Drawing.Point screen)
+	{
+		Control child = root.GetChildAtPoint(root.PointToClient(screen), GetChildAtPointSkip.Invisible);
+		return child == null ? root : At(child, screen);
+	}
+
+	/// <summary>The table's column headers and first point show: the form's bars (empty, their description is not shipped) lie over none of them.</summary>
+	[Fact]
+	public void NoBarCoversTheTablesHeadersAndFirstPoint()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Table))
+		{
+			ComponentDtmWindow window = Open(device);
+			DataGridView grid = Editor(window).Grid;
+			System.Drawing.Rectangle first = grid.GetRowDisplayRectangle(0, false);
+			foreach (int y in new[] { grid.ColumnHeadersHeight / 2, first.Y + first.Height / 2 })
+			{
+				Control seen = At(window, grid.PointToScreen(new System.Drawing.Point(first.X + 10, y)));
+				Assert.True(seen == grid || grid.Contains(seen), seen.GetType().Name);
+			}
+		}
+	}
+
 	/// <summary>The editor's Read: the table is read again from the device and shown.</summary>
 	[Fact]
 	public void ReadShowsTheDevicesTableAgain()

@@ -43,7 +43,8 @@ namespace DevExpress.XtraBars
 
 		public string Text { get { return text; } set { text = value ?? string.Empty; if (strip != null) { strip.Text = text; } } }
 
-		public BarDockStyle DockStyle { get { return dockStyle; } set { dockStyle = value; if (Manager != null) { Manager.UpdateBars(); } } }
+		/// <summary>Docks the bar on that side of its manager's form, which shows a hidden bar (011's bars, hidden until they are filled and docked).</summary>
+		public BarDockStyle DockStyle { get { return dockStyle; } set { dockStyle = value; optionsBar.Hidden = false; Visible = visible; if (Manager != null) { Manager.UpdateBars(); } } }
 
 		public bool Visible { get { return visible; } set { visible = value; if (strip != null) { strip.Visible = value && !optionsBar.Hidden; } } }
 

@@ -7,8 +7,8 @@ namespace DevExpress.XtraBars
 	{
 		public BarDockControl()
 		{
-			AutoSize = true;
-			AutoSizeMode = AutoSizeMode.GrowAndShrink;
+			// Its manager gives it its side and makes it as high (left, right: as wide) as its bars.
+			Height = 0;
 			CausesValidation = false;
 		}
 

@@ -124,12 +124,28 @@ namespace DevExpress.XtraBars
 			UpdateBars();
 		}
 
-		/// <summary>Docks a ToolStrip per bar on the form (on its dock controls when there are some).</summary>
+		/// <summary>Docks a ToolStrip per bar in the dock control of its side (on the form when there is none), in the order of its dock row and column.</summary>
 		internal void UpdateBars()
 		{
 			if (lockUpdate > 0 || form == null || form.IsDisposed) { return; }
 			form.SuspendLayout();
+			// The dock controls are the dock areas beside the client area, their sides by the order the designer adds them; they dock
+			// before the form's other controls (top and bottom outermost), so no bar covers the content.
+			DockStyle[] sides = { DockStyle.Top, DockStyle.Bottom, DockStyle.Left, DockStyle.Right };
+			for (int i = Math.Min(dockControls.Count, sides.Length) - 1; i >= 0; i--)
+			{
+				if (dockControls[i].Dock == DockStyle.None) { dockControls[i].Dock = sides[i]; }
+				dockControls[i].Manager = this;
+				if (dockControls[i].Parent != null) { dockControls[i].SendToBack(); }
+			}
+			List<Bar> ordered = new List<Bar>();
 			foreach (Bar bar in bars)
+			{
+				int at = 0;
+				while (at < ordered.Count && (ordered[at].DockRow > bar.DockRow || ordered[at].DockRow == bar.DockRow && ordered[at].DockCol >= bar.DockCol)) { at++; }
+				ordered.Insert(at, bar);
+			}
+			foreach (Bar bar in ordered)
 			{
 				ToolStrip strip = bar.CreateStrip();
 				DockStyle dock = bar.DockStyle == BarDockStyle.Bottom ? DockStyle.Bottom : bar.DockStyle == BarDockStyle.Left ? DockStyle.Left : bar.DockStyle == BarDockStyle.Right ? DockStyle.Right : bar.DockStyle == BarDockStyle.Standalone || bar.DockStyle == BarDockStyle.None ? DockStyle.Top : DockStyle.Top;
@@ -137,11 +153,9 @@ namespace DevExpress.XtraBars
 				if (dock == DockStyle.Left || dock == DockStyle.Right) { strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow; }
 				Control host = form;
 				foreach (BarDockControl dc in dockControls) { if (dc.Dock == dock && !dc.IsDisposed) { host = dc; break; } }
-				if (strip.Parent != host)
-				{
-					host.Controls.Add(strip);
-					if (host == form) { strip.SendToBack(); }
-				}
+				if (strip.Parent != host) { host.Controls.Add(strip); strip.SizeChanged += delegate { FitDockControls(); }; strip.VisibleChanged += delegate { FitDockControls(); }; }
+				// Docked outermost first: the first row lies at the edge.
+				strip.SendToBack();
 				if (bar == mainMenu)
 				{
 					Form f = form as Form;
@@ -149,7 +163,23 @@ namespace DevExpress.XtraBars
 					if (f != null && menu != null) { f.MainMenuStrip = menu; }
 				}
 			}
+			FitDockControls();
 			form.ResumeLayout(true);
+		}
+
+		/// <summary>Makes each dock control as high (at the left and right: as wide) as the bars shown in it.</summary>
+		private void FitDockControls()
+		{
+			foreach (BarDockControl dc in dockControls)
+			{
+				bool vertical = dc.Dock == DockStyle.Left || dc.Dock == DockStyle.Right;
+				int size = 0;
+				foreach (Bar bar in bars)
+				{
+					if (bar.ToolStrip != null && bar.ToolStrip.Parent == dc && bar.Visible && !bar.OptionsBar.Hidden) { size += vertical ? bar.ToolStrip.Width : bar.ToolStrip.Height; }
+				}
+				if (vertical) { dc.Width = size; } else { dc.Height = size; }
+			}
 		}
 
 		internal void RaiseItemClick(ItemClickEventArgs e)
