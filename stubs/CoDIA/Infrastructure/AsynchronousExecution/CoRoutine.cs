@@ -60,17 +60,28 @@ namespace CoDIA.Infrastructure.AsynchronousExecution
 		}
 
 		/// <summary>
+		/// Delivers an answer that comes on a thread of its own (a timer's): as CoDIA's one dispatcher does, after the step that runs now,
+		/// so a sequence that started a request in that step (e.g. an upload, which answers its start at once and runs on the timer's turn)
+		/// has gone on to wait for the request's end before it comes.
+		/// </summary>
+		internal static void ContinueSequenceAfterStep(int requestId, params object[] results)
+		{
+			lock (_RunLock) ContinueSequence(requestId, results);
+		}
+
+		/// <summary>
 		/// A sequence written in the un-precompiled form that waits for a timer (a delay) has no later step to be continued in: it
-		/// waits here until the timer answers, and takes the answer. False when no timer runs for its request.
+		/// waits here until the timer answers, and takes the answer (letting the timer deliver it). False when no timer runs for its request.
 		/// </summary>
 		internal static bool AwaitTimer(SequenceContext context)
 		{
 			if (!global::CoDIA.Services.Infrastructure.Base.TimerService.TimerServer.Instance.IsPending(context.RequestIdentifier)) return false;
-			lock (_Lock)
+			while (!TakeArrivedResponse(context))
 			{
-				while (!_Arrived.ContainsKey(context.RequestIdentifier)) System.Threading.Monitor.Wait(_Lock);
+				if (Monitor.IsEntered(_RunLock)) Monitor.Wait(_RunLock, 20);
+				else Thread.Sleep(20);
 			}
-			return TakeArrivedResponse(context);
+			return true;
 		}
 
 		/// <summary>Takes the answer to the context's request into its ExecutionResult if it has arrived already; true when it had.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for the timer service of CoDIA's application server (CoDIA framework): after the delay (on a timer thread) or at once (synchronize) the waiting sequence is continued.
+// Stand-in for the timer service of CoDIA's application server (CoDIA framework): after the delay (on a timer thread, once the sequence step running then has ended) or at once (synchronize) the waiting sequence is continued.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -23,7 +23,7 @@ namespace CoDIA.Services.Infrastructure.Base.TimerService
 			{
 				lock (_Timers) { _Timers.Remove(timer); _Pending.Remove(requestId); }
 				timer.Dispose();
-				CoRoutine.ContinueSequence(requestId, (object)null);
+				CoRoutine.ContinueSequenceAfterStep(requestId, (object)null);
 			}, null, Timeout.Infinite, Timeout.Infinite);
 			lock (_Timers) { _Timers.Add(timer); _Pending.Add(requestId); }
 			timer.Change(delay < TimeSpan.Zero ? TimeSpan.Zero : delay, TimeSpan.FromMilliseconds(-1));
