@@ -13,9 +13,10 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls;
+using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 
 /// <summary>
-/// The device DTM window as the frame shows it (003, 005): the navigation tree of the root menu and the parameter page it selects; the
+/// The device DTM window as the frame shows it (002, 003, 005): the navigation tree of the root menu and the parameter page it selects; the
 /// menu windows its buttons open, and editing a parameter there as a user does (typing into the editor and pressing Enter).
 /// </summary>
 public class DeviceDtmWindowTests
@@ -248,6 +249,43 @@ public class DeviceDtmWindowTests
 			Assert.Contains("12345 is outside 0 .. 9999", message);
 			Assert.Equal(before, window.Device.Fetch(data));
 			Assert.Equal((ushort)0, data.ObjectValue);
+		}
+	}
+
+	[Fact]
+	public void AValueThatIsNoNumberIsRefusedAndTheStatusIconBesideTheEditorTellsWhy()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))
+		{
+			EddTextBox code = OpenDefineAccessCode(window);
+			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.DISP_PrivateCode_1");
+			byte[] before = window.Device.Fetch(data);
+
+			Type(code, "abc");
+			GuiPictureBox icon = code.Parent.Controls.OfType<GuiPictureBox>().OrderBy(p => Math.Abs(p.Top + p.Height / 2 - code.Top - code.Height / 2)).First();
+			// The user rests the mouse on the status icon to read its hint.
+			typeof(Control).GetMethod("OnMouseHover", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(icon, new object[] { EventArgs.Empty });
+			WaitFor(() => false, 20);
+
+			Assert.Equal(before, window.Device.Fetch(data));
+			Assert.Equal("abc", code.Text);
+			Assert.Equal("Value is wrong modified and couldn't be accepted.", icon.ToolTip);
+			Assert.True(icon.Visible && icon.Width == 16 && icon.Height == 16 && icon.Right <= code.Left);
+		}
+	}
+
+	[Fact]
+	public void AnOctetStringShowsAsItsText()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Dataset)))
+		{
+			window.Show();
+			WaitFor(() => All(window).Any(c => c.Text == "Profile version:"), 500);
+			Control label = All(window).First(c => c.Text == "Profile version:");
+
+			Control version = All(window).Where(e => e.Parent == label.Parent && (e is EddTextBox || e is EddUnknownValuePresenter)).OrderBy(e => Math.Abs(e.Top - label.Top)).First();
+
+			Assert.Equal("3.02", version.Text.TrimEnd());
 		}
 	}
 

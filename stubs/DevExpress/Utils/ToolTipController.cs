@@ -174,25 +174,28 @@ namespace DevExpress.Utils
 			base.Dispose(disposing);
 		}
 
-		private sealed class HintWindow : Form
+		/// <summary>A top-level popup control (as Windows Forms' own tool tip window): shown, it takes no focus from the control it tells of.</summary>
+		private sealed class HintWindow : Control
 		{
 			public HintWindow()
 			{
-				FormBorderStyle = FormBorderStyle.None;
-				ShowInTaskbar = false;
-				StartPosition = FormStartPosition.Manual;
-				TopMost = true;
 				BackColor = SystemColors.Info;
 				ForeColor = SystemColors.InfoText;
 				Font = SystemFonts.StatusFont;
+				Visible = false;
 			}
 
 			public string Title { get; set; }
 
-			protected override bool ShowWithoutActivation { get { return true; } }
+			protected override CreateParams CreateParams
+			{
+				// WS_POPUP | WS_CLIPSIBLINGS; WS_EX_TOOLWINDOW | WS_EX_TOPMOST.
+				get { CreateParams cp = base.CreateParams; cp.Style = unchecked((int)0x84000000); cp.ExStyle = 0x00000088; return cp; }
+			}
 
 			public void ShowHint()
 			{
+				if (!IsHandleCreated) { CreateHandle(); }
 				if (!Visible) { Show(); }
 				Invalidate();
 			}

@@ -26,6 +26,8 @@ namespace DevExpress.XtraEditors
 		{
 			base.OnEditValueChanged();
 			if (ImageChanged != null) { ImageChanged(this, EventArgs.Empty); }
+			// An auto-sized picture takes its new image's size: its parent lays it out again.
+			if (AutoSize && Parent != null) { Parent.PerformLayout(this, "Image"); }
 		}
 
 		public Image Image
@@ -44,7 +46,9 @@ namespace DevExpress.XtraEditors
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Graphics g = e.Graphics;
-			g.Clear(Appearance.GetBackColor(BackColor == Color.Transparent && Parent != null ? Parent.BackColor : BackColor));
+			Color back = Appearance.GetBackColor(BackColor == Color.Transparent && Parent != null ? Parent.BackColor : BackColor);
+			// A transparent back colour keeps the parent's background, painted before.
+			if (back != Color.Transparent) { g.Clear(back); }
 			int border = BorderStyle == BorderStyles.NoBorder ? 0 : 1;
 			if (border > 0) { g.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1); }
 			Image image = Image;

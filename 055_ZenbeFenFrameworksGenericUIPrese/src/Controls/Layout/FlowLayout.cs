@@ -85,9 +85,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout
                     {
                         child.Margin = margin;
                     }
-                    if (child.AutoSize != childElement.AutoSize)
+                    // A picture box is placed at its image's size (its element's preferred size), which the
+                    // Windows Forms engines measure only for an auto-sized control.
+                    bool autoSize = childElement.AutoSize || childElement is GuiPictureBox.GuiPictureBoxArrangedElement;
+                    if (child.AutoSize != autoSize)
                     {
-                        child.AutoSize = childElement.AutoSize;
+                        child.AutoSize = autoSize;
                     }
                     if (child.MinimumSize != childElement.MinimumSize)
                     {

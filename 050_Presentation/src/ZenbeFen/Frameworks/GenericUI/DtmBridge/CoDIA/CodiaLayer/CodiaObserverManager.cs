@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -204,7 +205,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
             if (dataObject is IEDDBitEnumeratedDataObject) return new EddVariableType(EddVariableTypeCode.BitEnumerated, EddRangeInterval.Empty);
             if (dataObject is IEDDEnumeratedDataObject) return new EddVariableType(EddVariableTypeCode.Enumerated, EddRangeInterval.Empty);
             Type type = value.ValueType;
-            if (type == typeof(string)) return new EddVariableType(EddVariableTypeCode.Ascii, EddRangeInterval.Empty);
+            if (type == typeof(string) || type == typeof(byte[])) return new EddVariableType(EddVariableTypeCode.Ascii, EddRangeInterval.Empty);
             if (type == typeof(double)) return new EddVariableType(EddVariableTypeCode.Double, new EddRangeInterval(Double.MinValue, Double.MaxValue));
             if (type == typeof(float)) return new EddVariableType(EddVariableTypeCode.Float, new EddRangeInterval(Single.MinValue, Single.MaxValue));
             if (type == typeof(byte)) return new EddVariableType(EddVariableTypeCode.UInt8, new EddRangeInterval(Byte.MinValue, Byte.MaxValue));
@@ -220,7 +221,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
 
         private static IEddVariableValue GetVariableValue(DataObjectBase dataObject)
         {
-            return new EddVariableValue(((ValueDataObjectBase)dataObject).ObjectValue, GetVariableType(dataObject));
+            // An octet string shows and is edited as its text (the data object takes text back as its octets).
+            object value = ((ValueDataObjectBase)dataObject).ObjectValue;
+            return new EddVariableValue(value is byte[] ? Encoding.ASCII.GetString((byte[])value) : value, GetVariableType(dataObject));
         }
 
         private static IEddRangeInterval[] GetRanges(DataObjectBase dataObject)
