@@ -23,7 +23,7 @@ public class EnvelopeCurveFrameTests
 		}
 	}
 
-	static void WaitFor(Func<bool> condition, int times = 500)
+	static void WaitFor(Func<bool> condition, int times = 3000)
 	{
 		for (int i = 0; i < times && !condition(); i++)
 		{

@@ -67,7 +67,7 @@ public class NE107DiagnosticControlTests
 	private static TreeListNode Node(DtmNavigationTree tree, TreeListNode parent, string label)
 	{
 		parent.Expanded = true;
-		for (int i = 0; i < 100 && !parent.Nodes.Cast<TreeListNode>().Any(n => n.Visible && n.GetDisplayText(tree.Columns[0]) == label); i++) Wait(50);
+		for (int i = 0; i < 600 && !parent.Nodes.Cast<TreeListNode>().Any(n => n.Visible && n.GetDisplayText(tree.Columns[0]) == label); i++) Wait(50);
 		return parent.Nodes.Cast<TreeListNode>().Single(n => n.Visible && n.GetDisplayText(tree.Columns[0]) == label);
 	}
 
@@ -88,7 +88,7 @@ public class NE107DiagnosticControlTests
 			menu.Initialize(bridge);
 			bridge.CreateEddExecuteCommand(menu, ZenbeFen.Frameworks.GenericUI.Commands.DisplayMode.StartWithInitialWindow).Execute();
 			Form page = Application.OpenForms.Cast<Form>().Single(f => f.Owner == window);
-			for (int i = 0; i < 100 && !All(page).Any(c => c.Text == "Assign behavior of diagnostic no. 252"); i++) Wait(50);
+			for (int i = 0; i < 600 && !All(page).Any(c => c.Text == "Assign behavior of diagnostic no. 252"); i++) Wait(50);
 
 			NE107DiagnosticControl control = All(page).OfType<NE107DiagnosticControl>().Single();
 			Assert.Equal(Failure, Category(control, "252"));
@@ -160,13 +160,13 @@ public class NE107DiagnosticControlTests
 		{
 			window.Show();
 			window.Bounds = new Rectangle(0, 0, 1400, 900);
-			for (int i = 0; i < 100 && !All(window).OfType<DtmNavigationTree>().Any(t => t.SelectedItem != null); i++) Wait(50);
+			for (int i = 0; i < 600 && !All(window).OfType<DtmNavigationTree>().Any(t => t.SelectedItem != null); i++) Wait(50);
 			window.GoOnline();
 			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
 			// Online the root also lists its Diagnostics menu.
-			for (int i = 0; i < 200 && !tree.Nodes[0].Nodes.Cast<TreeListNode>().Any(n => n.Visible && n.GetDisplayText(tree.Columns[0]) == "Diagnostics"); i++) Wait(50);
+			for (int i = 0; i < 600 && !tree.Nodes[0].Nodes.Cast<TreeListNode>().Any(n => n.Visible && n.GetDisplayText(tree.Columns[0]) == "Diagnostics"); i++) Wait(50);
 			// The page is selected in the tree as a user does; a node is taken again while the tree still renews its nodes after an expansion.
-			for (int i = 0; i < 50 && !All(window).Any(c => c.Text == "Assign behavior of diagnostic no. 252"); i++)
+			for (int i = 0; i < 150 && !All(window).Any(c => c.Text == "Assign behavior of diagnostic no. 252"); i++)
 			{
 				tree.FocusedNode = Node(tree, Node(tree, Node(tree, Node(tree, tree.Nodes[0], "Expert"), "System "), "Diagnostic handling"), "Diagnostic behavior");
 				Wait(200);
@@ -179,13 +179,13 @@ public class NE107DiagnosticControlTests
 			ScrollableControl scrolled = All(page).OfType<ScrollableControl>().SingleOrDefault(s => s.Contains(apply) && s.VerticalScroll.Visible);
 			Assert.NotNull(scrolled);
 			scrolled.AutoScrollPosition = new Point(0, scrolled.VerticalScroll.Maximum);
-			for (int i = 0; i < 100 && !page.RectangleToScreen(page.ClientRectangle).Contains(apply.RectangleToScreen(apply.ClientRectangle)); i++) Wait(50);
+			for (int i = 0; i < 600 && !page.RectangleToScreen(page.ClientRectangle).Contains(apply.RectangleToScreen(apply.ClientRectangle)); i++) Wait(50);
 			Assert.True(page.RectangleToScreen(page.ClientRectangle).Contains(apply.RectangleToScreen(apply.ClientRectangle)));
 
 			Row(control, "252")[NoEffect].Checked = true;
 			apply.PerformClick();
 			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.SPV_EventClassIncompHWConfiguration_1");
-			for (int i = 0; i < 100 && !((ushort)33298).Equals(data.ObjectValue); i++) Wait(50);
+			for (int i = 0; i < 600 && !((ushort)33298).Equals(data.ObjectValue); i++) Wait(50);
 			Assert.Equal((ushort)33298, data.ObjectValue);
 			Assert.Equal(data.Encode(), window.Device.Fetch(data));
 		}

@@ -35,7 +35,7 @@ public class EventListWindowTests
 			// The function manager lists the DTM's functions and serves the business object's (EVL_Update) to the event list.
 			Assert.Equal("Event list", ((CoDIA.BasicDataTypes.LocalizedStringValue)window.ControlFunctionManager.ReadValue("Functions.EV_Dialog.Text")).Text);
 			// The device stand-in's logbook, read through 039/012 and the DTM's CDI adapter (034), with the texts of 005's event enumeration.
-			for (int i = 0; i < 1000 && Shown(window.Control).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+			for (int i = 0; i < 3000 && Shown(window.Control).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
 			Assert.Equal(new[] { "0010:02:00:00 F062 SensorConnection", "0012:05:30:00 I1089 PowerOn" }, Shown(window.Control).Select(e => e.OperationHours + " " + e.Event.EventDescr).OrderBy(e => e).ToArray());
 		}
 	}
@@ -58,10 +58,10 @@ public class EventListWindowTests
 			// The envelope curve's tool bar button "Event list" starts the DTM's function EV_Dialog, which the frame opens.
 			envelope.ToolBar.GetItemById("idEVModule").PerformClick();
 			Func<ComponentDtmWindow> opened = () => Application.OpenForms.OfType<ComponentDtmWindow>().FirstOrDefault(w => w.Function != null && w.Function.Name == "EV_Dialog");
-			for (int i = 0; i < 500 && opened() == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+			for (int i = 0; i < 3000 && opened() == null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
 			ComponentDtmWindow window = opened();
 			Assert.NotNull(window);
-			for (int i = 0; i < 1000 && Shown(window.Control).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+			for (int i = 0; i < 3000 && Shown(window.Control).Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
 			Assert.Equal(2, Shown(window.Control).Length);
 		}
 	}

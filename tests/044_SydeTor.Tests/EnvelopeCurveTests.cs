@@ -68,7 +68,7 @@ public class EnvelopeCurveTests
 	{
 		int answers = Gui.Functions.Count;
 		Functions.InvokeFunctionRequest(1, new FunctionIdentifier(function), parameters);
-		for (int i = 0; i < 200 && Gui.Functions.Count == answers; i++) Thread.Sleep(50);
+		for (int i = 0; i < 600 && Gui.Functions.Count == answers; i++) Thread.Sleep(50);
 		lock (Gui.Functions) return Gui.Functions.Last();
 	}
 

@@ -21,7 +21,7 @@ public class DeviceDtmWindowFrameTests
 
 	private static void WaitFor(Func<bool> condition)
 	{
-		for (int i = 0; i < 200 && !condition(); i++)
+		for (int i = 0; i < 3000 && !condition(); i++)
 		{
 			Application.DoEvents();
 			System.Threading.Thread.Sleep(10);

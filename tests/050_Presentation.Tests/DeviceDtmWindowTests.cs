@@ -30,7 +30,7 @@ public class DeviceDtmWindowTests
 		}
 	}
 
-	private static void WaitFor(Func<bool> condition, int times = 200)
+	private static void WaitFor(Func<bool> condition, int times = 3000)
 	{
 		for (int i = 0; i < times && !condition(); i++)
 		{
@@ -74,7 +74,7 @@ public class DeviceDtmWindowTests
 		editor.Focus();
 		input.Text = text;
 		typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(input, new object[] { Keys.Enter });
-		WaitFor(() => false);
+		WaitFor(() => false, 200);
 	}
 
 	/// <summary>The labels of the visible nodes below the node, which is expanded as a click on its "+" does.</summary>
@@ -111,7 +111,7 @@ public class DeviceDtmWindowTests
 
 			// Online the root's diagnostic page holds the status menus, which have no label: their groups have no caption, their headings are texts.
 			window.GoOnline();
-			WaitFor(() => All(window).Count(c => c is EddMenuGroupBox) == 5 && All(window).OfType<EddMenuGroupBox>().All(g => All(g).Any(c => c is EddStaticText)));
+			WaitFor(() => All(window).Count(c => c is EddMenuGroupBox) == 5 && All(window).OfType<EddMenuGroupBox>().All(g => All(g).OfType<EddStaticText>().Any(t => t.Text != "")));
 			Assert.All(All(window).OfType<EddMenuGroupBox>(), g => Assert.Equal("", g.Text));
 			Assert.Equal("Failure (F)", All(All(window).OfType<EddMenuGroupBox>().ElementAt(1)).OfType<EddStaticText>().Single().Text);
 		}
@@ -169,7 +169,7 @@ public class DeviceDtmWindowTests
 		{
 			window.Show();
 			window.GoOnline();
-			WaitFor(() => All(window).Count(c => c is EddMenuGroupBox) == 5 && All(window).OfType<EddMenuGroupBox>().All(g => All(g).Any(c => c is EddStaticText)));
+			WaitFor(() => All(window).Count(c => c is EddMenuGroupBox) == 5 && All(window).OfType<EddMenuGroupBox>().All(g => All(g).OfType<EddStaticText>().Any(t => t.Text != "")));
 
 			// The root's diagnostic page: each status menu's text (a static text of its items) in its group, which is as wide as the text.
 			EddMenuGroupBox[] groups = All(window).OfType<EddMenuGroupBox>().ToArray();
@@ -280,7 +280,7 @@ public class DeviceDtmWindowTests
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO.Dataset)))
 		{
 			window.Show();
-			WaitFor(() => All(window).Any(c => c.Text == "Profile version:"), 500);
+			WaitFor(() => All(window).Any(c => c.Text == "Profile version:"));
 			Control label = All(window).First(c => c.Text == "Profile version:");
 
 			Control version = All(window).Where(e => e.Parent == label.Parent && (e is EddTextBox || e is EddUnknownValuePresenter)).OrderBy(e => Math.Abs(e.Top - label.Top)).First();

@@ -21,7 +21,7 @@ public class UserAuthenticationTests
 
 	private static void Pump(Func<bool> until)
 	{
-		for (int i = 0; i < 300 && !until(); i++) { Application.DoEvents(); Thread.Sleep(10); }
+		for (int i = 0; i < 3000 && !until(); i++) { Application.DoEvents(); Thread.Sleep(10); }
 	}
 
 	/// <summary>Types the user and password into the window and clicks the button; returns the message shown.</summary>

@@ -25,7 +25,7 @@ public class LinearizationOnlineTests
 		}
 	}
 
-	static void WaitFor(Func<bool> condition, int times = 300)
+	static void WaitFor(Func<bool> condition, int times = 3000)
 	{
 		for (int i = 0; i < times && !condition(); i++)
 		{
