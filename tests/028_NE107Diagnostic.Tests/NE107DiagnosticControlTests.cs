@@ -190,4 +190,28 @@ public class NE107DiagnosticControlTests
 			Assert.Equal(data.Encode(), window.Device.Fetch(data));
 		}
 	}
+
+	[Fact]
+	public void OfflineTheDiagnosticBehaviourPageIsThePluginWhoseApplyWritesTheOfflineDataset()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B.Dataset)))
+		{
+			window.Show();
+			window.Bounds = new Rectangle(0, 0, 1400, 900);
+			for (int i = 0; i < 600 && !All(window).OfType<DtmNavigationTree>().Any(t => t.SelectedItem != null); i++) Wait(50);
+			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
+			// Offline the page (a Maintenance page of the offline menus) is valid at the user level the offline dataset's access status gives.
+			for (int i = 0; i < 150 && !All(window).Any(c => c.Text == "Assign behavior of diagnostic no. 252"); i++)
+			{
+				tree.FocusedNode = Node(tree, Node(tree, Node(tree, Node(tree, tree.Nodes[0], "Expert"), "System "), "Diagnostic handling"), "Diagnostic behavior");
+				Wait(200);
+			}
+			NE107DiagnosticControl control = All(window).OfType<NE107DiagnosticControl>().Single(c => c.Visible);
+
+			Row(control, "252")[NoEffect].Checked = true;
+			All(control).OfType<SimpleButton>().Single(b => b.Text == "Apply").PerformClick();
+			for (int i = 0; i < 600 && !((ushort)33298).Equals(Behaviour(window, "SPV_EventClassIncompHWConfiguration_1")); i++) Wait(50);
+			Assert.Equal((ushort)33298, Behaviour(window, "SPV_EventClassIncompHWConfiguration_1"));
+		}
+	}
 }
