@@ -81,6 +81,23 @@ public class DeviceDtmWindowFrameTests
 	}
 
 	[Fact]
+	public void TheStatusBarShowsTheFrameUsersRoleOfflineAndOnline()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset)))
+		{
+			window.Show();
+			ToolStripItem[] status = All(All(window).OfType<DtmStatusBar>().Single()).OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().ToArray();
+			WaitFor(() => status.Any(i => i.Text == "User Role: Maintenance"));
+			Assert.Contains(status, i => i.Text == "User Role: Maintenance");
+
+			window.GoOnline();
+
+			Assert.Equal("Connected", status[0].Text);
+			Assert.Contains(status, i => i.Text == "User Role: Maintenance");
+		}
+	}
+
+	[Fact]
 	public void TheToolbarTogglesTheAreasAndTheDisplayedImages()
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B.Dataset)))

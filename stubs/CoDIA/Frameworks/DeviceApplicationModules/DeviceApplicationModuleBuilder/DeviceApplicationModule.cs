@@ -88,8 +88,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					case "DatasetState.ModifiedInDevice": return new BooleanValue(false);
 					case "EnvironmentInformation.ModalDialogsAllowed": return new BooleanValue(true);
 					case "EnvironmentInformation.LanguageId": return new CultureInfoValue(System.Globalization.CultureInfo.CurrentUICulture);
-					// The frame's user: level 2 of the DTM's user levels (expert).
-					case "UserInformation.UserLevel.Id": return new U8Value(2);
+					// The frame's user: level 2 of the DTM's user levels (Maintenance), as its data ports answer it.
+					case DataAccessServerPortBase.UserLevelPath: return new U8Value(DataAccessServerPortBase.FrameUserLevel);
 				}
 				if (path.StartsWith("$"))
 				{

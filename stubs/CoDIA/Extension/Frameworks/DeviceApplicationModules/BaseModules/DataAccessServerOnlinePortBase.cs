@@ -12,6 +12,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
 		public override object ReadValue(string path)
 		{
+			if (path == UserLevelPath) return base.ReadValue(path);
 			ValueDataObjectBase dataObject = FindValue(path);
 			Module.DeviceData.Read(dataObject);
 			return dataObject.ObjectValue;

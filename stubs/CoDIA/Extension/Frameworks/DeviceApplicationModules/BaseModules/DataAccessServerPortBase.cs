@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessServerPortBase (CoDIA framework): a port that gives data access and subscription on a dataset.
+// Stand-in for CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessServerPortBase (CoDIA framework): a port that gives data access and subscription on a dataset (and reads the frame user's level).
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
@@ -32,7 +32,11 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			return dataObject;
 		}
 
-		public virtual object ReadValue(string path) { return FindValue(path).ObjectValue; }
+		/// <summary>The DTM's user information a data port answers beside its data: the frame user's level (2, Maintenance; as the models' levels count).</summary>
+		public const string UserLevelPath = "UserInformation.UserLevel.Id";
+		public const byte FrameUserLevel = 2;
+
+		public virtual object ReadValue(string path) { return path == UserLevelPath ? FrameUserLevel : FindValue(path).ObjectValue; }
 
 		public virtual void WriteValue(string path, object value) { FindValue(path).SetObjectValue(value); }
 

@@ -209,6 +209,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
         internal void OnServicesChanged()
         {
             _DtmInfo.SetOnline(IsOnline);
+            // The frame's user, as the DTM's data port tells it.
+            if (Data != null) _DtmInfo.SetUserLevel(Convert.ToInt32(DataAccessServer.ReadValue("UserInformation.UserLevel.Id")));
             foreach (CodiaControlPort port in _MenuWindowPorts)
             {
                 port.Start(ControlPort.Services);

@@ -9,7 +9,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
 {
     /// <summary>
     /// The state of a CoDIA DTM as its user interface shows it: connection and data source follow
-    /// the data port the control port is bound to (the device's online data or the offline dataset).
+    /// the data port the control port is bound to (the device's online data or the offline dataset); the user is the frame's.
     /// </summary>
     public class CodiaDtmInfo : DtmInfo
     {
@@ -34,6 +34,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             SetDiagnosisStatus(online ? DeviceDiagnosisStatus.OutputSignalValid : DeviceDiagnosisStatus.DiagnosisDeactivated);
             // Either data source is live: its values can be edited (offline into the dataset).
             SetDataSource(new DtmDataSourceInfo(online ? DtmDataSourceType.Device : DtmDataSourceType.Dataset, DtmDataSourceState.Online));
+        }
+
+        /// <summary>Shows the user's role by the user's level (1 Operator, 2 Maintenance, 3 Service, 4 Administration; GenericUI's roles rise in the same order).</summary>
+        public void SetUserLevel(int level)
+        {
+            DtmUserRole[] roles = { DtmUserRole.Unknown, DtmUserRole.Operator, DtmUserRole.Maintenance, DtmUserRole.PlanningEngineer, DtmUserRole.Administrator };
+            SetUser(new DtmUserInfo(level >= 0 && level < roles.Length ? roles[level] : DtmUserRole.Unknown));
         }
     }
 }
