@@ -218,6 +218,9 @@ namespace Frame
 		private void Open(Type controlType)
 		{
 			ShellFolders.Enter();
+			// The frame closes the window through the component's control port: it asks the port to deactivate, which asks its user interface
+			// whether it can end (the envelope curve asks whether to save unsaved curves), then the window closes.
+			FormClosing += (s, e) => { if (Port != null && Port.PortConnectClient.IsActive) Port.PortConnectClient.RequestDeactivate(); else if (ControlPort != null && ControlPort.IsActive) ControlPort.DeactivatePort(); };
 			Type portType = controlType.Assembly.GetTypes().First(t => t.IsDefined(typeof(ControlPortAttribute), false));
 			Text = controlType.Assembly.GetName().Name;
 			Size = new Size(800, 600);

@@ -470,4 +470,24 @@ public class EnvelopeCurveFrameTests
 			Assert.NotNull(message());
 		}
 	}
+
+	[Fact]
+	public void ClosingTheWindowAfterReadCurveAsksToSaveAndNoClosesIt()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = ReadCurve(device);
+			ComponentDtmWindow window = (ComponentDtmWindow)form.FindForm();
+
+			// The frame closes the window through the control port: the form asks whether to save the curve read; "No" lets the window close
+			// and the form ends (message 15), so the port deactivates.
+			Func<string> message = AnswerMessageBox("No");
+			window.Close();
+			WaitFor(() => message() != null && window.IsDisposed && !window.Port.PortConnectClient.IsActive);
+
+			Assert.Contains("unsaved", message());
+			Assert.True(window.IsDisposed);
+			Assert.False(window.Port.PortConnectClient.IsActive);
+		}
+	}
 }

@@ -10,6 +10,7 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
         /// <summary>The answer to the question whether a data set saved onto an existing file overwrites or appends to it: the number "Save as" asks it by.</summary>
         public const int RQID_DATASETDIALOG_SAVE = (int)InputDialogHintTextId.OnEnvelopeCurveOverwriteAppendFile;
         public const int RQID_SELECTCURVEDIALOG_OUTER = 3802;
-        public const int RQID_STOPRECORDING = 3803;
+        /// <summary>The answer to the question whether unsaved curves are saved when the form ends (Yes saves first): the number the form's OnCanTerminate asks it by.</summary>
+        public const int RQID_STOPRECORDING = (int)CoDIA.Services.Application.UserInteraction.MessagingService.MessageIds.Save;
     }
 }
