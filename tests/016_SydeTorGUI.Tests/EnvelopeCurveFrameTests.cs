@@ -470,4 +470,20 @@ public class EnvelopeCurveFrameTests
 			Assert.NotNull(message());
 		}
 	}
+
+	[Fact]
+	public void TheParameterDialogsErrorShowsAsTheFormsErrorMessage()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			// The parameter dialog, its error box answered, sends the failed result alone (EnvelopeCurveEditParamDialog.OnError): shown as the form's error message.
+			Func<string> message = AnswerMessageBox("OK");
+			form.UserInteractionProxy.SendMessage(form, (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveDialogsModule.MessagesEnum.MSGSHOWMESSAGEBOX,
+				CoDIA.Infrastructure.Exceptions.CoDIAException.Success, new CoDIA.Infrastructure.Exceptions.CoDIAException("Parameter set refused"));
+			WaitFor(() => message() != null);
+
+			Assert.Contains("Parameter set refused", message());
+		}
+	}
 }

@@ -8,7 +8,7 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
         public enum MessagesEnum
         {
             MSGMESSAGEBOX = (int)PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.BaseGUIActionIds.ShowFdtMessageBox,
-            MSGSHOWMESSAGEBOX = (int)PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.BaseGUIActionIds.ShowFdtMessageBox,
+            MSGSHOWMESSAGEBOX = (int)PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.BaseGUIActionIds.ShowFdtErrorMessage,
             MSGREADPARAMETER = 3900,
             MSGREADPARAMETERLABEL = 3901,
             MSGUPDATECUSTOMPARAMTERS = 3902,
