@@ -299,6 +299,75 @@ public class EnvelopeCurveFrameTests
 		}
 	}
 
+	/// <summary>The diagram's content: the records it draws and its global curves.</summary>
+	static PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content.ContentModel Content(EnvelopeCurveForm form)
+	{
+		return All(form).OfType<PelnoLor.BaseLib.CALTEZO.Diagram.OperationControl.DiagramControl>().First().Core.Model.Content;
+	}
+
+	[Fact]
+	public void OverlappedCurvesEndsItsOperationAndKeepsTheRecordsSteppedToDrawn()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = ReadCurve(device);
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 2 && form.IsIdleMode);
+
+			// Display > Overlapped curves: the record shown is read again (GuiMethod.OnOverlappedEcCurves), then the form is idle.
+			((DevExpress.XtraBars.BarCheckItem)form.MenuBar.GetItemById("idOverlappedCurve")).PerformClick();
+			WaitFor(() => form.IsIdleMode);
+			Assert.True(form.IsIdleMode);
+			Assert.True(form.MenuBar.GetItemById("idFirstEnvelope").Enabled);
+
+			// The envelope curve of the record stepped to is drawn over the one shown before.
+			var envelope = All(form).OfType<PelnoLor.BaseLib.CALTEZO.Diagram.OperationControl.DiagramControl>().First().Core.ViewModel.EcSection.Content.CurveLayers
+				.Cast<PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.EcCurveLayerViewModel>().First(layer => layer.CurveDescription.UniqueId == "crvEnv");
+			form.MenuBar.DelegateMenuClickById("idFirstEnvelope");
+			WaitFor(() => envelope.Curves.Count == 2 && form.IsIdleMode);
+			Assert.Equal(2, envelope.Curves.Count);
+		}
+	}
+
+	[Fact]
+	public void TheFormOutOfFocusSetsTheBusinessObjectPlaying()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+
+			// The form losing the focus sets the mode (IndependentCommands.SET_OPERATION_MODE), then the model reads it back from the business object.
+			typeof(Control).GetMethod("OnLostFocus", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
+			WaitFor(() => proxy.OperationMode == PelnoLor.DataTypes.EC.Enumerations.BoOperationMode.Play);
+			Assert.Equal(PelnoLor.DataTypes.EC.Enumerations.BoOperationMode.Play, proxy.OperationMode);
+		}
+	}
+
+	[Fact]
+	public void AnOpenedDataSetDrawsTheReferenceCurveSavedWithIt()
+	{
+		string curves = Path.GetTempFileName();
+		File.WriteAllText(curves, "<Curves><Record TimeStamp=\"2026-12-13T10:00:00\" XUnit=\"m\" Comment=\"\"><Curve Id=\"crvEnv\" Quality=\"Valid\">0;60 4;40 8;20</Curve></Record>"
+			+ "<Record TimeStamp=\"2026-12-13T09:00:00\" XUnit=\"m\" Comment=\"\" Special=\"crvRef\"><Curve Id=\"crvRef\" Quality=\"Valid\">0;55 4;35 8;15</Curve></Record></Curves>");
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			Func<string[]> drawn = () => Content(form).GlobalCurves.Cast<PelnoLor.BaseLib.CALTEZO.Diagram.DataModel.Content.CurveModel>().Select(c => c.Description.UniqueId).ToArray();
+
+			typeof(EnvelopeCurveForm).GetMethod("ExecuteOpenDataSet", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { curves });
+			WaitFor(() => drawn().Contains("crvRef") && proxy.GetRecordTotal() == 1 && form.IsIdleMode);
+
+			Assert.Contains("crvRef", drawn());
+			Assert.True(form.IsIdleMode);
+			// The data set opened stays unchanged (nothing to save).
+			Assert.False(proxy.IsDirty);
+		}
+		File.Delete(curves);
+	}
+
 	[Fact]
 	public void TheFormsEditMapCommandEditsTheMapAndWriteMapToDeviceEndsTheEditing()
 	{

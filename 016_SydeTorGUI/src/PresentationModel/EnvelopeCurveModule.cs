@@ -596,11 +596,14 @@ namespace SydeTor.GUI.PresentationModel
             break;
           case EnvelopeCurveActionIds.OperationStateGetter:
             // The callback argument is optional for these getters, and a null args array passes a
-            // null callback.
+            // null callback; so does no argument (the form's request for the mode after setting it).
             GetOperationState((args == null ? null : (ResultEventHandler)args[0]));
             break;
           case EnvelopeCurveActionIds.OperationModeGetter:
-            GetOperationMode((args == null ? null : (ResultEventHandler)args[0]));
+            GetOperationMode((args == null || args.Length == 0 ? null : (ResultEventHandler)args[0]));
+            break;
+          case EnvelopeCurveActionIds.OperationModeSetter:
+            SetOperationMode((ResultEventHandler)args[0], (BoOperationMode)args[1]);
             break;
           case EnvelopeCurveActionIds.CurveReadWriteAvailableGetter:
             GetCurveReadWriteAvailable((args == null ? null : (ResultEventHandler)args[0]), Convert.ToBoolean(args[1]));

@@ -6,7 +6,7 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
     public enum GuiMethod
     {
         OnCancelReadingCurves = EnvelopeCurveActionIds.CancelReadCurves,
-        OnCancelSaveDataSetAs = 3000,
+        OnCancelSaveDataSetAs = EnvelopeCurveActionIds.SaveAsDataSetFallback,
         OnCancelWritingCurves = EnvelopeCurveActionIds.CancelWriteCurve,
         // The export dialog's first choice (the displayed records) sends the record numbers, its second (all records) none.
         OnCurveExportAll = EnvelopeCurveActionIds.ExportRecords,
@@ -15,8 +15,9 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
         OnCurveExportStepping = 3001,
         OnCurveExtract = EnvelopeCurveActionIds.ExtractByExpression,
         OnCurveExtraktStepping = 3002,
-        OnEnableDevice = 3003,
-        OnOverlappedEcCurves = 3004,
+        // Sent while the services are deactivated and no dialog may be shown: the model's shutdown goes on by itself (it saves the unsaved curves).
+        OnEnableDevice = (int)PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.ControlPortMessage.SHUTDOWN_FALLBACK,
+        OnOverlappedEcCurves = EnvelopeCurveActionIds.SeqRecordValueGetter,
         OnReadRefCurveData = EnvelopeCurveActionIds.ReadReferenceCurve,
         OnSaveDataSet = EnvelopeCurveActionIds.SaveDataSet,
         OnSaveDataSetAs = EnvelopeCurveActionIds.SaveAsDataSet,

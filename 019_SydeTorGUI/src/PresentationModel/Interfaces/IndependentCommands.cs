@@ -5,6 +5,6 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
     /// </summary>
     public enum IndependentCommands
     {
-        SET_OPERATION_MODE = 3350,
+        SET_OPERATION_MODE = EnvelopeCurveActionIds.OperationModeSetter,
     }
 }

@@ -94,14 +94,15 @@ namespace SydeTor.BO
         public void Sequence_DelayRequest(SequenceContext context, TimeSpan milliSeconds) { }
 
         /// <summary>
-        /// The description of the one curve set: the envelope curve, the map (editable, written to the device), the reference curve and
+        /// The description of the one curve set: the envelope curve (the records' envelope curves are drawn one over the other when the
+        /// display overlaps them), the map (editable, written to the device), the reference curve and
         /// the ideal echo curve (loaded from a curves file, global with a moving editor, as the user interface looks for it).
         /// </summary>
         private static BoCurveSetDescData CreateDescription()
         {
             Hashtable none = new Hashtable();
             BoCurveDescData envelope = new BoCurveDescData(EnvelopeCurveId, "Envelope curve", "The echo signal over the distance", Color.Blue,
-                BoCurveKind.SmCurve, false, true, false, false, false, true, true, BoCurveDisplayMode.InitiallyVisible, "", true, "", none, new string[0], 4096, 2, false);
+                BoCurveKind.SmCurve, false, true, false, false, false, true, true, BoCurveDisplayMode.InitiallyVisible, "", true, "", none, new string[0], 4096, 2, true);
             BoCurveDescData map = new BoCurveDescData(MapCurveId, "Map", "The interference echo suppression map", Color.Red,
                 BoCurveKind.MapVector, false, false, true, true, true, true, true, BoCurveDisplayMode.InitiallyVisible, "", false, "MapVectorEditor", none, new string[0], 256, 1, false);
             BoCurveDescData reference = new BoCurveDescData(ReferenceCurveId, "Reference curve", "The envelope curve stored in the device", Color.Green,
@@ -230,6 +231,14 @@ namespace SydeTor.BO
                 Notify(s => s.ReadSequenceEnded());
                 completed(error);
             });
+        }
+
+        /// <summary>Tells the reading clients the reference curve an opened data set holds, as its read does, so that they show it (before the open's answer, after which the data set opened counts as unmodified).</summary>
+        public void NotifyReferenceCurve()
+        {
+            if (DataSet.GetSpecial(ReferenceCurveId) == null) return;
+            BoReadCurvesCompletionInfo info = new BoReadCurvesCompletionInfo(0, false, true, new[] { ReferenceCurveId }, new string[0]);
+            Notify(s => s.ReadCurvesCompleted(info));
         }
 
         /// <summary>Writes the special curve (the edited map) to the device.</summary>

@@ -169,7 +169,7 @@ namespace SydeTor.BO
 
         public void OpenDataSetRequest(int requestId, string filePath)
         {
-            try { _Bo.DataSet.Open(filePath); Client<IBoPersistenceProviderClient>().OpenDataSetResponse(requestId, CoDIAException.Success); }
+            try { _Bo.DataSet.Open(filePath); _Bo.NotifyReferenceCurve(); Client<IBoPersistenceProviderClient>().OpenDataSetResponse(requestId, CoDIAException.Success); }
             catch (Exception e) { Client<IBoPersistenceProviderClient>().OpenDataSetResponse(requestId, Error(e)); }
         }
 
