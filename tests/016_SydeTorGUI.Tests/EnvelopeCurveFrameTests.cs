@@ -14,7 +14,7 @@ public class EnvelopeCurveFrameTests
 {
 	static readonly string Curves = Path.Combine(Path.GetDirectoryName(typeof(EnvelopeCurveFrameTests).Assembly.Location), "Curves.txt");
 
-	static IEnumerable<Control> All(Control control)
+	internal static IEnumerable<Control> All(Control control)
 	{
 		foreach (Control child in control.Controls)
 		{
@@ -23,7 +23,7 @@ public class EnvelopeCurveFrameTests
 		}
 	}
 
-	static void WaitFor(Func<bool> condition, int times = 3000)
+	internal static void WaitFor(Func<bool> condition, int times = 3000)
 	{
 		for (int i = 0; i < times && !condition(); i++)
 		{
@@ -32,7 +32,7 @@ public class EnvelopeCurveFrameTests
 		}
 	}
 
-	static ComponentDtmWindow Open(DeviceDtmWindow device)
+	internal static ComponentDtmWindow Open(DeviceDtmWindow device)
 	{
 		device.Show();
 		device.GoOnline();
@@ -42,7 +42,7 @@ public class EnvelopeCurveFrameTests
 	}
 
 	/// <summary>The form opened from the frame, after its Read Curve (one record read).</summary>
-	static EnvelopeCurveForm ReadCurve(DeviceDtmWindow device)
+	internal static EnvelopeCurveForm ReadCurve(DeviceDtmWindow device)
 	{
 		EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
 		var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;

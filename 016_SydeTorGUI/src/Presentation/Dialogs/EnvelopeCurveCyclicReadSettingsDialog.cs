@@ -96,10 +96,10 @@ namespace SydeTor.GUI.Presentation.Dialogs
             base.OnLoad(e);
 
             // The dialog stays locked until the model reports the settings read from the device;
-            // the unlock happens in OnCyclicReadSettingsFinishedEvent.
+            // the unlock happens in OnCyclicReadSettingsFinishedEvent (locked before they are asked for, as the answer may come at once).
             if (_Data != null) {
-                _Data.InitializeModel(null);
                 this.Lock(this.Presentation.UserInteractionProxy.ResourceManager.GetString(EnvelopeCurveResources.Localization.MessageBoxes.Errors.ResponseError));
+                _Data.InitializeModel(null);
             }
         }
   

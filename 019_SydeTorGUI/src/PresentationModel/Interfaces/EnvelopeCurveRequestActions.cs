@@ -5,6 +5,7 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
     /// </summary>
     public enum EnvelopeCurveRequestActions
     {
-        ResetReadArea = EnvelopeCurveActionIds.ResetDefaults,
+        /// <summary>The read settings read for the request action the form gives (ResetReadSettings): answered by their update, which resets the read range.</summary>
+        ResetReadArea = EnvelopeCurveActionIds.ReadSettingsValueGetter,
     }
 }

@@ -42,6 +42,8 @@ namespace SydeTor.BO
         private System.Threading.Timer _CyclicTimer;
         private Guid _RunningTransaction = Guid.Empty;
         private Action<CoDIAException, IEnumerable<CaBinaryTransferResultData>> _RunningCompletion;
+        /// <summary>The distances the device's last envelope curve read spans (before the record takes it over the read range).</summary>
+        private float _MeasuringRangeLower, _MeasuringRangeUpper;
 
         public EnvelopeCurveBusinessObject(IResourceManager resourceManager)
         {
@@ -209,14 +211,11 @@ namespace SydeTor.BO
             });
         }
 
-        /// <summary>Tells the reading clients the device's measuring range: the distances the envelope curve just read spans.</summary>
+        /// <summary>Tells the reading clients the device's measuring range: the distances the envelope curve just read spans on the device.</summary>
         private void NotifyReadRange()
         {
-            BoRecord record = DataSet.SequentialRecords.LastOrDefault();
-            BoCurve envelope = record == null ? null : EnvelopeCurveDataSet.Curves(record).FirstOrDefault(c => c.UniqueId == EnvelopeCurveId);
-            if (envelope == null || envelope.Points1.Count == 0) return;
-            float lower = envelope.Points1.Cast<PointF>().Min(p => p.X), upper = envelope.Points1.Cast<PointF>().Max(p => p.X);
-            Notify(s => s.ReadRangeChanged(true, lower, upper, "m"));
+            if (_MeasuringRangeUpper <= _MeasuringRangeLower) return;
+            Notify(s => s.ReadRangeChanged(true, _MeasuringRangeLower, _MeasuringRangeUpper, "m"));
         }
 
         /// <summary>Reads the reference curve the device holds into the special record "crvRef".</summary>
@@ -349,7 +348,9 @@ namespace SydeTor.BO
                 CaBinaryTransferResultDataRead read = result as CaBinaryTransferResultDataRead;
                 if (read == null || read.Curve == null) continue;
                 string id = result is CaBinaryTransferResultDataReadMapVector ? MapCurveId : result is CaBinaryTransferResultDataReadRefData ? ReferenceCurveId : EnvelopeCurveId;
-                record.AddCurve(ToBoCurve(id, read.Curve));
+                BoCurve curve = ToBoCurve(id, read.Curve);
+                if (id == EnvelopeCurveId && curve.Points1.Count > 0) { _MeasuringRangeLower = curve.XMin; _MeasuringRangeUpper = curve.XMax; }
+                record.AddCurve(curve);
             }
             if (tag == CaTransactionIdTag.ReadRefCurve)
             {
@@ -366,6 +367,20 @@ namespace SydeTor.BO
                 special.AddCurve(new BoCurve(map));
                 DataSet.SetSpecial(MapCurveId, special);
             }
+            // Until the read settings are given a range, theirs is the device's measuring range.
+            if (!ReadSettings.ReadRangeValid && _MeasuringRangeLower < _MeasuringRangeUpper)
+            {
+                ReadSettings.ReadRangeLower = _MeasuringRangeLower;
+                ReadSettings.ReadRangeUpper = _MeasuringRangeUpper;
+                ReadSettings.ReadRangeValid = true;
+            }
+            // The record holds its curves over the read range the read settings give (the map edited and written back stays whole).
+            if (ReadSettings.ReadRangeValid)
+                foreach (BoCurve curve in EnvelopeCurveDataSet.Curves(record))
+                {
+                    curve.Points1 = new ArrayList(curve.Points1.Cast<PointF>().Where(p => p.X >= ReadSettings.ReadRangeLower && p.X <= ReadSettings.ReadRangeUpper).ToArray());
+                    EnvelopeCurveDataSet.SetRange(curve);
+                }
             uint number = DataSet.Add(record);
             return new BoReadCurvesCompletionInfo(number, true, false, map == null ? new string[0] : new[] { MapCurveId }, map == null ? new string[0] : new[] { MapCurveId });
         }

@@ -310,7 +310,11 @@ namespace SydeTor.BO
         {
             switch (path[0])
             {
-                case "ReadSettings": _Bo.ReadSettings = ((BoReadSettingsValue)value).Value; return;
+                case "ReadSettings":
+                    // The read takes the range it is given; a range that spans nothing (the initial settings) leaves the device's whole range.
+                    _Bo.ReadSettings = ((BoReadSettingsValue)value).Value;
+                    _Bo.ReadSettings.ReadRangeValid = _Bo.ReadSettings.ReadRangeLower < _Bo.ReadSettings.ReadRangeUpper;
+                    return;
                 case "CyclicReadSettings": _Bo.CyclicReadSettings = ((BoCyclicReadSettingsValue)value).Value; return;
                 case "CustomParameters": _Bo.CustomParameters = ((BoParameterIdSetValue)value).Value; return;
                 case "SpecialRecord": _Bo.DataSet.SetSpecial(path[1], ((BoRecordValue)value).Value); return;
