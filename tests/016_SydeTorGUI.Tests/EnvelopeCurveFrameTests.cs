@@ -113,6 +113,21 @@ public class EnvelopeCurveFrameTests
 		timer.Start();
 	}
 
+	/// <summary>Answers the select curve dialog as a user would: the records' numbers typed, then "OK".</summary>
+	static void AnswerSelectCurveDialog(string numbers)
+	{
+		Timer timer = new Timer { Interval = 50 };
+		timer.Tick += (s, e) =>
+		{
+			Form dialog = Application.OpenForms.OfType<SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveSelectCurveDialog>().FirstOrDefault(f => f.Visible);
+			if (dialog == null) return;
+			timer.Dispose();
+			All(dialog).First(c => c.Name == "NumberEdit").Text = numbers;
+			((IButtonControl)All(dialog).First(c => c.Name == "OKButton")).PerformClick();
+		};
+		timer.Start();
+	}
+
 	[Fact]
 	public void TheEnvelopeCurveOpensJoinedToItsBusinessObject()
 	{
@@ -504,6 +519,40 @@ public class EnvelopeCurveFrameTests
 			WaitFor(() => message() != null);
 
 			Assert.Contains("Parameter set refused", message());
+		}
+	}
+
+	[Fact]
+	public void DisplayEnvelopeCurveStepsThroughTheRecordsSelectedAndStopEndsTheStepping()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = ReadCurve(device);
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			Control number = All((Control)form.EnvelopeCurveDisplay).First(c => c.Name == "labelControlGroupCurveDataValue1");
+			for (uint read = 2; read <= 3; read++)
+			{
+				form.MenuBar.DelegateMenuClickById("idReadCurve");
+				WaitFor(() => proxy.GetRecordCount() == read && form.IsIdleMode);
+			}
+
+			// Display > Envelope curve...: records 2 to 3 selected, they are shown in turn (the record's number among those selected and
+			// among all records: "1(2)/2(3)").
+			AnswerSelectCurveDialog("2-3");
+			form.MenuBar.DelegateMenuClickById("idDisplayEnvelope");
+			List<string> numbers = new List<string>();
+			WaitFor(() => { if (!numbers.Contains(number.Text)) numbers.Add(number.Text); return numbers.Contains("2(2)/3(3)"); });
+			Assert.Equal(new[] { "1(2)/2(3)", "2(2)/3(3)" }, numbers.Skip(numbers.IndexOf("1(2)/2(3)")).ToArray());
+
+			// Backward steps back; Stop ends the stepping on the record shown and enables the display's and the device's commands again.
+			form.MenuBar.DelegateMenuClickById("idBackward");
+			WaitFor(() => number.Text == "1(2)/2(3)");
+			Assert.Equal("1(2)/2(3)", number.Text);
+			form.MenuBar.DelegateMenuClickById("idStop");
+			WaitFor(() => !proxy.IsRecordSteppingStarted && form.MenuBar.GetItemById("idReadCurve").Enabled && form.MenuBar.GetItemById("idDisplayEnvelope").Enabled);
+			Assert.True(form.MenuBar.GetItemById("idReadCurve").Enabled);
+			Assert.True(form.MenuBar.GetItemById("idDisplayEnvelope").Enabled);
+			Assert.Equal("2/3", number.Text);
 		}
 	}
 }

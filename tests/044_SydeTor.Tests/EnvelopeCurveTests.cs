@@ -198,10 +198,14 @@ public class EnvelopeCurveTests
 		// Records from number 2 on, as the record stepper's expression reads.
 		BoExpression expression = new BoExpression(new BoExpressionRelational(BoExpressionRelationalKind.GreaterThanOrEqual, new BoExpressionRecordNumber(), new BoExpressionVariable(new I32Value(2))));
 
+		DateTime[] selected = { Record(2).Info.TimeStamp, Record(3).Info.TimeStamp };
+
 		Port.GetService(new BoRecordExtractingClient()).ExtractByExpressionRequest(4, Guid.NewGuid(), expression);
 
 		Assert.Equal(2u, Count());
-		Assert.Equal(new uint[] { 2, 3 }, new[] { Record(1).SeqNumber, Record(2).SeqNumber });
+		// The records kept, numbered from 1 again as the user interface steps through them.
+		Assert.Equal(selected, new[] { Record(1).Info.TimeStamp, Record(2).Info.TimeStamp });
+		Assert.Equal(new uint[] { 1, 2 }, new[] { Record(1).SeqNumber, Record(2).SeqNumber });
 	}
 
 	class PointComparer : IEqualityComparer<PointF>

@@ -1,7 +1,7 @@
 namespace SydeTor.GUI.PresentationModel.Interfaces
 {
     /// <summary>
-    /// Requests of the envelope curve form's commands; a command that the model carries out has the number of its model action, a stepping variant (the request after record stepping stopped) a number of its own.
+    /// Requests of the envelope curve form's commands; a command that the model carries out has the number of its model action, a stepping variant (the request resumed after record stepping stopped) the number the form's OnContinueAfterStop resumes it by (016's RequestActions).
     /// </summary>
     public enum GuiMethod
     {
@@ -12,19 +12,19 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
         OnCurveExportAll = EnvelopeCurveActionIds.ExportRecords,
         OnCurveExportExpression = EnvelopeCurveActionIds.ExportByExpression,
         OnCurveExportSingle = EnvelopeCurveActionIds.ExportAll,
-        OnCurveExportStepping = 3001,
+        OnCurveExportStepping = 602,
         OnCurveExtract = EnvelopeCurveActionIds.ExtractByExpression,
-        OnCurveExtraktStepping = 3002,
+        OnCurveExtraktStepping = 701,
         OnEnableDevice = 3003,
         OnOverlappedEcCurves = 3004,
         OnReadRefCurveData = EnvelopeCurveActionIds.ReadReferenceCurve,
         OnSaveDataSet = EnvelopeCurveActionIds.SaveDataSet,
         OnSaveDataSetAs = EnvelopeCurveActionIds.SaveAsDataSet,
-        OnSaveDataSetAsStepping = 3005,
-        OnSaveDataSetStepping = 3006,
+        OnSaveDataSetAsStepping = 403,
+        OnSaveDataSetStepping = 402,
         OnTransmittCurveCyclicData = EnvelopeCurveActionIds.CyclicReadCurves,
-        OnTransmittCurveCyclicStepping = 3007,
+        OnTransmittCurveCyclicStepping = 304,
         OnTransmittCurveData = EnvelopeCurveActionIds.SingleReadCurves,
-        OnTransmittCurveStepping = 3008,
+        OnTransmittCurveStepping = 303,
     }
 }

@@ -9,12 +9,13 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
         Start,
         Stop,
         // The envelope curve form's names of these three: the recorder idle (its initial state) lets the device be read and the
-        // map be edited; a selection of records (GUI) starts it, which then displays them record by record.
+        // map be edited; a selection of records (GUI) starts it, which then displays them record by record; the record stepper's
+        // stop filters all records again while reading the record it stopped on, which displays nothing new.
         Initial = Idle,
         Play = Idle,
         GUI = Start,
         Displayed = Start,
         MeasurementIdle = Idle,
-        ReadingSelectedRecord = Start,
+        ReadingSelectedRecord = Stop,
     }
 }

@@ -290,13 +290,16 @@ namespace SydeTor.BO
                     break;
                 case "Global": return new BoGlobalDescDataValue(new BoGlobalDescData());
                 case "GlobalInfo": _Bo.GlobalInfoRead(); return new BoGlobalInfoValue(new BoGlobalInfo());
-                case "SequentialRecordCount": return new U32Value(data.Count);
+                // The records viewed: those the record filter selects (all without one).
+                case "SequentialRecordCount": return new U32Value((uint)_Bo.Select(_Bo.Filter).Count);
                 case "SequentialRecordTotal": return new U32Value(data.Count);
                 case "SequentialRecord":
-                    // The record number of 036's reference counts the records from 1 (as the user interface steps through them).
-                    BoRecord record = path.Length > 1 ? data.GetSequential(Convert.ToUInt32(path[1]) - 1) : null;
-                    // A record handed to a client is prepared as for its serialization: the user interface reads its curve and marker arrays.
-                    if (record != null) { record.PrepareSerialization(); return new BoRecordValue(record); }
+                    // The record number of 036's reference counts the records viewed from 1 (as the user interface steps through them).
+                    uint number = path.Length > 1 ? Convert.ToUInt32(path[1]) : 0;
+                    BoRecord record = _Bo.Select(_Bo.Filter).ElementAtOrDefault((int)number - 1);
+                    // A record handed to a client is prepared as for its serialization: the user interface reads its curve and marker arrays,
+                    // its number among the records viewed and its place among all records (from 1, as it shows them: "3(10)/42(120)").
+                    if (record != null) { record = new BoRecord(record) { SeqIndex = (uint)data.SequentialRecords.IndexOf(record) + 1, SeqNumber = number }; record.PrepareSerialization(); return new BoRecordValue(record); }
                     break;
                 case "SpecialRecord":
                     BoRecord special = path.Length > 1 ? data.GetSpecial(path[1]) : null;
