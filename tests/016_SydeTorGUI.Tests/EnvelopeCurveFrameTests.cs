@@ -51,6 +51,19 @@ public class EnvelopeCurveFrameTests
 		return form;
 	}
 
+	/// <summary>The form opened from the frame, after Read Curve as many times as the records asked.</summary>
+	static EnvelopeCurveForm ReadCurves(DeviceDtmWindow device, uint records)
+	{
+		EnvelopeCurveForm form = ReadCurve(device);
+		var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+		for (uint read = 2; read <= records; read++)
+		{
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == read && form.IsIdleMode);
+		}
+		return form;
+	}
+
 	/// <summary>The form's Read Curve, then Edit map: the diagram edits the map of the record read.</summary>
 	static SydeTor.GUI.Presentation.Controls.CurveDisplayExtension EditMap(EnvelopeCurveForm form)
 	{
@@ -527,14 +540,9 @@ public class EnvelopeCurveFrameTests
 	{
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
 		{
-			EnvelopeCurveForm form = ReadCurve(device);
+			EnvelopeCurveForm form = ReadCurves(device, 3);
 			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
 			Control number = All((Control)form.EnvelopeCurveDisplay).First(c => c.Name == "labelControlGroupCurveDataValue1");
-			for (uint read = 2; read <= 3; read++)
-			{
-				form.MenuBar.DelegateMenuClickById("idReadCurve");
-				WaitFor(() => proxy.GetRecordCount() == read && form.IsIdleMode);
-			}
 
 			// Display > Envelope curve...: records 2 to 3 selected, they are shown in turn (the record's number among those selected and
 			// among all records: "1(2)/2(3)").
@@ -553,6 +561,25 @@ public class EnvelopeCurveFrameTests
 			Assert.True(form.MenuBar.GetItemById("idReadCurve").Enabled);
 			Assert.True(form.MenuBar.GetItemById("idDisplayEnvelope").Enabled);
 			Assert.Equal("2/3", number.Text);
+		}
+	}
+
+	[Fact]
+	public void ReadCurveWhileSteppingStopsTheSteppingAndReads()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = ReadCurves(device, 2);
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			AnswerSelectCurveDialog("1-2");
+			form.MenuBar.DelegateMenuClickById("idDisplayEnvelope");
+			WaitFor(() => proxy.IsRecordSteppingStarted);
+
+			// Read Curve stops the stepping with its own request (GuiMethod.OnTransmittCurveStepping), which the form resumes once stopped.
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordTotal() == 3 && !proxy.IsRecordSteppingStarted && form.IsIdleMode);
+			Assert.False(proxy.IsRecordSteppingStarted);
+			Assert.Equal(3u, proxy.GetRecordTotal());
 		}
 	}
 }
