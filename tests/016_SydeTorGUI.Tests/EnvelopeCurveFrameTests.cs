@@ -51,6 +51,19 @@ public class EnvelopeCurveFrameTests
 		return form;
 	}
 
+	/// <summary>The form opened from the frame, after Read Curve as many times as the records asked.</summary>
+	static EnvelopeCurveForm ReadCurves(DeviceDtmWindow device, uint records)
+	{
+		EnvelopeCurveForm form = ReadCurve(device);
+		var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+		for (uint read = 2; read <= records; read++)
+		{
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == read && form.IsIdleMode);
+		}
+		return form;
+	}
+
 	/// <summary>The form's Read Curve, then Edit map: the diagram edits the map of the record read.</summary>
 	static SydeTor.GUI.Presentation.Controls.CurveDisplayExtension EditMap(EnvelopeCurveForm form)
 	{
@@ -108,6 +121,21 @@ public class EnvelopeCurveFrameTests
 			timer.Dispose();
 			All(dialog).First(c => c.Name == "ExportFileEdit").Text = file;
 			foreach (string choice in choices) All(dialog).OfType<RadioButton>().First(b => b.Text == choice).PerformClick();
+			((IButtonControl)All(dialog).First(c => c.Name == "OKButton")).PerformClick();
+		};
+		timer.Start();
+	}
+
+	/// <summary>Answers the select curve dialog as a user would: the records' numbers typed, then "OK".</summary>
+	static void AnswerSelectCurveDialog(string numbers)
+	{
+		Timer timer = new Timer { Interval = 50 };
+		timer.Tick += (s, e) =>
+		{
+			Form dialog = Application.OpenForms.OfType<SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveSelectCurveDialog>().FirstOrDefault(f => f.Visible);
+			if (dialog == null) return;
+			timer.Dispose();
+			All(dialog).First(c => c.Name == "NumberEdit").Text = numbers;
 			((IButtonControl)All(dialog).First(c => c.Name == "OKButton")).PerformClick();
 		};
 		timer.Start();
@@ -573,6 +601,54 @@ public class EnvelopeCurveFrameTests
 			WaitFor(() => message() != null);
 
 			Assert.Contains("Parameter set refused", message());
+		}
+	}
+
+	[Fact]
+	public void DisplayEnvelopeCurveStepsThroughTheRecordsSelectedAndStopEndsTheStepping()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = ReadCurves(device, 3);
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			Control number = All((Control)form.EnvelopeCurveDisplay).First(c => c.Name == "labelControlGroupCurveDataValue1");
+
+			// Display > Envelope curve...: records 2 to 3 selected, they are shown in turn (the record's number among those selected and
+			// among all records: "1(2)/2(3)").
+			AnswerSelectCurveDialog("2-3");
+			form.MenuBar.DelegateMenuClickById("idDisplayEnvelope");
+			List<string> numbers = new List<string>();
+			WaitFor(() => { if (!numbers.Contains(number.Text)) numbers.Add(number.Text); return numbers.Contains("2(2)/3(3)"); });
+			Assert.Equal(new[] { "1(2)/2(3)", "2(2)/3(3)" }, numbers.Skip(numbers.IndexOf("1(2)/2(3)")).ToArray());
+
+			// Backward steps back; Stop ends the stepping on the record shown and enables the display's and the device's commands again.
+			form.MenuBar.DelegateMenuClickById("idBackward");
+			WaitFor(() => number.Text == "1(2)/2(3)");
+			Assert.Equal("1(2)/2(3)", number.Text);
+			form.MenuBar.DelegateMenuClickById("idStop");
+			WaitFor(() => !proxy.IsRecordSteppingStarted && form.MenuBar.GetItemById("idReadCurve").Enabled && form.MenuBar.GetItemById("idDisplayEnvelope").Enabled);
+			Assert.True(form.MenuBar.GetItemById("idReadCurve").Enabled);
+			Assert.True(form.MenuBar.GetItemById("idDisplayEnvelope").Enabled);
+			Assert.Equal("2/3", number.Text);
+		}
+	}
+
+	[Fact]
+	public void ReadCurveWhileSteppingStopsTheSteppingAndReads()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = ReadCurves(device, 2);
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			AnswerSelectCurveDialog("1-2");
+			form.MenuBar.DelegateMenuClickById("idDisplayEnvelope");
+			WaitFor(() => proxy.IsRecordSteppingStarted);
+
+			// Read Curve stops the stepping with its own request (GuiMethod.OnTransmittCurveStepping), which the form resumes once stopped.
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordTotal() == 3 && !proxy.IsRecordSteppingStarted && form.IsIdleMode);
+			Assert.False(proxy.IsRecordSteppingStarted);
+			Assert.Equal(3u, proxy.GetRecordTotal());
 		}
 	}
 }
