@@ -117,7 +117,8 @@ namespace Frame
 			OneClickPrintCatalogClient catalogClient = new OneClickPrintCatalogClient();
 			bool opened = false;
 			OneClickPrintCatalog opening = null;
-			catalogClient.PrintCatalogChanged += (h, c) => { opened = true; opening = c; };
+			OneClickPrintCatalogHandle handle = null;
+			catalogClient.PrintCatalogChanged += (h, c) => { opened = true; opening = c; handle = h; };
 			// A prepared item asks for its first page (its catalog status), or the print service tells its preparation finished.
 			bool pageRequested = false;
 			catalogClient.StatusChanged += (h, status) => pageRequested |= status.Status == PrintStatus.PageRequested;
@@ -147,6 +148,8 @@ namespace Frame
 				}
 				if (!client.HasNextPage) break;
 			}
+			// The catalog is closed again (the next print opens it anew).
+			if (handle != null) catalog.CloseCatalogRequest(new CoDIA.Infrastructure.AsynchronousExecution.SequenceContext().RequestIdentifier, handle);
 			if (client.Error != null) throw client.Error;
 			return files;
 		}

@@ -10,7 +10,7 @@ using SydeTor.GUI.PresentationModel;
 using Xunit;
 
 /// <summary>The envelope curve as the frame opens it: device DTM 005's function EC_Dialog, joined to 044's business object, the HistoROM adapter (039, 012) and the device stand-in holding the curves of Curves.txt.</summary>
-public class EnvelopeCurveFrameTests
+public partial class EnvelopeCurveFrameTests
 {
 	static readonly string Curves = Path.Combine(Path.GetDirectoryName(typeof(EnvelopeCurveFrameTests).Assembly.Location), "Curves.txt");
 
@@ -80,19 +80,19 @@ public class EnvelopeCurveFrameTests
 		return () => message;
 	}
 
-	/// <summary>Answers the next file dialog as a user would: the file name typed, then its "Save" button.</summary>
-	static void AnswerFileDialog(string file)
+	/// <summary>Answers the next file dialog as a user would: the file name typed, then its "Save" (or "Open") button.</summary>
+	static void AnswerFileDialog(string file, string button = "Save")
 	{
 		int shown = 0;
 		Timer timer = new Timer { Interval = 50 };
 		timer.Tick += (s, e) =>
 		{
-			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => All(f).OfType<Button>().Any(b => b.Text.Replace("&", "") == "Save"));
+			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => All(f).OfType<Button>().Any(b => b.Text.Replace("&", "") == button));
 			// Answered once it has listed its folder (Mono's dialog fills its list on a thread of its own, which fails on a dialog closed before).
 			if (dialog == null || ++shown < 10) return;
 			timer.Dispose();
 			All(dialog).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-			All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+			All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
 		};
 		timer.Start();
 	}

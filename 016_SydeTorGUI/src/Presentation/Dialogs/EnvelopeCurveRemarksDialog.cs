@@ -5,12 +5,16 @@ using DevExpress.XtraEditors;
 using PelnoLor.BaseLib.GUI.Dialogs;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using SydeTor.GUI.Presentation.Interfaces;
+using SydeTor.GUI.PresentationModel.Interfaces;
+using CoDIA.BasicDataTypes;
+using CoDIA.Infrastructure.Exceptions;
 
 namespace SydeTor.GUI.Presentation.Dialogs
 {
 	/// <summary>
-	/// Dialog for entering the remarks of the shown record. On OK the entered text is the Remark
-	/// that the form shows in the notice group of the curve display.
+	/// Dialog for entering the remarks of the shown record (it starts with the record's remark). On OK
+	/// the entered text is written to the record (the model's SetSequentialBoRecordRemarksValue) and is
+	/// the Remark that the form shows in the notice group of the curve display.
 	/// </summary>
 	public class EnvelopeCurveRemarksDialog : PelnoLorBaseDialog, IPresentationRemarksDialog
 	{
@@ -23,6 +27,20 @@ namespace SydeTor.GUI.Presentation.Dialogs
 			: base(presentation)
 		{
 			InitializeComponent();
+			IEcUserInteractionProxy proxy = presentation.UserInteractionProxy as IEcUserInteractionProxy;
+			if (proxy != null && proxy.BoRecordValue != null) this.remarkEdit.Text = proxy.BoRecordValue.Value.Info.Comment;
+			this.OKButton.Click += new EventHandler(this.OnOK);
+		}
+
+		/// <summary>
+		/// The remark is written to the record shown (by the number it was read by).
+		/// </summary>
+		private void OnOK(object sender, EventArgs e)
+		{
+			IEcUserInteractionProxy proxy = this.Presentation.UserInteractionProxy as IEcUserInteractionProxy;
+			if (proxy != null && proxy.BoRecordValue != null)
+				proxy.SendMessage(this.Presentation, EnvelopeCurveActionIds.SeqRecordRemarksValueSetter, CoDIAException.Success,
+					null, proxy.GetCurrentRecordNumber(), new StringValue(this.Remark));
 		}
 
 		/// <summary>

@@ -34,6 +34,8 @@ namespace SydeTor.BO
         public const string MapCurveId = "crvMap";
         public const string ReferenceCurveId = "crvRef";
         public const string IdealEchoCurveId = "crvIdealEcho";
+        /// <summary>The marker of the echo's peak (the envelope curve's maximum), the curve set's peak marker the ideal echo is moved to.</summary>
+        public const string PeakMarkerId = "mrkPeak";
         /// <summary>The device's curve item read as the envelope curve (the signal of the first channel).</summary>
         public const uint EnvelopeCurveItem = 1;
 
@@ -95,7 +97,8 @@ namespace SydeTor.BO
 
         /// <summary>
         /// The description of the one curve set: the envelope curve, the map (editable, written to the device), the reference curve and
-        /// the ideal echo curve (loaded from a curves file, global with a moving editor, as the user interface looks for it).
+        /// the ideal echo curve (loaded from a CSV or curves file, global with a moving editor, as the user interface looks for it), and
+        /// the peak marker the ideal echo is moved to.
         /// </summary>
         private static BoCurveSetDescData CreateDescription()
         {
@@ -108,7 +111,9 @@ namespace SydeTor.BO
                 BoCurveKind.RefCurve, false, false, true, false, true, false, true, BoCurveDisplayMode.OnDemand, "", false, "", none, new string[0], 4096, 0, false);
             BoCurveDescData idealEcho = new BoCurveDescData(IdealEchoCurveId, "Ideal echo curve", "An ideal echo moved over the envelope curve", Color.Orange,
                 BoCurveKind.SmCurve, false, false, true, false, false, false, true, BoCurveDisplayMode.OnDemand, "IdealEchoMover", true, "", none, new string[0], 4096, 3, false);
-            return new BoCurveSetDescData(new BoParameterIdSet(), new[] { envelope, map, reference, idealEcho }, new BoMarkerDescData[0], "",
+            BoMarkerDescData peak = new BoMarkerDescData(PeakMarkerId, "Peak", "The echo's peak: the maximum of the envelope curve", Color.Orange,
+                BoMarkerKindDesc.XY, BoSymbolShapeDesc.TriangleDown, "");
+            return new BoCurveSetDescData(new BoParameterIdSet(), new[] { envelope, map, reference, idealEcho }, new[] { peak }, PeakMarkerId,
                 "m", "dB", 0, 20, 0, 120, false, new BoTargetDescData[0]);
         }
 

@@ -56,11 +56,29 @@ namespace SydeTor.BO
             // The record's distance range (the user interface sets the diagram's distance axis from the first record it shows): the range its curves span.
             List<BoCurve> curves = Curves(record).Where(c => c.Points1.Count > 0).ToList();
             if (curves.Count > 0) { record.Info.XMin = curves.Min(c => c.XMin); record.Info.XMax = curves.Max(c => c.XMax); }
+            // The echo's peak: the envelope curve's point highest above the map (the interference echoes it suppresses), without a map its maximum.
+            BoCurve envelope = curves.FirstOrDefault(c => c.UniqueId == EnvelopeCurveBusinessObject.EnvelopeCurveId);
+            BoCurve map = curves.FirstOrDefault(c => c.UniqueId == EnvelopeCurveBusinessObject.MapCurveId);
+            if (envelope != null)
+            {
+                PointF peak = envelope.Points1.Cast<PointF>().OrderByDescending(p => p.Y - (map == null ? 0 : Interpolate(map, p.X))).First();
+                record.AddMarker(new BoMarker(EnvelopeCurveBusinessObject.PeakMarkerId) { XValue = peak.X, YValue = peak.Y });
+            }
             record.PrepareSerialization();
             record.CompleteDeserialization((uint)_Sequential.Count, ++_LastNumber);
             _Sequential.Add(record);
             Modified = true;
             return record.SeqNumber;
+        }
+
+        /// <summary>The curve's amplitude at the distance, linear between its points.</summary>
+        private static float Interpolate(BoCurve curve, float x)
+        {
+            PointF[] points = curve.Points1.Cast<PointF>().OrderBy(p => p.X).ToArray();
+            int next = Array.FindIndex(points, p => p.X >= x);
+            if (next <= 0) return next == 0 ? points[0].Y : points[points.Length - 1].Y;
+            PointF before = points[next - 1], after = points[next];
+            return before.Y + (after.Y - before.Y) * (x - before.X) / (after.X - before.X);
         }
 
         public void Clear()
@@ -185,6 +203,32 @@ namespace SydeTor.BO
                             text.AppendLine(Name(record) + ";" + curve.UniqueId + ";" + point.X.ToString(CultureInfo.InvariantCulture) + ";" + point.Y.ToString(CultureInfo.InvariantCulture));
             }
             File.WriteAllText(path, text.ToString());
+        }
+
+        /// <summary>
+        /// Reads a curve from a CSV file as ExportCsv writes it (after the line "Record;Curve;X;Y" a line "Record;Curve;x;y" per point):
+        /// the points of the curve's last record, null when it holds none. A line that is no such point is refused.
+        /// </summary>
+        public static BoCurve ImportCsv(string path, string curveId)
+        {
+            BoCurve curve = new BoCurve(curveId);
+            string record = null;
+            bool points = false;
+            foreach (string line in File.ReadAllLines(path))
+            {
+                if (line == "Record;Curve;X;Y") { points = true; continue; }
+                if (!points || line.Trim().Length == 0) continue;
+                string[] fields = line.Split(';');
+                float x = 0, y = 0;
+                if (fields.Length != 4 || !float.TryParse(fields[2], NumberStyles.Float, CultureInfo.InvariantCulture, out x) || !float.TryParse(fields[3], NumberStyles.Float, CultureInfo.InvariantCulture, out y))
+                    throw new InvalidDataException(path + ": \"" + line + "\" is no point (Record;Curve;X;Y)");
+                if (fields[1] != curveId) continue;
+                if (fields[0] != record) { curve.Points1.Clear(); record = fields[0]; }
+                curve.Points1.Add(new PointF(x, y));
+            }
+            if (curve.Points1.Count == 0) return null;
+            SetRange(curve);
+            return curve;
         }
 
         private static string Name(BoRecord record)

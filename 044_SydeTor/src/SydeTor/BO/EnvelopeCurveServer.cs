@@ -100,16 +100,23 @@ namespace SydeTor.BO
 
         public void LoadCurveRequest(int requestId, string path, string curveId)
         {
-            // The special curve from the last record of another data set.
+            // The special curve from a CSV file as the export writes it (the form offers *.csv), or from the last record of another data set.
             try
             {
-                EnvelopeCurveDataSet other = new EnvelopeCurveDataSet();
-                other.Open(path);
-                BoRecord source = other.GetSpecial(curveId) ?? other.SequentialRecords.LastOrDefault(r => EnvelopeCurveDataSet.Curves(r).Any(c => c.UniqueId == curveId));
-                if (source == null) throw new CoDIAException(ExceptionClassification.Recoverable, path + " holds no curve " + curveId);
+                BoRecord source = null;
+                BoCurve curve;
+                if (".csv".Equals(System.IO.Path.GetExtension(path), StringComparison.OrdinalIgnoreCase)) curve = EnvelopeCurveDataSet.ImportCsv(path, curveId);
+                else
+                {
+                    EnvelopeCurveDataSet other = new EnvelopeCurveDataSet();
+                    other.Open(path);
+                    source = other.GetSpecial(curveId) ?? other.SequentialRecords.LastOrDefault(r => EnvelopeCurveDataSet.Curves(r).Any(c => c.UniqueId == curveId));
+                    curve = source == null ? null : EnvelopeCurveDataSet.Curves(source).First(c => c.UniqueId == curveId);
+                }
+                if (curve == null) throw new CoDIAException(ExceptionClassification.Recoverable, path + " holds no curve " + curveId);
                 BoRecord special = new BoRecord();
-                special.Info.TimeStamp = source.Info.TimeStamp;
-                special.AddCurve(new BoCurve(EnvelopeCurveDataSet.Curves(source).First(c => c.UniqueId == curveId)));
+                special.Info.TimeStamp = source != null ? source.Info.TimeStamp : System.IO.File.GetLastWriteTime(path);
+                special.AddCurve(new BoCurve(curve));
                 _Bo.DataSet.SetSpecial(curveId, special);
                 Client<IBoCurveLoadingClient>().LoadCurveResponse(requestId, CoDIAException.Success);
             }
