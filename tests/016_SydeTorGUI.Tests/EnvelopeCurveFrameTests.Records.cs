@@ -134,6 +134,57 @@ public partial class EnvelopeCurveFrameTests
 	}
 
 	[Fact]
+	public void ExtractDuringACyclicReadCancelsTheReadThenOpensTheExtractDialog()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			form.MenuBar.DelegateMenuClickById("idReadCyclic");
+			WaitFor(() => proxy.GetRecordCount() >= 1 && (proxy.IsReadingWritingSequenceOk || proxy.IsReadWriteSequenceRunning));
+
+			// The read is canceled with the extract's action (701), which the form goes on with once it is canceled.
+			string shown = null;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				Form dialog = Application.OpenForms.OfType<SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveExtractDialog>().FirstOrDefault(f => f.Visible);
+				if (dialog == null) return;
+				timer.Dispose();
+				shown = dialog.Text;
+				dialog.Close();
+			};
+			timer.Start();
+			form.MenuBar.DelegateMenuClickById("idExtracting");
+			WaitFor(() => shown != null);
+			timer.Dispose();
+
+			Assert.NotNull(shown);
+			Assert.False(proxy.IsReadWriteSequenceRunning);
+		}
+	}
+
+	[Fact]
+	public void TheFormsFocusSetsTheBusinessObjectsOperationMode()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = (EnvelopeCurveForm)Open(device).Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			System.Reflection.MethodInfo lostFocus = typeof(Control).GetMethod("OnLostFocus", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			System.Reflection.MethodInfo gotFocus = typeof(Control).GetMethod("OnGotFocus", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+			// Focus lost: Play; gained: New (the mode the model reads back from the business object).
+			lostFocus.Invoke(form, new object[] { EventArgs.Empty });
+			WaitFor(() => proxy.OperationMode == PelnoLor.DataTypes.EC.Enumerations.BoOperationMode.Play);
+			Assert.Equal(PelnoLor.DataTypes.EC.Enumerations.BoOperationMode.Play, proxy.OperationMode);
+			gotFocus.Invoke(form, new object[] { EventArgs.Empty });
+			WaitFor(() => proxy.OperationMode == PelnoLor.DataTypes.EC.Enumerations.BoOperationMode.New);
+			Assert.Equal(PelnoLor.DataTypes.EC.Enumerations.BoOperationMode.New, proxy.OperationMode);
+		}
+	}
+
+	[Fact]
 	public void TheWindowPrintsASecondTime()
 	{
 		string first = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()), second = first + "-2";

@@ -600,7 +600,10 @@ namespace SydeTor.GUI.PresentationModel
             GetOperationState((args == null ? null : (ResultEventHandler)args[0]));
             break;
           case EnvelopeCurveActionIds.OperationModeGetter:
-            GetOperationMode((args == null ? null : (ResultEventHandler)args[0]));
+            GetOperationMode((args == null || args.Length == 0 ? null : (ResultEventHandler)args[0]));
+            break;
+          case EnvelopeCurveActionIds.OperationModeSetter:
+            SetOperationMode((ResultEventHandler)args[0], (BoOperationMode)args[1]);
             break;
           case EnvelopeCurveActionIds.CurveReadWriteAvailableGetter:
             GetCurveReadWriteAvailable((args == null ? null : (ResultEventHandler)args[0]), Convert.ToBoolean(args[1]));

@@ -14,6 +14,7 @@ namespace SydeTor.GUI.PresentationModel.Interfaces
         public const int PersistenceActivate = (int)EnvelopeCurveGUIActionIds.RegisterPersistence;
         public const int OperationStateGetter = (int)EnvelopeCurveGUIActionIds.GetOperationState;
         public const int OperationModeGetter = (int)EnvelopeCurveGUIActionIds.GetOperationMode;
+        public const int OperationModeSetter = (int)EnvelopeCurveGUIActionIds.SetOperationMode;
         public const int CurveReadWriteAvailableGetter = (int)EnvelopeCurveGUIActionIds.GetCurveReadWriteAvailable;
         public const int CurveSetIdListGetter = (int)EnvelopeCurveGUIActionIds.InitCurveSets;
         public const int CustomParametersGetter = (int)EnvelopeCurveGUIActionIds.GetBoParameterIdSetValue;
