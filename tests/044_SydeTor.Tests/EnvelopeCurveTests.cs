@@ -204,6 +204,23 @@ public class EnvelopeCurveTests
 		Assert.Equal(new uint[] { 2, 3 }, new[] { Record(1).SeqNumber, Record(2).SeqNumber });
 	}
 
+	[Fact]
+	public void AnIdealEchoCurveCsvGivesTheCurvesPointsOfItsLastRecord()
+	{
+		// As the export writes it: its parameters first, then per record the curves' points.
+		string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".csv");
+		File.WriteAllText(file, "Record;Time;Level\n1;2026-12-14 10:00:00;3\nRecord;Curve;X;Y\n1;crvIdealEcho;0;50\n1;crvIdealEcho;10;30\n"
+			+ "2;crvEnv;0;60\n2;crvIdealEcho;0;80\n2;crvIdealEcho;5;70\n2;crvIdealEcho;10;60\n");
+		try
+		{
+			Port.GetService(new BoCurveLoadingClient()).LoadCurveRequest(4, file, "crvIdealEcho");
+
+			BoCurve curve = Curve(((BoRecordValue)Read(new BoSpecialRecordReferenceValue("crvIdealEcho"))).Value, "crvIdealEcho");
+			Assert.Equal(new[] { new PointF(0, 80), new PointF(5, 70), new PointF(10, 60) }, curve.Points1.Cast<PointF>());
+		}
+		finally { File.Delete(file); }
+	}
+
 	class PointComparer : IEqualityComparer<PointF>
 	{
 		public bool Equals(PointF a, PointF b) { return Math.Abs(a.X - b.X) < 0.01 && Math.Abs(a.Y - b.Y) < 0.1; }
