@@ -1,7 +1,7 @@
 namespace SydeTor.GUI.PresentationModel.Interfaces
 {
     /// <summary>
-    /// Requests of the form that do not depend on a user operation.
+    /// Requests of the form that do not depend on a user operation; each has the number of the model action that carries it out.
     /// </summary>
     public enum IndependentCommands
     {
