@@ -651,4 +651,73 @@ public class EnvelopeCurveFrameTests
 			Assert.Equal(3u, proxy.GetRecordTotal());
 		}
 	}
+
+	[Fact]
+	public void TheSelectCurveDialogOpensShowingTheRecordsNumbersAndTimesAndSteppingByThemShowsEachRecord()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			EnvelopeCurveForm form = ReadCurves(device, 3);
+			Control number = All((Control)form.EnvelopeCurveDisplay).First(c => c.Name == "labelControlGroupCurveDataValue1");
+			string numbers = null, begin = null, end = null;
+			// Display > Envelope curve... shows the records' numbers and the first and last record's dates; OK selects them as shown.
+			EnvelopeCurveSettingsFrameTests.AnswerDialog<SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveSelectCurveDialog>(d => EnvelopeCurveSettingsFrameTests.Field(d, "NumberEdit").Text != "", d =>
+			{
+				numbers = EnvelopeCurveSettingsFrameTests.Field(d, "NumberEdit").Text;
+				begin = EnvelopeCurveSettingsFrameTests.Field(d, "BeginDateEdit").Text;
+				end = EnvelopeCurveSettingsFrameTests.Field(d, "EndDateEdit").Text;
+				EnvelopeCurveSettingsFrameTests.Click(d, "OKButton");
+			});
+			form.MenuBar.DelegateMenuClickById("idDisplayEnvelope");
+			List<string> shown = new List<string>();
+			WaitFor(() => { if (!shown.Contains(number.Text)) shown.Add(number.Text); return shown.Contains("3(3)/3(3)"); });
+
+			Assert.Equal("1-3", numbers);
+			Assert.NotEqual("", begin);
+			Assert.NotEqual("", end);
+			Assert.Equal(new[] { "1(3)/1(3)", "2(3)/2(3)", "3(3)/3(3)" }, shown.Skip(shown.IndexOf("1(3)/1(3)")).ToArray());
+		}
+	}
+
+	[Fact]
+	public void NewWhileACycleOfReadCyclicReadsMakesANewDataSetTheCycleAddsNothingTo()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			EnvelopeCurveModule module = (EnvelopeCurveModule)window.Port;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			// The cyclic read's second cycle is held as it begins (Active) until the read is stopped (Canceled): New comes while a cycle reads.
+			int cycles = 0;
+			bool held = false;
+			System.Threading.ManualResetEvent stopped = new System.Threading.ManualResetEvent(false);
+			bool ended = false;
+			PelnoLor.Services.EC.Interfaces.IBoCurveReadingClient reading = ((EnvelopeCurveServiceManager)module.ServiceManager).GetBoCurveReadingClient();
+			reading.ReadSequenceEndedEvent += () => ended = true;
+			reading.ReadCurvesXmitStateChangedEvent += info =>
+			{
+				if (info.NewState.State == PelnoLor.DataTypes.EC.Enumerations.BoCurveCycleState.Canceled) stopped.Set();
+				if (info.NewState.State == PelnoLor.DataTypes.EC.Enumerations.BoCurveCycleState.Active && ++cycles == 2) { held = true; stopped.WaitOne(30000); }
+			};
+			form.MenuBar.DelegateMenuClickById("idReadCyclic");
+			WaitFor(() => held);
+
+			// New: "Yes" discards the record read; the read stops and the cycle it overtook ends without a record.
+			Func<string> message = AnswerMessageBox("Yes");
+			form.MenuBar.DelegateMenuClickById("idCurveNew");
+			WaitFor(() => message() != null && form.IsIdleMode);
+			Assert.True(form.MenuBar.GetItemById("idReadCurve").Enabled);
+			Assert.False(form.MenuBar.GetItemById("idStop").Enabled);
+
+			// The new data set's first record is the one Read Curve reads.
+			Control number = All((Control)form.EnvelopeCurveDisplay).First(c => c.Name == "labelControlGroupCurveDataValue1");
+			ended = false;
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => ended && form.IsIdleMode);
+			Assert.True(ended);
+			Assert.Equal("1/1", number.Text);
+			Assert.Equal(1u, proxy.GetRecordTotal());
+		}
+	}
 }

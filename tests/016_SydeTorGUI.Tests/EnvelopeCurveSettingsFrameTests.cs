@@ -24,7 +24,7 @@ public class EnvelopeCurveSettingsFrameTests
 	}
 
 	/// <summary>Answers the next (modal) dialog of the type as a user would, once it is ready: its shown values read, then its fields typed and a button clicked; one never ready is closed after 30 s.</summary>
-	static void AnswerDialog<T>(Func<T, bool> ready, Action<T> answer) where T : Form
+	internal static void AnswerDialog<T>(Func<T, bool> ready, Action<T> answer) where T : Form
 	{
 		int ticks = 0;
 		Timer timer = new Timer { Interval = 50 };
@@ -38,12 +38,12 @@ public class EnvelopeCurveSettingsFrameTests
 		timer.Start();
 	}
 
-	static Control Field(Form dialog, string name)
+	internal static Control Field(Form dialog, string name)
 	{
 		return EnvelopeCurveFrameTests.All(dialog).First(c => c.Name == name);
 	}
 
-	static void Click(Form dialog, string button)
+	internal static void Click(Form dialog, string button)
 	{
 		((IButtonControl)Field(dialog, button)).PerformClick();
 	}

@@ -139,9 +139,9 @@ namespace SydeTor.GUI.Presentation.Controls
 			// En caso de no estar online entonces se deshabilita la opción de buscar por parámetro.
 			checkEditParameter.Enabled = (_Owner.UserInteractionProxy.IsOnline && _Owner.UserInteractionProxy.IsCommunicationEnabled);
 
-            // Init data after load
+            // Init data after load: asked once the dialog listens (its own load comes after its controls'), as the answer may come at once
             if (_Data != null)
-                _Data.InitializeModel(_PresentationDialog);
+                BeginInvoke(new MethodInvoker(delegate { _Data.InitializeModel(_PresentationDialog); }));
         }
 
         private void InitializeComponent()

@@ -185,8 +185,11 @@ namespace SydeTor.BO
             List<CaBinaryTransferResultData> read = new List<CaBinaryTransferResultData>();
             if (!cyclic) Notify(s => s.ReadSequenceStarted());
             Cycle(BoCurveCycleState.Ready, BoCurveCycleState.Active);
+            // A cycle whose cyclic read was stopped meanwhile reads no further and makes no record (the data set may be a new one by now).
+            Func<bool> stopped = () => cyclic && _CyclicTimer == null;
             Action<CoDIAException> done = delegate(CoDIAException error)
             {
+                if (stopped()) { completed(error); return; }
                 BoReadCurvesCompletionInfo info = error.IsSuccess() ? Store(CaTransactionIdTag.ReadSMData, read) : new BoReadCurvesCompletionInfo(error);
                 if (error.IsSuccess()) NotifyReadRange();
                 if (error.IsSuccess()) { Cycle(BoCurveCycleState.Active, BoCurveCycleState.DataAvailable); Cycle(BoCurveCycleState.DataAvailable, BoCurveCycleState.Complete); }
@@ -197,14 +200,14 @@ namespace SydeTor.BO
             };
             Action readMap = delegate
             {
-                if (!map) { done(CoDIAException.Success); return; }
+                if (!map || stopped()) { done(CoDIAException.Success); return; }
                 Transfer(Request(new CaBinaryTransferRequestDataRead(), new CaBinaryTransferPropertySetReadMapVector()), delegate(CoDIAException error, IEnumerable<CaBinaryTransferResultData> results)
                 {
                     if (results != null) read.AddRange(results);
                     done(error);
                 });
             };
-            if (!envelope) { readMap(); return; }
+            if (!envelope || stopped()) { readMap(); return; }
             Transfer(Request(new CaBinaryTransferRequestDataRead(), curve), delegate(CoDIAException error, IEnumerable<CaBinaryTransferResultData> results)
             {
                 if (results != null) read.AddRange(results);
