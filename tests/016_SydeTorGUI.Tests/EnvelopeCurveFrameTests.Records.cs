@@ -42,7 +42,7 @@ public partial class EnvelopeCurveFrameTests
 				WaitFor(() => proxy.GetRecordCount() == count && form.IsIdleMode);
 			}
 			form.MenuBar.DelegateMenuClickById("idFirstEnvelope");
-			WaitFor(() => proxy.BoRecordValue.Value.SeqIndex == 0 && form.IsIdleMode);
+			WaitFor(() => proxy.BoRecordValue.Value.SeqIndex == 1 && form.IsIdleMode);
 			try
 			{
 				// File > Remarks... on the first record.
@@ -52,10 +52,10 @@ public partial class EnvelopeCurveFrameTests
 
 				// The last record has none; the first one keeps its remark when shown again.
 				form.MenuBar.DelegateMenuClickById("idLastEnvelope");
-				WaitFor(() => proxy.BoRecordValue.Value.SeqIndex == 1 && form.IsIdleMode);
+				WaitFor(() => proxy.BoRecordValue.Value.SeqIndex == 2 && form.IsIdleMode);
 				Assert.Equal("", notice.Text);
 				form.MenuBar.DelegateMenuClickById("idFirstEnvelope");
-				WaitFor(() => proxy.BoRecordValue.Value.SeqIndex == 0 && form.IsIdleMode);
+				WaitFor(() => proxy.BoRecordValue.Value.SeqIndex == 1 && form.IsIdleMode);
 				Assert.Equal("echo at 6 m", notice.Text);
 
 				AnswerFileDialog(file);

@@ -76,8 +76,9 @@ public class EnvelopeCurveSettingsFrameTests
 			form.MenuBar.DelegateMenuClickById("idReadCyclic");
 			EnvelopeCurveFrameTests.WaitFor(() => proxy.GetRecordCount() >= 2);
 			watch.Stop();
-			form.MenuBar.DelegateMenuClickById("idStop");
+			form.MenuBar.DelegateMenuClickById("idReadWriteCancel");
 			EnvelopeCurveFrameTests.WaitFor(() => form.IsIdleMode);
+			Assert.True(form.IsIdleMode);
 			Assert.True(proxy.GetRecordCount() >= 2);
 			Assert.True(watch.ElapsedMilliseconds >= 2900, watch.ElapsedMilliseconds + " ms");
 		}
