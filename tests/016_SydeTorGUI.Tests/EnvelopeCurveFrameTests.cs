@@ -418,6 +418,15 @@ public partial class EnvelopeCurveFrameTests
 				string[] lines = File.ReadAllLines(file);
 				Assert.Equal("Record;Curve;X;Y", lines[0]);
 				Assert.Equal(new[] { "1", "2" }, lines.Skip(1).Select(line => line.Split(';')[0]).Distinct().ToArray());
+
+				// Exported again onto that file after a third read: "Yes" to the question whether it is overwritten writes it anew.
+				form.MenuBar.DelegateMenuClickById("idReadCurve");
+				WaitFor(() => proxy.GetRecordCount() == 3 && form.IsIdleMode);
+				Func<string> question = AnswerMessageBox("Yes");
+				AnswerExportDialog(file, "Export All Records", "Export Curves");
+				form.MenuBar.DelegateMenuClickById("idExporting");
+				WaitFor(() => question() != null && File.ReadAllText(file).Contains("\n3;") && form.IsIdleMode);
+				Assert.Equal(new[] { "1", "2", "3" }, File.ReadAllLines(file).Skip(1).Select(line => line.Split(';')[0]).Distinct().ToArray());
 			}
 			finally { File.Delete(file); }
 		}

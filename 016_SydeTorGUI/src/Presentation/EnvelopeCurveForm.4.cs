@@ -663,9 +663,9 @@ namespace SydeTor.GUI.Presentation{
 							// first exit the modal dialog
 							this.UserInteractionProxy.ServiceEvents.RemoveResultEvent(requestId);
 
-							// second only open the sub dialog if Button1 is activ,
+							// second only open the sub dialog if Yes is answered,
 							if (args.Length > 0
-							&& args[0].Equals(InputDialogButton.Button1.ToString(CultureInfo.InvariantCulture))) {
+							&& args[0].Equals(InputDialogButton.Yes.ToString(CultureInfo.InvariantCulture))) {
 								// third only test the type
 								if (this.UserInteractionProxy.MsgBoxArgs.Length > 0
 								&& this.UserInteractionProxy.MsgBoxArgs[0] is IPresentationExportCurveDialog) {
