@@ -506,4 +506,58 @@ public class EnvelopeCurveFrameTests
 			Assert.Contains("Parameter set refused", message());
 		}
 	}
+
+	static SydeTor.BO.EnvelopeCurveBusinessObject BusinessObject(ComponentDtmWindow window)
+	{
+		return window.FunctionModules.SelectMany(m => m.Ports).OfType<SydeTor.BO.EnvelopeCurveMainPort>().First().BusinessObject;
+	}
+
+	/// <summary>Answers the Device > Parameters... dialog once the list of its chosen parameters is read (each with its label): their texts, then the button (OK) clicked.</summary>
+	static Func<string[]> AnswerParameterDialog(int count)
+	{
+		string[] listed = null;
+		int ticks = 0;
+		Timer timer = new Timer { Interval = 50 };
+		timer.Tick += (s, e) =>
+		{
+			var dialog = Application.OpenForms.OfType<SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveEditParamDialog>().FirstOrDefault(f => f.Visible);
+			if (dialog == null) return;
+			var list = (DevExpress.XtraTreeList.TreeList)typeof(SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveEditParamDialog).GetField("treeListParameterInList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+			var nodes = list.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().ToList();
+			// (A list that is never read ends the dialog after a generous time.)
+			if (++ticks > 1200) { timer.Dispose(); dialog.DialogResult = DialogResult.Cancel; return; }
+			if (nodes.Count != count || nodes.Any(n => n.Tag == null)) return;
+			timer.Dispose();
+			listed = nodes.Select(n => Convert.ToString(n.GetValue(0))).ToArray();
+			((IButtonControl)All(dialog).First(c => c.Name == "okButton")).PerformClick();
+		};
+		timer.Start();
+		return () => listed;
+	}
+
+	/// <summary>
+	/// Device > Parameters... online: the dialog lists the chosen parameters by their labels (their validity and labels read from the device DTM's
+	/// data through the business object's port); OK sets the set listed.
+	/// </summary>
+	[Fact]
+	public void TheParameterDialogListsTheChosenParametersAndOkSetsThem()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
+			string[] chosen = { "$.Parameters.DISP_PrivateCode_1", "$.Parameters.STD_LockingState_1" };
+			var before = bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(chosen);
+
+			Func<string[]> listed = AnswerParameterDialog(2);
+			form.MenuBar.DelegateMenuClickById("idEditParameters");
+			// OK writes the set listed.
+			WaitFor(() => listed() != null && bo.CustomParameters != before);
+
+			Assert.NotNull(listed());
+			Assert.DoesNotContain(listed(), l => l.Contains("DISP_PrivateCode_1") && l.StartsWith("Reading"));
+			Assert.Equal(chosen, bo.CustomParameters.ParameterIds);
+		}
+	}
 }

@@ -243,7 +243,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
         }
 
         /// <summary>
-        /// Routes the message by sender type. A null sender or a view goes to UI listeners; a model
+        /// Routes the message by sender type. A null sender or a view (or its dialog) goes to UI listeners; a model
         /// or proxy goes to model listeners only while the UI is alive. Any other sender is dropped
         /// without notice.
         /// </summary>
@@ -252,7 +252,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
             Log.Notice(this, "MethodEnter: UserInteraction.SendMessage, clientRef: " + clientRefId);
 
             // Msg from Client
-            if ((sender == null) || (sender is IPresentationBase))
+            if ((sender == null) || (sender is IPresentationBase) || (sender is IPresentationBaseDialog))
             {
                 if (this.ReceiveDataFromUI != null)
                     this.ReceiveDataFromUI(sender, clientRefId, result, args);

@@ -719,10 +719,11 @@ namespace SydeTor.GUI.PresentationModel
             switch(args.Length)
             {
               case 2:
-                GetDeviceModelMenuTree(Convert.ToInt32(args[0]), (CoDIAValueReaderCallback)args[1]);
+                GetDeviceModelMenuTree(Convert.ToInt32(args[0]), args[1] as CoDIAValueReaderCallback);
                 break;
               case 3:
-                GetDeviceModelMenuTree(Convert.ToInt32(args[0]), (CoDIAValueReaderCallback)args[1], (string[])args[2]);
+                // (The parameter dialog's device tree asks with a multi-reader callback, which the menu tree's read does not answer.)
+                GetDeviceModelMenuTree(Convert.ToInt32(args[0]), args[1] as CoDIAValueReaderCallback, args[2] as string[]);
                 break;
             }
             break;

@@ -4,9 +4,13 @@ using System.Drawing;
 
 namespace DevExpress.XtraLayout
 {
-	public class BaseLayoutItem : Component
+	public class BaseLayoutItem : Component, ISupportInitialize
 	{
 		public BaseLayoutItem() { TextVisible = true; Text = string.Empty; }
+
+		/// <summary>The designer's initialization brackets: an item is laid out by its owner's layout, nothing to defer.</summary>
+		public virtual void BeginInit() { }
+		public virtual void EndInit() { }
 
 		public string Name { get; set; }
 		public string Text { get; set; }

@@ -5,7 +5,7 @@ using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraLayout
 {
-	public class LayoutControl : Control, ISupportLookAndFeel, DevExpress.XtraEditors.IStyleController
+	public class LayoutControl : Control, ISupportLookAndFeel, DevExpress.XtraEditors.IStyleController, System.ComponentModel.ISupportInitialize
 	{
 		private readonly UserLookAndFeel lookAndFeel;
 		private LayoutControlGroup root;
@@ -29,10 +29,13 @@ namespace DevExpress.XtraLayout
 		public void BeginUpdate() { SuspendLayout(); }
 		public void EndUpdate() { ResumeLayout(true); }
 		public void BestFit() { PerformLayout(); }
+		/// <summary>The designer's initialization brackets: the layout is deferred until its items are set.</summary>
+		public void BeginInit() { SuspendLayout(); }
+		public void EndInit() { ResumeLayout(true); }
 
+		/// <summary>Its controls are placed by its items alone.</summary>
 		protected override void OnLayout(LayoutEventArgs levent)
 		{
-			base.OnLayout(levent);
 			if (root != null) { root.Arrange(ClientRectangle, this); }
 			Invalidate();
 		}

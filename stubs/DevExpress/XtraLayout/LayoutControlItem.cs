@@ -25,6 +25,8 @@ namespace DevExpress.XtraLayout
 			if (Control != null)
 			{
 				if (Control.Parent != owner) { owner.Controls.Add(Control); }
+				// The item sizes its control (an auto-sized label would size itself back).
+				Control.AutoSize = false;
 				Control.Bounds = r;
 				Control.Visible = Visible;
 			}

@@ -59,7 +59,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
         /// </summary>
         protected void ReadDataObjectsRequest(int requestId, DataObjectReferenceValue dataObject, string portAlias)
         {
-            ReadDataObjects(requestId, new DataObjectReferenceValue[] { dataObject }, portAlias, false);
+            ReadDataObjects(requestId, new DataObjectReferenceValue[] { dataObject }, portAlias, false, portAlias);
         }
 
         /// <summary>
@@ -90,9 +90,10 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
             InvokeDeviceModelReader(requestId, reference, _Owner.DefaultDataPortAlias);
         }
 
+        /// <summary>A device model's value; its answer's args are the path read (as a multi read's are).</summary>
         public virtual void InvokeDeviceModelReader(int requestId, DataObjectReferenceValue reference, string portAlias)
         {
-            ReadDataObjectsRequest(requestId, reference, portAlias);
+            ReadDataObjects(requestId, new DataObjectReferenceValue[] { reference }, portAlias, false, reference.Value);
         }
 
         public virtual void InvokeDeviceModelWriter(int requestId, DataObjectReferenceValue reference, CoDIAValue dataValue)
@@ -135,9 +136,9 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
 
         /// <summary>
         /// Reads the data objects. A multi read answers with one ReadResponseData per object, its
-        /// client reference the request id plus the index, its args the paths read; a single read answers with the value.
+        /// client reference the request id plus the index, its args the paths read; a single read answers with the value and the args given.
         /// </summary>
-        private void ReadDataObjects(int requestId, DataObjectReferenceValue[] references, string portAlias, bool multi)
+        private void ReadDataObjects(int requestId, DataObjectReferenceValue[] references, string portAlias, bool multi, params string[] args)
         {
             IDataAccessServer server = _Owner.GetDataAccessService(portAlias);
             CoDIA.Services.Application.DataAccess.DataReference[] dataReferences = new CoDIA.Services.Application.DataAccess.DataReference[references.Length];
@@ -158,7 +159,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
                         OnMultiReaderEvent(requestId, answer.Result.ResponseCode, data, System.Array.ConvertAll(references, r => r.ToString()));
                     }
                     else
-                        OnReaderEvent(requestId, answer.Result.ResponseCode, (values.Length > 0) ? Held(values[0] as CoDIAValue) : null, portAlias);
+                        OnReaderEvent(requestId, answer.Result.ResponseCode, (values.Length > 0) ? Held(values[0] as CoDIAValue) : null, args);
                 });
         }
 

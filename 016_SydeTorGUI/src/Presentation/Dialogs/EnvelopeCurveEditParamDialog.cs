@@ -1066,10 +1066,8 @@ namespace SydeTor.GUI.Presentation.Dialogs
                 IParameterMenuListItem Temp = Node.Tag as IParameterMenuListItem;
                 if ((null != Temp) && (Temp.Name.Value.Length > 1))
                 {
-                    String Name = Temp.Name.ToString();
-                    // Takes the text between the first and the last '.'. For example
-                    // "x.Param.Label" gives "Param".
-                    ParameterId[index++] = Name.Substring(Name.IndexOf('.') + 1, Name.LastIndexOf('.') - Name.IndexOf('.') - 1);
+                    // The entry names its parameter by the parameter's id (its path).
+                    ParameterId[index++] = Temp.Name.ToString();
                 }
             }
 
@@ -1116,9 +1114,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                             if ((null != Temp) && (Temp.Name.Value.Length > 1))
                             {
                                 String Name = Temp.Name.ToString();
-                                Name = Name.Substring(Name.IndexOf('.') + 1, Name.LastIndexOf('.') - Name.IndexOf('.') - 1);
-                                // Each id is written with the same cut between the first and last
-                                // '.' as in WriteParameter, so a load gives back the same ids.
+                                // Each id is written as WriteParameter writes it, so a load gives back the same ids.
                                 ScriptOutput.AppendFormat(CultureInfo.InvariantCulture, "<Parameter uniqueId=\"{0}\" />\n", Name);
                             }
                         }
@@ -1324,7 +1320,9 @@ namespace SydeTor.GUI.Presentation.Dialogs
                                     Node.Tag = null;
 
                                     // Start the request
-                                    Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGREADPARAMETER, CoDIAException.Success, GenerateRequestID(Node.Id + _UpdateOffset), new CoDIAValueReaderCallback(OnEditParameterLabelUpdate), Dp.GetDataObjectReferenceValue().Value);
+                                    // The label of the valid parameter (its validity was read).
+                                    String Id = Dp.GetDataObjectReferenceValue().ToString();
+                                    Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGREADPARAMETER, CoDIAException.Success, GenerateRequestID(Node.Id + _UpdateOffset), new CoDIAValueReaderCallback(OnEditParameterLabelUpdate), new DataObjectReferenceValue(String.Format(CultureInfo.InvariantCulture, "{0}.{1}", Id.Substring(0, Id.LastIndexOf('.')), "Label")).Value);
                                 }
                             }
                         }
@@ -1372,7 +1370,8 @@ namespace SydeTor.GUI.Presentation.Dialogs
                     {
                         IDataPath Dp = new DataPath(args);
                         string ParameterName = Dp.GetDataObjectReferenceValue().ToString();
-                        ParameterName = ParameterName.Substring(ParameterName.IndexOf('.', 2) + 1, ParameterName.LastIndexOf('.') - ParameterName.IndexOf('.', 2) - 1);
+                        // The label read is the parameter's attribute: the parameter's id is its path without the attribute.
+                        ParameterName = ParameterName.Substring(0, ParameterName.LastIndexOf('.'));
                         Node.Tag = new ParameterMenuListItem(0, default(MenuListItemAttribute), ParameterName);
                         Node.SetValue(treeListParamIds, Presentation.UserInteractionProxy.ResourceManager.GetString(((object)data as LocalizedStringValue).Value));
                     }

@@ -16,8 +16,9 @@ namespace PelnoLor.ResultTypes.Interfaces
 		COMPROMISED,
 		QUESIONABLE,
 		INVALID,
-		GoodAndQuerying,
-		GoodQualityLowLimited,
+		// A parameter read well (the curve display lists it, with its value): the quality Readable.
+		GoodAndQuerying = Readable,
+		GoodQualityLowLimited = INVALID + 1,
 		OtherQuality,
 	}
 

@@ -86,6 +86,8 @@ namespace SydeTor.BO
         public BoExpression Filter { get; set; }
         /// <summary>The HistoROM adapter's binary transactions (the port's required service), and their client.</summary>
         public ICaBinaryTransactionServer BinaryTransactionServer { get; set; }
+        /// <summary>The device DTM's data (the port's required service): the chosen parameters' values are read there.</summary>
+        public CoDIA.Services.Application.DataAccess.DataAccessService.IDataAccessServer DeviceData { get; set; }
         public CommAdapterBinaryTransactionConsumer BinaryTransactionConsumer { get; set; }
         public bool IsReading { get { return _RunningTransaction != Guid.Empty || _CyclicTimer != null; } }
 
@@ -344,6 +346,7 @@ namespace SydeTor.BO
             BoRecord record = new BoRecord();
             record.Info.TimeStamp = DateTime.Now;
             record.Info.XUnit = ReadSettings.XUnit;
+            if (tag != CaTransactionIdTag.ReadRefCurve) record.CustomParameters = ReadCustomParameters();
             foreach (CaBinaryTransferResultData result in results)
             {
                 CaBinaryTransferResultDataRead read = result as CaBinaryTransferResultDataRead;
@@ -368,6 +371,48 @@ namespace SydeTor.BO
             }
             uint number = DataSet.Add(record);
             return new BoReadCurvesCompletionInfo(number, true, false, map == null ? new string[0] : new[] { MapCurveId }, map == null ? new string[0] : new[] { MapCurveId });
+        }
+
+        /// <summary>
+        /// The values of the chosen parameters as the device DTM's data has them now, each of its value's type; a parameter the data
+        /// does not hold (or no data joined) has no value and the quality Nonexistent.
+        /// </summary>
+        private BoParameter[] ReadCustomParameters()
+        {
+            List<BoParameter> parameters = new List<BoParameter>();
+            foreach (string id in CustomParameters.ParameterIds.Where(i => !string.IsNullOrEmpty(i)).Distinct())
+            {
+                BoParameter parameter = new BoParameter(id);
+                parameter.Quality = CaParameterQuality.Nonexistent;
+                try
+                {
+                    object value = DeviceData == null ? null : DeviceData.ReadValue(id);
+                    if (value is CoDIAValue) value = ((CoDIAValue)value).BoxedValue;
+                    if (value != null)
+                    {
+                        parameter.DataType = ParameterType(value);
+                        parameter.SerializeValue = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+                        parameter.Quality = CaParameterQuality.Readable;
+                    }
+                }
+                catch (Exception e) { Log.Warn(this, "Parameter " + id + " not read: " + e.Message); }
+                parameters.Add(parameter);
+            }
+            return parameters.ToArray();
+        }
+
+        /// <summary>The parameter type of a value (a value of another type is kept as its text).</summary>
+        public static BoParameterType ParameterType(object value)
+        {
+            if (value is sbyte) return BoParameterType.Int8;
+            if (value is short) return BoParameterType.Int16;
+            if (value is int) return BoParameterType.Int32;
+            if (value is byte) return BoParameterType.UInt8;
+            if (value is ushort) return BoParameterType.UInt16;
+            if (value is uint) return BoParameterType.UInt32;
+            if (value is float) return BoParameterType.Float4;
+            if (value is double) return BoParameterType.Float8;
+            return BoParameterType.String;
         }
 
         private static BoCurve ToBoCurve(string id, ICaCurve deviceCurve)
@@ -418,7 +463,7 @@ namespace SydeTor.BO
             if (node is BoExpressionRecordDateTime) return record.Info.TimeStamp;
             BoExpressionParameter parameter = node as BoExpressionParameter;
             if (parameter != null)
-                return record.Parameters.ContainsKey(parameter.UniqueId) ? ((BoParameter)record.Parameters[parameter.UniqueId]).UIValue : null;
+                return record.Parameters.ContainsKey(parameter.UniqueId) && ((BoParameter)record.Parameters[parameter.UniqueId]).Value != null ? ((BoParameter)record.Parameters[parameter.UniqueId]).UIValue : null;
             BoExpressionVariable variable = node as BoExpressionVariable;
             return variable == null || variable.Value == null ? null : variable.Value.BoxedValue;
         }

@@ -108,7 +108,8 @@ namespace SydeTor.BO
                 new XAttribute("Comment", record.Info.Comment ?? string.Empty));
             if (record.Type == BoRecordType.SpecialRec) element.Add(new XAttribute("Special", record.SpecialId));
             foreach (BoParameter parameter in record.Parameters.Values)
-                element.Add(new XElement("Parameter", new XAttribute("Id", parameter.UniqueId), new XAttribute("Value", parameter.SerializeValue ?? string.Empty)));
+                element.Add(new XElement("Parameter", new XAttribute("Id", parameter.UniqueId), new XAttribute("Type", parameter.DataType), new XAttribute("Quality", parameter.Quality),
+                    parameter.Value == null ? null : new XAttribute("Value", parameter.SerializeValue)));
             foreach (BoCurve curve in Curves(record))
                 element.Add(new XElement("Curve", new XAttribute("Id", curve.UniqueId), new XAttribute("Quality", curve.Quality),
                     string.Join(" ", curve.Points1.Cast<PointF>().Select(p => p.X.ToString("R", CultureInfo.InvariantCulture) + ";" + p.Y.ToString("R", CultureInfo.InvariantCulture)))));
@@ -121,13 +122,17 @@ namespace SydeTor.BO
             record.Info.TimeStamp = DateTime.Parse((string)element.Attribute("TimeStamp"), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
             record.Info.XUnit = (string)element.Attribute("XUnit");
             record.Info.Comment = (string)element.Attribute("Comment");
+            // The record's chosen parameters, each of its type and quality (a parameter not read has no value).
+            List<BoParameter> parameters = new List<BoParameter>();
             foreach (XElement parameter in element.Elements("Parameter"))
             {
                 BoParameter value = new BoParameter((string)parameter.Attribute("Id"));
-                value.DataType = BoParameterType.String;
-                value.SerializeValue = (string)parameter.Attribute("Value");
-                record.AddParameter(value);
+                value.DataType = parameter.Attribute("Type") == null ? BoParameterType.String : (BoParameterType)Enum.Parse(typeof(BoParameterType), (string)parameter.Attribute("Type"));
+                value.Quality = parameter.Attribute("Quality") == null ? CaParameterQuality.Readable : (CaParameterQuality)Enum.Parse(typeof(CaParameterQuality), (string)parameter.Attribute("Quality"));
+                if (parameter.Attribute("Value") != null) value.SerializeValue = (string)parameter.Attribute("Value");
+                parameters.Add(value);
             }
+            record.CustomParameters = parameters.ToArray();
             foreach (XElement curveElement in element.Elements("Curve"))
             {
                 BoCurve curve = new BoCurve((string)curveElement.Attribute("Id"));
@@ -174,7 +179,7 @@ namespace SydeTor.BO
                 text.AppendLine("Record;Time" + string.Concat(ids.Select(id => ";" + id)));
                 foreach (BoRecord record in list)
                     text.AppendLine(Name(record) + ";" + record.Info.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)
-                        + string.Concat(ids.Select(id => ";" + (record.Parameters.ContainsKey(id) ? ((BoParameter)record.Parameters[id]).SerializeValue : string.Empty))));
+                        + string.Concat(ids.Select(id => ";" + (record.Parameters.ContainsKey(id) && ((BoParameter)record.Parameters[id]).Value != null ? ((BoParameter)record.Parameters[id]).SerializeValue : string.Empty))));
             }
             if (includeRecords)
             {

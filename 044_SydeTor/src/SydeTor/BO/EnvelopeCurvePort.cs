@@ -36,6 +36,7 @@ namespace SydeTor.BO
     [ProvidedService(typeof(IOneClickPrintServer), typeof(IOneClickPrintClient))]
     [RequiredService(CommunicationAdapterAlias, typeof(ICaBinaryTransactionServer))]
     [RequiredService(DeviceModelAlias, typeof(IBaseSubscriptionServer))]
+    [RequiredService(DeviceModelAlias, typeof(IDataAccessServer))]
     public class EnvelopeCurvePort : PelnoLor.BaseLib.CALTEZO.Ports.DynamicPort
     {
         public const string CommunicationAdapterAlias = "CommunicationAdapterAlias";
@@ -113,6 +114,7 @@ namespace SydeTor.BO
             BusinessObject.BinaryTransactionServer = server;
             BusinessObject.BinaryTransactionConsumer = _Consumer;
             _SubscriptionServer.Server = requiredServices.GetService(DeviceModelAlias, typeof(IBaseSubscriptionServer), true) as IBaseSubscriptionServer;
+            BusinessObject.DeviceData = requiredServices.GetService(DeviceModelAlias, typeof(IDataAccessServer), true) as IDataAccessServer;
             base.InitializeServicesRequest(requiredServices);
         }
     }

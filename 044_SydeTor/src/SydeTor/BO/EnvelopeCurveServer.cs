@@ -303,6 +303,8 @@ namespace SydeTor.BO
                     if (special != null) { special.PrepareSerialization(); return new BoRecordValue(special); }
                     break;
             }
+            // Any other path is the device DTM's (the user interface reads the device's parameters, their labels and validity, through this port).
+            if (_Bo.DeviceData != null) return _Bo.DeviceData.ReadValue(string.Join(".", path));
             throw new ArgumentException("The envelope curve business object has no " + string.Join(".", path));
         }
 

@@ -98,7 +98,9 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDEnumeratedDataObject enumerated = path.EndsWith(EnumerationList)
 						? (_Dtm.OnlineData ?? _Dtm.OfflineData).Find(path.Substring(0, path.Length - EnumerationList.Length)) as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.IEDDEnumeratedDataObject : null;
 					if (enumerated != null) return enumerated.ItemList;
-					object value = (_Dtm.IsOnline ? _Dtm.OnlineDataAccess : _Dtm.OfflineDataAccess).ReadValue(path);
+					// An EDD object's attribute ("<variable>.Label", ".Validity", ...) as the DTM's data port answers it.
+					IDataAccessServer data = _Dtm.IsOnline ? _Dtm.OnlineDataAccess : _Dtm.OfflineDataAccess;
+					object value = data is DataAccessServerPortBase ? ((DataAccessServerPortBase)data).ReadReference(path) : data.ReadValue(path);
 					return value is ushort ? new U16Value((ushort)value) : ObjectValue.From(value);
 				}
 				return Device.ReadValue(path);

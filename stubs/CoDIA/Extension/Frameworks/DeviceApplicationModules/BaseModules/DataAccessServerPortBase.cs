@@ -99,7 +99,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		/// The answer to the read of one reference: the EDD object (EDDVariable, EDDMenu) or attribute an EDD object reference
 		/// names, the EDD menu at a menu's path, else the value at the path.
 		/// </summary>
-		private object ReadReference(object reference)
+		internal object ReadReference(object reference)
 		{
 			global::CoDIA.Extension.EDDDataTypes.EDDObjectReference edd = reference as global::CoDIA.Extension.EDDDataTypes.EDDObjectReference;
 			if (edd != null) return EDDObjectReader.Read(FindObject(edd.ToString()), edd);
