@@ -560,4 +560,64 @@ public class EnvelopeCurveFrameTests
 			Assert.Equal(chosen, bo.CustomParameters.ParameterIds);
 		}
 	}
+
+	/// <summary>The texts of the form's parameter list (the record shown): per row its name and value.</summary>
+	static string[] ParameterList(EnvelopeCurveForm form)
+	{
+		var list = (DevExpress.XtraTreeList.TreeList)typeof(PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay).GetField("treeListParameterData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form.EnvelopeCurveDisplay);
+		return list.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => n.GetValue(1) + "=" + n.GetValue(2)).ToArray();
+	}
+
+	/// <summary>
+	/// Each Read Curve records the chosen parameters' values as the device DTM's data has them then (the second read after the device's value
+	/// changed), the form's parameter list shows them; a path the device does not hold is recorded without a value (Nonexistent), not listed;
+	/// the saved data set opened again keeps them.
+	/// </summary>
+	[Fact]
+	public void EachReadRecordsTheChosenParametersValuesTheFormShowsThemAndTheFileKeepsThem()
+	{
+		string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".curves");
+		const string code = "$.Parameters.DISP_PrivateCode_1";
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
+			bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(new[] { code, "$.Parameters.NoSuchParameter" });
+			object first = device.Module.OnlineDataAccess.ReadValue(code);
+
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+			device.Module.OnlineDataAccess.WriteValue(code, Convert.ChangeType(4321, first.GetType()));
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 2 && form.IsIdleMode && ParameterList(form).Any(l => l.Contains("4321")));
+
+			Func<int, string> value = i => ((PelnoLor.DataTypes.EC.Implementations.BoParameter)bo.DataSet.SequentialRecords[i].Parameters[code]).SerializeValue;
+			Assert.Equal(Convert.ToString(first), value(0));
+			Assert.Equal("4321", value(1));
+			var missing = (PelnoLor.DataTypes.EC.Implementations.BoParameter)bo.DataSet.SequentialRecords[1].Parameters["$.Parameters.NoSuchParameter"];
+			Assert.Equal(PelnoLor.DataTypes.EC.Enumerations.CaParameterQuality.Nonexistent, missing.Quality);
+			Assert.Null(missing.Value);
+			// The form lists the record shown (the last read) with its value, the parameter not held not at all.
+			Assert.Contains(ParameterList(form), l => l.Contains("DISP_PrivateCode_1") && l.Contains("4321"));
+			Assert.DoesNotContain(ParameterList(form), l => l.Contains("NoSuchParameter"));
+
+			try
+			{
+				AnswerFileDialog(file);
+				form.MenuBar.DelegateMenuClickById("idCurveSaveAs");
+				WaitFor(() => File.Exists(file) && form.IsIdleMode);
+				typeof(EnvelopeCurveForm).GetMethod("ExecuteOpenDataSet", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { file });
+				WaitFor(() => bo.DataSet.FilePath == file && form.IsIdleMode && bo.DataSet.Count == 2);
+				Assert.Equal(Convert.ToString(first), value(0));
+				Assert.Equal("4321", value(1));
+				Assert.Equal(2, bo.DataSet.SequentialRecords[1].UICustomParameters.Length);
+				// The form shows the first record opened, with its value.
+				WaitFor(() => ParameterList(form).Any(l => l.Contains("DISP_PrivateCode_1=" + first)));
+				Assert.Contains(ParameterList(form), l => l.Contains("DISP_PrivateCode_1=" + first));
+			}
+			finally { File.Delete(file); }
+		}
+	}
 }

@@ -374,7 +374,7 @@ namespace SydeTor.BO
         }
 
         /// <summary>
-        /// The values of the chosen parameters as the device DTM's data has them now, each of its value's type; a parameter the data
+        /// The values (and labels) of the chosen parameters as the device DTM's data has them now, each of its value's type; a parameter the data
         /// does not hold (or no data joined) has no value and the quality Nonexistent.
         /// </summary>
         private BoParameter[] ReadCustomParameters()
@@ -393,6 +393,7 @@ namespace SydeTor.BO
                         parameter.DataType = ParameterType(value);
                         parameter.SerializeValue = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
                         parameter.Quality = CaParameterQuality.Readable;
+                        parameter.Label = DeviceData.ReadValue(id + ".Label") as LocalizedStringValue;
                     }
                 }
                 catch (Exception e) { Log.Warn(this, "Parameter " + id + " not read: " + e.Message); }

@@ -109,7 +109,7 @@ namespace SydeTor.BO
             if (record.Type == BoRecordType.SpecialRec) element.Add(new XAttribute("Special", record.SpecialId));
             foreach (BoParameter parameter in record.Parameters.Values)
                 element.Add(new XElement("Parameter", new XAttribute("Id", parameter.UniqueId), new XAttribute("Type", parameter.DataType), new XAttribute("Quality", parameter.Quality),
-                    parameter.Value == null ? null : new XAttribute("Value", parameter.SerializeValue)));
+                    parameter.Value == null ? null : new XAttribute("Value", parameter.SerializeValue), parameter.Label == null ? null : new XAttribute("Label", parameter.Label.Text)));
             foreach (BoCurve curve in Curves(record))
                 element.Add(new XElement("Curve", new XAttribute("Id", curve.UniqueId), new XAttribute("Quality", curve.Quality),
                     string.Join(" ", curve.Points1.Cast<PointF>().Select(p => p.X.ToString("R", CultureInfo.InvariantCulture) + ";" + p.Y.ToString("R", CultureInfo.InvariantCulture)))));
@@ -122,7 +122,7 @@ namespace SydeTor.BO
             record.Info.TimeStamp = DateTime.Parse((string)element.Attribute("TimeStamp"), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
             record.Info.XUnit = (string)element.Attribute("XUnit");
             record.Info.Comment = (string)element.Attribute("Comment");
-            // The record's chosen parameters, each of its type and quality (a parameter not read has no value).
+            // The record's chosen parameters, each of its type, quality and label (a parameter not read has no value).
             List<BoParameter> parameters = new List<BoParameter>();
             foreach (XElement parameter in element.Elements("Parameter"))
             {
@@ -130,6 +130,7 @@ namespace SydeTor.BO
                 value.DataType = parameter.Attribute("Type") == null ? BoParameterType.String : (BoParameterType)Enum.Parse(typeof(BoParameterType), (string)parameter.Attribute("Type"));
                 value.Quality = parameter.Attribute("Quality") == null ? CaParameterQuality.Readable : (CaParameterQuality)Enum.Parse(typeof(CaParameterQuality), (string)parameter.Attribute("Quality"));
                 if (parameter.Attribute("Value") != null) value.SerializeValue = (string)parameter.Attribute("Value");
+                if (parameter.Attribute("Label") != null) value.Label = new CoDIA.BasicDataTypes.LocalizedStringValue((string)parameter.Attribute("Label"));
                 parameters.Add(value);
             }
             record.CustomParameters = parameters.ToArray();
