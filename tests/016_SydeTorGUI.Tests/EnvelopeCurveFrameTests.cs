@@ -571,7 +571,7 @@ public class EnvelopeCurveFrameTests
 	/// <summary>
 	/// Each Read Curve records the chosen parameters' values as the device DTM's data has them then (the second read after the device's value
 	/// changed), the form's parameter list shows them; a path the device does not hold is recorded without a value (Nonexistent), not listed;
-	/// the saved data set opened again keeps them.
+	/// the saved data set opened again keeps them, and an extract by a parameter's value keeps the record whose value matches.
 	/// </summary>
 	[Fact]
 	public void EachReadRecordsTheChosenParametersValuesTheFormShowsThemAndTheFileKeepsThem()
@@ -616,6 +616,14 @@ public class EnvelopeCurveFrameTests
 				// The form shows the first record opened, with its value.
 				WaitFor(() => ParameterList(form).Any(l => l.Contains("DISP_PrivateCode_1=" + first)));
 				Assert.Contains(ParameterList(form), l => l.Contains("DISP_PrivateCode_1=" + first));
+
+				// Extract "according to parameter value" (the expression the form's extract dialog builds): only the record whose value matches is kept.
+				((EnvelopeCurveModule)window.Port).ExtractByExpression(delegate { }, new PelnoLor.DataTypes.EC.Implementations.BoExpression(new PelnoLor.DataTypes.EC.Implementations.BoExpressionRelational(
+					PelnoLor.DataTypes.EC.Enumerations.BoExpressionRelationalKind.Equal, new PelnoLor.DataTypes.EC.Implementations.BoExpressionParameter(code),
+					new PelnoLor.DataTypes.EC.Implementations.BoExpressionVariable(new CoDIA.BasicDataTypes.StringValue("4321")))));
+				WaitFor(() => bo.DataSet.Count == 1);
+				Assert.Equal(1u, bo.DataSet.Count);
+				Assert.Equal("4321", value(0));
 			}
 			finally { File.Delete(file); }
 		}

@@ -40,8 +40,10 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
     ADD_OBSERVER = 207,
     REMOVE_OBSERVER,
     GET_DEVMOD_SINGLEDATA,
-    GETDEVICEPARAM,
-    SETDEVICEPARAM,
-    COMMUNICATION_ENABLED
+    // The reads of device parameters (request id, reader or multi-reader callback, paths) come as the forms' GetDeviceModelParameter
+    // (the envelope curve's parameter conditions send it as 20), their writes as SetDeviceModelParameter.
+    GETDEVICEPARAM = BaseGUIActionIds.GetDeviceModelParameter,
+    SETDEVICEPARAM = BaseGUIActionIds.SetDeviceModelParameter,
+    COMMUNICATION_ENABLED = GET_DEVMOD_SINGLEDATA + 3
   }
 }
