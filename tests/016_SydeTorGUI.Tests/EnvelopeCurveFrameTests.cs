@@ -555,8 +555,7 @@ public class EnvelopeCurveFrameTests
 			// OK writes the set listed.
 			WaitFor(() => listed() != null && bo.CustomParameters != before);
 
-			Assert.NotNull(listed());
-			Assert.DoesNotContain(listed(), l => l.Contains("DISP_PrivateCode_1") && l.StartsWith("Reading"));
+			Assert.Equal(new[] { "Define access code", "Locking status" }, listed());
 			Assert.Equal(chosen, bo.CustomParameters.ParameterIds);
 		}
 	}
