@@ -714,4 +714,125 @@ public partial class EnvelopeCurveFrameTests
 			Assert.Equal(1u, proxy.GetRecordTotal());
 		}
 	}
+
+	static SydeTor.BO.EnvelopeCurveBusinessObject BusinessObject(ComponentDtmWindow window)
+	{
+		return window.FunctionModules.SelectMany(m => m.Ports).OfType<SydeTor.BO.EnvelopeCurveMainPort>().First().BusinessObject;
+	}
+
+	/// <summary>Answers the Device > Parameters... dialog once the list of its chosen parameters is read (each with its label): their texts, then the button (OK) clicked.</summary>
+	static Func<string[]> AnswerParameterDialog(int count)
+	{
+		string[] listed = null;
+		int ticks = 0;
+		Timer timer = new Timer { Interval = 50 };
+		timer.Tick += (s, e) =>
+		{
+			var dialog = Application.OpenForms.OfType<SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveEditParamDialog>().FirstOrDefault(f => f.Visible);
+			if (dialog == null) return;
+			var list = (DevExpress.XtraTreeList.TreeList)typeof(SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveEditParamDialog).GetField("treeListParameterInList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+			var nodes = list.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().ToList();
+			// (A list that is never read ends the dialog after a generous time.)
+			if (++ticks > 1200) { timer.Dispose(); dialog.DialogResult = DialogResult.Cancel; return; }
+			if (nodes.Count != count || nodes.Any(n => n.Tag == null)) return;
+			timer.Dispose();
+			listed = nodes.Select(n => Convert.ToString(n.GetValue(0))).ToArray();
+			((IButtonControl)All(dialog).First(c => c.Name == "okButton")).PerformClick();
+		};
+		timer.Start();
+		return () => listed;
+	}
+
+	/// <summary>
+	/// Device > Parameters... online: the dialog lists the chosen parameters by their labels (their validity and labels read from the device DTM's
+	/// data through the business object's port); OK sets the set listed.
+	/// </summary>
+	[Fact]
+	public void TheParameterDialogListsTheChosenParametersAndOkSetsThem()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
+			string[] chosen = { "$.Parameters.DISP_PrivateCode_1", "$.Parameters.STD_LockingState_1" };
+			var before = bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(chosen);
+
+			Func<string[]> listed = AnswerParameterDialog(2);
+			form.MenuBar.DelegateMenuClickById("idEditParameters");
+			// OK writes the set listed.
+			WaitFor(() => listed() != null && bo.CustomParameters != before);
+
+			Assert.Equal(new[] { "Define access code", "Locking status" }, listed());
+			Assert.Equal(chosen, bo.CustomParameters.ParameterIds);
+		}
+	}
+
+	/// <summary>The texts of the form's parameter list (the record shown): per row its name and value.</summary>
+	static string[] ParameterList(EnvelopeCurveForm form)
+	{
+		var list = (DevExpress.XtraTreeList.TreeList)typeof(PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay).GetField("treeListParameterData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form.EnvelopeCurveDisplay);
+		return list.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().Select(n => n.GetValue(1) + "=" + n.GetValue(2)).ToArray();
+	}
+
+	/// <summary>
+	/// Each Read Curve records the chosen parameters' values as the device DTM's data has them then (the second read after the device's value
+	/// changed), the form's parameter list shows them; a path the device does not hold is recorded without a value (Nonexistent), not listed;
+	/// the saved data set opened again keeps them, and an extract by a parameter's value keeps the record whose value matches.
+	/// </summary>
+	[Fact]
+	public void EachReadRecordsTheChosenParametersValuesTheFormShowsThemAndTheFileKeepsThem()
+	{
+		string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".curves");
+		const string code = "$.Parameters.DISP_PrivateCode_1";
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
+			bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(new[] { code, "$.Parameters.NoSuchParameter" });
+			object first = device.Module.OnlineDataAccess.ReadValue(code);
+
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 1 && form.IsIdleMode);
+			device.Module.OnlineDataAccess.WriteValue(code, Convert.ChangeType(4321, first.GetType()));
+			form.MenuBar.DelegateMenuClickById("idReadCurve");
+			WaitFor(() => proxy.GetRecordCount() == 2 && form.IsIdleMode && ParameterList(form).Any(l => l.Contains("4321")));
+
+			Func<int, string> value = i => ((PelnoLor.DataTypes.EC.Implementations.BoParameter)bo.DataSet.SequentialRecords[i].Parameters[code]).SerializeValue;
+			Assert.Equal(Convert.ToString(first), value(0));
+			Assert.Equal("4321", value(1));
+			var missing = (PelnoLor.DataTypes.EC.Implementations.BoParameter)bo.DataSet.SequentialRecords[1].Parameters["$.Parameters.NoSuchParameter"];
+			Assert.Equal(PelnoLor.DataTypes.EC.Enumerations.CaParameterQuality.Nonexistent, missing.Quality);
+			Assert.Null(missing.Value);
+			// The form lists the record shown (the last read) with its value, the parameter not held not at all.
+			Assert.Contains(ParameterList(form), l => l.Contains("DISP_PrivateCode_1") && l.Contains("4321"));
+			Assert.DoesNotContain(ParameterList(form), l => l.Contains("NoSuchParameter"));
+
+			try
+			{
+				AnswerFileDialog(file);
+				form.MenuBar.DelegateMenuClickById("idCurveSaveAs");
+				WaitFor(() => File.Exists(file) && form.IsIdleMode);
+				typeof(EnvelopeCurveForm).GetMethod("ExecuteOpenDataSet", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { file });
+				WaitFor(() => bo.DataSet.FilePath == file && form.IsIdleMode && bo.DataSet.Count == 2);
+				Assert.Equal(Convert.ToString(first), value(0));
+				Assert.Equal("4321", value(1));
+				Assert.Equal(2, bo.DataSet.SequentialRecords[1].UICustomParameters.Length);
+				// The form shows the first record opened, with its value.
+				WaitFor(() => ParameterList(form).Any(l => l.Contains("DISP_PrivateCode_1=" + first)));
+				Assert.Contains(ParameterList(form), l => l.Contains("DISP_PrivateCode_1=" + first));
+
+				// Extract "according to parameter value" (the expression the form's extract dialog builds): only the record whose value matches is kept.
+				((EnvelopeCurveModule)window.Port).ExtractByExpression(delegate { }, new PelnoLor.DataTypes.EC.Implementations.BoExpression(new PelnoLor.DataTypes.EC.Implementations.BoExpressionRelational(
+					PelnoLor.DataTypes.EC.Enumerations.BoExpressionRelationalKind.Equal, new PelnoLor.DataTypes.EC.Implementations.BoExpressionParameter(code),
+					new PelnoLor.DataTypes.EC.Implementations.BoExpressionVariable(new CoDIA.BasicDataTypes.StringValue("4321")))));
+				WaitFor(() => bo.DataSet.Count == 1);
+				Assert.Equal(1u, bo.DataSet.Count);
+				Assert.Equal("4321", value(0));
+			}
+			finally { File.Delete(file); }
+		}
+	}
 }
