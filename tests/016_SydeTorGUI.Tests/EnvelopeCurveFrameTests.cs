@@ -720,8 +720,11 @@ public partial class EnvelopeCurveFrameTests
 		return window.FunctionModules.SelectMany(m => m.Ports).OfType<SydeTor.BO.EnvelopeCurveMainPort>().First().BusinessObject;
 	}
 
-	/// <summary>Answers the Device > Parameters... dialog once the list of its chosen parameters is read (each with its label): their texts, then the button (OK) clicked.</summary>
-	static Func<string[]> AnswerParameterDialog(int count)
+	/// <summary>
+	/// Answers the Device > Parameters... dialog once the list of its chosen parameters is read (each with its label): their texts, then the
+	/// button (OK) clicked; a parameter to insert is moved from the device's parameter tree into the list first, once the tree lists it.
+	/// </summary>
+	static Func<string[]> AnswerParameterDialog(int count, string insert = null)
 	{
 		string[] listed = null;
 		int ticks = 0;
@@ -734,6 +737,13 @@ public partial class EnvelopeCurveFrameTests
 			var nodes = list.Nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().ToList();
 			// (A list that is never read ends the dialog after a generous time.)
 			if (++ticks > 1200) { timer.Dispose(); dialog.DialogResult = DialogResult.Cancel; return; }
+			var tree = (DevExpress.XtraTreeList.TreeList)typeof(SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveEditParamDialog).GetField("treeListDeviceParameter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+			var found = insert == null ? null : Descendants(tree.Nodes).FirstOrDefault(n => n.Tag is CoDIA.Extension.EDDDataTypes.ListItem.IParameterMenuListItem && ((CoDIA.Extension.EDDDataTypes.ListItem.IParameterMenuListItem)n.Tag).Name.ToString() == insert);
+			if (found != null && nodes.Count == count - 1 && nodes.All(n => n.Tag != null))
+			{
+				tree.FocusedNode = found;
+				((IButtonControl)All(dialog).First(c => c.Name == "insertButton")).PerformClick();
+			}
 			if (nodes.Count != count || nodes.Any(n => n.Tag == null)) return;
 			timer.Dispose();
 			listed = nodes.Select(n => Convert.ToString(n.GetValue(0))).ToArray();
@@ -743,9 +753,14 @@ public partial class EnvelopeCurveFrameTests
 		return () => listed;
 	}
 
+	static IEnumerable<DevExpress.XtraTreeList.Nodes.TreeListNode> Descendants(DevExpress.XtraTreeList.Nodes.TreeListNodes nodes)
+	{
+		return nodes.Cast<DevExpress.XtraTreeList.Nodes.TreeListNode>().SelectMany(n => new[] { n }.Concat(Descendants(n.Nodes)));
+	}
+
 	/// <summary>
 	/// Device > Parameters... online: the dialog lists the chosen parameters by their labels (their validity and labels read from the device DTM's
-	/// data through the business object's port); OK sets the set listed.
+	/// data through the business object's port) and the device's parameters by its menus; one moved from the device's tree into the list, OK sets the set listed.
 	/// </summary>
 	[Fact]
 	public void TheParameterDialogListsTheChosenParametersAndOkSetsThem()
@@ -755,10 +770,10 @@ public partial class EnvelopeCurveFrameTests
 			ComponentDtmWindow window = Open(device);
 			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
 			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
-			string[] chosen = { "$.Parameters.DISP_PrivateCode_1", "$.Parameters.STD_LockingState_1" };
-			var before = bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(chosen);
+			string[] chosen = { "$.Parameters.DISP_PrivateCode_1", "$.STD_LockingState_1" };
+			var before = bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(chosen.Take(1).ToArray());
 
-			Func<string[]> listed = AnswerParameterDialog(2);
+			Func<string[]> listed = AnswerParameterDialog(2, chosen[1]);
 			form.MenuBar.DelegateMenuClickById("idEditParameters");
 			// OK writes the set listed.
 			WaitFor(() => listed() != null && bo.CustomParameters != before);

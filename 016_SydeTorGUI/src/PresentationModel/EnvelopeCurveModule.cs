@@ -725,7 +725,6 @@ namespace SydeTor.GUI.PresentationModel
                 GetDeviceModelMenuTree(Convert.ToInt32(args[0]), args[1] as CoDIAValueReaderCallback);
                 break;
               case 3:
-                // (The parameter dialog's device tree asks with a multi-reader callback, which the menu tree's read does not answer.)
                 GetDeviceModelMenuTree(Convert.ToInt32(args[0]), args[1] as CoDIAValueReaderCallback, args[2] as string[]);
                 break;
             }

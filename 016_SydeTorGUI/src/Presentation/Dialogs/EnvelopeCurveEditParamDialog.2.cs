@@ -1,5 +1,12 @@
+using System;
+using System.Collections.Generic;
 using CoDIA.BasicDataTypes;
+using CoDIA.Extension.EDDDataTypes;
+using CoDIA.Extension.EDDDataTypes.List;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Infrastructure.Exceptions;
+using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
+using SydeTor.GUI.PresentationModel.Interfaces;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
@@ -13,6 +20,45 @@ namespace SydeTor.GUI.Presentation.Dialogs
         private void OnBeforeExpand(object sender, BeforeExpandEventArgs e)
         {
             e.CanExpand = e.Node != null && e.Node.HasChildren;
+        }
+
+        /// <summary>
+        /// Reply to the device tree's reads (MSGUPDATEDEVICEPARAMETERLIST): the tree's own request answers the device's menu, its root
+        /// node; a node's request answers the node's label (its text), then the items of its menu (a parameter has none). The validity
+        /// of each item ("menu.item.Validity") is read with the node's request id plus _ValidateOffset, one queue entry each, and the
+        /// multi-read reply appends the valid ones.
+        /// </summary>
+        private void OnUpdateDeviceParameterList(int requestId, CoDIAException result, CoDIAValue data, params string[] args)
+        {
+            bool root = requestId == treeListDeviceParameter.Handle.ToInt32();
+            TreeListNode node = root ? null : treeListDeviceParameter.FindNodeByID(ExtractNodeID(requestId));
+            if (!root && null == node)
+                return;
+            Presentation.UserInteractionProxy.ServiceEvents.RemoveDeviceModelEvent(requestId);
+            if (!result.IsSuccess() || null == data)
+                return;
+            String name = String.Join(".", args, 0, Math.Max(args.Length - 1, 0));
+            List<String> items = new List<String>();
+            if (root && data is EDDMenu)
+            {
+                node = treeListDeviceParameter.AppendNode(new object[] { data.BoxedValue }, null);
+                Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, GenerateRequestID(node.Id), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList), new DataObjectReferenceValue(data.BoxedValue + ".Label").Value);
+            }
+            else if ((object)data is LocalizedStringValue)
+            {
+                node.SetValue(deviceParameterColumn, Presentation.UserInteractionProxy.ResourceManager.GetString(((object)data as LocalizedStringValue).Value));
+                Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, requestId, new CoDIAValueReaderCallback(OnUpdateDeviceParameterList), new DataObjectReferenceValue(name + ".Items").Value);
+            }
+            else if (data is MenuItemsList)
+                foreach (object item in (MenuItemsList)data)
+                    if (item is ComplexMenuListItem)
+                    {
+                        items.Add(String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}.{1}.Validity", name, item));
+                        _ParameterValidationQueue.Enqueue(item);
+                        _ValidationInc++;
+                    }
+            if (items.Count > 0)
+                Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGREADPARAMETER, CoDIAException.Success, requestId + _ValidateOffset, new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList), items.ToArray());
         }
 
         /// <summary>

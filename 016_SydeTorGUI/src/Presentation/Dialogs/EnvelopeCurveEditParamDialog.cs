@@ -914,7 +914,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
 
                                     // The new child is queried at once, so the tree keeps growing
                                     // one reply after another.
-                                    Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, GenerateRequestID(Node.Id), new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList), Temp.Label.Value);
+                                    Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, GenerateRequestID(Node.Id), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList), Temp.Label.Value);
                                 }
                             }
                         }
@@ -972,7 +972,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                         Unlock();
                         _ValidationInc = 0;
                         if (Presentation.UserInteractionProxy.IsOnline && Presentation.UserInteractionProxy.IsCommunicationEnabled)
-                            Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList));
+                            Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList));
                     }
                 }
             }
@@ -1339,7 +1339,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                     Unlock();
                     _ValidationInc = 0;
                     if (Presentation.UserInteractionProxy.IsOnline && Presentation.UserInteractionProxy.IsCommunicationEnabled)
-                        Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueMultiReaderCallback(OnUpdateDeviceParameterList));
+                        Presentation.UserInteractionProxy.SendMessage(this, (int)EnvelopeCurveDialogsModule.MessagesEnum.MSGUPDATEDEVICEPARAMETERLIST, CoDIAException.Success, treeListDeviceParameter.Handle.ToInt32(), new CoDIAValueReaderCallback(OnUpdateDeviceParameterList));
                 }
                 else // returned no values... and was first occurence, close peacfully
                 {

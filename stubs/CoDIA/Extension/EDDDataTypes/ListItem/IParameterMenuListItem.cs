@@ -5,7 +5,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 	{
 		/// <summary>The reference (path) of the parameter.</summary>
 		CoDIA.BasicDataTypes.DataObjectReferenceValue Name { get; }
-		/// <summary>The label of the entry.</summary>
-		CoDIA.BasicDataTypes.LocalizedStringValue Label { get; }
+		/// <summary>The reference (path) of the entry's label: data access answers a read of it with the label.</summary>
+		CoDIA.BasicDataTypes.DataObjectReferenceValue Label { get; }
 	}
 }

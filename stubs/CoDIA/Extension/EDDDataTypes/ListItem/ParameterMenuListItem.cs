@@ -15,7 +15,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		public long Position { get; private set; }
 		public MenuListItemAttribute Attribute { get; private set; }
 
-		/// <summary>The label of the entry (its parameter name until a translated label is known).</summary>
-		public CoDIA.BasicDataTypes.LocalizedStringValue Label { get { return new CoDIA.BasicDataTypes.LocalizedStringValue(Reference); } }
+		/// <summary>The reference (path) of the entry's label (its parameter's attribute "Label").</summary>
+		public CoDIA.BasicDataTypes.DataObjectReferenceValue Label { get { return new CoDIA.BasicDataTypes.DataObjectReferenceValue(Name, "Label"); } }
 	}
 }
