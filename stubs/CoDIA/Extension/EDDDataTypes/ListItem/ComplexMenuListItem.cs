@@ -7,8 +7,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 	{
 		protected ComplexMenuListItem(params string[] references) : base(references) { }
 
-		/// <summary>The reference (path) of the EDD object the entry names (an entry made from a path names its elements, one made from a name is "$.name"); data access answers a read of it with the object (EDDVariable, EDDMenu).</summary>
-		public CoDIA.BasicDataTypes.DataObjectReferenceValue Name { get { return new EDDObjectReference((Reference.Contains(".") ? Reference : "$." + Reference).Split('.'), null); } }
+		/// <summary>The reference (path) of the EDD object the entry names (an entry made from a path names its elements); data access answers a read of it with the object (EDDVariable, EDDMenu).</summary>
+		public CoDIA.BasicDataTypes.DataObjectReferenceValue Name { get { return new EDDObjectReference(Reference.Split('.'), null); } }
 
 		/// <summary>The validity checks of the entry (none unless set).</summary>
 		public ValidityCheck Attributes { get; set; }
