@@ -770,7 +770,7 @@ public partial class EnvelopeCurveFrameTests
 			ComponentDtmWindow window = Open(device);
 			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
 			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
-			string[] chosen = { "$.Parameters.DISP_PrivateCode_1", "$.STD_LockingState_1" };
+			string[] chosen = { "$.Parameters.DISP_PrivateCode_1", "$.Parameters.STD_LockingState_1" };
 			var before = bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(chosen.Take(1).ToArray());
 
 			Func<string[]> listed = AnswerParameterDialog(2, chosen[1]);

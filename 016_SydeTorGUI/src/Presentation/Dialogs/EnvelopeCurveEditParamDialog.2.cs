@@ -25,7 +25,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
         /// <summary>
         /// Reply to the device tree's reads (MSGUPDATEDEVICEPARAMETERLIST): the tree's own request answers the device's menu, its root
         /// node; a node's request answers the node's label (its text), then the items of its menu (a parameter has none). The validity
-        /// of each item ("menu.item.Validity") is read with the node's request id plus _ValidateOffset, one queue entry each, and the
+        /// of each item (its entry's "Validity") is read with the node's request id plus _ValidateOffset, one queue entry each, and the
         /// multi-read reply appends the valid ones.
         /// </summary>
         private void OnUpdateDeviceParameterList(int requestId, CoDIAException result, CoDIAValue data, params string[] args)
@@ -53,7 +53,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
                 foreach (object item in (MenuItemsList)data)
                     if (item is ComplexMenuListItem)
                     {
-                        items.Add(String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}.{1}.Validity", name, item));
+                        items.Add(new DataObjectReferenceValue(((IParameterMenuListItem)new ParameterMenuListItem(0, default(MenuListItemAttribute), item.ToString())).Name, "Validity").ToString());
                         _ParameterValidationQueue.Enqueue(item);
                         _ValidationInc++;
                     }

@@ -15,8 +15,8 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		public long Position { get; private set; }
 		public MenuListItemAttribute Attribute { get; private set; }
 
-		/// <summary>The reference (path) of the parameter: an entry made from a name names "$.name".</summary>
-		CoDIA.BasicDataTypes.DataObjectReferenceValue IParameterMenuListItem.Name { get { return References.Length == 1 && !Reference.Contains(".") ? new CoDIA.BasicDataTypes.DataObjectReferenceValue(new[] { "$", Reference }) : Name; } }
+		/// <summary>The reference (path) of the parameter: an entry made from a name names "$.Parameters.name".</summary>
+		CoDIA.BasicDataTypes.DataObjectReferenceValue IParameterMenuListItem.Name { get { return References.Length == 1 && !Reference.Contains(".") ? new CoDIA.BasicDataTypes.DataObjectReferenceValue(new[] { "$", "Parameters", Reference }) : Name; } }
 
 		/// <summary>The reference (path) of the entry's label (its parameter's attribute "Label").</summary>
 		public CoDIA.BasicDataTypes.DataObjectReferenceValue Label { get { return new CoDIA.BasicDataTypes.DataObjectReferenceValue(((IParameterMenuListItem)this).Name, "Label"); } }

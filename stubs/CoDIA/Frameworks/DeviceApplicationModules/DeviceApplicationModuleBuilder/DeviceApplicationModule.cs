@@ -91,7 +91,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					// The frame's user: level 2 of the DTM's user levels (Maintenance), as its data ports answer it.
 					case DataAccessServerPortBase.UserLevelPath: return new U8Value(DataAccessServerPortBase.FrameUserLevel);
 				}
-				// A path from an EDD object of the model's named (a menu entry's reference: "<name>.Label", "<menu>.<entry>.Validity") reads it as a "$." path does.
+				// A path that starts with the name of an EDD object of the model (a menu read by its name: "<menu>", "<menu>.Label", "<menu>.Items") reads it as a "$." path does.
 				if (path.StartsWith("$") || (_Dtm.OnlineData ?? _Dtm.OfflineData).Descendants().Any(o => o.Name == path.Split('.')[0]))
 				{
 					// "<variable>.EDDEnumerationlist": the enumeration list of the model's enumerated variable.

@@ -1,6 +1,5 @@
 // Stand-in for CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules.DataAccessServerPortBase (CoDIA framework): a port that gives data access and subscription on a dataset (and reads the frame user's level).
 using System;
-using System.Linq;
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
 using CoDIA.BasicDataTypes;
@@ -133,11 +132,9 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			DataObjectBase found = data.Find(pathOrName);
 			if (found != null) return found;
 			foreach (DataObjectBase dataObject in data.Descendants())
-				if (dataObject.Name == pathOrName || "$." + dataObject.Name == pathOrName) return dataObject;
-			// "<menu>.<entry>": the EDD object an entry of the menu names.
-			int dot = pathOrName.LastIndexOf('.');
-			global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject menu = dot > 0 ? FindObject(pathOrName.Substring(0, dot)) as global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject : null;
-			return menu != null && menu.Items.Any(i => i.Reference == pathOrName.Substring(dot + 1)) ? FindObject(pathOrName.Substring(dot + 1)) : null;
+				// (A menu entry made from a name names its object "$.Parameters.<name>".)
+				if (dataObject.Name == pathOrName || "$.Parameters." + dataObject.Name == pathOrName) return dataObject;
+			return null;
 		}
 
 		public virtual void SetAccessModeRequest(int requestId, DataAccessMode accessMode)
