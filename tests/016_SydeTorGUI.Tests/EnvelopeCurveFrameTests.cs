@@ -835,4 +835,41 @@ public partial class EnvelopeCurveFrameTests
 			finally { File.Delete(file); }
 		}
 	}
+
+	/// <summary>
+	/// Extract... "according to parameter value" as a user chooses it: the dialog's parameter condition lists the chosen parameter by its label
+	/// (its validity, label and type read from the device DTM's data through the business object's port, the list handed to the dialog).
+	/// </summary>
+	[Fact]
+	public void TheExtractDialogsParameterConditionListsTheChosenParameters()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			ComponentDtmWindow window = Open(device);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			BusinessObject(window).CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(new[] { "$.Parameters.DISP_PrivateCode_1" });
+
+			string[] listed = null;
+			int ticks = 0;
+			Timer timer = new Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
+			{
+				Form dialog = Application.OpenForms.OfType<SydeTor.GUI.Presentation.Dialogs.EnvelopeCurveExtractDialog>().FirstOrDefault(f => f.Visible);
+				if (dialog == null) return;
+				var check = All(dialog).OfType<DevExpress.XtraEditors.CheckEdit>().First(c => c.Name == "checkEditParameter");
+				if (!check.Checked) check.Checked = true;
+				var names = All(dialog).OfType<DevExpress.XtraEditors.ComboBoxEdit>().First(c => c.Name == "ParNameCombo1");
+				// (A list that is never handed over ends the dialog after a generous time.)
+				if (names.Properties.Items.Count == 0 && ++ticks < 1200) return;
+				timer.Dispose();
+				listed = names.Properties.Items.Cast<object>().Select(Convert.ToString).ToArray();
+				((IButtonControl)All(dialog).First(c => c.Name == "cancelButton")).PerformClick();
+			};
+			timer.Start();
+			form.MenuBar.DelegateMenuClickById("idExtracting");
+			WaitFor(() => listed != null);
+
+			Assert.Equal(new[] { "Define access code" }, listed);
+		}
+	}
 }
