@@ -836,3 +836,38 @@ public partial class EnvelopeCurveFrameTests
 		}
 	}
 }
+
+public partial class EnvelopeCurveFrameTests
+{
+	/// <summary>
+	/// EC_Dialog opened while the device DTM is offline opens; the form follows the DTM's connection state (Read Curve enabled online, disabled
+	/// offline again), and offline Device > Parameters... lists the chosen set by the labels of the DTM's offline data (the dialog's offline path).
+	/// </summary>
+	[Fact]
+	public void OfflineTheFormOpensFollowsTheConnectionAndTheParameterDialogListsTheChosenSet()
+	{
+		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
+		{
+			device.Show();
+			ComponentDtmWindow window = (ComponentDtmWindow)device.OpenFunction("EC_Dialog");
+			Assert.NotNull(window);
+			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
+			WaitFor(() => form.MenuBar.GetItemById("idEditParameters").Enabled);
+			Assert.False(form.MenuBar.GetItemById("idReadCurve").Enabled);
+			device.GoOnline();
+			WaitFor(() => form.MenuBar.GetItemById("idReadCurve").Enabled);
+			Assert.True(form.MenuBar.GetItemById("idReadCurve").Enabled);
+			device.GoOffline();
+			WaitFor(() => !form.MenuBar.GetItemById("idReadCurve").Enabled);
+			Assert.False(form.MenuBar.GetItemById("idReadCurve").Enabled);
+			Assert.False(form.UserInteractionProxy.IsOnline);
+
+			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
+			bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(new[] { "$.Parameters.DISP_PrivateCode_1", "$.Parameters.STD_LockingState_1" });
+			Func<string[]> listed = AnswerParameterDialog(2);
+			form.MenuBar.DelegateMenuClickById("idEditParameters");
+			WaitFor(() => listed() != null);
+			Assert.Equal(new[] { "Define access code", "Locking status" }, listed());
+		}
+	}
+}

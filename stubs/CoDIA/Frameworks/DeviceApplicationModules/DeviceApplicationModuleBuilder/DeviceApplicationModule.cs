@@ -45,15 +45,16 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			public void AbortConnectionRequest(int requestId, ConnectionHandle handle, AbortRequestParameters parameters) { Device.AbortConnectionRequest(requestId, handle, parameters); }
 			public void ProtectConnectionRequest(int requestId, ConnectionHandle handle) { Device.ProtectConnectionRequest(requestId, handle); }
 			public void UnprotectConnectionRequest(int requestId, ConnectionHandle handle) { Device.UnprotectConnectionRequest(requestId, handle); }
-			public void RegisterRequest(int requestId) { Device.RegisterRequest(requestId); }
-			public void UnregisterRequest(int requestId) { Device.UnregisterRequest(requestId); }
+			// A client registers with the DTM's communication whether or not it is connected (offline nothing reaches the device).
+			public void RegisterRequest(int requestId) { if (Device != null) Device.RegisterRequest(requestId); }
+			public void UnregisterRequest(int requestId) { if (Device != null) Device.UnregisterRequest(requestId); }
 		}
 
 		/// <summary>
 		/// The data of a DTM as a module joined to it reads it ("Joined:Data"): the DTM's state ("CommunicationInformation.*", "DatasetState.*",
 		/// "EnvironmentInformation.*", "UserInformation.UserLevel.Id"), its model's values ("$." paths, online from the device) and the parameters
 		/// the device it is connected to holds by path beyond its model (the device's IDataAccessServer ReadValue/WriteValue), as a data access and
-		/// subscription server: answers go to the clients of the port bound to it; a value written through it is published to its subscriptions of that path.
+		/// subscription server: answers go to the clients of the port bound to it; a value written through it is published to its subscriptions of that path, the DTM's connection state when it goes online or offline.
 		/// </summary>
 		private class JoinedData : IDataAccessServer, IBaseSubscriptionServer
 		{
@@ -109,6 +110,12 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			public void WriteValue(string path, object value)
 			{
 				Device.WriteValue(path, value);
+				Publish(path);
+			}
+
+			/// <summary>Publishes the path's value to its subscriptions (a value written, the DTM's connection state when it goes online or offline).</summary>
+			public void Publish(string path)
+			{
 				foreach (KeyValuePair<int, DataReference[]> subscription in _Subscriptions.ToList())
 					foreach (DataReference reference in subscription.Value)
 						if (Convert.ToString(reference.DataObject) == path && SubscriptionClient != null)
@@ -457,6 +464,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			DeviceData.ReadAll(online);
 			foreach (DataObjectBase dataObject in online.Descendants()) foreach (AttributeDependency dependency in dataObject.Dependencies) dependency.Calculate();
 			foreach (DataAccessServerPortBase port in _ports.OfType<DataAccessServerPortBase>()) port.PublishConnectionState();
+			foreach (DeviceApplicationModule joined in _JoinedModules.Where(m => m._JoinedData != null)) joined._JoinedData.Publish("CommunicationInformation.ConnectionState");
 		}
 
 		public void GoOffline()
@@ -466,6 +474,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			OnlineData = null;
 			_device.Device = null;
 			foreach (DataAccessServerPortBase port in _ports.OfType<DataAccessServerPortBase>()) port.PublishConnectionState();
+			foreach (DeviceApplicationModule joined in _JoinedModules.Where(m => m._JoinedData != null)) joined._JoinedData.Publish("CommunicationInformation.ConnectionState");
 		}
 
 		/// <summary>The model's online data: the most derived online root (a class nothing else derives from) that holds the parameters.</summary>
