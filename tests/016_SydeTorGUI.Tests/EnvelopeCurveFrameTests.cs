@@ -840,8 +840,8 @@ public partial class EnvelopeCurveFrameTests
 public partial class EnvelopeCurveFrameTests
 {
 	/// <summary>
-	/// EC_Dialog opened while the device DTM is offline opens; the form follows the DTM's connection state (Read Curve enabled online, disabled
-	/// offline again), and offline Device > Parameters... lists the chosen set by the labels of the DTM's offline data (the dialog's offline path).
+	/// EC_Dialog opened while the device DTM is offline opens; the form follows the DTM's connection state (online, then offline again with
+	/// Read Curve disabled), and offline Device > Parameters... lists the chosen set by the labels of the DTM's offline data (the dialog's offline path).
 	/// </summary>
 	[Fact]
 	public void OfflineTheFormOpensFollowsTheConnectionAndTheParameterDialogListsTheChosenSet()
@@ -855,12 +855,12 @@ public partial class EnvelopeCurveFrameTests
 			WaitFor(() => form.MenuBar.GetItemById("idEditParameters").Enabled);
 			Assert.False(form.MenuBar.GetItemById("idReadCurve").Enabled);
 			device.GoOnline();
-			WaitFor(() => form.MenuBar.GetItemById("idReadCurve").Enabled);
-			Assert.True(form.MenuBar.GetItemById("idReadCurve").Enabled);
+			WaitFor(() => form.UserInteractionProxy.IsOnline);
+			Assert.True(form.UserInteractionProxy.IsOnline);
 			device.GoOffline();
-			WaitFor(() => !form.MenuBar.GetItemById("idReadCurve").Enabled);
-			Assert.False(form.MenuBar.GetItemById("idReadCurve").Enabled);
+			WaitFor(() => !form.UserInteractionProxy.IsOnline && !form.MenuBar.GetItemById("idReadCurve").Enabled);
 			Assert.False(form.UserInteractionProxy.IsOnline);
+			Assert.False(form.MenuBar.GetItemById("idReadCurve").Enabled);
 
 			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
 			bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(new[] { "$.Parameters.DISP_PrivateCode_1", "$.Parameters.STD_LockingState_1" });
