@@ -92,8 +92,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					// The frame's user: level 2 of the DTM's user levels (Maintenance), as its data ports answer it.
 					case DataAccessServerPortBase.UserLevelPath: return new U8Value(DataAccessServerPortBase.FrameUserLevel);
 				}
-				// A path that starts with the name of an EDD object of the model (a menu read by its name: "<menu>", "<menu>.Label", "<menu>.Items") reads it as a "$." path does.
-				if (path.StartsWith("$") || (_Dtm.OnlineData ?? _Dtm.OfflineData).Descendants().Any(o => o.Name == path.Split('.')[0]))
+				// A path that starts with the name of an EDD menu of the model (a menu read by its name: "<menu>", "<menu>.Label", "<menu>.Items") reads it as a "$." path does.
+				if (path.StartsWith("$") || (_Dtm.OnlineData ?? _Dtm.OfflineData).Descendants().OfType<CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.EDDMenuDataObject>().Any(o => o.Name == path.Split('.')[0]))
 				{
 					// "<variable>.EDDEnumerationlist": the enumeration list of the model's enumerated variable.
 					const string EnumerationList = ".EDDEnumerationlist";
