@@ -760,7 +760,8 @@ public partial class EnvelopeCurveFrameTests
 
 	/// <summary>
 	/// Device > Parameters... online: the dialog lists the chosen parameters by their labels (their validity and labels read from the device DTM's
-	/// data through the business object's port) and the device's parameters by its menus; one moved from the device's tree into the list, OK sets the set listed.
+	/// data through the business object's port) and the device's parameters by its menus, a menu's inline entries ("$menu_name$") too; one of these
+	/// moved from the device's tree into the list, OK sets the set listed.
 	/// </summary>
 	[Fact]
 	public void TheParameterDialogListsTheChosenParametersAndOkSetsThem()
@@ -770,7 +771,7 @@ public partial class EnvelopeCurveFrameTests
 			ComponentDtmWindow window = Open(device);
 			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
 			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
-			string[] chosen = { "$.Parameters.DISP_PrivateCode_1", "$.Parameters.STD_LockingState_1" };
+			string[] chosen = { "$.Parameters.DISP_PrivateCode_1", "$.Parameters.$Online_TotalInventoryCounterExpertPage_2007123041_1403155563_1_TIC_PresetQuantity_1$" };
 			var before = bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(chosen.Take(1).ToArray());
 
 			Func<string[]> listed = AnswerParameterDialog(2, chosen[1]);
@@ -778,7 +779,7 @@ public partial class EnvelopeCurveFrameTests
 			// OK writes the set listed.
 			WaitFor(() => listed() != null && bo.CustomParameters != before);
 
-			Assert.Equal(new[] { "Define access code", "Locking status" }, listed());
+			Assert.Equal(new[] { "Define access code", "Preset value 1" }, listed());
 			Assert.Equal(chosen, bo.CustomParameters.ParameterIds);
 		}
 	}
@@ -793,7 +794,7 @@ public partial class EnvelopeCurveFrameTests
 	/// <summary>
 	/// Each Read Curve records the chosen parameters' values as the device DTM's data has them then (the second read after the device's value
 	/// changed), the form's parameter list shows them; a path the device does not hold is recorded without a value (Nonexistent), not listed;
-	/// the saved data set opened again keeps them, and an extract by a parameter's value keeps the record whose value matches.
+	/// the saved data set opened again keeps them.
 	/// </summary>
 	[Fact]
 	public void EachReadRecordsTheChosenParametersValuesTheFormShowsThemAndTheFileKeepsThem()
@@ -839,30 +840,34 @@ public partial class EnvelopeCurveFrameTests
 				WaitFor(() => ParameterList(form).Any(l => l.Contains("DISP_PrivateCode_1=" + first)));
 				Assert.Contains(ParameterList(form), l => l.Contains("DISP_PrivateCode_1=" + first));
 
-				// Extract "according to parameter value" (the expression the form's extract dialog builds): only the record whose value matches is kept.
-				((EnvelopeCurveModule)window.Port).ExtractByExpression(delegate { }, new PelnoLor.DataTypes.EC.Implementations.BoExpression(new PelnoLor.DataTypes.EC.Implementations.BoExpressionRelational(
-					PelnoLor.DataTypes.EC.Enumerations.BoExpressionRelationalKind.Equal, new PelnoLor.DataTypes.EC.Implementations.BoExpressionParameter(code),
-					new PelnoLor.DataTypes.EC.Implementations.BoExpressionVariable(new CoDIA.BasicDataTypes.StringValue("4321")))));
-				WaitFor(() => bo.DataSet.Count == 1);
-				Assert.Equal(1u, bo.DataSet.Count);
-				Assert.Equal("4321", value(0));
 			}
 			finally { File.Delete(file); }
 		}
 	}
 
 	/// <summary>
-	/// Extract... "according to parameter value" as a user chooses it: the dialog's parameter condition lists the chosen parameter by its label
-	/// (its validity, label and type read from the device DTM's data through the business object's port, the list handed to the dialog).
+	/// Extract... "according to parameter value" as a user chooses it: the dialog's parameter condition lists the chosen parameters by their labels
+	/// (their validity, label and type read from the device DTM's data through the business object's port, the list handed to the dialog); a
+	/// float parameter picked, its value editor set up from its display format, range and value, the value typed and OK keep the record whose value matches.
 	/// </summary>
 	[Fact]
-	public void TheExtractDialogsParameterConditionListsTheChosenParameters()
+	public void TheExtractDialogKeepsTheRecordsWhoseChosenParameterHasTheValueTyped()
 	{
+		const string preset = "$.Parameters.TIC_PresetQuantity_1";
 		using (DeviceDtmWindow device = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), Curves))
 		{
 			ComponentDtmWindow window = Open(device);
 			EnvelopeCurveForm form = (EnvelopeCurveForm)window.Control;
-			BusinessObject(window).CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(new[] { "$.Parameters.DISP_PrivateCode_1" });
+			var proxy = (SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)form.UserInteractionProxy;
+			SydeTor.BO.EnvelopeCurveBusinessObject bo = BusinessObject(window);
+			bo.CustomParameters = new PelnoLor.DataTypes.EC.Implementations.BoParameterIdSet(new[] { "$.Parameters.DISP_PrivateCode_1", preset });
+			foreach (float value in new[] { 10.5f, 20.5f })
+			{
+				device.Module.OnlineDataAccess.WriteValue(preset, value);
+				uint count = proxy.GetRecordCount() + 1;
+				form.MenuBar.DelegateMenuClickById("idReadCurve");
+				WaitFor(() => proxy.GetRecordCount() == count && form.IsIdleMode);
+			}
 
 			string[] listed = null;
 			int ticks = 0;
@@ -874,17 +879,27 @@ public partial class EnvelopeCurveFrameTests
 				var check = All(dialog).OfType<DevExpress.XtraEditors.CheckEdit>().First(c => c.Name == "checkEditParameter");
 				if (!check.Checked) check.Checked = true;
 				var names = All(dialog).OfType<DevExpress.XtraEditors.ComboBoxEdit>().First(c => c.Name == "ParNameCombo1");
-				// (A list that is never handed over ends the dialog after a generous time.)
-				if (names.Properties.Items.Count == 0 && ++ticks < 1200) return;
+				var edit = All(dialog).OfType<PelnoLor.BaseLib.GUI.Controls.ValidatedEditNumberControl>().First(c => c.Name == "ParValueEdit1");
+				// (A list or an editor that is never set up ends the dialog after a generous time.)
+				if (++ticks > 1200) { timer.Dispose(); dialog.DialogResult = DialogResult.Cancel; return; }
+				if (names.Properties.Items.Count == 0) return;
+				if (listed == null)
+				{
+					listed = names.Properties.Items.Cast<object>().Select(Convert.ToString).ToArray();
+					names.SelectedIndex = Array.IndexOf(listed, "Preset value 1");
+				}
+				if (!edit.IsValid) return;
 				timer.Dispose();
-				listed = names.Properties.Items.Cast<object>().Select(Convert.ToString).ToArray();
-				((IButtonControl)All(dialog).First(c => c.Name == "cancelButton")).PerformClick();
+				edit.Text = "20.5";
+				((IButtonControl)All(dialog).First(c => c.Name == "OKButton")).PerformClick();
 			};
 			timer.Start();
 			form.MenuBar.DelegateMenuClickById("idExtracting");
-			WaitFor(() => listed != null);
+			WaitFor(() => bo.DataSet.Count == 1 && form.IsIdleMode);
 
-			Assert.Equal(new[] { "Define access code" }, listed);
+			Assert.Equal(new[] { "Define access code", "Preset value 1" }, listed.OrderBy(l => l));
+			Assert.Equal(1u, bo.DataSet.Count);
+			Assert.Equal("20.5", ((PelnoLor.DataTypes.EC.Implementations.BoParameter)bo.DataSet.SequentialRecords[0].Parameters[preset]).SerializeValue);
 		}
 	}
 }

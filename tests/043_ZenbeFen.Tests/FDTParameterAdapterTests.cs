@@ -109,7 +109,8 @@ public class FDTParameterAdapterTests
 		Assert.True(client.ReadResult.IsSuccess());
 		XmlDocument document = new XmlDocument();
 		document.LoadXml(((StringValue)answer.Value).Value);
-		Assert.Equal("50", Parameter(document, "FLOW_LowFlowHysteresis_1").GetAttribute("value"));
+		// (The value in the variable's edit and display format, "6.0f".)
+		Assert.Equal("    50", Parameter(document, "FLOW_LowFlowHysteresis_1").GetAttribute("value"));
 	}
 
 	[Fact]
@@ -162,7 +163,7 @@ public class FDTParameterAdapterTests
 		Assert.Equal("Volume flow", selector.GetAttribute("value"));
 		Assert.Equal(4, selector.GetElementsByTagName("EnumeratorEntry", Fdt).Count - 1);
 		XmlElement hysteresis = Parameter(document, "FLOW_LowFlowHysteresis_1");
-		Assert.Equal("50", hysteresis.GetAttribute("value"));
+		Assert.Equal("    50", hysteresis.GetAttribute("value"));
 		Assert.Equal("%", ((XmlElement)hysteresis.GetElementsByTagName("Unit", Fdt)[0]).GetAttribute("name", Fdt));
 		XmlElement range = (XmlElement)hysteresis.GetElementsByTagName("Range", Fdt)[0];
 		Assert.Equal(new[] { "0", "100" }, new[] { range.GetAttribute("low", Fdt), range.GetAttribute("high", Fdt) });

@@ -103,7 +103,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 					// An EDD object's attribute ("<variable>.Label", ".Validity", ...) as the DTM's data port answers it.
 					IDataAccessServer data = _Dtm.IsOnline ? _Dtm.OnlineDataAccess : _Dtm.OfflineDataAccess;
 					object value = data is DataAccessServerPortBase ? ((DataAccessServerPortBase)data).ReadReference(path) : data.ReadValue(path);
-					return value is ushort ? new U16Value((ushort)value) : ObjectValue.From(value);
+					return DataAccessServerPortBase.Typed(value);
 				}
 				return Device.ReadValue(path);
 			}

@@ -148,10 +148,22 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			{
 				DataObjectContainerBase container = current as DataObjectContainerBase;
 				if (container == null) return null;
-				current = container.GetChild(part);
+				current = container.GetChild(part) ?? container.GetInlineEntry(part);
 				if (current == null) return null;
 			}
 			return current;
+		}
+
+		/// <summary>A menu's inline entry, named "$menu_name$" (its menu's name, then the name of the object it shows), is that object of this container.</summary>
+		private DataObjectBase GetInlineEntry(string part)
+		{
+			if (part.Length < 3 || !part.StartsWith("$") || !part.EndsWith("$")) return null;
+			for (int i = part.IndexOf('_'); i >= 0; i = part.IndexOf('_', i + 1))
+			{
+				DataObjectBase shown = GetChild(part.Substring(i + 1, part.Length - i - 2));
+				if (shown != null) return shown;
+			}
+			return null;
 		}
 
 		/// <summary>Makes this container the root ("$") of a dataset: gives every object its path, wires the dependencies and runs them once.</summary>

@@ -132,8 +132,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			DataObjectBase found = data.Find(pathOrName);
 			if (found != null) return found;
 			foreach (DataObjectBase dataObject in data.Descendants())
-				// (A menu entry made from a name names its object "$.Parameters.<name>".)
-				if (dataObject.Name == pathOrName || "$.Parameters." + dataObject.Name == pathOrName) return dataObject;
+				// (A menu entry made from a name names its object "$.Parameters.<name>", a menu's inline entry "$.Parameters.$<menu>_<name>$".)
+				if (dataObject.Name == pathOrName || "$.Parameters." + dataObject.Name == pathOrName || pathOrName.StartsWith("$.Parameters.$") && pathOrName.EndsWith("_" + dataObject.Name + "$")) return dataObject;
 			return null;
 		}
 
@@ -226,7 +226,8 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private readonly Dictionary<int, int[]> _ClientReferences = new Dictionary<int, int[]>();
 
 		/// <summary>A value published as the CoDIA value of its type (U8Value for a byte, U16Value for a ushort, ...).</summary>
-		private static CoDIAValue Typed(object value)
+		/// <summary>A value as the data port answers it: typed by its .NET type.</summary>
+		internal static CoDIAValue Typed(object value)
 		{
 			if (value is CoDIAValue) return (CoDIAValue)value;
 			if (value is byte) return new U8Value((byte)value);

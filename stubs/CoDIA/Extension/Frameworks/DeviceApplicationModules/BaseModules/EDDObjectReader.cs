@@ -58,8 +58,10 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 					if (!variable.HasRange) return new NumericRangeCollectionValue();
 					return new NumericRangeCollectionValue(new NumericRange(ToValue(variable.ObjectMin) as NumericType, ToValue(variable.ObjectMax) as NumericType));
 				case "DisplayFormat":
+					// (A variable whose edit and display formats are one has them in its ConstantEDDEditDisplayFormatAttribute.)
 					ConstantEDDDisplayFormatAttribute format = dataObject.GetDecorator<ConstantEDDDisplayFormatAttribute>();
-					return new StringValue(format == null ? string.Empty : format.Format);
+					ConstantEDDEditDisplayFormatAttribute edit = dataObject.GetDecorator<ConstantEDDEditDisplayFormatAttribute>();
+					return new StringValue(format != null ? format.Format : edit != null ? edit.Format : string.Empty);
 				default: throw new ArgumentException("Unknown attribute " + reference.Attribute + " of " + reference);
 			}
 		}
