@@ -506,6 +506,9 @@ public partial class EnvelopeCurveFrameTests
 
 			Assert.Contains("unsaved", message());
 			Assert.True(form.IsIdleMode);
+			// The record counter starts again, and a "Save" asks for a file.
+			Assert.Equal("0/0", All((Control)form.EnvelopeCurveDisplay).First(c => c.Name == "labelControlGroupCurveDataValue1").Text);
+			Assert.True(proxy.MustSaveAs);
 			// The business object's data set holds no record.
 			EnvelopeCurveModule module = (EnvelopeCurveModule)window.Port;
 			bool counted = false;

@@ -206,9 +206,10 @@ namespace SydeTor.GUI.Presentation
                 case RequestId.RQID_SELECTCURVEDIALOG_OUTER:
                     envelopeCurveDisplay.UpdateEnvelopeCurveError(!result.IsSuccess() ? result.Message : string.Empty);
                     break;
-                // Any other request id counts as the end of a new data set: the display is fully
-                // reset whatever the result.
+                // Any other request id counts as the end of a new data set: the model (counts, file,
+                // special records) and the display are fully reset whatever the result.
                 default:
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.ResetDefaults, CoDIAException.Success);
                     ResetDisplay(true);
                     EndUserOperation();
                     break;
