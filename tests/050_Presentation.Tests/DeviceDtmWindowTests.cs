@@ -158,7 +158,7 @@ public class DeviceDtmWindowTests
 			WaitFor(() => tree.Nodes.Count > 0 && Expand(tree, tree.Nodes[0]).Length == top.Length);
 			Assert.Equal(top, Expand(tree, tree.Nodes[0]));
 			// The items of the diagnostics menu that its dependency does not decide are valid.
-			Assert.Equal(new[] { "Diagnostic list", "Event logbook", "Simulation" }, Expand(tree, Node(tree, tree.Nodes[0], "Diagnostics")));
+			Assert.Equal(new[] { "Diagnostic list", "Event logbook", "Device information", "Measured values", "Simulation" }, Expand(tree, Node(tree, tree.Nodes[0], "Diagnostics")));
 		}
 	}
 
@@ -287,6 +287,39 @@ public class DeviceDtmWindowTests
 
 			Assert.Equal("3.02", version.Text.TrimEnd());
 		}
+	}
+
+	[Fact]
+	public void OnlineTheMenusOfInlineEntriesListTheirSubmenusAndParametersWithTheDevicesValues()
+	{
+		string file = System.IO.Path.GetTempFileName();
+		System.IO.File.WriteAllText(file, "$.Parameters.FLOW_Out1Value_1=12.5\n$.Parameters.TIC_PresetQuantity_1=10.5\n");
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset), file))
+		{
+			window.Show();
+			window.GoOnline();
+			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
+			WaitFor(() => tree.Nodes.Count > 0 && Expand(tree, tree.Nodes[0]).Length == 4);
+			// 005's online menus name their entries "$<menu>_<name>$": a menu of such submenus is a node, a menu of such parameters a page.
+			TreeListNode measured = Node(tree, Node(tree, tree.Nodes[0], "Diagnostics"), "Measured values");
+			Assert.Equal(new[] { "Process variables", "Totalizer" }, Expand(tree, measured));
+			tree.FocusedNode = Node(tree, measured, "Process variables");
+			WaitFor(() => All(window).Any(c => c.Text == "Volume flow:"));
+			Control flow = All(window).Single(c => c.Text == "Volume flow:");
+			Assert.Equal("12.5", flow.Parent.Controls.OfType<EddTextBox>().OrderBy(e => Math.Abs(e.Top - flow.Top)).First().Text);
+
+			tree.FocusedNode = Node(tree, Node(tree, Node(tree, tree.Nodes[0], "Expert"), "Application"), "Totalizer 1");
+			WaitFor(() => All(window).Any(c => c.Text == "Preset value 1:"));
+			Control label = All(window).Single(c => c.Text == "Preset value 1:");
+			EddTextBox preset = label.Parent.Controls.OfType<EddTextBox>().OrderBy(e => Math.Abs(e.Top - label.Top)).First();
+			Assert.Equal("10.5", preset.Text);
+			Type(preset, "2.75");
+
+			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.TIC_PresetQuantity_1");
+			Assert.Equal(2.75f, data.ObjectValue);
+			Assert.Equal(data.Encode(), window.Device.Fetch(data));
+		}
+		System.IO.File.Delete(file);
 	}
 
 	[Fact]

@@ -122,7 +122,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
                 _IndexedData = data;
             }
             DataObjectBase found;
-            return _DataObjects.TryGetValue(name, out found) ? found : null;
+            if (!_DataObjects.TryGetValue(name, out found) && name.Length > 2 && name.StartsWith("$") && name.EndsWith("$"))
+            {
+                // A menu's inline entry ("$<menu>_<name>$") is the object it shows, found by the container that holds it.
+                found = new[] { data }.Concat(data.Descendants().OfType<DataObjectContainerBase>()).Select(c => c.Find(name)).FirstOrDefault(d => d != null);
+                if (found != null) _DataObjects[name] = found;
+            }
+            return found;
         }
 
         /// <summary>
