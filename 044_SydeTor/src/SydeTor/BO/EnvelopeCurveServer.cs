@@ -349,14 +349,16 @@ namespace SydeTor.BO
 
         public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
         {
+            // Each path is answered on its own (one that fails with its error and no value); the read fails as a whole only when no path is read.
             CoDIAException result = CoDIAException.Success;
+            int failed = 0;
             object[] values = new object[dataReferences.Length];
             for (int i = 0; i < values.Length; i++)
             {
                 try { values[i] = new ReadResponseData(dataReferences[i].ClientReference, ReadValue(Path(dataReferences[i].DataObject))); }
-                catch (Exception e) { result = Error(e); values[i] = new ReadResponseData(result, dataReferences[i].ClientReference, null); }
+                catch (Exception e) { result = Error(e); failed++; values[i] = new ReadResponseData(result, dataReferences[i].ClientReference, null); }
             }
-            Client<IDataAccessClient>().ReadDataObjectsResponse(requestId, result, values);
+            Client<IDataAccessClient>().ReadDataObjectsResponse(requestId, failed < values.Length ? CoDIAException.Success : result, values);
             // The user interface that has the curve set learns whether curves can be read and written (the adapter is joined).
             foreach (DataReference reference in dataReferences)
                 if (Path(reference.DataObject)[0] == "CurveSet") _Bo.NotifyAvailability();
