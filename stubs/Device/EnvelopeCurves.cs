@@ -12,8 +12,9 @@ namespace Device
 	/// distances in m, amplitudes in dB): each read takes the curve as it is then. They are read and written by CDI commands on the
 	/// curve block (long address block 201, instance 1, array 0): command 1 prepares a transfer (write: transaction id, curve 1
 	/// envelope / 2 map / 3 reference), 2 gives the status (transaction id, 100 ready, point count (2 bytes), xmin, xmax as
-	/// big-endian floats), 4 reads the next frame of the points (transaction id, big-endian float amplitudes), 6 writes the map
-	/// (transaction id, point count, xmin, xmax, the amplitudes), 5 ends the transfer (transaction id). The device refuses a map
+	/// big-endian floats), 4 reads the next frame of the points (transaction id, big-endian float amplitudes, of the map each
+	/// point's distance and amplitude), 6 writes the map (transaction id, point count, xmin, xmax, each point's distance and
+	/// amplitude), 5 ends the transfer (transaction id). The device refuses a map
 	/// that reaches beyond its measuring range (the envelope curve's xmax) or holds more points than it can (MapCapacity).
 	/// </summary>
 	public class EnvelopeCurves
@@ -31,7 +32,7 @@ namespace Device
 		/// <summary>CDI error code of a command the device refuses.</summary>
 		public const ushort Refused = 5;
 
-		private class Curve { public float XMin, XMax; public float[] Y; }
+		private class Curve { public float XMin, XMax; public float[] X, Y; }
 
 		private readonly Dictionary<byte, Curve> _Curves = new Dictionary<byte, Curve>();
 		private byte _TransactionId;
@@ -50,12 +51,13 @@ namespace Device
 			byte kind = name == "Envelope" ? (byte)1 : name == "Map" ? (byte)2 : name == "Reference" ? (byte)3 : (byte)0;
 			string[] fields = text.Split(';');
 			if (kind == 0 || fields.Length != 3) throw new FormatException("Curve." + name + "=" + text + ": Curve.Envelope|Map|Reference=xmin;xmax;y y y ... expected");
-			_Curves[kind] = new Curve
+			Curve curve = _Curves[kind] = new Curve
 			{
 				XMin = float.Parse(fields[0], CultureInfo.InvariantCulture),
 				XMax = float.Parse(fields[1], CultureInfo.InvariantCulture),
 				Y = fields[2].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Select(y => float.Parse(y, CultureInfo.InvariantCulture)).ToArray()
 			};
+			curve.X = curve.Y.Select((y, i) => curve.Y.Length > 1 ? curve.XMin + i * (curve.XMax - curve.XMin) / (curve.Y.Length - 1) : curve.XMin).ToArray();
 		}
 
 		/// <summary>The map the device holds (its amplitudes), null when it holds none.</summary>
@@ -71,7 +73,7 @@ namespace Device
 					if (!write || data == null || data.Length < 2 || !_Curves.TryGetValue(data[1], out curve)) return Refuse(command);
 					_TransactionId = data[0];
 					_Prepared = curve;
-					_Snapshot = curve.Y.SelectMany(Bytes).ToArray();
+					_Snapshot = (data[1] == 2 ? curve.Y.SelectMany((y, i) => Bytes(curve.X[i]).Concat(Bytes(y))) : curve.Y.SelectMany(Bytes)).ToArray();
 					_Offset = 0;
 					return Answer(command);
 				case StatusCommand:
@@ -104,9 +106,10 @@ namespace Device
 			float xmin = Float(data, 3), xmax = Float(data, 7);
 			Curve envelope;
 			float range = _Curves.TryGetValue(1, out envelope) ? envelope.XMax : float.MaxValue;
-			if (count > MapCapacity || data.Length < 11 + count * 4 || xmin < 0 || xmax > range) return Refuse(command);
+			if (count > MapCapacity || data.Length < 11 + count * 8 || xmin < 0 || xmax > range) return Refuse(command);
 			_TransactionId = data[0];
-			_Curves[2] = new Curve { XMin = xmin, XMax = xmax, Y = Enumerable.Range(0, count).Select(i => Float(data, 11 + i * 4)).ToArray() };
+			_Curves[2] = new Curve { XMin = xmin, XMax = xmax, X = Enumerable.Range(0, count).Select(i => Float(data, 11 + i * 8)).ToArray(),
+				Y = Enumerable.Range(0, count).Select(i => Float(data, 15 + i * 8)).ToArray() };
 			return Answer(command);
 		}
 

@@ -394,9 +394,9 @@ namespace SydeTor.BO
                 ReadSettings.ReadRangeUpper = _MeasuringRangeUpper;
                 ReadSettings.ReadRangeValid = true;
             }
-            // The record holds its curves over the read range the read settings give (the map edited and written back stays whole).
+            // The record holds its curves over the read range the read settings give, the map whole (it is edited and written back).
             if (ReadSettings.ReadRangeValid)
-                foreach (BoCurve curve in EnvelopeCurveDataSet.Curves(record))
+                foreach (BoCurve curve in EnvelopeCurveDataSet.Curves(record).Where(c => c.UniqueId != MapCurveId))
                 {
                     curve.Points1 = new ArrayList(curve.Points1.Cast<PointF>().Where(p => p.X >= ReadSettings.ReadRangeLower && p.X <= ReadSettings.ReadRangeUpper).ToArray());
                     EnvelopeCurveDataSet.SetRange(curve);

@@ -17,8 +17,9 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     /// (ReadRefCurve), and writes the map (WriteMapVector), on the device's curve block named by the request's arguments
     /// (cdiLongAddress*, prepareCommand, statusCommand, transferCommand, writeCommand, dataTransferred, TransactionId*).
     /// A read prepares the curve (transaction id, curve 1 envelope / 2 map / 3 reference), takes its status (ready, point
-    /// count, xmin, xmax) and reads its amplitudes (big-endian floats) frame by frame; a write sends the map's point count,
-    /// xmin, xmax and amplitudes; both end the transfer.
+    /// count, xmin, xmax) and reads its points (big-endian floats: the amplitudes, of the map each point's distance and
+    /// amplitude) frame by frame; a write sends the map's point count, xmin, xmax and each point's distance and amplitude;
+    /// both end the transfer.
     /// </summary>
     public class DecoratorCurveCDI : TransactionDecorator
     {
@@ -72,10 +73,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         private void ReadFrames(int count)
         {
-            if (_Data.Length >= count * 4)
+            int size = CurveKind == 2 ? 8 : 4;
+            if (_Data.Length >= count * size)
             {
                 for (int i = 0; i < count; i++)
-                    _Curve.SetPoint(i, count > 1 ? _Curve.XMin + i * (_Curve.XMax - _Curve.XMin) / (count - 1) : _Curve.XMin, BigBitConverter.ToSingle(_Data, i * 4));
+                    _Curve.SetPoint(i, size == 8 ? BigBitConverter.ToSingle(_Data, i * 8) : count > 1 ? _Curve.XMin + i * (_Curve.XMax - _Curve.XMin) / (count - 1) : _Curve.XMin, BigBitConverter.ToSingle(_Data, i * size + size - 4));
                 _Curve.Quality = CaCurveQuality.Valid;
                 End(delegate
                 {
@@ -85,7 +87,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 });
                 return;
             }
-            ProgressChange((uint)_Data.Length, (uint)(count * 4), 10, 90, "ReadData");
+            ProgressChange((uint)_Data.Length, (uint)(count * size), 10, 90, "ReadData");
             Transact(false, "transferCommand", null, delegate(byte[] frame)
             {
                 if (frame == null || frame.Length < 2 || frame[0] != TransactionId) { Fail("The device's curve frame is wrong"); return; }
@@ -98,7 +100,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             CaCurve curve = (CaCurve)((CaBinaryTransferPropertySetWriteMapVector)RequestData).Curve;
             int count = curve.Count;
-            byte[] data = new byte[11 + count * 4];
+            byte[] data = new byte[11 + count * 8];
             data[0] = TransactionId;
             data[1] = (byte)(count >> 8);
             data[2] = (byte)count;
@@ -108,7 +110,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 float x, y;
                 curve.GetPoint(i, out x, out y);
-                BigBitConverter.GetBytes(y).CopyTo(data, 11 + i * 4);
+                BigBitConverter.GetBytes(x).CopyTo(data, 11 + i * 8);
+                BigBitConverter.GetBytes(y).CopyTo(data, 15 + i * 8);
             }
             Transact(true, "writeCommand", data, delegate { End(delegate { ResponseData = new CaBinaryTransferResultDataWriteMapVector(); }); });
         }
