@@ -361,6 +361,7 @@ namespace SydeTor.GUI.PresentationModel
         private void OnStopFilteringByExpression( int requestId, CoDIAException result, params string[] args )
         {
             _RecordSteppingPaused = _RecordSteppingStarted = false;
+            _StepTimer.Interval = _NormalIntervall;
 
             if( _DataModel.IsUIAlive )
                 _DataModel.GetSequentialBoRecordTotalCountValue( OnStopRecordStepping,
