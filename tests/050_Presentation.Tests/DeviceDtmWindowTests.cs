@@ -19,7 +19,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 /// The device DTM window as the frame shows it (002, 003, 005): the navigation tree of the root menu and the parameter page it selects; the
 /// menu windows its buttons open, and editing a parameter there as a user does (typing into the editor and pressing Enter).
 /// </summary>
-public class DeviceDtmWindowTests
+public partial class DeviceDtmWindowTests
 {
 	private static IEnumerable<Control> All(Control control)
 	{
