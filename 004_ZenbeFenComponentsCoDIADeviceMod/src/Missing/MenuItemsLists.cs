@@ -377,7 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
             items[2] = new ParameterMenuListItem("DIPA_Strategy_1");
             items[3] = new ParameterMenuListItem("DIPA_AlertKey_1");
             items[4] = new ParameterMenuListItem("DIPA_TargetMode_1");
-            items[5] = new MenuMenuListItem("Online_Record_ModeBlk_1015382986_50369217_1");
+            items[5] = new MenuMenuListItem("Offline_Record_ModeBlk_1015382986_50369217_1");
             return items;
         }
     }
@@ -393,7 +393,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
             items[2] = new ParameterMenuListItem("DIPA_Strategy_2");
             items[3] = new ParameterMenuListItem("DIPA_AlertKey_2");
             items[4] = new ParameterMenuListItem("DIPA_TargetMode_2");
-            items[5] = new MenuMenuListItem("Online_Record_ModeBlk_1015382986_50369217_2");
+            items[5] = new MenuMenuListItem("Offline_Record_ModeBlk_1015382986_50369217_2");
             return items;
         }
     }
@@ -404,56 +404,53 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public MenuListItem[] GetList()
         {
             var items = new MenuListItem[2];
-            items[0] = new MenuMenuListItem("Online_DigitalInput_X_1824350369_188175613_1");
-            items[1] = new MenuMenuListItem("Online_DigitalInput_X_1824350369_188175613_2");
+            items[0] = new MenuMenuListItem("Offline_DigitalInput_X_1824350369_188175613_1");
+            items[1] = new MenuMenuListItem("Offline_DigitalInput_X_1824350369_188175613_2");
             return items;
         }
     }
 
-    // As its Online_ twin.
+    // As its Online_ twin, without the mode block record that the offline data lacks.
     internal class Offline_DigitalOutputPage1_79129668_1299295768_1_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            var items = new MenuListItem[6];
+            var items = new MenuListItem[5];
             items[0] = new ParameterMenuListItem("DOPA_TagDesc_1");
             items[1] = new ParameterMenuListItem("DOPA_StRev_1");
             items[2] = new ParameterMenuListItem("DOPA_Strategy_1");
             items[3] = new ParameterMenuListItem("DOPA_AlertKey_1");
             items[4] = new ParameterMenuListItem("DOPA_TargetMode_1");
-            items[5] = new MenuMenuListItem("Online_Record_ModeBlk_570533697_79129668_1");
             return items;
         }
     }
 
-    // As its Online_ twin.
+    // As its Online_ twin, without the mode block record that the offline data lacks.
     internal class Offline_DigitalOutputPage1_79129668_1299295768_2_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            var items = new MenuListItem[6];
+            var items = new MenuListItem[5];
             items[0] = new ParameterMenuListItem("DOPA_TagDesc_2");
             items[1] = new ParameterMenuListItem("DOPA_StRev_2");
             items[2] = new ParameterMenuListItem("DOPA_Strategy_2");
             items[3] = new ParameterMenuListItem("DOPA_AlertKey_2");
             items[4] = new ParameterMenuListItem("DOPA_TargetMode_2");
-            items[5] = new MenuMenuListItem("Online_Record_ModeBlk_570533697_79129668_2");
             return items;
         }
     }
 
-    // As its Online_ twin.
+    // As its Online_ twin, without the mode block record that the offline data lacks.
     internal class Offline_DigitalOutputPage1_79129668_1299295768_3_MenuItemsList : IEDDMenuItemsListProvider
     {
         public MenuListItem[] GetList()
         {
-            var items = new MenuListItem[6];
+            var items = new MenuListItem[5];
             items[0] = new ParameterMenuListItem("DOPA_TagDesc_3");
             items[1] = new ParameterMenuListItem("DOPA_StRev_3");
             items[2] = new ParameterMenuListItem("DOPA_Strategy_3");
             items[3] = new ParameterMenuListItem("DOPA_AlertKey_3");
             items[4] = new ParameterMenuListItem("DOPA_TargetMode_3");
-            items[5] = new MenuMenuListItem("Online_Record_ModeBlk_570533697_79129668_3");
             return items;
         }
     }
@@ -464,9 +461,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public MenuListItem[] GetList()
         {
             var items = new MenuListItem[3];
-            items[0] = new MenuMenuListItem("Online_DigitalOutput_X_1299295768_72535953_1");
-            items[1] = new MenuMenuListItem("Online_DigitalOutput_X_1299295768_72535953_2");
-            items[2] = new MenuMenuListItem("Online_DigitalOutput_X_1299295768_72535953_3");
+            items[0] = new MenuMenuListItem("Offline_DigitalOutput_X_1299295768_72535953_1");
+            items[1] = new MenuMenuListItem("Offline_DigitalOutput_X_1299295768_72535953_2");
+            items[2] = new MenuMenuListItem("Offline_DigitalOutput_X_1299295768_72535953_3");
             return items;
         }
     }
@@ -525,7 +522,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public MenuListItem[] GetList()
         {
             var items = new MenuListItem[1];
-            items[0] = new MenuMenuListItem("Online_HeartbeatBaseSettings_918650565_59933192_1");
+            items[0] = new MenuMenuListItem("Offline_HeartbeatBaseSettings_918650565_59933192_1");
             return items;
         }
     }
@@ -623,7 +620,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public MenuListItem[] GetList()
         {
             var items = new MenuListItem[1];
-            items[0] = new MenuMenuListItem("Online_TotalizersExpertPage_622296702_175604178_1");
+            items[0] = new MenuMenuListItem("Offline_TotalizersExpertPage_622296702_175604178_1");
             return items;
         }
     }
