@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_AdvancedSetup_1023245531_1764911074_1_MenuItemsList), new bool[88], new bool[88]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_AdvancedSetup_1023245531_1764911074_1_MenuItemsList), new bool[] { true, true, true, true, true, false, false, true }, new bool[] { true, true, true, true, true, false, false, true }),
                 new DependencyAttribute(typeof(Online_AdvancedSetup_1023245531_1764911074_1_MenuItemsList_GlobalDep), new[] { "Parameters.MDI_ModuleAvailable_4", "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", "382f031e-0328-e2d1-01cc-92d094c7d6d5", "Advanced setup", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_DiagnosticsExpert_474721937_1154666680_1_MenuItemsList), new bool[11], new bool[11]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_DiagnosticsExpert_474721937_1154666680_1_MenuItemsList), new bool[] { true, true, true, true, true, true, true, false, true, false, true }, new bool[] { true, true, true, true, true, true, true, false, true, false, true }),
                 new DependencyAttribute(typeof(Online_DiagnosticsExpert_474721937_1154666680_1_MenuItemsList_GlobalDep), new[] { "Parameters.MDI_ModuleAvailable_4", "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsExpert", null, "Diagnostics expert", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_Diagnostics_145686474_0_1_MenuItemsList), new bool[7], new bool[7]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_Diagnostics_145686474_0_1_MenuItemsList), new bool[] { true, true, true, true, true, false, true }, new bool[] { true, true, true, true, true, false, true }),
                 new DependencyAttribute(typeof(Online_Diagnostics_145686474_0_1_MenuItemsList_GlobalDep), new[] { "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "Diagnostics", null, "Diagnostics", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_ProcessParameters_223552939_1113231527_1_MenuItemsList), new bool[4], new bool[4]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_ProcessParameters_223552939_1113231527_1_MenuItemsList), new bool[] { true, true, true, false }, new bool[] { true, true, true, false }),
                 new DependencyAttribute(typeof(Online_ProcessParameters_223552939_1113231527_1_MenuItemsList_GlobalDep), new[] { "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "2e426a3b-f20b-dfea-092c-0a093e21d305", "Process parameters", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_Setup_1764911074_0_1_MenuItemsList), new bool[6], new bool[6]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_Setup_1764911074_0_1_MenuItemsList), new bool[] { true, true, true, true, false, true }, new bool[] { true, true, true, true, false, true }),
                 new DependencyAttribute(typeof(Online_Setup_1764911074_0_1_MenuItemsList_GlobalDep), new[] { "Parameters.MID_EPDElectrodeAvailable_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "Setup", null, "Setup", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_System_1290074706_1154666680_1_MenuItemsList), new bool[5], new bool[5]),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_System_1290074706_1154666680_1_MenuItemsList), new bool[] { false, true, true, true, true }, new bool[] { false, true, true, true, true }),
                 new DependencyAttribute(typeof(Online_System_1290074706_1154666680_1_MenuItemsList_GlobalDep), new[] { "Parameters.MDI_ModuleAvailable_4" }),
                 new ConstantLabelAttribute("DeviceModelResources", "System", null, "System", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -125,8 +125,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Root_DiagnosticPage_MenuItemsList), new bool[7], new bool[7]),
-                new DependencyAttribute(typeof(Root_DiagnosticPage_MenuItemsList_DiagnosisDep), new[] { "Parameters.SPV_DiagItem1EventCategory_1", "Parameters.SPV_DiagItem2EventCategory_1", "Parameters.SPV_DiagItem3EventCategory_1", "Parameters.SPV_DiagItem4EventCategory_1", "Parameters.SPV_DiagItem5EventCategory_1" }),
+                new DynamicEDDMenuValueListAttribute(typeof(Root_DiagnosticPage_MenuItemsList), new bool[] { true, false, false, false, false, false, false }, new bool[] { true, false, false, false, false, false, false }),
+                new DependencyAttribute(typeof(Root_DiagnosticPage_MenuItemsList_DiagnosisDep), new[] { "Parameters.SPV_DiagItem1EventCategory_1", "Parameters.SPV_DiagItem2EventCategory_1", "Parameters.SPV_DiagItem3EventCategory_1", "Parameters.SPV_DiagItem4EventCategory_1", "Parameters.SPV_DiagItem5EventCategory_1", "Parameters.SPV_DiagItem1Timestamp_1", "Parameters.SPV_DiagItem2Timestamp_1", "Parameters.SPV_DiagItem3Timestamp_1", "Parameters.SPV_DiagItem4Timestamp_1", "Parameters.SPV_DiagItem5Timestamp_1", "Parameters.SPV_DiagnoseListeItemsNeedUpdate_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "Root_DiagnosticPage", null, "Root diagnostic page", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Offline_AdvancedSetup_1023245531_1764911074_1_MenuItemsList), new bool[8], new bool[8]),
+                new DynamicEDDMenuValueListAttribute(typeof(Offline_AdvancedSetup_1023245531_1764911074_1_MenuItemsList), new bool[] { true, true, true, true, true, false, false, true }, new bool[] { true, true, true, true, true, false, false, true }),
                 new DependencyAttribute(typeof(Offline_AdvancedSetup_1023245531_1764911074_1_MenuItemsList_GlobalDep), new[] { "Parameters.MDI_ModuleAvailable_4", "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "AdvancedSetup", "382f031e-0328-e2d1-01cc-92d094c7d6d5", "Advanced setup", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Offline_ProcessParameters_223552939_1113231527_1_MenuItemsList), new bool[4], new bool[4]),
+                new DynamicEDDMenuValueListAttribute(typeof(Offline_ProcessParameters_223552939_1113231527_1_MenuItemsList), new bool[] { true, true, true, false }, new bool[] { true, true, true, false }),
                 new DependencyAttribute(typeof(Offline_ProcessParameters_223552939_1113231527_1_MenuItemsList_GlobalDep), new[] { "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "ProcessParameters", "2e426a3b-f20b-dfea-092c-0a093e21d305", "Process parameters", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Offline_Setup_1764911074_0_1_MenuItemsList), new bool[6], new bool[6]),
+                new DynamicEDDMenuValueListAttribute(typeof(Offline_Setup_1764911074_0_1_MenuItemsList), new bool[] { true, true, true, true, false, true }, new bool[] { true, true, true, true, false, true }),
                 new DependencyAttribute(typeof(Offline_Setup_1764911074_0_1_MenuItemsList_GlobalDep), new[] { "Parameters.MID_EPDElectrodeAvailable_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "Setup", null, "Setup", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
-                new DynamicEDDMenuValueListAttribute(typeof(Offline_System_1290074706_1154666680_1_MenuItemsList), new bool[4], new bool[4]),
+                new DynamicEDDMenuValueListAttribute(typeof(Offline_System_1290074706_1154666680_1_MenuItemsList), new bool[] { false, true, true, true }, new bool[] { false, true, true, true }),
                 new DependencyAttribute(typeof(Offline_System_1290074706_1154666680_1_MenuItemsList_GlobalDep), new[] { "Parameters.MDI_ModuleAvailable_4" }),
                 new ConstantLabelAttribute("DeviceModelResources", "System", null, "System", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
