@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new EDDMenuConstraintAttribute(),
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EditingTable),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.VIEW),
-                new DynamicEDDMenuValueListAttribute(typeof(Online_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList), new bool[] { true, true, true }, new bool[] { true, true, true }),
+                new DynamicEDDMenuValueListAttribute(typeof(Online_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList), new bool[] { true, true, true, true, true, true, true, true, false, true }, new bool[] { true, true, true, true, true, true, true, true, false, true }),
                 new DependencyAttribute(typeof(Online_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList_GlobalDep), new[] { "Parameters.STD_SWOptionActiveOverview_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "6d8fef44-f751-552a-b03d-64bbda15e94a", "Diagnostics", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)

@@ -466,13 +466,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Offline_Administration_121608337_1645818079_1"),
-                new MenuMenuListItem("Offline_ElectrodeCleaningCircuitry_135147147_1645818079_1"),
+                new MenuMenuListItem("Offline_AdvancedSetupPage_1519792463_1645818079_1"),
                 new MenuMenuListItem("Offline_SensorAdjustment_176192172_1645818079_1"),
                 new MenuMenuListItem("Offline_TotalInventoryCounter_902103066_1645818079_1"),
                 new MenuMenuListItem("Offline_TotalInventoryCounter_902103066_1645818079_2"),
                 new MenuMenuListItem("Offline_TotalInventoryCounter_902103066_1645818079_3"),
-                new MenuMenuListItem("Offline_AdvancedSetupPage_1519792463_1645818079_1")
+                new MenuMenuListItem("Offline_ElectrodeCleaningCircuitry_135147147_1645818079_1"),
+                new MenuMenuListItem("Offline_Administration_121608337_1645818079_1")
             };
         }
     }
@@ -1569,7 +1569,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new MenuMenuListItem("Offline_EmptyPipeDetectionSelection_563428578_1121424190_1"),
                 new MenuMenuListItem("Offline_CommunicationSetup_1038170593_1121424190_1"),
                 new MenuMenuListItem("Offline_SetupPage_1072054479_1121424190_1"),
-                new MenuMenuListItem("Offline_LowFlowCutOffSelection_1652693260_1121424190_1")
+                new MenuMenuListItem("Offline_LowFlowCutOffSelection_1652693260_1121424190_1"),
+                new MenuMenuListItem("Offline_AdvancedSetup_1645818079_1121424190_1")
             };
         }
     }
@@ -1684,7 +1685,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Offline_TotalInventoryCounterExpert_1403155563_882533553_1: its submenus (the menus whose second number is 1403155563).
+    /// Items of menu Offline_TotalInventoryCounterExpert_1403155563_882533553_1: its submenu of the same instance (the menu whose second number is 1403155563 and whose last number is 1).
     /// </summary>
     internal class Offline_TotalInventoryCounterExpert_1403155563_882533553_1_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -1692,15 +1693,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_1"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_2"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_3")
+                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_1")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu Offline_TotalInventoryCounterExpert_1403155563_882533553_2: its submenus (the menus whose second number is 1403155563).
+    /// Items of menu Offline_TotalInventoryCounterExpert_1403155563_882533553_2: its submenu of the same instance (the menu whose second number is 1403155563 and whose last number is 2).
     /// </summary>
     internal class Offline_TotalInventoryCounterExpert_1403155563_882533553_2_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -1708,15 +1707,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_1"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_2"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_3")
+                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_2")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu Offline_TotalInventoryCounterExpert_1403155563_882533553_3: its submenus (the menus whose second number is 1403155563).
+    /// Items of menu Offline_TotalInventoryCounterExpert_1403155563_882533553_3: its submenu of the same instance (the menu whose second number is 1403155563 and whose last number is 3).
     /// </summary>
     internal class Offline_TotalInventoryCounterExpert_1403155563_882533553_3_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -1724,8 +1721,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_1"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_2"),
                 new MenuMenuListItem("Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_3")
             };
         }
@@ -1783,7 +1778,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Offline_TotalInventoryCounter_902103066_1645818079_1: its submenus (the menus whose second number is 902103066).
+    /// Items of menu Offline_TotalInventoryCounter_902103066_1645818079_1: its submenu of the same instance (the menu whose second number is 902103066 and whose last number is 1).
     /// </summary>
     internal class Offline_TotalInventoryCounter_902103066_1645818079_1_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -1791,15 +1786,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_1"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_2"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_3")
+                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_1")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu Offline_TotalInventoryCounter_902103066_1645818079_2: its submenus (the menus whose second number is 902103066).
+    /// Items of menu Offline_TotalInventoryCounter_902103066_1645818079_2: its submenu of the same instance (the menu whose second number is 902103066 and whose last number is 2).
     /// </summary>
     internal class Offline_TotalInventoryCounter_902103066_1645818079_2_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -1807,15 +1800,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_1"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_2"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_3")
+                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_2")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu Offline_TotalInventoryCounter_902103066_1645818079_3: its submenus (the menus whose second number is 902103066).
+    /// Items of menu Offline_TotalInventoryCounter_902103066_1645818079_3: its submenu of the same instance (the menu whose second number is 902103066 and whose last number is 3).
     /// </summary>
     internal class Offline_TotalInventoryCounter_902103066_1645818079_3_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -1823,8 +1814,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_1"),
-                new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_2"),
                 new MenuMenuListItem("Offline_TotalInventoryCounterPage_697036366_902103066_3")
             };
         }
@@ -1971,13 +1960,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_Administration_121608337_1645818079_1"),
-                new MenuMenuListItem("Online_ElectrodeCleaningCircuitry_135147147_1645818079_1"),
+                new MenuMenuListItem("Online_AdvancedSetupPage_1519792463_1645818079_1"),
                 new MenuMenuListItem("Online_SensorAdjustment_176192172_1645818079_1"),
                 new MenuMenuListItem("Online_TotalInventoryCounter_902103066_1645818079_1"),
                 new MenuMenuListItem("Online_TotalInventoryCounter_902103066_1645818079_2"),
                 new MenuMenuListItem("Online_TotalInventoryCounter_902103066_1645818079_3"),
-                new MenuMenuListItem("Online_AdvancedSetupPage_1519792463_1645818079_1")
+                new MenuMenuListItem("Online_ElectrodeCleaningCircuitry_135147147_1645818079_1"),
+                new MenuMenuListItem("Online_Administration_121608337_1645818079_1")
             };
         }
     }
@@ -2328,7 +2317,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Online_DiagnosticsExpert_2062307054_2144664700_1: the items of its offline counterpart Offline_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList.
+    /// Items of menu Online_DiagnosticsExpert_2062307054_2144664700_1: its submenus (the menus whose second number is 2062307054).
     /// </summary>
     internal class Online_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -2337,8 +2326,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             return new MenuListItem[]
             {
                 new MenuMenuListItem("Online_DiagnosticsExpertPage_775692139_2062307054_1"),
+                new MenuMenuListItem("Online_DiagnosticListExpert_694848148_2062307054_1"),
+                new MenuMenuListItem("Online_EventLogBookExpert_178815115_2062307054_1"),
                 new MenuMenuListItem("Online_DeviceInfoExpert_233893268_2062307054_1"),
-                new MenuMenuListItem("Online_ModuleISM_978562732_2062307054_1")
+                new MenuMenuListItem("Online_ModuleSensor_198074752_2062307054_1"),
+                new MenuMenuListItem("Online_ModuleMainboard_984944385_2062307054_1"),
+                new MenuMenuListItem("Online_ModuleISM_978562732_2062307054_1"),
+                new MenuMenuListItem("Online_MinMaxValues_882679735_2062307054_1"),
+                new MenuMenuListItem("Online_HeartbeatExpert_129948740_2062307054_1"),
+                new MenuMenuListItem("Online_SimulationExpert_1119281749_2062307054_1")
             };
         }
     }
@@ -2646,7 +2642,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new MenuMenuListItem("Online_Application_882533553_2144664700_1"),
                 new MenuMenuListItem("Online_Communication_1342548974_2144664700_1"),
                 new MenuMenuListItem("Online_System_1354255253_2144664700_1"),
-                new MenuMenuListItem("Online_Sensors_1828870972_2144664700_1")
+                new MenuMenuListItem("Online_Sensors_1828870972_2144664700_1"),
+                new MenuMenuListItem("Online_DiagnosticsExpert_2062307054_2144664700_1")
             };
         }
     }
@@ -2709,10 +2706,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_HeartbeatMonitoringResultExpert_119562683_129948740_1"),
+                new MenuMenuListItem("Online_HeartbeatBaseSettingsExpert_1768281044_129948740_1"),
                 new MenuMenuListItem("Online_HeartbeatPerformVerificationExpert_190471456_129948740_1"),
                 new MenuMenuListItem("Online_HeartbeatVerificationResultExpert_1422363970_129948740_1"),
-                new MenuMenuListItem("Online_HeartbeatBaseSettingsExpert_1768281044_129948740_1")
+                new MenuMenuListItem("Online_HeartbeatMonitoringResultExpert_119562683_129948740_1")
             };
         }
     }
@@ -2853,9 +2850,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_HeartbeatMonitoringResult_668291252_1278170632_1"),
+                new MenuMenuListItem("Online_HeartbeatPerformVerification_1842120153_1278170632_1"),
                 new MenuMenuListItem("Online_HeartbeatVerificationResult_821744891_1278170632_1"),
-                new MenuMenuListItem("Online_HeartbeatPerformVerification_1842120153_1278170632_1")
+                new MenuMenuListItem("Online_HeartbeatMonitoringResult_668291252_1278170632_1")
             };
         }
     }
@@ -3497,7 +3494,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
                 new MenuMenuListItem("Online_EmptyPipeDetectionSelection_563428578_1121424190_1"),
                 new MenuMenuListItem("Online_CommunicationSetup_1038170593_1121424190_1"),
                 new MenuMenuListItem("Online_SetupPage_1072054479_1121424190_1"),
-                new MenuMenuListItem("Online_LowFlowCutOffSelection_1652693260_1121424190_1")
+                new MenuMenuListItem("Online_LowFlowCutOffSelection_1652693260_1121424190_1"),
+                new MenuMenuListItem("Online_AdvancedSetup_1645818079_1121424190_1")
             };
         }
     }
@@ -3731,7 +3729,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Online_TotalInventoryCounterExpert_1403155563_882533553_1: its submenus (the menus whose second number is 1403155563).
+    /// Items of menu Online_TotalInventoryCounterExpert_1403155563_882533553_1: its submenu of the same instance (the menu whose second number is 1403155563 and whose last number is 1).
     /// </summary>
     internal class Online_TotalInventoryCounterExpert_1403155563_882533553_1_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3739,15 +3737,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_1"),
-                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_2"),
-                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_3")
+                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_1")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu Online_TotalInventoryCounterExpert_1403155563_882533553_2: its submenus (the menus whose second number is 1403155563).
+    /// Items of menu Online_TotalInventoryCounterExpert_1403155563_882533553_2: its submenu of the same instance (the menu whose second number is 1403155563 and whose last number is 2).
     /// </summary>
     internal class Online_TotalInventoryCounterExpert_1403155563_882533553_2_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3755,15 +3751,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_1"),
-                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_2"),
-                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_3")
+                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_2")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu Online_TotalInventoryCounterExpert_1403155563_882533553_3: its submenus (the menus whose second number is 1403155563).
+    /// Items of menu Online_TotalInventoryCounterExpert_1403155563_882533553_3: its submenu of the same instance (the menu whose second number is 1403155563 and whose last number is 3).
     /// </summary>
     internal class Online_TotalInventoryCounterExpert_1403155563_882533553_3_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3771,15 +3765,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_1"),
-                new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_2"),
                 new MenuMenuListItem("Online_TotalInventoryCounterExpertPage_2007123041_1403155563_3")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu Online_TotalInventoryCounter_902103066_1645818079_1: its submenus (the menus whose second number is 902103066).
+    /// Items of menu Online_TotalInventoryCounter_902103066_1645818079_1: its submenu of the same instance (the menu whose second number is 902103066 and whose last number is 1).
     /// </summary>
     internal class Online_TotalInventoryCounter_902103066_1645818079_1_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3787,15 +3779,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_1"),
-                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_2"),
-                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_3")
+                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_1")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu Online_TotalInventoryCounter_902103066_1645818079_2: its submenus (the menus whose second number is 902103066).
+    /// Items of menu Online_TotalInventoryCounter_902103066_1645818079_2: its submenu of the same instance (the menu whose second number is 902103066 and whose last number is 2).
     /// </summary>
     internal class Online_TotalInventoryCounter_902103066_1645818079_2_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3803,15 +3793,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_1"),
-                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_2"),
-                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_3")
+                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_2")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu Online_TotalInventoryCounter_902103066_1645818079_3: its submenus (the menus whose second number is 902103066).
+    /// Items of menu Online_TotalInventoryCounter_902103066_1645818079_3: its submenu of the same instance (the menu whose second number is 902103066 and whose last number is 3).
     /// </summary>
     internal class Online_TotalInventoryCounter_902103066_1645818079_3_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3819,8 +3807,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_1"),
-                new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_2"),
                 new MenuMenuListItem("Online_TotalInventoryCounterPage_697036366_902103066_3")
             };
         }
