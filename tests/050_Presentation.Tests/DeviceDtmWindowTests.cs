@@ -146,10 +146,10 @@ public partial class DeviceDtmWindowTests
 			window.Show();
 			WaitFor(() => All(window).Any(c => c.Text == "Access status tooling:"));
 			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
-			string[] top = { "Diagnostics", "Setup", "Operation", "Expert" };
+			string[] top = { "Operation", "Setup", "Diagnostics", "Expert" };
 
 			Assert.Equal("Promag 100", All(window).OfType<EddMenuTabPage>().First().Text);
-			Assert.Equal(top, Expand(tree, tree.Nodes[0]).Where(top.Contains));
+			Assert.Equal(top, Expand(tree, tree.Nodes[0]));
 			tree.FocusedNode = Node(tree, tree.Nodes[0], "Setup");
 			WaitFor(() => All(window).Any(c => c is EddMenuGroupBox && c.Text == "Empty pipe detection"));
 			Assert.True(All(window).Single(c => c is EddMenuGroupBox && c.Text == "Empty pipe detection").Width > 0);

@@ -3878,8 +3878,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu OfflineDeviceMenu: the root page, the top menus (second number 0) and the menus whose parent menu
-    /// the offline model does not declare.
+    /// Items of menu OfflineDeviceMenu: the root page and the four top menus, as the sibling CDI model 006 lists them.
     /// </summary>
     internal class RootOfflineMenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3888,29 +3887,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
             return new MenuListItem[]
             {
                 new MenuMenuListItem("RootPageWithDeviceImage"),
-                new MenuMenuListItem("Offline_MSPTestPointsPage_37763752_235662438_1"),
-                new MenuMenuListItem("Offline_TotalizersExpert_82923521_470353988_1"),
-                new MenuMenuListItem("Offline_AmpSettings_96644608_1594876506_1"),
-                new MenuMenuListItem("Offline_SimulationPage3_232086691_396879129_1"),
-                new MenuMenuListItem("Offline_SimulationPage1_455046690_396879129_1"),
-                new MenuMenuListItem("Offline_SensPropertiesPage_609670868_1635201968_1"),
-                new MenuMenuListItem("Offline_CalibrationHistoryPage_702886861_690891200_1"),
-                new MenuMenuListItem("Offline_Diagnostics_862378087_0_1"),
-                new MenuMenuListItem("Offline_Setup_1121424190_0_1"),
-                new MenuMenuListItem("Offline_ProcessValues_1135896965_1854475706_1"),
-                new MenuMenuListItem("Offline_ProcessValuesExpert_1404910661_470353988_1"),
                 new MenuMenuListItem("Offline_DisplayOperation_1654082446_0_1"),
-                new MenuMenuListItem("Offline_Totalizers_1656662337_1854475706_1"),
-                new MenuMenuListItem("Offline_HeartbeatBaseSettingsExpert_1768281044_129948740_1"),
-                new MenuMenuListItem("Offline_CoatingTestPointsPage_1903038356_235662438_1"),
+                new MenuMenuListItem("Offline_Setup_1121424190_0_1"),
+                new MenuMenuListItem("Offline_Diagnostics_862378087_0_1"),
                 new MenuMenuListItem("Offline_Expert_2144664700_0_1")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu OnlineDeviceMenu: the root page and the top menus (second number 0; the online model declares
-    /// the parent of every other menu).
+    /// Items of menu OnlineDeviceMenu: the diagnostic page, the root page and the four top menus, as the sibling CDI
+    /// model 006 lists them.
     /// </summary>
     internal class RootOnlineMenuItemsList : IEDDMenuItemsListProvider
     {
@@ -3918,10 +3905,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
+                new MenuMenuListItem("Root_DiagnosticPage"),
                 new MenuMenuListItem("RootPageWithDeviceImage"),
-                new MenuMenuListItem("Online_Diagnostics_862378087_0_1"),
-                new MenuMenuListItem("Online_Setup_1121424190_0_1"),
                 new MenuMenuListItem("Online_DisplayOperation_1654082446_0_1"),
+                new MenuMenuListItem("Online_Setup_1121424190_0_1"),
+                new MenuMenuListItem("Online_Diagnostics_862378087_0_1"),
                 new MenuMenuListItem("Online_Expert_2144664700_0_1")
             };
         }
@@ -4034,7 +4022,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
     }
 
     /// <summary>
-    /// Items of menu Root_DiagnosticPage: the four status pages and the Ok page.
+    /// Items of menu Root_DiagnosticPage: the header image, the Ok page and the four status pages, as 006 lists them.
     /// </summary>
     internal class Root_DiagnosticPage_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -4042,18 +4030,18 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
+                new ImageMenuListItem("NE107_header_DiagnosticImage"),
+                new MenuMenuListItem("Root_DiagnosticPageOk"),
                 new MenuMenuListItem("Root_DiagnosticPageContent_Failure"),
                 new MenuMenuListItem("Root_DiagnosticPageContent_Check"),
                 new MenuMenuListItem("Root_DiagnosticPageContent_OutOfSpec"),
-                new MenuMenuListItem("Root_DiagnosticPageContent_Maintenance"),
-                new MenuMenuListItem("Root_DiagnosticPageOk")
+                new MenuMenuListItem("Root_DiagnosticPageContent_Maintenance")
             };
         }
     }
 
     /// <summary>
-    /// Items of menu RootPageWithDeviceImage: the status image and the diagnostic page (online), the user level and
-    /// the device image (as the same page of 003 holds them).
+    /// Items of menu RootPageWithDeviceImage: the user level and the device image, as 006 lists them.
     /// </summary>
     internal class Root_PageWithImage_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -4061,8 +4049,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("NE107_header_DiagnosticImage"),
-                new MenuMenuListItem("Root_DiagnosticPage"),
                 new ParameterMenuListItem("STD_UserLevel_1"),
                 new ColumnbreakMenuListItem(0),
                 new ImageMenuListItem("Root_Image")
