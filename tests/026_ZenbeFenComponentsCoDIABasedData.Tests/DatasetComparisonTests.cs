@@ -35,13 +35,13 @@ public class DatasetComparisonTests
 		while (!done() && watch.Elapsed.TotalSeconds < seconds) { Application.DoEvents(); System.Threading.Thread.Sleep(5); }
 	}
 
-	/// <summary>The device holds another integration time than the dataset (its default, 20 ms), the rest as the dataset.</summary>
+	/// <summary>The device holds another display interval than the dataset (its default, 5 s), the rest as the dataset.</summary>
 	private static string DeviceValues()
 	{
 		Type dataset = typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B.Dataset);
-		string path = ModuleBuilder.CreateModule(dataset).OfflineData.Descendants().First(d => d.Name == "MID_IntegrationTime_1").Path;
+		string path = ModuleBuilder.CreateModule(dataset).OfflineData.Descendants().First(d => d.Name == "DISP_AlternatingTime_1").Path;
 		string file = Path.GetTempFileName();
-		File.WriteAllText(file, path + "=30\n");
+		File.WriteAllText(file, path + "=7\n");
 		return file;
 	}
 
@@ -110,12 +110,12 @@ public class DatasetComparisonTests
 	{
 		Open(true);
 		Compare();
-		TreeListNode integration = Row(Tree.Nodes, "Integration time");
-		Assert.NotNull(integration);
-		Assert.Equal("20 ms", integration.GetValue(1));
-		Assert.Equal("30 ms", integration.GetValue(2));
-		Assert.Equal(1, integration.ImageIndex);                          // unequal
-		Assert.Equal(0, Row(Tree.Nodes, "Measuring period").ImageIndex);   // equal
+		TreeListNode interval = Row(Tree.Nodes, "Display interval");
+		Assert.NotNull(interval);
+		Assert.Equal("5 s", interval.GetValue(1));
+		Assert.Equal("7 s", interval.GetValue(2));
+		Assert.Equal(1, interval.ImageIndex);                          // unequal
+		Assert.Equal(0, Row(Tree.Nodes, "Contrast display").ImageIndex);   // equal
 		Close();
 	}
 
@@ -126,8 +126,8 @@ public class DatasetComparisonTests
 		Compare();
 		((CheckEdit)Field(_Panel, "_ShowOnlyDiffFilterCheckEdit")).Checked = true;
 		Application.DoEvents();
-		Assert.NotNull(Row(Tree.Nodes, "Integration time"));
-		Assert.Null(Row(Tree.Nodes, "Measuring period"));
+		Assert.NotNull(Row(Tree.Nodes, "Display interval"));
+		Assert.Null(Row(Tree.Nodes, "Contrast display"));
 		Assert.Equal(0, Leaves(Tree.Nodes, n => n.ImageIndex != 1));
 		Close();
 	}
