@@ -36,7 +36,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			}
 			if (profibus != null)
 			{
-				byte[] record = Execute(new ProfibusReadWriteTransactionRequest(profibus.Slot, profibus.Index)).ResponseData;
+				CommunicationConfigPROFIBUSReadSlotAttribute readSlot = profibus as CommunicationConfigPROFIBUSReadSlotAttribute;
+				byte[] record = Execute(new ProfibusReadWriteTransactionRequest(profibus.Slot, profibus.Index, null, readSlot == null ? null : readSlot.Request)).ResponseData;
 				int length = dataObject.Encode().Length;
 				if (record.Length < profibus.Offset + length) throw new InvalidOperationException("Device: record " + profibus.Slot + "/" + profibus.Index + " is shorter than " + dataObject);
 				byte[] bytes = new byte[length];
@@ -55,7 +56,8 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 			byte[] bytes = dataObject.Encode();
 			if (cdi != null)
 				Execute(new CDIReadWriteTransactionRequest(cdi.Slot, cdi.Index, cdi.SubIndex, bytes));
-			else if (profibus != null)
+			// A read slot is never written.
+			else if (profibus != null && !(profibus is CommunicationConfigPROFIBUSReadSlotAttribute))
 			{
 				byte[] record = Execute(new ProfibusReadWriteTransactionRequest(profibus.Slot, profibus.Index)).ResponseData ?? new byte[0];
 				if (record.Length < profibus.Offset + bytes.Length) Array.Resize(ref record, profibus.Offset + bytes.Length);

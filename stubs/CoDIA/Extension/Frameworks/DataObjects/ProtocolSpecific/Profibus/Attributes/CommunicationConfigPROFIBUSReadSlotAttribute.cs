@@ -1,4 +1,4 @@
-// Stand-in for CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSReadSlotAttribute (CoDIA framework): a PROFIBUS slot/index a data object is read at with a fixed request.
+// Stand-in for CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSReadSlotAttribute (CoDIA framework): a PROFIBUS slot/index (and byte offset in the record) a data object is read at with a fixed request, and never written.
 using System;
 using CoDIA.Extension.EDDDataTypes;
 using CoDIA.Extension.EDDDataTypes.List;
@@ -9,12 +9,10 @@ using CoDIA.Infrastructure.Localization;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes
 {
-	public class CommunicationConfigPROFIBUSReadSlotAttribute : DataObjectDecoratorAttributeBase
+	public class CommunicationConfigPROFIBUSReadSlotAttribute : CommunicationConfigPROFIBUSSlotAttribute
 	{
-		public CommunicationConfigPROFIBUSReadSlotAttribute(byte slot, byte index, int offset, byte[] request) { Slot = slot; Index = index; Offset = offset; Request = request; }
-		public byte Slot { get; private set; }
-		public byte Index { get; private set; }
-		public int Offset { get; private set; }
+		public CommunicationConfigPROFIBUSReadSlotAttribute(byte slot, byte index, int offset, byte[] request) : base(slot, index, false, offset) { Request = request; }
+		/// <summary>The bytes the read sends.</summary>
 		public byte[] Request { get; private set; }
 	}
 }
