@@ -11,7 +11,7 @@ namespace CoDIA.Extension.EDDDataTypes.ListItem
 		}
 
 		/// <summary>Names of the referenced data objects (several for a record/array member path).</summary>
-		public string[] References { get; private set; }
+		public string[] References { get; internal set; }
 		public string Reference { get { return string.Join(".", References); } }
 		public bool IsValid { get; set; }
 		public bool IsPrintable { get; set; }

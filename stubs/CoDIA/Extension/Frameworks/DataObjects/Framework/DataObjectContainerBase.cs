@@ -3,9 +3,11 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Reflection;
+using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
@@ -173,6 +175,13 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 			Path = "$";
 			AssignPaths(this);
 			List<DataObjectBase> descendants = new List<DataObjectBase>(Descendants());
+			// A menu's entry X that names no object of its container is its synonym: the menu of the menu's own side, Offline_X (Online_X).
+			foreach (EDDMenuDataObject menu in descendants.OfType<EDDMenuDataObject>())
+			{
+				string side = menu.Name.StartsWith("Offline_") ? "Offline_" : menu.Name.StartsWith("Online_") ? "Online_" : null;
+				foreach (MenuListItem item in side == null ? new MenuListItem[0] : menu.Items)
+					if (item != null && menu.Parent.GetChild(item.Reference) == null && menu.Parent.GetChild(side + item.Reference) is EDDMenuDataObject) item.References = new[] { side + item.Reference };
+			}
 			Dictionary<string, DataObjectBase> byName = new Dictionary<string, DataObjectBase>();
 			foreach (DataObjectBase dataObject in descendants) if (!byName.ContainsKey(dataObject.Name)) byName.Add(dataObject.Name, dataObject);
 			List<AttributeDependency> all = new List<AttributeDependency>();
