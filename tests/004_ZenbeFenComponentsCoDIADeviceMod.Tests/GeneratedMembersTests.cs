@@ -38,8 +38,8 @@ namespace DeviceModel004.Tests
 		{
 			DeviceApplicationModule dtm = CreateDtm();
 			EDDMenuDataObject setup = (EDDMenuDataObject)dtm.OfflineData.Descendants().First(d => d.Name == "Offline_AdvancedSetup_702931765_33101320_1");
-			MenuListItem display = setup.Items.Single(i => i.Reference == "DisplaySetup_242040907_702931765_1");
-			MenuListItem heartbeat = setup.Items.Single(i => i.Reference == "HeartbeatSetup_59933192_702931765_1");
+			MenuListItem display = setup.Items.Single(i => i.Reference == "Offline_DisplaySetup_242040907_702931765_1");
+			MenuListItem heartbeat = setup.Items.Single(i => i.Reference == "Offline_HeartbeatSetup_59933192_702931765_1");
 
 			dtm.OfflineDataAccess.WriteValue(DisplayModule, 0);
 			dtm.OfflineDataAccess.WriteValue("$.Parameters.STD_SWOptionActiveOverview_1", 32768);
