@@ -52,7 +52,8 @@ namespace DevExpress.XtraTab
 
 		protected override void OnClear()
 		{
-			foreach (XtraTabPage page in new ArrayList(InnerList)) { tabControl.OnPageRemoved(page); }
+			ArrayList pages = new ArrayList(InnerList); InnerList.Clear();
+			foreach (XtraTabPage page in pages) { tabControl.OnPageRemoved(page); }
 		}
 
 		protected override void OnClearComplete() { Raise(CollectionChangeAction.Refresh, null); }
