@@ -39,8 +39,8 @@ public partial class DeviceDtmWindowTests
 		}
 	}
 
-	/// <summary>Closes the next message box the program shows on this thread (it is modal) and tells its text.</summary>
-	public static void AnswerNextMessageBox(Action<string> seen)
+	/// <summary>Closes the next message box the program shows on this thread (it is modal) and tells its text; disposing the timer stops waiting.</summary>
+	public static Timer AnswerNextMessageBox(Action<string> seen)
 	{
 		Timer timer = new Timer { Interval = 50 };
 		timer.Tick += (s, e) =>
@@ -52,6 +52,7 @@ public partial class DeviceDtmWindowTests
 			box.Close();
 		};
 		timer.Start();
+		return timer;
 	}
 
 	/// <summary>Opens 003 online and the page Setup / Advanced setup in its tree, as a user does; gives the editor of the access code the user defines.</summary>
