@@ -365,7 +365,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// <summary>
         /// External pressure
         /// </summary>
-        public EDDEnumerated16DataObject C4W_InputPressure_1;
+        public EDDFloatDataObject C4W_InputPressure_1;
 
         /// <summary>
         /// External reference density
@@ -535,7 +535,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// <summary>
         /// RawMassFlow
         /// </summary>
-        public EDDEnumerated16DataObject C4W_RawMassFlow_1;
+        public EDDFloatDataObject C4W_RawMassFlow_1;
 
         /// <summary>
         /// RawRefDensity
@@ -881,7 +881,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
         /// <summary>
         /// MAC address
         /// </summary>
-        public EDDStringASCIIDataObject CDIIP_MACAddress_1;
+        public EDDStringOctetDataObject CDIIP_MACAddress_1;
 
         /// <summary>
         /// PTP Clock Acc.

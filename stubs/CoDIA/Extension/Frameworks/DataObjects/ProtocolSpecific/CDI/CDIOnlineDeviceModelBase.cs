@@ -11,8 +11,8 @@ namespace CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
 			InitializeTree();
 		}
 
-		/// <summary>True while the module is connected to the device.</summary>
-		public bool IsOnline { get; set; }
+		/// <summary>True while the module is connected to the device (the online data is built as it connects, so its dependencies run online).</summary>
+		public bool IsOnline { get; set; } = true;
 
 		/// <summary>What the connected device says it is.</summary>
 		public CDIDeviceIdentification DeviceIdentification { get; } = new CDIDeviceIdentification();
