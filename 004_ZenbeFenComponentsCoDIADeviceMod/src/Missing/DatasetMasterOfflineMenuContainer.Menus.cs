@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     {
 
         /// <summary>
-        /// The setup menu of the offline root; its entries follow the ident number selector (33138).
+        /// The setup menu of the offline root; its entry 5 (empty pipe detection) shows while the EPD electrode is available (33138).
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Offline_Setup_33101320_0_1_Attrs()
         {
@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Default),
                 new DynamicEDDMenuValueListAttribute(typeof(Offline_Setup_33101320_0_1_MenuItemsList)),
-                new DependencyAttribute(typeof(Offline_Setup_33101320_0_1_MenuItemsList_GlobalDep), new string[] { "Parameters.PHYS_IdentNumberSelector_1" }),
+                new DependencyAttribute(typeof(Offline_Setup_33101320_0_1_MenuItemsList_GlobalDep), new string[] { "Parameters.MID_EPDElectrodeAvailable_1" }),
                 new ConstantLabelAttribute("DeviceModelResources", "SetupX", "9bf7d4ee-ddf5-be90-5558-1f3233332c53", "Setup", "no description available"),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };

@@ -551,8 +551,31 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     public class Maintenance_DiagListItem4Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
     public class Maintenance_DiagListItem5Union_Local_DiagnosisDep : MissingDiagnosisLocalDep { }
     public class Maintenance_DiagListItem5Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
-    public class Offline_PulseFrequencyStatusOutput_25438603_702931765_1_MenuItemsList_GlobalDep : MissingGlobalDep { }
-    public class Online_PulseFrequencyStatusOutput_25438603_702931765_1_MenuItemsList_GlobalDep : MissingGlobalDep { }
+    public class Offline_PulseFrequencyStatusOutput_25438603_702931765_1_MenuItemsList_GlobalDep : Online_PulseFrequencyStatusOutput_25438603_702931765_1_MenuItemsList_GlobalDep { }
+
+    /// <summary>
+    /// The pages of the pulse/frequency/switch output, as the sibling's first-commit
+    /// Online_PulseFrequencyStatusOutput_694201141_1645818079_1_MenuItemsList_GlobalDep: item 1 (pulse
+    /// output) only in mode pulse (32935), item 2 (frequency output) only in mode frequency (33307),
+    /// item 3 (status output) only in mode switch (33091), valid and printable together.
+    /// </summary>
+    public class Online_PulseFrequencyStatusOutput_25438603_702931765_1_MenuItemsList_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDMenuDataObject menu = DataObject as EDDMenuDataObject;
+            EDDEnumerated16DataObject operatingMode = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(operatingMode);
+            int[] modes = { 32935, 33307, 33091 };
+            for (int item = 1; item <= modes.Length; item++)
+            {
+                menu.SetItemValidity(item, operatingMode.Value == modes[item - 1]);
+                menu.SetItemPrintability(item, operatingMode.Value == modes[item - 1]);
+            }
+            calcInfo.CheckAttribute(menu, "MenuItems");
+        }
+    }
+
     public class Out_Of_Specification_DiagListItem1Union_Local_DiagnosisDep : MissingDiagnosisLocalDep { }
     public class Out_Of_Specification_DiagListItem1Union_Local_MI_DiagnosisDep : MissingDiagnosisLocalDep { }
     public class Out_Of_Specification_DiagListItem4Union_Local_DiagnosisDep : MissingDiagnosisLocalDep { }
