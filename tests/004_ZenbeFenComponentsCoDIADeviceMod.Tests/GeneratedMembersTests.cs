@@ -51,5 +51,18 @@ namespace DeviceModel004.Tests
 			Assert.True(display.IsValid);
 			Assert.False(heartbeat.IsValid);
 		}
+
+		[Fact]
+		public void SetupOffersEmptyPipeDetectionWhileTheSensorHasItsElectrode()
+		{
+			DeviceApplicationModule dtm = CreateDtm();
+			EDDMenuDataObject setup = (EDDMenuDataObject)dtm.OfflineData.Descendants().First(d => d.Name == "Offline_Setup_33101320_0_1");
+			MenuListItem emptyPipeDetection = setup.Items.Single(i => i.Reference == "Offline_EmptyPipeDetectionSelection_13285497_33101320_1");
+
+			dtm.OfflineDataAccess.WriteValue("$.Parameters.MID_EPDElectrodeAvailable_1", 32979);
+			Assert.False(emptyPipeDetection.IsValid);
+			dtm.OfflineDataAccess.WriteValue("$.Parameters.MID_EPDElectrodeAvailable_1", 33138);
+			Assert.True(emptyPipeDetection.IsValid);
+		}
 	}
 }
