@@ -285,14 +285,18 @@ namespace Frame
 			UserInterface = (CodiaDtmUserInterfaceBase)Activator.CreateInstance(controlType);
 			UserInterface.Dock = DockStyle.Fill;
 			Controls.Add(UserInterface);
-			// The port is activated once joined to the user interface's bridge, before the user interface's controls are initialized.
-			// A DTM whose activation fails is still shown (as a frame shows it), with the failure in its title.
-			try { UserInterface.ConnectControlPort(ControlPort, ControlPort.ActivatePort); }
-			catch (Exception e)
+			// The port is activated once joined to the user interface's bridge, before the user interface's controls are initialized; they are
+			// joined once the window and the user interface have their handles (as the window loads), so that GenericUI's buffered events reach
+			// the user interface's thread. A DTM whose activation fails is still shown (as a frame shows it), with the failure in its title.
+			Load += delegate
 			{
-				ActivationError = e;
-				Text += " - activation failed: " + e.Message;
-			}
+				try { UserInterface.ConnectControlPort(ControlPort, ControlPort.ActivatePort); }
+				catch (Exception e)
+				{
+					ActivationError = e;
+					Text += " - activation failed: " + e.Message;
+				}
+			};
 		}
 
 		/// <summary>The control port of a component not built on GenericUI (on the HistoROM GUI base: a [ControlPort] module and its [Control] form).</summary>

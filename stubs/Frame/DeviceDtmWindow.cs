@@ -84,8 +84,9 @@ namespace Frame
 			_Offline.Click += (s, e) => GoOffline();
 			Controls.Add(UserInterface);
 			Controls.Add(tools);
-			UserInterface.ConnectControlPort(ControlPort);
-			ControlPort.ActivatePort();
+			// The user interface is joined to the DTM's control port once the window and the user interface have their handles (as the window
+			// loads), so that GenericUI's buffered events reach the user interface's thread.
+			Load += delegate { UserInterface.ConnectControlPort(ControlPort); ControlPort.ActivatePort(); };
 		}
 
 		/// <summary>The services of the control port: the DTM's online data access while online, else its offline data access.</summary>

@@ -41,11 +41,11 @@ public class NE107DiagnosticControlTests
 
 	private static NE107DiagnosticControl Open(DeviceDtmWindow window)
 	{
+		window.Show();
 		DtmPluginHost host = (DtmPluginHost)window.ControlPort.DtmBridge.GuiControlFactory.CreatePluginHost();
 		host.Initialize(window.ControlPort.DtmBridge, TopLevelObjectStyle.FromXml(Style), "NE107Diagnostic");
 		window.Controls.Add(host);
 		host.BringToFront();
-		window.Show();
 		Wait();
 		return (NE107DiagnosticControl)host.PluginControl;
 	}

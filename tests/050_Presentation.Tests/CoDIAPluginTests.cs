@@ -12,6 +12,7 @@ public class CoDIAPluginTests
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(Dataset)))
 		{
+			window.Show();
 			CoDIAPlugin plugin = new CoDIAPlugin(window.ControlPort.DtmBridge, "Plugin");
 			List<string> answers = new List<string>();
 			plugin.OnWrite += (id, success) => answers.Add("write " + success);
@@ -20,6 +21,8 @@ public class CoDIAPluginTests
 			plugin.ConfirmID(plugin.Write("DISP_FreeText_1", "thirteen char"));   // the model takes 12 characters at most
 			plugin.ConfirmID(plugin.Read("$.Parameters.NoSuchParameter"));
 			plugin.ConfirmID(plugin.Read("DISP_FreeText_1"));
+			// The answers come on the user interface's thread.
+			for (int i = 0; i < 3000 && answers.Count < 3; i++) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(10); }
 
 			Assert.Equal(new[] { "write False", "read False ", "read True ------------" }, answers);
 		}

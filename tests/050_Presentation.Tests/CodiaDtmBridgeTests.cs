@@ -39,6 +39,7 @@ public class CodiaDtmBridgeTests
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(Dataset)))
 		{
+			window.Show();
 			CodiaDtmBridge bridge = (CodiaDtmBridge)window.UserInterface.GetDtmBridge();
 			Assert.True(bridge.IsInitialized);
 			Assert.Same(bridge, window.ControlPort.DtmBridge);
@@ -64,6 +65,7 @@ public class CodiaDtmBridgeTests
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(Dataset)))
 		{
+			window.Show();
 			CodiaDtmBridge bridge = (CodiaDtmBridge)window.UserInterface.GetDtmBridge();
 			EddVariable contrast = Variable(bridge, Contrast);
 			string message = null;
@@ -85,6 +87,7 @@ public class CodiaDtmBridgeTests
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(Dataset)))
 		{
+			window.Show();
 			CodiaDtmBridge bridge = (CodiaDtmBridge)window.UserInterface.GetDtmBridge();
 			window.GoOnline();
 			EddVariable contrast = Variable(bridge, Contrast);
@@ -103,6 +106,7 @@ public class CodiaDtmBridgeTests
 	{
 		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(Dataset)))
 		{
+			window.Show();
 			CodiaDtmBridge bridge = (CodiaDtmBridge)window.UserInterface.GetDtmBridge();
 			EddVariable firmwareRevision = Variable(bridge, "MDI_ModuleFirmwareRevision_5");
 			EddVariable moduleAvailable = Variable(bridge, "MDI_ModuleAvailable_5");
