@@ -257,8 +257,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA
             CodiaDtmUserInterface userInterface = new CodiaDtmUserInterface { Dock = DockStyle.Fill, RootMenuName = menu.EntityName };
             Form window = new Form { Text = menu.Label, Size = new Size(800, 600), ShowInTaskbar = false };
             window.Controls.Add(userInterface);
-            userInterface.ConnectControlPort(port);
-            port.ActivatePort();
+            // joined once the window and the user interface have their handles, as the frame joins a DTM's window
+            window.Load += delegate { userInterface.ConnectControlPort(port); port.ActivatePort(); };
             _MenuWindowPorts.Add(port);
             window.FormClosed += (s, e) => _MenuWindowPorts.Remove(port);
             if (dialog) window.ShowDialog(_DtmUserInterface.FindForm());
