@@ -418,7 +418,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
         /// <summary>
         /// The plain flag signals (Enable to Writable, Validate, Invalidate, the display area's image
         /// visibility) only set the parallel flags and never reach the state machine; the other
-        /// signals are announced to BeforeSendSignal, whose handlers may cancel them.
+        /// signals are announced to BeforeSendSignal, whose handlers may cancel them. Validate and
+        /// Invalidate show and hide the entity (valid and visible), as its state controller reads them.
         /// </summary>
         protected virtual void OnBeforeSendSignal(EddEntityStateMachineBeforeSendSignalEventArgs e)
         {
@@ -427,9 +428,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
                 case EddEntitySignal.Enable:     _ParallelStates.SetState(EddEntityParallelState.Enabled, true);   e.Cancel = true; break;
                 case EddEntitySignal.Disable:    _ParallelStates.SetState(EddEntityParallelState.Enabled, false);  e.Cancel = true; break;
                 case EddEntitySignal.Valid:
-                case EddEntitySignal.Validate:   _ParallelStates.SetState(EddEntityParallelState.Valid, true);     e.Cancel = true; break;
+                case EddEntitySignal.Validate:   _ParallelStates.SetState(EddEntityParallelState.Valid | EddEntityParallelState.Visible, true);  e.Cancel = true; break;
                 case EddEntitySignal.Invalid:
-                case EddEntitySignal.Invalidate: _ParallelStates.SetState(EddEntityParallelState.Valid, false);    e.Cancel = true; break;
+                case EddEntitySignal.Invalidate: _ParallelStates.SetState(EddEntityParallelState.Valid | EddEntityParallelState.Visible, false); e.Cancel = true; break;
                 case EddEntitySignal.OnShowImage:
                 case EddEntitySignal.Show:       _ParallelStates.SetState(EddEntityParallelState.Visible, true);   e.Cancel = true; break;
                 case EddEntitySignal.OnHideImage:

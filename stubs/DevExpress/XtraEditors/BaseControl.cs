@@ -135,6 +135,20 @@ namespace DevExpress.XtraEditors
 			base.OnPaint(e);
 		}
 
+		/// <summary>Mono leaves the window of a hidden control, made before its parent's window, outside that window; shown, it is made again within it.</summary>
+		protected override void SetVisibleCore(bool value)
+		{
+			base.SetVisibleCore(value);
+			if (value && handleWithoutParent && Parent != null && Parent.IsHandleCreated) { RecreateHandle(); }
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			handleWithoutParent = Parent == null || !Parent.IsHandleCreated;
+			base.OnHandleCreated(e);
+		}
+		private bool handleWithoutParent;
+
 		protected override void OnSizeChanged(EventArgs e)
 		{
 			base.OnSizeChanged(e);
