@@ -222,4 +222,22 @@ public class LinearizationBusinessObjectTests
 		// The device's mode "Semiautomatic" is set to the configured "Manual" first; the table is activated last.
 		Assert.Equal(new[] { "Parameters.TableMode=0", "Parameters.Lin.Unit1=2", "Parameters.Lin.X0=0", "Parameters.Lin.Y0=5", "Parameters.Lin.X1=12.5", "Parameters.Lin.Y1=110", "Parameters.Lin.X2=20", "Parameters.Lin.Y2=207", "Parameters.TableActivation=1" }, device.Writes);
 	}
+
+	[Fact]
+	public void WriteTableLeavesAPointThatHoldsNoNumberAndWritesTheOthers()
+	{
+		LinDeviceModel device = Device();
+		LinGui gui = new LinGui();
+		IFunctionExecutionServer functions;
+		Start(device, gui, out functions);
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunction), new RequestParameters("OnlinePort", -1));
+		gui.Finished = null;
+
+		string telegram = "<Telegram><ParameterList>" + Point("DDLin_OutputUnit", "2") + Point("0X", "0") + Point("0Y", "5") + Point("1X", "12.5") + Point("1Y", "abc") + Point("2X", "20") + Point("2Y", "207") + "</ParameterList></Telegram>";
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMWriteTableFunction), new StringParameters("OnlinePort", telegram));
+
+		// The cell without a number is not written (the device keeps 105); the write goes on with the next point.
+		Assert.Equal(new[] { "Parameters.TableMode=0", "Parameters.Lin.Unit1=2", "Parameters.Lin.X0=0", "Parameters.Lin.Y0=5", "Parameters.Lin.X1=12.5", "Parameters.Lin.X2=20", "Parameters.Lin.Y2=207" }, device.Writes.GetRange(0, 7));
+		Assert.Equal("105", device.Values["Parameters.Lin.Y1"].ToString());
+	}
 }

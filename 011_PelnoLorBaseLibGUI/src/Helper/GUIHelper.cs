@@ -43,17 +43,19 @@ namespace PelnoLor.BaseLib.GUI.Helper
     /// <summary>
     /// Converts a floating point CoDIA value (FloatValue, DoubleValue) or a number written as text
     /// (StringValue, invariant culture, as the table telegrams carry it) to a double; false for any
-    /// other value.
+    /// other value or text, with Single.MinValue in the result, the mark of a value not converted
+    /// that the table's writer (029's business object) tests.
     /// </summary>
     public static bool ConvertFloating(object value, out double result)
     {
-      result = 0;
+      result = Single.MinValue;
+      double parsed;
       if (value is FloatValue)
         result = ((FloatValue)value).Value;
       else if (value is DoubleValue)
         result = ((DoubleValue)value).Value;
-      else if (value is StringValue)
-        return double.TryParse(((StringValue)value).Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out result);
+      else if (value is StringValue && double.TryParse(((StringValue)value).Value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out parsed))
+        result = parsed;
       else
         return false;
       return true;
