@@ -233,11 +233,13 @@ public class LinearizationBusinessObjectTests
 		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunction), new RequestParameters("OnlinePort", -1));
 		gui.Finished = null;
 
-		string telegram = "<Telegram><ParameterList>" + Point("DDLin_OutputUnit", "2") + Point("0X", "0") + Point("0Y", "5") + Point("1X", "12.5") + Point("1Y", "abc") + Point("2X", "20") + Point("2Y", "207") + "</ParameterList></Telegram>";
+		string telegram = "<Telegram><ParameterList>" + Point("DDLin_OutputUnit", "2") + Point("0X", "abc") + Point("0Y", "5") + Point("1X", "12.5") + Point("1Y", "abc") + Point("2X", "20") + Point("2Y", "207") + "</ParameterList></Telegram>";
 		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMWriteTableFunction), new StringParameters("OnlinePort", telegram));
 
-		// The cell without a number is not written (the device keeps 105); the write goes on with the next point.
-		Assert.Equal(new[] { "Parameters.TableMode=0", "Parameters.Lin.Unit1=2", "Parameters.Lin.X0=0", "Parameters.Lin.Y0=5", "Parameters.Lin.X1=12.5", "Parameters.Lin.X2=20", "Parameters.Lin.Y2=207" }, device.Writes.GetRange(0, 7));
+		// A cell without a number is not written (the device keeps Y1 = 105), the write goes on with the next point
+		// (also from the first) and finishes with the activation.
+		Assert.True(gui.Finished.IsSuccess());
+		Assert.Equal(new[] { "Parameters.TableMode=0", "Parameters.Lin.Unit1=2", "Parameters.Lin.Y0=5", "Parameters.Lin.X1=12.5", "Parameters.Lin.X2=20", "Parameters.Lin.Y2=207", "Parameters.TableActivation=1" }, device.Writes);
 		Assert.Equal("105", device.Values["Parameters.Lin.Y1"].ToString());
 	}
 }

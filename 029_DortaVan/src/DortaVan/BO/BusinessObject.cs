@@ -1244,6 +1244,7 @@ namespace DortaVan.BO
                     int clientRef = subcriptionPaths[index].ClientReference + WriteOffset;
                     _DataAccessPortInterface.Sequence_WriteDataToDM(null, clientRef, dataObjectRef, fValue, OnWriteTableData);
                 }
+                else if (_TableWriteRequestQueue.Count > 0) _TableWriteRequestQueue.Dequeue();
             }
             catch (System.Exception exception)
             {
@@ -2229,8 +2230,8 @@ namespace DortaVan.BO
                     return;
                 }
 
-                // One queue entry is removed per confirmed write. The queue only serves as a
-                // counter.
+                // One queue entry is removed per confirmed write (a value not converted removes
+                // its own in WriteSingleValue). The queue only serves as a counter.
                 if (_TableWriteRequestQueue.Count > 0) _TableWriteRequestQueue.Dequeue();
                 UpdateProgressRequest(ReadWriteProcName, _TableWriteRequestQueue.Count, _MaxWritingRequestCounter);
 
@@ -3031,8 +3032,9 @@ namespace DortaVan.BO
                                 }
                             }
 
-                        if (startWritingIndex != -1)
-                            WriteSingleValue(GetSortedPathsToSubcribe(false), 0);
+                        // The first point that can be converted starts the write, as OnWriteTableData goes on.
+                        DataReference[] points = GetSortedPathsToSubcribe(false);
+                        for (int j = 0; startWritingIndex != -1 && j < points.Length && !WriteSingleValue(points, j); j++) { }
                     }
                 }
                 else
