@@ -49,6 +49,13 @@ namespace Frame
 			return entry.Type.AssemblyQualifiedName + Environment.NewLine + string.Join(Environment.NewLine, lines);
 		}
 
+		/// <summary>The DTM windows opened here go with the frame's window (and their functions' windows with them).</summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing) foreach (Form window in OwnedForms) window.Dispose();
+			base.Dispose(disposing);
+		}
+
 		/// <summary>Opens the first module whose part or type name contains the text (a device DTM online when asked, and its function when one is named).</summary>
 		public void Open(string name, bool online, string function = null)
 		{
