@@ -158,11 +158,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
             AddTransitions(this.stateBeginningEdit, Signals.BeginEditSucceeded, null, this.stateEditing, this.actionStoreOriginalValue);
             AddTransitions(this.stateBeginningEdit, Signals.BeginEditFailed, null, this.stateEntered, this.actionExitEditableState);
             AddTransitions(this.stateEditing, Signals.AcceptEdit, null, this.stateWriting, this.actionExecWriteCommand);
-            AddTransitions(this.stateEditing, Signals.CancelEdit, null, this.stateRestoreValuePending, this.actionRestoreOriginalValue);
+            // A cancel (CancelEdit, or ReadCancel of a session left) restores the original value and ends the edit at once, as the variable
+            // forwards no value change outside a write; RestoreValuePending waits for that end of the edit.
+            AddTransitions(this.stateEditing, Signals.CancelEdit, null, this.stateRestoreValuePending, this.actionRestoreOriginalValue, this.actionEndEdit);
             AddTransitions(this.stateEditing, Signals.StopEdit, null, this.stateEndingEdit, this.actionEndEdit);
             AddTransitions(this.stateEditing, Signals.ValueChanged, null, null, this.actionUpdateValue);
-            AddTransitions(this.stateRestoreValuePending, Signals.ValueChanged, null, this.stateEndingEdit, this.actionUpdateValue, this.actionEndEdit);
-            AddTransitions(this.stateRestoreValuePending, Signals.StopEdit, null, this.stateEndingEdit, this.actionEndEdit);
+            AddTransitions(this.stateRestoreValuePending, Signals.EndEditDone, null, this.stateEntered, this.actionExitEditableState);
             AddTransitions(this.stateWriting, Signals.WriteSucceeded, null, this.stateEndingEdit, this.actionEndEdit);
             AddTransitions(this.stateWriting, Signals.WriteFailed, null, this.stateEditing);
             AddTransitions(this.stateWriting, Signals.ValueChanged, null, null, this.actionUpdateValue);
@@ -483,7 +484,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
             public static readonly EddEntitySignal[] BeginEditSucceeded = { EddEntitySignal.BeginEditSuccess, EddEntitySignal.BeginEditSucceedSignal };
             public static readonly EddEntitySignal[] BeginEditFailed = { EddEntitySignal.BeginEditFailed };
             public static readonly EddEntitySignal[] AcceptEdit = { EddEntitySignal.AcceptEdit, EddEntitySignal.EndEditSignal };
-            public static readonly EddEntitySignal[] CancelEdit = { EddEntitySignal.CancelEdit, EddEntitySignal.CancelEditSignal };
+            public static readonly EddEntitySignal[] CancelEdit = { EddEntitySignal.CancelEdit, EddEntitySignal.CancelEditSignal, EddEntitySignal.ReadCancel };
             public static readonly EddEntitySignal[] StopEdit = { EddEntitySignal.EditCommandLeave };
             public static readonly EddEntitySignal[] ValueChanged = { EddEntitySignal.OriginalValueChanged, EddEntitySignal.VariableValueChanged };
             public static readonly EddEntitySignal[] WriteSucceeded = { EddEntitySignal.WriteSuccess, EddEntitySignal.WriteSucceeded, EddEntitySignal.EndEditSucceedSignal };
