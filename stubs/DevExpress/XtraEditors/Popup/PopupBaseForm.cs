@@ -62,8 +62,11 @@ namespace DevExpress.XtraEditors.Popup
 			Bounds = new Rectangle(location, size);
 			Form owner = ownerEdit.FindForm();
 			if (owner != null && Owner != owner) { Owner = owner; }
+			bool keepFocus = ShowWithoutActivation && ownerEdit.ContainsFocus;
 			Show();
 			BringToFront();
+			// Mono focuses a form it shows, activated or not: a drop-down shown without activation leaves its editor the focus.
+			if (keepFocus && !ownerEdit.ContainsFocus) { ownerEdit.Focus(); }
 		}
 
 		public virtual void HidePopupForm()
