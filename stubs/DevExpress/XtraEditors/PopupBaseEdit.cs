@@ -121,6 +121,8 @@ namespace DevExpress.XtraEditors
 			else if (IsPopupOpen) { popupForm.ProcessPopupKey(e); }
 		}
 
+		protected internal override bool IsEditorKey(Keys keyData) { return keyData == (Keys.Down | Keys.Alt) || base.IsEditorKey(keyData); }
+
 		protected override bool IsInputKey(Keys keyData)
 		{
 			if (IsPopupOpen && ((keyData & Keys.KeyCode) == Keys.Escape || (keyData & Keys.KeyCode) == Keys.Enter)) { return true; }

@@ -11,5 +11,8 @@ namespace DevExpress.XtraEditors
 
 		/// <summary>The editor this box belongs to (null when made alone).</summary>
 		public TextEdit OwnerEdit { get { return ownerEdit; } }
+
+		/// <summary>A key its editor takes (a drop-down's Alt+Down) reaches the editor's KeyDown, not the containers' dialog keys.</summary>
+		protected override bool IsInputKey(Keys keyData) { return (ownerEdit != null && ownerEdit.IsEditorKey(keyData)) || base.IsInputKey(keyData); }
 	}
 }

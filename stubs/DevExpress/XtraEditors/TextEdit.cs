@@ -71,6 +71,9 @@ namespace DevExpress.XtraEditors
 
 		public new bool Focused { get { return base.Focused || maskBox.Focused; } }
 
+		/// <summary>A key the editor handles in its KeyDown although a text box takes it as a dialog key.</summary>
+		protected internal virtual bool IsEditorKey(Keys keyData) { return false; }
+
 		/// <summary>Whether the text box is shown and editable (popup editors may hide it).</summary>
 		protected virtual bool TextBoxVisible { get { return true; } }
 		protected virtual bool TextBoxReadOnly { get { return Properties.ReadOnly; } }
