@@ -30,6 +30,10 @@ public class EddVariableValueConverterTests
 		Assert.Equal(-0.25, real.Convert.ToNativeValue("-0.25", null).NativeValue);
 		Assert.Equal("1.50", real.Convert.ToString("%.2f"));
 		Assert.True(double.IsPositiveInfinity((double)real.Convert.ToNativeValue(EddVariableValueConverter.PositiveInfinitySymbol, null).NativeValue));
+
+		// The CoDIA layer's codes of a float and a double show in the display format too.
+		Assert.Equal("1.50", Value(EddVariableTypeCode.Float, 1.5f).Convert.ToString("%.2f"));
+		Assert.Equal("0.250", Value(EddVariableTypeCode.Double, 0.25).Convert.ToString("%.3f"));
 	}
 
 	[Fact]

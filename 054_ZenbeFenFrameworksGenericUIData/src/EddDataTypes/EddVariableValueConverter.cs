@@ -1016,6 +1016,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 						case EddVariableTypeCode.EddValueFloatingPoint:
 						case EddVariableTypeCode.EddValueFloatingPointExtended:
 						case EddVariableTypeCode.EddValueKFloat64:
+						case EddVariableTypeCode.Double:
 						{
 							double value;
 							// A GuiKFloat64 brings its own precision, which replaces the caller's
@@ -1057,6 +1058,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 						}
 						case EddVariableTypeCode.EddValueFloatPointShort:
 						case EddVariableTypeCode.EddValueKFloat32:
+						case EddVariableTypeCode.Float:
 						{
 							float value;
 							if(nativeValue is GuiKFloat32)
@@ -1213,6 +1215,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 						case EddVariableTypeCode.EddValueIndex:
 						case EddVariableTypeCode.EddValueIPv4Address:
 						case EddVariableTypeCode.EddValueAscii:
+						case EddVariableTypeCode.Ascii:
 						{
 							// These types aren't handled by this method...
 							break;
