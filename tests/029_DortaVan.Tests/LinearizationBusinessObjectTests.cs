@@ -242,4 +242,19 @@ public class LinearizationBusinessObjectTests
 		Assert.Equal(new[] { "Parameters.TableMode=0", "Parameters.Lin.Unit1=2", "Parameters.Lin.Y0=5", "Parameters.Lin.X1=12.5", "Parameters.Lin.X2=20", "Parameters.Lin.Y2=207", "Parameters.TableActivation=1" }, device.Writes);
 		Assert.Equal("105", device.Values["Parameters.Lin.Y1"].ToString());
 	}
+
+	[Fact]
+	public void WriteTableInWhichNoPointHoldsANumberGoesOnToTheActivation()
+	{
+		LinDeviceModel device = Device();
+		IFunctionExecutionServer functions;
+		Start(device, new LinGui(), out functions);
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMReadTableFunction), new RequestParameters("OnlinePort", -1));
+
+		string telegram = "<Telegram><ParameterList>" + Point("DDLin_OutputUnit", "2") + Point("0X", "abc") + Point("0Y", "abc") + Point("1X", "abc") + Point("1Y", "abc") + Point("2X", "abc") + Point("2Y", "abc") + "</ParameterList></Telegram>";
+		Invoke(functions, device, new FunctionIdentifier(DortaVan.Common.Constants.FMWriteTableFunction), new StringParameters("OnlinePort", telegram));
+
+		// No point is written; the write still ends with the activation, as after its last point.
+		Assert.Equal(new[] { "Parameters.TableMode=0", "Parameters.Lin.Unit1=2", "Parameters.TableActivation=1" }, device.Writes);
+	}
 }

@@ -3032,9 +3032,12 @@ namespace DortaVan.BO
                                 }
                             }
 
-                        // The first point that can be converted starts the write, as OnWriteTableData goes on.
+                        // The first point that can be converted starts the write, as OnWriteTableData goes on;
+                        // when none can, the write goes on as after the last confirmed one (to the activation).
                         DataReference[] points = GetSortedPathsToSubcribe(false);
-                        for (int j = 0; startWritingIndex != -1 && j < points.Length && !WriteSingleValue(points, j); j++) { }
+                        int j = 0;
+                        for (; startWritingIndex != -1 && j < points.Length && !WriteSingleValue(points, j); j++) { }
+                        if (startWritingIndex != -1 && j == points.Length) OnWriteTableData(clientRef, result, sequenceParameters);
                     }
                 }
                 else
