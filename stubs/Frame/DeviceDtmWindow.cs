@@ -97,6 +97,13 @@ namespace Frame
 			return services;
 		}
 
+		/// <summary>Closing the DTM's window closes the windows of its functions as closing each of them does.</summary>
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			foreach (Form function in OwnedForms) function.Close();
+			base.OnFormClosing(e);
+		}
+
 		/// <summary>The windows of the DTM's functions go with the DTM's window.</summary>
 		protected override void Dispose(bool disposing)
 		{

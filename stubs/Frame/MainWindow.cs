@@ -49,16 +49,11 @@ namespace Frame
 			return entry.Type.AssemblyQualifiedName + Environment.NewLine + string.Join(Environment.NewLine, lines);
 		}
 
-		/// <summary>Closing the frame's window closes the DTM windows opened here (a device DTM's function windows before it) as closing each of them does.</summary>
+		/// <summary>Closing the frame's window closes the DTM windows opened here as closing each of them does.</summary>
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
-			Close(OwnedForms);
+			foreach (Form window in OwnedForms) window.Close();
 			base.OnFormClosing(e);
-		}
-
-		private static void Close(Form[] windows)
-		{
-			foreach (Form window in windows) { Close(window.OwnedForms); window.Close(); }
 		}
 
 		/// <summary>The DTM windows opened here go with the frame's window (and their functions' windows with them).</summary>
