@@ -49,6 +49,13 @@ namespace Frame
 			return entry.Type.AssemblyQualifiedName + Environment.NewLine + string.Join(Environment.NewLine, lines);
 		}
 
+		/// <summary>Closing the frame's window closes the DTM windows opened here as closing each of them does.</summary>
+		protected override void OnFormClosing(FormClosingEventArgs e)
+		{
+			foreach (Form window in OwnedForms) window.Close();
+			base.OnFormClosing(e);
+		}
+
 		/// <summary>The DTM windows opened here go with the frame's window (and their functions' windows with them).</summary>
 		protected override void Dispose(bool disposing)
 		{
