@@ -38,6 +38,7 @@ namespace DevExpress.XtraEditors.Popup
 			{
 				CreateParams cp = base.CreateParams;
 				cp.ExStyle |= 0x08000000 | 0x00000080; // WS_EX_NOACTIVATE | WS_EX_TOOLWINDOW
+				cp.Style |= unchecked((int)0x80000000); // WS_POPUP, no WS_CAPTION: Mono maps it override-redirect, so a window manager gives it no focus
 				return cp;
 			}
 		}
