@@ -59,7 +59,7 @@ public partial class DeviceDtmWindowTests
 
 			Assert.NotEqual(before, window.Device.Fetch(data));
 			Assert.Equal(data.Encode(), window.Device.Fetch(data));
-			Assert.Equal("4.5", pressure.Text);
+			Assert.Equal("4.50000", pressure.Text);
 		}
 		System.IO.File.Delete(file);
 	}

@@ -31,4 +31,24 @@ public partial class DeviceDtmWindowTests
 		}
 		System.IO.File.Delete(file);
 	}
+
+	[Fact]
+	public void Online007ShowsTheIdentNumberInItsHexFormat()
+	{
+		using (DeviceDtmWindow window = new DeviceDtmWindow(typeof(ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B.Dataset)))
+		{
+			window.Show();
+			window.GoOnline();
+			DtmNavigationTree tree = All(window).OfType<DtmNavigationTree>().Single();
+			WaitFor(() => tree.Nodes.Count > 0 && Expand(tree, tree.Nodes[0]).Contains("Expert"));
+			tree.FocusedNode = Node(tree, Node(tree, Node(tree, tree.Nodes[0], "Expert"), "Communication"), "PROFINET information");
+			WaitFor(() => All(window).Any(c => c.Text == "Device ID:"));
+
+			// The model's display format "#x" of the ident number (33850).
+			Control label = All(window).Single(c => c.Text == "Device ID:");
+			EddTextBox id = label.Parent.Controls.OfType<EddTextBox>().OrderBy(e => System.Math.Abs(e.Top - label.Top)).First();
+			WaitFor(() => id.Text == "0x843a");
+			Assert.Equal("0x843a", id.Text);
+		}
+	}
 }

@@ -307,13 +307,13 @@ public partial class DeviceDtmWindowTests
 			tree.FocusedNode = Node(tree, measured, "Process variables");
 			WaitFor(() => All(window).Any(c => c.Text == "Volume flow:"));
 			Control flow = All(window).Single(c => c.Text == "Volume flow:");
-			Assert.Equal("12.5", flow.Parent.Controls.OfType<EddTextBox>().OrderBy(e => Math.Abs(e.Top - flow.Top)).First().Text);
+			Assert.Equal("12.5000", flow.Parent.Controls.OfType<EddTextBox>().OrderBy(e => Math.Abs(e.Top - flow.Top)).First().Text);
 
 			tree.FocusedNode = Node(tree, Node(tree, Node(tree, tree.Nodes[0], "Expert"), "Application"), "Totalizer 1");
 			WaitFor(() => All(window).Any(c => c.Text == "Preset value 1:"));
 			Control label = All(window).Single(c => c.Text == "Preset value 1:");
 			EddTextBox preset = label.Parent.Controls.OfType<EddTextBox>().OrderBy(e => Math.Abs(e.Top - label.Top)).First();
-			Assert.Equal("10.5", preset.Text);
+			Assert.Equal("10.50000", preset.Text);
 			Type(preset, "2.75");
 
 			ValueDataObjectBase data = (ValueDataObjectBase)window.Module.OnlineData.Find("$.Parameters.TIC_PresetQuantity_1");

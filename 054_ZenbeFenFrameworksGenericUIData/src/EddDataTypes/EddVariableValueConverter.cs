@@ -1094,6 +1094,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 						}
 						case EddVariableTypeCode.EddValueInt:
 						case EddVariableTypeCode.EddValueInteger:
+						case EddVariableTypeCode.UInt8: case EddVariableTypeCode.UInt16: case EddVariableTypeCode.UInt32:
 						{
 							if(Value.VariableType.ScalingFactorEnabled)
 							{

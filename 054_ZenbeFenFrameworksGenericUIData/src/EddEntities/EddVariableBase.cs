@@ -610,8 +610,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 				}
 				case EddVariableTypeCode.FloatgValue:
 				case EddVariableTypeCode.DoubleValue:
-				case EddVariableTypeCode.Float:
-				case EddVariableTypeCode.Double:
 													 {
 					this.DisplayFormatObserver = null;
 					this.EditFormatObserver = null;
@@ -619,8 +617,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 					InitializeObservableProperty((IObservableProperty)RangesProperty);
 					break;
 				}
-				// Integer and enumerated values are the only types that observe display and edit
-				// formats. Enumeration items are still not observed for them, and ranges are.
+				// Integer and enumerated values (and the CoDIA layer's floats, shown through their
+				// display format) are the only types that observe display and edit formats.
+				// Enumeration items are still not observed for them, and ranges are.
 				case EddVariableTypeCode.IntegerValue:
 				case EddVariableTypeCode.Unsigned8Value:
 				case EddVariableTypeCode.Unsigned16Value:
@@ -636,6 +635,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities {
 				case EddVariableTypeCode.UInt16:
 				case EddVariableTypeCode.UInt32:
 				case EddVariableTypeCode.UInt64:
+				case EddVariableTypeCode.Float:
+				case EddVariableTypeCode.Double:
 														 {
 					this.EnumItemsObserver = null;
 					InitializeObservableProperty((IObservableProperty)DisplayFormatProperty);

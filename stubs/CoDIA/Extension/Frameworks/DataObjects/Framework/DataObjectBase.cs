@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 
 namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 {
@@ -54,6 +55,10 @@ namespace CoDIA.Extension.Frameworks.DataObjects.Framework
 		public string Help { get; set; }
 		public string HelpLink { get; set; }
 		public string Unit { get { return _unit; } set { if (_unit != value) { _unit = value; OnAttributeChanged("Unit"); } } }
+		/// <summary>The EDD display and edit formats (e.g. "6.4f", "#x"; empty when none); a variable whose edit and display formats are one has them in its ConstantEDDEditDisplayFormatAttribute.</summary>
+		public string DisplayFormat { get { ConstantEDDDisplayFormatAttribute format = GetDecorator<ConstantEDDDisplayFormatAttribute>(); return format != null ? format.Format : EditDisplayFormat; } }
+		public string EditFormat { get { ConstantEDDEditFormatAttribute format = GetDecorator<ConstantEDDEditFormatAttribute>(); return format != null ? format.Format : EditDisplayFormat; } }
+		private string EditDisplayFormat { get { ConstantEDDEditDisplayFormatAttribute format = GetDecorator<ConstantEDDEditDisplayFormatAttribute>(); return format != null ? format.Format : string.Empty; } }
 		public bool IsVisible { get { return _isVisible; } set { if (_isVisible != value) { _isVisible = value; OnAttributeChanged("Validity"); } } }
 		public bool IsValid { get { return _isValid; } set { if (_isValid != value) { _isValid = value; OnAttributeChanged("Validity"); } } }
 		public bool IsPrintable { get { return _isPrintable; } set { if (_isPrintable != value) { _isPrintable = value; OnAttributeChanged("Printability"); } } }

@@ -8,7 +8,6 @@ using CoDIA.Extension.EDDDataTypes.List;
 using CoDIA.Extension.EDDDataTypes.ListItem;
 using CoDIA.Extension.EDDDataTypes.VariableType;
 using CoDIA.Extension.Frameworks.DataObjects.Framework;
-using CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
 using CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
@@ -57,11 +56,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				case "Range":
 					if (!variable.HasRange) return new NumericRangeCollectionValue();
 					return new NumericRangeCollectionValue(new NumericRange(ToValue(variable.ObjectMin) as NumericType, ToValue(variable.ObjectMax) as NumericType));
-				case "DisplayFormat":
-					// (A variable whose edit and display formats are one has them in its ConstantEDDEditDisplayFormatAttribute.)
-					ConstantEDDDisplayFormatAttribute format = dataObject.GetDecorator<ConstantEDDDisplayFormatAttribute>();
-					ConstantEDDEditDisplayFormatAttribute edit = dataObject.GetDecorator<ConstantEDDEditDisplayFormatAttribute>();
-					return new StringValue(format != null ? format.Format : edit != null ? edit.Format : string.Empty);
+				case "DisplayFormat": return new StringValue(dataObject.DisplayFormat);
 				default: throw new ArgumentException("Unknown attribute " + reference.Attribute + " of " + reference);
 			}
 		}

@@ -30,8 +30,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.CoDIA.CodiaLayer
         private sealed class HelpLinkObserver : CodiaObserver<string>, IEddHelpLinkObserver { public HelpLinkObserver(DataObjectBase o) : base(o, d => d.HelpLink ?? String.Empty) { } }
         private sealed class UnitObserver : CodiaObserver<string>, IEddUnitObserver { public UnitObserver(DataObjectBase o) : base(o, d => d.Unit ?? String.Empty) { } }
         private sealed class RoleObserver : CodiaObserver<string>, IEddRoleObserver { public RoleObserver(DataObjectBase o) : base(o, d => String.Empty) { } }
-        private sealed class DisplayFormatObserver : CodiaObserver<string>, IEddDisplayFormatObserver { public DisplayFormatObserver(DataObjectBase o) : base(o, d => String.Empty) { } }
-        private sealed class EditFormatObserver : CodiaObserver<string>, IEddEditFormatObserver { public EditFormatObserver(DataObjectBase o) : base(o, d => String.Empty) { } }
+        private sealed class DisplayFormatObserver : CodiaObserver<string>, IEddDisplayFormatObserver { public DisplayFormatObserver(DataObjectBase o) : base(o, d => d.DisplayFormat) { } }
+        private sealed class EditFormatObserver : CodiaObserver<string>, IEddEditFormatObserver { public EditFormatObserver(DataObjectBase o) : base(o, d => d.EditFormat) { } }
         private sealed class StatusHelpObserver : CodiaObserver<string>, IEddStatusHelpObserver { public StatusHelpObserver(DataObjectBase o) : base(o, d => String.Empty) { } }
         private sealed class ValidationRegExObserver : CodiaObserver<string>, IEddValidationRegExObserver { public ValidationRegExObserver(DataObjectBase o) : base(o, d => (d as ValueDataObjectBase)?.ValidationRegex ?? String.Empty) { } }
         private sealed class StyleObserver : CodiaObserver<string>, IEddStyleObserver { public StyleObserver(CodiaObserverManager m, DataObjectBase o) : base(o, d => m._DtmBridge.GetConfiguredStyle(d) ?? (d is EDDMenuDataObject ? m.GetMenuStyle(d) : String.Empty)) { } }
