@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 new BitEnumListItem(1,0x200,new LocalizedString("DeviceModelResources","alarmSummaryHIHIAlarm","fa7b067b-c2b2-11e2-a8fd-000c29ddfaa4","HI HI Alarm","HI HI Alarm",new object[0])),
                 new BitEnumListItem(2,0x400,new LocalizedString("DeviceModelResources","alarmSummaryHIAlarm","fa7b067c-c2b2-11e2-91de-000c29ddfaa4","HI Alarm","HI Alarm",new object[0])),
                 new BitEnumListItem(3,0x800,new LocalizedString("DeviceModelResources","alarmSummaryLOLOAlarm","fa7b067d-c2b2-11e2-860a-000c29ddfaa4","LO LO Alarm","LO LO Alarm",new object[0])),
-                new BitEnumListItem(4,0x1064,new LocalizedString("DeviceModelResources","alarmSummaryLOAlarm","fa7b067e-c2b2-11e2-82ab-000c29ddfaa4","LO Alarm","LO Alarm",new object[0])),
+                new BitEnumListItem(4,0x1000,new LocalizedString("DeviceModelResources","alarmSummaryLOAlarm","fa7b067e-c2b2-11e2-82ab-000c29ddfaa4","LO Alarm","LO Alarm",new object[0])),
                 new BitEnumListItem(5,0x8000,new LocalizedString("DeviceModelResources","alarmSummaryUpdateEvent","fa7b067f-c2b2-11e2-9dde-000c29ddfaa4","Update Event","Update Event",new object[0]))});
             return list;
 
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         /// <summary>
         /// 'LO Alarm' 
         /// </summary> 
-        alarmSummaryLOAlarm   = 4196,
+        alarmSummaryLOAlarm   = 4096,
 
         /// <summary>
         /// 'Update Event' 

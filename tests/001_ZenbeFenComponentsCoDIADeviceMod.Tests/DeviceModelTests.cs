@@ -58,6 +58,19 @@ namespace DeviceModel001.Tests
 		}
 
 		[Fact]
+		public void TheAlarmSummaryNamesTheLoAlarmBitTheDeviceReports()
+		{
+			const string Unacknowledged = "$.Parameters.di02.di02_alarm_sum_unacknowledged";
+			SimulatedDevice device;
+			DeviceApplicationModule dtm = CreateOnline(out device, Unacknowledged + "=4096\n");
+
+			long value = System.Convert.ToInt64(dtm.OnlineDataAccess.ReadValue(Unacknowledged));
+			EDDBitEnumerated16DataObject summary = (EDDBitEnumerated16DataObject)dtm.OnlineData.Find(Unacknowledged);
+
+			Assert.Equal(new[] { "LO Alarm" }, summary.ItemList.Items.Where(i => (value & i.Value) == i.Value).Select(i => i.Description.Text));
+		}
+
+		[Fact]
 		public void WritingReachesTheDevicesSlotAndIndex()
 		{
 			SimulatedDevice device;
