@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             alarmSummaryHIHIAlarm = 0x200 /* 512 */,
             alarmSummaryHIAlarm = 0x400 /* 1024 */,
             alarmSummaryLOLOAlarm = 0x800 /* 2048 */,
-            alarmSummaryLOAlarm = 0x1064 /* 4196 */,
+            alarmSummaryLOAlarm = 0x1000 /* 4096 */,
             alarmSummaryUpdateEvent = 0x8000 /* 32768 */,
         }
 
@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new BitEnumListItem(1, 512, new LocalizedString("DeviceModelResources", "alarmSummaryHIHIAlarm", "fa7b068f-c2b2-11e2-9656-000c29ddfaa4", "HI HI Alarm", "HI HI Alarm")),
 				new BitEnumListItem(2, 1024, new LocalizedString("DeviceModelResources", "alarmSummaryHIAlarm", "fa7b0690-c2b2-11e2-bc28-000c29ddfaa4", "HI Alarm", "HI Alarm")),
 				new BitEnumListItem(3, 2048, new LocalizedString("DeviceModelResources", "alarmSummaryLOLOAlarm", "fa7b0691-c2b2-11e2-86ac-000c29ddfaa4", "LO LO Alarm", "LO LO Alarm")),
-				new BitEnumListItem(4, 4196, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", "fa7b0692-c2b2-11e2-9fc6-000c29ddfaa4", "LO Alarm", "LO Alarm")),
+				new BitEnumListItem(4, 4096, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", "fa7b0692-c2b2-11e2-9fc6-000c29ddfaa4", "LO Alarm", "LO Alarm")),
 				new BitEnumListItem(5, 32768, new LocalizedString("DeviceModelResources", "alarmSummaryUpdateEvent", "fa7b0693-c2b2-11e2-b5fe-000c29ddfaa4", "Update Event", "Update Event"))});
 			return bitEnumItemsList;
         }
