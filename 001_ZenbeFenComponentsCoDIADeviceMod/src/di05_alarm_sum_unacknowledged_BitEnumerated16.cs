@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/// <summary>
 			/// LO Alarm
 			/// </summary>
-			alarmSummaryLOAlarm = 4196,
+			alarmSummaryLOAlarm = 4096,
 			/// <summary>
 			/// Update Event
 			/// </summary>
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			// Add element - LO LO Alarm
 			listItems[((int)(3))] = new BitEnumListItem(3, 0x800, new LocalizedString("DeviceModelResources","alarmSummaryLOLOAlarm","fa7b069b-c2b2-11e2-9683-000c29ddfaa4","LO LO Alarm","LO LO Alarm"));
 			// Add element - LO Alarm
-			listItems[((int)(4))] = new BitEnumListItem(4, 0x1064, new LocalizedString("DeviceModelResources","alarmSummaryLOAlarm","fa7b069c-c2b2-11e2-ad58-000c29ddfaa4","LO Alarm","LO Alarm"));
+			listItems[((int)(4))] = new BitEnumListItem(4, 0x1000, new LocalizedString("DeviceModelResources","alarmSummaryLOAlarm","fa7b069c-c2b2-11e2-ad58-000c29ddfaa4","LO Alarm","LO Alarm"));
 			// Add element - Update Event
 			listItems[((int)(5))] = new BitEnumListItem(5, 0x8000, new LocalizedString("DeviceModelResources","alarmSummaryUpdateEvent","fa7b069d-c2b2-11e2-981b-000c29ddfaa4","Update Event","Update Event"));
 			// A new array and list are built on every call, so callers never share one instance.
