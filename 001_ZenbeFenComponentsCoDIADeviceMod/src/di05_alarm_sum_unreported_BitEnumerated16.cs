@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// <summary>
             /// LO Alarm
             /// </summary>
-            alarmSummaryLOAlarm = 0x1064, 
+            alarmSummaryLOAlarm = 0x1000, 
             
             /// <summary>
             /// Update Event
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new BitEnumListItem(0x01, 0x200, new LocalizedString("DeviceModelResources", "alarmSummaryHIHIAlarm", "fa7b0699-c2b2-11e2-b0b9-000c29ddfaa4", "HI HI Alarm", "HI HI Alarm")),
                     new BitEnumListItem(0x02, 0x400, new LocalizedString("DeviceModelResources", "alarmSummaryHIAlarm", "fa7b069a-c2b2-11e2-97f2-000c29ddfaa4", "HI Alarm", "HI Alarm")),
                     new BitEnumListItem(0x03, 0x0800, new LocalizedString("DeviceModelResources", "alarmSummaryLOLOAlarm", "fa7b069b-c2b2-11e2-9683-000c29ddfaa4", "LO LO Alarm", "LO LO Alarm")),
-                    new BitEnumListItem(0x04, 0x1064, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", "fa7b069c-c2b2-11e2-ad58-000c29ddfaa4", "LO Alarm", "LO Alarm")),
+                    new BitEnumListItem(0x04, 0x1000, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", "fa7b069c-c2b2-11e2-ad58-000c29ddfaa4", "LO Alarm", "LO Alarm")),
                     new BitEnumListItem(0x05, 0x8000, new LocalizedString("DeviceModelResources", "alarmSummaryUpdateEvent", "fa7b069d-c2b2-11e2-981b-000c29ddfaa4", "Update Event", "Update Event"))
                     });
             // Holds all six entries in declaration order.
