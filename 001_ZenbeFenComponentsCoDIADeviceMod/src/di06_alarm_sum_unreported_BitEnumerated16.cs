@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			alarmSummaryHIHIAlarm = 0x200u,
 			alarmSummaryHIAlarm = 0x400u,
 			alarmSummaryLOLOAlarm = 0x800u,
-			alarmSummaryLOAlarm = 0x1064u,
+			alarmSummaryLOAlarm = 0x1000u,
 			alarmSummaryUpdateEvent = 0x8000u
 		}
 		public BitEnumItemsList GetList()
@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new BitEnumListItem(1, 512u, new LocalizedString("DeviceModelResources", "alarmSummaryHIHIAlarm", "fa7b06a3-c2b2-11e2-8fa9-000c29ddfaa4", "HI HI Alarm", "HI HI Alarm", new object[0])),
 				new BitEnumListItem(2, 1024u, new LocalizedString("DeviceModelResources", "alarmSummaryHIAlarm", "fa7b06a4-c2b2-11e2-8879-000c29ddfaa4", "HI Alarm", "HI Alarm", new object[0])),
 				new BitEnumListItem(3, 2048u, new LocalizedString("DeviceModelResources", "alarmSummaryLOLOAlarm", "fa7b06a5-c2b2-11e2-bec0-000c29ddfaa4", "LO LO Alarm", "LO LO Alarm", new object[0])),
-				new BitEnumListItem(4, 4196u, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", "fa7b06a6-c2b2-11e2-a733-000c29ddfaa4", "LO Alarm", "LO Alarm", new object[0])),
+				new BitEnumListItem(4, 4096u, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", "fa7b06a6-c2b2-11e2-a733-000c29ddfaa4", "LO Alarm", "LO Alarm", new object[0])),
 				new BitEnumListItem(5, 32768u, new LocalizedString("DeviceModelResources", "alarmSummaryUpdateEvent", "fa7b06a7-c2b2-11e2-bdba-000c29ddfaa4", "Update Event", "Update Event", new object[0]))
 			});
 			// Each call builds a new list, so callers never share one instance.
