@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
 			alarmSummaryHIHIAlarm = 0x200,
 			alarmSummaryHIAlarm = 0x400,
 			alarmSummaryLOLOAlarm = 0x800,
-			alarmSummaryLOAlarm = 0x1064,
+			alarmSummaryLOAlarm = 0x1000,
 			alarmSummaryUpdateEvent = 0x8000,
 		}
 
@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
 				new global::CoDIA.Extension.EDDDataTypes.ListItem.BitEnumListItem(1, 0x200, new LocalizedString("DeviceModelResources", "alarmSummaryHIHIAlarm", "fa9ebb3e-c2b2-11e2-a894-000c29ddfaa4", "HI HI Alarm", "HI HI Alarm", new object[0])),
 				new global::CoDIA.Extension.EDDDataTypes.ListItem.BitEnumListItem(2, 0x400, new LocalizedString("DeviceModelResources", "alarmSummaryHIAlarm", "fa9ebb3f-c2b2-11e2-9308-000c29ddfaa4", "HI Alarm", "HI Alarm", new object[0])),
 				new global::CoDIA.Extension.EDDDataTypes.ListItem.BitEnumListItem(3, 0x800, new LocalizedString("DeviceModelResources", "alarmSummaryLOLOAlarm", "fa9ebb40-c2b2-11e2-b01d-000c29ddfaa4", "LO LO Alarm", "LO LO Alarm", new object[0])),
-				new global::CoDIA.Extension.EDDDataTypes.ListItem.BitEnumListItem(4, 0x1064, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", "fa9ebb41-c2b2-11e2-a2c6-000c29ddfaa4", "LO Alarm", "LO Alarm", new object[0])),
+				new global::CoDIA.Extension.EDDDataTypes.ListItem.BitEnumListItem(4, 0x1000, new LocalizedString("DeviceModelResources", "alarmSummaryLOAlarm", "fa9ebb41-c2b2-11e2-a2c6-000c29ddfaa4", "LO Alarm", "LO Alarm", new object[0])),
 				new global::CoDIA.Extension.EDDDataTypes.ListItem.BitEnumListItem(5, 0x8000, new LocalizedString("DeviceModelResources", "alarmSummaryUpdateEvent", "fa9ebb42-c2b2-11e2-9418-000c29ddfaa4", "Update Event", "Update Event", new object[0]))
 				}
 			);
