@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
         /// <summary>
         /// LO Alarm
         /// </summary>
-        alarmSummaryLOAlarm = 0x1064,
+        alarmSummaryLOAlarm = 0x1000,
         /// <summary>
         /// Update Event
         /// </summary>
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
           new BitEnumListItem(1, 0x200, new LocalizedString("DeviceModelResources", @"alarmSummaryHIHIAlarm", @"fa9ebb5c-c2b2-11e2-9b10-000c29ddfaa4", @"HI HI Alarm", @"HI HI Alarm")),
           new BitEnumListItem(2, 0x400, new LocalizedString("DeviceModelResources", @"alarmSummaryHIAlarm", @"fa9ebb5d-c2b2-11e2-9040-000c29ddfaa4", @"HI Alarm", @"HI Alarm")),
           new BitEnumListItem(3, 0x800, new LocalizedString("DeviceModelResources", @"alarmSummaryLOLOAlarm", @"fa9ebb5e-c2b2-11e2-ab5e-000c29ddfaa4", @"LO LO Alarm", @"LO LO Alarm")),
-          new BitEnumListItem(4, 0x1064, new LocalizedString("DeviceModelResources", @"alarmSummaryLOAlarm", @"fa9ebb5f-c2b2-11e2-9a59-000c29ddfaa4", @"LO Alarm", @"LO Alarm")),
+          new BitEnumListItem(4, 0x1000, new LocalizedString("DeviceModelResources", @"alarmSummaryLOAlarm", @"fa9ebb5f-c2b2-11e2-9a59-000c29ddfaa4", @"LO Alarm", @"LO Alarm")),
           new BitEnumListItem(5, 0x8000, new LocalizedString("DeviceModelResources", @"alarmSummaryUpdateEvent", @"fa9ebb60-c2b2-11e2-b968-000c29ddfaa4", @"Update Event", @"Update Event")),
         });
     }
