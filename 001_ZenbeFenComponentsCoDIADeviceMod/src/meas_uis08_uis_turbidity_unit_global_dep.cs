@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				thisDataObject.IsVisible = false;
 				thisDataObject.IsPrintable = false;
 			}
-			calcInfo.CheckAttribute(thisDataObject, EDDEnumerated32DataObjectAttributes.Validity);
+			calcInfo.CheckAttribute(thisDataObject, EDDEnumerated16DataObjectAttributes.Validity);
 		}
 	}
 
