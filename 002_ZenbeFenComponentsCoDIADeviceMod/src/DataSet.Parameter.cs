@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // This default is a raw float literal. The framework uses it as given and does not
                 // derive it from ai11_out_scale_eu_at_0, so editing one bound never changes the
                 // other.
-                _Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1.1204035E+09F);
+                _Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100F);
                 // The label is looked up in DeviceModelResources by key and id, and the two plain
                 // strings serve as fallback text. Changing the key or the id without updating the
                 // resources leaves only the fallback text on display.

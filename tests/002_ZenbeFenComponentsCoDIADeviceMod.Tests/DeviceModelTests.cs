@@ -46,6 +46,18 @@ namespace DeviceModel002.Tests
 		}
 
 		[Fact]
+		public void ScaleUpperEndsDefaultTo100()
+		{
+			DeviceApplicationModule dtm = CreateDtm();
+
+			string[] ends = { "_out_scale_eu_at_100", "_pv_scale_end_of_range", "_pv_scale_eu_at_100" };
+			ValueDataObjectBase[] scales = ((DataObjectContainerBase)dtm.OfflineData.Find("$.Parameters")).Descendants()
+				.OfType<ValueDataObjectBase>().Where(d => ends.Any(e => d.Name.EndsWith(e))).ToArray();
+			Assert.NotEmpty(scales);
+			Assert.All(scales, d => Assert.Equal(100f, d.ObjectValue));
+		}
+
+		[Fact]
 		public void OnlineReadGivesTheDevicesValue()
 		{
 			SimulatedDevice device;
