@@ -733,8 +733,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				DataObjectCustomDependencyBase<System.Double>
             {
 				/// <summary>
-				/// The concentration end-of-range for electrode 0 is gated by modes 191 and 185,
-				/// not by the 184/185 pair the other electrode 0 dependencies use. It gives 2000
+				/// The concentration end-of-range for electrode 0 is gated by modes 184 and 185,
+				/// the same pair the other electrode 0 dependencies use. It gives 2000
 				/// for sensor types 154 and 155, and 1000 otherwise.
 				/// </summary>
 				protected override void ReadReadedValueFromRootCommandObject(RootCommandDataObjectContainer cmd_root, ref System.Double readedValue)
@@ -743,7 +743,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 					valNameMember0 = ((Telrobex.CoDIA.AutoGen.ParameterEnumerations.DatasetParameter.DatasetEnums_sensor01.meas_ise01_ise_meas_mode_electrode_0_enum)(cmd_root.dataset_sensor01.meas_ise01.meas_ise01_ise_meas_mode_electrode_0.ValTyped));
 					
 					Telrobex.CoDIA.AutoGen.ParameterEnumerations.DatasetParameter.DatasetEnums_sensor01.meas_ise01_ise_meas_mode_electrode_0_enum valNameMember1;
-					valNameMember1 = ((Telrobex.CoDIA.AutoGen.ParameterEnumerations.DatasetParameter.DatasetEnums_sensor01.meas_ise01_ise_meas_mode_electrode_0_enum)(191));
+					valNameMember1 = ((Telrobex.CoDIA.AutoGen.ParameterEnumerations.DatasetParameter.DatasetEnums_sensor01.meas_ise01_ise_meas_mode_electrode_0_enum)(184));
 					
 					Telrobex.CoDIA.AutoGen.ParameterEnumerations.DatasetParameter.DatasetEnums_sensor01.meas_ise01_ise_meas_mode_electrode_0_enum valNameMember2;
 					valNameMember2 = ((Telrobex.CoDIA.AutoGen.ParameterEnumerations.DatasetParameter.DatasetEnums_sensor01.meas_ise01_ise_meas_mode_electrode_0_enum)(185));

@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             private class meas_ise01_ise_ph_damped_range_0_begin_of_range_global_dep : Ise01Dependency { protected override double Calculate() { return Mode(0, 184, 185) && Sensor(1) ? 0 : 2; } }
             private class meas_ise01_ise_zeropoint_1_global_dep : Ise01Dependency { protected override double Calculate() { return Sensor(0) ? 7 : 5; } }
             private class meas_ise01_ise_zeropoint_0_global_dep : Ise01Dependency { protected override double Calculate() { return Sensor(0) ? 7 : 5; } }
-            private class meas_ise01_ise_concentration_damped_range_0_end_of_range_global_dep : Ise01Dependency { protected override double Calculate() { return Mode(0, 191, 185) && Sensor(1) ? 2000 : 1000; } }
+            private class meas_ise01_ise_concentration_damped_range_0_end_of_range_global_dep : Ise01Dependency { protected override double Calculate() { return Mode(0, 184, 185) && Sensor(1) ? 2000 : 1000; } }
             private class meas_ise01_ise_concentration_damped_2_pv_global_dep : Ise01Dependency { protected override double Calculate() { return !Mode(0, 189, 190) ? 1 : Sensor(1) ? 0 : Arg(2) == 31 ? 4 : Arg(2) == 235 ? 3 : Arg(2) == 239 ? 0 : 1; } }
             private class meas_ise01_ise_ph_damped_0_pv_global_dep : Ise01Dependency { protected override double Calculate() { return !Mode(0, 184, 185) ? 1 : Sensor(1) ? 0 : Arg(2) == 30 ? 4 : Arg(2) == 79 ? 0 : 1; } }
             private class meas_ise01_ise_ph_damped_2_pv_global_dep : Ise01Dependency { protected override double Calculate() { return !Mode(0, 189, 190) ? 1 : Sensor(1) ? 0 : Arg(2) == 32 ? 4 : Arg(2) == 81 ? 0 : 1; } }
