@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         false,
                         4),   new DeviceReadableWritableAttribute(
                         true,
-                        true),   new NoConstraintsAttribute(),   new ConstantFloatDefaultAttribute((float)1120403500),   new ConstantLabelAttribute(
+                        true),   new NoConstraintsAttribute(),   new ConstantFloatDefaultAttribute((float)100),   new ConstantLabelAttribute(
                         "DeviceModelResources",
                         "ai08_pv_scale_end_of_range",
                         "3229d6d1-b421-11e3-aa55-000c292c60d1",
@@ -463,7 +463,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                         false,
                         0),   new DeviceReadableWritableAttribute(
                         true,
-                        true),   new NoConstraintsAttribute(),   new ConstantFloatDefaultAttribute((float)1120403500),   new ConstantLabelAttribute(
+                        true),   new NoConstraintsAttribute(),   new ConstantFloatDefaultAttribute((float)100),   new ConstantLabelAttribute(
                         "DeviceModelResources",
                         "ai08_out_scale_eu_at_100",
                         "32285049-b421-11e3-8087-000c292c60d1",
