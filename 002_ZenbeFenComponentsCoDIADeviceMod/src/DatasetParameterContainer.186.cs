@@ -640,7 +640,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                                                           new DeviceReadableWritableAttribute(true, true),
                                                           new NoConstraintsAttribute(),
-                                                          new ConstantFloatDefaultAttribute(1.1204035e+09F),
+                                                          new ConstantFloatDefaultAttribute(100F),
                                                           new ConstantLabelAttribute("DeviceModelResources","ai02_out_scale_eu_at_100","3228502b-b421-11e3-9bd1-000c292c60d1","Out scale.EU_at_100","Out scale.EU_at_100"),
                                                           new ConstantHelpAttribute("DeviceModelResources","PA_AI_OUT_SCALE","aa9e2fb6-0149-40c2-a104-05abf2fa7228","OUT_SCALE contains the values of the lower limit and upper limit effective range.","OUT_SCALE contains the values of the lower limit and upper limit effective range.")
                                                           };
