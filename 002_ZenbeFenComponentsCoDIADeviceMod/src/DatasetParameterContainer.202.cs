@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             new CommunicationConfigPROFIBUSSlotAttribute((byte)6, (byte)27, false, 4),
             new DeviceReadableWritableAttribute(true, true),
             new NoConstraintsAttribute(),
-            new ConstantFloatDefaultAttribute((float)1120403456),
+            new ConstantFloatDefaultAttribute((float)100.0),
             new ConstantLabelAttribute("DeviceModelResources", "ai06_pv_scale_end_of_range", "3229d6cd-b421-11e3-b261-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range"),
             new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values"),
         };
