@@ -189,10 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(6, 28, false, 0x00);
                 attributes[1] = new DeviceReadableWritableAttribute(true, true);
                 attributes[2] = new NoConstraintsAttribute();
-                // This default is written as a float literal. Values this large have no exact
-                // float form beyond 7 significant digits, so editing the trailing digits may not
-                // change the stored value.
-                attributes[3] = new ConstantFloatDefaultAttribute(1120403500.0f);
+                attributes[3] = new ConstantFloatDefaultAttribute(100.0f);
                 attributes[4] = new ConstantLabelAttribute(@"DeviceModelResources", @"ai06_out_scale_eu_at_100", @"3228503f-b421-11e3-9c71-000c292c60d1", @"Out scale.EU_at_100", @"Out scale.EU_at_100");
                 attributes[5] = new ConstantHelpAttribute(@"DeviceModelResources", @"PA_AI_OUT_SCALE", @"aa9e2fb6-0149-40c2-a104-05abf2fa7228", @"OUT_SCALE contains the values of the lower limit and upper limit effective range.", @"OUT_SCALE contains the values of the lower limit and upper limit effective range.");
 
