@@ -301,7 +301,7 @@ new ConstantHelpAttribute ("DeviceModelResources","PA_AI_SIMULATE", "f8afa270-0b
 new CommunicationConfigPROFIBUSSlotAttribute(9, 27, false, 4),
 new DeviceReadableWritableAttribute(true, true),
 new NoConstraintsAttribute(),
-new ConstantFloatDefaultAttribute(1.1204035E+09F),
+new ConstantFloatDefaultAttribute(100F),
 new ConstantLabelAttribute ("DeviceModelResources","ai09_pv_scale_end_of_range", "3229d6d3-b421-11e3-a602-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range"),
 new ConstantHelpAttribute ("DeviceModelResources","PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values"),
 				};
@@ -337,7 +337,7 @@ new ConstantHelpAttribute ("DeviceModelResources","PA_AI_PV_FTIME", "f6f904e3-e6
 new CommunicationConfigPROFIBUSSlotAttribute(9, 28, false, 0),
 new DeviceReadableWritableAttribute(true, true),
 new NoConstraintsAttribute(),
-new ConstantFloatDefaultAttribute(1.1204035E+09F),
+new ConstantFloatDefaultAttribute(100F),
 new ConstantLabelAttribute ("DeviceModelResources","ai09_out_scale_eu_at_100", "3228504e-b421-11e3-8273-000c292c60d1", "Out scale.EU_at_100", "Out scale.EU_at_100"),
 new ConstantHelpAttribute ("DeviceModelResources","PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
 				};

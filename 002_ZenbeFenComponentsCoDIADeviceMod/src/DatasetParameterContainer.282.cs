@@ -395,14 +395,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // TA: 1 DefaultConstraintsAttributeGenerator
                 result[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
                 // TA: 2 ConstantFloatDefaultAttributeGenerator
-                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((float)1120403456 /* Object.DefaultDataValue.Value */);
+                result[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute((float)100 /* Object.DefaultDataValue.Value */);
                 // TA: 3 ConstantLabelAttributeGenerator
                 result[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai07_pv_scale_end_of_range", "3229d6cf-b421-11e3-937c-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 // TA: 1 ConstantHelpAttributeGenerator
                 result[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
-                // The end of range is element 4 of index 27 in slot 7. Its default is the float
-                // conversion of the integer constant as written, and NoConstraints leaves the
-                // value unchecked against the begin of range.
+                // The end of range is element 4 of index 27 in slot 7. Its default is 100, and
+                // NoConstraints leaves the value unchecked against the begin of range.
                 return result;
             }
 
