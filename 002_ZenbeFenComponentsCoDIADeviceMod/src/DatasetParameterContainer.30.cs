@@ -154,9 +154,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute((byte)0x0F, (byte)0xA9, false);
 				attributes[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute((bool)true, (bool)false);
 				attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				// The default is written as 0x0472 with its decimal 1130 beside it. Keep both in
+				// The default is written as 0x046A with its decimal 1130 beside it. Keep both in
 				// step if the default changes.
-				attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)0x0472); /* 1130 */
+				attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)0x046A); /* 1130 */
 				attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(meas_oxygen07_oxygen_partial_pressure_unit_global_dep), "$.Parameters.sensor07.sensor07_active_sensor_type");
 				// The allowed values come from the shared enumeration ENUM16_PA_UNIT_Enumerated16,
 				// which the temperature and Tau units also use. A change to that list affects all
