@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// The end of range is taken from element 4 of index 27, with the begin of range
 				// held in another element of the same record.
 				attrs[3]
-					= new ConstantFloatDefaultAttribute(1.1204035E+09F);
+					= new ConstantFloatDefaultAttribute(100F);
 				attrs[4]
 					= new ConstantLabelAttribute("DeviceModelResources", "ai03_pv_scale_end_of_range", "3229d6c7-b421-11e3-ae92-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range");
 				attrs[5]

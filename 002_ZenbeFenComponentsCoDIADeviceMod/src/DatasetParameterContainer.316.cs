@@ -50,10 +50,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 attributes[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(11)), ((byte)(27)), false, ((byte)(4)));
                 attributes[1] = new DeviceReadableWritableAttribute(true, true);
                 attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                // The default is written as an integer literal, while the other float defaults in
-                // this container are float literals. Check how ConstantFloatDefaultAttribute reads
-                // an integer argument before changing this value.
-                attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1120403456);
+                attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100);
                 attributes[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai11_pv_scale_end_of_range", "3229d6d7-b421-11e3-a05c-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 attributes[5] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale valu" +
                         "es", "Conversion of the Process Variable into percent using the high and low scale valu" +

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(((byte)(10)), ((byte)(28)), false, ((byte)(0)));
                 attrs[1] = new DeviceReadableWritableAttribute(true, true);
                 attrs[2] = new NoConstraintsAttribute();
-                attrs[3] = new ConstantFloatDefaultAttribute(1.1204034562047487E+09f);
+                attrs[3] = new ConstantFloatDefaultAttribute(100f);
                 attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ai10_out_scale_eu_at_100", "32285053-b421-11e3-a9f0-000c292c60d1", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 // This help key and GUID are reused by units_index. Editing one entry without the
                 // other shows different help for the two parts of OUT_SCALE.
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 attrs[2] = new NoConstraintsAttribute();
                 // This default equals the EU_at_100 default, so in their default state PV scale
                 // and OUT scale end at the same value.
-                attrs[3] = new ConstantFloatDefaultAttribute(1.1204034562047487E+09f);
+                attrs[3] = new ConstantFloatDefaultAttribute(100f);
                 attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ai10_pv_scale_end_of_range", "3229d6d5-b421-11e3-a79f-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 attrs[5] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
                 return attrs;

@@ -275,14 +275,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] ai13_pv_scale_end_of_range_Attrs()
         {
-            // The default is the float literal as given, not a round number. Keep it unchanged
+            // The default is the float literal as given. Keep it unchanged
             // unless the device default changes.
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigPROFIBUSSlotAttribute(13, 27, false, 4),
                 new DeviceReadableWritableAttribute(true, true),
                 new NoConstraintsAttribute(),
-                new ConstantFloatDefaultAttribute(Convert.ToSingle(1.1204035E9)),
+                new ConstantFloatDefaultAttribute(Convert.ToSingle(100)),
                 #region Constant attributes (define object Label and Help)
                 new ConstantLabelAttribute("DeviceModelResources", "ai13_pv_scale_end_of_range", "3229d6db-b421-11e3-9cbb-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range"),		
                 new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values")

@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     new CommunicationConfigPROFIBUSSlotAttribute((byte)12, (byte)28, false, (byte)0),
                     new DeviceReadableWritableAttribute(true, true),
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1.120403500E+09f),
+                    new ConstantFloatDefaultAttribute(100f),
                     new ConstantLabelAttribute(@"DeviceModelResources", @"ai12_out_scale_eu_at_100", @"3228505d-b421-11e3-ac78-000c292c60d1", "Out scale.EU_at_100", "Out scale.EU_at_100"),
                     new ConstantHelpAttribute(@"DeviceModelResources", @"PA_AI_OUT_SCALE", @"aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")
                 };
