@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 ai15_out_scale_eu_at_100Attrs[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(15, 28, false, 0);
                 ai15_out_scale_eu_at_100Attrs[1] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
                 ai15_out_scale_eu_at_100Attrs[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                ai15_out_scale_eu_at_100Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1120403482);
+                ai15_out_scale_eu_at_100Attrs[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100F);
                 ai15_out_scale_eu_at_100Attrs[4] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ai15_out_scale_eu_at_100", "3229d693-b421-11e3-bdf9-000c292c60d1", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 // The PA_AI_OUT_SCALE help entry, with the same id, is reused by the Units_Index
                 // and Decimal_Point members.

@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             [CommunicationConfigPROFIBUSSlot((byte)15, (byte)27, false, (byte)4)]
             [DeviceReadableWritable(true, true)]
             [NoConstraints()]
-            [ConstantFloatDefault((float)1.1204035E+09)]
+            [ConstantFloatDefault((float)100.0)]
             [ConstantLabel("DeviceModelResources", "ai15_pv_scale_end_of_range", "3229d6df-b421-11e3-a63e-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range")]
             [ConstantHelp("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values")]
             public EDDFloatDataObject ai15_pv_scale_end_of_range;
