@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 ai14_out_scale_eu_at_100_Attrs[2] = new NoConstraintsAttribute();
                 // The literal is passed as a float, so the default is this number as written, not
                 // a reinterpretation of its bits.
-                ai14_out_scale_eu_at_100_Attrs[3] = new ConstantFloatDefaultAttribute(1120403456F);
+                ai14_out_scale_eu_at_100_Attrs[3] = new ConstantFloatDefaultAttribute(100F);
                 ai14_out_scale_eu_at_100_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ai14_out_scale_eu_at_100", "32285067-b421-11e3-8c67-000c292c60d1", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 ai14_out_scale_eu_at_100_Attrs[5] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
                 return ai14_out_scale_eu_at_100_Attrs;
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 ai14_pv_scale_end_of_range_Attrs[0] = new CommunicationConfigPROFIBUSSlotAttribute(14, 27, false, 4);
                 ai14_pv_scale_end_of_range_Attrs[1] = new DeviceReadableWritableAttribute(true, true);
                 ai14_pv_scale_end_of_range_Attrs[2] = new NoConstraintsAttribute();
-                ai14_pv_scale_end_of_range_Attrs[3] = new ConstantFloatDefaultAttribute(1120403456F);
+                ai14_pv_scale_end_of_range_Attrs[3] = new ConstantFloatDefaultAttribute(100F);
                 ai14_pv_scale_end_of_range_Attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ai14_pv_scale_end_of_range", "3229d6dd-b421-11e3-bfc0-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range");
                 ai14_pv_scale_end_of_range_Attrs[5] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values");
                 return ai14_pv_scale_end_of_range_Attrs;
