@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 attributes[0] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(((byte)(25)), ((byte)(27)), false, ((byte)(0)));
                 attributes[1] = new DeviceReadableWritableAttribute(true, true);
                 attributes[2] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-                attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1120403456F);
+                attributes[3] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100F);
                 // The resource file and key are tried first, and the two trailing strings hold the
                 // same text, used when the resource cannot be found. The identifier in the middle
                 // must stay unique for each label.
