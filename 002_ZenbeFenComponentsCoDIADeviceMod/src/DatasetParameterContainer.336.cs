@@ -414,9 +414,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     true,
                     true);
                 result[2] = new NoConstraintsAttribute();
-                // A cast from int to Single converts the number's value and does not reinterpret
-                // its bits. The default is therefore 1120403456 as a float, about 1.1204035e9.
-                result[3] = new ConstantFloatDefaultAttribute((Single)1120403456);
+                result[3] = new ConstantFloatDefaultAttribute((Single)100);
                 result[4] = new ConstantLabelAttribute(
                     "DeviceModelResources",
                     "ao02_pv_scale_eu_at_100",

@@ -325,7 +325,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             {
                 // EU_at_100 shares index 28 with units_index (offset 8), so the offset picks its
                 // place within that record. This value sits at offset 0. Its default is the float
-                // literal 1120403500f as written, the same literal used for pv_scale_end_of_range,
+                // literal 100f, the same literal used for pv_scale_end_of_range,
                 // so the two defaults should be kept in step.
                 return new DataObjectDecoratorAttributeBase[]
                 {
@@ -333,7 +333,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                     new DeviceReadableWritableAttribute(true,true) , 
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1120403500f),
+                    new ConstantFloatDefaultAttribute(100f),
                     new ConstantLabelAttribute("DeviceModelResources", "ai04_out_scale_eu_at_100", "32285035-b421-11e3-aa04-000c292c60d1", "Out scale.EU_at_100", "Out scale.EU_at_100"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range."),
                 };
@@ -377,7 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 
                     new DeviceReadableWritableAttribute(true,true) , 
                     new NoConstraintsAttribute(),
-                    new ConstantFloatDefaultAttribute(1120403500f),
+                    new ConstantFloatDefaultAttribute(100f),
                     new ConstantLabelAttribute("DeviceModelResources", "ai04_pv_scale_end_of_range", "3229d6c9-b421-11e3-8b21-000c292c60d1", "PV scale.End_of_Range", "PV scale.End_of_Range"),
                     new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082", "Conversion of the Process Variable into percent using the high and low scale values", "Conversion of the Process Variable into percent using the high and low scale values"),
                 };

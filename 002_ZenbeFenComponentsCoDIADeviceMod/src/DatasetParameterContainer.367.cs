@@ -33,14 +33,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
     		/// </summary>
     		private static DataObjectDecoratorAttributeBase[] ai01_pv_scale_end_of_range_Attrs()
             	{
-                       // This float literal cannot be held exactly. The nearest float to
-                       // 1120403500 is 1120403456, because floats near 2^30 are spaced 128 apart,
-                       // so that is the value actually stored.
                        return new DataObjectDecoratorAttributeBase[] { 
                         new CommunicationConfigPROFIBUSSlotAttribute(1 , 27, false, 4),
                         new DeviceReadableWritableAttribute(true, true),
                        	new NoConstraintsAttribute(),
-                        new ConstantFloatDefaultAttribute(1.120403500000000E+09F) /* 1120403500 */ /* Variable Type = Float */ ,
+                        new ConstantFloatDefaultAttribute(1.000000000000000E+02F) /* 100 */ /* Variable Type = Float */ ,
                         new ConstantLabelAttribute("DeviceModelResources", "ai01_pv_scale_end_of_range", "3229d6c3-b421-11e3-a02f-000c292c60d1" /* ReferenceId */ , "PV scale.End_of_Range" , "PV scale.End_of_Range") ,
                         new ConstantHelpAttribute("DeviceModelResources", "PA_AI_PV_SCALE", "bad9e7b5-b3cc-4ca2-8e3f-d99af2906082" /* ReferenceId */ , "Conversion of the Process Variable into percent using the high and low scale values" , "Conversion of the Process Variable into percent using the high and low scale values")}; 
             	}
