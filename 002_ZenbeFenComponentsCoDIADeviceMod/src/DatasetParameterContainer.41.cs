@@ -387,7 +387,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                 // The literal is taken as a float with this exact numeric value; the compiler does
                 // not reinterpret it as bits. Any other scale must be written as the plain float
                 // it should equal.
-                retVal[3] = new ConstantFloatDefaultAttribute(1120403456f);
+                retVal[3] = new ConstantFloatDefaultAttribute(100f);
                 retVal[4] = new ConstantLabelAttribute("DeviceModelResources", "ao03_pv_scale_eu_at_100", "32254361-b421-11e3-80db-000c292c60d1", 
                     "PV scale.EU_at_100", "PV scale.EU_at_100");
                 retVal[5] = new ConstantHelpAttribute("DeviceModelResources", "PA_AO_PV_SCALE", "486a667a-6676-4b21-af86-d5e1840e15e3", 
