@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     retVal[ 0 ] =  new  CommunicationConfigPROFIBUSSlotAttribute( (byte)5, (byte)(byte) 28, false, (byte)( 0  ));
                     retVal[ 1 ] =  new  DeviceReadableWritableAttribute( true,  true );
                     retVal[ 2 ] =  new  NoConstraintsAttribute( );
-                    retVal[ 3 ] =  new  ConstantFloatDefaultAttribute( (float) 1120403456 );
+                    retVal[ 3 ] =  new  ConstantFloatDefaultAttribute( (float)( 100 ) );
                     retVal[ 4 ] =   new   ConstantLabelAttribute ("DeviceModelResources"  ,  "ai05_out_scale_eu_at_100"  , @"3228503a-b421-11e3-8b5c-000c292c60d1" ,  @"Out scale.EU_at_100" ,  @"Out scale.EU_at_100" ) ;
                     retVal[ 5 ] =   new   ConstantHelpAttribute  ("DeviceModelResources"  ,   @"PA_AI_OUT_SCALE" ,  @"aa9e2fb6-0149-40c2-a104-05abf2fa7228" ,  @"OUT_SCALE contains the values of the lower limit and upper limit effective range." ,  @"OUT_SCALE contains the values of the lower limit and upper limit effective range." ) ;
                     
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
                     retVal[ 0 ] =  new  CommunicationConfigPROFIBUSSlotAttribute( (byte)5, (byte)(byte) 27, false, (byte)( 4  ));
                     retVal[ 1 ] =  new  DeviceReadableWritableAttribute( true,  true );
                     retVal[ 2 ] =  new  NoConstraintsAttribute( );
-                    retVal[ 3 ] =  new  ConstantFloatDefaultAttribute( (float) 1120403456 );
+                    retVal[ 3 ] =  new  ConstantFloatDefaultAttribute( (float)( 100 ) );
                     retVal[ 4 ] =   new   ConstantLabelAttribute ("DeviceModelResources"  ,  "ai05_pv_scale_end_of_range"  , @"3229d6cb-b421-11e3-9b74-000c292c60d1" ,  @"PV scale.End_of_Range" ,  @"PV scale.End_of_Range" ) ;
                     retVal[ 5 ] =   new   ConstantHelpAttribute  ("DeviceModelResources"  ,   @"PA_AI_PV_SCALE" ,  @"bad9e7b5-b3cc-4ca2-8e3f-d99af2906082" ,  @"Conversion of the Process Variable into percent using the high and low scale values" ,  @"Conversion of the Process Variable into percent using the high and low scale values" ) ;
                     
