@@ -304,7 +304,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				   new CommunicationConfigPROFIBUSSlotAttribute(1, 28, false, 0),
 				   new DeviceReadableWritableAttribute(true, true),
 				   new NoConstraintsAttribute(),
-				   new ConstantFloatDefaultAttribute(1.1204035e+09F),
+				   new ConstantFloatDefaultAttribute(100F),
 				   new ConstantLabelAttribute("DeviceModelResources", "ai01_out_scale_eu_at_100", "32285026-b421-11e3-8584-000c292c60d1", "Out scale.EU_at_100", "Out scale.EU_at_100"),
 				   new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.")
 				};
