@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO {
                 retVal[0] = new CommunicationConfigPROFIBUSSlotAttribute(7, 28, false, 0);
                 retVal[1] = new DeviceReadableWritableAttribute(true, true);
                 retVal[2] = new NoConstraintsAttribute();
-                retVal[3] = new ConstantFloatDefaultAttribute(1120403500);
+                retVal[3] = new ConstantFloatDefaultAttribute(100F);
                 retVal[4] = new ConstantLabelAttribute("DeviceModelResources", "ai07_out_scale_eu_at_100", "32285044-b421-11e3-ba73-000c292c60d1", "Out scale.EU_at_100", "Out scale.EU_at_100");
                 retVal[5] = new ConstantHelpAttribute("DeviceModelResources", "PA_AI_OUT_SCALE", "aa9e2fb6-0149-40c2-a104-05abf2fa7228", "OUT_SCALE contains the values of the lower limit and upper limit effective range.", "OUT_SCALE contains the values of the lower limit and upper limit effective range.");
                 return retVal;

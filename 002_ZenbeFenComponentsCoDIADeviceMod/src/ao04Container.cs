@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				// The default is given as an integer literal passed to the float default
 				// attribute. PV scale EU_at_100 uses the same literal, so a change to one scale
 				// default should be checked against the other.
-				attrs[ 3 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1120403500);
+				attrs[ 3 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100);
 				attrs[ 4 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ao04_out_scale_eu_at_100", "321a945b-b421-11e3-8064-000c292c60d1", "Out scale.EU_at_100", "Out scale.EU_at_100");
 				attrs[ 5 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AO_OUT_SCALE", "69427535-e379-43b0-bb27-449dcc0c74ec", @"Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.", @"Conversion of the OUT of the Function Block in percent to OUT in engineering units as the output value of the Function Block.");
 				return attrs;
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
 				attrs[ 0 ] = new global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.Attributes.CommunicationConfigPROFIBUSSlotAttribute(28, 27, false, 0);
 				attrs[ 1 ] = new global::CoDIA.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, true);
 				attrs[ 2 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
-				attrs[ 3 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(1120403500);
+				attrs[ 3 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaultAttribute(100);
 				attrs[ 4 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ao04_pv_scale_eu_at_100", "32254366-b421-11e3-90cd-000c292c60d1", "PV scale.EU_at_100", "PV scale.EU_at_100");
 				attrs[ 5 ] = new global::CoDIA.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "PA_AO_PV_SCALE", "486a667a-6676-4b21-af86-d5e1840e15e3", @"Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.", @"Conversion of the PV in engineering units to PV in percent as the input value of the Function Block.");
 				return attrs;
