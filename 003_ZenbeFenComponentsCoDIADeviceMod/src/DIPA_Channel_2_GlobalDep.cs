@@ -48,6 +48,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
 			Log.Debug(this, "Parameter: DIPA_Channel_2 start IsDynamicEnum Dependency: ");
 			
 			calcInfo.CheckArgument(rowHandlingDigCommBitEnum);
+			calcInfo.CheckArgument(uirow01);
 
 			// Items 0 to 2 are offered only when the count held in the first argument is at least
 			// 2. A count of 1, 0 or a negative value hides all three.
