@@ -79,6 +79,7 @@ public class Download_Root_MenuItemsList_GlobalDep : AttributeDependency
           calcInfo.CheckArgument(arg21);
           calcInfo.CheckArgument(arg22);
           calcInfo.CheckArgument(arg23);
+          calcInfo.CheckArgument(arg24);
 
           //CHANGE MENU ITEM VISIBILITY
           Log.Debug(this, "Dependency:Download started to change menu item visibility from Download_Root");
