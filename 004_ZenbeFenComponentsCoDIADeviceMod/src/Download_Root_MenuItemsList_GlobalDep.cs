@@ -52,15 +52,15 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B {
                 DownloadMenuItem.SetItemValidity(0, false);    //  Download with Wait text
 
             }
-            // This checks Smooth with ident number 32979 for entry index 1.
+            // This checks Smooth with ident number 32979 for entry index 2.
             if ((Download.Value == (UInt16)DownloadMode_ENUM8.DownloadMode_ENUM8_List.Download_DLInitiateSmooth) && (IdentNumber.Value == 32979))
             {
-                DownloadMenuItem.SetItemValidity(1, true);     //  Download with Not same device text
+                DownloadMenuItem.SetItemValidity(2, true);     //  Download with Not same device text
 
             }
             else
             {
-                DownloadMenuItem.SetItemValidity(1, false);    //  Download with Not same device text
+                DownloadMenuItem.SetItemValidity(2, false);    //  Download with Not same device text
 
             }
             // Reporting the MenuItems attribute makes the menu redraw with the new validity.

@@ -537,11 +537,11 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 
             if (ActivePICC_Arg.Value == 0 && AvailablePICC_Arg.Value == 32979)
             {
-                DownloadParameters_MenuItemsList.SetItemValidity((int)1, true); //1
+                DownloadParameters_MenuItemsList.SetItemValidity((int)2, true); //2
             }
             else
             {
-                DownloadParameters_MenuItemsList.SetItemValidity((int)1, false);
+                DownloadParameters_MenuItemsList.SetItemValidity((int)2, false);
             }
 
             calcInfo.CheckAttribute(DownloadParameters_MenuItemsList, "MenuItems");
