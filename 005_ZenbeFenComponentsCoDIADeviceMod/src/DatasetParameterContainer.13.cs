@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_103A_0101_5x1B
 		[ConstantLabel("DeviceModelResources", "DisplayInterval", "c4f308f0-f5c4-aad5-bdec-74714c71758a", "Display interval", "Time interval value in seconds for alternating the display of different measured values.")]
 		[ConstantHelp("DeviceModelResources", "DisplayIntervall_TT", "d00be702-cdcf-c5ce-b1ab-cdbdb6dc6e75", "Set time measured values are shown on display if display alternates between values", "Time interval value in seconds for alternating the display of different measured values.")]
 		[UserLevel(1)]
-		public readonly EDDI32DataObject DISP_AlternatingTime_1;
+		public readonly EDDFloatDataObject DISP_AlternatingTime_1;
 
 		/// <summary>
 		/// Offset: 16:21

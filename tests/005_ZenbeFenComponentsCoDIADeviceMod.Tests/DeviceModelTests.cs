@@ -73,6 +73,18 @@ namespace DeviceModel005.Tests
 		}
 
 		[Fact]
+		public void DisplayIntervalReachesTheDeviceAsAFloat()
+		{
+			SimulatedDevice device;
+			DeviceApplicationModule dtm = CreateOnline(out device);
+
+			dtm.OnlineDataAccess.WriteValue("$.Parameters.DISP_AlternatingTime_1", 7f);
+
+			ValueDataObjectBase interval = (ValueDataObjectBase)dtm.OnlineData.Find("$.Parameters.DISP_AlternatingTime_1");
+			Assert.Equal(new byte[] { 0x40, 0xE0, 0x00, 0x00 }, device.Fetch(interval));
+		}
+
+		[Fact]
 		public void ValuesTheModelsRulesRefuseDoNotReachTheDevice()
 		{
 			SimulatedDevice device;
