@@ -23,8 +23,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             EDDEnumerated16DataObject dataObject = this.DataObject as EDDEnumerated16DataObject;
             // Gets each argument of this dependency calculation
             EDDEnumerated16DataObject r0 = _arguments[0] as EDDEnumerated16DataObject;
-            // r1 is read in the item loops below, but CheckArgument is never called for it; each
-            // check there is made on r2.
+            // r1 is read in the item loops below and is registered as an argument before the first
+            // item check.
             EDDI32DataObject r1 = _arguments[1] as EDDI32DataObject;
             // r2 carries the protection bits. Only bits 0x0100 and 0x0200 are tested.
             EDDBitEnumerated16DataObject r2 = _arguments[2] as EDDBitEnumerated16DataObject;
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 
 
             Log.Debug(this, "Parameter: C4W_GasType_1 start IsDynamicEnum Dependency: ");
-            calcInfo.CheckArgument(r2);
+            calcInfo.CheckArgument(r1);
             // Items 0 through 22 all use this same condition, so the whole list is enabled or
             // disabled together. For example, r1 = 2 enables all 23 entries, and r1 = 1, 0 or any
             // negative value disables all of them.
