@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
             calcInfo.CheckArgument(MapIsoControl);
             // Item 14 is offered only for this exact mapping value. Any other value, including
             // zero, hides it.
-            if (MapIsoControl.Value == (ushort)0x80E6)
+            if (MapIsoControl.Value == (ushort)0x80EE)
             {
                 DataObject.SetItemValidity(14, true);
             }

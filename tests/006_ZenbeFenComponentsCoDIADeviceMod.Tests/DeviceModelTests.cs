@@ -85,6 +85,19 @@ namespace DeviceModel006.Tests
 		}
 
 		[Fact]
+		public void InputAssemblyPositionsOfferCarrierTubeTemperatureWhileItIsMeasured()
+		{
+			DeviceApplicationModule dtm = CreateDtm();
+			EDDEnumerated16DataObject position4 = (EDDEnumerated16DataObject)dtm.OfflineData.Find("$.Parameters.EIP_InputAssemblyConfigPos4_1");
+			EDDEnumerated16DataObject position5 = (EDDEnumerated16DataObject)dtm.OfflineData.Find("$.Parameters.EIP_InputAssemblyConfigPos5_1");
+
+			dtm.OfflineDataAccess.WriteValue("$.Parameters.C4W_MeasCarrTubeTemp_1", 33006);
+
+			Assert.True(position4.ItemList.GetValidity(14));
+			Assert.True(position5.ItemList.GetValidity(14));
+		}
+
+		[Fact]
 		public void ChangingAnArgumentRerunsTheDependency()
 		{
 			DeviceApplicationModule dtm = CreateDtm();
