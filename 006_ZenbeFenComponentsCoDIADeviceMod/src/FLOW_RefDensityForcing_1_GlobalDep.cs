@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 
             //Parameter: ATTRIBUTE ENUMERATIONLIST starts IsDynamicEnum Dependency: 
             Log.Debug(this, "Parameter: FLOW_RefDensityForcing_1 start IsDynamicEnum Dependency: ");
-            calcInfo.CheckArgument(argumentFLOW_ModuleStauts_Device_Local);
+            calcInfo.CheckArgument(argumentFLOW_ProtocolOption_Local);
             // Item 2 is valid only when the protocol option is 2 or higher. For 0, 1 or a negative
             // value it is marked invalid, and the other items are left as they are.
             if (argumentFLOW_ProtocolOption_Local.Value >= 2)
