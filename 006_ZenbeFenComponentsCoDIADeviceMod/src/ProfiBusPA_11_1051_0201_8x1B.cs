@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 			calcInfo.CheckAttribute(dataObject, "Handling");
 
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			// Item validity follows the level in STD_IsDynamicEnumeration_1. Items 2 and 3 need at
 			// least 2, item 15 needs at least 3, and items 1, 4 to 14 and 16 to 18 need at least
 			// 4. At level 3, for example, only items 2, 3 and 15 are valid; at 1 or below, none
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(1, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			// Items 2 and 3 are the only entries that are already valid at level 2.
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 2)
 			{
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(2, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 2)
 			{
 				dataObject.SetItemValidity(3, true);
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(3, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(4, true);
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(4, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(5, true);
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(5, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(6, true);
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(6, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(7, true);
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(7, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(8, true);
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(8, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(9, true);
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(9, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(10, true);
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(10, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(11, true);
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(11, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(12, true);
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(12, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(13, true);
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(13, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(14, true);
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(14, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			// Item 15 is the only entry with threshold 3.
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 3)
 			{
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(15, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(16, true);
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(16, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(17, true);
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B
 				dataObject.SetItemValidity(17, false);
 			}
 			Log.Debug(this, "Parameter: STD_ResetLevel_1 start IsDynamicEnum Dependency: ");
-			calcInfo.CheckArgument(STD_WriteProtectionMode_1);
+			calcInfo.CheckArgument(STD_IsDynamicEnumeration_1);
 			if (((I32DataObject)STD_IsDynamicEnumeration_1).Value >= 4)
 			{
 				dataObject.SetItemValidity(18, true);
