@@ -49,9 +49,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 			
 			Log.Debug(this, "Parameter: MID_TemperatureSensorType_1 start IsDynamicEnum Dependency: "); // used for trace
 			
-			// ModuleState is checked again, but the choice below uses
+			// The choice below uses
 			// ConfigStatus_TemperatureAdjust_1.
-			calcInfo.CheckArgument(ModuleState); 
+			calcInfo.CheckArgument(ConfigStatus_TemperatureAdjust_1); 
 			// Choice 1 is allowed only from level 4 up; at 3 it is offered as invalid.
 			if (ConfigStatus_TemperatureAdjust_1.Value >= 4)
 			{
