@@ -82,8 +82,15 @@ namespace PelnoLor.ComponentLayer.Data.Access
             DbC.Ensure(this, parentClients.Length == 0 || (parentClients != null && parentClients.Length == 1),
             "The client must be set, before the DataAccessServer is used! parentClients associate with only one!! device model client if it exists");
             _client = client;
-            // Overwritten on every call, so if SetClient runs twice with parents, Dispose detaches
-            // only the handlers from the latest call.
+            // Handlers from an earlier call are detached before the array is overwritten, so
+            // Dispose detaches every handler that is still attached.
+            if (parentBaseSubscriptionClient != null)
+            {
+                foreach (IBaseSubscriptionClient oldParentClient in parentBaseSubscriptionClient)
+                {
+                    ((BaseSubscriptionClient)oldParentClient).Published -= new BaseSubscriptionClient.PublishedEventHandler(OnPublishNotification);
+                }
+            }
             parentBaseSubscriptionClient = parentClients;
             if (parentClients != null)
             {
