@@ -206,7 +206,7 @@ namespace PelnoLor.ComponentLayer.Data.Observer
                     }
                 }
 
-                _Observer.AttributesData.Sequence_BaseSubscriptionContainerResubscribeData(null, GetDataReferences(variableName), _PortAlias, variableName,
+                _Observer.AttributesData.Sequence_BaseSubscriptionContainerResubscribeData(null, _Observer.GetDataReferences(variableName), _PortAlias, variableName,
                     OnResubscriptionFinished);
             }
         }
@@ -442,7 +442,7 @@ namespace PelnoLor.ComponentLayer.Data.Observer
 
                 if (_Observer.Enabled)
                 {
-                    foreach (System.Collections.DictionaryEntry de in _SubscribedAttributes)
+                    foreach (System.Collections.DictionaryEntry de in _Observer._SubscribedAttributes)
                         _Observer.AddAttributeNotification((int)de.Key, OnSubscriptionValueChanged);
                 }
             }
