@@ -197,6 +197,7 @@ namespace PelnoLor.ComponentLayer.Data.Observer
                 if (naArgs.ValueChanged)
                 {
                     _Value = naArgs.Value;
+                    _UpdatesCount++;
                     if (_Enabled)
                         PerformValueChanged(this);
                 }
@@ -207,6 +208,7 @@ namespace PelnoLor.ComponentLayer.Data.Observer
                 // if the value is the same. While disabled, the value is still stored but nobody
                 // is notified.
                 _Value = nativeValue;
+                _UpdatesCount++;
                 if (_Enabled)
                     PerformValueChanged(this);
             }
