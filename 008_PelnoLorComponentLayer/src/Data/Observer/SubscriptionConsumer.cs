@@ -584,7 +584,6 @@ namespace PelnoLor.ComponentLayer.Data.Observer
                 // Registered client handlers are dropped here. SubscriptionClients creates an
                 // empty list on next access, so clients must add their handlers again.
                 _SubscriptionClients = null;
-                accessInfrastructure = null;
 
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
