@@ -171,9 +171,9 @@ namespace PelnoLor.ComponentLayer.Data.Processors
             this.encodingVersion = DataEncodingVersion;
             this.encodingFormat = DataEncodingFormat;
             // IsPersistent is kept as the clean flag that IsDataPersistent returns. defaultData is
-            // not reset, so after SetDefault, UseDefaultData stays true even when a dataset is set
-            // later.
+            // cleared, since a dataset set here is not the programmed default.
             this.clean = IsPersistent;
+            this.defaultData = false;
         }
 
         /// <summary>
