@@ -71,7 +71,7 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 		{
 			Log.Notice( this, string.Format( "MethodEnter: {0}", MethodBase.GetCurrentMethod().Name ) );
 
-			Dispose();
+			Dispose( false );
 		}
 
 		#endregion Constructors
