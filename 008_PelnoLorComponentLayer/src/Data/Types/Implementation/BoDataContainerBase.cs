@@ -380,15 +380,15 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 		}
 
 		/// <summary>
-		/// The finalizer calls the public Dispose, which calls Dispose(true). Disposal therefore
-		/// touches the managed dictionary even during finalization.
+		/// The finalizer calls Dispose(false), so finalization leaves the managed dictionary
+		/// untouched.
 		/// </summary>
 		~BoDataContainerBase()
 		{
       // Log method enter
       Log.Notice(this, string.Format("MethodEnter: {0}", MethodBase.GetCurrentMethod().Name));
 
-			Dispose();
+			Dispose(false);
 		}
 
 		#endregion
