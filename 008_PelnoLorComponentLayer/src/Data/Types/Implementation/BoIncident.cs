@@ -182,9 +182,9 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 				{
 					Bitmap icon;
 
-					// The Bitmap is built from a stream that is disposed right away. Each read
-					// decodes a new Bitmap that the caller owns.
-					using (MemoryStream stream = new MemoryStream(this.icon))
+					// The Bitmap is built from a stream that stays open for the Bitmap's lifetime.
+					// Each read decodes a new Bitmap that the caller owns.
+					MemoryStream stream = new MemoryStream(this.icon);
 					{
 						icon = new Bitmap(stream);
 					}
