@@ -158,7 +158,7 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
       {
         if( incident == this.incidents[ i ] )
         {
-          // RemoveIncidentAt and Clear do not set the dirty flag. Only this path does.
+          // Every removal path sets the dirty flag.
           this.isDirty = true;
           RemoveIncidentAt( i );
           return true;
@@ -174,6 +174,7 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
     public virtual void RemoveIncidentAt( int index )
     {
       this.incidents.RemoveAt(index);
+      this.isDirty = true;
     }
 
 		/// <summary>
@@ -182,6 +183,7 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 		public void Clear()
 		{
 			this.incidents.Clear();
+			this.isDirty = true;
 		}
 
     public override bool Equals( object obj )
