@@ -125,7 +125,7 @@ namespace PelnoLor.ComponentLayer
             if (disposing)
             {
                 if (this.modelUpdater != null)
-                    this.modelUpdater = null;
+                    DetachCoDIANotifier();
             }
         }
         #endregion
