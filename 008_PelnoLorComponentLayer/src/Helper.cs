@@ -110,7 +110,7 @@ namespace PelnoLor.ComponentLayer
 		public static void SqrtComplex(Double InReal, Double InCom, out Double OutReal, out Double OutCom)
 		{
 			Log.Notice(null, String.Format("MethodEnter: {0}", MethodInfo.GetCurrentMethod().Name));
-			Double i = Math.Pow(InReal, 2) + InCom;
+			Double i = Math.Pow(InReal, 2) + Math.Pow(InCom, 2);
 
 			if (i < 0)
 			{
@@ -120,8 +120,8 @@ namespace PelnoLor.ComponentLayer
 			Double a = Math.Sqrt(i);
 			Double c = Math.Atan(InCom / InReal);
 
-			OutReal = Math.Sqrt(a) * Math.Cos(c / 3);
-			OutCom = Math.Sqrt(a) * Math.Sin(c / 3);
+			OutReal = Math.Sqrt(a) * Math.Cos(c / 2);
+			OutCom = Math.Sqrt(a) * Math.Sin(c / 2);
 		}
 
 		/// <summary>
