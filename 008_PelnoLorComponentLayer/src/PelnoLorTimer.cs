@@ -263,7 +263,8 @@ namespace PelnoLor.ComponentLayer
 
             // Runs once the delay has returned, whatever its outcome, so that the queue and the
             // wait flag are always released.
-            accessInfrastructure.RemoveRequestFromQueue("DelayRequest" + context.RequestIdentifier);
+            if (accessInfrastructure != null)
+                accessInfrastructure.RemoveRequestFromQueue("DelayRequest" + context.RequestIdentifier);
             this.isWaitingOnDelayResponse = false;
 
             time1 = DateTime.Now;
@@ -276,6 +277,15 @@ namespace PelnoLor.ComponentLayer
                 Log.Notice(this, String.Format("MethodEnter 3: {0}, {1}", MethodInfo.GetCurrentMethod().Name, time3.ToString("dd.MM.yyyy hh:mm:ss.fff tt")));
 
                 tick(this, null);
+            }
+
+            // While the timer is still running, the next interval is started here.
+            if (isRunning && accessInfrastructure != null && !isWaitingOnDelayResponse)
+            {
+                if (context.ExecutionResult.IsSuccessful())
+                    Sequence_Timer(null);
+                else
+                    isRunning = false;
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
