@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Collections.Specialized;
+using System.Collections.Generic;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
 using PelnoLor.Interface.Port.Data.ServiceProvider.Client;
@@ -92,6 +93,7 @@ namespace PelnoLor.ComponentLayer.Port.Data.ServiceProvider.Server
             {
                 IProgressInformationClientExt progressInformationClientExt = (IProgressInformationClientExt)parent;
                 progressInformationClientExt.Progressed += new ProgressEventHandler(this.OnProgressNotification);
+                _parentClients.Add(progressInformationClientExt);
             }
         }
 
@@ -889,8 +891,13 @@ namespace PelnoLor.ComponentLayer.Port.Data.ServiceProvider.Server
         ///</summary>
         public void Dispose()
         {
-            // After Dispose, any further request or relayed notification that reaches the client
-            // raises NullReferenceException. Subscriptions made in SetClient are not removed here.
+            // After Dispose, any further request that reaches the client raises
+            // NullReferenceException. Subscriptions made in SetClient are removed here.
+            foreach (IProgressInformationClientExt parent in _parentClients)
+            {
+                parent.Progressed -= new ProgressEventHandler(this.OnProgressNotification);
+            }
+            _parentClients.Clear();
             client = null;
             _progressInfoDictionary.Clear();
         }
@@ -899,5 +906,6 @@ namespace PelnoLor.ComponentLayer.Port.Data.ServiceProvider.Server
         protected IProgressInformationClientExt client;
         protected IProgressInformationServer server;
         protected HybridDictionary _progressInfoDictionary;
+        private List<IProgressInformationClientExt> _parentClients = new List<IProgressInformationClientExt>();
     }
 }
