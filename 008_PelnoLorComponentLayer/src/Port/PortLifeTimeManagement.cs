@@ -27,7 +27,7 @@ namespace PelnoLor.ComponentLayer.Port
 		/// </summary>
 		private Hashtable clientRequestQueue;
 		/// <summary>
-		/// Once set, removing the last client request fires the shutdown end event again through
+		/// While set, removing the last client request fires the shutdown end event again through
 		/// ShutdownAfterReleaseAllRequests.
 		/// </summary>
 		private bool isShutdownAfterReleaseAllRequestsSet;
@@ -389,9 +389,10 @@ namespace PelnoLor.ComponentLayer.Port
 					break;
 
 				case States.BaseDisposing:
-					// Disposing is only allowed from Inactive; an active port must be deactivated
-					// first.
+					// Disposing is only allowed from Inactive or Stopped; an active port must be
+					// deactivated first.
 					isCorrect = (currentState == States.Inactive);
+					isCorrect |= (currentState == States.Stopped);
 					break;
 			}
 
@@ -427,6 +428,7 @@ namespace PelnoLor.ComponentLayer.Port
 				// Set to false only after the shutdown has finished, so requests that were still
 				// open could be removed first.
 				sendRequestAllowed = false;
+				isShutdownAfterReleaseAllRequestsSet = false;
 				((ILifeTimeManagementPortTrigger)correspondingPort).TriggerDeactivateResponse(requestId);
 				correspondingPort.Inactive();
 				RemovePortRequestFromQueue();
