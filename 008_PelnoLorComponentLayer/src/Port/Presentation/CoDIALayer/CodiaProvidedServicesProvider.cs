@@ -155,10 +155,9 @@ namespace PelnoLor.ComponentLayer.Port.Presentation.CoDIALayer
                 // Initialize may be tried again.
                 DbC.Ensure(this, original != null, "Failed to initialize the CodiaBaseSubscriptionService.");
 
-                // The stored client field is passed as it stands. The proxy answers released
-                // requests through this client, so the Client property must already have created
-                // it before this call.
-                _Server = new ProxyBaseSubscriptionServer(original, _Client);
+                // The client is taken through the Client property, which creates it if needed. The
+                // proxy answers released requests through this client.
+                _Server = new ProxyBaseSubscriptionServer(original, Client);
             }
 
             /// <see cref="CodiaService.GetServer"/>
@@ -249,9 +248,9 @@ namespace PelnoLor.ComponentLayer.Port.Presentation.CoDIALayer
 
                 DbC.Ensure(this, original != null, "Failed to initialize the CodiaDataAccessService.");
 
-                // The proxy receives the client field as it stands, so Client must have been read
-                // before this call for released requests to get an answer.
-                _Server = new ProxyDataAccessServer(original, _Client);
+                // The proxy receives the client through the Client property, which creates it if
+                // needed, so released requests get an answer.
+                _Server = new ProxyDataAccessServer(original, Client);
             }
 
             /// <see cref="CodiaService.GetServer"/>
@@ -340,9 +339,9 @@ namespace PelnoLor.ComponentLayer.Port.Presentation.CoDIALayer
 
                 DbC.Ensure(this, original != null, "Failed to initialize the CodiaFunctionExecutionService.");
 
-                // The proxy receives the client field as it stands, so Client must have been read
-                // before this call.
-                _Server = new ProxyFunctionExecutionServer(original, _Client);
+                // The proxy receives the client through the Client property, which creates it if
+                // needed.
+                _Server = new ProxyFunctionExecutionServer(original, Client);
             }
 
             /// <see cref="CodiaService.GetServer"/>
@@ -431,9 +430,9 @@ namespace PelnoLor.ComponentLayer.Port.Presentation.CoDIALayer
 
                 DbC.Ensure(this, original != null, "Failed to initialize the CodiaMessagingService.");
 
-                // The proxy receives the client field as it stands, so Client must have been read
-                // before this call.
-                _Server = new ProxyMessagingServer(original, _Client);
+                // The proxy receives the client through the Client property, which creates it if
+                // needed.
+                _Server = new ProxyMessagingServer(original, Client);
             }
 
             /// <see cref="CodiaService.GetServer"/>
@@ -522,9 +521,9 @@ namespace PelnoLor.ComponentLayer.Port.Presentation.CoDIALayer
 
                 DbC.Ensure(this, original != null, "Failed to initialize the CodiaMessagingService.");
 
-                // The proxy receives the client field as it stands, so Client must have been read
-                // before this call.
-                _Server = new ProxyProgressInformationServer(original, _Client);
+                // The proxy receives the client through the Client property, which creates it if
+                // needed.
+                _Server = new ProxyProgressInformationServer(original, Client);
             }
 
             /// <see cref="CodiaService.GetServer"/>
