@@ -265,56 +265,55 @@ namespace PelnoLor.ComponentLayer.Presentation
                             switch (alias)
                             {
                                 case "UDM_Dialog":
-                                    // Hashtable.Add throws when the key is already present. If the
-                                    // same alias arrives twice, whether in one list or in a later
-                                    // FMModuleInfos event, an exception is raised here, because
-                                    // keys are never removed.
-                                    functionManageModules.Add(FMUDMTextFunc,     null);
-                                    functionManageModules.Add(FMUDMHelpFunc,     null);
+                                    // A key that is already present keeps its current value, so
+                                    // the same alias may arrive twice, whether in one list or in a
+                                    // later FMModuleInfos event.
+                                    AddFunctionManageModuleKey(FMUDMTextFunc);
+                                    AddFunctionManageModuleKey(FMUDMHelpFunc);
                                     break;
                                 case "LinOnline":
-                                    functionManageModules.Add(FMLinOnTextFunc,   null);
-                                    functionManageModules.Add(FMLinOnHelpFunc,   null);
+                                    AddFunctionManageModuleKey(FMLinOnTextFunc);
+                                    AddFunctionManageModuleKey(FMLinOnHelpFunc);
                                     break;
                                 case "LinOffline":
-                                    functionManageModules.Add(FMLinOffTextFunc,  null);
-                                    functionManageModules.Add(FMLinOffHelpFunc,  null);
+                                    AddFunctionManageModuleKey(FMLinOffTextFunc);
+                                    AddFunctionManageModuleKey(FMLinOffHelpFunc);
                                     break;
                                 case "EC_Dialog":
-                                    functionManageModules.Add(FMECTextFunc,      null);
-                                    functionManageModules.Add(FMECHelpFunc,      null);
+                                    AddFunctionManageModuleKey(FMECTextFunc);
+                                    AddFunctionManageModuleKey(FMECHelpFunc);
                                     break;
                                 case "EV_Dialog":
-                                    functionManageModules.Add(FMEVTextFunc,      null);
-                                    functionManageModules.Add(FMEVHelpFunc,      null);
+                                    AddFunctionManageModuleKey(FMEVTextFunc);
+                                    AddFunctionManageModuleKey(FMEVHelpFunc);
                                     break;
                                 case "OneClickPrint_GUI":
-                                    functionManageModules.Add(FMOCPTextFunc,     null);
-                                    functionManageModules.Add(FMOCPHelpFunc,     null);
+                                    AddFunctionManageModuleKey(FMOCPTextFunc);
+                                    AddFunctionManageModuleKey(FMOCPHelpFunc);
                                     break;
                                 case "Compare_Dialog":
-                                    functionManageModules.Add(FMCMPTextFunc,     null);
-                                    functionManageModules.Add(FMCMPHelpFunc,     null);
+                                    AddFunctionManageModuleKey(FMCMPTextFunc);
+                                    AddFunctionManageModuleKey(FMCMPHelpFunc);
                                     break;
                                 case "HistoROM_Dialog":
-                                    functionManageModules.Add(FMHRTextFunc,      null);
-                                    functionManageModules.Add(FMHRHelpFunc,      null);
+                                    AddFunctionManageModuleKey(FMHRTextFunc);
+                                    AddFunctionManageModuleKey(FMHRHelpFunc);
                                     break;
                                 case "Concentration_Dialog":
-                                    functionManageModules.Add(FMCONCTextFunc,    null);
-                                    functionManageModules.Add(FMCONCHelpFunc,    null);
+                                    AddFunctionManageModuleKey(FMCONCTextFunc);
+                                    AddFunctionManageModuleKey(FMCONCHelpFunc);
                                     break;
                                 case "AboutBox_Dialog":
-                                    functionManageModules.Add(FMABOUTTextFunc,   null);
-                                    functionManageModules.Add(FMABOUTHelpFunc,   null);
+                                    AddFunctionManageModuleKey(FMABOUTTextFunc);
+                                    AddFunctionManageModuleKey(FMABOUTHelpFunc);
                                     break;
                                 case "HR_Update":
-                                    functionManageModules.Add(FMHRUpdateTextFunc, null);
-                                    functionManageModules.Add(FMHRUpdateHelpFunc, null);
+                                    AddFunctionManageModuleKey(FMHRUpdateTextFunc);
+                                    AddFunctionManageModuleKey(FMHRUpdateHelpFunc);
                                     break;
                                 case "VisibilityInToolbar":
-                                    functionManageModules.Add(FMModulesVisiblityTextFunc, null);
-                                    functionManageModules.Add(FMModulesVisiblityHelpFunc, null);
+                                    AddFunctionManageModuleKey(FMModulesVisiblityTextFunc);
+                                    AddFunctionManageModuleKey(FMModulesVisiblityHelpFunc);
                                     break;
                                 default:
                                     break;
@@ -339,6 +338,12 @@ namespace PelnoLor.ComponentLayer.Presentation
             }
 
             return retval;
+        }
+
+        private void AddFunctionManageModuleKey(string key)
+        {
+            if (!functionManageModules.ContainsKey(key))
+                functionManageModules.Add(key, null);
         }
 
         /// <summary>

@@ -1674,51 +1674,51 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 							switch (fmSubtree)
 							{
 								case "EC_Dialog":
-									// Hashtable.Add throws on a duplicate key, so a module listed
-									// twice in Structure.TopLevelFunctions stops the loop and
-									// skips the multi-read and the subscriptions that follow.
-									_FunctionManageModules.Add(FMECTextFunc,null);
-									_FunctionManageModules.Add(FMECHelpFunc,null);
+									// A key that is already present is set again, so a module
+									// listed twice, or read again on a later activation, is taken
+									// once.
+									_FunctionManageModules[FMECTextFunc] = null;
+									_FunctionManageModules[FMECHelpFunc] = null;
 									break;
 								case "EV_Dialog":
-									_FunctionManageModules.Add(FMEVTextFunc,null);
-									_FunctionManageModules.Add(FMEVHelpFunc,null);
+									_FunctionManageModules[FMEVTextFunc] = null;
+									_FunctionManageModules[FMEVHelpFunc] = null;
 									break;
 								case "LinOnline":
-									_FunctionManageModules.Add(FMLinOnTextFunc,null);
-									_FunctionManageModules.Add(FMLinOnHelpFunc,null);
+									_FunctionManageModules[FMLinOnTextFunc] = null;
+									_FunctionManageModules[FMLinOnHelpFunc] = null;
 									break;
 								case "LinOffline":
-									_FunctionManageModules.Add(FMLinOffTextFunc,null);
-									_FunctionManageModules.Add(FMLinOffHelpFunc,null);
+									_FunctionManageModules[FMLinOffTextFunc] = null;
+									_FunctionManageModules[FMLinOffHelpFunc] = null;
 									break;
 								case "UDM_Dialog":
-									_FunctionManageModules.Add(FMUDMTextFunc,null);
-									_FunctionManageModules.Add(FMUDMHelpFunc,null);
+									_FunctionManageModules[FMUDMTextFunc] = null;
+									_FunctionManageModules[FMUDMHelpFunc] = null;
 									break;
 								case "OneClickPrint_GUI":
-									_FunctionManageModules.Add(FMOCPTextFunc,null);
-									_FunctionManageModules.Add(FMOCPHelpFunc,null);
+									_FunctionManageModules[FMOCPTextFunc] = null;
+									_FunctionManageModules[FMOCPHelpFunc] = null;
 									break;
 								case "Compare_Dialog":
-									_FunctionManageModules.Add(FMCMPTextFunc,null);
-									_FunctionManageModules.Add(FMCMPHelpFunc,null);
+									_FunctionManageModules[FMCMPTextFunc] = null;
+									_FunctionManageModules[FMCMPHelpFunc] = null;
 									break;
 								case "HistoROM_Dialog":
-									_FunctionManageModules.Add(FMHRTextFunc,null);
-									_FunctionManageModules.Add(FMHRHelpFunc,null);
+									_FunctionManageModules[FMHRTextFunc] = null;
+									_FunctionManageModules[FMHRHelpFunc] = null;
 									break;
 								case "Concentration_Dialog":
-									_FunctionManageModules.Add(FMCONCTextFunc,null);
-									_FunctionManageModules.Add(FMCONCHelpFunc,null);
+									_FunctionManageModules[FMCONCTextFunc] = null;
+									_FunctionManageModules[FMCONCHelpFunc] = null;
 									break;
 								case "AboutBox_Dialog":
-									_FunctionManageModules.Add(FMABOUTTextFunc,null);
-									_FunctionManageModules.Add(FMABOUTHelpFunc,null);
+									_FunctionManageModules[FMABOUTTextFunc] = null;
+									_FunctionManageModules[FMABOUTHelpFunc] = null;
 									break;
 								case "VisibilityInToolbar":
-									_FunctionManageModules.Add(FMModulesVisiblityTextFunc, null);
-									_FunctionManageModules.Add(FMModulesVisiblityHelpFunc, null);
+									_FunctionManageModules[FMModulesVisiblityTextFunc] = null;
+									_FunctionManageModules[FMModulesVisiblityHelpFunc] = null;
 									break;
 							}
 						}
