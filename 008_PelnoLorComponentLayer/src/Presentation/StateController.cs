@@ -3065,7 +3065,7 @@ namespace PelnoLor.ComponentLayer.Presentation
 		/// <param name="refId">Model reference id of the Model.</param>
 		private void SetLanguageForListReference(Type targetType, string refId)
 		{
-			MemberInfo[] memberTypes = targetType.GetMembers(BindingFlags.Public);
+			MemberInfo[] memberTypes = targetType.GetMembers(BindingFlags.Instance | BindingFlags.Public | BindingFlags.Static);
 			foreach (MemberInfo mi in memberTypes)
 			{
 				if (mi.Name.Equals(refId)) 
