@@ -78,6 +78,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.Cursors
                     Model.Description.CurveDescriptionRemoved -= new DescriptionModelCurveDescriptionRemovedHandler(HandleCurveDescriptionRemoved);
                     Model.Content.RecordSet.CurrentRecordChanged -= new RecordSetModelCurrentRecordChangedHandler(HandleCurrentRecordChanged);
                 }
+                if (_Curve != null) _Curve.Changed -= new CurveModelChangedHandler(HandleCurveChanged);
             }
 
             base.Dispose(disposing);
