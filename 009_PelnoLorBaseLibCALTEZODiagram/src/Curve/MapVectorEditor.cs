@@ -913,6 +913,8 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.Curve
         /// </summary>
         public void BeginKeyboardPointEditing()
         {
+            if (_CurrentPoint == -1 && _SelectedPoints.Count == 0)
+                return;
             _PointEditMode = PointEditMode.Keyboard;
             AddUndo();
             RemoveUptoTouchedNeighbors();
@@ -1683,7 +1685,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.Curve
             float curveY = worldY;
 
             int insertionPoint = _Curve.FindPointBefore(curveX);
-            if (insertionPoint == -1)
+            if (insertionPoint == -1 && _Curve.Points1.Length != 0)
             {
                 if (IncidentOccured != null)
                     IncidentOccured(this, Incident.CannotInsertBeforeFirstPoint);
