@@ -162,8 +162,8 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.View.TankTrace
 			// Two endpoints are enough because the trace is straight across the whole echo range;
 			// pixels beyond the area are left to clipping.
 			Point[] endPoints = new Point[2];
-			endPoints[0] = new Point(xMapper.PosWorldToPixel(leftBorder.X), yMapper.PosWorldToPixel(leftBorder.Y));
-			endPoints[1] = new Point(xMapper.PosWorldToPixel(rightBorder.X), yMapper.PosWorldToPixel(rightBorder.Y));
+			endPoints[0] = new Point(topLeft.X + xMapper.PosWorldToPixel(leftBorder.X), topLeft.Y + yMapper.PosWorldToPixel(leftBorder.Y));
+			endPoints[1] = new Point(topLeft.X + xMapper.PosWorldToPixel(rightBorder.X), topLeft.Y + yMapper.PosWorldToPixel(rightBorder.Y));
 			#endregion ^--- Find the pixel coordinates for the endpoints of the line ---^
 			#endregion ^--- Find the endpoints representing the translated line ---^ 
 
@@ -186,14 +186,14 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.View.TankTrace
 			y = x * tankTrace.Slope + tankTrace.Offset;
 			leftBorder  = new PointF();
 			leftBorder.X = echoDomain.Lower;
-			// The Y result is converted back with the echo conversion, not a level conversion.
-			leftBorder.Y = ViewModel.ScaleManager.EchoPosCurveToWorld(y);
+			// The Y result is converted back with the tank trace conversion, which handles the level axis.
+			leftBorder.Y = ViewModel.ScaleManager.TtPosCurveToWorld(new PointF(x, y)).Y;
 
 			x = ViewModel.ScaleManager.EchoPosWorldToCurve(echoDomain.Upper);
 			y = x * tankTrace.Slope + tankTrace.Offset;
 			rightBorder  = new PointF();
 			rightBorder.X = echoDomain.Upper;
-			rightBorder.Y = ViewModel.ScaleManager.EchoPosCurveToWorld(y);
+			rightBorder.Y = ViewModel.ScaleManager.TtPosCurveToWorld(new PointF(x, y)).Y;
 		}
 
 		protected virtual void HandleLinesChanged(TtTankTraceLineLayerViewModel sender, string property)
