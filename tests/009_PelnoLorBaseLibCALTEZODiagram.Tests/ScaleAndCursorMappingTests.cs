@@ -1,8 +1,10 @@
+using System;
 using System.Drawing;
 using Xunit;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Cursors;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Model;
 using PelnoLor.BaseLib.CALTEZO.Diagram.Scales;
+using PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.Scales;
 using PelnoLor.BaseLib.CALTEZO.DiagramBase.View;
 
@@ -44,5 +46,29 @@ public class ScaleAndCursorMappingTests
 		Assert.Equal(60, y.PosWorldToPixel(position.Y));
 		Assert.Equal(6.5f, x.PosPixelToWorld(260), 3);
 		Assert.Equal(8.0f, y.PosPixelToWorld(60), 3);
+	}
+
+	[Fact]
+	public void CurrentCursorFollowsRemovalAndRefusal()
+	{
+		ModelRoot model = new ModelRoot();
+		CursorManager cursors = new CursorManager(model, new ScaleManager(model));
+		cursors.AddCursor("C1", "Echo", "Amplitude", 1, new PointF(3.0f, 4.0f));
+		cursors.AddCursor("C2", "Echo", "Amplitude", 2, new PointF(5.0f, 4.0f));
+		cursors.CurrentCursorID = "C1";
+
+		// An active map editor refuses the change, as the diagram control's handler reports it.
+		CursorManagerValidateChangeCurrentCursorHandler refuse =
+			(BaseCursorManager sender, BaseCursor cursor, ref Exception error) => error = new ApplicationException("refused");
+		cursors.ValidateChangeCurrentCursor += refuse;
+		cursors.CurrentCursorID = "C2";
+		Assert.Equal("C1", cursors.CurrentCursorID);
+		Assert.False(cursors.LookupCursor("C2").IsActive);
+		cursors.ValidateChangeCurrentCursor -= refuse;
+
+		// Removing the current cursor leaves none current, so stepping on does not reach the removed one.
+		cursors.RemoveCursor("C1");
+		cursors.ToNextCursor();
+		Assert.Equal("", cursors.CurrentCursorID);
 	}
 }

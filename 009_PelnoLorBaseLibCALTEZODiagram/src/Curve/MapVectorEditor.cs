@@ -1544,7 +1544,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.Curve
         }
         public override bool CanChangeCurrentCursor(CurveCursor cursor)
         {
-            if (_Active)
+            if (_Active && cursor != _Cursor)
                 return false;
             return base.CanChangeCurrentCursor(cursor);
         }

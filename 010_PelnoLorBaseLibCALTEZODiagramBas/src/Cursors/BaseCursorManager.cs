@@ -35,8 +35,11 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors
 
 			// Each cursor is cloned against the new model and scale manager and keeps its unique
 			// ID as the key, so lookups by ID work the same on the copy.
-			foreach (DictionaryEntry entry in source._Cursors)
-				_Cursors.Add (entry.Key, ((BaseCursor) entry.Value).Clone (_Model, _ScaleManager));
+			foreach (DictionaryEntry entry in source._Cursors) {
+				BaseCursor clone = (BaseCursor) ((BaseCursor) entry.Value).Clone (_Model, _ScaleManager);
+				_Cursors.Add (entry.Key, clone);
+				clone.PositionChanged += new CursorPositionChangedHandler (OnCursorPositionChanged);
+			}
 
 			// The copy's current cursor is mapped by ID to its own clone. It is assigned to the
 			// field directly, so no validation or change events are raised while copying.
@@ -237,6 +240,11 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors
 
 			_Cursors.Remove (cursor.UniqueId);
 
+			if (cursor == _CurrentCursor) {
+				_CurrentCursor = null;
+				OnCurrentCursorChanged ();
+			}
+
 			OnCursorRemoved (cursor);
 		}
 
@@ -422,7 +430,10 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors
 
 				Exception exception = OnValidateChangeCurrentCursor (value);
 
-				if (exception == null && CurrentCursor != null)
+				if (exception != null)
+					return;
+
+				if (CurrentCursor != null)
                     _CurrentCursor.IsActive = false;
 
 				_CurrentCursor = value;
@@ -528,7 +539,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors
 			BaseCursor firstCursor = null;
 			BaseCursor nextCursor = null;
 			foreach (BaseCursor ac in _Cursors.Values) {
-				if (visibleOnly && !ac.IsVisible)
+				if ((visibleOnly && !ac.IsVisible) || ac.OrderKey == 0)
 					continue;
 
 				if (firstCursor == null)
