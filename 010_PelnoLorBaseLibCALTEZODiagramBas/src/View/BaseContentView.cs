@@ -367,6 +367,9 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View
         {
             try
             {
+                if (_BitmapBuffering)
+                    InvalidateBitmap();
+
                 Redraw();
             }
             catch (Exception) { }
