@@ -150,9 +150,8 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View
 
         };
       };
-      // This segment starts at y 0 of the surface, not at lineStart.Y, so it ignores the top-left
-      // offset.
-      pad.DrawLine(cursorPen, new PointF(lineStart.X, 0), new PointF(lineStart.X, DescPos.Y - (DescSize.Height * 0.1f)));        
+      // This segment starts at lineStart.Y, so it honours the top-left offset.
+      pad.DrawLine(cursorPen, new PointF(lineStart.X, lineStart.Y), new PointF(lineStart.X, DescPos.Y - (DescSize.Height * 0.1f)));        
       pad.DrawLine(cursorPen, 
                    new PointF(lineStart.X, DescPos.Y + DescSize.Height + (DescSize.Height * 0.1f)), 
                    new PointF(lineEnd.X, lineEnd.Y - cursorEnd));
