@@ -157,7 +157,8 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View
 
                 // If the size is zero in either dimension, no bitmap is created and _Bitmap stays
                 // null here.
-                pad.DrawImageUnscaled(this._Bitmap,
+                if (this._Bitmap != null)
+                    pad.DrawImageUnscaled(this._Bitmap,
                     new Rectangle(topLeft,
                     this._Size));
             }
