@@ -408,10 +408,10 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View
         {
           // Exclude the two content area spreading bands from clipping.
           Rectangle rect = new Rectangle(topLeft.X + _ContentArea.Left, topLeft.Y + _TopScaleGroupArea.Top, _ContentArea.Width, _BottomScaleGroupArea.Bottom - _TopScaleGroupArea.Top);
-          pad.Clip.Exclude(rect);
+          pad.ExcludeClip(rect);
           // ... and exclude the other spreading band.
           rect = new Rectangle(topLeft.X + _LeftScaleGroupArea.Left, topLeft.Y + _ContentArea.Top, _RightScaleGroupArea.Right - _LeftScaleGroupArea.Left, _ContentArea.Height);
-          pad.Clip.Exclude(rect);
+          pad.ExcludeClip(rect);
           // Fill the section's background.
           pad.FillRectangle(brush, new Rectangle(topLeft, _Size));
         }
