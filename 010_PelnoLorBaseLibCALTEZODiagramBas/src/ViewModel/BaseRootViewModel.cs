@@ -98,7 +98,12 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel
 
 			// Copy contained sections recursively
 			foreach (DictionaryEntry entry in source._Sections)
-				_Sections.Add(entry.Key, ((BaseSectionViewModel)entry.Value).Clone(this));
+			{
+				BaseSectionViewModel sectionClone = (BaseSectionViewModel)((BaseSectionViewModel)entry.Value).Clone(this);
+				_Sections.Add(entry.Key, sectionClone);
+				sectionClone.GridAllocationChanged += new SectionViewModelGridAllocationChangedHandler(HandleSectionGridAllocationChanged);
+				sectionClone.VisibleChanged += new SectionViewModelVisibleChangedHandler(HandleSectionVisibleChanged);
+			}
 
 			// Update colors
 			UpdateBackgroundColor();
