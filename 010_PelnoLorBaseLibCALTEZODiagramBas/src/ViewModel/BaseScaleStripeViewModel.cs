@@ -37,6 +37,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel
         {
             _UniqueId = source._UniqueId;
             _Location = source._Location;
+            _Visible = source._Visible;
             _ColoredBackgroundColor = source._ColoredBackgroundColor;
             _MonochromeBackgroundColor = source._MonochromeBackgroundColor;
             // Fonts are cloned so that each view model owns and disposes its own instance; sharing
