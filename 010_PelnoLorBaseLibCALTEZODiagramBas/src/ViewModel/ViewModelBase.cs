@@ -308,7 +308,12 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel
             
             // Clone the layers
             foreach(BaseLayerViewModel layer in source._Layers)
-                _Layers.Add(layer.Clone(this));
+            {
+                BaseLayerViewModel clone = (BaseLayerViewModel)layer.Clone(this);
+                _Layers.Add(clone);
+                clone.VisibleChanged += new LayerViewModelVisibleChangedHandler(HandleLayerVisibleChanged);
+                clone.InfoChanged += new LayerViewModelInfoChangedHandler(HandleLayerInfoChanged);
+            }
                 
             UpdateBackgroundColor();
         }
