@@ -256,13 +256,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
                     }
 
                     // ansicFormat
-                    ansicFormat = ansicFormat.Replace("%%", "%");
                     ansicFormat = ansicFormat.Replace("{", "{{");
                     ansicFormat = ansicFormat.Replace("}", "}}");
                     // Groups are 1 flags, 2 width, 3 precision, 4 the h or l length modifier (read
                     // but not used) and 5 the conversion. Only the first match is formatted. For
                     // example, "%08.3f" gives flags "0", width 8 and precision 3.
-                    string pattern = @"%{1}([-+0 #]*)(\d*)(?:\.(\d*))?([hl])?([cCdiouxXeEfgGnps]{1})";
+                    string pattern = @"(?<=(?:^|[^%])(?:%%)*)%{1}([-+0 #]*)(\d*)(?:\.(\d*))?([hl])?([cCdiouxXeEfgGnps]{1})";
                     string tempResult = string.Empty;
                     Match match = Regex.Match(ansicFormat, pattern, RegexOptions.Singleline);
                     // When no conversion is found, tempResult stays empty and the result falls
@@ -653,7 +652,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
                         if (tempResult == string.Empty) tempResult = value.ToString();
                         // Replace swaps every occurrence of the matched text, so "%d-%d" with 5
                         // gives "5-5".
-                        tempResult = ansicFormat.Replace(match.Value, tempResult);
+                        string outputFormat = Regex.Replace(ansicFormat, @"(?<=(?:^|[^%])(?:%%)*)" + Regex.Escape(match.Value), "{0}");
+                        tempResult = string.Format(outputFormat.Replace("%%", "%"), tempResult);
                     }
 
                     if (tempResult != string.Empty) result = tempResult;

@@ -94,16 +94,14 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.Helper
 					}// switch
 					#endregion
 					#region regex
-					// "%%" collapses to a literal percent before matching, so "%%d" turns into
-					// "%d" and does get formatted.
-					ansicFormat = ansicFormat.Replace("%%","%");
-					// Braces are doubled so the later string.Format calls leave them alone; the
-					// result also carries them doubled.
+					// "%%" is a literal percent and is never matched as a conversion, so "%%d"
+					// stays the text "%d".
+					// Braces are doubled so the final string.Format below gives them back single.
 					ansicFormat = ansicFormat.Replace("{","{{");
 					ansicFormat = ansicFormat.Replace("}","}}");
 					// For example "%-8.3f" gives flags "-", width 8, precision 3 and type f; an h
 					// or l size is read but ignored.
-					String pattern = @"%{1}([-+0 #]*)(\d*)(?:\.(\d*))?([hl])?([cCdiouxXeEfgGnps]{1})";
+					String pattern = @"(?<=(?:^|[^%])(?:%%)*)%{1}([-+0 #]*)(\d*)(?:\.(\d*))?([hl])?([cCdiouxXeEfgGnps]{1})";
 					//group            0: whole argument   
 					//                                                 1: flags
 					//                                                                  2: width 
@@ -619,7 +617,7 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.Helper
 							sFormat = value.ToString();
 						// Only the matched conversion is replaced; the rest of the format is kept
 						// as literal text around it.
-						sFormat = ansicFormat.Replace(m.Value, sFormat);
+						sFormat = string.Format(Regex.Replace(ansicFormat, @"(?<=(?:^|[^%])(?:%%)*)" + Regex.Escape(m.Value), "{0}").Replace("%%", "%"), sFormat);
 					}
 					if (sFormat != string.Empty)
 						sResult = sFormat;
