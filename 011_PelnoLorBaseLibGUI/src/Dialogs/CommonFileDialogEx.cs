@@ -26,6 +26,7 @@ namespace PelnoLor.BaseLib.GUI.Dialogs
 
         private IntPtr _ipTemplate;
         private DialogType _Type;
+        private bool _disposed;
 
         public enum DialogType
         {
@@ -39,8 +40,8 @@ namespace PelnoLor.BaseLib.GUI.Dialogs
             string fileName, string filter, int flags, ICustomizedDialogTempl userControl)
         {
             // The native filter format separates entries with null characters, so "Text|*.txt"
-            // becomes "Text\0*.txt"; the string marshalled below adds the terminating null.
-            filter = filter.Replace('|', '\0');
+            // becomes "Text\0*.txt\0"; the string marshalled below adds the terminating null.
+            filter = filter.Replace('|', '\0') + '\0';
 
             // 520 bytes hold _MAX_PATH (260) UTF-16 characters, matching nMaxFile and
             // nMaxFileTitle, which count characters, not bytes.
@@ -74,10 +75,10 @@ namespace PelnoLor.BaseLib.GUI.Dialogs
 
             var enc = new System.Text.UnicodeEncoding();
             // The file name is written without a terminator and relies on the zeroed buffer for
-            // one, so it must stay below 260 characters or it overruns the buffer.
+            // one, so at most 259 characters are copied.
             var chars = enc.GetBytes(fileName);
 
-            Marshal.Copy(chars, 0, _fileNameBuffer, chars.Length);
+            Marshal.Copy(chars, 0, _fileNameBuffer, Math.Min(chars.Length, 518));
 
             _Type = type;
             _Owner = owner;
@@ -226,6 +227,10 @@ namespace PelnoLor.BaseLib.GUI.Dialogs
         {
             // Suppression happens only on explicit disposal; the native frees below run on both
             // paths.
+            if (_disposed)
+                return;
+            _disposed = true;
+
             if (disposing)
             {
                 // Tell the GC that the Finalize process no longer needs
@@ -233,8 +238,8 @@ namespace PelnoLor.BaseLib.GUI.Dialogs
                 GC.SuppressFinalize(this);
             }
 
-            // Dispose(true) and the finalizer each run these frees, so this object must be
-            // disposed no more than once.
+            // Dispose(true) and the finalizer each reach these frees; the flag above runs them
+            // only once.
             _userControl.FreeMemory();
             Marshal.FreeCoTaskMem(_fileNameBuffer);
             Marshal.FreeCoTaskMem(_fileTitleBuffer);
