@@ -495,12 +495,13 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 
 					// Set Visible to false, if module not described as localized text, in case of not running function, we have to set this
 					FMTokenizer fMModuleVisible = null;
-					// LinOffline has no case here, so for it a null token is sent to the screen.
+					// Modules with no case here send a null token to the screen.
 					switch (fmModul)
 					{
 						case "EC_Dialog": fMModuleVisible = new FMTokenizer(new BooleanValue(false),FMECVisibleFunc);break;
 						case "EV_Dialog": fMModuleVisible = new FMTokenizer(new BooleanValue(false),FMEVVisibleFunc);break;
 						case "LinOnline": fMModuleVisible = new FMTokenizer(new BooleanValue(false),FMLinOnVisibleFunc);break;
+						case "LinOffline": fMModuleVisible = new FMTokenizer(new BooleanValue(false),FMLinOffVisibleFunc);break;
 						case "UDM_Dialog": fMModuleVisible = new FMTokenizer(new BooleanValue(false),FMUDMVisibleFunc);break;
 						case "OneClickPrint_GUI": fMModuleVisible = new FMTokenizer(new BooleanValue(false),FMOCPVisibleFunc);break;
 						case "Compare_Dialog": fMModuleVisible = new FMTokenizer(new BooleanValue(false),FMCMPVisibleFunc);break;
