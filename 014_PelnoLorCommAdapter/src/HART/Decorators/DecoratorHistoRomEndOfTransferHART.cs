@@ -119,7 +119,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         private void EndOfTransfer()
         {
             ProgressChange(95, "EndOfTransfer finished");
-            Result = CaResult.Success;
+            if (Result != CaResult.Error)
+                Result = CaResult.Success;
             Status = CaStatus.Finished;
         }
     }
