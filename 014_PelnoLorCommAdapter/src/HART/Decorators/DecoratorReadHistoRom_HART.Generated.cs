@@ -151,7 +151,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     else if (smResult == Base.Decorators.SMCurveStateResult.NONE)
                     {
                         State = Base.Decorators.SMCurveState.CheckStatus;
-                        Execute(smResult);
+                        AfterPrepareReadParam();
                     }
                     else
                     {
