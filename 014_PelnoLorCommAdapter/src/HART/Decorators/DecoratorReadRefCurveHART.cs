@@ -1206,7 +1206,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // passes the checks below.
                 case PelnoLor.DataTypes.EC.Enumerations.CaDeviceStatusCode.Busy:
                     // Check if data in rspData are valid
-                    if (rsp_data.Length < 6 ||
+                    if (rsp_data.Length < 7 ||
                         rsp_data[0] != req_data[0] ||
                         rsp_data[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "openFunctionCodeResponse") ||
                         ResponseData.Curve == null ||
