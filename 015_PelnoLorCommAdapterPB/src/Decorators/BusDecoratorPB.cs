@@ -750,7 +750,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
           Logger.WriteInfo(this, "Prepare write repeat");
           // rewrite TC_ResultValue.Success -> this aborts automatically the acknowledge
           base.Result = CaResult.Error;
-          this.Sequence_PrepareRead(null);
+          this.Sequence_PrepareWrite(null, transactionData);
           break;
         default:
           Logger.WriteError(this, ResponseData, "Prepare write - response status: " + code.ToString());
