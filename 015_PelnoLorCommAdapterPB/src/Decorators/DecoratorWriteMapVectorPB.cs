@@ -368,7 +368,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                 default:
                     {
-                        Logger.WriteInfo(this, "DecoratorWriteMapVectorPB DataTransferred status: " + returnCode);
+                        Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorWriteMapVectorPB DataTransferred status: " + returnCode);
                         Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
