@@ -1482,17 +1482,20 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer {
         {
             if (this._IsInitialized)
             {
+                bool deleted;
                 do
                 {
+                    deleted = false;
                     foreach (TreeListNode node in this.treeListParameterData.Nodes)
                     {
                         if (node.Tag is IParameter)
                         {
                             this.treeListParameterData.DeleteNode(node);
+                            deleted = true;
                             break;
                         }
                     }
-                } while (this.treeListParameterData.Nodes.Count > 0);
+                } while (deleted && this.treeListParameterData.Nodes.Count > 0);
             }
         }
 
