@@ -106,10 +106,9 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 			base.OnKeyDown (e);
 
 			// KeyData also holds modifiers, so Shift+Space or Ctrl+Space do not toggle.
-			if( e.KeyData == Keys.Space)
+			if( e.KeyData == Keys.Space && FocusedNode != null)
 			{
-				// FocusedNode may be null when the list is empty; SetCheckNode then dereferences
-				// it.
+				// FocusedNode may be null when the list is empty; then nothing is toggled.
 				SetCheckNode( FocusedNode );
 				if( m_visibilityEvent != null )
 					m_visibilityEvent( FocusedNode );
