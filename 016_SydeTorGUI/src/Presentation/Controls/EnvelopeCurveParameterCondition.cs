@@ -629,7 +629,7 @@ namespace SydeTor.GUI.Presentation.Controls
 								if (this.ParNameCombo3.SelectedIndex != -1)
 								{
 									uniqueID = (this.ParNameCombo3.SelectedItem as ParameterInfo).UniqueId;
-									relational3 = _Data.ParameterSetTwo.BuildRelation(uniqueID, this.OperationCombo5.Text, _ParValue3, (this.ParNameCombo3.SelectedItem as ParameterInfo).ValueType);
+									relational3 = _Data.ParameterSetThree.BuildRelation(uniqueID, this.OperationCombo5.Text, _ParValue3, (this.ParNameCombo3.SelectedItem as ParameterInfo).ValueType);
 									_IsValid = relational3 == null ? false : true;
 									_PresentationDialog.SetValidation(_IsValid);
 									if (relational3 == null)
