@@ -489,8 +489,9 @@ namespace SydeTor.GUI.Presentation.Controls
                     
                     // The loop uses k <= Calcular so that both ends of the range are included.
                     // "4-6" gives Calcular = 2 and adds 4, 5 and 6.
-                    for (UInt32 k = 0 ; k <= Calcular; ++k)
-                        arrayList.Add(Convert.ToUInt32(SegundaSeparacion[0]) + k);
+                    if (Convert.ToUInt32(SegundaSeparacion[1]) >= Convert.ToUInt32(SegundaSeparacion[0]))
+                        for (UInt32 k = 0 ; k <= Calcular; ++k)
+                            arrayList.Add(Convert.ToUInt32(SegundaSeparacion[0]) + k);
 
                 }
                 else
