@@ -388,7 +388,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
     #region Event Handlers
     private void WriteReadSettings(bool readNow)
     {
-      BoReadSettings readSettings = _ReadSettingsValue.Value;
+      BoReadSettings readSettings = _ReadSettingsValue != null ? _ReadSettingsValue.Value : null;
       if (readSettings != null)
       {
         // The resolution is stored as a fraction of the slider span. With Minimum 0 and Maximum
@@ -425,6 +425,10 @@ namespace SydeTor.GUI.Presentation.Dialogs
           new BoReadSettingsValue(readSettings)
         };
         userInteractionProxy.SendMessage(presentation, requestId, result, args);
+      }
+      else
+      {
+        base.Unlock();
       }
     }
 
