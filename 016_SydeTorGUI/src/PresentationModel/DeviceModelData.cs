@@ -127,6 +127,7 @@ namespace SydeTor.GUI.PresentationModel
             {
                 if(GuiCore.GuiHelper.IsNullOrEmptyString(state))
                 {
+					proxy.DeviceStateValue = string.Empty;
 					_PresentationModel.UserInteractionProxy.SendUpdateUIMessage(
 						this._PresentationModel, new UpdateDeviceStateEventArgs(null, 0, string.Empty));
 					return;
