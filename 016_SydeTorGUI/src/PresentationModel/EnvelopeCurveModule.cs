@@ -2261,11 +2261,19 @@ namespace SydeTor.GUI.PresentationModel
       }
     }
 
-    // Completes a fallback save during shutdown and then re-enters the shutdown sequence.
+    // Completes a fallback save during shutdown and then re-enters the shutdown sequence. If the
+    // save failed, the base shutdown runs at once.
     private void OnSaveAsDataSetWithShutdownFallbackResultEvent(int requestId, CoDIAException result, params string[] args)
     {
       this.OnSaveAsDataSetFallbackResultEvent(requestId, result, args);
-      this.OnShutdownFallback();
+      if(result.IsSuccess())
+      {
+        this.OnShutdownFallback();
+      }
+      else
+      {
+        base.OnShutdownFallback();
+      }
     }
 
     private void OnSaveAsDataSetResultEvent(int requestId, CoDIAException result, params string[] args)
