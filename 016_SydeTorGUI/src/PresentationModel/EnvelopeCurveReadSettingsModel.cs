@@ -250,7 +250,7 @@ namespace SydeTor.GUI.PresentationModel
             BoExpressionNode[] nodes = new BoExpressionNode[1];
 
             // The one-second widening keeps records at the exact boundary times inside the filter.
-            CoDIAValue beginDt = new DateTimeValue( _BeginDateTime - new TimeSpan( 0, 0, 0, 1, 0 ) );
+            CoDIAValue beginDt = new DateTimeValue( _BeginDateTime.Ticks >= TimeSpan.TicksPerSecond ? _BeginDateTime - new TimeSpan( 0, 0, 0, 1, 0 ) : DateTime.MinValue );
             CoDIAValue endDt = new DateTimeValue( _EndDateTime + new TimeSpan( 0, 0, 0, 1, 0 ) );
 
             BoExpressionVariable beginDtNode = new BoExpressionVariable( beginDt );
@@ -298,9 +298,9 @@ namespace SydeTor.GUI.PresentationModel
             BoExpressionNode[] nodes = new BoExpressionNode[ tokens.Length ];
             foreach( string token in tokens )
             {
-                // A token with no non-digit characters passes this test. This includes an empty
-                // token from a doubled separator, which Convert.ToInt32 cannot parse.
-                if( !System.Text.RegularExpressions.Regex.IsMatch( token, @"\D" ) )
+                // A non-empty token with no non-digit characters passes this test. An empty
+                // token from a doubled separator falls through to the null return.
+                if( token.Length > 0 && !System.Text.RegularExpressions.Regex.IsMatch( token, @"\D" ) )
                 {
                     CoDIAValue range = new I32Value( Convert.ToInt32( token ) );
 
