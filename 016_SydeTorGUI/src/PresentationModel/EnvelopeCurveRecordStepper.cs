@@ -112,13 +112,14 @@ namespace SydeTor.GUI.PresentationModel
         }
 
         /// <summary>
-        /// The Elapsed handler is attached on every call and detached in DeactivateTimer. Calls
-        /// must therefore alternate, or ticks are handled more than once.
+        /// The Elapsed handler is attached at most once, however often this is called, and
+        /// detached in DeactivateTimer.
         /// </summary>
         public void ActivateTimer()
         {
             try
             {
+                _StepTimer.Elapsed -= TimerEventProcessor;
                 _StepTimer.Elapsed += TimerEventProcessor;
                 _Activated = true;
                 _StepTimer.Start();
