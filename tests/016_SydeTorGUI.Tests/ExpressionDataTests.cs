@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using CoDIA.BasicDataTypes;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
@@ -64,6 +66,26 @@ namespace SydeTor.GUI.Tests
             data.ParameterDataType = typeof(EddFloat);
             Assert.Null(data.BuildRelation("Level.Distance", ">", string.Empty, null));
             Assert.Null(data.BuildRelation("Level.Distance", ">", "1,5x", null));
+        }
+
+        /// <summary>
+        /// A float condition's value as its editor shows it (the culture's decimal separator, no thousands separator): "1,50"
+        /// under a decimal comma is 1.5, not 150; "1,5" under a decimal point is no value, not 15.
+        /// </summary>
+        [Fact]
+        public void AFloatValueIsReadWithTheCulturesDecimalSeparatorAndNoThousandsSeparator()
+        {
+            ExpressionData data = new ExpressionData();
+            data.ParameterDataType = typeof(EddFloat);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Assert.Equal(1.5f, ((FloatValue)((BoExpressionVariable)data.BuildRelation("Level.Distance", ">", "1,50", null).Operand2).Value).Value);
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Assert.Null(data.BuildRelation("Level.Distance", ">", "1,5", null));
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
 
         [Fact]

@@ -155,14 +155,16 @@ namespace SydeTor.GUI.PresentationModel
 						return null;
 					}
 
-					// Arithmetic types parse with the invariant culture, so "1.5" is read the same
-					// way under every locale and "1,5" is rejected for Float.
+					// Arithmetic types parse with the invariant culture. A Float or Double is read as its
+					// value editor reads it: the current culture's decimal separator is the point and no
+					// thousands separator is taken, so "1,5" is 1.5 under a decimal comma and refused under
+					// a decimal point.
 					if (_ParameterDataType.GetInterface("IArithmetic")!=null)
 					{
 						if (_ParameterDataType==typeof(CoDIA.Extension.EDDDataTypes.VariableType.Integer)) return new I32Value(Int32.Parse(val,NumberFormatInfo.InvariantInfo));
 						if (_ParameterDataType==typeof(CoDIA.Extension.EDDDataTypes.VariableType.UnsignedInteger)) return new U32Value(UInt32.Parse(val,NumberFormatInfo.InvariantInfo));
-						if (_ParameterDataType==typeof(CoDIA.Extension.EDDDataTypes.VariableType.Float)) return new FloatValue(Single.Parse(val,NumberFormatInfo.InvariantInfo));
-						if (_ParameterDataType==typeof(CoDIA.Extension.EDDDataTypes.VariableType.Double)) return new DoubleValue(Double.Parse(val,NumberFormatInfo.InvariantInfo));
+						if (_ParameterDataType==typeof(CoDIA.Extension.EDDDataTypes.VariableType.Float)) return new FloatValue(Single.Parse(val.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator,"."),NumberStyles.Float,NumberFormatInfo.InvariantInfo));
+						if (_ParameterDataType==typeof(CoDIA.Extension.EDDDataTypes.VariableType.Double)) return new DoubleValue(Double.Parse(val.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator,"."),NumberStyles.Float,NumberFormatInfo.InvariantInfo));
 						return null;
 					}
 
