@@ -270,6 +270,7 @@ namespace ZenbeFen.Frameworks.Configuration
 		{
 			Section	section = null;
 			string	sectionName = String.Empty;
+			int		sectionDepth = configReader.Depth;
 
 			// Only the first attribute is examined, so Name must be the first attribute for the
 			// section to be read.
@@ -336,9 +337,10 @@ namespace ZenbeFen.Frameworks.Configuration
 					else 
 					if (configReader.NodeType == XmlNodeType.EndElement) 
 					{
-						// Any Section end tag ends the loop, since nested end tags were already
-						// consumed by their recursive call.
-						if (ConfigurationParser.IsKnowElement(configReader, CfgElement.Section))  break;
+						// Only this section's own end tag ends the loop; end tags of unnamed nested
+						// sections are read on over.
+						if (ConfigurationParser.IsKnowElement(configReader, CfgElement.Section) && 
+							(configReader.Depth == sectionDepth))  break;
 					}
 				}
 			}
