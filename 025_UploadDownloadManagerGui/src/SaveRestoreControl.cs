@@ -2006,10 +2006,6 @@ namespace UploadDownloadManagerGui
             // updating internal GUI structures
             DownloadOptionList bla = (DownloadOptionList)_CheckBoxList[e.Index];
             bla.Checked = isChecked;
-            bla.Label = string.Empty;
-            bla.Help = string.Empty;
-            bla.Value = 0;
-            bla.IsSingleOption = true;
             // The list holds boxed structs, so the modified copy must be stored back or the change
             // is lost.
             _CheckBoxList[e.Index] = bla;
