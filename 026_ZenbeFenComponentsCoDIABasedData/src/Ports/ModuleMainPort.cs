@@ -56,6 +56,12 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.Ports
         {
             LogTrace.Method.Enter(this);
 
+            if (_ComparisonPrintDataProvider != null && !_ObservingGuiDataChange)
+            {
+                _ComparisonPrintDataProvider.DisplayDataChanged += new PublishDisplayDataEventHandler(_ComparisonPrintDataProvider_DisplayDataChanged);
+                _ObservingGuiDataChange = true;
+            }
+
             StatemachineContribution.ModuleActivateResponse(requestId, CoDIAException.Success);
         }
 
@@ -63,8 +69,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.Ports
         {
             LogTrace.Method.Enter(this);
 
-            // Detaches only if attached, so a deactivate without a provider does nothing. Nothing
-            // re-attaches on activate, so display data changes after this are no longer tracked.
+            // Detaches only if attached, so a deactivate without a provider does nothing. ActivateModule
+            // re-attaches on activate, so display data changes are tracked again after that.
             if (_ComparisonPrintDataProvider != null && _ObservingGuiDataChange)
             {
                 _ComparisonPrintDataProvider.DisplayDataChanged -= new PublishDisplayDataEventHandler(_ComparisonPrintDataProvider_DisplayDataChanged);
