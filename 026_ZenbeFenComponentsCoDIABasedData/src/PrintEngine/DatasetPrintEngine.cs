@@ -92,13 +92,12 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine
 		public void PrintNextPage( Graphics graphics, 
 									out bool isNextPageAvailable )
 		{
-			// The page size is corrected only for the scaling factor; drawing still uses the
-			// original visible clip bounds.
+			// The corrected page size is used both for the scaling factor and for drawing.
 			RectangleF pageBounds = graphics.VisibleClipBounds;
 			pageBounds = _XmlPenDrawing.CorrectPageSize( pageBounds );
 			
 			_XmlPenDrawing.SetScalingFactor( graphics, pageBounds );
-			_XmlPenDrawing.DrawPage( graphics, graphics.VisibleClipBounds, out isNextPageAvailable );
+			_XmlPenDrawing.DrawPage( graphics, pageBounds, out isNextPageAvailable );
 		}
 		#endregion
 	}
