@@ -505,10 +505,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 		/// <param name="dsCurrentCustomized">data set as customized on processing by the blocks</param>
 		/// <returns>dataset is available</returns>
 		public virtual bool GetDataSet(out DataSet dsFull, out DataSet dsCurrentCustomized){
-			// Both outputs are structure-only clones with no rows, so changes to them never reach
+			// Both outputs are full copies with their rows, so changes to them never reach
 			// the shared DataSet or its cursors.
-			dsFull = m_DataSet.Clone();
-			dsCurrentCustomized = m_DataSet.Clone();
+			dsFull = m_DataSet.Copy();
+			dsCurrentCustomized = m_DataSet.Copy();
 			return true;
 		}
 

@@ -285,9 +285,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
         }
 
         public override bool GetDataSet( out DataSet dsFull, out DataSet dsCurrentCustomized ) {
-            // Returns a schema-only clone of the dataset, without its rows. Both out parameters
-            // refer to the same object.
-            dsFull = m_DataSet.Clone();
+            // Returns a full copy of the dataset with its rows. Both out parameters refer to the
+            // same object.
+            dsFull = m_DataSet.Copy();
             dsCurrentCustomized = dsFull;
             return true;
         }

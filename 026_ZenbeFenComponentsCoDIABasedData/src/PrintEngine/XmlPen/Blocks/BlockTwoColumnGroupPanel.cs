@@ -77,9 +77,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 		}
 		public override bool GetDataSet(out DataSet dsFull, out DataSet dsCurrentCustomized)
 		{
-			// Clone copies the schema but no rows, so callers receive an empty dataset of the same
-			// shape, and both out parameters refer to that same instance.
-			dsFull = m_DataSet.Clone(); 
+			// Copy takes the schema and the rows, so callers receive the full dataset, and both out
+			// parameters refer to that same instance.
+			dsFull = m_DataSet.Copy(); 
 			dsCurrentCustomized = dsFull;
 			return true;
 		}
