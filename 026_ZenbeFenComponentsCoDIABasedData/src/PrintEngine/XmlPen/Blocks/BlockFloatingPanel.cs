@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 			// group panels cannot be added
 			if (((BlockBase)block).Type != BlockType.TwoColumnGroupPanel && ((BlockBase)block).Type != BlockType.GroupPanel)
 				{
-				// The first child may be of any type except a group panel. A second child is
+				// The first child may be of any type except a group panel. A further child is
 				// accepted only when both it and the first are floating panels, so a block with
 				// several children holds only floating panels, which the casts in the docking code
 				// rely on.
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 					bRetValue = base.AddChildBlock (block);
 				else if (((BlockBase)block).Type == BlockType.FloatingPanel)
 					{
-					if (m_Childs.Count == 1 && ((BlockBase)m_Childs[0]).Type == BlockType.FloatingPanel)
+					if (((BlockBase)m_Childs[0]).Type == BlockType.FloatingPanel)
 						bRetValue = base.AddChildBlock (block);
 					}
 				}
@@ -650,14 +650,14 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 					}
 				}
 
-			// Each docking group is measured again just before drawing, and the rectangle list is
-			// cleared each time so that count indexes only that group's results, which come in the
-			// same order as its array.
-			arrChildRects.Clear();
+			// Each docking group is measured again just before drawing, and count starts at the
+			// number of rectangles already recorded so that it indexes only that group's results,
+			// which come in the same order as its array.
+			int rightStart = arrChildRects.Count;
 			processChildLayout(ref gr, ref arrChildRects, blocksDockingLeft, blocksDockingRight, blocksDockingFill, enumDockingType.Right, ref rectDrawRegion, rectSave, bAllowAutosize);
 
 			// draw a child block - group
-			count=0;
+			count=rightStart;
 			foreach (BlockFloatingPanel block  in blocksDockingRight)
 				{
 				if (block != null)
@@ -673,11 +673,11 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 					}
 				}
 
-			arrChildRects.Clear();
+			int fillStart = arrChildRects.Count;
 			processChildLayout(ref gr, ref arrChildRects, blocksDockingLeft, blocksDockingRight, blocksDockingFill, enumDockingType.Fill, ref rectDrawRegion, rectSave, bAllowAutosize);
 			
 			// at least the fill blocks
-			count=0;
+			count=fillStart;
 			foreach (BlockFloatingPanel block  in blocksDockingFill)
 				{
 				if (block != null)
