@@ -35,10 +35,10 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
             // The image is loaded here for sizing and disposed at once. DrawBlock loads it again.
             Image image = getImage();
             if ( image != null ) {
-                // This is integer division, so the ratio is 0 or a whole number, and a picture
-                // only counts as taller than it is wide at twice its width or more. Example: 300
-                // by 200 gives 0 and is treated as landscape.
-                float aspectRatio = image.Height / image.Width;
+                // The ratio is computed in floating point, so any picture taller than it is wide
+                // counts as portrait. Example: 200 wide by 300 tall gives 1.5 and is treated as
+                // portrait.
+                float aspectRatio = ( ( float ) image.Height ) / image.Width;
                 if ( aspectRatio > 1 ) {
                     m_Position.Width = ( ( float ) ( image.Width ) ) * ( m_Position.Height / ( ( float ) ( image.Height ) ) );
                 } else {
@@ -143,8 +143,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
                         try {
                             imageResult = Image.FromStream( ms );
                         } catch {
+                            ms.Close();
                         }
-                        ms.Close();
                         ms = null;
                     }
                 }
