@@ -368,9 +368,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
             int iDataIndex = 0;
 			for(int i=0; i< c_iNumberOfColumns; i++)
 			{
-				// Column offset uses twice the separator width, while the splitting line sits at
+				// Column offset uses one separator width, and the splitting line sits at
 				// one separator width right of the first column.
-				RectangleF rF = new RectangleF(rDrawingSize.X  + i * (rDrawingSize.Width  +2 * getColumnSeparatorWidth(rDrawingSize.Width )), rDrawingSize.Y , rDrawingSize.Width , 0);	
+				RectangleF rF = new RectangleF(rDrawingSize.X  + i * (rDrawingSize.Width  + getColumnSeparatorWidth(rDrawingSize.Width )), rDrawingSize.Y , rDrawingSize.Width , 0);	
 				bool bIsColumnFull = false;
 				// Fill the column
 				while(!bIsColumnFull)
