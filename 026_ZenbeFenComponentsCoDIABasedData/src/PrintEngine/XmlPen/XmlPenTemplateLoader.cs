@@ -121,7 +121,6 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 				mydoc.Load(xmlValidator);
 				// Validation errors do not throw; the handler sets the error flag, which is
 				// checked again after the streams are closed.
-				m_bHasErrors = false;
 				bRet = true;
 			}
 			catch (System.Xml.XmlException xe)
@@ -160,7 +159,9 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 
 		private void xmlValidator_ValidationEventHandler(object sender, ValidationEventArgs e)
 		{
-			m_bHasErrors = true;
+			// A warning (e.g. no schema information for a node) does not fail the load.
+			if(e.Severity == XmlSeverityType.Error)
+				m_bHasErrors = true;
 			m_sParseResult += "***Validation error\r\n";
 			m_sParseResult += string.Format("  Severity:{0}\r\n", e.Severity);
 			m_sParseResult += string.Format("  Message:{0}\r\n", e.Message);
@@ -230,6 +231,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 				if(stream != null)
 				{
 					XmlTextReader reader = new XmlTextReader(stream);
+					reader.MoveToContent();
 					retValue = reader.ReadOuterXml();
 					stream.Close();
 				}
