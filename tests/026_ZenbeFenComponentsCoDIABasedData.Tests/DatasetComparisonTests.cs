@@ -168,6 +168,37 @@ public class DatasetComparisonTests
 		Close();
 	}
 
+	/// <summary>A page asked for by a second print client without a job of its own is refused; the running print goes on.</summary>
+	[Fact]
+	public void APageRequestOfAnotherClientLeavesTheRunningPrintGoingOn()
+	{
+		Open(true);
+		Compare();
+		var port = ((ComponentDtmWindow)_Window).FunctionModules.SelectMany(m => m.Ports).OfType<ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.Ports.OneClickPrintPort>().Single();
+		var catalogClient = new ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.Implementation.Clients.OneClickPrintCatalogService.OneClickPrintCatalogClient();
+		ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService.OneClickPrintCatalog catalog = null;
+		catalogClient.PrintCatalogChanged += (h, c) => catalog = c;
+		port.GetService((ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService.IOneClickPrintCatalogClient)catalogClient).OpenCatalogRequest(new CoDIA.Infrastructure.AsynchronousExecution.SequenceContext().RequestIdentifier);
+		Pump(() => catalog != null);
+		FramePrintClient client = new FramePrintClient(), other = new FramePrintClient();
+		var server = port.GetService((ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService.IOneClickPrintClient)client);
+		server.PreparePrintRequest(1, catalog.RootPrintItem.PrintItemId);
+		Pump(() => client.Prepared);
+		using (System.Drawing.Bitmap page = new System.Drawing.Bitmap(827, 1169))
+		using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(page))
+		{
+			var context = new ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService.OneClickPrintPage(new ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService.OneClickPrintContext(graphics));
+			port.GetService((ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService.IOneClickPrintClient)other).PrintNextPageRequest(2, null, context);
+			Pump(() => other.PagePrinted);
+			Assert.IsType<ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService.InvalidHandleException>(other.Error);
+			server.PrintNextPageRequest(3, client.Handle, context);
+			Pump(() => client.PagePrinted || client.Error != null);
+		}
+		Assert.Null(client.Error);
+		Assert.True(client.PagePrinted);
+		Close();
+	}
+
 	[Fact]
 	public void DeviceDataWhileTheDeviceDtmIsOfflineCannotBeCompared()
 	{

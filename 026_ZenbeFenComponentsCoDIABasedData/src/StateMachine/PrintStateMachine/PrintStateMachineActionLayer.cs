@@ -70,8 +70,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Prin
             _StateMachineConnector = stateMachineConnector;
             _PrintCatalogManager = printCatalogManager;
             _ResourceManager = resourceManager;
-            // The cancel flag lives for the whole life of this layer and nothing here calls Reset,
-            // so one cancel makes every later page and state check report a canceled print.
+            // The cancel flag is reset on every prepare request, so a cancel only affects the
+            // job that was running when it arrived.
             _UserActionsManager = new UserActionsManager();
             _Handle = null;
             _OneClickPrintProvidedService = null;
@@ -181,6 +181,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Prin
             DbC.Require(this, (signalContainer.Arguments[0] == null) || (signalContainer.Arguments[0] is PrintItemIdentifier), "Invalid type of signal parameter.");
             var printItemIdentifier = signalContainer.Arguments[0] as PrintItemIdentifier;
             _printPage = PrintPage.Yes;
+            _UserActionsManager.Reset();
             Log.Debug(this, "Prepare printing.");
 
             item = _PrintCatalogManager.OCPItem;
@@ -342,16 +343,17 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Prin
                     result = new OneClickPrintService.CannotPrintPageException("Invalid value for OneClickPrintPage parameter found.");
                 }
             }
-            if (!_IsNextPageAvailable)
+            if (!(result is OneClickPrintService.InvalidHandleException) && !_IsNextPageAvailable)
             {
                 result = new OneClickPrintService.CannotPrintPageException("Next page is not available.");
             }
             // Cancel is checked last, so it overrides any earlier error in the notification.
-            if (_UserActionsManager.IsCanceled)
+            if (!(result is OneClickPrintService.InvalidHandleException) && _UserActionsManager.IsCanceled)
             {
                 result = new OneClickPrintService.PrintCanceledException();
             }
-            _IsNextPageAvailable = false;
+            if (!(result is OneClickPrintService.InvalidHandleException))
+                _IsNextPageAvailable = false;
             if (result.IsSuccess())
             {
                 try
