@@ -181,6 +181,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine
             {
                 _IsExecutionActive =
                     true;
+                try
+                {
                 // A false result means the current state has no transition for this signal, which
                 // is reported as a contract failure.
                 bool result =
@@ -194,10 +196,13 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine
                     DbC.Fail(this,
                              message);
                 }
-                // Reset only after Execute returns; if DbC.Fail throws, the flag stays true and
-                // later signals are queued but not executed.
-                _IsExecutionActive =
-                    false;
+                }
+                finally
+                {
+                    // Reset once Execute and the support check are done, even if either throws.
+                    _IsExecutionActive =
+                        false;
+                }
             }
         }
         #endregion
