@@ -338,8 +338,8 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Stat
 			#endregion
 	        /// <summary>
 	        /// Mixes SyncSignal fields owned by Module with SequenceSignal fields owned by
-	        /// SequenceSignals. SelectionIsReady is constructed with the name "ComparisonSuccess",
-	        /// the same name and owner as ComparisonSuccess.
+	        /// SequenceSignals. SelectionIsReady is constructed with the name "SelectionIsReady",
+	        /// distinct from ComparisonSuccess.
 	        /// </summary>
 	        internal abstract class MainStateMachine
 	        {
@@ -355,7 +355,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Stat
 
                 /// <summary> SelectionIsReady
                 /// </summary> 
-                internal static readonly SequenceSignal SelectionIsReady = new SequenceSignal("ComparisonSuccess", typeof(SequenceSignals), null); 
+                internal static readonly SequenceSignal SelectionIsReady = new SequenceSignal("SelectionIsReady", typeof(SequenceSignals), null); 
 				/// <summary>
 				/// ComparisonSuccess
 				/// </summary>
