@@ -172,9 +172,11 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.UserInterface
             if (_IsWaitingForDeactivation)
             {
                 _IsWaitingForDeactivation = false;
-                // The stored context is never cleared, so a re-entered deferral fails the contract
-                // on the already set _deactivationSequenceContext.
-                OnPortDeactivate(_deactivationSequenceContext);
+                // The stored context is cleared before the replay, so a re-entered deferral can
+                // store it again.
+                CoDIA.Infrastructure.AsynchronousExecution.SequenceContext context = _deactivationSequenceContext;
+                _deactivationSequenceContext = null;
+                OnPortDeactivate(context);
             }
         }
 
