@@ -471,13 +471,13 @@ namespace NE107Diagnostic
                     if (element != null)
                         element.UpdateParameter(_dataModel.EventsCategoryMapping);
                     //necessary to validate components  after write failure
-                    element.Parameter.FailedWrite = true;
-                    if (!_writeFailedParameters.Contains(element.Parameter))
+                    parameter.FailedWrite = true;
+                    if (!_writeFailedParameters.Contains(parameter))
                     {
-                        _writeFailedParameters.Add(element.Parameter);
+                        _writeFailedParameters.Add(parameter);
                     }
                     // After a failed write, the shown value is reset to the device value.
-                    element.Parameter.EditValue = element.Parameter.Value; 
+                    parameter.EditValue = parameter.Value; 
                     
 
                 }
