@@ -641,9 +641,9 @@ namespace NE107Diagnostic.GUI
 
         /// <summary>
         /// Walks the Above or Below chain (direction true means Above) until it reaches a box that
-        /// is visible and not read-only. The loop has no other exit, so a column with no such box
-        /// keeps it looping. If the target index matches no box, 'next' is a fresh box created by
-        /// this method.
+        /// is visible and not read-only. If the walk comes back to the starting box without such a
+        /// box, the result is a fresh box created by this method. If the target index matches no
+        /// box, 'next' is a fresh box created by this method.
         /// </summary>
         private GuiCheckBox GoToVisibleAndWritableBox(GuiCheckBox box, GuiCheckBox[] allCheckBoxes, bool direction) 
         {
@@ -693,7 +693,7 @@ namespace NE107Diagnostic.GUI
                     isFound = false;
                 }
             }
-            while (isFound == false);
+            while (isFound == false && targetIndex != box.TabIndex);
 
 
             return visibleBox;
@@ -2155,10 +2155,10 @@ namespace NE107Diagnostic.GUI
         }
         private void DrawStatusIcons(Graphics g)
         {
-            Stream stream =
-                    typeof(NE107Control).Assembly.GetManifestResourceStream("NE107Diagnostic.GUI.Resources.ValueModified.gif");
-
-            Bitmap loadBitMap = new Bitmap(stream);
+            using (Stream stream =
+                    typeof(NE107Control).Assembly.GetManifestResourceStream("NE107Diagnostic.GUI.Resources.ValueModified.gif"))
+            using (Bitmap loadBitMap = new Bitmap(stream))
+            {
             // Uses the top-left pixel as the transparent colour, so the image's background must
             // start there.
             loadBitMap.MakeTransparent(loadBitMap.GetPixel(0, 0));
@@ -2170,6 +2170,7 @@ namespace NE107Diagnostic.GUI
 
                 g.DrawImage(loadBitMap, pt.X, pt.Y, 10, 10);
 
+            }
             }
 
         }
@@ -2267,10 +2268,10 @@ namespace NE107Diagnostic.GUI
         /// </summary>
         public void DrawWriteFailedIcons(NE107Diagnostic.DataModel.DiagnosticParameter[] parameters, Graphics g)
         {
-            Stream stream =
-                    typeof(NE107Control).Assembly.GetManifestResourceStream("NE107Diagnostic.GUI.Resources.ValueWriteFailed.gif");
-
-            Bitmap loadBitMap = new Bitmap(stream);
+            using (Stream stream =
+                    typeof(NE107Control).Assembly.GetManifestResourceStream("NE107Diagnostic.GUI.Resources.ValueWriteFailed.gif"))
+            using (Bitmap loadBitMap = new Bitmap(stream))
+            {
             loadBitMap.MakeTransparent(loadBitMap.GetPixel(0, 0));
 
 
@@ -2304,6 +2305,7 @@ namespace NE107Diagnostic.GUI
 
 
 
+            }
             }
 
         }
