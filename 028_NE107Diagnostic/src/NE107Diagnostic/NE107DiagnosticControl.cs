@@ -236,7 +236,12 @@ namespace NE107Diagnostic
                 OnUpdateDelegate = null;
 
                 _diagnosticDataManager = null;
+                if (components != null)
+                {
+                    components.Dispose();
+                }
             }
+            base.Dispose(disposing);
         }
         #endregion
     }
