@@ -157,7 +157,7 @@ namespace DortaVan.BO
         /// Default count of table values. The constructor overwrites it from the loaded
         /// configuration.
         /// </summary>
-        private static int NumTables = 64;
+        private int NumTables = 64;
         /// <summary>
         /// Added to a client reference to tag an enumeration-list read. OnFetchResult subtracts it
         /// again to find the subscription it belongs to.
@@ -247,11 +247,11 @@ namespace DortaVan.BO
                 if (_DatasetRoot != null)
                 {
                     // The count is only recalculated when the table has at least an X and a Y
-                    // column. With fewer columns the previous static value is kept.
+                    // column. With fewer columns the default value is kept.
                     if (_DatasetRoot.Table[0].Column.Length >= 2)
                     {
-                        // NumTables is static, so counting the configured values here changes the
-                        // count for every instance created after this one, not only this one.
+                        // NumTables belongs to this instance, so counting the configured values
+                        // here changes the count for this instance only.
                         NumTables = 0;
                         foreach (EHColumn column in _DatasetRoot.Table[0].Column)
                         {
