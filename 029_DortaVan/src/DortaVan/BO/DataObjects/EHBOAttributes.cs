@@ -181,7 +181,7 @@ namespace DortaVan.BO.DataObjects
         /// Initializes a new instance of the <see cref="EHColumnUnitSelectionVisibleAttribute"/> class.
         /// </summary>
         /// <param name="bValue">If set to <c>true</c>, unit selection is visible.</param>
-        public EHColumnUnitSelectionVisibleAttribute(bool bValue) : base("_IsNotApplicable", bValue)
+        public EHColumnUnitSelectionVisibleAttribute(bool bValue) : base("_UnitSelectionVisible", bValue)
         {
 
         }
@@ -293,10 +293,9 @@ namespace DortaVan.BO.DataObjects
         /// Initializes a new instance of the <see cref="EHDefaultValueAttribute"/> class.
         /// </summary>
         /// <param name="strValue">Value for the attribute instance.</param>
-        public EHDefaultValueAttribute(string strValue) : base("_Key", strValue)
+        public EHDefaultValueAttribute(string strValue) : base("_DefaultValue", strValue)
         {
-            // The name passed for the default value is "_Key", the same name that EHKeyAttribute
-            // uses.
+            // The name passed for the default value is "_DefaultValue".
             _strValue = strValue;
         }
 
