@@ -45,4 +45,14 @@ public class LinearizationDataModelTests
 		column.Name = "_Unit";
 		Assert.Equal(string.Empty, EHBasicDataObjectContainerBase.ExtractIndex(column).strIndex);
 	}
+
+	[Fact]
+	public void AnArrayElementFromTheEleventhOnGetsItsWholeIndex()
+	{
+		EHColumn column = new EHColumn();
+		column.Name = "Column[12]";
+		ParentData indexed = EHBasicDataObjectContainerBase.ExtractIndex(column);
+		Assert.Equal("Column", indexed.strName);
+		Assert.Equal(12, indexed.Index);
+	}
 }

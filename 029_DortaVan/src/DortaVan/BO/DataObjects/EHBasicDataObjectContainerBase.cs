@@ -135,14 +135,13 @@ namespace DortaVan.BO.DataObjects
             {
                 _strIndex = (newObject as EHBasicDataObjectContainerBase).Name.ToString();
                 _strName = _strIndex;
-                // Keeps only the last two characters of the name and then drops the first of them.
-                // For "Table[3]" the last two are "3]" and what is left is "]", which does not
-                // parse as an integer, so the index stays -1. Only a name whose second-to-last
-                // character is a digit yields an index. Names shorter than two characters make
-                // Remove throw an ArgumentOutOfRangeException, which the FormatException handler
-                // below does not catch.
-                _strIndex = _strIndex.Remove(0, _strIndex.Length - 2);
-                _strIndex = _strIndex.Remove(1, 1);
+                // Keeps the characters after the last '[' and then drops the closing bracket.
+                // For "Table[12]" what is left is "12". A name without '[' keeps all but its last
+                // character, which usually does not parse, so the index stays -1. An empty name
+                // makes Remove throw an ArgumentOutOfRangeException, which the FormatException
+                // handler below does not catch.
+                _strIndex = _strIndex.Substring(_strIndex.LastIndexOf('[') + 1);
+                _strIndex = _strIndex.Remove(_strIndex.Length - 1, 1);
                 try
                 {
                     Double IndexTemp = 0;
@@ -155,10 +154,10 @@ namespace DortaVan.BO.DataObjects
                             // Int16. A parsed value outside the Int16 range makes ToInt16 throw an
                             // OverflowException, which is not caught here.
                             _Index = System.Convert.ToInt16(IndexTemp, CultureInfo.InvariantCulture);
-                            // Drops the last three characters, so "Column[4]" becomes "Column".
+                            // Drops the index and its brackets, so "Column[14]" becomes "Column".
                             // This runs only when parsing succeeded, so on failure the returned
                             // name keeps its bracket suffix.
-                            _strName = _strName.Remove(_strName.Length - 3, 3);
+                            _strName = _strName.Remove(_strName.Length - _strIndex.Length - 2, _strIndex.Length + 2);
                         }
                     }
                     else
@@ -186,8 +185,8 @@ namespace DortaVan.BO.DataObjects
             {
                 pD.strIndex = (newObject as EHBasicDataObjectContainerBase).Name.ToString();
                 pD.strName = pD.strIndex;
-                pD.strIndex = pD.strIndex.Remove(0, pD.strIndex.Length - 2);
-                pD.strIndex = pD.strIndex.Remove(1, 1);
+                pD.strIndex = pD.strIndex.Substring(pD.strIndex.LastIndexOf('[') + 1);
+                pD.strIndex = pD.strIndex.Remove(pD.strIndex.Length - 1, 1);
                 try
                 {
                     Double IndexTemp = 0;
@@ -197,7 +196,7 @@ namespace DortaVan.BO.DataObjects
                         if (IndexTemp > Int32.MinValue && IndexTemp < Int32.MaxValue)
                         {
                             pD.Index = System.Convert.ToInt16(IndexTemp, CultureInfo.InvariantCulture);
-                            pD.strName = pD.strName.Remove(pD.strName.Length - 3, 3);
+                            pD.strName = pD.strName.Remove(pD.strName.Length - pD.strIndex.Length - 2, pD.strIndex.Length + 2);
                         }
                     }
                     else
@@ -224,8 +223,8 @@ namespace DortaVan.BO.DataObjects
             {
                 pD.strIndex = (newObject as EHBasicDataObjectContainerBase).Treenode.Parent.Name.ToString();
                 pD.strName = pD.strIndex;
-                pD.strIndex = pD.strIndex.Remove(0, pD.strIndex.Length - 2);
-                pD.strIndex = pD.strIndex.Remove(1, 1);
+                pD.strIndex = pD.strIndex.Substring(pD.strIndex.LastIndexOf('[') + 1);
+                pD.strIndex = pD.strIndex.Remove(pD.strIndex.Length - 1, 1);
                 try
                 {
                     Double IndexTemp = 0;
@@ -235,7 +234,7 @@ namespace DortaVan.BO.DataObjects
                         if (IndexTemp > Int32.MinValue && IndexTemp < Int32.MaxValue)
                         {
                             pD.Index = System.Convert.ToInt16(IndexTemp, CultureInfo.InvariantCulture);
-                            pD.strName = pD.strName.Remove(pD.strName.Length - 3, 3);
+                            pD.strName = pD.strName.Remove(pD.strName.Length - pD.strIndex.Length - 2, pD.strIndex.Length + 2);
                         }
                     }
                     else
@@ -260,8 +259,8 @@ namespace DortaVan.BO.DataObjects
             {
                 _strIndex = (newObject as EHBasicDataObjectContainerBase).Treenode.Parent.Name.ToString();
                 _strName = _strIndex;
-                _strIndex = _strIndex.Remove(0, _strIndex.Length - 2);
-                _strIndex = _strIndex.Remove(1, 1);
+                _strIndex = _strIndex.Substring(_strIndex.LastIndexOf('[') + 1);
+                _strIndex = _strIndex.Remove(_strIndex.Length - 1, 1);
                 try
                 {
                     Double IndexTemp = 0;
@@ -271,7 +270,7 @@ namespace DortaVan.BO.DataObjects
                         if (IndexTemp > Int32.MinValue && IndexTemp < Int32.MaxValue)
                         {
                             _Index = System.Convert.ToInt16(IndexTemp, CultureInfo.InvariantCulture);
-                            _strName = _strName.Remove(_strName.Length - 3, 3);
+                            _strName = _strName.Remove(_strName.Length - _strIndex.Length - 2, _strIndex.Length + 2);
                         }
                     }
                     else
@@ -295,8 +294,8 @@ namespace DortaVan.BO.DataObjects
             {
                 pD.strIndex = (newObject as EHBasicDataObjectContainerBase).Treenode.Parent.Parent.Name.ToString();
                 pD.strName = pD.strIndex;
-                pD.strIndex = pD.strIndex.Remove(0, pD.strIndex.Length - 2);
-                pD.strIndex = pD.strIndex.Remove(1, 1);
+                pD.strIndex = pD.strIndex.Substring(pD.strIndex.LastIndexOf('[') + 1);
+                pD.strIndex = pD.strIndex.Remove(pD.strIndex.Length - 1, 1);
                 try
                 {
                     Double IndexTemp = 0;
@@ -306,7 +305,7 @@ namespace DortaVan.BO.DataObjects
                         if (IndexTemp > Int32.MinValue && IndexTemp < Int32.MaxValue)
                         {
                             pD.Index = System.Convert.ToInt16(IndexTemp, CultureInfo.InvariantCulture);
-                            pD.strName = pD.strName.Remove(pD.strName.Length - 3, 3);
+                            pD.strName = pD.strName.Remove(pD.strName.Length - pD.strIndex.Length - 2, pD.strIndex.Length + 2);
                         }
                     }
                     else
@@ -331,8 +330,8 @@ namespace DortaVan.BO.DataObjects
             {
                 _strIndex = (newObject as EHBasicDataObjectContainerBase).Treenode.Parent.Parent.Name.ToString();
                 _strName = _strIndex;
-                _strIndex = _strIndex.Remove(0, _strIndex.Length - 2);
-                _strIndex = _strIndex.Remove(1, 1);
+                _strIndex = _strIndex.Substring(_strIndex.LastIndexOf('[') + 1);
+                _strIndex = _strIndex.Remove(_strIndex.Length - 1, 1);
                 try
                 {
                     Double IndexTemp = 0;
@@ -342,7 +341,7 @@ namespace DortaVan.BO.DataObjects
                         if (IndexTemp > Int32.MinValue && IndexTemp < Int32.MaxValue)
                         {
                             _Index = System.Convert.ToInt16(IndexTemp, CultureInfo.InvariantCulture);
-                            _strName = _strName.Remove(_strName.Length - 3, 3);
+                            _strName = _strName.Remove(_strName.Length - _strIndex.Length - 2, _strIndex.Length + 2);
                         }
                     }
                     else
@@ -359,8 +358,7 @@ namespace DortaVan.BO.DataObjects
 
         /// <summary>
         /// Collects the names of the node, its parent and its grandparent, with an empty string for
-        /// each missing level. Parent.Parent is read even when Parent is null, so a node without a
-        /// parent throws a NullReferenceException at the second check.
+        /// each missing level. Parent.Parent is read only when Parent is set.
         /// </summary>
         static public void ExtractNames(object newObject, out string _strName, out string _strParentName, out string _strParentParentName)
         {            
@@ -379,7 +377,7 @@ namespace DortaVan.BO.DataObjects
                 _strParentName = (newObject as EHBasicDataObjectContainerBase).Treenode.Parent.Name.ToString();
             else
                 _strParentName = string.Empty;
-            if ((newObject as EHBasicDataObjectContainerBase).Treenode.Parent.Parent != null)
+            if ((newObject as EHBasicDataObjectContainerBase).Treenode.Parent != null && (newObject as EHBasicDataObjectContainerBase).Treenode.Parent.Parent != null)
                 _strParentParentName = (newObject as EHBasicDataObjectContainerBase).Treenode.Parent.Parent.Name.ToString();
             else
                 _strParentParentName = string.Empty;            
@@ -675,6 +673,7 @@ namespace DortaVan.BO.DataObjects
                             // other types, when Index is set, the node at position Index+1 gives
                             // the size, because XPath positions are 1-based. A value that is not
                             // an integer makes ToInt32 throw.
+                            iValue = 0;
                             if ((newObject is EHColumn || newObject is EHTable) || newObject is EHInstance)
                             {
                                 while (xPathIterator.MoveNext())
@@ -706,9 +705,7 @@ namespace DortaVan.BO.DataObjects
                                     }
                                 }
                             }
-                            // If no node matches, iValue keeps its earlier value. That value is 0
-                            // for the first array field and the previous field's size for later
-                            // ones, so a non-mandatory missing count can reuse a stale size.
+                            // If no node matches, iValue stays 0 and the array is empty.
                             Array array = Activator.CreateInstance(field.FieldType, iValue) as Array;
 
                             field.SetValue(newObject, array);
@@ -915,7 +912,7 @@ namespace DortaVan.BO.DataObjects
                                                 DbC.Fail(typeof(EHBasicDataObjectContainerBase), "missing attribute configuration: " + ehAttr._strXPathExpression.ToString() +
                                                          " in XML-configuration file regarding variable " + strName);
 
-                                            else
+                                            else if (xPathIterator.Count != 0)
                                             {
                                                 while (xPathIterator.MoveNext())
                                                 {
@@ -923,9 +920,7 @@ namespace DortaVan.BO.DataObjects
 
                                                     sValue = xmlNavigator.Value;
                                                 }
-                                                // When nothing matches, sValue still holds the value
-                                                // read for an earlier field, and that value is
-                                                // applied anyway.
+                                                // The last matching node gives the value.
                                                 ehAttr.ApplyToDataObject(subobject, sValue);
                                                 attributeValueIsRead = true;
                                             }
@@ -954,7 +949,7 @@ namespace DortaVan.BO.DataObjects
                                             if (xPathIterator.Count == 0 && ehAttr._bMandatory == true)
                                                 DbC.Fail(typeof(EHBasicDataObjectContainerBase), "missing attribute configuration: " + ehAttr._strXPathExpression.ToString() +
                                                          " in XML-configuration file regarding variable " + strName);
-                                            else
+                                            else if (xPathIterator.Count != 0)
                                             {
                                                 while (xPathIterator.MoveNext())
                                                 {
@@ -1165,8 +1160,8 @@ namespace DortaVan.BO.DataObjects
                                         xPathCompiled = newXmlLinConfig.Compile(ehAttr._strXPathExpression);
                                         xPathIterator = newXmlLinConfig.Select(xPathCompiled);
                                         // If several nodes match, the last one wins. If none
-                                        // match, sValue keeps the previous field's value, or the
-                                        // empty string for the first field.
+                                        // match, the empty string is applied.
+                                        sValue = string.Empty;
                                         while (xPathIterator.MoveNext())
                                         {
                                             xmlNavigator = xPathIterator.Current.Clone();
