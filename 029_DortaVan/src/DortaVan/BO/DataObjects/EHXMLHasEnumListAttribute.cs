@@ -43,10 +43,9 @@ namespace DortaVan.BO.DataObjects
         public override void ApplyToDataObject( IBasicDataObjectBase dataObject, 
                                                 String strValue )
         {
-            // Any value not starting with ".Enum" is replaced by "true", so only such values reach
-            // the parse unchanged.
-            if( strValue.IndexOf( ".Enum" ) != 0 )
-                strValue = "true";
+            // Every value counts as true: a value starting with ".Enum" marks an enumeration, and
+            // the configuration names the type of its enumerated parameters (System.Int32) otherwise.
+            strValue = "true";
 
             // Convert.ToBoolean accepts only "True" or "False" in any case and throws
             // FormatException for other text; the assignment inside the condition both stores and
@@ -70,9 +69,8 @@ namespace DortaVan.BO.DataObjects
         /// </summary>
         public override void ApplyToDataObject( IBasicDataObjectBase dataObject, String strValue, String strSystemType )
         {
-            // As above, a value not starting with ".Enum" counts as true.
-            if( strValue.IndexOf( ".Enum" ) != 0 )
-                strValue = "true";
+            // As above, every value counts as true.
+            strValue = "true";
 
             if( _bValue = Convert.ToBoolean( strValue, CultureInfo.InvariantCulture ) )
             {
