@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using CoDIA.BasicDataTypes;
 using CoDIA.Infrastructure.AsynchronousExecution;
 using CoDIA.Infrastructure.AsynchronousExecution.Implementation;
@@ -51,31 +52,44 @@ namespace DortaVan.BO.Services
         [SynchronousExecutionAllowed()]
         private void Sequence_ReadDataObjectsRequest_Impl(SequenceContext context,int requestId,CoDIA.Services.Application.DataAccess.DataReference[] dataReferences)
         {
+            List<CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData> localData = new List<CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData>();
+            List<CoDIA.Services.Application.DataAccess.DataReference> forwardRefs = new List<CoDIA.Services.Application.DataAccess.DataReference>();
             foreach (CoDIA.Services.Application.DataAccess.DataReference item in dataReferences)
             {
-                // Only the first locally handled reference in the request is answered, and the
-                // response holds just that one entry; other references in the same array get no
-                // reply and are not forwarded.
+                // Locally handled references are answered here; all other references are
+                // collected for forwarding.
                 if (item.DataObjectReference is BoAvailabilityFlagReferenceValue)
                 {
                     CoDIA.BasicDataTypes.BooleanValue boolVal = new BooleanValue(_BusinessObject.IsAvailable);
                     CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData respData = new CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData(null, item.ClientReference, boolVal);
 
-                    _client.ReadDataObjectsResponse(requestId, CoDIA.Infrastructure.Exceptions.CoDIAException.Success, new CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData[] { respData });
-                    return;
+                    localData.Add(respData);
                 }
                 else if (item.DataObjectReference is BoBusTypeReferenceValue)
                 {
                     CoDIA.BasicDataTypes.StringValue stringVal = new StringValue(_BusinessObject.BusType);
                     CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData respData = new CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData(null, item.ClientReference, stringVal);
 
-                    _client.ReadDataObjectsResponse(requestId, CoDIA.Infrastructure.Exceptions.CoDIAException.Success, new CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData[] { respData });
-                    return;
+                    localData.Add(respData);
+                }
+                else
+                {
+                    forwardRefs.Add(item);
                 }
             }
 
-            // Reached only when no reference was local; the whole array is then forwarded
-            // unchanged.
+            if (localData.Count > 0)
+            {
+                if (forwardRefs.Count == 0)
+                {
+                    _client.ReadDataObjectsResponse(requestId, CoDIA.Infrastructure.Exceptions.CoDIAException.Success, localData.ToArray());
+                    return;
+                }
+                dataReferences = forwardRefs.ToArray();
+            }
+
+            // The references not handled locally are forwarded; local entries are merged into
+            // the reply.
             DbC.RequireParameterNotNull(this, _server);
             // The server sees the context's RequestIdentifier, not the client's requestId, so the
             // reply is matched to this sequence while the client still gets its own id.
@@ -98,7 +112,14 @@ namespace DortaVan.BO.Services
                     // NullReferenceException is caught below, only logged, and the client gets no
                     // response.
                     CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse responseData = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
-                    _client.ReadDataObjectsResponse(requestId, responseData.ResponseCode, responseData.DataObjects);
+                    CoDIA.Services.Application.DataAccess.DataAccessService.ReadResponseData[] dataObjects = responseData.DataObjects;
+                    if (localData.Count > 0)
+                    {
+                        if (dataObjects != null)
+                            localData.AddRange(dataObjects);
+                        dataObjects = localData.ToArray();
+                    }
+                    _client.ReadDataObjectsResponse(requestId, responseData.ResponseCode, dataObjects);
 
                     LogTrace.Method.TerminateNormally(this, "Sequence_ReadDataObjectsRequest");
                 }
@@ -182,10 +203,12 @@ namespace DortaVan.BO.Services
         [SynchronousExecutionAllowed()]
         private void Sequence_WriteDataObjectsRequest_Impl(SequenceContext context,int requestId,CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[] writeRequestDatas)
         {
+            List<int> localRefs = new List<int>();
+            List<CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData> forwardWrites = new List<CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData>();
             foreach (CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData item in writeRequestDatas)
             {
-                // As with reads, the first local reference ends processing; only its
-                // ClientReference is acknowledged and the rest of the request is dropped.
+                // As with reads, local references are acknowledged here and the rest of the
+                // request is forwarded.
                 if (item.DataObjectReference is BoInitializationReferenceValue)
                 {
                     try
@@ -204,8 +227,7 @@ namespace DortaVan.BO.Services
                         _BusinessObject.HasAborted = true;
                     }
 
-                    _client.WriteDataObjectsResponse(requestId, CoDIA.Infrastructure.Exceptions.CoDIAException.Success, new int[] { item.ClientReference });
-                    return;
+                    localRefs.Add(item.ClientReference);
                 }
                 else if (item.DataObjectReference is BoAbortReferenceValue)
                 {
@@ -213,9 +235,22 @@ namespace DortaVan.BO.Services
                     // react to it.
                     _BusinessObject.HasAborted = true;
 
-                    _client.WriteDataObjectsResponse(requestId, CoDIA.Infrastructure.Exceptions.CoDIAException.Success, new int[] { item.ClientReference });
+                    localRefs.Add(item.ClientReference);
+                }
+                else
+                {
+                    forwardWrites.Add(item);
+                }
+            }
+
+            if (localRefs.Count > 0)
+            {
+                if (forwardWrites.Count == 0)
+                {
+                    _client.WriteDataObjectsResponse(requestId, CoDIA.Infrastructure.Exceptions.CoDIAException.Success, localRefs.ToArray());
                     return;
                 }
+                writeRequestDatas = forwardWrites.ToArray();
             }
 
             DbC.RequireParameterNotNull(this, _server);
@@ -238,6 +273,11 @@ namespace DortaVan.BO.Services
                     int[] clientRefIds = new int[responseData.ClientRefIds.Length];
                     clientRefIds.Initialize();
                     Array.Copy(responseData.ClientRefIds, clientRefIds, responseData.ClientRefIds.Length);
+                    if (localRefs.Count > 0)
+                    {
+                        localRefs.AddRange(clientRefIds);
+                        clientRefIds = localRefs.ToArray();
+                    }
                     _client.WriteDataObjectsResponse(requestId, responseData.ResponseCode, clientRefIds);
 
                     LogTrace.Method.TerminateNormally(this, "Sequence_WriteDataObjectsRequest");
