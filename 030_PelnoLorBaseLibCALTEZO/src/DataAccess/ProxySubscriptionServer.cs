@@ -21,6 +21,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
         protected IBaseSubscriptionClient                               _client = null;
         protected IBaseSubscriptionServer                               _server = null;
         protected PelnoLor.BaseLib.CALTEZO.Ports.DynamicPort                 _owner = null;
+        private System.Collections.Generic.List<BaseSubscriptionClient>      _parentClients = new System.Collections.Generic.List<BaseSubscriptionClient>();
 
 
         //--- Constructors and destructors ---
@@ -54,14 +55,19 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             
             _client = client;
 
+            // The parents of an earlier call are unsubscribed first.
+            foreach (BaseSubscriptionClient subClient in _parentClients)
+                subClient.Published -= new BaseSubscriptionClient.PublishedEventHandler(OnPublishNotification);
+            _parentClients.Clear();
+
             if (parentClients != null && parentClients.Length > 0)
             {
                 // Each parent's Published event is forwarded to _client through
-                // OnPublishNotification. Calling this method again subscribes the handler again,
-                // so each notification would be delivered once more per call.
+                // OnPublishNotification.
                 foreach (BaseSubscriptionClient subClient in parentClients)
                 {
                     subClient.Published += new BaseSubscriptionClient.PublishedEventHandler(OnPublishNotification);
+                    _parentClients.Add(subClient);
                 }
             }
         }
@@ -598,13 +604,18 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
         }
 
         /// <summary>
-        /// Only the references are dropped. Handlers added to the parent clients' Published events
-        /// stay attached.
+        /// Handlers added to the parent clients' Published events are detached and the references
+        /// are dropped.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
 			if(disposing == true)
 			{
+				foreach (BaseSubscriptionClient subClient in _parentClients)
+				{
+					subClient.Published -= new BaseSubscriptionClient.PublishedEventHandler(OnPublishNotification);
+				}
+				_parentClients.Clear();
 				// After this, any request finishes at once because _server is null.
 				_client = null;
 				_server = null;
