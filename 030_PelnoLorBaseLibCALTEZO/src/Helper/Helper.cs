@@ -14,13 +14,13 @@ namespace PelnoLor.BaseLib.CALTEZO.Helper
 	{
 		public static string WithoutZeroPadding(byte[] bytes)
 		{
-			// len counts the non-zero bytes, and the string is read from index 0 for that many
+			// len counts the bytes before the first zero byte, and the string is read from index 0 for that many
 			// bytes. Example: {0x41,0x42,0,0} gives "AB".
 			int len = 0;
 			foreach (byte c in bytes)
 			{
 				if (c == 0)
-					continue;
+					break;
 				len++;
 			}
 			// ASCII decoding turns bytes above 0x7F into '?'.
