@@ -47,7 +47,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Ports
 
 		~FuncExePort()
 		{
-			Dispose();
+			Dispose(false);
 		}
 
 		protected override void InitializeServicesRequest(RequiredServices services)
@@ -130,6 +130,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Ports
 		{
 
 			Dispose(true);
+			GC.SuppressFinalize(this);
 		}
 		protected override void Dispose(bool disposing)
 		{
