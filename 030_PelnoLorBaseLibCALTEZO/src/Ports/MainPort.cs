@@ -560,12 +560,18 @@ namespace PelnoLor.BaseLib.CALTEZO.Ports
             }
             if (AutomaticBreakpoints.ProcessAtomaticBreak(context))
                 Debugger.Break();
-            // The entry is removed before the handler runs. If this empties the table during a
-            // shutdown, the deactivate response is sent before the handler executes.
-            RemoveRequestFromQueue("SyncWithCodiaThread " + context.RequestIdentifier);
+            // The entry is removed after the handler runs. If this empties the table during a
+            // shutdown, the deactivate response is sent after the handler executes.
             // An exception from the handler leaves the state not Finished, and the proxy closes
             // the diagnostic thread and rethrows it.
-            handler();
+            try
+            {
+                handler();
+            }
+            finally
+            {
+                RemoveRequestFromQueue("SyncWithCodiaThread " + context.RequestIdentifier);
+            }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
