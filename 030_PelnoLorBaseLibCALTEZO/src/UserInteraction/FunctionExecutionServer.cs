@@ -285,8 +285,10 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
         {
             customHashFields.Add(_InstanceName);
             customHashFields.Add(_CurrentRequestID);
-            customHashFields.Add(_FunctionIdentifier);
-            customHashFields.Add(_PrivateFunctionHandle);
+            if (_FunctionIdentifier != null)
+                customHashFields.Add(_FunctionIdentifier);
+            if (_PrivateFunctionHandle != null)
+                customHashFields.Add(_PrivateFunctionHandle);
         }
     }
 
