@@ -37,6 +37,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction.Timer
             private IPortBase _Port;
             private int       _Interval;
             private bool      _IsRunning;
+            private int       _Generation;
                                                                      
             public event   System.EventHandler Tick;
                         
@@ -68,6 +69,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction.Timer
                 if (_Interval != Int32.MaxValue && !_IsRunning)
                 {
                     _IsRunning = true;
+                    _Generation++;
                     Sequence_Timer(null);
                 }
             }
@@ -84,6 +86,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction.Timer
             private void Sequence_Timer(SequenceContext context)
             {
                 DbC.RequireMemberNotNull(this, _Port);
+                int generation = _Generation;
                 // The request stays queued under "DelayRequest" plus the request identifier only
                 // while the delay runs, and is removed whatever its outcome.
                 _Port.AddRequestToQueue("DelayRequest" + context.RequestIdentifier);
@@ -92,7 +95,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction.Timer
 
                 _Port.RemoveRequestFromQueue("DelayRequest" + context.RequestIdentifier);
                 // A failed or cancelled delay ends the repetition without raising Tick.
-                if (context.ExecutionResult.IsSuccessful() && _IsRunning)
+                if (context.ExecutionResult.IsSuccessful() && _IsRunning && generation == _Generation)
                 {
                     if (Tick != null)
                         Tick(this, null);
