@@ -44,8 +44,9 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
         public void ProgressNotification(ProgressInformationHandle handle, uint percent)
         {
             Log.Notice(this, string.Format("MethodEnter: ProgressNotification handle:{0}, percent:{1}", handle, percent));
-            if (_Progressed != null)
-                _Progressed(handle, percent);
+            ProgressEventHandler handler = _Progressed;
+            if (handler != null)
+                handler(handle, percent);
         }
         public void CreateProgressResponse(int requestId, CoDIAException result, ProgressInformationHandle handle)
         {

@@ -34,8 +34,9 @@ namespace PelnoLor.ComponentLayer.Port.Data.ServiceProvider.Client {
       Log.Notice(this, String.Format("MethodEnter: ProgressNotification handle:{0}, percent:{1}", handle, percent));
 
       // call default MDCS progress event if it set
-      if (Progressed != null)
-        Progressed(handle, percent);
+      ProgressEventHandler handler = Progressed;
+      if (handler != null)
+        handler(handle, percent);
     }
 
     /// <summary>
