@@ -27,6 +27,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
         private int _limit;
         protected IProgressInformationClientEx _client = null;
         protected IProgressInformationServer _server = null;
+        private IProgressInformationClient[] _parentClients = null;
 
         /// <summary>
         /// Open indicators, keyed by the localized name's string form, so two handles with the same
@@ -71,7 +72,9 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
             _client = client as IProgressInformationClientEx;
 
             // Every parent client's Progressed event is relayed to this client. Calling SetClient
-            // again adds the handlers again, and the parents are never unsubscribed.
+            // again first unsubscribes the previously registered parents.
+            DetachParentClients();
+            _parentClients = parentClients;
             foreach (IProgressInformationClient parentClient in parentClients)
             {
                 IProgressInformationClientEx temp = (IProgressInformationClientEx)parentClient;
@@ -93,7 +96,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
             // and the name is new. A full table or a repeated name is passed to the underlying
             // server, and its answer reaches the client through the create sequence. With a limit
             // of 3 and three open indicators, a fourth create goes to the server.
-            if (_progressInfoDictionary.Count == _limit)
+            if (_limit >= 0 && _progressInfoDictionary.Count >= _limit)
                 ceRetVal = new CreateProgressInformationException("Limitation of progress information reached!");
             else if (_progressInfoDictionary.Contains(name.ToString()))
                 ceRetVal = new CreateProgressInformationException("Progress information handler already exists!");
@@ -639,6 +642,15 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
             DbC.Require(this, handle != null, "Unknown handler");
             _client.ProgressNotification(handle, percent);
         }
+
+        private void DetachParentClients()
+        {
+            if (_parentClients == null)
+                return;
+            foreach (IProgressInformationClient parentClient in _parentClients)
+                ((IProgressInformationClientEx)parentClient).Progressed -= new ProgressEventHandler(OnProgressNotification);
+            _parentClients = null;
+        }
         #region IDisposable 成员
         public void Dispose()
         {
@@ -655,6 +667,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
             // and reaches the client call will find _client null.
             if (disposing)
             {
+                DetachParentClients();
                 _client = null;
                 _server = null;
                 _progressInfoDictionary.Clear();

@@ -129,9 +129,9 @@ namespace PelnoLor.ComponentLayer.Port.Data.ServiceProvider.Server
             CoDIAException response = CoDIAException.Success;
             ProgressInformationHandle handle = new ProgressInformationHandle(name);
 
-            // The check is for equality, so the create is refused once exactly 'limit' entries are
-            // held. For example, with a limit of 3, the fourth distinct name goes to the parent.
-            if (_progressInfoDictionary.Count == limit)
+            // The create is refused once 'limit' or more entries are held, also after a lower
+            // limit is set. For example, with a limit of 3, the fourth distinct name goes to the parent.
+            if (limit >= 0 && _progressInfoDictionary.Count >= limit)
             {
                 response = new CreateProgressInformationException("Limitation of progress information reached!");
             }
