@@ -138,9 +138,8 @@ namespace LanvoVo.GUI.Presentation.Data
     }
 
     /// <summary>
-    /// All of these must match; Index is not compared. If another object's Description or
-    /// EventDescr is null, the call throws, and so does this instance's description being null when
-    /// compared against a non-null one.
+    /// All of these must match; Index is not compared. If another object's EventDescr is null, the
+    /// call throws. A null Description matches only another null Description.
     /// </summary>
     public override bool Equals(object obj)
     {
@@ -152,7 +151,7 @@ namespace LanvoVo.GUI.Presentation.Data
         equals = equals && param.OperationHours == _operationHours;
         equals = equals && param.Event.EventDescr.Equals(_event.EventDescr);
         equals = equals && param.Event.Index == _event.Index;
-        equals = equals && param.Description.Equals(_description);
+        equals = equals && param.Description == _description;
       }
       return equals;
     }
