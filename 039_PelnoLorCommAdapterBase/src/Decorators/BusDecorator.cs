@@ -230,6 +230,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			}
 
 			int writeDataPointsReal = Convert.ToInt32(Math.Round(IIm, 0));
+			if (writeDataPointsReal == 0)
+				writeDataPointsReal = 1;
 
 			// Full resolution means no decimation (0); otherwise the spacing is rounded to three
 			// decimals, e.g. width 100 over 700 points gives 0.143.
