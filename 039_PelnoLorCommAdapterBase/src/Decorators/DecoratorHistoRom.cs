@@ -170,7 +170,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             }
 
             // check data-stream
-            if (commData.RawDataStream.Length / 4 != commData.RawDataStream.Length >> 2)
+            if (commData.RawDataStream.Length % 4 != 0)
             {
                 Logger.WriteError(this, ResponseData, "historom rawdata length " + commData.RawDataStream.Length + " is invalid.");
                 return CaResult.Error;
