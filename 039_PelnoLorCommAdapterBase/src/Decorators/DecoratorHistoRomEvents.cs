@@ -153,7 +153,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
       Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
       DataAccessClientData.ReadDataObjectsResponse response =
         context.ExecutionResult.Result as DataAccessClientData.ReadDataObjectsResponse;
-      if (!response.IsSuccessful())
+      if (response == null || !response.IsSuccessful())
       {
         string errorText = context.ExecutionResult.Result.ToString();
         if (errorText != string.Empty || errorText != null)
@@ -200,12 +200,12 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     }
 
     /// <summary>
-    /// Bytes 2 and 3 of the response hold a big-endian entry count. Convert.ToByte throws
-    /// OverflowException when the count is above 255, so larger counts never reach the event list.
+    /// Bytes 2 and 3 of the response hold a big-endian entry count, which is passed in full to the
+    /// event list.
     /// </summary>
     protected void CreateInternalEventListData(byte[] responseData)
     {
-      ushort numberOfEntries = Convert.ToByte(BigBitConverter.ToUInt16(responseData, 2));
+      ushort numberOfEntries = BigBitConverter.ToUInt16(responseData, 2);
       Logger.WriteInfo(this, "get entriesCount:  {0}", numberOfEntries);
 
       // Each call replaces ResponseData, so any event list from an earlier run is dropped.
