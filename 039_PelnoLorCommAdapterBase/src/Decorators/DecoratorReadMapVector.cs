@@ -98,8 +98,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
       // Once the task is cancelled, any state jumps to END, so the task finishes at once.
       if (Status == CaStatus.Cancelling) State = SMCurveState.END;
       // An unsuccessful error already recorded on ResponseData ends the run with ERROR, skipping
-      // the rest, including port closing.
-      if ((ResponseData != null) && (ResponseData.Error != null) && (!ResponseData.Error.IsSuccess()))
+      // the rest. A pending port close is still carried out first.
+      if ((State != SMCurveState.CLOSEPORT) && (ResponseData != null) && (ResponseData.Error != null) && (!ResponseData.Error.IsSuccess()))
       {
         Result = CaResult.Error;
         Logger.WriteInfo(this, "Execute first chance end result {0}", Result);
