@@ -279,10 +279,10 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             
             //smCurve.execute:smresult=error&&smstate=?!=end
 
-            if ((ResponseData != null) && (ResponseData.Error != null) && (!ResponseData.Error.IsSuccess()))
+            if ((State != SMCurveState.CLOSEPORT) && (ResponseData != null) && (ResponseData.Error != null) && (!ResponseData.Error.IsSuccess()))
             {
-                // Any stored error in the response ends the run right here, whatever the state, so
-                // no further state is entered. The port is not closed on this path.
+                // Any stored error in the response ends the run right here, so no further state is
+                // entered. A pending port close is still carried out first.
                 Result = CaResult.Warning;
                 Logger.WriteInfo(this, "Execute first chance end result:" + Result);
                 // Marks the task as finished. Callers waiting on the status see it become
@@ -1667,8 +1667,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 {
                     try
                     {
-                        // A missing or failing type is logged per parameter, and the loop still
-                        // goes on to the remaining ones.
+                        // A missing or failing type raises ERROR and ends the sequence without
+                        // raising SUCCESS.
                         parameter[ j ].Type = (CoDIAValue)response.DataObjects[ j ].Value;
                     }
                     catch ( Exception ex )
@@ -1678,6 +1678,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         obj = new object[] { parameter[ j ].Name, err.Message };
                         Logger.WriteError( this, ResponseData, "Parameter: {0} has no type! {1}", obj );
                         Execute( SMCurveStateResult.ERROR );
+                        context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
+                        return;
                     }
                 }
 
@@ -1942,13 +1944,13 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 System.Diagnostics.Debugger.Break();
             }
             Logger.MethodEnterSeqResponse( this, MethodBase.GetCurrentMethod().Name );
-            // The as-cast gives null for another result type, and IsSuccessful is called on it
-            // directly below.
+            // The as-cast gives null for another result type, which is then handled as a failed
+            // read below.
             response = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
             //
             //if no error  
             //
-            if (response.IsSuccessful())
+            if (response != null && response.IsSuccessful())
             {
                 // The value is stored on the shared CaParameter object, which is also the entry in
                 // the result table.

@@ -422,10 +422,10 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
       Device.ReadDataObjectsRequest(context.RequestIdentifier, readReferences);
       context.Yield();
 
-      // This cast assumes the device answered with a ReadDataObjectsResponse; any other result
-      // type gives null here.
+      // Any other result type than a ReadDataObjectsResponse gives null here and is handled as
+      // a failed read.
       readResponse = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
-      if (readResponse.IsSuccessful())
+      if (readResponse != null && readResponse.IsSuccessful())
       {
         writeVariables = new System.Collections.ArrayList();
         u = 0;
