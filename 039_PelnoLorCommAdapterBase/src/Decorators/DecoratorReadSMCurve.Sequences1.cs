@@ -531,8 +531,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             PelnoLor.CommAdapter.Base.Helper.Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
             response = context.ExecutionResult.Result as DataAccessClientData.ReadDataObjectsResponse;
-            // On a missing type, ERROR is raised for each failing parameter, yet the loop
-            // continues and SUCCESS is still raised afterwards.
+            // On a missing type, ERROR is raised and the sequence ends without raising
+            // SUCCESS.
             if (context.ExecutionResult.Result.IsSuccessful())
             {
                 for (parameterIndex = 0; parameterIndex < requiredParameters.Length; parameterIndex++)
@@ -548,6 +548,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         Log.Error(this, MethodBase.GetCurrentMethod().Name, typeException);
                         Logger.WriteError(this, ResponseData, "Parameter: {0} has no type! {1}", requiredParameters[parameterIndex].Name, typeException.Message);
                         Execute(SMCurveStateResult.ERROR);
+                        context.ExecutionState =
+                            SequenceContext.SequenceExecutionState.Finished;
+                        return;
                     }
                 }
                 // Setting this field marks the types as read for
@@ -814,7 +817,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             PelnoLor.CommAdapter.Base.Helper.Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
             response = context.ExecutionResult.Result as DataAccessClientData.ReadDataObjectsResponse;
-            if (response.IsSuccessful())
+            if (response != null && response.IsSuccessful())
             {
                 reqParameters[index].Value = (CoDIAValue)response.DataObjects[0].Value;
 

@@ -238,9 +238,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             if (Status == CaStatus.Cancelling)
                 State = SMCurveState.END;
 
-            // A failed error object in ResponseData ends the task at once with BadResult. No state
-            // is visited, not even CLOSEPORT.
-            if (ResponseData!=null && ResponseData.Error!=null && !ResponseData.Error.IsSuccess())
+            // A failed error object in ResponseData ends the task at once with BadResult. A pending
+            // port close is still carried out first.
+            if (State != SMCurveState.CLOSEPORT && ResponseData!=null && ResponseData.Error!=null && !ResponseData.Error.IsSuccess())
             {
                 Result = CaResult.Error;
                 Logger.WriteInfo(this, "Execute first chance end result: "+Result);
