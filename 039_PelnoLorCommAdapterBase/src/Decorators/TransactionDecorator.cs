@@ -222,8 +222,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 		}
 
 		/// <summary>
-		/// Returns true as soon as three 0xFF bytes appear in a row; otherwise it records a timeout
-		/// error on ResponseData and returns false.
+		/// Returns false and records a timeout error on ResponseData as soon as three 0xFF bytes
+		/// appear in a row; otherwise it returns true.
 		/// </summary>
 		protected bool ProofDataOnTimeOutValue(byte[] data)
 		{
@@ -237,11 +237,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 				{
 					timeoutSignsCount += 1;
 					if (timeoutSignsCount == 3)
-						return true;
+						break;
 				}
 				else
 					timeoutSignsCount = 0;
 			}
+
+			if (timeoutSignsCount < 3)
+				return true;
 
 			var sv = string.Format("ReadData Response: Timeout", i);
 			Logger.WriteInfo(this, sv);
