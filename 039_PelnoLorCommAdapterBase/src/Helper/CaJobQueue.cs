@@ -55,23 +55,23 @@ namespace PelnoLor.CommAdapter.Base.Helper
 
             if (Count == 0) return job;
 
-            // Jobs ahead of the match are held here and put back after the rest. Their order is
-            // reversed and they end up at the tail, so the queue order changes.
-            Stack stack = new Stack(Count);
+            // All other jobs are held here in their original order and put back, so the queue
+            // order is kept.
+            Queue stack = new Queue(Count);
 
             while (Count > 0)
             {
-                if (((ICaJob)Peek()).SessionId == invokeId)
+                if (job == null && ((ICaJob)Peek()).SessionId == invokeId)
                 {
                     job = Dequeue();
-                    break;
+                    continue;
                 }
-                stack.Push(Dequeue());
+                stack.Enqueue(Dequeue());
             }
 
             while (stack.Count > 0)
             {
-                Enqueue((ICaJob) stack.Pop());
+                Enqueue((ICaJob) stack.Dequeue());
             }
 
             return job;
