@@ -62,9 +62,12 @@ namespace PelnoLor.CommAdapter.Base.Helper
         {
             // A new sub-queue is created for each new key; SortedList keeps keys ascending, so the
             // highest key is last.
-            if (_queueList.Count == 0 || !_queueList.Contains(priorKey))
-                _queueList.Add(priorKey, new Queue());
-            ((Queue)_queueList[priorKey]).Enqueue(element);
+            lock (_queueList)
+            {
+                if (_queueList.Count == 0 || !_queueList.Contains(priorKey))
+                    _queueList.Add(priorKey, new Queue());
+                ((Queue)_queueList[priorKey]).Enqueue(element);
+            }
         }
 
         /// <summary>
