@@ -815,15 +815,15 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
 
             sb.AppendFormat("    <SetupInformation>{0}", Environment.NewLine);
 
-            sb.AppendFormat("        <Name>{0}</Name>{1}", _setupInformationName, Environment.NewLine);
+            sb.AppendFormat("        <Name>{0}</Name>{1}", System.Security.SecurityElement.Escape(_setupInformationName), Environment.NewLine);
             sb.AppendFormat("        <Version>{0}</Version>{1}", _setupInformationVersion, Environment.NewLine);
-            sb.AppendFormat("        <Manufacturer>{0}</Manufacturer>{1}", _setupInformationManufacturer, Environment.NewLine);
+            sb.AppendFormat("        <Manufacturer>{0}</Manufacturer>{1}", System.Security.SecurityElement.Escape(_setupInformationManufacturer), Environment.NewLine);
 
             sb.AppendFormat("    </SetupInformation>{0}", Environment.NewLine);
 
             sb.AppendFormat("    <DtmInformation>{0}", Environment.NewLine);
 
-            sb.AppendFormat("        <Name>{0}</Name>{1}", _dtmInformationName, Environment.NewLine);
+            sb.AppendFormat("        <Name>{0}</Name>{1}", System.Security.SecurityElement.Escape(_dtmInformationName), Environment.NewLine);
             sb.AppendFormat("        <Version>{0}</Version>{1}", _dtmInformationVersion, Environment.NewLine);
             sb.AppendFormat("        <Date>{0}</Date>{1}", _dtmInformationDate, Environment.NewLine);
 
@@ -831,7 +831,7 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
 
             sb.AppendFormat("    <DeviceTypeInformation>{0}", Environment.NewLine);
 
-            sb.AppendFormat("        <Name>{0}</Name>{1}", _deviceTypeInformationName, Environment.NewLine);
+            sb.AppendFormat("        <Name>{0}</Name>{1}", System.Security.SecurityElement.Escape(_deviceTypeInformationName), Environment.NewLine);
             sb.AppendFormat("        <Version>{0}</Version>{1}", _deviceTypeInformationVersion, Environment.NewLine);
             sb.AppendFormat("        <Date>{0}</Date>{1}", _deviceTypeInformationDate, Environment.NewLine);
 

@@ -250,9 +250,8 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog.EnvironmentInformation
 				// For each module, add an element...
 				foreach( string module in moduleList )
 				{
-					// Module names and values are inserted without XML escaping, so characters
-					// such as '<' or '&' make the text invalid XML.
-					information.AppendFormat( @"    <Module name=""{0}"">{1}", module, Environment.NewLine );
+					// Module names and values are XML-escaped before they are inserted.
+					information.AppendFormat( @"    <Module name=""{0}"">{1}", System.Security.SecurityElement.Escape( module ), Environment.NewLine );
 					// ... with child elements for each module meta information
 					foreach( string metaInfoKey in metaInfoList )
 					{
@@ -262,7 +261,7 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog.EnvironmentInformation
 						if( null != metaInfoValue
 							&& string.Empty != metaInfoValue )
 						{
-							information.AppendFormat( @"        <{0}>{1}</{0}>{2}", metaInfoKey, metaInfoValue, Environment.NewLine );
+							information.AppendFormat( @"        <{0}>{1}</{0}>{2}", metaInfoKey, System.Security.SecurityElement.Escape( metaInfoValue ), Environment.NewLine );
 						}
 					}
 					information.AppendFormat( @"    </Module>{0}", Environment.NewLine );

@@ -212,8 +212,8 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog.EnvironmentInformation
 				{
 					if( _ValueDisplayString != string.Empty )
 					{
-						// Values are not XML-escaped.
-						informationString = string.Format( "{0}<{1}>{2}</{1}>{3}", indent, _HostInformationIdFragment, _ValueDisplayString, Environment.NewLine );
+						// Values are XML-escaped before they are inserted.
+						informationString = string.Format( "{0}<{1}>{2}</{1}>{3}", indent, _HostInformationIdFragment, System.Security.SecurityElement.Escape( _ValueDisplayString ), Environment.NewLine );
 					}
 				}
 				return informationString;
