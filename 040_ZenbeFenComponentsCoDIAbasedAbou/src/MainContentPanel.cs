@@ -663,6 +663,7 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
             }
             else
             {
+                _setupInformationName = setupName;
                 _SetupInfoNameDisplay.Text = setupName;
             }
 
@@ -743,11 +744,9 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
             // filled later, when the data access responses arrive. Until then the copied summary
             // holds empty device type values.
             Sequence_SetDeviceNameString(null);
-            // This has to run before the next line. _GetSetupVersionDisplayString overwrites
-            // _setupInformationVersion with the assembly version. So the display shows the value
-            // SetModuleConfig stored, while the field keeps the assembly version from here on.
+            // The display and the field both show the setup version that SetModuleConfig stored.
             _SetupInfoVersionDisplay.Text = this._setupInformationVersion;
-            _dtmInformationVersion = _GetSetupVersionDisplayString();
+            _dtmInformationVersion = _GetDtmInfoVersionDisplayText();
             _DtmInfoVersionDisplay.Text = this._dtmInformationVersion;
             _dtmInformationDate = _GetDtmInfoDateDisplayTest();
             _DtmInfoDateDisplay.Text = this._dtmInformationDate;
@@ -1119,8 +1118,7 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
                 setupAssemblyVersion.Build,
                 setupAssemblyVersion.Revision);
 
-            // This side effect overwrites the setup version field on every call, including from
-            // FillPresentation.
+            // This side effect overwrites the setup version field on every call.
             this._setupInformationVersion = versionString;
 
             return versionString;

@@ -27,11 +27,11 @@ public class AboutBoxTests
 			Application.DoEvents();
 
 			Assert.IsType<AboutBoxPresentation>(Find(window, "AboutBoxPresentation"));
-			// The setup and the DTM from the DTM's module configuration and the about box's assembly (its VersionInfo); the device type from the device model's.
+			// The setup and the DTM from the DTM's module configuration and the about box's assembly (its VersionInfo), the DTM's version that of CoDIA's module builder interfaces (the stand-in's 0.0.0.0); the device type from the device model's.
 			Assert.Equal("ZenbeFen CoDIA DTM Library", Find(window, "_SetupInfoNameDisplay").Text);
 			Assert.Equal("1.2.37-7433", Find(window, "_SetupInfoVersionDisplay").Text);
 			Assert.Equal("TCP_11_103A_0101_5x1B CDI DTM", Find(window, "_DtmInfoNameDisplay").Text);
-			Assert.Equal("1.2.37-7433", Find(window, "_DtmInfoVersionDisplay").Text);
+			Assert.Equal("0.0.0-0", Find(window, "_DtmInfoVersionDisplay").Text);
 			// The DTM's date: the file date of CoDIA's module builder interfaces, which the about box finds among its references.
 			string interfaces = typeof(CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.ControlAttribute).Assembly.Location;
 			Assert.Equal(new System.IO.FileInfo(interfaces).CreationTime.ToShortDateString(), Find(window, "_DtmInfoDateDisplay").Text);
