@@ -146,24 +146,40 @@ namespace UploadDownloadManagerBO.Manager
     [SynchronousExecutionAllowed]
     public void Sequence_ShutDown(SequenceContext context)
     {
-      if(_useFFBlocks && _subscriptionIDOffline != -1)
+      if(_useFFBlocks && (_subscriptionIDOffline != -1 || _subscriptionIDOnline != -1))
       {
         _bsclient.Published -= new BaseSubscriptionClient.PublishedEventHandler(bsclient_Published);
 
         // close the subscription
 
         Log.Debug(this, "Unsubscribe block information");
-        _bsserver.UnsubscribeRequest(context.RequestIdentifier, _subscriptionIDOffline);
-        context.Yield();
-        if(context.WaitForResponse(1))
+        if(_subscriptionIDOffline != -1)
         {
-          return;
-        }
-        context.BreakAfterYield = true;
+          _bsserver.UnsubscribeRequest(context.RequestIdentifier, _subscriptionIDOffline);
+          context.Yield();
+          if(context.WaitForResponse(1))
+          {
+            return;
+          }
+          context.BreakAfterYield = true;
 
-        // Reset only after the unsubscribe response, so a pending shutdown can still be told apart
-        // from a finished one.
-        _subscriptionIDOffline = -1;
+          // Reset only after the unsubscribe response, so a pending shutdown can still be told apart
+          // from a finished one.
+          _subscriptionIDOffline = -1;
+        }
+
+        if(_subscriptionIDOnline != -1)
+        {
+          _bsserver.UnsubscribeRequest(context.RequestIdentifier, _subscriptionIDOnline);
+          context.Yield();
+          if(context.WaitForResponse(2))
+          {
+            return;
+          }
+          context.BreakAfterYield = true;
+
+          _subscriptionIDOnline = -1;
+        }
       }
     }
     #endregion
