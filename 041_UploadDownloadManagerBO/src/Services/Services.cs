@@ -289,6 +289,7 @@ namespace UploadDownloadManagerBO.Services {
                         context.BreakAfterYield = true;
                         break;
                     case ProgressServerState.ready:
+                        this._CurrentState = ProgressServerState.stopping;
                         this.Sequence_StopInternal(context.NewChild());
                         context.Yield();
                         // Position 1 is the resume after the child close sequence; it falls
@@ -436,6 +437,8 @@ namespace UploadDownloadManagerBO.Services {
                             // The whole write batch and request identifier are handed to the
                             // manager, which answers the request itself.
                             this._mainPort.Manager.Sequence_ConfirmDownload(null,this._DataAccessServer,requestID,writeRequestData);
+                        } else {
+                            _DataAccessServer.WriteDataObjectsRequest(requestID, writeRequestData);
                         }
                         break;
                 }
