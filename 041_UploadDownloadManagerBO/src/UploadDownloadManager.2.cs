@@ -222,11 +222,11 @@ namespace UploadDownloadManagerBO
 
                 // A cancel request that arrived while the start request was pending is applied now
                 // that the start response has come back. It is cleared so it runs only once. If
-                // the start failed, _CurrentUploadDownloadServer is still whatever was set before
-                // this call.
+                // the start failed, there is no server to forward it to.
                 if (_PendingCancelUploadHandle != null)
                 {
-                    Sequence_CancelUploadDownload(new SequenceContext(), _CurrentUploadDownloadServer, _PendingCancelUploadHandle);
+                    if (_CurrentUploadDownloadServer != null)
+                        Sequence_CancelUploadDownload(new SequenceContext(), _CurrentUploadDownloadServer, _PendingCancelUploadHandle);
                     _PendingCancelUploadHandle = null;
                 }
 

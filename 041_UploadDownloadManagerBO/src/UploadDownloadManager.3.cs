@@ -249,7 +249,8 @@ namespace UploadDownloadManagerBO
                         {
                             // Runs the cancel on its own fresh context and does not wait for it.
                             // The download then goes on to wait for its finished notification.
-                            Sequence_CancelUploadDownload(new SequenceContext(), _CurrentUploadDownloadServer, _PendingCancelDownloadHandle);
+                            if (_CurrentUploadDownloadServer != null)
+                                Sequence_CancelUploadDownload(new SequenceContext(), _CurrentUploadDownloadServer, _PendingCancelDownloadHandle);
                             // Cleared so the pending cancel is forwarded only once.
                             _PendingCancelDownloadHandle = null;
                         }
