@@ -256,7 +256,7 @@ namespace UploadDownloadManagerBO
 			}
 
 			//-----------read udl status -------------------
-			if (position <= 6 && writeLockStatus)
+			if (position <= 6 && writeLockStatus && exception == CoDIAException.Success)
 			{
 				if (position <= 5)
 				{
