@@ -273,7 +273,7 @@ namespace UploadDownloadManagerBO
                             m_Need2Upload = false;
                         }
                     }
-                    if (m_Need2Upload)
+                    if (m_Need2Upload && (rpcResult == CoDIAException.Success))
                     {
                         _ProgressManager.SetProgressInterval(progressMethodStepsBeforeUpload);
                         ServerClientManager.FunctionExecutionServer.InvokeFunctionRequest(context.RequestIdentifier, new CoDIA.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier("UDM_DTM_Upload"));
@@ -557,8 +557,7 @@ namespace UploadDownloadManagerBO
                     if (rpcResult == CoDIAException.Success)
                     {
                         Log.Trace(this, "Writing file to location \"" + DiagCommDocXMLFilePath + "\" ...");
-                        // A failed Save is only logged. It does not change rpcResult, so the
-                        // function can still report success.
+                        // A failed Save sets rpcResult, so the function reports the failure.
                         if (SaveFile.Save(DiagCommDocXMLFilePath))
                         {
                             Log.Trace(this, "File successfully written!");
@@ -566,6 +565,7 @@ namespace UploadDownloadManagerBO
                         else
                         {
                             Log.Error(this, "File could not be saved");
+                            rpcResult = new CoDIA.Services.Application.UserInteraction.FunctionExecutionService.CannotExecuteFunctionException("File could not be saved", context.ExecutionResult.Result.ResponseCode);
                         }
                     }
 
