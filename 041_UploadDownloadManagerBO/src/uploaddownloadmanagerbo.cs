@@ -728,9 +728,11 @@ namespace UploadDownloadManagerBO
 				case State.Initializing:
 					break;
 
-				// When already Initialized, no sequence is started, so this id stays in
-				// _ActivationRequestIds until a later initialization completes.
+				// When already Initialized, no sequence is started, so this id is resumed at once
+				// and taken out of _ActivationRequestIds.
 				case State.Initialized:
+					this._ActivationRequestIds.Remove(requestId);
+					CoRoutine.ContinueSequence(requestId);
 					break;
 
 				// The shut-down in progress sees _TargetState == Initialized at its end and starts
@@ -938,7 +940,9 @@ namespace UploadDownloadManagerBO
 			switch (_CurrentState)
 			{
 				case State.NotInitialized:
-					// nothing to do
+					// nothing to do: the requester is resumed at once
+					this._DeactivationRequestIds.Remove(requestId);
+					CoRoutine.ContinueSequence(requestId);
 					break;
 
 				// While initializing, only the target and the id are recorded.
@@ -1058,6 +1062,13 @@ namespace UploadDownloadManagerBO
 			// If there is a new initialization request while the BO is finalizing, start initialization now.
 			if (this._TargetState == State.Initialized)
 			{
+				// The shut down itself is complete, so its requesters are resumed first.
+				object[] finishedIds = this._DeactivationRequestIds.ToArray();
+				this._DeactivationRequestIds.Clear();
+				foreach (int deactivationId in finishedIds)
+				{
+					CoRoutine.ContinueSequence(deactivationId);
+				}
 				this._CurrentState = State.Initializing;
 				this.Sequence_InitializeBase(context.NewChild());
 				context.Yield();
