@@ -145,7 +145,7 @@ namespace DortaVan.GUI.CodiaSDK
             if (requestId == 1)
             {
                 _Proxy.ServiceEvents.RemoveResultEvent(requestId);
-                // A reply with no arguments does not end the wait.
+                // A reply with no arguments ends the wait with no button chosen.
                 if (args.Length > 0)
                 {
                     // The reply text must equal the button's enum name exactly, with ordinal,
@@ -184,6 +184,11 @@ namespace DortaVan.GUI.CodiaSDK
                     }
                     // Any non-empty reply ends the wait, even one whose text matches no button
                     // name.
+                    _DialogRunning = false;
+                }
+                else
+                {
+                    _MessageBoxResultButton = enumSDKMessageBoxButton.enSDK_none;
                     _DialogRunning = false;
                 }
             }
