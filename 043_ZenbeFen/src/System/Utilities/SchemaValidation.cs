@@ -82,6 +82,8 @@ namespace System.Utilities
             // entries as schemas.
             foreach(XmlTextReader s in schemas)
             {
+                if (s == null)
+                    continue;
                 cache.Add(alias[num++], s);
             }
             return Validate(type, cache);
@@ -119,11 +121,15 @@ namespace System.Utilities
         {
             get
             {
-                ValidationEventArgs[] arr = new ValidationEventArgs[_Errors.Count];
+                ArrayList list = new ArrayList();
                 // If the stored "Exception" entry is present, its value is an exception rather
-                // than ValidationEventArgs, so the copy into this array can fail.
-                _Errors.Values.CopyTo(arr, 0);
-                return arr;
+                // than ValidationEventArgs, so it is not included in this array.
+                foreach (object v in _Errors.Values)
+                {
+                    if (v is ValidationEventArgs)
+                        list.Add(v);
+                }
+                return (ValidationEventArgs[])list.ToArray(typeof(ValidationEventArgs));
             }
         }
 
