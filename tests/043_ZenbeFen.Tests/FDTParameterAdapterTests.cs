@@ -179,6 +179,15 @@ public class FDTParameterAdapterTests
 		document.LoadXml(client.Documentation);
 		Assert.Equal("DOCUMENTATION ERROR", document.DocumentElement.FirstChild.Attributes["name", "x-schema:FDTDataTypesSchema.xml"].Value);
 	}
+
+	[Fact]
+	public void AnEmptyValueOfWrittenExportedVariables_HasNoVariant()
+	{
+		System.Utilities.XmlStringReader reader = new System.Utilities.XmlStringReader("<Values><Value/><Value><Variant/></Value></Values>");
+
+		Assert.True(reader.MoveToNextElement("Value"));
+		Assert.False(reader.MoveToSubElement("Variant"));
+	}
 }
 
 /// <summary>The frame's FDT requests to device DTM 005, answered by the adapter its configuration joins to it.</summary>

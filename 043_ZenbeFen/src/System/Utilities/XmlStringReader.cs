@@ -61,16 +61,17 @@ namespace System.Utilities
 			// Depth counts nested elements with the same name as the start element, so that an
 			// inner end tag of that name does not end the search early.
 			string endtag=this.Name; uint depth=1; 
+			if(this.IsEmptyElement) return false;
 			do { 
 				this.Read(); this.MoveToContent();
 				if(this.Name==endtag) {
-					if( this.NodeType==XmlNodeType.Element) depth++;
+					if( this.NodeType==XmlNodeType.Element && !this.IsEmptyElement) depth++;
 					else if(this.NodeType==XmlNodeType.EndElement) depth--;
 				}
-			} while(depth>0 && (this.Name!=name || this.NodeType!=XmlNodeType.Element));
+			} while(depth>0 && !this.EOF && (this.Name!=name || this.NodeType!=XmlNodeType.Element));
 			// A depth of zero means the matching end tag was reached before the sub element was
 			// found.
-			return depth!=0;
+			return depth!=0 && !this.EOF;
 		}
 	}
 }
