@@ -82,8 +82,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 			AddParameter("$(Type)", type);
 			AddParameter("$(Length)", this.BitLength(bitlen));
 			AddParameter("$(Format)", this.Escape(format));
-			// Display is not escaped here, unlike in the other parameter classes.
-			AddParameter("$(Value)", display);
+			// Display is escaped as in the other parameter classes, unless it is the chosen
+			// enumerator entry (given with its list), which is XML.
+			AddParameter("$(Value)", list == null ? this.Escape(display) : display);
 			AddParameter("$(List)", list);
 		}
 	}
