@@ -1424,6 +1424,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 			FDTMenuParameters[] menu_loop = null;
 			int loop = 0;
 			VarAttributes[] var_loop = null;
+			string failure = null;
 
 			if (context.ExecutionPosition < 0) { throw new global::CoDIA.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException(); }
 			context.ExecutionState = global::CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SUCCESS;
@@ -1432,6 +1433,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 
 			if (resume != 0)
 			{
+				failure = (string)context.PopObject();
 				var_loop = (VarAttributes[])context.PopObject();
 				loop = (int)context.PopObject();
 				menu_loop = (FDTMenuParameters[])context.PopObject();
@@ -1568,17 +1570,17 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 				}
 			}
 
-			// This stays true when resuming at position 6, because that point is only reached
-			// after a successful tree walk.
-			bool documented = true;
+			// On a resume at position 6 this is restored from ex, which is only set when the
+			// tree walk failed.
+			bool documented = (ex == null);
 
 			if (resume < 6)
 			{
 				// Create FDT specific documentation for Header and Menu
 				infos = new global::System.Collections.ArrayList();
 
-				// A failed tree walk (a disconnect abort or a read error from any level) skips the
-				// rollback request and yields the error root document below.
+				// A failed tree walk (a disconnect abort or a read error from any level) still
+				// issues the rollback request and yields the error root document below.
 				documented = context.ExecutionResult.IsSuccessful();
 
 				if (documented)
@@ -1586,7 +1588,14 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 					// The return of the sequence is [FDTMenuParameters[],VarAttributes[]] => with this one can proceed
 					mp = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as FDTMenuParameters[];
 					va = ((object[])context.ExecutionResult.Result.ResponseParameters)[1] as VarAttributes[];
+				}
+				else
+				{
+					failure = context.ExecutionResult.Result.ResponseCode.ToString();
+					ex = new global::CoDIA.Services.Application.UserInteraction.FunctionExecutionService.FunctionExecutionCanceledException("abort because kind of inner errors makes further processing senseless", context.ExecutionResult.Result.ResponseCode);
+				}
 
+				{
 					// RollbackRequest undoes the freeze; it is issued only after all reads have
 					// completed.
 					DataAccess.RollbackRequest(context.RequestIdentifier);
@@ -1625,8 +1634,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 			}
 			else
 			{
-				ex = new global::CoDIA.Services.Application.UserInteraction.FunctionExecutionService.FunctionExecutionCanceledException("abort because kind of inner errors makes further processing senseless", context.ExecutionResult.Result.ResponseCode);
-				DocumentNotification(ex, handle, builder.GetDocument("Root.xml.host", new FDTMenuParameters(new global::CoDIA.Infrastructure.Text.xml.TemplateBasedXmlBuilder.XMLDocument[] { }, Resources.GetString(Local, "DocumentationError", "bc134b7a-f97c-4bfb-936b-9c8ad4663fa4", "DOCUMENTATION ERROR", Meta), context.ExecutionResult.Result.ResponseCode.ToString())));
+				DocumentNotification(ex, handle, builder.GetDocument("Root.xml.host", new FDTMenuParameters(new global::CoDIA.Infrastructure.Text.xml.TemplateBasedXmlBuilder.XMLDocument[] { }, Resources.GetString(Local, "DocumentationError", "bc134b7a-f97c-4bfb-936b-9c8ad4663fa4", "DOCUMENTATION ERROR", Meta), failure)));
 			}
 
 			context.ExecutionState = global::CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.DONE;
@@ -1652,6 +1660,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 			context.PushObject(menu_loop);
 			context.PushObject(loop);
 			context.PushObject(var_loop);
+			context.PushObject(failure);
 			context.SequenceParameters[0] = handle;
 			context.SequenceParameters[1] = templates;
 			context.SequenceParameters[2] = key;
