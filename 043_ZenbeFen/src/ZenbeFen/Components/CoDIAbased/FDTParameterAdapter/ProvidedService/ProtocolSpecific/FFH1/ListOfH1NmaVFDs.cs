@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         /// The bool itself is not serialized; the string property below writes it as "1" or "0".
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool readAccess;
+        public bool readAccess = true;
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool writeAccess;
