@@ -2057,9 +2057,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 				{
 					case 0: // at function start
 						// The bytes are decomposed into the observed BMCPValues instance, and
-						// those are written back, so _BmcpValues must have been created
-						// beforehand.
-						bmcpValues = _BmcpValues;
+						// those are written back; if none has been created yet, a fresh
+						// instance is used.
+						bmcpValues = _BmcpValues ?? new BMCPValues();
 						decomposeBMCP(bmcpData, bmcpValues);
 						exception = CoDIAException.Success;
 
