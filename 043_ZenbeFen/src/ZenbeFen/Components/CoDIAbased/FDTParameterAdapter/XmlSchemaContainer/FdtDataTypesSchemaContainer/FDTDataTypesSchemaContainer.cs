@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.XmlSchemaContainer.
 	public abstract class FdtRWBase : FdtElementBase
 	{
 		[XmlIgnore]
-		public bool readAccess;
+		public bool readAccess = true;
 
 		[XmlIgnore]
 		public bool writeAccess;
