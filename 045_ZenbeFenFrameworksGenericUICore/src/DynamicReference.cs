@@ -195,10 +195,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
 			object instance = null;
 			Assembly assembly = Assembly.LoadFrom(assemblyPath, loadAssembly);
 			if( assembly != null ) {
-				// The class is looked up through the assembly's full name, not the file path. The
+				// The class is looked up through the assembly's file path, not its full name. The
 				// result arrives wrapped in an ObjectHandle.
-				ObjectHandle ohandle = Activator.CreateInstance( 
-					assembly.FullName, 
+				ObjectHandle ohandle = Activator.CreateInstanceFrom( 
+					assemblyPath, 
 					this.ClassName, 
 					ignoreCase, 
 					bindingFlags,
