@@ -160,7 +160,7 @@ namespace DortaVan.Common
             //Unit
             if ( ( bitMask & 1024 ) == 1024 )
             {
-                paramPath = string.Format( CultureInfo.InvariantCulture, "{0}.{1}", paramaterName, "EDDEnumerationlist" );
+                paramPath = string.Format( CultureInfo.InvariantCulture, "{0}.{1}", paramaterName, "Unit" );
                 refPaths.Add( new DataReference( new DataObjectReferenceValue( paramPath ), 1024 ) );
             }
             //Display
