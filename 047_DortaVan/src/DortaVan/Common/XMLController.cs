@@ -653,7 +653,7 @@ namespace DortaVan.Common
             {
                 try
                 {
-                    XmlTextReader tmp_reader = new XmlTextReader(this.CreateTelegram(), XmlNodeType.Element, context);
+                    XmlTextReader tmp_reader = new XmlTextReader(this.CreateTelegram(), XmlNodeType.Document, context);
                     XmlDocument tmp_doc = new XmlDocument();
                     tmp_doc.Load(tmp_reader);
                     XmlNode tmp_node_list = tmp_doc.DocumentElement.SelectSingleNode("ParameterList/Parameter[@Name='"+key+"']");
