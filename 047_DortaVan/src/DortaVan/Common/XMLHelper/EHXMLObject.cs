@@ -80,7 +80,7 @@ namespace DortaVan.Common.XMLHelper
 			{
 				// The first pass only moves the reader forward to the first element whose first
 				// attribute value is "0X". Parameters are read from the nodes after that element.
-				while(reader.Read() && (bXO != true))
+				while((bXO != true) && reader.Read())
 				{
 					if(reader.NodeType == XmlNodeType.Element && reader.HasAttributes)
 					{
