@@ -50,6 +50,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
       base.Update(styleChanged, out itemVisible, out itemVisibleInNavTree,
         out styleChangeDetected, out stylePageChanged);
 
+      if (styleChanged)
+      {
+        _IsIdentificationAreaLeftImage = false;
+        _IsIdentificationAreaRightImage = false;
+        _IsIdentificationAreaParameters = false;
+      }
+
       // Only a style the base class left invalid is checked again. A menu that already has a valid
       // standard style never becomes an identification-area item.
       if (styleChanged && !_IsValidStyle && _Style != null)
@@ -77,8 +84,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
           isIdentificationAreaParametersStyle = true;
         }
 
-        // If none of the three styles match, the flags from an earlier resolution are kept
-        // unchanged, while the base class leaves the item invalid and hidden.
+        // If none of the three styles match, the flags stay cleared, while the base class leaves
+        // the item invalid and hidden.
         if (isIdentificationAreaStyle)
         {
           _IsIdentificationAreaLeftImage = isIdentificationAreaLeftImageStyle;
