@@ -162,8 +162,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             get
             {
                 // An empty element zero is the sign that creation has not happened yet; a chart
-                // with no series makes index zero out of range.
-                if (_Series[0] == null)
+                // with no series has nothing to create.
+                if (_Series.Length > 0 && _Series[0] == null)
                 {
                     // Creates both arrays together, so reading Axis later does not create them a
                     // second time.
@@ -181,8 +181,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
         {
             get
             {
-                // Same lazy rule as Series; a chart with no axes makes index zero out of range.
-                if (_Axis[0] == null)
+                // Same lazy rule as Series; a chart with no axes has nothing to create.
+                if (_Axis.Length > 0 && _Axis[0] == null)
                 {
                     CreateSeriesAndAxis();
                 }
