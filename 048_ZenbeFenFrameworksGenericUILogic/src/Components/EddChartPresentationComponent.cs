@@ -435,12 +435,24 @@ public class EddChartPresentationComponent : EddEntityPresentationComponentBase,
                 {
                    _ChartData.Sources.Add(srcData);
                 }
+                OnSourceEntityAxisRefChanged(src, EventArgs.Empty);
+                OnSourceEntityMembersChanged(src, EventArgs.Empty);
              }
              else
              {
                 if (_ChartData.Sources.Contains(srcData))
                 {
                    _ChartData.Sources.Remove(srcData);
+                }
+                srcData.YAxis = null;
+                ArrayList staleValues = new ArrayList();
+                foreach (SourceValueData srcValueData in srcData.Values)
+                {
+                   staleValues.Add(srcValueData);
+                }
+                foreach (SourceValueData srcValueData in staleValues)
+                {
+                   srcData.Values.Remove(srcValueData);
                 }
              }
              UpdateChartAxes();

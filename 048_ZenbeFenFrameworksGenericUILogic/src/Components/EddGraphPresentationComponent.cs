@@ -494,6 +494,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             {
               _GraphData.WaveForms.Add(waveformData);
             }
+            OnWaveFormEntityAxisRefChanged(waveform, EventArgs.Empty);
           }
           else
           {
@@ -501,6 +502,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             {
               _GraphData.WaveForms.Remove(waveformData);
             }
+            waveformData.YAxis = null;
           }
           UpdateGraphAxes();
           OnGraphDataChanged();
