@@ -179,9 +179,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
         {
             get
             {
-                // Element zero marks whether creation has happened; with no series, index zero is
-                // out of range.
-                if (_Series[0] == null)
+                // Element zero marks whether creation has happened; with no series there is
+                // nothing to create.
+                if (_Series.Length > 0 && _Series[0] == null)
                 {
                     CreateSeriesAndAxis();
                 }
@@ -197,9 +197,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
         {
             get
             {
-                if (_Axis[0] == null)
+                if (_Axis.Length > 0 && _Axis[0] == null)
                 {
-                    // Same lazy rule; with no axes this indexing throws.
+                    // Same lazy rule; with no axes there is nothing to create.
                     CreateSeriesAndAxis();
                 }
 
