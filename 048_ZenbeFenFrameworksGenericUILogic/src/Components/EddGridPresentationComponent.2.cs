@@ -68,8 +68,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
        
         bool IEddGridPresentationComponent.ShouldSerializeToolBarStyle()
         {
-            // GridStyle is not checked for null here, unlike in ShouldSerializeStyle.
-            return this.GridConfigurator.GridStyle.ToolBarStyle != null && !this.GridConfigurator.GridStyle.ToolBarStyle.ShowToolBarFullFormat;
+            // GridStyle is checked for null here, as in ShouldSerializeStyle.
+            return this.GridConfigurator.GridStyle != null && this.GridConfigurator.GridStyle.ToolBarStyle != null && !this.GridConfigurator.GridStyle.ToolBarStyle.ShowToolBarFullFormat;
         }
 
         void PresentationComponents.IGuiComponentDisplayStyle.SetStyle(System.Drawing.Color backgroundColor, System.Drawing.Color statusColor, System.Drawing.Color foregroundColor, System.Drawing.Font font)
