@@ -293,6 +293,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                     itemVisible = itemVisible ? (entity as IEddValidityProperty).Validity : false;
                 }
             }
+            itemVisibleInNavTree = itemVisible;
         }
     }
     }// EddManagedEntityItemStyleHelper
