@@ -66,7 +66,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 		/// <summary>
 		/// Clears the on-display flag on every menu below the given menu, except the excluded one
 		/// and its subtree, since recursion stops there. The status change is applied to the
-		/// parent's tree node, not the child's.
+		/// child's own tree node.
 		/// </summary>
 		private static void MarkAllNotVisibleInDisplay(EddManagedMenuItem menu, 
 			EddManagedMenuItem exculdeMenu, int recursionLevel)
@@ -115,8 +115,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 							currentMenuItem._IsVisibleInDisplayArea = false;
 
-							if(menu.RelatedTreeNode != null)
-								menu.RelatedTreeNode.ForceStatusChange(EddEntityStatus.InactiveStyle);
+							if(currentMenuItem.RelatedTreeNode != null)
+								currentMenuItem.RelatedTreeNode.ForceStatusChange(EddEntityStatus.InactiveStyle);
 						}
 
 						// Repeated unconditionally so the recursion below runs on a consistent
