@@ -430,7 +430,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             // Any flag left set means a change was deferred because layout changes were not
             // allowed on this pass. Another layout update is requested so it runs later.
             // Plugin-only forced initialization never requests one.
-            if(CanRenredPresentationElements && (_ComponentState != EddMenuComponentStates.None))
+            if(CanRenredPresentationElements && !layoutChangesAllowed && (_ComponentState != EddMenuComponentStates.None))
             {
                //Request the layout update if there are pending changes left.
                RequestLayoutUpdate();
