@@ -828,8 +828,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
                 if(GetState(EddVariableComponentStates.EntityValueChanged)) {
                     SetState(EddVariableComponentStates.EntityValueChanged | EddVariableComponentStates.EntityDisplayFormatChanged | EddVariableComponentStates.EntityEdidFormatChanged, false);
                     if(Editor is IEddVariableTextValueEditor) {
-                        // Text is formatted with the edit format when the editor is read-only or
-                        // edit-format validation is on, and with the display format otherwise.
+                        // The flag prefers the display format: it is used when the editor is read-only or
+                        // edit-format validation is on, and the edit format otherwise.
                         bool useEditFormat = Editor.ReadOnly || Settings.UseEditFormatValidation;
                         string selectedVariableFormat = EddVariableFormat.Select(Entity, useEditFormat);
                         Editor.Value = Entity.VariableValue.Convert.ToString(selectedVariableFormat);
@@ -1360,7 +1360,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
         }
  
         private void UnsubscribeEntityEvents() {
-            if(ManagedItemInternal != null && Entity != null) {
+            if(_Entity != null || (ManagedItemInternal != null && Entity != null)) {
                 Entity.LabelChanged -= new EventHandler(this.OnEntityLabelChanged);
                 Entity.HelpChanged -= new EventHandler(this.OnEntityHelpChanged);
                 Entity.HelpLinkChanged -= new EventHandler(this.OnEntityHelpLinkChanged);
@@ -1376,7 +1376,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
                 Entity.StateMachine.ParallelStatesChanged -= new EventHandler(this.OnEntityStateMachineParallelStatesChanged);
                 Entity.EntityStateTransitionCompleted -= new EddEntityStateMachineTransitionCompletedEventHandler(this.OnEntityStateMachineTransitionCompleted);
 
-                if(CanAccessDtmBridge){
+                if(DtmBridge != null && !(DtmBridge.IsDisposed)){
                     DtmBridge.DtmInfo.DataSourceChanged -= new EventHandler(this.OnDtmInfoDataSourceChanged);
                     DtmBridge.DtmInfo.UserChanged -= new EventHandler(this.OnDtmInfoUserChanged);
                 }
