@@ -58,11 +58,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
             {
                 if (_RootItemPresentation != null)
                 {
-                    // The handlers are detached here, and the presentation reference is cleared
-                    // right after, so the SafeDisposeRootItemPresentation call below finds nothing
-                    // left to dispose.
+                    // The handlers are detached and the presentation is disposed here, and the
+                    // reference is cleared right after, so the SafeDisposeRootItemPresentation
+                    // call below finds nothing left to dispose.
                     _RootItemPresentation.LayoutChanged -= OnRootItemPresentationLayoutChanged;
                     _RootItemPresentation.LayoutControllerChanged -= OnRootItemPresentationLayoutControllerChanged;
+                    _RootItemPresentation.Dispose();
                 }
                 _RootItemPresentation = null;
                 if (_DtmUserInterface != null)
@@ -72,7 +73,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
                 _DtmUserInterface = null;
 
                 // Because _RootItemPresentation was already set to null above, this call does
-                // nothing on this path; the presentation itself is not disposed here.
+                // nothing on this path; the presentation was already disposed above.
                 SafeDisposeRootItemPresentation();
                 if (_TabControlPagesNavigator != null)
                 {
@@ -673,9 +674,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         {
             DbC.RequireParameterNotNull(this, msg);
 
-            // RootItem is used without a null check, so this message assumes a menu is already
-            // being shown.
-            if (RootItem.StyleInfo.ContainsPages && msg.Menus.Count >= 1)
+            // Nothing happens when no menu is being shown yet.
+            if (RootItem != null && RootItem.StyleInfo.ContainsPages && msg.Menus.Count >= 1)
             {
                 IEddManagedMenuItem tabPage = null;
                 // Only the first entry of msg.Menus is matched, by its text against each child's
