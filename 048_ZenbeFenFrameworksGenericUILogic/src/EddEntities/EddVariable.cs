@@ -25,7 +25,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities {
         /// Example: Creating of this method used by EddEditDisplay, EddGrid, etc.
         /// </summary>
         /// <param name="entityName">The name of the EDD entity used to create the entity reference.</param>
-        public EddVariable(string entityName) : base(new EddEntityRef(entityName, EddEntityType.TaskQueue), EddMenuItemQualifiers.None, null) {
+        public EddVariable(string entityName) : base(new EddEntityRef(entityName, EddEntityType.Variable), EddMenuItemQualifiers.None, null) {
             // This constructor has no parent, so DtmBridge may be null; enter and leave then do
             // nothing and a write fails its contract check.
             _EnterCommand = null;
