@@ -104,7 +104,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.StateMachines
                 SendPriority(eventID, args);
             }
 
-            [MethodImpl(MethodImplOptions.Synchronized)]
             internal void ExecuteInternal()
             {
                 // This code protects state machine against executing several times.
