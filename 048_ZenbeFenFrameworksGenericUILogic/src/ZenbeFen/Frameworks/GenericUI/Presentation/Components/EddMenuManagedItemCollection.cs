@@ -26,6 +26,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 			base.OnRemoveComplete(index, value);
 			_modifiedSinceLastToArray = true;
 		}
+		protected override void OnInsertComplete(int index, object value)
+		{
+			base.OnInsertComplete(index, value);
+			_modifiedSinceLastToArray = true;
+		}
+		protected override void OnSetComplete(int index, object oldValue, object newValue)
+		{
+			base.OnSetComplete(index, oldValue, newValue);
+			_modifiedSinceLastToArray = true;
+		}
 		protected override void OnClearComplete()
 		{
 			base.OnClearComplete();
