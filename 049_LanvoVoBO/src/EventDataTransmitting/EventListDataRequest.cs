@@ -57,7 +57,7 @@ namespace LanvoVo.BO.EventDataTransmitting {
             arguments.Add(name, Convert.ToBoolean(value));
             break;
           case "float4":
-            arguments.Add(name, Convert.ToSingle(value));
+            arguments.Add(name, Convert.ToSingle(value, System.Globalization.CultureInfo.InvariantCulture));
             break;
           case "int1":
             arguments.Add(name, Convert.ToSByte(value));
