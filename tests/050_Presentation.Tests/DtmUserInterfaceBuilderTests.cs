@@ -17,7 +17,7 @@ public class DtmUserInterfaceBuilderTests
 		return panel;
 	}
 
-	private static FakePanel BuildUserInterface(string layout)
+	private static FakePanel BuildUserInterface(string layout, string layoutXml = null)
 	{
 		FakeObject factory = Fakes.Create<FakeObject>(typeof(FakeObject), typeof(IGuiControlFactory));
 		foreach (var m in typeof(IGuiControlFactory).GetMethods())
@@ -37,7 +37,8 @@ public class DtmUserInterfaceBuilderTests
 		bridge.Answers["get_GuiConfiguration"] = args => configuration;
 		bridge.Answers["get_DtmUserInterface"] = args => ui;
 
-		new DtmUserInterfaceBuilder().InitializeUserInterface((IDtmBridge)bridge);
+		if (layoutXml == null) new DtmUserInterfaceBuilder().InitializeUserInterface((IDtmBridge)bridge);
+		else new DtmUserInterfaceBuilder().InitializeUserInterface((IDtmBridge)bridge, layoutXml);
 		ui.Size = new Size(800, 600);
 		ui.PerformLayout();
 		return ui;
@@ -90,6 +91,19 @@ public class DtmUserInterfaceBuilderTests
 			Assert.Same(display.Parent, navigationArea.Parent);
 			Assert.True(display.Left >= navigationArea.Right);
 		}
+	}
+
+	[Fact]
+	public void AnEmptyContainerTakesNoneOfTheControlsAfterIt()
+	{
+		FakePanel ui = BuildUserInterface(null,
+			"<gui:UserInterfaceLayout xmlns:gui=\"http://www.zenbefen.biz/2008/DtmUserInterfaceLayout\">" +
+			"<gui:Container Name=\"Spacer\" Dock=\"Top\" />" +
+			"<gui:Control Name=\"DisplayArea\" Type=\"DisplayArea\" Dock=\"Fill\" />" +
+			"</gui:UserInterfaceLayout>");
+
+		Assert.Same(ui, Find(ui, "Spacer").Parent);
+		Assert.Same(ui, Find(ui, "DisplayArea").Parent);
 	}
 
 	[Fact]

@@ -531,9 +531,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
                     container.AddControl(controlContainer);
 
                     // This recursive call returns at the matching Container end tag, leaving the
-                    // reader positioned for the parent's next sibling.
-                    this.ParseDtmUserInterfaceLayout(layoutReader, controlContainer,
-                        LayoutXmlElement.Container);
+                    // reader positioned for the parent's next sibling. A self-closing Container
+                    // has no end tag and no children, so it is not parsed further.
+                    if (!layoutReader.IsEmptyElement)
+                        this.ParseDtmUserInterfaceLayout(layoutReader, controlContainer,
+                            LayoutXmlElement.Container);
                 } // End of the 'if' construct ...
             }
         }
