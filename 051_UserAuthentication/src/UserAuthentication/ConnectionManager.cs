@@ -527,6 +527,8 @@ namespace UserAuthentication
                     DbC.RequireParameterNotNull(this, resp);
 
                     _ConnectionHandle = resp.Handle;
+                    _TransactionManagementClient.ConnectionAborted -= new CoDIA.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClient.ConnectionAbortedEventHandler(ConnectionAborted);
+                    _TransactionManagementClient.ConnectionAborted += new CoDIA.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClient.ConnectionAbortedEventHandler(ConnectionAborted);
                 }
                 // CurrentState is set here even on failure, so a pending target of Disconnected or
                 // Connected is re-evaluated immediately. A failed open with target Connected
@@ -538,6 +540,11 @@ namespace UserAuthentication
                 else
                 {
                     CurrentState = eState.Disconnected;
+                    if (_CurrentState == eState.Disconnected && _waitStopId != CoRoutine.UndefinedRequestIdentifier)
+                    {
+                        CoRoutine.ContinueSequence(_waitStopId);
+                        _waitStopId = CoRoutine.UndefinedRequestIdentifier;
+                    }
                 }
 
                 // The setter may already have started a disconnect because the target changed
