@@ -9,7 +9,7 @@ namespace PelnoLor.DataTypes.EC
 	/// <summary>
 	/// Provides a serializer for IDictionary objects
 	/// </summary>
-	internal class DictionarySerializer : IXmlSerializable 
+	public class DictionarySerializer : IXmlSerializable 
 	{
 		/// <summary>
 		/// Initializes a new instance of DictionarySerializer with 
