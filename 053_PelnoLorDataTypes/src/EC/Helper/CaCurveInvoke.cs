@@ -222,6 +222,8 @@ namespace PelnoLor.DataTypes.EC.Helper
             }
             catch(Exception e)
             {
+                if (iReturn == 0)
+                    iReturn = 10;
                 Log.Error(null,MethodBase.GetCurrentMethod().Name   , e);
             }
             finally
