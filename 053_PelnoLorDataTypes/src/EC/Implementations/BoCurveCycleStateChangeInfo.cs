@@ -66,7 +66,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		/// <returns></returns>
 		public override int GetHashCode ()
 		{
-			return base.GetHashCode ();
+			return ( _OldState.GetHashCode() * 397 ) ^ _NewState.GetHashCode();
 		}
 
 		/// <returns></returns>
