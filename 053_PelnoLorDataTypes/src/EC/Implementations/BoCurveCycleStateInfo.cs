@@ -53,7 +53,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		/// <returns></returns>
 		public override int GetHashCode ()
 		{
-			return base.GetHashCode ();
+			return _State.GetHashCode ();
 		}
 
 		/// <returns></returns>
