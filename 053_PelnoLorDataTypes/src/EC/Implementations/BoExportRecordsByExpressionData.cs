@@ -36,8 +36,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		/// </summary>
 	  public BoExportRecordsByExpressionData(BoExportRecordsByExpressionData source) : base(source)
     {
-      // Deep copy of the filter; a source whose filter is null throws here.
-      _Filter = source._Filter.Clone();
+      // Deep copy of the filter; a source whose filter is null gives a null filter.
+      _Filter = source._Filter != null ? source._Filter.Clone() : null;
     }
 
 
@@ -63,8 +63,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
 			
 			BoExportRecordsByExpressionData p = (BoExportRecordsByExpressionData)obj;
 
-			// A null filter on this side throws rather than comparing unequal.
-			if (!_Filter.Equals(p._Filter))
+			// Two null filters compare as equal.
+			if (!object.Equals(_Filter, p._Filter))
 				return false;
 
 			return true;
