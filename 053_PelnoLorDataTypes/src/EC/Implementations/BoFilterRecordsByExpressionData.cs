@@ -35,8 +35,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		/// </summary>
 	  public BoFilterRecordsByExpressionData(BoFilterRecordsByExpressionData source) : base(source)
     {
-      // A null filter in the source throws.
-      _Filter = source._Filter.Clone();
+      // A null filter in the source is copied as null.
+      _Filter = source._Filter == null ? null : source._Filter.Clone();
     }
 
 
@@ -61,8 +61,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
 			
 			BoFilterRecordsByExpressionData p = (BoFilterRecordsByExpressionData)obj;
 
-			// A null filter on this side throws.
-			if (!_Filter.Equals(p._Filter))
+			// Two null filters compare as equal.
+			if (!object.Equals(_Filter, p._Filter))
 				return false;
 
 			return true;
