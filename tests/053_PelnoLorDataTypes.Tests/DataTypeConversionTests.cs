@@ -47,6 +47,15 @@ public class DataTypeConversionTests
 		Assert.Equal(data, big.GetBytes(0x12345678u));
 		Assert.Equal(new short[] { -1, 1 }, CaCurveInvoke.BitwiseUShortToShort(new ushort[] { 65535, 1 }));
 	}
+
+	[Fact]
+	public void SignedByteCurveSamplesBecomeNegativeValues()
+	{
+		CaCurve curve = new CaCurve(CaCurveDataType.Signed8, 2, 2, true);
+		curve.SetRawData(0, new byte[] { 0xFF, 0x05 });
+		curve.ChangeDataTypeToDefault();
+		Assert.Equal(new float[] { -1f, 5f }, curve.Data);
+	}
 }
 
 public class CurveDecoderTests

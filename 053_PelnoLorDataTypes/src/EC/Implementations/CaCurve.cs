@@ -420,9 +420,9 @@ namespace PelnoLor.DataTypes.EC.Implementations
                         value = BigBitConverter.ToUInt32(this.Rawdata, i);
                         break;
                     case CaCurveDataType.Signed8:
-                        // Convert.ToSByte throws for bytes above 127, so signed 8 bit raw values
-                        // must be within 0 to 127 here.
-                        value = Convert.ToSByte(this.Rawdata[i]);
+                        // The raw byte is reinterpreted as two's complement, so bytes above 127
+                        // give negative values.
+                        value = unchecked((sbyte)this.Rawdata[i]);
                         break;
                     case CaCurveDataType.Signed16:
                         value = BigBitConverter.ToInt16(this.Rawdata, i);
@@ -594,9 +594,12 @@ namespace PelnoLor.DataTypes.EC.Implementations
 
         public override bool Equals(object obj)
         {
-            // A direct cast is used, so a null obj or an object that is not a CaCurve throws
-            // instead of returning false.
-            CaCurve temp = (CaCurve)obj;
+            // A null obj or an object that is not a CaCurve is never equal.
+            CaCurve temp = obj as CaCurve;
+            if (temp == null)
+            {
+                return false;
+            }
             bool result = true;
             result &= temp._dataTypePhysicalLength == this._dataTypePhysicalLength;
             result &= temp._delta == this._delta;
@@ -624,13 +627,14 @@ namespace PelnoLor.DataTypes.EC.Implementations
                     // curve throws.
                     result &= this.DataY[i] == temp.DataY[i];
                 }
-                // Raw bytes are compared only when DataY is also set.
-                if (result && this.RawData != null)
+            }
+            // Raw bytes are compared whether or not DataY is set.
+            if (result && this.RawData != null)
+            {
+                result &= this.Rawdata.Length == temp.Rawdata.Length;
+                for (int i = 0; result && i < this.RawData.Length; i++)
                 {
-                    for (int i = 0; i < this.RawData.Length; i++)
-                    {
-                        result &= this.Rawdata[i] == temp.Rawdata[i];
-                    }
+                    result &= this.Rawdata[i] == temp.Rawdata[i];
                 }
             }
 
