@@ -160,8 +160,12 @@ namespace PelnoLor.DataTypes.EC.Implementations
 
         public override bool Equals(object obj)
         {
-            // A direct cast is used, so a null obj or an object that is not a CaCurveXY throws.
-            CaCurveXY temp = (CaCurveXY)obj;
+            // A null obj or an object that is not a CaCurveXY is never equal.
+            CaCurveXY temp = obj as CaCurveXY;
+            if (temp == null)
+            {
+                return false;
+            }
 
             bool result = base.Equals(obj);
 
