@@ -81,11 +81,21 @@ namespace PelnoLor.DataTypes.EL.Implementations
 			out string eventDescription)
 		{
 			bool ok = false;
-		    // ok only reports whether index is in range. The entries are read even when it is not,
-		    // so an index out of range throws on the next line instead of returning false.
+		    // ok only reports whether index is in range. An index out of range returns false
+		    // without reading any entry.
 		    if((index >= 0) && (index < (int)this.eventListData.Entries.Length) )
 		    {
 		        ok = true;
+		    }
+		    else
+		    {
+		        seqIdx = 0;
+		        dateTimeStamp = DateTime.MaxValue;
+		        timeStampFormated = string.Empty;
+		        eventIndex = BoEventIndex.Unknown;
+		        eventText = string.Empty;
+		        eventDescription = string.Empty;
+		        return ok;
 		    }
             string timeStampDevice = this.eventListData.Entries[index].TimeStamp;
 			Byte category = this.eventListData.Entries[index].Category;
