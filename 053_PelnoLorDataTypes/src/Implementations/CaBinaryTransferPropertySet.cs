@@ -99,9 +99,10 @@ namespace PelnoLor.DataTypes.Implementations
         public CaBinaryTransferPropertySet(CaBinaryTransferPropertySet other) :
             this(other.TransactionIdTag)
 		{
-            // The copy takes the tag and the seven curve and transfer values. Version and
-            // ReadOrderKey are not copied and stay zero, so a copy whose source had a nonzero
-            // Version does not compare equal to it.
+            // The copy takes the tag, the version, the read order key and the seven curve and
+            // transfer values.
+            Version = other.Version;
+            ReadOrderKey = other.ReadOrderKey;
             XMin = other.XMin;
             XMax = other.XMax;
             XUnit = other.XUnit;
@@ -256,9 +257,20 @@ namespace PelnoLor.DataTypes.Implementations
         /// <returns>Standard value of HashCode.</returns>
         public override int GetHashCode()
         {
-            // The hash is based on the reference, so two equal sets usually hash differently. Keep
-            // that in mind before using these sets as hash keys.
-            return base.GetHashCode();
+            // The hash is built from the values compared in Equals, so equal sets hash alike.
+            unchecked
+            {
+                int hash = TransactionIdTag.GetHashCode();
+                hash = hash * 31 + Version.GetHashCode();
+                hash = hash * 31 + XMin.GetHashCode();
+                hash = hash * 31 + XMax.GetHashCode();
+                hash = hash * 31 + XUnit.GetHashCode();
+                hash = hash * 31 + XMaxPoints.GetHashCode();
+                hash = hash * 31 + Resolution.GetHashCode();
+                hash = hash * 31 + Uncompressed.GetHashCode();
+                hash = hash * 31 + XMaxDecimation.GetHashCode();
+                return hash;
+            }
         }
 
         /// <summary>
