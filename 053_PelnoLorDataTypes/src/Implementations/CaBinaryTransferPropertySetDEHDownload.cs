@@ -44,6 +44,7 @@ namespace PelnoLor.DataTypes.Implementations
         public CaBinaryTransferPropertySetDEHDownload (CaBinaryTransferPropertySetDEHDownload other) :
             base (other)
         {
+            DEHFile = other.DEHFile == null ? null : (byte[]) other.DEHFile.Clone ();
         }
 
         /// <summary>

@@ -26,8 +26,8 @@ namespace PelnoLor.DataTypes.Implementations
         /// </summary>
         public ICaCurve Curve
         {
-            // The curve reference is stored as given and is neither copied by the copy constructor
-            // nor compared by Equals.
+            // The curve reference is stored as given; the copy constructor takes the same reference,
+            // and Equals does not compare it.
             get { return (_Curve); }
             set { _Curve = value; }
         }
@@ -48,6 +48,7 @@ namespace PelnoLor.DataTypes.Implementations
         public CaBinaryTransferPropertySetWriteMapVector (CaBinaryTransferPropertySetWriteMapVector other) :
             base (other)
         {
+            _Curve = other._Curve;
         }
 
         /// <summary>
