@@ -36,8 +36,8 @@ namespace PelnoLor.DataTypes.Implementations
         /// </summary>
         public uint ItemId
         {
-            // The ItemId and the two compression type bytes are not carried over by the copy
-            // constructor, so a copy has all three at zero, and Equals does not look at them.
+            // The ItemId and the two compression type bytes are carried over by the copy
+            // constructor, and Equals does not look at them.
             get { return (_ItemId); }
             set { _ItemId = value; }
         }
@@ -77,6 +77,9 @@ namespace PelnoLor.DataTypes.Implementations
         public CaBinaryTransferPropertySetReadSMData (CaBinaryTransferPropertySetReadSMData other) :
             base (other)
         {
+            _ItemId = other._ItemId;
+            _CompressionTypeUncompressed = other._CompressionTypeUncompressed;
+            _CompressionTypeCompressed = other._CompressionTypeCompressed;
         }
 
         /// <summary>
