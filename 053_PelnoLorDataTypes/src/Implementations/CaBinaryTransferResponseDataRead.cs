@@ -45,8 +45,8 @@ namespace PelnoLor.DataTypes.Implementations
         public CaBinaryTransferResponseDataRead (Hashtable parameters) : 
             this ()
         {
-            // The hashtable is kept by reference. A clone shares it, so Dispose on either one
-            // clears the parameters of both.
+            // The hashtable is kept by reference. A clone gets its own copy, so Dispose on one
+            // does not clear the parameters of the other.
             _Parameters = parameters;
         }
 		#endregion Constructors, Destructors
@@ -76,9 +76,9 @@ namespace PelnoLor.DataTypes.Implementations
         /// <returns></returns>
         public override Object Clone()
         {
-            // The parameters are shared with the original, not copied.
+            // The parameters are copied, not shared with the original.
             CaBinaryTransferResponseDataRead aBinaryTransferResponseData =
-                new CaBinaryTransferResponseDataRead (_Parameters);
+                new CaBinaryTransferResponseDataRead (_Parameters == null ? null : (Hashtable)_Parameters.Clone());
 
             // Both branches clone through the virtual Clone, so every result is deep-copied in its
             // own runtime type.
