@@ -80,9 +80,9 @@ namespace PelnoLor.DataTypes.Implementations
                 return (false);
 
             CaBinaryTransferResultDataRead rhs = (CaBinaryTransferResultDataRead)obj;
-            // Only the curves are compared; the tag and the error are ignored. A null curve on
-            // this side throws.
-            return (_Curve.Equals(rhs._Curve));
+            // Only the curves are compared; the tag and the error are ignored. Two null curves
+            // are equal.
+            return (Object.Equals(_Curve, rhs._Curve));
         }
 
         /// <summary>
