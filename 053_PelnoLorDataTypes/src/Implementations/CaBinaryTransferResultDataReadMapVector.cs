@@ -34,8 +34,8 @@ namespace PelnoLor.DataTypes.Implementations
         public CaBinaryTransferResultDataReadMapVector()
         {
             _TransactionIdTag = CaTransactionIdTag.ReadMapVector;
-            // The parameterless constructor leaves the curve null, so Clone on such an object
-            // fails the CaCurveXY check.
+            // The parameterless constructor leaves the curve null; Clone on such an object
+            // uses this constructor as well.
             _Curve = null;
         }
 
@@ -50,10 +50,10 @@ namespace PelnoLor.DataTypes.Implementations
         /// <param name="obj">Object to compare with.</param>
         /// <returns><b>true</b>: equals-operation is successful
         /// <br><b>false</b>: equals-operation is failed</br></returns>
-        public bool Equals (object obj)
+        public override bool Equals (object obj)
         {
-            // This method hides the base Equals instead of overriding it, so calls made through
-            // object or a base type still use the base comparison.
+            // This method overrides the base Equals, so calls made through
+            // object or a base type use this comparison.
             CaBinaryTransferResultDataReadMapVector rhs =
                 obj as CaBinaryTransferResultDataReadMapVector;
 
@@ -93,8 +93,9 @@ namespace PelnoLor.DataTypes.Implementations
         {
             // This constructor clones the curve again, so the copy gets its own curve. The tag
             // comes from the parameterless constructor.
-            CaBinaryTransferResultDataReadMapVector res =
-                new CaBinaryTransferResultDataReadMapVector(_Curve);
+            CaBinaryTransferResultDataReadMapVector res = (_Curve == null)
+                ? new CaBinaryTransferResultDataReadMapVector()
+                : new CaBinaryTransferResultDataReadMapVector(_Curve);
             res.Error = Error;
 
             return (res);

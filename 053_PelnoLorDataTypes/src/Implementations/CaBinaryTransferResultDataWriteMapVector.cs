@@ -30,8 +30,9 @@ namespace PelnoLor.DataTypes.Implementations
             CaBinaryTransferResultDataWriteMapVector temp = obj as CaBinaryTransferResultDataWriteMapVector;
 			if( (obj == null) || (GetType() != obj.GetType()) )
 				return(false);
-            // Two results are equal only when both the error and the transaction tag match.
-            if ((!this._Error.Equals(temp._Error)) || (!this._TransactionIdTag.Equals(temp._TransactionIdTag)))
+            // Two results are equal only when both the error and the transaction tag match; two
+            // null errors match.
+            if ((!object.Equals(this._Error, temp._Error)) || (!this._TransactionIdTag.Equals(temp._TransactionIdTag)))
 				return false;
 			return true;
 		}
