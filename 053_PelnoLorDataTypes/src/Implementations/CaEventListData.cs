@@ -129,8 +129,8 @@ namespace PelnoLor.DataTypes.Implementations
                 customHashFields.Add(this._TimestampSinceDeviceReset);
                 customHashFields.Add(this.operationTimestamp);
                 customHashFields.Add(this.operationDateTimestamp);
-                // The entries array itself is hashed, not its nodes.
-                customHashFields.Add(this.entries);
+                // The nodes are hashed, not the array, so lists with equal nodes hash alike.
+                customHashFields.AddRange(this.entries);
             }
 
             #endregion
@@ -151,10 +151,9 @@ namespace PelnoLor.DataTypes.Implementations
             #region Compares
 
             /// <summary>
-            /// Not marked override, so it hides the base Equals and is used only through a
-            /// CaEventListData reference.
+            /// Overrides the base Equals, so it is also used through object or base references.
             /// </summary>
-            public bool Equals(object obj)
+            public override bool Equals(object obj)
             {
                 CaEventListData temp = obj as CaEventListData;
 
@@ -312,8 +311,19 @@ namespace PelnoLor.DataTypes.Implementations
 
         public override int GetHashCode()
         {
-            // The hash comes from the base object, so equal nodes need not share a hash code.
-            return base.GetHashCode();
+            // The hash is built from the same fields that Equals compares.
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + timeStamp.GetHashCode();
+                hash = hash * 31 + eventId.GetHashCode();
+                hash = hash * 31 + eventSpecificData.GetHashCode();
+                hash = hash * 31 + category.GetHashCode();
+                hash = hash * 31 + eventClass.GetHashCode();
+                hash = hash * 31 + eventText.GetHashCode();
+                hash = hash * 31 + eventDescription.GetHashCode();
+                return hash;
+            }
         }
     }
 }
