@@ -144,7 +144,7 @@ namespace PelnoLor.DataTypes.Implementations
             if (obj == null || this.GetType() != obj.GetType())
                 return (false);
             else if (base.Equals(obj))
-                return (false);
+                return (true);
             else
             {
                 CaHistoRomData castObj = (CaHistoRomData)obj;
