@@ -179,6 +179,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data
 			// Every finished result is added to the list and never removed, so the list grows by
 			// one entry per invocation.
 			_FunctionHandleWrappers.Add(e);
+			_WrappedFunctionHandle = e;
 			
 			// Unsubscribing from the command drops the command's reference to this button after
 			// the single Finished notification.
