@@ -91,9 +91,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 				return false;
 			}
 			IEddEditDisplayItem that = (IEddEditDisplayItem) obj;
-			// The entity reference is matched by identity, so two items with equal but separate
-			// references are not equal, even though CompareTo returns 0 for them.
-			return (object.ReferenceEquals( this.EntityRef, that.EntityRef))
+			// The entity reference is matched by value, so two items with equal but separate
+			// references are equal, consistent with CompareTo.
+			return (this.EntityRef.Equals( that.EntityRef ))
 				&& (this.ReadOnly == that.ReadOnly)
 				&& (this.Label == that.Label)
 				&& (this.Help == that.Help);
