@@ -19,7 +19,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 		/// Pixel lookup tables indexed by the numeric value of EddSizeType, so both enums must stay
 		/// in step with these seven entries.
 		/// </summary>
-		private static readonly int[] _EddWidthToPixel = new int[] {200, 300, 400, 550, 600, 700, 800};
+		private static readonly int[] _EddWidthToPixel = new int[] {200, 300, 400, 500, 600, 700, 800};
 		private static readonly int[] _EddHeightToPixel = new int[] {160, 240, 320, 400, 560, 640, 720};
 		
 		#endregion
