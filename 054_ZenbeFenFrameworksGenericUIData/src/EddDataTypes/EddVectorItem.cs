@@ -211,8 +211,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                         // compare as equal.
                         equals = leftVectorItem.Variable.EntityRef.CompareTo(rightVectorItem.Variable.EntityRef) == 0;
                     }
-                    else if (!equals
-                             && leftVectorItem.Variable == null
+                    else if (leftVectorItem.Variable == null
                              && rightVectorItem.Variable == null)
                     {
                         // Stored values are compared only when neither item has a variable; one
