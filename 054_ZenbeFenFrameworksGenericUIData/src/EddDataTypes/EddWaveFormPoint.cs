@@ -322,9 +322,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                 yVariableEqual = waveFormPoint.VariableY == null;
             }
 
-            // With ==, a NaN coordinate is never equal, so a point that has not been set does not
-            // even equal itself.
-            bool equal = xVariableEqual && yVariableEqual && X == waveFormPoint.X && Y == waveFormPoint.Y;
+            // Double.Equals treats NaN as equal to NaN, so a point that has not been set equals
+            // itself.
+            bool equal = xVariableEqual && yVariableEqual && X.Equals(waveFormPoint.X) && Y.Equals(waveFormPoint.Y);
 
             return equal;
         }
