@@ -805,7 +805,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 			if (success)
 			{
 				Int64 daydate = GetDayDate();
-				if (daydate != 0)
+				if (daydate != 0 && _year > 0)
 				{
 					_haveDate = true;
 					daydate -= _ciDay1972;
@@ -1354,7 +1354,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 				// Break up as state, followed by state followed by single value state
 				iSpace = datetime.IndexOf(' ');
 				// The text is split on spaces into up to three tokens: date, time and AM/PM
-				// designator in any order. A token counts as a time if it contains the time
+				// designator, the date first or last. A token counts as a time if it contains the time
 				// separator, and as a designator if it contains either marker. Any other token is
 				// taken as the date.
 				if (iSpace > 0)
@@ -1420,6 +1420,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 								{
 									success = false;
 								}
+							}
+							else
+							{
+								success = false;
 							}
 						}
 					}
