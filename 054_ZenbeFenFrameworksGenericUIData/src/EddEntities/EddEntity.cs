@@ -115,6 +115,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
             // Dispose only one time
             if (!_IsDisposed)
             {
+                // Release observers of an initialized entity while the bridge and the properties are still set
+                Deinitialize();
                 // Explicitely call the disposing method
                 Dispose(true);
                 // The .NET Garbage collector (GC) should not call the destructor, because the object is already disposed
