@@ -65,6 +65,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 				// so later edits to it have no effect here.
 				ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[] items = (value == null) ? ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[]) new ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[0]) : ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[]) value.Clone());
 				
+				bool changed = false;
 				lock (_EditDisplayItemsSyncObject)
 				{
 					// A different length is always a change; with equal lengths the items are
@@ -72,7 +73,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 					if (_EditDisplayItems.Length != items.Length)
 					{
 						_EditDisplayItems = items;
-						OnEditDisplayItemsChanged();
+						changed = true;
 					}
 					else
 					{
@@ -81,15 +82,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 							if (((IComparable) _EditDisplayItems[i]).CompareTo(items[i]) != 0)
 							{
 								_EditDisplayItems = items;
-								// The event is raised while the lock is held, so a handler on
-								// another thread that reads EditDisplayItems waits until this set
-								// completes.
-								OnEditDisplayItemsChanged();
+								// The event is raised after the lock is released, so a handler on
+								// another thread can read EditDisplayItems without waiting.
+								changed = true;
 								break;
 							}
 						}
 					}
 				}
+				if (changed)
+					OnEditDisplayItemsChanged();
 			}
 		}
 		

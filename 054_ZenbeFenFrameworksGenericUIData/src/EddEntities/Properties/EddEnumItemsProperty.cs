@@ -65,6 +65,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 				// not reach the stored items.
 				ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[] items = (value == null) ? ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[]) new ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[0]) : ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[]) value.Clone());
 				
+				bool changed = false;
 				lock (_EnumItemsSyncObject)
 				{
 					// A different length is always a change; with equal lengths each item is
@@ -72,7 +73,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 					if (_EnumItems.Length != items.Length)
 					{
 						_EnumItems = items;
-						OnEnumItemsChanged();
+						changed = true;
 					}
 					else
 					{
@@ -81,14 +82,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 							if (((IComparable) _EnumItems[i]).CompareTo(items[i]) != 0)
 							{
 								_EnumItems = items;
-								// Raised while the lock is held, so another thread setting or
-								// reading EnumItems waits for the handlers to finish.
-								OnEnumItemsChanged();
+								// Raised after the lock is released, so a handler on another
+								// thread can read EnumItems without waiting.
+								changed = true;
 								break;
 							}
 						}
 					}
 				}
+				if (changed)
+					OnEnumItemsChanged();
 			}
 		}
 		

@@ -56,13 +56,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 			}
 			set
 			{
+				bool changed=false;
 				lock (_MembersSyncObject)
 				{
 					// The input is copied so that later changes by the caller have no effect here;
 					// null is stored as empty.
 					IEddMember[] members=value!=null ? (IEddMember[])value.Clone() : new IEddMember[0];
 					// A change in length is already a change, so no items are compared.
-					if (_Members.Length!=members.Length) { _Members=members; OnMembersChanged(); }
+					if (_Members.Length!=members.Length) { _Members=members; changed=true; }
 					else
 					{
 						for (int i=0; i<_Members.Length; i++)
@@ -72,14 +73,15 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 							if (_Members[i].CompareTo(members[i])!=0)
 							{
 								_Members=members;
-								// Raised while the lock is held, so handlers that read Members run
-								// inside this critical section.
-								OnMembersChanged();
+								// The event is raised after the lock is released, so handlers that
+								// read Members run outside this critical section.
+								changed=true;
 								break;
 							}
 						}
 					}
 				}
+				if (changed) OnMembersChanged();
 			}
 		}
 		/// <summary>

@@ -55,13 +55,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 			}
 			set
 			{
+				bool changed=false;
 				lock (_MenuItemsSyncObject)
 				{
 					// Copies the input so the caller's array stays separate; null becomes an empty
 					// list.
 					IEddMenuItem[] menuItems=value!=null ? (IEddMenuItem[])value.Clone() : new IEddMenuItem[0];
 					// When the lengths differ, the items are never compared.
-					if (_MenuItems.Length!=menuItems.Length) { _MenuItems=menuItems; OnMenuItemsChanged(); }
+					if (_MenuItems.Length!=menuItems.Length) { _MenuItems=menuItems; changed=true; }
 					else
 					{
 						for (int i=0; i<_MenuItems.Length; i++)
@@ -71,14 +72,15 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 							if (_MenuItems[i].CompareTo(menuItems[i])!=0)
 							{
 								_MenuItems=menuItems;
-								// The event is raised while the lock is held, so handlers that
-								// read MenuItems run inside this critical section.
-								OnMenuItemsChanged();
+								// The event is raised after the lock is released, so handlers that
+								// read MenuItems run outside this critical section.
+								changed=true;
 								break;
 							}
 						}
 					}
 				}
+				if (changed) OnMenuItemsChanged();
 			}
 		}
 		/// <summary>

@@ -55,12 +55,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 			}
 			set
 			{
+				bool changed=false;
 				lock (_RangesSyncObject)
 				{
 					// The input is copied and null is stored as an empty array.
 					IEddRangeInterval[] ranges=value!=null ? (IEddRangeInterval[])value.Clone() : new IEddRangeInterval[0];
 					// A different count is a change without further checks.
-					if (_Ranges.Length!=ranges.Length) { _Ranges=ranges; OnRangesChanged(); }
+					if (_Ranges.Length!=ranges.Length) { _Ranges=ranges; changed=true; }
 					else
 					{
 						for (int i=0; i<_Ranges.Length; i++)
@@ -70,14 +71,15 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 							if (_Ranges[i].CompareTo(ranges[i])!=0)
 							{
 								_Ranges=ranges;
-								// The event is raised while the lock is held, so handlers that
-								// read Ranges run inside this critical section.
-								OnRangesChanged();
+								// The event is raised after the lock is released, so handlers that
+								// read Ranges run outside this critical section.
+								changed=true;
 								break;
 							}
 						}
 					}
 				}
+				if (changed) OnRangesChanged();
 			}
 		}
 		/// <summary>
