@@ -302,13 +302,14 @@ namespace FormulaEditor
       if (readId == _readFormulaParameter)
       {
         _plugin.OnRead -= new ZenbeFen.Frameworks.GenericUI.GenericInterfaces.CustomControl.PluginEvents.OnReadHandler(OnReadMethod);
+        _formula = null;
         if (success)
         {
           StringValue sValue = value as StringValue;
           if (sValue != null)
           {
-            // _formula keeps the last successfully read value and is null only before the first
-            // success. A null value makes ShowFormulaEditor re-enable the button instead of
+            // _formula holds the value of this read and stays null when the read does not
+            // succeed. A null value makes ShowFormulaEditor re-enable the button instead of
             // opening the dialog.
             _formula = sValue.Value;
             Log.Debug(this, "Read formula: " + value);
@@ -386,8 +387,8 @@ namespace FormulaEditor
         using (Graphics g = c.CreateGraphics())
         {
           SizeF sizef = g.MeasureString(c.Text, c.Font);
-          proposedSize.Width = (int)Math.Ceiling(sizef.Width) + c.Bounds.Left + c.Bounds.Right;
-          proposedSize.Height = (int)Math.Ceiling(sizef.Height) + c.Bounds.Top + c.Bounds.Bottom;
+          proposedSize.Width = (int)Math.Ceiling(sizef.Width) + c.Padding.Horizontal;
+          proposedSize.Height = (int)Math.Ceiling(sizef.Height) + c.Padding.Vertical;
         }
 
         Size preferredSize = base.GetPreferredSize(proposedSize);
