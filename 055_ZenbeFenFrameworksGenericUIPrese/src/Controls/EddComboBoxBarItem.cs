@@ -123,19 +123,19 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             DataSource = eddVariable.EnumItems;
             // Fixed width applied each time the item list is replaced.
             this.Width = 150;
-            _ChangeInitiatedByUser = true;
 
             // The current device value is mapped onto the new item list so the selection matches
-            // the new data source. This runs after the flag is back to true.
+            // the new data source. This runs before the flag is back to true.
             object compatibleValue = _Entity.VariableValue.Convert.ToCompatibleValue(_Entity.EnumItems);
             Value = compatibleValue;
+            _ChangeInitiatedByUser = true;
 
         }
 
         private void OnHandlingChanged(object sender, EventArgs e)
         {
-            // Enabled follows the entity's Validity, re-read whenever Handling changes.
-            this.Enabled = _Entity.Validity;
+            // Enabled follows the entity's Validity and Handling, re-read whenever Handling changes.
+            this.Enabled = _Entity.Validity && (_Entity.Handling == EddHandlingFlags.ReadWrite);
         }
 
         private void OnValidityChanged(object sender, EventArgs e)
