@@ -104,10 +104,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             DbC.Require(this, GuiHelper.IsNullOrEmptyString(name) == false, "The 'name' argument is an empty string.");
             DbC.RequireParameterNotNull(this, menu);
 
-            // Uses the stored field rather than the DtmBridge property, so for a bound collection
-            // this passes the field, which the public constructor never sets, instead of the
-            // owner's bridge.
-            IGuiBarButtonItem buttonItem = new GuiBarCallModuleButtonItem(menu, moduleId, moduleInfo, _DtmBridge, guiInteractionClient);
+            // Uses the DtmBridge property, so for a bound collection this passes the owner's
+            // bridge, and for an unbound clone the bridge it captured.
+            IGuiBarButtonItem buttonItem = new GuiBarCallModuleButtonItem(menu, moduleId, moduleInfo, this.DtmBridge, guiInteractionClient);
             buttonItem.Name = name;
 
             return buttonItem;
