@@ -493,8 +493,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 IEddImage imageEntity = GetImageEntityFromMenu(item);
                 if(imageEntity != null)
                 {
-                    // This subscribes on every child change and never unsubscribes. If the same
-                    // image entity is found again, its handler is attached once more.
+                    // Any earlier subscription is removed first, so the same image entity keeps
+                    // a single handler.
+                    imageEntity.ImagePathChanged -= new System.EventHandler(OnLogoLeftSideItemEntityImagePathChanged);
                     imageEntity.ImagePathChanged += new System.EventHandler(OnLogoLeftSideItemEntityImagePathChanged);
                     OnLogoLeftSideItemEntityImagePathChanged(imageEntity, EventArgs.Empty);
                 }
@@ -504,6 +505,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 IEddImage imageEntity = GetImageEntityFromMenu(item);
                 if(imageEntity != null)
                 {
+                    imageEntity.ImagePathChanged -= new System.EventHandler(OnLogoRightSideItemEntityImagePathChanged);
                     imageEntity.ImagePathChanged += new System.EventHandler(OnLogoRightSideItemEntityImagePathChanged);
                     OnLogoRightSideItemEntityImagePathChanged(imageEntity, EventArgs.Empty);
                 }

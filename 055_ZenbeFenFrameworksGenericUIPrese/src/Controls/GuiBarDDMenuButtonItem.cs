@@ -49,6 +49,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                 Log.Error(this, "Could not detach observers for ID " + _menuItem.ItemID);
             }
 
+            IEddImage imageEntity = GetImageEntityFromMenu(_menuItem);
+            if (imageEntity != null)
+                imageEntity.ImagePathChanged -= OnImagePathChanged;
+
             // Dropping the reference after detaching stops later events from reaching this item.
             _menuItem = null;
 
@@ -90,8 +94,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             IEddImage imgeEntity = GetImageEntityFromMenu(_menuItem);
             if (imgeEntity != null)
             {
-                // Each call adds another subscription without removing the previous one, so
-                // repeated menu changes stack handlers on the image entity.
+                // Any earlier subscription is removed first, so repeated menu changes keep a
+                // single handler on the image entity.
+                imgeEntity.ImagePathChanged -= OnImagePathChanged;
                 imgeEntity.ImagePathChanged += OnImagePathChanged;
                 Glyph = (Image)imgeEntity.ImagePath;
             }
