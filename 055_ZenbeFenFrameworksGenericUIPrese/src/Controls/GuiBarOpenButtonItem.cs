@@ -114,7 +114,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                 base.OnClick();
             }
 
-            if (_IsTargetMenuSpecified)
+            if (_IsTargetMenuSpecified && _TargetMenu != null)
             {
                 GuiDtmNavigationAreaOpenMenuMessage message = new GuiDtmNavigationAreaOpenMenuMessage(GenerateMenuList(_TargetMenu));
                 _GuiInteractionClient.SendMessage(message);
