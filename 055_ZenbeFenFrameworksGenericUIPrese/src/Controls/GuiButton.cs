@@ -279,6 +279,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                     handler(this, e);
                 }
             }
+            Invalidate();
         }
 
         protected override void LayoutChanged()
@@ -301,7 +302,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 
         private void LayoutChangedNoInvalidate()
         {
-            if (!IsDisposed && !GuiHelper.IsNullOrEmptyString(this.Text))
+            if (!IsDisposed)
             {
                 base.ViewInfo.CalcViewInfo(null, Control.MouseButtons,
                     this.PointToClient(Control.MousePosition), this.ClientRectangle);
