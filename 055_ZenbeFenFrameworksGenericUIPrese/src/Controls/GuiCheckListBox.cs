@@ -174,7 +174,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                      {
                         // The edit value keeps its original type. For example, an int EditValue of
                         // 4 becomes int 6 after bit 2 is set.
-                        this._EditValue = Convert.ChangeType(value, this._EditValue.GetType());
+                        this._EditValue = this._EditValue.GetType().IsEnum
+                           ? Enum.ToObject(this._EditValue.GetType(), value)
+                           : Convert.ChangeType(value, this._EditValue.GetType());
                      }
 
                      this.RenderEditValue();
@@ -394,6 +396,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                      checkBox.Checked = true;
                      break;
                   }
+                  checkBox.Checked = false;
                }
             }
             else
