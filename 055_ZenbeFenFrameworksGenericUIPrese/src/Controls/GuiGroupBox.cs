@@ -406,6 +406,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 		{
 			GuiGroupBoxArrangedElement element = (GuiGroupBoxArrangedElement)ArrangedElementImpl;
 			Size maxSize = Size.Empty;
+			if (!_Expanded && _ExpandButtonVisible)
+			{
+				if (element.HorizontalCaptionLocation)
+				{
+					maxSize = new Size(0, element.GetCaptionHorizontal());
+				}
+				else
+				{
+					maxSize = new Size(element.GetCaptionVertical(), 0);
+				}
+			}
 			// The maximum size is only written when it differs, which avoids setting the element
 			// again needlessly.
 			if (element.MaximumSize != maxSize)
