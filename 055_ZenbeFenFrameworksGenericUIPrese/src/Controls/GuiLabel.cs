@@ -338,7 +338,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         /// </summary>
         private void LayoutChangedNoInvalidate()
         {
-            if (!IsDisposed && !GuiHelper.IsNullOrEmptyString(this.Text))
+            if (!IsDisposed)
             {
                 // Size is captured before the recalculation. If the size changes, the resize leads
                 // to the repaint, so an explicit Invalidate is needed only when the size stayed
