@@ -442,10 +442,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 
                         // A 2-pixel pen across the full width at the marker's centre height, using
                         // the current dash style.
-                        using (Pen pen = new Pen(brush, 2))
+                        if (_UseLineStyle)
                         {
-                            pen.DashStyle = _LineStyle;
-                            markerGraphics.DrawLine(pen, 0, cY, FixedControlSize.Width, cY);
+                            using (Pen pen = new Pen(brush, 2))
+                            {
+                                pen.DashStyle = _LineStyle;
+                                markerGraphics.DrawLine(pen, 0, cY, FixedControlSize.Width, cY);
+                            }
                         }
                     }
                 }
