@@ -179,6 +179,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             {
                 if (_SizeMode != value)
                 {
+                    // Leaving auto size releases the limits that pinned the control to the image.
+                    if (_SizeMode == GuiPictureBoxSizeMode.AutoSize)
+                    {
+                        ArrangedElementImpl.MinimumSize = Size.Empty;
+                        ArrangedElementImpl.MaximumSize = Size.Empty;
+                    }
+
                     // The field is updated before ApplySizeMode and the event, so handlers and the
                     // resize code see the new mode.
                     _SizeMode = value;
@@ -291,14 +298,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         {
             if (SizeMode == GuiPictureBoxSizeMode.AutoSize)
             {
-                // The preferred size is computed before suspending layout, then used as both
-                // minimum and maximum so the layout engine can neither grow nor shrink the control
-                // away from the image size.
-                Size preferredSize = ArrangedElementImpl.GetPreferredSize(Size.Empty);
+                // The preferred size is computed with the previous limits cleared, then used as
+                // both minimum and maximum so the layout engine can neither grow nor shrink the
+                // control away from the image size.
                 // Layout is suspended so that setting the minimum and then the maximum triggers
                 // one layout pass on resume instead of two, and no pass runs while the bounds are
                 // half set.
                 ArrangedElementImpl.SuspendLayout();
+                ArrangedElementImpl.MinimumSize = Size.Empty;
+                ArrangedElementImpl.MaximumSize = Size.Empty;
+                Size preferredSize = ArrangedElementImpl.GetPreferredSize(Size.Empty);
                 ArrangedElementImpl.MinimumSize = preferredSize;
                 ArrangedElementImpl.MaximumSize = preferredSize;
                 ArrangedElementImpl.ResumeLayout();
