@@ -329,7 +329,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 		{
 			// The view info is recalculated against the current bounds before the base class sizes
 			// the pages, so that the page sizes use the current layout.
-			ViewInfo.CalcViewInfo(this.Bounds, null);
+			ViewInfo.CalcViewInfo(this.ClientRectangle, null);
 			base.UpdatePageSize();
 		}
 
