@@ -266,9 +266,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
       // the interaction manager when it loads the menu.
       navigationTree.RootItem = rootItem;
 
-      // Only focus is given. The new page does not become the selected tab here.
+      // The new page becomes the selected tab and its tree is given focus.
       if (select)
       {
+        NavAreaTabs.SelectedTabPage = newTabPage;
         navigationTreeControl.Focus();
       }
 
