@@ -1685,9 +1685,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
             // focused node not found, check parent
             if (!foundVisibleNodeChild  && this._CachedFocusedManagedEddItemParentId != -1)
             {
-                // When the parent is found it is only assigned to foundNode; the focus below still
-                // depends on foundVisibleNodeChild alone.
+                // When the parent is found it becomes the node to focus below.
                 foundNode = FindNodeByItemId(this.Nodes, this._CachedFocusedManagedEddItemParentId);
+                foundVisibleNodeChild = foundNode != null;
             }
 
             // lock focus but only set if necessary
