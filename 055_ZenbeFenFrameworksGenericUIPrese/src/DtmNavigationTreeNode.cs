@@ -296,7 +296,7 @@ public class DtmNavigationTreeNode : IDtmNavigationTreeNode
 
 	/// <summary>
 	/// Computes a menu's status as the worst status among the children that count for display.
-	/// Variables count only while their tree node is visible; hidden variables in normal state
+	/// Variables count only while they are requested visible; hidden variables in normal state
 	/// never count. Collapsed, unselected, visible submenus are skipped, and the scan stops early
 	/// once error is reached.
 	/// </summary>
@@ -339,7 +339,7 @@ public class DtmNavigationTreeNode : IDtmNavigationTreeNode
 				if ( isLogEnabledForDebug )
 					Log.Debug( s_Type, $"{new String( ' ', 2 + recursionLevel * 2 )}Item {itemIndex} variable '{currentChildNodeVariable.Label}' status '{stateVariable}'" );
 
-				if ( !currentChildNodeVariable._Node.Visible )
+				if ( !currentChildNodeVariable._Visible )
 					continue;
 
 				// _Visible is the requested visibility and can differ from the node's actual
@@ -442,7 +442,7 @@ public class DtmNavigationTreeNode : IDtmNavigationTreeNode
 
 			case EddDataTypes.EddEntityStatus.normal:
 
-				if ( processingEntityStatus == EddDataTypes.EddEntityStatus.error )
+				if ( processingEntityStatus == EddDataTypes.EddEntityStatus.error || processingEntityStatus == EddDataTypes.EddEntityStatus.alarm )
 					result = processingEntityStatus;
 
 				break;
