@@ -75,7 +75,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                 double adjustedMin = EddAxis.AdjustToScaleStep(inferredMin, AxisRangeValueType.Min);
                 double adjustedMax = max;
                 // When the data also reaches zero or below, the lower bound is set to 1, or to one
-                // step under the rounded max when the max is at most 1.
+                // step under the rounded max when the max is at most 1 and that step is positive.
                 if (adjustedMin < EddPlotAxisHelper.Log10MinValue)
                 {
                     adjustedMax = EddAxis.AdjustToScaleStep(inferredMax, AxisRangeValueType.Max);
@@ -86,6 +86,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                     else
                     {
                         adjustedMin = EddAxis.AdjustToScaleStep(inferredMax, AxisRangeValueType.Min);
+                        if (adjustedMin < EddPlotAxisHelper.Log10MinValue)
+                        {
+                            adjustedMin = 1;
+                        }
                     }
                 }
                 double span = adjustedMax - adjustedMin;
