@@ -413,8 +413,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
                     foreach (LayoutElement element in content)
                     {
-                        // A changed Position turns CanUpdateLayout off, which unhooks the element.
-                        // The loop below then turns it back on.
+                        // Every element is unhooked, moved or not, so the loop below lays each
+                        // one out again as it turns it back on.
+                        element.CanUpdateLayout = false;
                         element.Position = nextRow;
                         nextRow += (element.IsVariable ? heightRowSpan : 1);
                     }
@@ -1502,12 +1503,19 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                                 this.Container.Controls.Add(editorControl, editorColumn, editorRow);
                                 this.Container.SetColumnSpan(editorControl, editorColumnSpan);
                                 this.Container.SetRowSpan(editorControl, editorRowSpan);
-                                Container._Editors.Add(editorElement);
+                                bool editorKnown = Container._Editors.Contains(editorElement);
+                                if (!editorKnown)
+                                {
+                                    Container._Editors.Add(editorElement);
+                                }
 
                                 // Called once by hand so the editor's current width counts before
                                 // any SizeChanged event fires.
                                 OnEditorSizeChanged(editorControl, EventArgs.Empty);
-                                editorControl.SizeChanged += new EventHandler(OnEditorSizeChanged);
+                                if (!editorKnown)
+                                {
+                                    editorControl.SizeChanged += new EventHandler(OnEditorSizeChanged);
+                                }
                             }
 
                             editorElement.ResumeLayout();
@@ -1563,9 +1571,19 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
                             // Labels and their padding flags are appended in step.
                             // RecalculatePadding relies on the same index meaning the same label.
-                            Container._Labels.Add(label);
-                            Container._LabelsPaddingAlreadyCalculated.Add(false);
-                            label.SizeChanged += new EventHandler(OnLabelSizeChanged);
+                            // A label added again keeps its entry, and its margin, just reset,
+                            // is padded again.
+                            int labelIndex = Container._Labels.IndexOf(label);
+                            if (labelIndex < 0)
+                            {
+                                Container._Labels.Add(label);
+                                Container._LabelsPaddingAlreadyCalculated.Add(false);
+                                label.SizeChanged += new EventHandler(OnLabelSizeChanged);
+                            }
+                            else
+                            {
+                                Container._LabelsPaddingAlreadyCalculated[labelIndex] = false;
+                            }
                         }
                     }
 
