@@ -6,7 +6,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 using CoDIA.Infrastructure.DesignByContract;
-using SanfordStatemachine;
+using Sanford.StateMachineToolkit;
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
 using ZenbeFen.Frameworks.GenericUI.Core;
 
