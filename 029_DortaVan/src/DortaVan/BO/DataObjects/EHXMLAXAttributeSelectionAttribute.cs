@@ -27,9 +27,9 @@ namespace DortaVan.BO.DataObjects
     public override void ApplyToDataObject(IBasicDataObjectBase dataObject, string strValue)
     {
       // Any other data object type is reported through DbC.Fail, and no value is set.
-      var tmp = dataObject as StringDataObject;
-      if (tmp != null)
-        tmp.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
+      var sValueObject = dataObject as StringDataObject;
+      if (sValueObject != null)
+        sValueObject.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
       else
         DbC.Fail(this, "Cannot set Value via attribute EHXMLAXAttributeSelectionAttribute of variable " + dataObject.BaseName.ToString());
     }

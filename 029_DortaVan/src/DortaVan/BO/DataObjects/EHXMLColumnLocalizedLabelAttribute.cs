@@ -32,9 +32,9 @@ namespace DortaVan.BO.DataObjects
     {
       // The label is stored exactly as read, with no translation; non-string targets fail the
       // contract.
-      var tmp = dataObject as StringDataObject;
-      if (tmp != null)
-        tmp.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
+      var sValueObject = dataObject as StringDataObject;
+      if (sValueObject != null)
+        sValueObject.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
       else
         DbC.Fail(this, "Cannot set Value via attribute EHXMLColumnLocalizedLabelAttribute of variable " + dataObject.BaseName.ToString());
     }

@@ -29,9 +29,9 @@ namespace DortaVan.BO.DataObjects
     /// </summary>
     public override void ApplyToDataObject(IBasicDataObjectBase dataObject, string strValue)
     {
-      var tmp = dataObject as StringDataObject;
-      if (tmp != null)
-        tmp.VariantValue = new StringValue(strValue);
+      var sValueObject = dataObject as StringDataObject;
+      if (sValueObject != null)
+        sValueObject.VariantValue = new StringValue(strValue);
       else
         DbC.Fail(this, "Cannot set Value via attribute EHXMLColumnMinValueAttribute of variable " + dataObject.BaseName.ToString());
     }

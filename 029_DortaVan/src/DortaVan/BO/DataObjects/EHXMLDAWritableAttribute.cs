@@ -34,9 +34,9 @@ namespace DortaVan.BO.DataObjects
       // "True" or "False" throws FormatException.
       if (this._bValue = Convert.ToBoolean(strValue, CultureInfo.InvariantCulture))
       {
-        var b = dataObject as BooleanDataObject;
-        if (b != null)
-          b.VariantValue = new CoDIA.BasicDataTypes.BooleanValue(this._bValue);
+        var bValueObject = dataObject as BooleanDataObject;
+        if (bValueObject != null)
+          bValueObject.VariantValue = new CoDIA.BasicDataTypes.BooleanValue(this._bValue);
         else
           DbC.Fail(this, "Cannot set _IsDAWritable via attribute EHXMLDAWritableAttribute of variable " + dataObject.BaseName.ToString());
       }

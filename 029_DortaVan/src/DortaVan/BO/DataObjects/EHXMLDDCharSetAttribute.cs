@@ -26,9 +26,9 @@ namespace DortaVan.BO.DataObjects
     public override void ApplyToDataObject(IBasicDataObjectBase dataObject, string strValue)
     {
       // The value is stored verbatim and not checked against any known character set.
-      var tmp = dataObject as StringDataObject;
-      if (tmp != null)
-        tmp.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
+      var sValueObject = dataObject as StringDataObject;
+      if (sValueObject != null)
+        sValueObject.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
       else
         DbC.Fail(this, "Cannot set Value via attribute EHXMLDDCharSetAttribute of variable " + dataObject.BaseName.ToString());
     }

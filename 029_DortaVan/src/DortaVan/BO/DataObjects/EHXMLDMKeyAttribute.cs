@@ -26,9 +26,9 @@ namespace DortaVan.BO.DataObjects
     public override void ApplyToDataObject(IBasicDataObjectBase dataObject, string strValue)
     {
       // The key is stored verbatim; the failure message calls it _Key.
-      var tmp = dataObject as StringDataObject;
-      if (tmp != null)
-        tmp.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
+      var sValueObject = dataObject as StringDataObject;
+      if (sValueObject != null)
+        sValueObject.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
       else
         DbC.Fail(this, "Cannot set _Key via attribute EHXMLDMKeyAttribute of variable " + dataObject.BaseName.ToString());
     }

@@ -28,9 +28,9 @@ namespace DortaVan.BO.DataObjects
     {
       // A non-string target fails the contract, so typed parameters need a string holder for their
       // default value.
-      var tmp = dataObject as StringDataObject;
-      if (tmp != null)
-        tmp.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
+      var sValueObject = dataObject as StringDataObject;
+      if (sValueObject != null)
+        sValueObject.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
       else
         DbC.Fail(this, "Cannot set Value via attribute EHXMLDefaultValueAttribute of variable " + dataObject.BaseName.ToString());
     }

@@ -27,9 +27,9 @@ namespace DortaVan.BO.DataObjects
     {
       // On a type mismatch the failure message names EHDisplayFormatAttribute rather than this
       // class.
-      var tmp = dataObject as StringDataObject;
-      if (tmp != null)
-        tmp.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
+      var sValueObject = dataObject as StringDataObject;
+      if (sValueObject != null)
+        sValueObject.VariantValue = new CoDIA.BasicDataTypes.StringValue(strValue);
       else
         DbC.Fail(this, "Cannot set display format via attribute EHDisplayFormatAttribute of variable " + dataObject.BaseName.ToString());
     }

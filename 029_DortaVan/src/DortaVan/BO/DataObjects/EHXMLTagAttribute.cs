@@ -41,10 +41,10 @@ namespace DortaVan.BO.DataObjects
 		{
 
         
-			StringDataObject strdoTableName = dataObject as StringDataObject;
+			StringDataObject strdoTag = dataObject as StringDataObject;
 											
-			if(strdoTableName!=null)
-				strdoTableName.VariantValue = new StringValue(strValue);
+			if(strdoTag!=null)
+				strdoTag.VariantValue = new StringValue(strValue);
 			else
 				DbC.Fail(this, "Cannot set _Tag via attribute EHXMLTagAttribute of variable " + dataObject.BaseName.ToString());
 

@@ -49,10 +49,10 @@ namespace DortaVan.BO.DataObjects
 		public override void ApplyToDataObject(IBasicDataObjectBase dataObject, string strValue)
 		{
          
-			StringDataObject strdoTableName = dataObject as StringDataObject;
+			StringDataObject strdoTankTypeValueName = dataObject as StringDataObject;
 											
-			if(strdoTableName!=null)
-				strdoTableName.VariantValue = new StringValue(strValue);
+			if(strdoTankTypeValueName!=null)
+				strdoTankTypeValueName.VariantValue = new StringValue(strValue);
 			else
 				DbC.Fail(this, "Cannot set Value via attribute EHXMLTankTypeValueNameAttribute of variable " + dataObject.BaseName.ToString());
 		}
