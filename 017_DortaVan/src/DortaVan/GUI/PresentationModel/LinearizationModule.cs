@@ -137,14 +137,14 @@ namespace DortaVan.GUI.PresentationModel
                 {
                     if (reading)
                     {
-                        // Request id and data type must match together; 1002 only reads the
+                        // Request id and data type must match together; ReadAvailabilityFlag only reads the
                         // availability flag when a boolean is requested, otherwise it falls
                         // through to the data path branches.
-                        if ((1002 == requestId) && (dataType == typeof(IBooleanDataType)))
+                        if (((int)RequestActions.ReadAvailabilityFlag == requestId) && (dataType == typeof(IBooleanDataType)))
                         {
                             manager.InvokeDeviceModelReader(requestId, new BoAvailabilityFlagReferenceValue());
                         }
-                        else if ((1003 == requestId) && (dataType == typeof(IStringDataType)))
+                        else if (((int)RequestActions.ReadBusType == requestId) && (dataType == typeof(IStringDataType)))
                         {
                             manager.InvokeDeviceModelReader(requestId, new BoBusTypeReferenceValue());
                         }
@@ -170,13 +170,13 @@ namespace DortaVan.GUI.PresentationModel
                     }
                     else
                     {
-                        // Ids 1001 and 1000 are checked before the generic write, so they never
+                        // StartInitialization and AbortReadWrite are checked before the generic write, so they never
                         // reach the device model writer even when args are given.
-                        if (1001 == requestId)
+                        if ((int)RequestActions.StartInitialization == requestId)
                         {
                             manager.InvokeStartInitializationWriter(requestId);
                         }
-                        else if (1000 == requestId)
+                        else if ((int)RequestActions.AbortReadWrite == requestId)
                         {
                             manager.InvokeAbortWriter(requestId);
                         }
@@ -214,33 +214,33 @@ namespace DortaVan.GUI.PresentationModel
             {
                 switch (clientRefId)
                 {
-                    case 3000:
+                    case (int)LinearizationGUIActionIds.RegisterProgressChange:
                         // args[0] must be a ProgressEventHandler; any other type throws
                         // InvalidCastException here.
                         RegisterProgressChangeCallback((ProgressEventHandler)args[0]);
                         break;
-                    case 3001:
+                    case (int)LinearizationGUIActionIds.UnregisterProgressChange:
                         UnregisterProgressChangeCallback();
                         break;
-                    case 3007:
+                    case (int)LinearizationGUIActionIds.StartInitSequence:
                         StartInitSequence();
                         break;
 
-                    case 3008:
+                    case (int)LinearizationGUIActionIds.ReadBusType:
                         // args[0] must be a CoDIAValueReaderCallback; it is kept and later handed
-                        // back through message 28 when the bus type arrives.
+                        // back through the reader result message when the bus type arrives.
                         ReadBusType((CoDIAValueReaderCallback) args[0]);
                         break;
-                    case 3009:
+                    case (int)LinearizationGUIActionIds.StartAbortSequence:
                         StartAbortSequence();
                         break;
-                    case 3010:
+                    case (int)LinearizationGUIActionIds.ReadAvailabilityFlag:
                         ReadAvailabilityFlag((CoDIAValueReaderCallback) args[0]);
                         break;
-                    case 3011:
+                    case (int)LinearizationGUIActionIds.StartReadingSequence:
                         StartReadingSequence();
                         break;
-                    case 3012:
+                    case (int)LinearizationGUIActionIds.StartWritingSequence:
                         // Convert.ToString turns a null args[0] into null rather than throwing, so
                         // the writing sequence can start with a null telegram.
                         StartWritingSequence(Convert.ToString(args[0]));
@@ -318,9 +318,9 @@ namespace DortaVan.GUI.PresentationModel
                 // caller.
                 if (observer.Enabled && (UserInteractionProxy != null))
                 {
-                    // Message 3004 carries availability updates; 3005 init, 3003 read and 3006
-                    // parameter telegrams use the same pattern below.
-                    _GUIUserInteractionProxy.SendMessage(this, 3004,
+                    // PerformAvailableObserver carries availability updates; the init, read and
+                    // parameter telegram observers use the same pattern below.
+                    _GUIUserInteractionProxy.SendMessage(this, (int)LinearizationGUIActionIds.PerformAvailableObserver,
                                                          CoDIAException.Success, sender, observer);
                 }
             }
@@ -336,7 +336,7 @@ namespace DortaVan.GUI.PresentationModel
             {
                 if (observer.Enabled && (UserInteractionProxy != null))
                 {
-                    _GUIUserInteractionProxy.SendMessage(this, 3005,
+                    _GUIUserInteractionProxy.SendMessage(this, (int)LinearizationGUIActionIds.PerformInitTelegramObserver,
                                                          CoDIAException.Success, sender, observer);
                 }
             }
@@ -352,7 +352,7 @@ namespace DortaVan.GUI.PresentationModel
             {
                 if (observer.Enabled && (UserInteractionProxy != null))
                 {
-                    _GUIUserInteractionProxy.SendMessage(this, 3003,
+                    _GUIUserInteractionProxy.SendMessage(this, (int)LinearizationGUIActionIds.PerformTelegramObserver,
                                                          CoDIAException.Success, sender, observer);
                 }
             }
@@ -368,7 +368,7 @@ namespace DortaVan.GUI.PresentationModel
             {
                 if (observer.Enabled && (UserInteractionProxy != null))
                 {
-                    _GUIUserInteractionProxy.SendMessage(this, 3006,
+                    _GUIUserInteractionProxy.SendMessage(this, (int)LinearizationGUIActionIds.PerformParameterTelegramObserver,
                                                          CoDIAException.Success, sender, observer);
                 }
             }
@@ -386,13 +386,13 @@ namespace DortaVan.GUI.PresentationModel
         {
             // The handler is removed on its first result, so each start must register it again;
             // StartInitSequence does this every time.
-            if (1001 == requestId)
+            if ((int)RequestActions.StartInitialization == requestId)
                 ServiceEvents.RemoveResultEvent(requestId);
         }
 
         private void OnStartAbort(int requestId, CoDIAException result, params string[] args)
         {
-            if (1000 == requestId)
+            if ((int)RequestActions.AbortReadWrite == requestId)
             {
                 ServiceEvents.RemoveResultEvent(requestId);
                 // HasAborted reports only a successful abort; it is cleared again by every start
@@ -423,7 +423,7 @@ namespace DortaVan.GUI.PresentationModel
 
         private void OnAvailabilityFlag(int requestId, CoDIAException result, CoDIAValue data, params string[] args)
         {
-            if (1002 == requestId)
+            if ((int)RequestActions.ReadAvailabilityFlag == requestId)
             {
                 // The device model event is removed before the result check, so a failed or
                 // wrongly typed read also ends the subscription and leaves the old value in place.
@@ -434,9 +434,9 @@ namespace DortaVan.GUI.PresentationModel
                     _IsAvailable = (data as IBooleanDataType).Value;
                     if (_AvailabilityCallback != null)
                     {
-                        // Message 28 forwards the stored callback with the original result and
+                        // The reader result message forwards the stored callback with the original result and
                         // data so the UI can invoke it on its own side.
-                        UserInteractionProxy.SendMessage(this, 28, CoDIAException.Success, _AvailabilityCallback, requestId, result, data, args);
+                        UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, CoDIAException.Success, _AvailabilityCallback, requestId, result, data, args);
                     }
                 }
             }
@@ -444,7 +444,7 @@ namespace DortaVan.GUI.PresentationModel
 
         private void OnReadBusType(int requestId, CoDIAException result, CoDIAValue data, params string[] args)
         {
-            if (1003 == requestId)
+            if ((int)RequestActions.ReadBusType == requestId)
             {
                 ServiceEvents.RemoveDeviceModelEvent(requestId);
 
@@ -453,7 +453,7 @@ namespace DortaVan.GUI.PresentationModel
                     _BusType = (data as IStringDataType).Value;
                     if (_BusTypeCallback != null)
                     {
-                        UserInteractionProxy.SendMessage(this, 28, CoDIAException.Success, _BusTypeCallback, requestId, result, data, args);
+                        UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, CoDIAException.Success, _BusTypeCallback, requestId, result, data, args);
                     }
                 }
             }
@@ -468,7 +468,7 @@ namespace DortaVan.GUI.PresentationModel
             {
                 // Percent is relayed as is to the handler stored at registration; a null handler
                 // is still sent, and errors are only logged.
-                UserInteractionProxy.SendMessage(this, 3002,
+                UserInteractionProxy.SendMessage(this, (int)LinearizationGUIActionIds.ProgressChanged,
                                                  CoDIAException.Success, _ProgressChangedEvent, handle, percent);
             }
             catch (Exception ex)
@@ -485,15 +485,15 @@ namespace DortaVan.GUI.PresentationModel
             _AvailabilityCallback = callback;
             // The event is added before the read is issued so a fast reply cannot arrive with no
             // handler attached.
-            ServiceEvents.AddDeviceModelEvent(1002, OnAvailabilityFlag);
-            ReadDataAccess(1002, typeof(IBooleanDataType));
+            ServiceEvents.AddDeviceModelEvent((int)RequestActions.ReadAvailabilityFlag, OnAvailabilityFlag);
+            ReadDataAccess((int)RequestActions.ReadAvailabilityFlag, typeof(IBooleanDataType));
         }
         /// <summary>	Reads the BusType.</summary>
         private void ReadBusType(CoDIAValueReaderCallback callback)
         {
             _BusTypeCallback = callback;
-            ServiceEvents.AddDeviceModelEvent(1003, OnReadBusType);
-            ReadDataAccess(1003, typeof(IStringDataType));
+            ServiceEvents.AddDeviceModelEvent((int)RequestActions.ReadBusType, OnReadBusType);
+            ReadDataAccess((int)RequestActions.ReadBusType, typeof(IStringDataType));
         }
         /// <summary>	Starts the initialization.</summary>
         private void StartInitSequence()
@@ -501,16 +501,16 @@ namespace DortaVan.GUI.PresentationModel
             // Each start clears the abort flag so a previous abort does not appear to apply to the
             // new sequence.
             _HasAborted = false;
-            ServiceEvents.AddResultEvent(1001, OnStartInitialization);
-            WriteDataAccess(1001, null);
+            ServiceEvents.AddResultEvent((int)RequestActions.StartInitialization, OnStartInitialization);
+            WriteDataAccess((int)RequestActions.StartInitialization, null);
         }
 
         /// <summary>	Starts the abort.</summary>
         private void StartAbortSequence()
         {
             _HasAborted = false;
-            ServiceEvents.AddResultEvent(1000, OnStartAbort);
-            WriteDataAccess(1000, null);
+            ServiceEvents.AddResultEvent((int)RequestActions.AbortReadWrite, OnStartAbort);
+            WriteDataAccess((int)RequestActions.AbortReadWrite, null);
         }
 
         /// <summary>	Starts the Reading sequence.</summary>
