@@ -297,16 +297,16 @@ namespace LanvoVo.GUI.PresentationModel
 			{
 				switch (clientRefId)
 				{
-					// 2000 registers the UI progress handler, 2003 starts the event list read with
-					// a result callback, 2004 starts a device read; args[0] must be of the cast
-					// type.
-					case 2000:
+					// RegisterProgressChange registers the UI progress handler, UpdateEventlistData
+					// starts the event list read with a result callback, Update starts a device read;
+					// args[0] must be of the cast type.
+					case (int)EventlistGUIActionIds.RegisterProgressChange:
 						RegisterProgressChangeCallback((ProgressEventHandler)args[0]);
 						return;
-					case 2003:
+					case (int)EventlistGUIActionIds.UpdateEventlistData:
 						UpdateEventListData((CoDIAValueReaderCallback)args[0]);
 						return;
-					case 2004:
+					case (int)EventlistGUIActionIds.Update:
 						UpdateRequest();
 						return;
 					default:
@@ -353,11 +353,11 @@ namespace LanvoVo.GUI.PresentationModel
 		{
 			try
 			{
-				// Progress is forwarded as message 2002 together with the stored UI handler; if
+				// Progress is forwarded as ProgressChanged together with the stored UI handler; if
 				// the UI is gone the port shuts down instead.
 				if (IsUIAlive)
 					UserInteractionProxy.SendMessage(this,
-						2002, CoDIAException.Success,
+						(int)EventlistGUIActionIds.ProgressChanged, CoDIAException.Success,
 						_progressChangedEvent, handle, percent);
 				else
 					OnShutdownFallback();

@@ -17,6 +17,7 @@ using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
 using LanvoVo.GUI.Presentation.Interfaces;
+using LanvoVo.GUI.PresentationModel.Interfaces;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.BaseLib.GUI;
@@ -212,7 +213,7 @@ namespace LanvoVo.GUI.Presentation.Controls
 
     /// <summary>
     /// Does not fetch anything itself. It disables the button, resets the progress bar, sends
-    /// message 2004 with Success to the interaction proxy and empties the list. The button stays
+    /// the Update message with Success to the interaction proxy and empties the list. The button stays
     /// disabled until IsRefreshAvailable is set again.
     /// </summary>
     public void PerformSimpleUpdate()
@@ -231,7 +232,7 @@ namespace LanvoVo.GUI.Presentation.Controls
 
           // notify user interaction proxy (IMsg) that refresh procedure is finished
           if (GetUserInterface().UserInteractionProxy != null)
-            GetUserInterface().UserInteractionProxy.SendMessage(GetUserInterface(), 2004, CoDIAException.Success);
+            GetUserInterface().UserInteractionProxy.SendMessage(GetUserInterface(), (int)EventlistGUIActionIds.Update, CoDIAException.Success);
         }
         ClearEvents();
       }
