@@ -116,7 +116,7 @@ namespace DortaVan.GUI.CodiaSDK
             }
             // The request id 1 here must match the id OnMessageBox checks; a reply under any other
             // id is ignored and the wait goes on.
-            _Proxy.SendMessage(null, 0x16, CoDIAException.Success,
+            _Proxy.SendMessage(null, (int)BaseGUIActionIds.ShowFdtMessageBox, CoDIAException.Success,
                 new object[] { new ResultEventHandler(OnMessageBox), 1, new UnlocalizedString(moduleID, new object[0]), new UnlocalizedString(bstrText, new object[0]),
                    dialogIcon, buttons, buttonDefault });
             NativeMessage msg;
