@@ -751,7 +751,7 @@ namespace DortaVan.BO.DataObjects
                     // other case parses _strValue with the invariant culture, so numbers must use
                     // '.' as the decimal separator whatever the machine's locale is.
                     case "System.String":
-                        (dataObject as EHVariantDataObject).VariantValue = new EHVariantValue((object)_strValue);
+                        (dataObject as EHVariantDataObject).VariantValue = new EHVariantValue(_strValue);
                         break;
                     // Convert.ToBoolean accepts only "True" or "False", in any letter case. Text
                     // like "1" throws a FormatException.
