@@ -65,7 +65,7 @@ namespace DortaVan.Common
                         // but every entry still adds its own triple below.
                         if ( !this._Parameters.Contains( substr[ 0 ] ) )
                             _Parameters.Add( substr[ 0 ] );
-                        _ParamConsumerRelations.Add( (object)new ParamConsumerTriple( substr[ 0 ], substr[ 1 ], subscribeType ) );
+                        _ParamConsumerRelations.Add( new ParamConsumerTriple( substr[ 0 ], substr[ 1 ], subscribeType ) );
                         SPCount ++;
             }
             // The counter only indexes _SubcriptionPaths while entries are being parsed. Resetting
