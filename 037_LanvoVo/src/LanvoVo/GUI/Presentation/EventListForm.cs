@@ -612,7 +612,7 @@ namespace LanvoVo.GUI.Presentation
             // and the read is tried again on the next update. Once the cache is set, it is never
             // replaced.
             if (_eventEnumTextEntries == null && result.IsSuccess())
-                _eventEnumTextEntries = (EnumItemsList)(object)data;
+                _eventEnumTextEntries = (EnumItemsList)data;
 
             // Uses the event data stored by OnUpdateEventListData. That method must have run first
             // in the same update.
