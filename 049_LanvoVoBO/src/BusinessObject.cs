@@ -648,7 +648,7 @@ namespace LanvoVo.BO
             DbC.RequireParameterNotNull(this, _DataAccessPortInterface);
 
             if (result.IsSuccess() && (int)ClientReferences.ReadEventList == clientRef)
-                _EventEnumTextEntries = (EnumItemsList)(object)data;
+                _EventEnumTextEntries = (EnumItemsList)data;
         }
 
         /// <summary>
@@ -706,7 +706,7 @@ namespace LanvoVo.BO
                 _lastErrorMsg = "No events available.";
             else
             {
-                _EventListDataValue = new CaEventListDataValue(   ((CaBinaryTransferResultDataEventList)(object)resultDataList.Current).EventListData);
+                _EventListDataValue = new CaEventListDataValue(   ((CaBinaryTransferResultDataEventList)resultDataList.Current).EventListData);
                 _lastErrorMsg = string.Empty;
             }
 
