@@ -346,7 +346,7 @@ namespace ZenbeFen.Frameworks.Configuration
 			}
 
 			// Sections with no items are dropped like unnamed ones.
-			return (((section != null) && (section.Count > 0) ? (section) : (null)) as Section);
+			return ((section != null) && (section.Count > 0) ? (section) : (null));
 		}
 
 		/// <summary>
@@ -751,7 +751,7 @@ namespace ZenbeFen.Frameworks.Configuration
 							{
 								// Replacing # with FF supplies an opaque alpha, e.g. "#1A2B3C"
 								// becomes "FF1A2B3C", read as 0xFF1A2B3C with alpha 255.
-								color = Color.FromArgb((int)Int32.Parse(itemColor.Replace("#", "FF"), 
+								color = Color.FromArgb(Int32.Parse(itemColor.Replace("#", "FF"), 
 														NumberStyles.HexNumber, NumberFormatInfo.InvariantInfo));
 							}
 							else 
