@@ -178,7 +178,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                 // The dividend is rounded up to the next multiple, for example 9500 and 1000 give
                 // 10000. A zero divisor throws, and the result can overflow for lengths near
                 // int.MaxValue.
-                return (((int)(dividend / divisor)) * divisor) + divisor;
+                return ((dividend / divisor) * divisor) + divisor;
             }
             else
             {

@@ -223,7 +223,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         /// The thickness of the bar.
         /// </summary>
         [
-        DefaultValue((int)24),
+        DefaultValue(24),
         BrowsableAttribute(true),
         CategoryAttribute("BarChart"),
         DescriptionAttribute("The thickness of the bar.")
@@ -295,7 +295,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         /// The scale base line visibility.
         /// </summary>
         [
-        DefaultValue((bool)false),
+        DefaultValue(false),
         BrowsableAttribute(true),
         CategoryAttribute("BarChart"),
         DescriptionAttribute("The scale base line visibility.")

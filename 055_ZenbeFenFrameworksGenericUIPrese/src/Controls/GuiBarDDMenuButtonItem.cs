@@ -98,7 +98,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                 // single handler on the image entity.
                 imgeEntity.ImagePathChanged -= OnImagePathChanged;
                 imgeEntity.ImagePathChanged += OnImagePathChanged;
-                Glyph = (Image)imgeEntity.ImagePath;
+                Glyph = imgeEntity.ImagePath;
             }
         }
 

@@ -439,7 +439,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                                 {
                                     // Measures with this list box's own font so the width compares
                                     // with the width the item is drawn in.
-                                    maxWidth = (int)graphics.MeasureString(text, Font).ToSize().Width;
+                                    maxWidth = graphics.MeasureString(text, Font).ToSize().Width;
                                 }
                                 // The hint shows only when the measured text is more than 2 pixels
                                 // wider than the item rectangle, i.e. when the entry is clipped.
@@ -642,7 +642,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         public override BaseEdit CreateEditor()
         {
             BaseEdit result;
-            result = base.CreateEditor() as BaseEdit;
+            result = base.CreateEditor();
             // Remembers the created editor so BestFitPopupForm can push width changes to it; a
             // created editor that is not a GuiComboBox yields null.
             RelatedEditor = result as GuiComboBox;

@@ -180,7 +180,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			}
 			set
 			{
-				Image = (System.Drawing.Image)value;
+				Image = value;
 			}
 		}
 

@@ -83,7 +83,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			base.Enabled	= _IsEnabled;
 			base.Visible	= _DataSourceVariable.Validity;
 			
-			this.Image	= (Image) _DataSourceVariable.ParameterImage;
+			this.Image	= _DataSourceVariable.ParameterImage;
 		}
 
 		/// <summary>
@@ -201,7 +201,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 		{
 			if (_DataSourceVariable != null)
 			{
-				this.Image = (Image) _DataSourceVariable.ParameterImage;
+				this.Image = _DataSourceVariable.ParameterImage;
 
 				string	label = RemoveTrailingColon (_DataSourceVariable.Label);
 				this.Text	= label;
