@@ -36,36 +36,31 @@ namespace PelnoLor.BaseLib.GUI.CodiaLayer
         public IBaseSubscriptionServer GetBaseSubscriptionServer(string portAlias)
         {
             DbC.Require(this, !GuiHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
-            IBaseSubscriptionServer service = _RequiredServices.GetService(portAlias, typeof(IBaseSubscriptionServer)) as IBaseSubscriptionServer;
-            return service;
+            return _RequiredServices.GetService(portAlias, typeof(IBaseSubscriptionServer)) as IBaseSubscriptionServer;
         }
 
         public IDataAccessServer GetDataAccessServer(string portAlias)
         {
             DbC.Require(this, !GuiHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
-            IDataAccessServer service = _RequiredServices.GetService(portAlias, typeof(IDataAccessServer)) as IDataAccessServer;
-            return service;
+            return _RequiredServices.GetService(portAlias, typeof(IDataAccessServer)) as IDataAccessServer;
         }
 
         public IFunctionExecutionServer GetFunctionExecutionServer(string portAlias)
         {
             DbC.Require(this, !GuiHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
-            IFunctionExecutionServer service = _RequiredServices.GetService(portAlias, typeof(IFunctionExecutionServer)) as IFunctionExecutionServer;
-            return service;
+            return _RequiredServices.GetService(portAlias, typeof(IFunctionExecutionServer)) as IFunctionExecutionServer;
         }
 
         public IMessagingServer GetMessagingServer(string portAlias)
         {
             DbC.Require(this, !GuiHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
-            IMessagingServer service = _RequiredServices.GetService(portAlias, typeof(IMessagingServer)) as IMessagingServer;
-            return service;
+            return _RequiredServices.GetService(portAlias, typeof(IMessagingServer)) as IMessagingServer;
         }
 
         public IProgressInformationServer GetProgressInformationServer(string portAlias)
         {
             DbC.Require(this, !GuiHelper.IsNullOrEmptyString(portAlias), "The 'portAlias' is an empty string.");
-            IProgressInformationServer service = _RequiredServices.GetService(portAlias, typeof(IProgressInformationServer)) as IProgressInformationServer;
-            return service;
+            return _RequiredServices.GetService(portAlias, typeof(IProgressInformationServer)) as IProgressInformationServer;
         }
 
         #endregion
