@@ -234,8 +234,7 @@ namespace DortaVan.GUI.Presentation
         /// <returns>TRUE if modal forms may be opened, FALSE otherwise.</returns>
         protected bool CanOpenDialogs()
         {
-            bool canOpenModalDialogs = UserInteractionProxy.IsModalDialogPermit;
-            return canOpenModalDialogs;
+            return UserInteractionProxy.IsModalDialogPermit;
         }
 
         /// <summary>
