@@ -808,9 +808,7 @@ namespace DortaVan.BO.Printing
 
 		private PrintSettings GetSettingsInterface()
 		{
-			PrintSettings pIntf = _Settings as PrintSettings;
-
-			return pIntf;
+			return _Settings as PrintSettings;
 		}
 
 		// allow access to business object interface only
@@ -822,9 +820,7 @@ namespace DortaVan.BO.Printing
 
 		private IBusinessObject GetBusinessObjInterface()
 		{
-			IBusinessObject pIntf = _BusinessObject as IBusinessObject;
-
-			return pIntf;
+			return _BusinessObject as IBusinessObject;
 		}
 
 		#endregion
