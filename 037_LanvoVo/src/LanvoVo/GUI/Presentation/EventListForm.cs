@@ -100,8 +100,7 @@ namespace LanvoVo.GUI.Presentation
         {
             // Passing null lets the display pick the focus target itself, with no current control
             // to start from.
-            bool result = this._eventListDisplay1.SetNextFocus(null);
-            return result;
+            return this._eventListDisplay1.SetNextFocus(null);
         }
 
         #region Interface ISpecializedForm

@@ -133,8 +133,7 @@ namespace LanvoVo.GUI.Presentation.Data
     /// </summary>
     public override int GetHashCode()
     {
-      int hashCode = base.GetHashCode();
-      return hashCode;
+      return base.GetHashCode();
     }
 
     /// <summary>
