@@ -53,8 +53,7 @@ namespace LanvoVo.BO.Printing
 			// appears under the event-list title.
 			LocalizedString priority   = Localization.Printing.General.RootLabel;
             LocalizedString descripton = Localization.Printing.General.RootLabel;
-			OneClickPrintItem printItem = new OneClickPrintItem(priority, descripton, config);
-			return printItem;
+			return new OneClickPrintItem(priority, descripton, config);
 		}
 		#endregion
 	}

@@ -411,8 +411,7 @@ namespace LanvoVo.BO.Printing
         }
         private IBusinessObject GetBusinessObjInterface()
         {
-            IBusinessObject businessObject = businessObjctItem as IBusinessObject;
-            return businessObject;
+            return businessObjctItem as IBusinessObject;
         }
 		#endregion        
     }    
