@@ -99,19 +99,19 @@ namespace PelnoLor.BaseLib.GUI.Dialogs
         //--------------------------------------------------------------------
         public Boolean Show()
         {
-            Boolean flag = false;
+            Boolean result = false;
             switch (_Type)
             {
                 case DialogType.OPEN:
-                    flag = NativeMethods.GetOpenFileName(ref this._ofn);
+                    result = NativeMethods.GetOpenFileName(ref this._ofn);
                     break;
 
                 case DialogType.SAVE:
-                    flag = NativeMethods.GetSaveFileName(ref this._ofn);
+                    result = NativeMethods.GetSaveFileName(ref this._ofn);
                     break;
             }
 
-            return flag;
+            return result;
         }
 
         //--------------------------------------------------------------------
