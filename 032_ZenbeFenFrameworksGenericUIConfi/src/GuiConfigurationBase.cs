@@ -115,8 +115,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
         {
             // Resolution is left to the locator taken from the builder's init settings. What comes
             // back for a name it cannot find depends on FileLocator.
-            String fileLocated = _FileLocator.Locate(fileName);
-            return fileLocated;
+            return _FileLocator.Locate(fileName);
         }
 
         #endregion

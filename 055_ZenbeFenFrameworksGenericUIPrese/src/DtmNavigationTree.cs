@@ -772,9 +772,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                 return -1;
             }
 
-            int index = GetVisibleIndexByNode(node);
-
-            return index;
+            return GetVisibleIndexByNode(node);
         }
         
         /// <summary>

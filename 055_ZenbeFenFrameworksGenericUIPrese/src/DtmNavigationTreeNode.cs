@@ -184,9 +184,7 @@ public class DtmNavigationTreeNode : IDtmNavigationTreeNode
 		{
 		get
 			{
-			Int32 result = _Node.StateImageIndex;
-
-			return result;
+			return _Node.StateImageIndex;
 			}
 
 		set

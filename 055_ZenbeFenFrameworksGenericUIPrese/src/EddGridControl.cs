@@ -86,8 +86,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 					return _Grid.Vectors;
 				}
 				// Returns an empty array, never null, when there is no grid.
-				IEddVector[] emptyVectors = new IEddVector[0];
-				return emptyVectors;
+				return new IEddVector[0];
 			}
 
 			set

@@ -33,8 +33,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
     /// Create Explicitly defined ArrangedElement.
     /// </summary>
     protected virtual ArrangedElement CreateArrangedElement() {
-      ArrangedElement result = new GuiUserControlArrangedElement(this);
-      return result;
+      return new GuiUserControlArrangedElement(this);
     }
 
     #region Layout support

@@ -271,8 +271,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
         {
             DbC.RequireParameterNotNull(this, controlReference);
 
-            IGuiControl guiControl = (controlReference.CreateInstance() as IGuiControl);
-            return guiControl;
+            return controlReference.CreateInstance() as IGuiControl;
         }
 
         /// <summary>
