@@ -388,10 +388,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                 maxLabelWidth = 0;
                 maxEditorWidth = 0;
 
-                foreach (Control control1 in controls)
+                foreach (Control control in controls)
                 {
                     // local sub-panels
-                    EddSingleColumnLayoutPanel localPanel = control1 as EddSingleColumnLayoutPanel;
+                    EddSingleColumnLayoutPanel localPanel = control as EddSingleColumnLayoutPanel;
                     if (localPanel != null)
                     {
                         maxLabelWidth = Math.Max(maxLabelWidth, localPanel.MaxVariableLabelWidth);
@@ -400,7 +400,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
                     // hierarchically down
                     int labelWidth, editorWidth;
-                    RecursivelyFindMaxWidth(control1.Controls, out labelWidth, out editorWidth);
+                    RecursivelyFindMaxWidth(control.Controls, out labelWidth, out editorWidth);
                     maxLabelWidth = Math.Max(maxLabelWidth, labelWidth);
                     maxEditorWidth = Math.Max(maxEditorWidth, editorWidth);
                 }
@@ -408,17 +408,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
             private void RecursivelyUpdatePanels(Control.ControlCollection controls, int labelWidth, int editorWidth)
             {
-                foreach (Control control1 in controls)
+                foreach (Control control in controls)
                 {
                     // local sub-panels
-                    EddSingleColumnLayoutPanel localPanel = control1 as EddSingleColumnLayoutPanel;
+                    EddSingleColumnLayoutPanel localPanel = control as EddSingleColumnLayoutPanel;
                     if (localPanel != null)
                     {
                         localPanel.IncreaseEddColumnsSize(labelWidth, editorWidth);
                     }
 
                     // hierarchically down
-                    RecursivelyUpdatePanels(control1.Controls, labelWidth, editorWidth);
+                    RecursivelyUpdatePanels(control.Controls, labelWidth, editorWidth);
                 }
             }
 

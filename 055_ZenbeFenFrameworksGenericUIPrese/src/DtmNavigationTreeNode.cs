@@ -287,7 +287,7 @@ public class DtmNavigationTreeNode : IDtmNavigationTreeNode
 
 	#region Helpers
 
-	private static String GetStateName2( Int32 imageIndex )
+	private static String GetStateName( Int32 imageIndex )
 		{
 		return ( (EddDataTypes.EddEntityStatus) imageIndex ).ToString();
 		}

@@ -1075,7 +1075,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                         for ( int i = 0; i < _LayoutCells.Count; ++i )
                         {
                             LayoutCell layoutCell = ( LayoutCell ) _LayoutCells[ i ];
-                            int column2 = layoutCell.Column;
+                            int column = layoutCell.Column;
 
                             if ( _Disposing )
                                 break;
@@ -1109,7 +1109,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                                 // A new span panel starts when the column changes or the span
                                 // width changes; the previous one is closed first, ending one row
                                 // above the next cell in its column.
-                                if ( column2 != lastColumn || columnSpanAccu > 1 && columnSpanAccu != currentColumnSpan )
+                                if ( column != lastColumn || columnSpanAccu > 1 && columnSpanAccu != currentColumnSpan )
                                 {
                                     RenderSpanLayoutPanel( lastColumn, layoutCell, i, _LayoutCells );
                                 }
@@ -1179,7 +1179,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                                 }
                             }
 
-                            lastColumn = column2;
+                            lastColumn = column;
                         }
 
                         // The last open span panel ends just above the mixed content row.
