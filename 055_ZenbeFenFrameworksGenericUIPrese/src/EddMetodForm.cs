@@ -660,7 +660,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
               new EddEntityRef(_cstrMethodGUI_MainMenu, EddEntityType.EDDEntityTypeMenu));
             methodGuiDtmMenu.Access = MethodModule.ParametersAccessType;
 
-            _EditVariable = new EddVariable(new EddEntityRef(_EditVariableName, EddEntityType.EDDEntityTypeVariable), (EddMenuItemQualifiers)0, methodGuiDtmMenu);
+            _EditVariable = new EddVariable(new EddEntityRef(_EditVariableName, EddEntityType.EDDEntityTypeVariable), EddMenuItemQualifiers.None, methodGuiDtmMenu);
             _EditVariable.Initialize(MethodModule.DtmBridge);
             _EditVariableComponent = new EddVariablePresentationComponent(_EditVariable);
             _EditVariableComponent.Settings = MethodModule.DtmBridge.GuiConfiguration.ParameterPresentationSettings;
