@@ -237,13 +237,13 @@ namespace DortaVan.GUI.Presentation
         /// </summary>
         private bool SetNextFocus(Control focusedCtl)
         {
-            bool se = false;
+            bool isFocusSet = false;
             if (null == focusedCtl)
             {
-                se = codiaSDKControl.Focus();
+                isFocusSet = codiaSDKControl.Focus();
             }
 
-            return se;
+            return isFocusSet;
         }
 
         #endregion
