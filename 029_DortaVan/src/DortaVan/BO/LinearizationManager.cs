@@ -58,7 +58,7 @@ namespace DortaVan.BO
 			PelnoLor.BaseLib.CALTEZO.Ports.FuncExePort funcsrv;
 			FunctionExecutionService.FunctionInstanceHandle funcInstance = null;
 			CoDIAException ce;
-			bool b = false;
+			bool hasParameter = false;
 			object[] parameters1;
 			object[] locals1;
 			
@@ -79,7 +79,7 @@ namespace DortaVan.BO
 						// indices in case 1.
 						locals1 = (object[])context.PopObject();
 						parameters1 = (object[])context.PopObject();
-						b = (bool) context.PopObject();
+						hasParameter = (bool) context.PopObject();
 						funcInstance = (FunctionExecutionService.FunctionInstanceHandle) context.PopObject();
 						ce = (CoDIAException) context.PopObject();
 						funcsrv = (PelnoLor.BaseLib.CALTEZO.Ports.FuncExePort) context.PopObject();
@@ -141,7 +141,7 @@ namespace DortaVan.BO
 		
 						// The result reported in case 1 is only whether a RequestParameters object
 						// was passed. It does not come from the table that was read.
-						b = (parameter != null);
+						hasParameter = (parameter != null);
 						bo.StartReadingSequence();
 
 						// Mark our request as pending on the BasicModule port
@@ -163,7 +163,7 @@ namespace DortaVan.BO
 							context.PushObject(funcsrv);
 							context.PushObject(ce);
 							context.PushObject(funcInstance);
-							context.PushObject(b);
+							context.PushObject(hasParameter);
 							context.PushObject(parameters1);
 							context.PushObject(locals1);
 							// The arguments are stored back so the proxy can rebuild the call from
@@ -192,7 +192,7 @@ namespace DortaVan.BO
 							funcsrv = (PelnoLor.BaseLib.CALTEZO.Ports.FuncExePort) ((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
 							ce = (CoDIAException) ((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
 							funcInstance = (FunctionExecutionService.FunctionInstanceHandle) ((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-							b = (bool) ((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
+							hasParameter = (bool) ((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
 							parameters1 = (object[]) ((object[])context.ContextInformation.DiagnosticThread.TempLocals)[5];
 							locals1 = (object[]) ((object[])context.ContextInformation.DiagnosticThread.TempLocals)[6];						
 							// TempLocals is cleared right after copying, so no values from this
@@ -217,7 +217,7 @@ namespace DortaVan.BO
 
 						// The response code comes from the context's execution result. The client
 						// is notified even on failure, and the warning is only logged after that.
-						func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, funcInstance, new TransparentFunctionResult(b));
+						func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, funcInstance, new TransparentFunctionResult(hasParameter));
 						if (! context.ExecutionResult.IsSuccessful())
 							LogOutput(LogType.Warning, context.ExecutionResult.Result.ResponseCode, "Sequence_ReadLinTable failed");
 						// The current handle and client are cleared only on this finishing path. A
@@ -442,7 +442,7 @@ namespace DortaVan.BO
 						
 					case 1:
 						// The TempLocals indices are 0 to 5 here. They differ from the read
-						// sequence because b is absent.
+						// sequence because hasParameter is absent.
 						if (context.ContextInformation.DiagnosticThread != null && context.ContextInformation.DiagnosticThread.IsDiagThreadContext) {
 							// Save necessary locals for next entry via a resume function
 							context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
