@@ -166,8 +166,8 @@ namespace DortaVan.GUI.Presentation
                 if(_Initialized)
                 {
                     // The number of table values in the edit sets the size of the XML controller.
-                    DortaVan.Common.XMLHelper.EHXMLObject tmpO = new DortaVan.Common.XMLHelper.EHXMLObject(varData, System.Xml.WhitespaceHandling.None);
-                    DortaVan.Common.XMLController ctrl = new DortaVan.Common.XMLController(tmpO.GetTableValues().Count, string.Empty, null);
+                    DortaVan.Common.XMLHelper.EHXMLObject editObject = new DortaVan.Common.XMLHelper.EHXMLObject(varData, System.Xml.WhitespaceHandling.None);
+                    DortaVan.Common.XMLController ctrl = new DortaVan.Common.XMLController(editObject.GetTableValues().Count, string.Empty, null);
                     /// edit selected from usr to current table telegram (_Telegram)
                     ctrl.DecomposeTableUpdateTelegram(varData, System.Xml.WhitespaceHandling.None);
                     // _Telegram is overwritten by the merged result even when that result is
