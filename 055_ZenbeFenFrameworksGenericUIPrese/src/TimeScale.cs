@@ -11,10 +11,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
         private const int Minute = 60000;
         private const int Hour = 3600000;
         private const int Day = 86400000;
-        private const int MinDays = 3 * 24 * 3600000;
-        private const int MinHours = 4 * 3600000;
-        private const int MinMinutes = 10 * 60000;
-        private const int MinSeconds = 10 * 1000;
+        private const int MinDays = 3 * 24 * Hour;
+        private const int MinHours = 4 * Hour;
+        private const int MinMinutes = 10 * Minute;
+        private const int MinSeconds = 10 * Second;
         #endregion
 
         #region Members
