@@ -656,8 +656,8 @@ namespace DortaVan.Common
                     XmlTextReader tmp_reader = new XmlTextReader(this.CreateTelegram(), XmlNodeType.Document, context);
                     XmlDocument tmp_doc = new XmlDocument();
                     tmp_doc.Load(tmp_reader);
-                    XmlNode tmp_node_list = tmp_doc.DocumentElement.SelectSingleNode("ParameterList/Parameter[@Name='"+key+"']");
-                    parameterAsXml = tmp_node_list.OuterXml;
+                    XmlNode tmp_node = tmp_doc.DocumentElement.SelectSingleNode("ParameterList/Parameter[@Name='"+key+"']");
+                    parameterAsXml = tmp_node.OuterXml;
                     tmp_reader.Close();
                 }
                 catch (System.Exception)
