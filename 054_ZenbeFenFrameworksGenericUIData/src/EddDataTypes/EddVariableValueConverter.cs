@@ -890,7 +890,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 
 				internal long ParseInt(long max)
 				{
-					long num = 0L;
+					long value = 0L;
 					int start = pos;
 					while (true)
 					{
@@ -900,8 +900,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 						}
 						// This accumulates a decimal digit (48 is '0'). The check inside the loop
 						// stops before the running value can pass max.
-						num = (num * 10L + ch) - 48L;
-						if((num < 0L) || (num > max))
+						value = (value * 10L + ch) - 48L;
+						if((value < 0L) || (value > max))
 						{
 							OverflowError();
 						}
@@ -912,52 +912,52 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 					{
 						TimeValueStringParser.Error();
 					}
-					if(num > max)
+					if(value > max)
 					{
 						OverflowError();
 					}
-					return num;
+					return value;
 				}
 
 				internal long ParseTime()
 				{
 					// Hours must be 0..23 and minutes 0..59. Seconds are optional, but a fraction
 					// is only read after seconds.
-					long num = this.ParseInt(23L) * 60L * 60L * 1000L * 32L;
+					long time = this.ParseInt(23L) * 60L * 60L * 1000L * 32L;
 					if(this.ch != ':')
 					{
 						Error();
 					}
 					this.NextChar();
-					num += ParseInt(59L) * 60L * 1000L * 32L;
+					time += ParseInt(59L) * 60L * 1000L * 32L;
 					if(ch == ':')
 					{
 						NextChar();
-						num += ParseInt(59L) * 1000L * 32L;
+						time += ParseInt(59L) * 1000L * 32L;
 						if(this.ch == '.')
 						{
 							this.NextChar();
 							// Weights the digits so up to seven are counted. For example, ".5"
-							// gives num3 = 5000000.
-							int num2 = 0x989680;
-							long num3 = 0L;
-							while(num2 > 1 && (ch >= '0' && ch <= '9'))
+							// gives fraction = 5000000.
+							int digitWeight = 0x989680;
+							long fraction = 0L;
+							while(digitWeight > 1 && (ch >= '0' && ch <= '9'))
 							{
-								num2 /= 10;
-								num3 += (ch - 48) * num2;
+								digitWeight /= 10;
+								fraction += (ch - 48) * digitWeight;
 								this.NextChar();
 							}
-							if(num3 > 0L)
+							if(fraction > 0L)
 							{
 								// Rescales to 1/32000-second units, for example 5000000 becomes
 								// 16000. The value is capped at 31999 so it cannot carry into the
 								// seconds.
-								num3 = Convert.ToInt64(Convert.ToDouble(num3)/(10000d*1000d)*32000); // half-round
-                                num += (num3 < 32000L ? num3 : 31999L);
+								fraction = Convert.ToInt64(Convert.ToDouble(fraction)/(10000d*1000d)*32000); // half-round
+                                time += (fraction < 32000L ? fraction : 31999L);
 							}
 						}
 					}
-					return num;
+					return time;
 				}
 
 				internal void SkipBlanks()
