@@ -124,11 +124,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 			// UpdateDtmToolBarButtons at the same time.
 			lock(_ToolBarMenuItems)
 			{
-				bool eqaul;
+				bool differs;
 				int index;
 				
 				// copy the items of the toolbar menu of the function into a temporary array
-				ArrayList tempArray = new ArrayList();
+				ArrayList currentItems = new ArrayList();
 				// Every menu child is subscribed to StyleChanged on each call, including items
 				// already shown; only items from the first difference onward are unsubscribed
 				// below.
@@ -144,23 +144,23 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 					{ }
 					else
 						continue;
-					tempArray.Add(item);
+					currentItems.Add(item);
 				}
 
-				// Despite the name, true means "differs": a count mismatch alone forces a rebuild
+				// True means the lists differ: a count mismatch alone forces a rebuild
 				// from the first differing position, which is 0 when no earlier element differs.
-				eqaul = (tempArray.Count != _ToolBarMenuItems.Count);
+				differs = (currentItems.Count != _ToolBarMenuItems.Count);
 				index = 0;
-				for(int i = 0; i< Math.Min(tempArray.Count, _ToolBarMenuItems.Count); ++i)
+				for(int i = 0; i< Math.Min(currentItems.Count, _ToolBarMenuItems.Count); ++i)
 				{
-					if(_ToolBarMenuItems[i] != tempArray[i])
+					if(_ToolBarMenuItems[i] != currentItems[i])
 					{
-						eqaul = true;
+						differs = true;
 						index = i;
 						break;
 					}
 				}
-				if(eqaul)
+				if(differs)
 				{
 					// Everything from the first differing position onward is removed and re-added,
 					// so a change at index 2 of 5 items rebuilds items 2 to 4 while 0 and 1 stay.
@@ -171,9 +171,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 						DbC.Ensure(this, (menu != null), "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
 						menu.StyleChanged -= new EventHandler(this.OnMenuItemPropertyChanged);
 					}
-					for(int i = index; i < tempArray.Count; i++)
+					for(int i = index; i < currentItems.Count; i++)
 					{
-						_ItemsToAdd.Add(tempArray[i]);
+						_ItemsToAdd.Add(currentItems[i]);
 					}
 					UpdateDtmToolBarButtons();
 				}

@@ -157,10 +157,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
     public IDtmNavigationTree AddNavigationTree(IEddManagedMenuItem rootItem, bool select, System.Drawing.Image icon, string caption)
     {
       // Only trees the control actually created are hooked for selection changes.
-      IDtmNavigationTree tempTree = Control.AddNavigationTree(rootItem, select, icon, caption);
-      if (tempTree != null)
-        tempTree.SelectedItemChanged += new EventHandler(OnNavigationTreeSelectedItemChanged);
-      return tempTree;
+      IDtmNavigationTree tree = Control.AddNavigationTree(rootItem, select, icon, caption);
+      if (tree != null)
+        tree.SelectedItemChanged += new EventHandler(OnNavigationTreeSelectedItemChanged);
+      return tree;
     }
 
     public IDtmNavigationTree[] NavigationTrees
@@ -347,17 +347,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
       foreach (string name in msg.Menus)
       {
         openDisplayMenus.Add(name);
-        foreach (IEddManagedItem tempItem in currentMenuItem.ChildItems)
+        foreach (IEddManagedItem childItem in currentMenuItem.ChildItems)
         {
-          if (tempItem is IEddManagedMenuItem)
+          if (childItem is IEddManagedMenuItem)
           {
-            IEddManagedMenuItem tempMenuItem = tempItem as IEddManagedMenuItem;
+            IEddManagedMenuItem childMenuItem = childItem as IEddManagedMenuItem;
             // Matching is by entity name, case sensitive; a page style menu is left for the
             // display area.
-            if ((name == tempMenuItem.Entity.EntityName) && (tempMenuItem.StyleInfo.IsPageStyle == false))
+            if ((name == childMenuItem.Entity.EntityName) && (childMenuItem.StyleInfo.IsPageStyle == false))
             {
-              tempItem.RelatedTreeNode.Expanded = true;
-              currentMenuItem = tempMenuItem;
+              childItem.RelatedTreeNode.Expanded = true;
+              currentMenuItem = childMenuItem;
               openDisplayMenus.Remove(name);
             }
           }
@@ -378,13 +378,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 
     private void PerformLockUnlock()
     {
-      // Despite its name, this flag is true when the area must be locked.
-      bool enableState = (_GuiLockLevel != 0) || (_OwnLockLevel != 0);
+      // True when the area must be locked.
+      bool locked = (_GuiLockLevel != 0) || (_OwnLockLevel != 0);
 
-      Control.Enabled = !enableState;
+      Control.Enabled = !locked;
 
       foreach (IDtmNavigationTree tree in NavigationTrees)
-        tree.Lock(enableState);
+        tree.Lock(locked);
     }
 
     /// <summary>

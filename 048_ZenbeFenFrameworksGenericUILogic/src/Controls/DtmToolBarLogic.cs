@@ -549,10 +549,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 			// returned copy is unbound, items are appended to it, and a single add-items message
 			// hands the whole set back. OnGuiDtmToolBarAddItemsMessage then skips any item the
 			// toolbar already contains.
-			GenericUILogicMessages.GuiDtmToolBarGetItemsMessage msg = new GenericUILogicMessages.GuiDtmToolBarGetItemsMessage();
-			SendMessage(msg);
+			GenericUILogicMessages.GuiDtmToolBarGetItemsMessage getItemsMessage = new GenericUILogicMessages.GuiDtmToolBarGetItemsMessage();
+			SendMessage(getItemsMessage);
 			
-			GuiBarItemCollection items = msg.Items;
+			GuiBarItemCollection items = getItemsMessage.Items;
 			// Initialize toolbar buttons from the configuration section...
 			foreach (ConfigurationEntity configurationEntity in section.ItemsList)
 			{
@@ -566,8 +566,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 					AddTollbarItem (toolBarItem, items);
 				}
 			}
-			GenericUILogicMessages.GuiDtmToolBarAddItemsMessage msg2 = new GenericUILogicMessages.GuiDtmToolBarAddItemsMessage(items);
-			SendMessage(msg2);
+			GenericUILogicMessages.GuiDtmToolBarAddItemsMessage addItemsMessage = new GenericUILogicMessages.GuiDtmToolBarAddItemsMessage(items);
+			SendMessage(addItemsMessage);
 		}
 
 		/// <summary>
