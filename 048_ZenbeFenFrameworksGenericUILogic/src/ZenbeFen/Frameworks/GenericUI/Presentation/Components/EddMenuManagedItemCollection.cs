@@ -74,9 +74,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 			{
 				DbC.Require(this, oldIndex >= 0 && oldIndex < List.Count, "The 'oldIndex' argument is out of range.");
 				DbC.Require(this, newIndex >= 0 && newIndex < List.Count, "The 'newIndex' argument is out of range.");
-				IEddManagedItem temp = this[oldIndex];
+				IEddManagedItem movedItem = this[oldIndex];
 				RemoveAt(oldIndex);
-				Insert(newIndex, temp);
+				Insert(newIndex, movedItem);
 				_modifiedSinceLastToArray = true;
 			}
 		}

@@ -73,10 +73,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 
                 // Removal first, then insertion at newIndex in the shortened list; moving index 1
                 // to 3 in five items leaves it at position 3.
-                IEddPresentationComponent tmpComponent = this[oldIndex];
+                IEddPresentationComponent movedComponent = this[oldIndex];
 
                 RemoveAt(oldIndex);
-                Insert(newIndex, tmpComponent);
+                Insert(newIndex, movedComponent);
             }
         }
 
