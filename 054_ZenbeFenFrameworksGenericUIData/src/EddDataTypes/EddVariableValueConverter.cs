@@ -1340,7 +1340,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 			object result = null;
 			if(nativeValue != null && enumItems != null && enumItems.Length > 0)
 			{
-				Type type = ((IEddEnumItem) enumItems[0]).Value.GetType();
+				Type type = enumItems[0].Value.GetType();
 				if(nativeValue.GetType() != type)
 				{
 					try

@@ -79,7 +79,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities
                 {
                     // Every stored entity's EntityRef must implement IComparable; otherwise the
                     // cast throws during the search.
-                    if (((IComparable)this[i].EntityRef).CompareTo(entityRef) == 0)
+                    if (this[i].EntityRef.CompareTo(entityRef) == 0)
                     {
                         return i;
                     }

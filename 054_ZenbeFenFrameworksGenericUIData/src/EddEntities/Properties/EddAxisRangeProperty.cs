@@ -60,7 +60,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 				// Reference check first, then CompareTo for equal ranges held in different
 				// objects. Assigning null over a value raises the event; after that, null again is
 				// skipped by the reference check.
-				if (_Range != value && (_Range == null || ((IComparable) _Range).CompareTo(value) != 0))
+				if (_Range != value && (_Range == null || _Range.CompareTo(value) != 0))
 				{
 					_Range = value;
 					OnRangeChanged();

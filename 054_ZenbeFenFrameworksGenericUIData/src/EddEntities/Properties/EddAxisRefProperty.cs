@@ -59,7 +59,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 			{
 				// A different reference that compares equal raises no event; leaving null for a
 				// value always raises one.
-				if (_AxisRef != value && (_AxisRef == null || ((IComparable) _AxisRef).CompareTo(value) != 0))
+				if (_AxisRef != value && (_AxisRef == null || _AxisRef.CompareTo(value) != 0))
 				{
 					_AxisRef = value;
 					OnAxisRefChanged();

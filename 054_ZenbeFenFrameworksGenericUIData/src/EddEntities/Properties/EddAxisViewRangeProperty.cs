@@ -60,7 +60,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 			{
 				// Reference check first, then CompareTo, so an equal interval in a new object
 				// raises no event. Setting null over a value raises the event.
-				if (_ViewRange != value && (_ViewRange == null || ((IComparable) _ViewRange).CompareTo(value) != 0))
+				if (_ViewRange != value && (_ViewRange == null || _ViewRange.CompareTo(value) != 0))
 				{
 					_ViewRange = value;
 					OnViewRangeChanged();

@@ -63,7 +63,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 			{
 				// Null becomes an empty array, and the caller's array is copied before the lock,
 				// so later edits to it have no effect here.
-				ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[] items = (value == null) ? ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[]) new ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[0]) : ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[]) value.Clone());
+				ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[] items = (value == null) ? new ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[0] : ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEditDisplayItem[]) value.Clone());
 				
 				bool changed = false;
 				lock (_EditDisplayItemsSyncObject)
@@ -79,7 +79,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 					{
 						for (int i=0; i < _EditDisplayItems.Length; i++)
 						{
-							if (((IComparable) _EditDisplayItems[i]).CompareTo(items[i]) != 0)
+							if (_EditDisplayItems[i].CompareTo(items[i]) != 0)
 							{
 								_EditDisplayItems = items;
 								// The event is raised after the lock is released, so a handler on

@@ -63,7 +63,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 			{
 				// Null becomes an empty array; the copy means later edits to the caller's array do
 				// not reach the stored items.
-				ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[] items = (value == null) ? ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[]) new ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[0]) : ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[]) value.Clone());
+				ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[] items = (value == null) ? new ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[0] : ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.IEddEnumItem[]) value.Clone());
 				
 				bool changed = false;
 				lock (_EnumItemsSyncObject)
@@ -79,7 +79,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 					{
 						for (int i=0; i < _EnumItems.Length; i++)
 						{
-							if (((IComparable) _EnumItems[i]).CompareTo(items[i]) != 0)
+							if (_EnumItems[i].CompareTo(items[i]) != 0)
 							{
 								_EnumItems = items;
 								// Raised after the lock is released, so a handler on another

@@ -66,7 +66,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 		{
 			// The observer is unsubscribed only on explicit disposal and only while it is still
 			// live; from the finalizer the reference is just dropped.
-			if (disposing == true && _Observer != null && ((IDisposedProperty) _Observer).IsDisposed == false)
+			if (disposing == true && _Observer != null && _Observer.IsDisposed == false)
 				_Observer.ValueChanged -= OnObserverValueChanged;
 			_Observer = null;
 			_IsDisposed = true;
