@@ -26,7 +26,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic
             {
                 // EntityRef must implement IComparable; otherwise the cast throws
                 // InvalidCastException.
-                result = ((IComparable)entity1.EntityRef).CompareTo(entity2.EntityRef) == 0;
+                result = entity1.EntityRef.CompareTo(entity2.EntityRef) == 0;
             }
             else
             {

@@ -136,7 +136,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 				{
 					if(item is IEddManagedMenuItem)
 					{
-						GenericUI.EddEntities.IEddMenu menu = ((IEddManagedMenuItem)item as IEddManagedMenuItem).Entity as GenericUI.EddEntities.IEddMenu;
+						GenericUI.EddEntities.IEddMenu menu = ((IEddManagedMenuItem)item).Entity as GenericUI.EddEntities.IEddMenu;
 						DbC.Ensure(this, (menu != null), "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
 						menu.StyleChanged += new EventHandler(this.OnMenuItemPropertyChanged);
 					}
@@ -221,7 +221,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 					Log.Trace(this, "Processing toolbar item (" + item.ItemID + ") of type " + item.MenuItem.MenuItemType.ToString());
 					if(item is IEddManagedMenuItem)
 					{
-						GenericUI.EddEntities.IEddMenu entity = (GenericUI.EddEntities.IEddMenu)((IEddManagedMenuItem)((IEddManagedMenuItem)item)).Entity;
+						GenericUI.EddEntities.IEddMenu entity = (GenericUI.EddEntities.IEddMenu)((IEddManagedMenuItem)item).Entity;
 
 						// if we didn't get a style we can't identify/render the item. We have to wait for an update of the style property.
 						// it will update the toolbar later. here we can just leave the function.

@@ -110,7 +110,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
                 if (_Grid != null)
                 {
-                    ((IDisposable) _Grid).Dispose();
+                    _Grid.Dispose();
                     _Grid = null;
                 }
             }

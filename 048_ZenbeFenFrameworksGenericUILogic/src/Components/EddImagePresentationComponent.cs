@@ -126,7 +126,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 // detaches the click and dispose handlers.
                 if (_Image != null)
                 {
-                    ((IDisposable) _Image).Dispose();
+                    _Image.Dispose();
                     _Image = null;
                 }
             }

@@ -480,7 +480,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
         protected virtual string GetItemName()
         {
             // .Menu and .Activity does not have item name (using Label or Name or ID)
-            return ((EddMenuItemType)_MenuItem.MenuItemType).ToString();
+            return _MenuItem.MenuItemType.ToString();
         }
 
         /// <summary>

@@ -199,7 +199,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 			// by their parent's expand and select handling.
 			if(ParentItem == null && Entity != null)
 			{
-				((EddEntity) Entity).Initialize(this.DtmBridge);
+				Entity.Initialize(this.DtmBridge);
 			}
 
 			// Selecting at init loads the full child structure when the manager requires it.
@@ -536,7 +536,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 				if(grandParentExpanded == false && grandParentSelected == false)
 				{
-					((EddEntity) Entity).Deinitialize();
+					Entity.Deinitialize();
 				}
                 
 				// deinitialize our children too - children are selected or expanded by parent
@@ -552,7 +552,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 						// next selection change can show them without a reload.
 						if(parentExpanded || parentSelected)
 						{
-							((EddEntity) managedMenuItem.Entity).Initialize(this.DtmBridge);
+							managedMenuItem.Entity.Initialize(this.DtmBridge);
 						}
 
 						managedMenuItem.UnselectAndCollapse();
@@ -570,7 +570,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 			}
 			else
 			{
-				((EddEntity) Entity).Initialize(this.DtmBridge);
+				Entity.Initialize(this.DtmBridge);
 
 				// Variables are loaded for the navigation tree only outside wizard style.
 				bool displayVariables = _DisplayVariablesInNavigationArea && 
@@ -626,13 +626,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 						// pushed explicitly below instead.
 						bool isInitBeforeExpand = false;
 						
-						if(((EddEntity) managedMenuItem.Entity).IsInitialized)
+						if(managedMenuItem.Entity.IsInitialized)
 						{
 							isInitBeforeExpand = true;
 						}
 						else
 						{
-							((EddEntity) managedMenuItem.Entity).Initialize(this.DtmBridge);
+							managedMenuItem.Entity.Initialize(this.DtmBridge);
 						}
 
 						if(managedMenuItem.RelatedTreeNode != null && 
@@ -684,7 +684,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 								if(displayVariables && variableItem != null)
 								{
-									((EddEntity) variableItem.Entity).Initialize(
+									variableItem.Entity.Initialize(
 										this.DtmBridge);
 								}
 								else
@@ -797,7 +797,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 						childItem.ItemIndex = i;
 
-						((GuiDataComponent) childItem).Initialize(DtmBridge);
+						childItem.Initialize(DtmBridge);
 
 						needsSort = true;
 

@@ -506,7 +506,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             {
                // The cast assumes every menu control implements IDisposedProperty. A control that
                // does not implement it throws an InvalidCastException here.
-               if((null != MenuControl) && !((IDisposedProperty) MenuControl).IsDisposed)
+               if((null != MenuControl) && !MenuControl.IsDisposed)
                {
                   MenuControl.UpdatePresentation(this);
                }

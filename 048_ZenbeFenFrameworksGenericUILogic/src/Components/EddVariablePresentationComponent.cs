@@ -1433,8 +1433,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
         private void ApplyPresentationSettingsToEditor() {
 
             if(Settings != null && Editor != null) {
-                ((IEddEditorLayout)Editor).PreferredMaxWidth = _Settings.MaximumWidth;
-                ((IEddEditorLayout)Editor).PreferredMinWidth = (_UsedByMethodGUI) ? _Settings.MinimumWidthOnMethodGUI : _Settings.MinimumWidth;
+                Editor.PreferredMaxWidth = _Settings.MaximumWidth;
+                Editor.PreferredMinWidth = (_UsedByMethodGUI) ? _Settings.MinimumWidthOnMethodGUI : _Settings.MinimumWidth;
  
                 if(Editor is IEddVariableTextValueEditor) {
                     switch(Entity.VariableValue.VariableTypeCode) {

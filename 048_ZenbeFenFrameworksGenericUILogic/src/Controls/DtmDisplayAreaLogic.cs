@@ -560,7 +560,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
                 _RootItemPresentation.LayoutControllerChanged += OnRootItemPresentationLayoutControllerChanged;
 
                 //Set up the items to receive the messages that they will (need to) process.
-                _RootItemPresentation.Initialize((IGuiInteractionManager)DtmBridge.DtmUserInterface);
+                _RootItemPresentation.Initialize(DtmBridge.DtmUserInterface);
                 // Both Initialize overloads are called, first with the user interface as
                 // interaction manager and then with the bridge.
                 _RootItemPresentation.Initialize(DtmBridge);

@@ -172,7 +172,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
           {
             // The manager is kept only when the new item belongs to it, which is the case when the
             // manager itself changed the item; otherwise it is disposed with its subscriptions.
-            if ((value == null) || (((IEddManagedItem)value).Manager != _ContentManager))
+            if ((value == null) || (value.Manager != _ContentManager))
               SafeDisposeContentManager();
           }
 

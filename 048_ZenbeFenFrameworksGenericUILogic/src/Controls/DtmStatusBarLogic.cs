@@ -103,8 +103,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         /// </summary>
         public string Name
         {
-            get => ((IGuiControl)Control).Name;
-            set => ((IGuiControl)Control).Name = value;
+            get => Control.Name;
+            set => Control.Name = value;
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         /// </summary>
         public event EventHandler Click
         {
-            add => ((IGuiControl)Control).Click += value;
-            remove => ((IGuiControl)Control).Click -= value;
+            add => Control.Click += value;
+            remove => Control.Click -= value;
         }
 
         /// <summary>
@@ -121,8 +121,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         /// </summary>
         public bool Enabled
         {
-            get => ((IGuiControl)Control).Enabled;
-            set => ((IGuiControl)Control).Enabled = value;
+            get => Control.Enabled;
+            set => Control.Enabled = value;
         }
 
         /// <summary>
@@ -130,8 +130,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         /// </summary>
         public event EventHandler EnabledChanged
         {
-            add => ((IGuiControl)Control).EnabledChanged += value;
-            remove => ((IGuiControl)Control).EnabledChanged -= value;
+            add => Control.EnabledChanged += value;
+            remove => Control.EnabledChanged -= value;
         }
 
         /// <summary>
@@ -139,8 +139,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         /// </summary>
         public bool Visible
         {
-            get => ((IGuiControl)Control).Visible;
-            set => ((IGuiControl)Control).Visible = value;
+            get => Control.Visible;
+            set => Control.Visible = value;
         }
 
         /// <summary>
@@ -148,8 +148,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         /// </summary>
         public event EventHandler VisibleChanged
         {
-            add => ((IGuiControl)Control).VisibleChanged += value;
-            remove => ((IGuiControl)Control).VisibleChanged -= value;
+            add => Control.VisibleChanged += value;
+            remove => Control.VisibleChanged -= value;
         }
 
         #endregion
@@ -159,12 +159,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         /// <summary>
         /// The behaviour of the bar.
         /// </summary>
-        public GuiBarBehaviour BarBehaviour => ((IGuiBarControl)Control).BarBehaviour;
+        public GuiBarBehaviour BarBehaviour => Control.BarBehaviour;
 
         /// <summary>
         /// The collection of bar items.
         /// </summary>
-        public GuiBarItemCollection Items => ((IGuiBarControl)Control).Items;
+        public GuiBarItemCollection Items => Control.Items;
 
         #endregion
 
@@ -679,9 +679,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 
         private bool IsDtmBridgeNullOrDisposed()
         {
-            // The cast assumes that every DtmBridge implements IDisposedProperty. Otherwise it
-            // throws InvalidCastException.
-            bool isNullOrDisposed = ((DtmBridge == null) || ((IDisposedProperty)DtmBridge).IsDisposed);
+            bool isNullOrDisposed = ((DtmBridge == null) || DtmBridge.IsDisposed);
 
             return isNullOrDisposed;
         }

@@ -70,8 +70,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
     /// </summary>
     public string Name
       {
-      get { return ((IGuiControl)this.Control).Name; }
-      set { ((IGuiControl)this.Control).Name = value; }
+      get { return this.Control.Name; }
+      set { this.Control.Name = value; }
       }
 
     /// <summary>
@@ -79,8 +79,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
     /// </summary>
     public event System.EventHandler Click
       {
-      add { ((IGuiControl)this.Control).Click += value; }
-      remove { ((IGuiControl)this.Control).Click -= value; }
+      add { this.Control.Click += value; }
+      remove { this.Control.Click -= value; }
       }
 
     /// <summary>
@@ -88,8 +88,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
     /// </summary>
     public bool Enabled
       {
-      get { return ((IGuiControl)this.Control).Enabled; }
-      set { ((IGuiControl)this.Control).Enabled = value; }
+      get { return this.Control.Enabled; }
+      set { this.Control.Enabled = value; }
       }
 
     /// <summary>
@@ -97,8 +97,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
     /// </summary>
     public event System.EventHandler EnabledChanged
       {
-      add { ((IGuiControl)this.Control).EnabledChanged += value; }
-      remove { ((IGuiControl)this.Control).EnabledChanged -= value; }
+      add { this.Control.EnabledChanged += value; }
+      remove { this.Control.EnabledChanged -= value; }
       }
 
     /// <summary>
@@ -106,8 +106,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
     /// </summary>
     public bool Visible
       {
-      get { return ((IGuiControl)this.Control).Visible; }
-      set { ((IGuiControl)this.Control).Visible = value; }
+      get { return this.Control.Visible; }
+      set { this.Control.Visible = value; }
       }
 
     /// <summary>
@@ -115,8 +115,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
     /// </summary>
     public event System.EventHandler VisibleChanged
       {
-      add { ((IGuiControl)this.Control).VisibleChanged += value; }
-      remove { ((IGuiControl)this.Control).VisibleChanged -= value; }
+      add { this.Control.VisibleChanged += value; }
+      remove { this.Control.VisibleChanged -= value; }
       }
 
     /// <summary>
@@ -202,7 +202,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
       DbC.RequireParameterNotNull(this, msg);
 
       // no additional actions required
-      ((IGuiControl)this.Control).Visible = msg.NavigationAreaVisible;
+      this.Control.Visible = msg.NavigationAreaVisible;
       }
 
     /// <summary>
@@ -296,7 +296,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
       // lock are counted separately, and each must be released on its own.
       bool locked = (_GuiLockLevel != 0) || (_OwnLockLevel != 0);
 
-      ((IGuiControl)this.Control).Enabled = !locked;
+      this.Control.Enabled = !locked;
       }
 
     /// <summary>

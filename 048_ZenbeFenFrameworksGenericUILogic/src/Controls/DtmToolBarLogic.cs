@@ -657,7 +657,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 			// GetImage is given the image from ExtractImage, which falls back to a predefined
 			// image, so a button always gets a glyph request even when its icon entries are
 			// missing.
-			newButton.Glyph = (Image) this.DtmBridge.ResourceManager.GetImage(buttonImage);
+			newButton.Glyph = this.DtmBridge.ResourceManager.GetImage(buttonImage);
 			newButton.Visible = true;
 			newButton.Tooltip = function;
             // Setting TextVisible a second time has no effect beyond the first assignment.

@@ -174,7 +174,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
 
       bool containsInMenuItemsListOfParentMenu = false;
       // Only subscribed when ParentMenu is not null, so the cast target exists here.
-      foreach (IEddMenuItem menuItem in ((IEddMenuItemsProperty)ParentMenu).MenuItems)
+      foreach (IEddMenuItem menuItem in ParentMenu.MenuItems)
       {
         IEddEntityMenuItem entityMenuItem = menuItem as IEddEntityMenuItem;
         if ((entityMenuItem != null) && entityMenuItem.EntityRef.CompareTo(Entity.EntityRef) == 0)
@@ -284,7 +284,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
       if (ParentMenu != null)
       {
         DbC.Assert(this, MenuQualifiersProperty != null, "The Entity is parented by EDD Menu, but don't implements IEddMenuQualifiersProperty interface.");
-        ((IEddMenuItemsProperty)ParentMenu).MenuItemsChanged += new EventHandler(OnParentMenu_MenuItemsChanged);
+        ParentMenu.MenuItemsChanged += new EventHandler(OnParentMenu_MenuItemsChanged);
       }
       if (ParentEntityStateMachine != null)
       {
@@ -313,7 +313,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
       {
         // A disposed parent menu is not touched while unsubscribing.
         if (!((ParentMenu is IDisposedProperty) && (ParentMenu as IDisposedProperty).IsDisposed))
-          ((IEddMenuItemsProperty)ParentMenu).MenuItemsChanged -= new EventHandler(OnParentMenu_MenuItemsChanged);
+          ParentMenu.MenuItemsChanged -= new EventHandler(OnParentMenu_MenuItemsChanged);
       }
       if (ParentEntityStateMachine != null)
       {
