@@ -73,9 +73,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data
 
                 // Positions follow the order of Append calls, so index 0 is the first function
                 // appended.
-                DtmFunctionButton function = _FunctionsList[index] as DtmFunctionButton;
-
-                return function;
+                return _FunctionsList[index] as DtmFunctionButton;
             }
         }
 

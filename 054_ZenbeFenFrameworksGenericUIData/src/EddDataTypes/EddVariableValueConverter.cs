@@ -1446,8 +1446,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 			// Convert.ChangeType throws when the value cannot be converted, for example a ulong
 			// that is too large for an int.
 			object nativeValue = Value.NativeValue != null ? Convert.ChangeType(value, Value.NativeValue.GetType()) : value;
-			IEddVariableValue result = new EddVariableValue(nativeValue, Value.VariableType);
-			return result;
+			return new EddVariableValue(nativeValue, Value.VariableType);
 		}
 
 		public override string ToString()
@@ -1505,8 +1504,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 			}
 			try
 			{
-				IEddVariableValue result = CreateVariableValue(value);
-				return result;
+				return CreateVariableValue(value);
 			}
 			catch(Exception e)
 			{
@@ -1691,8 +1689,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 		{
 			try
 			{
-				IEddVariableValue result = CreateVariableValue(value);
-				return result;
+				return CreateVariableValue(value);
 			}
 			catch(Exception e)
 			{
@@ -1704,8 +1701,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 		{
 			try
 			{
-				IEddVariableValue result = CreateVariableValue(value);
-				return result;
+				return CreateVariableValue(value);
 			}
 			catch(Exception e)
 			{

@@ -324,9 +324,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 
             // Double.Equals treats NaN as equal to NaN, so a point that has not been set equals
             // itself.
-            bool equal = xVariableEqual && yVariableEqual && X.Equals(waveFormPoint.X) && Y.Equals(waveFormPoint.Y);
-
-            return equal;
+            return xVariableEqual && yVariableEqual && X.Equals(waveFormPoint.X) && Y.Equals(waveFormPoint.Y);
         }
 
         /// <summary>
