@@ -1477,8 +1477,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
         private bool GetItemVisibility() {
             // A directly owned entity uses its own Visible and Valid states. A managed item uses
             // its style helper.
-            bool visible = (_Entity != null) ? _Entity.StateMachine.ParallelStates.Visible && _Entity.StateMachine.ParallelStates.Valid : ManagedItemInternal.StyleHelper.ItemVisible; 
-            return visible;
+            return (_Entity != null) ? _Entity.StateMachine.ParallelStates.Visible && _Entity.StateMachine.ParallelStates.Valid : ManagedItemInternal.StyleHelper.ItemVisible;
         }
 
         private void OnDtmInfoDataSourceChanged(object sender, EventArgs e) {

@@ -679,9 +679,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 
         private bool IsDtmBridgeNullOrDisposed()
         {
-            bool isNullOrDisposed = ((DtmBridge == null) || DtmBridge.IsDisposed);
-
-            return isNullOrDisposed;
+            return (DtmBridge == null) || DtmBridge.IsDisposed;
         }
 
         #endregion

@@ -310,8 +310,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
       dynRef.AddSearchPath(Path.GetDirectoryName(typeof(DtmUserInterfaceLogic).Assembly.Location));
       if (DtmBridge != null)
         dynRef.AddSearchPath(DtmBridge.GuiConfiguration.ConfigurationDataPath);
-      IDtmOnlineProtector protector = dynRef.CreateInstance() as IDtmOnlineProtector;
-      return protector;
+      return dynRef.CreateInstance() as IDtmOnlineProtector;
     }
     #endregion
   }
