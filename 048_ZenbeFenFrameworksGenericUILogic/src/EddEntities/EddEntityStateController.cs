@@ -96,18 +96,18 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
     }
     protected bool IsHandlingReadonly
     {
-      // Readonly unless handling has bit 0x02 set. Entities without handling are never readonly by
+      // Readonly unless handling has the Write bit set. Entities without handling are never readonly by
       // this rule.
-      get { return (HandlingProperty != null) ? !((EddHandlingFlags)0x02 == (HandlingProperty.Handling & (EddHandlingFlags)0x02)) : false; }
+      get { return (HandlingProperty != null) ? !(EddHandlingFlags.Write == (HandlingProperty.Handling & EddHandlingFlags.Write)) : false; }
     }
     protected bool IsHiddenByMenuQualifiers
     {
-      // Bit 0x01 of the menu qualifiers hides the item. Bit 0x04 (below) makes it readonly.
-      get { return (MenuQualifiersProperty != null) ? ((EddMenuItemQualifiers)0x01 == (MenuQualifiersProperty.MenuQualifiers & (EddMenuItemQualifiers)0x01)) : false; }
+      // The Hidden bit of the menu qualifiers hides the item. The ReadOnly bit (below) makes it readonly.
+      get { return (MenuQualifiersProperty != null) ? (EddMenuItemQualifiers.Hidden == (MenuQualifiersProperty.MenuQualifiers & EddMenuItemQualifiers.Hidden)) : false; }
     }
     protected bool IsReadonlyByMenuQualifiers
     {
-      get { return (MenuQualifiersProperty != null) ? ((EddMenuItemQualifiers)0x04 == (MenuQualifiersProperty.MenuQualifiers & (EddMenuItemQualifiers)0x04)) : false; }
+      get { return (MenuQualifiersProperty != null) ? (EddMenuItemQualifiers.ReadOnly == (MenuQualifiersProperty.MenuQualifiers & EddMenuItemQualifiers.ReadOnly)) : false; }
     }
     /// <summary>
     /// A parent with a state machine is judged by its live Valid and Visible states. Otherwise it
@@ -123,7 +123,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
 
         if ((Entity.ParentEntity is IEddValidityProperty) && !(Entity.ParentEntity as IEddValidityProperty).Validity)
           return false;
-        if ((Entity.ParentEntity is IEddMenuQualifiersProperty) && ((EddMenuItemQualifiers)0x01 == ((Entity.ParentEntity as IEddMenuQualifiersProperty).MenuQualifiers & (EddMenuItemQualifiers)0x01)))
+        if ((Entity.ParentEntity is IEddMenuQualifiersProperty) && (EddMenuItemQualifiers.Hidden == ((Entity.ParentEntity as IEddMenuQualifiersProperty).MenuQualifiers & EddMenuItemQualifiers.Hidden)))
           return false;
         return true; 
       }

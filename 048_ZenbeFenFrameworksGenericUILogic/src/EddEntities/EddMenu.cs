@@ -26,7 +26,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
     /// Top-level menu: no qualifier bits set and no parent.
     /// </summary>
     public EddMenu(IEddEntityRef entityRef)
-      : this(entityRef, (EddMenuItemQualifiers)0x00, null)
+      : this(entityRef, EddMenuItemQualifiers.None, null)
     {
     }
     public EddMenu(IEddEntityRef entityRef, EddMenuItemQualifiers menuQualifiers)
