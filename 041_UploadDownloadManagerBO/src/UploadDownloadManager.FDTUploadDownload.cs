@@ -67,7 +67,7 @@ namespace UploadDownloadManagerBO
             bool isDeviceModelDatasetLocked = default(bool);
             DataObjectReferenceValue datasetSelection_Value_DOR = default(DataObjectReferenceValue);
             U16Value datasetSelection_Value = default(U16Value);
-            CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[] parameters1 = default(CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[]);
+            CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[] datasetSelectionWriteData = default(CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[]);
             CoRoutine.SequenceBegin(context);
             Log.Debug(this, "Start FDT-Upload (read from device).");
 
@@ -292,11 +292,11 @@ namespace UploadDownloadManagerBO
                 // Writing 0 selects the standard dataset, matching the check DatasetDTM.Value != 0
                 // above.
                 datasetSelection_Value = new U16Value(0);
-                parameters1 = new CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[] 
+                datasetSelectionWriteData = new CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[] 
                                 { new CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData(datasetSelection_Value_DOR, 
                                 0, datasetSelection_Value) };
 
-                ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, parameters1);
+                ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, datasetSelectionWriteData);
 
                 // Wait for the execution of the sequence end with a callback
                 CoRoutine.Yield();

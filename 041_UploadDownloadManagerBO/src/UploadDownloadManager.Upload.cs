@@ -92,15 +92,15 @@ namespace UploadDownloadManagerBO
                             this.DataSet.Root.DatasetDTM.Value = (getTypeResponse.DataObjects[1].Value as U8Value).Value;
                         else if (getTypeResponse.DataObjects[1].Value is U16Value)
                         {
-                            ushort temp = (getTypeResponse.DataObjects[1].Value as U16Value).Value;
-                            DbC.Require(this, temp <= byte.MaxValue, "DatasetSelection should be of type byte. But the value " + temp + " is bigger than " + byte.MaxValue);
-                            this.DataSet.Root.DatasetDTM.Value = (byte)temp;
+                            ushort datasetSelection = (getTypeResponse.DataObjects[1].Value as U16Value).Value;
+                            DbC.Require(this, datasetSelection <= byte.MaxValue, "DatasetSelection should be of type byte. But the value " + datasetSelection + " is bigger than " + byte.MaxValue);
+                            this.DataSet.Root.DatasetDTM.Value = (byte)datasetSelection;
                         }
                         else if (getTypeResponse.DataObjects[1].Value is U32Value)
                         {
-                            uint temp = (getTypeResponse.DataObjects[1].Value as U32Value).Value;
-                            DbC.Require(this, temp <= byte.MaxValue, "DatasetSelection should be of type byte. But the value " + temp + " is bigger than " + byte.MaxValue);
-                            this.DataSet.Root.DatasetDTM.Value = (byte)temp;
+                            uint datasetSelection = (getTypeResponse.DataObjects[1].Value as U32Value).Value;
+                            DbC.Require(this, datasetSelection <= byte.MaxValue, "DatasetSelection should be of type byte. But the value " + datasetSelection + " is bigger than " + byte.MaxValue);
+                            this.DataSet.Root.DatasetDTM.Value = (byte)datasetSelection;
                         }
 
                         // The item list is reached through the enumeration type read above, so it

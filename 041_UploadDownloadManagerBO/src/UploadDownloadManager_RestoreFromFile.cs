@@ -66,7 +66,7 @@ namespace UploadDownloadManagerBO
 
             #region Functions
 
-            UDMFunctionInstanceHandle handle_loc_string_232 = default(UDMFunctionInstanceHandle);
+            UDMFunctionInstanceHandle handle_restoreFromFile = default(UDMFunctionInstanceHandle);
 
             #endregion
 
@@ -78,17 +78,17 @@ namespace UploadDownloadManagerBO
 
             #region Local variables
 
-            string loc_string_232 = default(string);
-            DEHFile loc_file_deh5393 = default(DEHFile);
+            string loc_string_filePath = default(string);
+            DEHFile loc_file_deh = default(DEHFile);
 
-            DataReader loc_object_DataReader1161 = default(DataReader);
+            DataReader loc_object_DataReader = default(DataReader);
             bool loc_bool_activeDatasetLockerStatus = default(bool);
             string loc_activeDatasetLockerString = default(string);
-            DataAccessMode dataAccessMode_DataReader1 = default(DataAccessMode);
-            string loc_string_935 = default(string);
+            DataAccessMode dataAccessMode_DataReader = default(DataAccessMode);
+            string loc_string_Set_Access_Mode = default(string);
             string loc_string_Set_Data_Values = default(string);
-            WriteRequestData wr_data_loc_u8_822366 = default(WriteRequestData);
-            WriteRequestData[] wr_data_array_loc_u8_872366 = default(WriteRequestData[]);
+            WriteRequestData wr_data_selectedDataSet = default(WriteRequestData);
+            WriteRequestData[] wr_data_array_selectedDataSetWritten = default(WriteRequestData[]);
             string loc_string_Not_valid_dataset = default(string);
             bool loc_bool_wasRestoreActive = default(bool);
             WriteRequestData[] wr_data_array_loc_bool_false = default(WriteRequestData[]);
@@ -97,13 +97,13 @@ namespace UploadDownloadManagerBO
             DataReference[] dr_DownloadMenu = default(DataReference[]);
             DataObjectReferenceValue loc_refval_InternalMenu = default(DataObjectReferenceValue);
             DataReference[] dr_InternalMenu = default(DataReference[]);
-            string loc_string_77 = default(string);
-            ProgressManagerConnector loc_object_progressConnector84 = default(ProgressManagerConnector);
-            string loc_string_423 = default(string);
+            string loc_string_Read_Root_Menu = default(string);
+            ProgressManagerConnector loc_object_progressConnector = default(ProgressManagerConnector);
+            string loc_string_Download = default(string);
             WriteRequestData[] wr_data_array_loc_bool_true = default(WriteRequestData[]);
-            bool loc_bool_Ok2 = default(bool);
-            string loc_string_220 = default(string);
-            string loc_string_322 = default(string);
+            bool loc_bool_startDownload = default(bool);
+            string loc_string_Commit = default(string);
+            string loc_string_Start_Download = default(string);
             DataObjectReferenceListValue drlv_UDLStatus_RequiresDownload = default(DataObjectReferenceListValue);
             CoDIA.Extension.Services.Application.Communication.UploadDownloadService.UploadDeviceModelParameters pars_loc_UDLStatusParameters_UploadDownloadParameters = default(CoDIA.Extension.Services.Application.Communication.UploadDownloadService.UploadDeviceModelParameters);
             object[] args = default(object[]);
@@ -143,13 +143,13 @@ namespace UploadDownloadManagerBO
                 args = (object[])context.PopObject();
                 pars_loc_UDLStatusParameters_UploadDownloadParameters = (CoDIA.Extension.Services.Application.Communication.UploadDownloadService.UploadDeviceModelParameters)context.PopObject();
                 drlv_UDLStatus_RequiresDownload = (DataObjectReferenceListValue)context.PopObject();
-                loc_string_423 = (string)context.PopObject();
-                loc_string_322 = (string)context.PopObject();
-                loc_bool_Ok2 = (bool)context.PopObject();
-                loc_string_220 = (string)context.PopObject();
+                loc_string_Download = (string)context.PopObject();
+                loc_string_Start_Download = (string)context.PopObject();
+                loc_bool_startDownload = (bool)context.PopObject();
+                loc_string_Commit = (string)context.PopObject();
                 wr_data_array_loc_bool_true = (WriteRequestData[])context.PopObject();
-                loc_object_progressConnector84 = (ProgressManagerConnector)context.PopObject();
-                loc_string_77 = (string)context.PopObject();
+                loc_object_progressConnector = (ProgressManagerConnector)context.PopObject();
+                loc_string_Read_Root_Menu = (string)context.PopObject();
                 dr_InternalMenu = (DataReference[])context.PopObject();
                 loc_refval_InternalMenu = (DataObjectReferenceValue)context.PopObject();
                 dr_DownloadMenu = (DataReference[])context.PopObject();
@@ -158,18 +158,18 @@ namespace UploadDownloadManagerBO
                 wr_data_array_loc_bool_false = (WriteRequestData[])context.PopObject();
                 loc_bool_wasRestoreActive = (bool)context.PopObject();
                 loc_string_Not_valid_dataset = (string)context.PopObject();
-                wr_data_array_loc_u8_872366 = (WriteRequestData[])context.PopObject();
-                wr_data_loc_u8_822366 = (WriteRequestData)context.PopObject();
+                wr_data_array_selectedDataSetWritten = (WriteRequestData[])context.PopObject();
+                wr_data_selectedDataSet = (WriteRequestData)context.PopObject();
                 loc_string_Set_Data_Values = (string)context.PopObject();
-                loc_string_935 = (string)context.PopObject();
-                dataAccessMode_DataReader1 = (DataAccessMode)context.PopObject();
+                loc_string_Set_Access_Mode = (string)context.PopObject();
+                dataAccessMode_DataReader = (DataAccessMode)context.PopObject();
                 loc_activeDatasetLockerString = (string)context.PopObject();
                 loc_bool_activeDatasetLockerStatus = (bool)context.PopObject();
-                loc_object_DataReader1161 = (DataReader)context.PopObject();
-                loc_file_deh5393 = (DEHFile)context.PopObject();
+                loc_object_DataReader = (DataReader)context.PopObject();
+                loc_file_deh = (DEHFile)context.PopObject();
                 const_string_could_not_find_the_file = (string)context.PopObject();
-                loc_string_232 = (string)context.PopObject();
-                handle_loc_string_232 = (UDMFunctionInstanceHandle)context.PopObject();
+                loc_string_filePath = (string)context.PopObject();
+                handle_restoreFromFile = (UDMFunctionInstanceHandle)context.PopObject();
                 ex_int = (CoDIAException)context.PopObject();
                 progress_restore = (ProgressInterval)context.PopObject();
                 progress_restoreFileException = (ProgressInterval)context.PopObject();
@@ -277,15 +277,15 @@ namespace UploadDownloadManagerBO
             // notification.
             ex_int = CoDIAException.Success;            
             Log.Debug(this, "Response Restore Function with success.");
-            handle_loc_string_232 = new UDMFunctionInstanceHandle();
+            handle_restoreFromFile = new UDMFunctionInstanceHandle();
 
-            CurrentFunctionInstanceHandle = handle_loc_string_232;
+            CurrentFunctionInstanceHandle = handle_restoreFromFile;
             // The function request is answered with success and a new handle before any work is
             // done. The real result reaches the client later through FunctionFinishedNotification,
             // or through the error message when there is no GUI client.
-            func_client.InvokeFunctionResponse(requestID, CoDIAException.Success, handle_loc_string_232);
+            func_client.InvokeFunctionResponse(requestID, CoDIAException.Success, handle_restoreFromFile);
 
-            _ProgressManager.SetCurrentProgressClient(func_client, handle_loc_string_232);
+            _ProgressManager.SetCurrentProgressClient(func_client, handle_restoreFromFile);
             _ProgressManager.SetProgressInterval(progress_restoreProcedure);
             _ProgressManager.SendProgress(new LocalizedStringValue(UDMResources.res_UDM_RestoreFile_Text), 0);
 
@@ -295,37 +295,37 @@ namespace UploadDownloadManagerBO
 
             // The path is built by joining the directory and the file name with a backslash. An
             // empty directory gives a path starting with a backslash.
-            loc_string_232 = DataSet.Root.LoadFile.DirectoryName.Value + @"\" + DataSet.Root.LoadFile.FileName.Value;
+            loc_string_filePath = DataSet.Root.LoadFile.DirectoryName.Value + @"\" + DataSet.Root.LoadFile.FileName.Value;
 
-            if (!File.Exists(loc_string_232))
+            if (!File.Exists(loc_string_filePath))
             {
                 // A missing file does not return early. It only sets ex_int, and every later step
                 // is skipped because of that check.
-                const_string_could_not_find_the_file = "Could not find file at location " + loc_string_232 + "!";
+                const_string_could_not_find_the_file = "Could not find file at location " + loc_string_filePath + "!";
                 ex_int = new CannotExecuteFunctionException(const_string_could_not_find_the_file);
                 Log.Error(this, const_string_could_not_find_the_file);
 
-                SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_CANNOT_FIND_FILE", "0b3266d7-901f-4355-89d8-de121083baae", "Cannot find the file {0}.", "information is displayed if the file was not found. {0} will be replaced by the filename.", new object[] { loc_string_232 }), InfoTextClassification.Error);
+                SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_CANNOT_FIND_FILE", "0b3266d7-901f-4355-89d8-de121083baae", "Cannot find the file {0}.", "information is displayed if the file was not found. {0} will be replaced by the filename.", new object[] { loc_string_filePath }), InfoTextClassification.Error);
             }
             else
             {
-                Log.Trace(this, "Load the file \"" + loc_string_232 + "\".");
+                Log.Trace(this, "Load the file \"" + loc_string_filePath + "\".");
             }
 
-            // loc_file_deh5393 stays null whenever the file is missing or Check_File rejects it.
+            // loc_file_deh stays null whenever the file is missing or Check_File rejects it.
             // The DataReader below is still created with that null file, but it is only used when
             // ex_int is still successful.
-            loc_file_deh5393 = null;
+            loc_file_deh = null;
             if (ex_int == CoDIAException.Success)
             {
-                loc_file_deh5393 = Check_File(DataSet.Root.LoadFile.FileName.Value, DataSet.Root.LoadFile.DirectoryName.Value);
-                if (loc_file_deh5393 == null)
+                loc_file_deh = Check_File(DataSet.Root.LoadFile.FileName.Value, DataSet.Root.LoadFile.DirectoryName.Value);
+                if (loc_file_deh == null)
                 {
                     ex_int = new CoDIAException("Cannot load file");
                 }
             }
 
-            loc_object_DataReader1161 = new DataReader(ResourceManager, _NameMapping, ConfigurationManager.FileFormat, ConfigurationManager.SaveOldNames, loc_file_deh5393);
+            loc_object_DataReader = new DataReader(ResourceManager, _NameMapping, ConfigurationManager.FileFormat, ConfigurationManager.SaveOldNames, loc_file_deh);
             // This flag records whether this run actually holds the dataset lock. The unlock near
             // the end runs only when it is true, so a failed lock is never released.
             loc_bool_activeDatasetLockerStatus = false;
@@ -364,12 +364,12 @@ namespace UploadDownloadManagerBO
             }
 
             // Parameter access mode
-            dataAccessMode_DataReader1 = DataAccessMode.Offline;               // set to offline, to use parameter caching of the data access service
+            dataAccessMode_DataReader = DataAccessMode.Offline;               // set to offline, to use parameter caching of the data access service
 
             if (ex_int == CoDIAException.Success)
             {
-                Log.Debug(this, "Set Access Mode \"" + dataAccessMode_DataReader1 + "\" in device model.");
-                ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest(context.RequestIdentifier, dataAccessMode_DataReader1);
+                Log.Debug(this, "Set Access Mode \"" + dataAccessMode_DataReader + "\" in device model.");
+                ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest(context.RequestIdentifier, dataAccessMode_DataReader);
                 context.Yield();
 
                 if (!context.WaitForResponse(3))
@@ -389,15 +389,15 @@ namespace UploadDownloadManagerBO
                 {
                     Log.Error(this, "Cannot set access mode in the device model", context.ExecutionResult.Result.ResponseCode);
                     ex_int = new CannotExecuteFunctionException("Cannot set access mode in the device model", context.ExecutionResult.Result.ResponseCode);
-                    loc_string_935 = GetErrorHint(ex_int);
+                    loc_string_Set_Access_Mode = GetErrorHint(ex_int);
 
-                    SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_RESTORING_FAILED", "ed2d205b-ea21-45d6-a935-ab28c37ff122", "Restoring failed!", "information is displayed if device model error occurs."), InfoTextClassification.Error, loc_string_935);
+                    SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_RESTORING_FAILED", "ed2d205b-ea21-45d6-a935-ab28c37ff122", "Restoring failed!", "information is displayed if device model error occurs."), InfoTextClassification.Error, loc_string_Set_Access_Mode);
                 }
             }
 
             if (ex_int == CoDIAException.Success)
             {
-                if (dataAccessMode_DataReader1 == DataAccessMode.Freeze)
+                if (dataAccessMode_DataReader == DataAccessMode.Freeze)
                 {
                     Log.Debug(this, "Freeze data in the device model.");
                     ServerClientManager.DataAccessServerDeviceModel.FreezeRequest(context.RequestIdentifier);
@@ -417,7 +417,7 @@ namespace UploadDownloadManagerBO
 
             if (ex_int == CoDIAException.Success)
             {
-                if (dataAccessMode_DataReader1 == DataAccessMode.Freeze)
+                if (dataAccessMode_DataReader == DataAccessMode.Freeze)
                 {
                     if (!context.ExecutionResult.IsSuccessful())
                     {
@@ -470,15 +470,15 @@ namespace UploadDownloadManagerBO
                         //******************************
                         //* Set selected dataset alias *
                         //******************************
-                        wr_data_loc_u8_822366 = new WriteRequestData(new DataObjectReferenceValue(ConfigurationManager.DatasetSelectionReference_Value), 0, new U16Value(DataSet.Root.DatasetFile.Value));
-                        wr_data_array_ofSelectedDataSet = new WriteRequestData[] { wr_data_loc_u8_822366 };
+                        wr_data_selectedDataSet = new WriteRequestData(new DataObjectReferenceValue(ConfigurationManager.DatasetSelectionReference_Value), 0, new U16Value(DataSet.Root.DatasetFile.Value));
+                        wr_data_array_ofSelectedDataSet = new WriteRequestData[] { wr_data_selectedDataSet };
                         // This array is non-null only when the selection write was issued. After
                         // position 6 it serves as the marker that a result exists to check. It is
                         // saved across yields so the marker survives a resume.
-                        wr_data_array_loc_u8_872366 = wr_data_array_ofSelectedDataSet;
+                        wr_data_array_selectedDataSetWritten = wr_data_array_ofSelectedDataSet;
 
                         Log.Trace(this, "Trying to set selected dataset on device model ...");
-                        ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, wr_data_array_loc_u8_872366);
+                        ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, wr_data_array_selectedDataSetWritten);
 
                         context.Yield();
 
@@ -500,7 +500,7 @@ namespace UploadDownloadManagerBO
             L_line6:
 
 
-            if (ex_int == CoDIAException.Success && wr_data_array_loc_u8_872366 != null)
+            if (ex_int == CoDIAException.Success && wr_data_array_selectedDataSetWritten != null)
             {
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -562,7 +562,7 @@ namespace UploadDownloadManagerBO
 
             if (ex_int == CoDIAException.Success)
             {
-                Sequence_RestoreHeaderOptions(context.NewChild(), loc_file_deh5393);
+                Sequence_RestoreHeaderOptions(context.NewChild(), loc_file_deh);
 
                 context.Yield();
 
@@ -633,9 +633,9 @@ namespace UploadDownloadManagerBO
                 {
                     Log.Error(this, "Could not read FileStructureRootMenu of Device Model!", context.ExecutionResult.Result.ResponseCode);
                     ex_int = new CannotExecuteFunctionException("Could not read FileStructureRootMenu of Device Model!", context.ExecutionResult.Result.ResponseCode);
-                    loc_string_77 = GetErrorHint(ex_int);
+                    loc_string_Read_Root_Menu = GetErrorHint(ex_int);
 
-                    SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_RESTORING_FAILED", "97bf7b10-ab8f-4415-b82f-358e909112ec", "Restoring failed!", "information is displayed if device model error occurs."), InfoTextClassification.Error, loc_string_77);
+                    SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_RESTORING_FAILED", "97bf7b10-ab8f-4415-b82f-358e909112ec", "Restoring failed!", "information is displayed if device model error occurs."), InfoTextClassification.Error, loc_string_Read_Root_Menu);
                 }
                 else
                 {
@@ -658,16 +658,16 @@ namespace UploadDownloadManagerBO
 
                 // The counter is reset before the writes so the count after this run covers only
                 // this restore. It decides between the full and the partial success message.
-                loc_object_DataReader1161.FailedWriteAttemptCount = 0;
+                loc_object_DataReader.FailedWriteAttemptCount = 0;
 
-                loc_object_progressConnector84 = new ProgressManagerConnector();
+                loc_object_progressConnector = new ProgressManagerConnector();
                 // The connector forwards write progress to progressConnector_OnProgress. The
                 // handler is removed after position 11 only when ex_int is still successful.
-                loc_object_progressConnector84.OnProgress += new ProgressManagerConnector.ProgressEventHandler(progressConnector_OnProgress);
+                loc_object_progressConnector.OnProgress += new ProgressManagerConnector.ProgressEventHandler(progressConnector_OnProgress);
 
 
                 //Restore is executed in every case with download, with or without online download!
-                loc_object_DataReader1161.Sequence_WriteDeviceModelMenu(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel, loc_list_rdmi, loc_object_progressConnector84, new ProgressInterval(0, 100));
+                loc_object_DataReader.Sequence_WriteDeviceModelMenu(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel, loc_list_rdmi, loc_object_progressConnector, new ProgressInterval(0, 100));
                 context.Yield();
 
                 if (!context.WaitForResponse(11))
@@ -683,7 +683,7 @@ namespace UploadDownloadManagerBO
 
             if (ex_int == CoDIAException.Success)
             {
-                loc_object_progressConnector84.OnProgress -= new ProgressManagerConnector.ProgressEventHandler(progressConnector_OnProgress);
+                loc_object_progressConnector.OnProgress -= new ProgressManagerConnector.ProgressEventHandler(progressConnector_OnProgress);
                 Log.Trace(this, "... finished to write file data to device model.");
             }
 
@@ -751,7 +751,7 @@ namespace UploadDownloadManagerBO
             {
                 // Commit runs only in Freeze mode, matching the freeze step, and only if nothing
                 // has failed before it.
-                if (dataAccessMode_DataReader1 == DataAccessMode.Freeze)
+                if (dataAccessMode_DataReader == DataAccessMode.Freeze)
                 {
                     Log.Debug(this, "Commit the data in the device model.");
                     ServerClientManager.DataAccessServerDeviceModel.CommitRequest(context.RequestIdentifier);
@@ -771,15 +771,15 @@ namespace UploadDownloadManagerBO
 
             if (ex_int == CoDIAException.Success)
             {
-                if (dataAccessMode_DataReader1 == DataAccessMode.Freeze)
+                if (dataAccessMode_DataReader == DataAccessMode.Freeze)
                 {
                     if (!context.ExecutionResult.IsSuccessful())
                     {
                         Log.Error(this, "Cannot freeze", context.ExecutionResult.Result.ResponseCode);
                         ex_int = new CannotExecuteFunctionException("Cannot commit data into the device model", context.ExecutionResult.Result.ResponseCode);
-                        loc_string_220 = GetErrorHint(ex_int);
+                        loc_string_Commit = GetErrorHint(ex_int);
 
-                        SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_RESTORING_FAILED", "72d5c7bb-7e7f-4c90-bfa6-3d6d1fe25a26", "Restoring failed!", "information is displayed if device model error occurs."), InfoTextClassification.Error, loc_string_220);
+                        SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_RESTORING_FAILED", "72d5c7bb-7e7f-4c90-bfa6-3d6d1fe25a26", "Restoring failed!", "information is displayed if device model error occurs."), InfoTextClassification.Error, loc_string_Commit);
                     }
                 }
             }
@@ -820,15 +820,15 @@ namespace UploadDownloadManagerBO
             _ProgressManager.SetProgressInterval(progress_restoreFileException);
             // The failed write count is copied into the field before the download starts, so the
             // final status message can use it after later yields.
-            _FailedWriteAttemptCount = loc_object_DataReader1161.FailedWriteAttemptCount;
+            _FailedWriteAttemptCount = loc_object_DataReader.FailedWriteAttemptCount;
 
             if (CurrentTask == Task.RestoreFromFile_And_DTMspecificDownload)
             {
                 Log.Info(this, "Starting Download after restoring ...");
 
-                // loc_bool_Ok2 stays false, its default, when no download was requested. That
+                // loc_bool_startDownload stays false, its default, when no download was requested. That
                 // skips the download request and its two result checks.
-                loc_bool_Ok2 = true;
+                loc_bool_startDownload = true;
                 // The download needs an online connection. Offline, the restored data stays in the
                 // device model and the run ends with an error.
                 if (DataSet.Root.ConnectionState.Value != EConnectionState.Online)
@@ -837,7 +837,7 @@ namespace UploadDownloadManagerBO
                     SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_CONNECTION_NOT_ESTABLISHED", "9b3d186e-6812-40cf-89b0-eb24daa248db", "Connection to the device is not yet established. Please go online.", "Text is shown as warning in the info box."), InfoTextClassification.Warn);
 
                     ex_int = new CannotExecuteFunctionException("Connection to the device is not yet established. Please go online.", context.ExecutionResult.Result.ResponseCode);
-                    loc_bool_Ok2 = false;
+                    loc_bool_startDownload = false;
                 }
             }
             else
@@ -845,7 +845,7 @@ namespace UploadDownloadManagerBO
                 Log.Info(this, "Status: No Download after Restoring requested!");
             }
 
-            if (loc_bool_Ok2 == true)
+            if (loc_bool_startDownload == true)
             {
                 if (ex_int == CoDIAException.Success)
                 {
@@ -868,19 +868,19 @@ namespace UploadDownloadManagerBO
             }
             L_line16:
 
-            if (loc_bool_Ok2 == true && ex_int == CoDIAException.Success)
+            if (loc_bool_startDownload == true && ex_int == CoDIAException.Success)
             {
                 if (!context.ExecutionResult.IsSuccessful())
                 {
                     Log.Error(this, "Start of download after Restoring failed!", context.ExecutionResult.Result.ResponseCode);
                     ex_int = new CannotExecuteFunctionException("Start of download after Restoring failed!", context.ExecutionResult.Result.ResponseCode);
-                    loc_string_322 = GetErrorHint(ex_int);
+                    loc_string_Start_Download = GetErrorHint(ex_int);
 
-                    SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_START_DOWNLOAD_FAILED", "227c4008-743a-4359-babe-c9abc4befd9a", "Download cannot be started.", "information is displayed if device model error occurs."), InfoTextClassification.Error, loc_string_322);
+                    SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_START_DOWNLOAD_FAILED", "227c4008-743a-4359-babe-c9abc4befd9a", "Download cannot be started.", "information is displayed if device model error occurs."), InfoTextClassification.Error, loc_string_Start_Download);
                 }
             }
 
-            if (loc_bool_Ok2 == true && ex_int == CoDIAException.Success)
+            if (loc_bool_startDownload == true && ex_int == CoDIAException.Success)
             {
                 Log.Info(this, "Download started. Waiting for  the response ...");
 
@@ -900,15 +900,15 @@ namespace UploadDownloadManagerBO
             }
             L_line17:
 
-            if (loc_bool_Ok2 == true && ex_int == CoDIAException.Success)
+            if (loc_bool_startDownload == true && ex_int == CoDIAException.Success)
             {
                 if (!context.ExecutionResult.IsSuccessful())
                 {
                     Log.Error(this, "Download after Restoring failed!", context.ExecutionResult.Result.ResponseCode);
                     ex_int = new CannotExecuteFunctionException("Download after Restoring failed!", context.ExecutionResult.Result.ResponseCode);
-                    loc_string_423 = GetErrorHint(ex_int);
+                    loc_string_Download = GetErrorHint(ex_int);
 
-                    SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_DOWNLOAD_FAILED", "62f4142a-ab3e-435a-a546-cedb0c47e363", "Download failed.", "information is displayed if the download returns with errors."), InfoTextClassification.Error, loc_string_423);
+                    SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_DOWNLOAD_FAILED", "62f4142a-ab3e-435a-a546-cedb0c47e363", "Download failed.", "information is displayed if the download returns with errors."), InfoTextClassification.Error, loc_string_Download);
                 }
             }
             
@@ -1035,7 +1035,7 @@ namespace UploadDownloadManagerBO
             else
             {
                 // Send finished notification and with ex_int for verification by BO tests (Infrastructure Tests)
-                func_client.FunctionFinishedNotification(ex_int, handle_loc_string_232,
+                func_client.FunctionFinishedNotification(ex_int, handle_restoreFromFile,
                                                          new UDMFunctionResult());
             }
             // Every path ends here, whether it succeeded or failed, with or without the error
@@ -1066,18 +1066,18 @@ namespace UploadDownloadManagerBO
             context.PushObject(progress_restoreFileException);
             context.PushObject(progress_restore);
             context.PushObject(ex_int);
-            context.PushObject(handle_loc_string_232);
-            context.PushObject(loc_string_232);
+            context.PushObject(handle_restoreFromFile);
+            context.PushObject(loc_string_filePath);
             context.PushObject(const_string_could_not_find_the_file);
-            context.PushObject(loc_file_deh5393);
-            context.PushObject(loc_object_DataReader1161);
+            context.PushObject(loc_file_deh);
+            context.PushObject(loc_object_DataReader);
             context.PushObject(loc_bool_activeDatasetLockerStatus);
             context.PushObject(loc_activeDatasetLockerString);
-            context.PushObject(dataAccessMode_DataReader1);
-            context.PushObject(loc_string_935);
+            context.PushObject(dataAccessMode_DataReader);
+            context.PushObject(loc_string_Set_Access_Mode);
             context.PushObject(loc_string_Set_Data_Values);
-            context.PushObject(wr_data_loc_u8_822366);
-            context.PushObject(wr_data_array_loc_u8_872366);
+            context.PushObject(wr_data_selectedDataSet);
+            context.PushObject(wr_data_array_selectedDataSetWritten);
             context.PushObject(loc_string_Not_valid_dataset);
             context.PushObject(loc_bool_wasRestoreActive);
             context.PushObject(wr_data_array_loc_bool_false);
@@ -1086,13 +1086,13 @@ namespace UploadDownloadManagerBO
             context.PushObject(dr_DownloadMenu);
             context.PushObject(loc_refval_InternalMenu);
             context.PushObject(dr_InternalMenu);
-            context.PushObject(loc_string_77);
-            context.PushObject(loc_object_progressConnector84);
+            context.PushObject(loc_string_Read_Root_Menu);
+            context.PushObject(loc_object_progressConnector);
             context.PushObject(wr_data_array_loc_bool_true);
-            context.PushObject(loc_string_220);
-            context.PushObject(loc_bool_Ok2);
-            context.PushObject(loc_string_322);
-            context.PushObject(loc_string_423);
+            context.PushObject(loc_string_Commit);
+            context.PushObject(loc_bool_startDownload);
+            context.PushObject(loc_string_Start_Download);
+            context.PushObject(loc_string_Download);
             context.PushObject(drlv_UDLStatus_RequiresDownload);
             context.PushObject(pars_loc_UDLStatusParameters_UploadDownloadParameters);
             context.PushObject(args);

@@ -88,14 +88,14 @@ namespace UploadDownloadManagerBO.Manager
         // missed.
         _bsclient.Published += new BaseSubscriptionClient.PublishedEventHandler(bsclient_Published);
 
-        DataReference[] refs = new DataReference[_blocksOffline.Length];
+        DataReference[] offlineRefs = new DataReference[_blocksOffline.Length];
         for(int i=0; i<_blocksOffline.Length; i++)
         {
           // The client reference is the array index. bsclient_Published uses it to find the block,
-          // so refs must keep the order of _blocksOffline.
-          refs[i] = new DataReference(_blocksOffline[i].Reference, i);
+          // so offlineRefs must keep the order of _blocksOffline.
+          offlineRefs[i] = new DataReference(_blocksOffline[i].Reference, i);
         }
-        _bsserver.SubscribeRequest(context.RequestIdentifier, refs);
+        _bsserver.SubscribeRequest(context.RequestIdentifier, offlineRefs);
         context.Yield();
         if(context.WaitForResponse(2))
         {
@@ -114,15 +114,15 @@ namespace UploadDownloadManagerBO.Manager
           Log.Error(this, "Cannot subscribe FF blocks offline.", context.ExecutionResult.Result.ResponseCode);
         }
 
-        DataReference[] refs2 = new DataReference[_blocksOnline.Length];
+        DataReference[] onlineRefs = new DataReference[_blocksOnline.Length];
         for(int i=0; i<_blocksOnline.Length; i++)
         {
           DataObjectReferenceValue doref = _blocksOnline[i].Reference;
           // Online data is read from the OnlineBlockInfo child of each block's reference, not from
           // the block itself. The index again ties each reply to the same slot in _blocksOnline.
-          refs2[i] = new DataReference(new DataObjectReferenceValue(doref, "OnlineBlockInfo"), i);
+          onlineRefs[i] = new DataReference(new DataObjectReferenceValue(doref, "OnlineBlockInfo"), i);
         }
-        _bsserver.SubscribeRequest(context.RequestIdentifier, refs2);
+        _bsserver.SubscribeRequest(context.RequestIdentifier, onlineRefs);
         context.Yield();
         if(context.WaitForResponse(3))
         {
@@ -379,30 +379,30 @@ namespace UploadDownloadManagerBO.Manager
       {
         // add the read data
 
-        FFBlock[] buffer;
-        FFBlock[] buffer2;
+        FFBlock[] offlineBlocks;
+        FFBlock[] onlineBlocks;
 
         // first offline
-        buffer = new FFBlock[_blocksOffline.Length + 1];
-        _blocksOffline.CopyTo(buffer, 0);
+        offlineBlocks = new FFBlock[_blocksOffline.Length + 1];
+        _blocksOffline.CopyTo(offlineBlocks, 0);
         // now online
-        buffer2 = new FFBlock[_blocksOnline.Length + 1];
-        _blocksOnline.CopyTo(buffer2, 0);
+        onlineBlocks = new FFBlock[_blocksOnline.Length + 1];
+        _blocksOnline.CopyTo(onlineBlocks, 0);
 
         string[] data = doref.Value;
         // Drops the first path element. For example, a 4-element path yields a 3-element block
         // reference. The offline and online blocks share that same string array.
-        string[] data2 = new string[data.Length - 1];
+        string[] blockPath = new string[data.Length - 1];
         for (int i = 1; i < data.Length; i++)
         {
-          data2[i - 1] = data[i];
+          blockPath[i - 1] = data[i];
         }
-        buffer[_blocksOffline.Length] = new FFBlock(data2);
-              buffer2[_blocksOnline.Length] = new FFBlock(data2);
+        offlineBlocks[_blocksOffline.Length] = new FFBlock(blockPath);
+              onlineBlocks[_blocksOnline.Length] = new FFBlock(blockPath);
 
         // store newly created blocks
-        _blocksOffline = buffer;
-        _blocksOnline = buffer2;
+        _blocksOffline = offlineBlocks;
+        _blocksOnline = onlineBlocks;
       }
       else
       {
@@ -414,19 +414,19 @@ namespace UploadDownloadManagerBO.Manager
           return;
         }
         context.BreakAfterYield = true;
-        DataAccessClientData.ReadDataObjectsResponse response2 = DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
-        if (response2.IsSuccessful())
+        DataAccessClientData.ReadDataObjectsResponse subnodesResponse = DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
+        if (subnodesResponse.IsSuccessful())
         {
           // Exactly one data object is expected, because exactly one reference was requested.
-          if (response2.DataObjects != null && response2.DataObjects.Length == 1)
+          if (subnodesResponse.DataObjects != null && subnodesResponse.DataObjects.Length == 1)
           {
-            DataObjectReferenceListValue container2 = response2.DataObjects[0].Value as DataObjectReferenceListValue;
+            DataObjectReferenceListValue subnodeList = subnodesResponse.DataObjects[0].Value as DataObjectReferenceListValue;
             // A SubnodesList that is not a reference list stops the search with a contract
             // failure.
-            DbC.RequireParameterNotNull(this, container2);
-            for (int i = 0; i < container2.Length; i++)
+            DbC.RequireParameterNotNull(this, subnodeList);
+            for (int i = 0; i < subnodeList.Length; i++)
             {
-              Sequence_ReadContainer(context.NewChild(), server, container2[i]);
+              Sequence_ReadContainer(context.NewChild(), server, subnodeList[i]);
               context.Yield();
               // Step 3 is reused for every child, because only one child search runs at a time.
               if (context.WaitForResponse(3))
@@ -438,14 +438,14 @@ namespace UploadDownloadManagerBO.Manager
           }
           else
           {
-            Log.Fatal(this, "Read response didn't return the correct response: " + response2);
+            Log.Fatal(this, "Read response didn't return the correct response: " + subnodesResponse);
           }
         }
         else
         {
           // A container with neither BlockInfo nor readable subnodes is logged and skipped, and
           // the search of its siblings goes on.
-          Log.Error(this, "Read error during searching in container " + container, response2.ResponseCode);
+          Log.Error(this, "Read error during searching in container " + container, subnodesResponse.ResponseCode);
         }
       }
     }
