@@ -35,10 +35,10 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 
         protected override PelnoLor.BaseLib.CALTEZO.DiagramBase.PresentationLayer.BaseDiagramPrinter CreatePrinter(PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel.BaseRootViewModel viewModel)
         {
-            // The cast through object fails at run time unless the view model really is a
+            // The cast fails at run time unless the view model really is a
             // RootViewModel.
             CompositeDiagramPrinter printer =
-                new CompositeDiagramPrinter ((PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.RootViewModel)(object)viewModel);
+                new CompositeDiagramPrinter ((PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.RootViewModel)viewModel);
             return printer;
         }
 

@@ -28,9 +28,9 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 
         protected override PelnoLor.BaseLib.CALTEZO.DiagramBase.PresentationLayer.IBaseDiagramCore CreateCore(PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel.BaseRootViewModel viewModel)
         {
-            // The cast through object fails at run time unless the view model really is a
+            // The cast fails at run time unless the view model really is a
             // RootViewModel.
-            return new CompositeDiagramCore ((PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.RootViewModel)(object)viewModel);
+            return new CompositeDiagramCore ((PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.RootViewModel)viewModel);
         }
     }
 }
