@@ -361,17 +361,17 @@ namespace FormulaEditor
 
         private void insertText(string strBefore, string strAfter)
         {
-            string ss1 = "";
-            string ss2 = "";
+            string textBefore = "";
+            string textAfter = "";
             // The text before the selection plus strBefore, then strAfter plus the text after the
             // selection. This replaces the selected text, and the caret ends up between the two
             // inserted parts.
-            ss1 = _ctlRichTextBox.Text.Substring(0, _ctlRichTextBox.SelectionStart) +
+            textBefore = _ctlRichTextBox.Text.Substring(0, _ctlRichTextBox.SelectionStart) +
                 strBefore;
-            ss2 = strAfter +
+            textAfter = strAfter +
                 _ctlRichTextBox.Text.Substring(_ctlRichTextBox.SelectionStart + _ctlRichTextBox.SelectionLength);
-            int pos = ss1.Length;
-            _ctlRichTextBox.Text = ss1 + ss2;
+            int pos = textBefore.Length;
+            _ctlRichTextBox.Text = textBefore + textAfter;
             _ctlRichTextBox.SelectionStart = pos;
             _ctlRichTextBox.SelectionLength = 0;
             _ctlRichTextBox.Focus();
@@ -379,10 +379,10 @@ namespace FormulaEditor
 
         private void standardButtonClick(FunctionButtonType funcBtn)
         {
-            string ss1, ss2;
-            ss1 = "";
-            ss2 = "";
-            int iCommaPos;
+            string strBefore, strAfter;
+            strBefore = "";
+            strAfter = "";
+            int iCaretPos;
             switch (funcBtn.Type)
             {
                 case OperationType.clear:
@@ -394,11 +394,11 @@ namespace FormulaEditor
                         insertText("", "");
                         break;
                     }
-                    iCommaPos = _ctlRichTextBox.SelectionStart;
-                    if (iCommaPos > 0)
+                    iCaretPos = _ctlRichTextBox.SelectionStart;
+                    if (iCaretPos > 0)
                     {
-                        _ctlRichTextBox.Text = _ctlRichTextBox.Text.Substring(0, iCommaPos - 1) + _ctlRichTextBox.Text.Substring(iCommaPos);
-                        _ctlRichTextBox.SelectionStart = iCommaPos - 1;
+                        _ctlRichTextBox.Text = _ctlRichTextBox.Text.Substring(0, iCaretPos - 1) + _ctlRichTextBox.Text.Substring(iCaretPos);
+                        _ctlRichTextBox.SelectionStart = iCaretPos - 1;
                     }
                     break;
                 case OperationType.extFunction:
@@ -407,17 +407,17 @@ namespace FormulaEditor
                         // The formula text of the button must contain the marker "\C", which marks
                         // where the caret goes. If the marker is missing, IndexOf returns -1 and
                         // Substring throws.
-                        iCommaPos = funcBtn.FormulaText.IndexOf("\\C");
-                        ss1 = funcBtn.FormulaText.Substring(0, iCommaPos);
-                        ss2 = funcBtn.FormulaText.Substring(iCommaPos + 2);
-                        insertText(ss1 + _inputsDialog.FormulaResult, ss2);
+                        iCaretPos = funcBtn.FormulaText.IndexOf("\\C");
+                        strBefore = funcBtn.FormulaText.Substring(0, iCaretPos);
+                        strAfter = funcBtn.FormulaText.Substring(iCaretPos + 2);
+                        insertText(strBefore + _inputsDialog.FormulaResult, strAfter);
                     }
                     break;
                 case OperationType.text:
-                    iCommaPos = funcBtn.FormulaText.IndexOf("\\C");
-                    ss1 = funcBtn.FormulaText.Substring(0, iCommaPos);
-                    ss2 = funcBtn.FormulaText.Substring(iCommaPos + 2);
-                    insertText(ss1, ss2);
+                    iCaretPos = funcBtn.FormulaText.IndexOf("\\C");
+                    strBefore = funcBtn.FormulaText.Substring(0, iCaretPos);
+                    strAfter = funcBtn.FormulaText.Substring(iCaretPos + 2);
+                    insertText(strBefore, strAfter);
                     break;
                 default:
                     break;
