@@ -110,8 +110,7 @@ public class CoverPageConfiguration : OneClickPrintConfiguration
     res.Append(" fax=" + Fax);
     res.Append(" email=" + Email);
     res.Append(" note=" + Note);
-    string result = res.ToString();
-    return result;
+    return res.ToString();
   }
 
   #region Overrides.
