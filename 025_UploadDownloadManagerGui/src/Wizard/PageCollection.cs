@@ -142,8 +142,7 @@ namespace UploadDownloadManagerGui.Wizard
 		{
 			// Every page operation in this class acts only on the active sequence; other sequences
 			// are untouched.
-			int iRetVal = _ActiveSequence.Add(value);
-			return iRetVal;
+			return _ActiveSequence.Add(value);
 		}
 
 		/// <summary>

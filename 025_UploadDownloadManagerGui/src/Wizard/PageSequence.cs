@@ -108,8 +108,7 @@ namespace UploadDownloadManagerGui.Wizard
 			// Going through List rather than InnerList runs the CollectionBase hooks, so
 			// OnInsertComplete makes the new page current. For example, adding to 3 pages returns
 			// 3 and sets PageIndex to 3.
-			int iRetVal = List.Add(value);
-			return iRetVal;
+			return List.Add(value);
 		}
 
 		/// <summary>
