@@ -80,8 +80,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 			m_DataSet = dataset;
 			m_bLandscape = isLandscape;
 
-			bool bRet = m_xmlPen.StartDrawing(m_DataSet, layoutTemplatePath, XmlPenLayoutSchemaResourcePath );
-			return bRet;
+			return m_xmlPen.StartDrawing(m_DataSet, layoutTemplatePath, XmlPenLayoutSchemaResourcePath );
 		}
 
 		public void DrawPage(Graphics gr, 

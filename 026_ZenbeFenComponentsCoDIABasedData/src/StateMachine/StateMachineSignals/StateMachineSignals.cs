@@ -43,8 +43,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Stat
         public static implicit operator int(SignalBase signal)
         {
             DbC.RequireParameterNotNull(typeof(SignalBase), signal);
-            int result = signal.SignalId;
-            return result;
+            return signal.SignalId;
         }
 
         /// <summary>
@@ -54,8 +53,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.StateMachine.Stat
         public static implicit operator string(SignalBase signal)
         {
             DbC.RequireParameterNotNull(typeof(SignalBase), signal);
-            string result = signal.ToString();
-            return result;
+            return signal.ToString();
         }
 
         public override string ToString()

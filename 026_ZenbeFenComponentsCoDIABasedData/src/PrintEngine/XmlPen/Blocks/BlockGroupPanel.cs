@@ -310,8 +310,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
         private string getUserDataId() {
             // Key under which the repeat-once marker for this block is stored, made from the
             // runtime type and the block name.
-            string sResult = GetType().ToString() + "." + m_sName;
-            return sResult;
+            return GetType().ToString() + "." + m_sName;
         }
 
         /// <summary>

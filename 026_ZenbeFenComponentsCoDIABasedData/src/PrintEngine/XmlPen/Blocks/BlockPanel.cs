@@ -18,8 +18,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
         }
 
         public override bool Initialize( XmlNode xmlBlockDef ) {
-            bool bResult = base.Initialize( xmlBlockDef );
-            return bResult;
+            return base.Initialize( xmlBlockDef );
         }
 
         /// <summary>
@@ -34,8 +33,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
         public override RectangleF GetDrawingSize( ref Graphics gr, RectangleF childBlocksSize, bool bClippedByParent, out bool bOutOfDrawingArea ) {
             // A plain panel has no sizing logic of its own. Its size and drawing come from the
             // base class, and IsContainer allows it to hold children.
-            RectangleF resultSize = base.GetDrawingSize( ref gr, childBlocksSize, bClippedByParent, out bOutOfDrawingArea );
-            return resultSize;
+            return base.GetDrawingSize( ref gr, childBlocksSize, bClippedByParent, out bOutOfDrawingArea );
         }
 
 

@@ -15,8 +15,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
         }
 
         public override bool Initialize( XmlNode xmlBlockDef ) {
-            bool bResult = base.Initialize( xmlBlockDef );
-            return bResult;
+            return base.Initialize( xmlBlockDef );
         }
 
         /// <summary>

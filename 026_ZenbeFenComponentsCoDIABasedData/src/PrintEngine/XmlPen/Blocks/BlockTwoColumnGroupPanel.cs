@@ -91,8 +91,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI.PrintEngine.XmlPe
 		public override RectangleF GetDrawingSize(ref Graphics gr, RectangleF parentBlocksSize, bool bClippedByParent, out bool bOutOfDrawingArea)
 		{
 			bOutOfDrawingArea = false;
-			RectangleF rDrawArea = getDrawingSize(ref gr, parentBlocksSize, bClippedByParent, out bOutOfDrawingArea);
-			return rDrawArea;
+			return getDrawingSize(ref gr, parentBlocksSize, bClippedByParent, out bOutOfDrawingArea);
 		}
 		
 		
