@@ -219,8 +219,7 @@ namespace FormulaEditor
 			XmlSerializer serializer = new XmlSerializer(typeof(FormulaEditorCfg));
 			StringReader reader = new StringReader(xml);
 
-			FormulaEditorCfg FormulaEditorCfg = (FormulaEditorCfg) serializer.Deserialize(reader);
-			return FormulaEditorCfg;
+			return (FormulaEditorCfg) serializer.Deserialize(reader);
 		}
 
 

@@ -270,8 +270,7 @@ namespace FormulaEditor
 
         private bool externalFormulaCheck(string strFormula)
         {
-            bool bResult = true;
-            return bResult;
+            return true;
         }
 
         private void checkText()
