@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 			// Public entry point; a null context starts a new sequence, a disposed one must be
 			// replaced.
 			SequenceFunction vSequenceWrapper = new SequenceFunction(Sequence_StartObserveConnectionState_Proxy_40dd6936);
-			if (((object) context) == null)
+			if (context == null)
 			{
 				context = new SequenceContext();
 			}
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.CoDIABased.DatasetComparison.GUI
 		public void Sequence_StopObserveConnectionState(SequenceContext context)
 		{
 			SequenceFunction vSequenceWrapper = new SequenceFunction(Sequence_StopObserveConnectionState_Proxy_52d9d26c);
-			if (((object) context) == null)
+			if (context == null)
 			{
 				context = new SequenceContext();
 			}
