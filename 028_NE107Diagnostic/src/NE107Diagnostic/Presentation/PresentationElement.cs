@@ -400,9 +400,9 @@ namespace NE107Diagnostic.Presentation
                                     {
                                         // Keys must parse as numbers in 0..65535, otherwise the
                                         // conversion throws.
-                                        ushort num = Convert.ToUInt16(key);
+                                        ushort parameterValue = Convert.ToUInt16(key);
 
-                                        Parameter.EditValue = num;
+                                        Parameter.EditValue = parameterValue;
                                     }
                                 }
                             }
