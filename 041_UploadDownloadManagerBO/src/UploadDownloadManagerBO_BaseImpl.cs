@@ -99,7 +99,7 @@ namespace UploadDownloadManagerBO
 
 			DataObjectReferenceValue udlOperationCodeRef;
 			CoDIA.BasicDataTypes.U16Value operationCode;
-			CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[] writeRequestData1;
+			CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[] operationCodeWriteData;
 
 			DataObjectReferenceListValue udlStatusReferenceList;
 			DownloadDeviceModelParameters downloadDeviceModelParameters;
@@ -178,12 +178,12 @@ namespace UploadDownloadManagerBO
 						ConfigurationManager.UDLOperationCode_DLConfirm_ID);
 					udlOperationCodeRef = new DataObjectReferenceValue(ConfigurationManager.UDLOperationCodeReference);
 					operationCode = new CoDIA.BasicDataTypes.U16Value(ConfigurationManager.UDLOperationCode_DLConfirm_ID);
-					writeRequestData1 =
+					operationCodeWriteData =
 						new CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[]
 						{
 							new CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData(udlOperationCodeRef, 0, operationCode)
 						};
-					writeDataObjectsRequestData = writeRequestData1;
+					writeDataObjectsRequestData = operationCodeWriteData;
 					ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier,
 						writeDataObjectsRequestData);
 					if (SuspendConfirmDownload(context, 2, exception, writeLockStatus, server, requestID, writeRequestData))
