@@ -152,9 +152,8 @@ namespace NE107Diagnostic.DataModel
 		/// </remarks>
 		public void EndEdit() 
 		{
-			bool _True=true;
 			// EndEdit may only be called after BeginEdit; otherwise the precondition fails.
-			DbC.Require(this, this._IsEditing==_True, "DataModel wasn't in edit mode!");
+			DbC.Require(this, this._IsEditing, "DataModel wasn't in edit mode!");
 			DiagnosticParameter[] paras = GetParameters();
 			foreach (DiagnosticParameter para in paras) 
 			{
@@ -202,8 +201,7 @@ namespace NE107Diagnostic.DataModel
 		/// </remarks>
 		public void CancelEdit() 
 		{
-			bool _True=true;
-			DbC.Require(this, this._IsEditing == _True, "DataModel wasn't in edit mode!");
+			DbC.Require(this, this._IsEditing, "DataModel wasn't in edit mode!");
 			DiagnosticParameter[] paras = GetParameters();
 			foreach (DiagnosticParameter para in paras) 
 			{

@@ -206,8 +206,7 @@ namespace NE107Diagnostic.DataModel
 
 		internal bool EndEditInternal() 
 		{
-			bool _True=true;
-			DbC.Require(this, this.IsEditing ==_True, "DiagnosticParameter wasn't in edit mode!");
+			DbC.Require(this, this.IsEditing, "DiagnosticParameter wasn't in edit mode!");
 			if(this._value == this._EditValue) 
 			{
 				this._ParameterValueChanged = false;
@@ -225,8 +224,7 @@ namespace NE107Diagnostic.DataModel
 		
 		internal void CancelEditInternal() 
 		{
-			bool _True=true;
-			DbC.Require(this, this.IsEditing == _True, "DiagnosticParameter wasn't in edit mode!");
+			DbC.Require(this, this.IsEditing, "DiagnosticParameter wasn't in edit mode!");
 			// Cancelling discards the edit value, and Value stays as it was.
 			this._EditValue = null;
 			this._IsEditing = false;
