@@ -2416,25 +2416,25 @@ namespace UploadDownloadManagerGui
             // The Graphics object is also used by the block alignment below, so the font
             // measurements stay consistent with this box.
             Graphics g = rtb_Summary.CreateGraphics();
-            string tmpLongstring = _SummaryText.PathText;
+            string pathText = _SummaryText.PathText;
             // Starts at the full length and shortens one character at a time until the prefix fits
             // within the box width minus 30 pixels. For example, with a 448-pixel box, the prefix
             // must measure at most 418. Only one line break is inserted, so any remainder longer
             // than a line is not broken again.
-            int pos = tmpLongstring.Length;
+            int pos = pathText.Length;
             // Break the path text where it no longer fits into the summary box
-            while ((g.MeasureString(tmpLongstring.Substring(0, pos), normalFont).Width) >((rtb_Summary.Width) - 30))
+            while ((g.MeasureString(pathText.Substring(0, pos), normalFont).Width) >((rtb_Summary.Width) - 30))
             {
                 pos--;
             }
 
-            if (pos < tmpLongstring.Length)
+            if (pos < pathText.Length)
             {
                 // A break is inserted only when the path was too wide. A path that fits is added
                 // unchanged.
-                tmpLongstring = tmpLongstring.Insert(pos, "\n");
+                pathText = pathText.Insert(pos, "\n");
             }
-            text = tmpLongstring + "\n";
+            text = pathText + "\n";
             AddSummaryText(text, false, normalFont);
 
             // Active DTM dataset
@@ -2583,10 +2583,10 @@ namespace UploadDownloadManagerGui
         {
             // Remembers the length before and after appending, so only the new text is selected
             // and styled. Earlier runs keep their own font, indent and color.
-            int length = rtb_Summary.Text.Length;
+            int lengthBefore = rtb_Summary.Text.Length;
             rtb_Summary.AppendText(text);
-            int length2 = rtb_Summary.Text.Length;
-            rtb_Summary.Select(length, length2 - length);
+            int lengthAfter = rtb_Summary.Text.Length;
+            rtb_Summary.Select(lengthBefore, lengthAfter - lengthBefore);
             rtb_Summary.SelectionFont = font;
             rtb_Summary.SelectionHangingIndent = 0;
 
