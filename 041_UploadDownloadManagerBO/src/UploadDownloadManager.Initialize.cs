@@ -85,14 +85,14 @@ namespace UploadDownloadManagerBO
                 // publish handler expects.
                 List<DataReference> references = new List<DataReference>();
                 if (!string.IsNullOrEmpty(ConfigurationManager.UDLStatusReference))
-                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.UDLStatusReference), 0));
-                references.Add(new DataReference(new DataObjectReferenceValue("CommunicationInformation.ConnectionState"), 2));
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.UDLStatusReference), (int)SubscribedDMVariables.sv_UDLStatusValue));
+                references.Add(new DataReference(new DataObjectReferenceValue("CommunicationInformation.ConnectionState"), (int)SubscribedDMVariables.sv_IsOnline));
                 if (!string.IsNullOrEmpty(ConfigurationManager.DatasetSelectionReference_Value))
-                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DatasetSelectionReference_Value), 3));
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DatasetSelectionReference_Value), (int)SubscribedDMVariables.sv_DatasetSelection));
                 if (ConfigurationManager.DeviceVersionParameter != null)
-                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DeviceVersionParameter), 4));
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DeviceVersionParameter), (int)SubscribedDMVariables.sv_DeviceVersion));
                 if (ConfigurationManager.DeviceRevisionParameter != null)
-                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DeviceRevisionParameter), 5));
+                    references.Add(new DataReference(new DataObjectReferenceValue(ConfigurationManager.DeviceRevisionParameter), (int)SubscribedDMVariables.sv_DeviceRevision));
                 MirrorDeviceModelData.Clear();
                 if (!string.IsNullOrEmpty(ConfigurationManager.DownloadModeReference))
                 {

@@ -54,7 +54,7 @@ namespace UploadDownloadManagerBO
             {
                 switch (subscrData[i].ClientReference)
                 {
-                    case 0:
+                    case (int)SubscribedDMVariables.sv_UDLStatusValue:
                         {
                             U16Value val = subscrData[i].Value as U16Value;
                             DbC.RequireParameterNotNull(this, val);
@@ -65,7 +65,7 @@ namespace UploadDownloadManagerBO
                             Log.Debug(this, "PublishNotification received for UDLStatus: " + UDLStatus);
                             break;
                         }
-                    case 1:
+                    case (int)SubscribedDMVariables.sv_UDLStatusEnumItemList:
                         {
                             EnumItemsList val = subscrData[i].Value as EnumItemsList;
                             DbC.RequireParameterNotNull(this, val);
@@ -76,7 +76,7 @@ namespace UploadDownloadManagerBO
                             Log.Debug(this, "PublishNotification received for UDLStatus enum list: " + val);
                             break;
                         }
-                    case 2:
+                    case (int)SubscribedDMVariables.sv_IsOnline:
                         {
                             ConnectionStateValue val = subscrData[i].Value as ConnectionStateValue;
                             DbC.RequireParameterNotNull(this, val);
@@ -93,7 +93,7 @@ namespace UploadDownloadManagerBO
                             Log.Debug(this, "PublishNotification received for connection state: " + val);
                             break;
                         }
-                    case 3:
+                    case (int)SubscribedDMVariables.sv_DatasetSelection:
                         {
                             U16Value val = subscrData[i].Value as U16Value;
                             DbC.RequireParameterNotNull(this, val);
@@ -103,7 +103,7 @@ namespace UploadDownloadManagerBO
                             Log.Debug(this, "PublishNotification received for dataset selection: " + val);
                             break;
                         }
-                    case 4:
+                    case (int)SubscribedDMVariables.sv_DeviceVersion:
                         {
                             CoDIAValue codiaValue = subscrData[i].Value;
                             DbC.RequireParameterNotNull(this, codiaValue);
@@ -114,7 +114,7 @@ namespace UploadDownloadManagerBO
                             Log.Debug(this, "PublishNotification received for device version: " + codiaValue);
                             break;
                         }
-                    case 5:
+                    case (int)SubscribedDMVariables.sv_DeviceRevision:
                         {
                             CoDIAValue codiaValue = subscrData[i].Value;
                             DbC.RequireParameterNotNull(this, codiaValue);
