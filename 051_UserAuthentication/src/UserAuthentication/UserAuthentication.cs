@@ -529,16 +529,16 @@ namespace UserAuthentication
             EDDTime time = null;
             if (data != null && data.Length == 6)
             {
-                byte[] tmp = new byte[6] { data[3], data[2], data[1], data[0], data[5], data[4] };
+                byte[] swappedBytes = new byte[6] { data[3], data[2], data[1], data[0], data[5], data[4] };
                 byte[] dTime = new byte[4];
                 for (int i = 0; i < 4; i++)
                 {
-                    dTime[i] = tmp[3 - i];
+                    dTime[i] = swappedBytes[3 - i];
                 }
                 uint days = BitConverter.ToUInt32(dTime, 0);
                 byte[] dMSec = new byte[2];
-                dMSec[0] = tmp[5];
-                dMSec[1] = tmp[4];
+                dMSec[0] = swappedBytes[5];
+                dMSec[1] = swappedBytes[4];
                 UInt16 msec = BitConverter.ToUInt16(dMSec, 0);
                 time = new EDDTime(days, msec);
             }
