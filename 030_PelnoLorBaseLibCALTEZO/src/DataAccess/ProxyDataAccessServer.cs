@@ -115,7 +115,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
         /// </summary>
         private void Sequence_SetAccessModeRequest_Impl_c4695f72(CoDIA.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 requestId, CoDIA.Services.Application.DataAccess.DataAccessService.DataAccessMode accessMode)
         {
-            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.SetAccessModeResponse p0 = null;
+            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.SetAccessModeResponse response = null;
             while (true)
             {
                 if (context.ExecutionPosition < 0)
@@ -128,7 +128,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     // On resume, restore the single local pushed before suspending. On the first
                     // entry nothing has been pushed, so nothing may be popped.
                     if (context.ExecutionPosition != 0)
-                        p0 = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.SetAccessModeResponse)context.PopObject();
+                        response = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.SetAccessModeResponse)context.PopObject();
                 }
 
                 // Position 1 means the response has arrived, so the sending block is skipped and
@@ -181,7 +181,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     // this same call.
                     if (context.WaitForResponse(1))
                     {
-                        context.PushObject(p0);
+                        context.PushObject(response);
                         // The parameters are written back so the re-entry at position 1 unpacks
                         // the same requestId and accessMode in the proxy method.
                         context.SequenceParameters[0] = requestId;
@@ -201,7 +201,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                 // PeekObjects leaves the stack intact, because the normal resume path still has to
                 // pop the same values. Index 0 matches the single pushed local.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                p0 = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.SetAccessModeResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
+                response = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.SetAccessModeResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -217,11 +217,11 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             // The execution result must be a SetAccessModeResponse. With any other type or no
             // result, the "as" cast yields null, and the IsSuccessful call throws before the
             // client is answered.
-            p0 = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.SetAccessModeResponse;
+            response = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.SetAccessModeResponse;
             // A failure is only logged. The response code is still forwarded, so the client
             // decides how to react.
-            if (!p0.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "SetAccessModeRequest failed!");
-            this._client.SetAccessModeResponse(requestId, p0.ResponseCode);
+            if (!response.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "SetAccessModeRequest failed!");
+            this._client.SetAccessModeResponse(requestId, response.ResponseCode);
 
             context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
             return;
@@ -298,11 +298,11 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
         /// </summary>
         private void Sequence_ReadDataObjectsRequest_Impl_c0a0c543(CoDIA.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 requestId, CoDIA.Services.Application.DataAccess.DataReference[] dataReferences)
         {
-            CoDIA.Services.Application.DataAccess.DataReference p0 = null;
-            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse p1 = null;
-            CoDIA.Services.Application.DataAccess.DataReference[] p2;
-            int p3;
-            object[] o = null;
+            CoDIA.Services.Application.DataAccess.DataReference dataReference = null;
+            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse response = null;
+            CoDIA.Services.Application.DataAccess.DataReference[] references;
+            int index;
+            object[] logParts = null;
             while (true)
             {
                 if (context.ExecutionPosition < 0)
@@ -314,13 +314,13 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
 
                     if (context.ExecutionPosition != 0)
                     {
-                        // Pops in exact reverse of the push order in the suspend block: o, p3, p2,
-                        // p1, then p0. Changing either order corrupts the casts.
-                        o = (object[])context.PopObject();
-                        p3 = (int)context.PopObject();
-                        p2 = (CoDIA.Services.Application.DataAccess.DataReference[])context.PopObject();
-                        p1 = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse)context.PopObject();
-                        p0 = (CoDIA.Services.Application.DataAccess.DataReference)context.PopObject();
+                        // Pops in exact reverse of the push order in the suspend block: logParts, index, references,
+                        // response, then dataReference. Changing either order corrupts the casts.
+                        logParts = (object[])context.PopObject();
+                        index = (int)context.PopObject();
+                        references = (CoDIA.Services.Application.DataAccess.DataReference[])context.PopObject();
+                        response = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse)context.PopObject();
+                        dataReference = (CoDIA.Services.Application.DataAccess.DataReference)context.PopObject();
                     }
                 }
 
@@ -358,15 +358,15 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     // dataReferences must not be null, and none of its elements may be null.
                     // Length and ToString are used unguarded. An empty array logs nothing and is
                     // still forwarded.
-                    p2 = dataReferences;
-                    for (p3 = 0; p3 < p2.Length; p3++)
+                    references = dataReferences;
+                    for (index = 0; index < references.Length; index++)
                     {
-                        p0 = p2[p3];
+                        dataReference = references[index];
                         // Each reference is logged as "ProxyReadDataObjectsRequest", the request
                         // id, ", " and the reference text. For request id 7 and a reference
                         // printing as X, this gives "ProxyReadDataObjectsRequest7, X".
-                        o = new object[] { "ProxyReadDataObjectsRequest", context.RequestIdentifier, ", ", p0.ToString() };
-                        Log.Notice(this, string.Concat(o));
+                        logParts = new object[] { "ProxyReadDataObjectsRequest", context.RequestIdentifier, ", ", dataReference.ToString() };
+                        Log.Notice(this, string.Concat(logParts));
                     }
 
                     // The request is queued before the server call, because the server may answer
@@ -375,15 +375,15 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     _owner.AddRequestToQueue("ProxyReadDataObjectsRequest" + context.RequestIdentifier);
                     this._server.ReadDataObjectsRequest(context.RequestIdentifier, dataReferences);
                     context.Yield();
-                    // With five locals, the push order p0, p1, p2, p3, o here fixes the pop order
+                    // With five locals, the push order dataReference, response, references, index, logParts here fixes the pop order
                     // on resume and the index order in the peek below.
                     if (context.WaitForResponse(1))
                     {
-                        context.PushObject(p0);
-                        context.PushObject(p1);
-                        context.PushObject(p2);
-                        context.PushObject(p3);
-                        context.PushObject(o);
+                        context.PushObject(dataReference);
+                        context.PushObject(response);
+                        context.PushObject(references);
+                        context.PushObject(index);
+                        context.PushObject(logParts);
                         context.SequenceParameters[0] = requestId;
                         context.SequenceParameters[1] = dataReferences;
                         if (context.ContextInformation.DiagnosticThread != null)
@@ -396,13 +396,13 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                     break;
 
-                // Indices 0 to 4 follow the push order p0, p1, p2, p3, o.
+                // Indices 0 to 4 follow the push order dataReference, response, references, index, logParts.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                p0 = ((CoDIA.Services.Application.DataAccess.DataReference)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
-                p1 = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1]);
-                p2 = ((CoDIA.Services.Application.DataAccess.DataReference[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2]);
-                p3 = ((int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3]);
-                o = ((object[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4]);
+                dataReference = ((CoDIA.Services.Application.DataAccess.DataReference)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
+                response = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1]);
+                references = ((CoDIA.Services.Application.DataAccess.DataReference[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2]);
+                index = ((int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3]);
+                logParts = ((object[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4]);
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -419,13 +419,13 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             // A result of the wrong type therefore still clears the queue entry before the null
             // cast throws.
             _owner.RemoveRequestFromQueue("ProxyReadDataObjectsRequest" + context.RequestIdentifier);
-            // The result must be a ReadDataObjectsResponse. Otherwise p1 is null and the next line
+            // The result must be a ReadDataObjectsResponse. Otherwise response is null and the next line
             // throws.
-            p1 = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
-            if (!p1.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "ReadDataObjectsRequest failed!");
+            response = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
+            if (!response.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "ReadDataObjectsRequest failed!");
             // The data objects from the server response are handed to the client as they are,
             // together with the response code and the client's own request id.
-            this._client.ReadDataObjectsResponse(requestId, p1.ResponseCode, p1.DataObjects);
+            this._client.ReadDataObjectsResponse(requestId, response.ResponseCode, response.DataObjects);
 
             context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
             return;
@@ -492,8 +492,8 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
         /// </summary>
         private void Sequence_WriteDataObjectsRequest_Impl_4c7f5154(CoDIA.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 requestId, CoDIA.Services.Application.DataAccess.DataAccessService.WriteRequestData[] writeRequestDatas)
         {
-            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.WriteDataObjectsResponse p0 = null;
-            int[] p1 = null;
+            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.WriteDataObjectsResponse response = null;
+            int[] clientRefIds = null;
             while (true)
             {
                 if (context.ExecutionPosition < 0)
@@ -505,9 +505,9 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
 
                     if (context.ExecutionPosition != 0)
                     {
-                        // Reverse of the push order: p1 first, then p0.
-                        p1 = (int[])context.PopObject();
-                        p0 = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.WriteDataObjectsResponse)context.PopObject();
+                        // Reverse of the push order: clientRefIds first, then response.
+                        clientRefIds = (int[])context.PopObject();
+                        response = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.WriteDataObjectsResponse)context.PopObject();
                     }
                 }
 
@@ -545,8 +545,8 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
-                        context.PushObject(p0);
-                        context.PushObject(p1);
+                        context.PushObject(response);
+                        context.PushObject(clientRefIds);
                         context.SequenceParameters[0] = requestId;
                         context.SequenceParameters[1] = writeRequestDatas;
                         if (context.ContextInformation.DiagnosticThread != null)
@@ -561,8 +561,8 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
 
                 // Index 0 is the response and index 1 is the id array, matching the push order.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                p0 = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.WriteDataObjectsResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
-                p1 = ((int[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1]);
+                response = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.WriteDataObjectsResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
+                clientRefIds = ((int[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1]);
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -577,16 +577,16 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             if (CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
             // The result must be a WriteDataObjectsResponse with a non-null ClientRefIds.
             // Otherwise a NullReferenceException is thrown before the client is answered.
-            p0 = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.WriteDataObjectsResponse;
+            response = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.WriteDataObjectsResponse;
             // The client receives its own copy of the ids, not the response's array. Three ids in
             // the response give a new array of length 3 with the same values in the same order. An
             // empty array gives an empty copy.
-            p1 = new int[p0.ClientRefIds.Length];
-            Array.Copy(p0.ClientRefIds, p1, p0.ClientRefIds.Length);
-            if (!p0.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "WriteDataObjectsRequest failed!");
+            clientRefIds = new int[response.ClientRefIds.Length];
+            Array.Copy(response.ClientRefIds, clientRefIds, response.ClientRefIds.Length);
+            if (!response.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "WriteDataObjectsRequest failed!");
             // The id array is forwarded even when the write failed. Only a warning marks the
             // failure.
-            this._client.WriteDataObjectsResponse(requestId, p0.ResponseCode, p1);
+            this._client.WriteDataObjectsResponse(requestId, response.ResponseCode, clientRefIds);
 
             context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
             return;
@@ -652,7 +652,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
         /// </summary>
         private void Sequence_CommitRequest_Impl_32a4b1e9(CoDIA.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 requestId)
         {
-            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse p0 = null;
+            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse response = null;
             while (true)
             {
                 if (context.ExecutionPosition < 0)
@@ -663,7 +663,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.CONTINUED;
 
                     if (context.ExecutionPosition != 0)
-                        p0 = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse)context.PopObject();
+                        response = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse)context.PopObject();
                 }
 
                 if (context.ExecutionPosition != 1)
@@ -700,7 +700,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
-                        context.PushObject(p0);
+                        context.PushObject(response);
                         context.SequenceParameters[0] = requestId;
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -713,7 +713,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     break;
 
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                p0 = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
+                response = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -726,10 +726,10 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             }
 
             if (CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
-            // The result must be a CommitResponse. Otherwise p0 is null and IsSuccessful throws.
-            p0 = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse;
-            if (!p0.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "CommitRequest failed!");
-            this._client.CommitResponse(requestId, p0.ResponseCode);
+            // The result must be a CommitResponse. Otherwise response is null and IsSuccessful throws.
+            response = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.CommitResponse;
+            if (!response.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "CommitRequest failed!");
+            this._client.CommitResponse(requestId, response.ResponseCode);
 
             context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
             return;
@@ -795,7 +795,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
         /// </summary>
         private void Sequence_RollbackRequest_Impl_c1cfd7f6(CoDIA.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 requestId)
         {
-            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse p0 = null;
+            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse response = null;
             while (true)
             {
                 if (context.ExecutionPosition < 0)
@@ -806,7 +806,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.CONTINUED;
 
                     if (context.ExecutionPosition != 0)
-                        p0 = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse)context.PopObject();
+                        response = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse)context.PopObject();
                 }
 
                 if (context.ExecutionPosition != 1)
@@ -841,7 +841,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
-                        context.PushObject(p0);
+                        context.PushObject(response);
                         context.SequenceParameters[0] = requestId;
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -854,7 +854,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     break;
 
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                p0 = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
+                response = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -867,10 +867,10 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             }
 
             if (CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
-            // The result must be a RollbackResponse. Otherwise p0 is null and IsSuccessful throws.
-            p0 = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse;
-            if (!p0.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "RollbackRequest failed!");
-            this._client.RollbackResponse(requestId, p0.ResponseCode);
+            // The result must be a RollbackResponse. Otherwise response is null and IsSuccessful throws.
+            response = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.RollbackResponse;
+            if (!response.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "RollbackRequest failed!");
+            this._client.RollbackResponse(requestId, response.ResponseCode);
 
             context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
             return;
@@ -936,7 +936,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
         /// </summary>
         private void Sequence_FreezeRequest_Impl_cffe4bbb(CoDIA.Infrastructure.AsynchronousExecution.SequenceContext context, System.Int32 requestId)
         {
-            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse p0 = null;
+            CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse response = null;
             while (true)
             {
                 if (context.ExecutionPosition < 0)
@@ -947,7 +947,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.CONTINUED;
 
                     if (context.ExecutionPosition != 0)
-                        p0 = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse)context.PopObject();
+                        response = (CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse)context.PopObject();
                 }
 
                 if (context.ExecutionPosition != 1)
@@ -982,7 +982,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
-                        context.PushObject(p0);
+                        context.PushObject(response);
                         context.SequenceParameters[0] = requestId;
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -995,7 +995,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     break;
 
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                p0 = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
+                response = ((CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -1008,10 +1008,10 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             }
 
             if (CoDIA.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
-            // The result must be a FreezeResponse. Otherwise p0 is null and IsSuccessful throws.
-            p0 = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse;
-            if (!p0.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "FreezeRequest failed!");
-            this._client.FreezeResponse(requestId, p0.ResponseCode);
+            // The result must be a FreezeResponse. Otherwise response is null and IsSuccessful throws.
+            response = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.FreezeResponse;
+            if (!response.IsSuccessful()) CoDIA.Infrastructure.Logging.Log.Warn(this, "FreezeRequest failed!");
+            this._client.FreezeResponse(requestId, response.ResponseCode);
 
             context.ExecutionState = CoDIA.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.FINISHED;
             return;

@@ -94,7 +94,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
 
         private void Sequence_PublishRequest_Impl_94c98942(SequenceContext context, System.Int32 requestId, System.Int32 SubscriptionId)
         {
-            BaseSubscriptionClientData.PublishResponse response0 = null;
+            BaseSubscriptionClientData.PublishResponse response = null;
             while (true)
             {
                 if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
@@ -105,7 +105,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     {
                         // Only a resumed run (ExecutionPosition 1) has a saved stack to pop. The
                         // first run starts at 0 with nothing pushed.
-                        response0 = (BaseSubscriptionClientData.PublishResponse)context.PopObject();
+                        response = (BaseSubscriptionClientData.PublishResponse)context.PopObject();
                     }
                 }
                 if (context.ExecutionPosition != 1)
@@ -170,7 +170,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                         // Every local pushed here must be popped in reverse order at the top of
                         // the loop. Adding a local means changing both places and the diagnostic
                         // TempLocals index.
-                        context.PushObject(response0);
+                        context.PushObject(response);
                         ((Object[])context.SequenceParameters)[0] = requestId;
                         ((Object[])context.SequenceParameters)[1] = SubscriptionId;
                         if (context.ContextInformation.DiagnosticThread != null) context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -188,7 +188,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
 
                 // Peek rather than pop, so the stack is still intact when the real resume pops it.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                response0 = (BaseSubscriptionClientData.PublishResponse) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
+                response = (BaseSubscriptionClientData.PublishResponse) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -206,12 +206,12 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             // the response reports failure.
             _owner.RemoveRequestFromQueue("ProxySubscriptionServerPublish" + requestId);
             
-            response0 = context.ExecutionResult.Result as BaseSubscriptionClientData.PublishResponse;
-            if (response0.IsSuccessful() == false)
+            response = context.ExecutionResult.Result as BaseSubscriptionClientData.PublishResponse;
+            if (response.IsSuccessful() == false)
             {
                 Log.Warn(this, "PublishRequest failed!");
             }
-            _client.PublishResponse(requestId, response0.ResponseCode, SubscriptionId, response0.Data);
+            _client.PublishResponse(requestId, response.ResponseCode, SubscriptionId, response.Data);
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
@@ -273,7 +273,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
         private void Sequence_SubscribeRequest_Impl_cc23278d(SequenceContext context, System.Int32 requestId, DataReference[] DataObjects)
         {
             DataReference dataReference = null;
-            BaseSubscriptionClientData.SubscribeResponse response0 = null;
+            BaseSubscriptionClientData.SubscribeResponse response = null;
             string debugMsg = null;
             DataReference[] loggedObjects = null;
             int loggedIndex = 0;
@@ -292,7 +292,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                         loggedIndex = (int)context.PopObject();
                         loggedObjects = (DataReference[])context.PopObject();
                         debugMsg = (string)context.PopObject();
-                        response0 = (BaseSubscriptionClientData.SubscribeResponse)context.PopObject();
+                        response = (BaseSubscriptionClientData.SubscribeResponse)context.PopObject();
                         dataReference = (DataReference)context.PopObject();
                     }
                 }
@@ -350,7 +350,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                         // The push order here is the reverse of the pop order at the top of the
                         // loop. With six locals, dataReference goes first and is popped last.
                         context.PushObject(dataReference);
-                        context.PushObject(response0);
+                        context.PushObject(response);
                         context.PushObject(debugMsg);
                         context.PushObject(loggedObjects);
                         context.PushObject(loggedIndex);
@@ -373,7 +373,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                 // logParts.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
                 dataReference = (DataReference) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                response0 = (BaseSubscriptionClientData.SubscribeResponse) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
+                response = (BaseSubscriptionClientData.SubscribeResponse) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
                 debugMsg = (string) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
                 loggedObjects = (DataReference[]) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
                 loggedIndex = (int) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
@@ -393,18 +393,18 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             }
             _owner.RemoveRequestFromQueue("ProxySubscriptionSubscribeRequest" + context.RequestIdentifier);
             
-            response0 = context.ExecutionResult.Result as BaseSubscriptionClientData.SubscribeResponse;
+            response = context.ExecutionResult.Result as BaseSubscriptionClientData.SubscribeResponse;
             // A missing or wrongly typed result fails the contract check here, before the client
             // is answered.
-            DbC.RequireParameterNotNull(this, response0);
-            if (response0.IsSuccessful() == false)
+            DbC.RequireParameterNotNull(this, response);
+            if (response.IsSuccessful() == false)
             {
                 // A failed subscribe is still forwarded to the client with its response code. Only
                 // the log distinguishes failure.
-                debugMsg = "SubscribeRequest failed! " + response0.ResponseCode.Message;
+                debugMsg = "SubscribeRequest failed! " + response.ResponseCode.Message;
                 Log.Error(this, debugMsg);
             }
-            _client.SubscribeResponse(requestId, response0.ResponseCode, response0.ClientReferences, response0.SubscriptionId);
+            _client.SubscribeResponse(requestId, response.ResponseCode, response.ClientReferences, response.SubscriptionId);
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
@@ -455,7 +455,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
 
         private void Sequence_UnsubscribeRequest_Impl_3f0bede6(SequenceContext context, System.Int32 requestId, System.Int32 SubscriptionId)
         {
-            BaseSubscriptionClientData.UnsubscribeResponse response0 = null;
+            BaseSubscriptionClientData.UnsubscribeResponse response = null;
             while (true)
             {
                 if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
@@ -464,7 +464,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
                     if (context.ExecutionPosition != 0)
                     {
-                        response0 = (BaseSubscriptionClientData.UnsubscribeResponse)context.PopObject();
+                        response = (BaseSubscriptionClientData.UnsubscribeResponse)context.PopObject();
                     }
                 }
                 if (context.ExecutionPosition != 1)
@@ -506,7 +506,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
-                        context.PushObject(response0);
+                        context.PushObject(response);
                         ((Object[])context.SequenceParameters)[0] = requestId;
                         ((Object[])context.SequenceParameters)[1] = SubscriptionId;
                         if (context.ContextInformation.DiagnosticThread != null) context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -521,7 +521,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
                 }
 
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                response0 = (BaseSubscriptionClientData.UnsubscribeResponse) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
+                response = (BaseSubscriptionClientData.UnsubscribeResponse) ((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -537,12 +537,12 @@ namespace PelnoLor.BaseLib.CALTEZO.DataAccess
             }
             _owner.RemoveRequestFromQueue("ProxySubscriptionUnsubscribeRequest" + SubscriptionId);
             
-            response0 = context.ExecutionResult.Result as BaseSubscriptionClientData.UnsubscribeResponse;
-            if (response0.IsSuccessful() == false)
+            response = context.ExecutionResult.Result as BaseSubscriptionClientData.UnsubscribeResponse;
+            if (response.IsSuccessful() == false)
             {
                 Log.Warn(this, "UnsubscribeRequest failed!");
             }
-            _client.UnsubscribeResponse(requestId, response0.ResponseCode);
+            _client.UnsubscribeResponse(requestId, response.ResponseCode);
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
