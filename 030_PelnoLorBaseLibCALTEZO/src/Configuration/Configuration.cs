@@ -86,13 +86,13 @@ namespace PelnoLor.BaseLib.CALTEZO.Configuration
 						{
 							// The default folder is built from the shared "Common Documents" shell
 							// folder plus the machine Documentation subfolder.
-							RegistryKey commonFolYje = Registry.LocalMachine.OpenSubKey(_CommonFolders);
-							if (commonFolYje != null)
-								_CommonDocumentFilePath = commonFolYje.GetValue(_CommonDocumentValue) as string;
+							RegistryKey commonFoldersKey = Registry.LocalMachine.OpenSubKey(_CommonFolders);
+							if (commonFoldersKey != null)
+								_CommonDocumentFilePath = commonFoldersKey.GetValue(_CommonDocumentValue) as string;
 							else
 								_CommonDocumentFilePath = string.Empty;
 
-							commonFolYje.Close();
+							commonFoldersKey.Close();
 
 							// Example: "C:\Users\Public\Documents" with Documentation "Curves"
 							// gives "C:\Users\Public\Documents\Curves". The result is saved to the

@@ -77,8 +77,8 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
             _parentClients = parentClients;
             foreach (IProgressInformationClient parentClient in parentClients)
             {
-                IProgressInformationClientEx temp = (IProgressInformationClientEx)parentClient;
-                temp.Progressed += new ProgressEventHandler(OnProgressNotification);
+                IProgressInformationClientEx parentClientEx = (IProgressInformationClientEx)parentClient;
+                parentClientEx.Progressed += new ProgressEventHandler(OnProgressNotification);
             }
         }
 
