@@ -29,7 +29,7 @@ namespace PelnoLor.DataTypes.Implementations
         /// <returns></returns>
         public override bool Equals(object obj)
         {
-            CaBinaryTransferResultDataDEHDownload temp = obj as CaBinaryTransferResultDataDEHDownload;
+            CaBinaryTransferResultDataDEHDownload other = obj as CaBinaryTransferResultDataDEHDownload;
 
             if ((obj == null) || (GetType() != obj.GetType()))
             {
@@ -65,9 +65,9 @@ namespace PelnoLor.DataTypes.Implementations
         public override object  Clone()
         {
             // The constructor sets the DEHDownload tag again, so only the error has to be copied.
-            CaBinaryTransferResultDataDEHDownload temp = new CaBinaryTransferResultDataDEHDownload();
-            temp._Error = this.Error; 
-            return (temp);
+            CaBinaryTransferResultDataDEHDownload copy = new CaBinaryTransferResultDataDEHDownload();
+            copy._Error = this.Error; 
+            return (copy);
         }
         #endregion
     }

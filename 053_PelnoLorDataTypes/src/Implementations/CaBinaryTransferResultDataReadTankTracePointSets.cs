@@ -51,9 +51,9 @@ namespace PelnoLor.DataTypes.Implementations
         {
             // The copy shares the same point set object with the original; only the error is
             // carried over besides it.
-            CaBinaryTransferResultDataReadTankTracePointSets temp = new CaBinaryTransferResultDataReadTankTracePointSets(this.PointSets);
-            temp.Error = this.Error; 
-            return (temp);
+            CaBinaryTransferResultDataReadTankTracePointSets copy = new CaBinaryTransferResultDataReadTankTracePointSets(this.PointSets);
+            copy.Error = this.Error; 
+            return (copy);
         }
         #endregion
 	}

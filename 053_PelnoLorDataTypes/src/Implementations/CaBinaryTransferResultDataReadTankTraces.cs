@@ -51,9 +51,9 @@ namespace PelnoLor.DataTypes.Implementations
         {
             // The clone passes the same tank traces reference, so the copy and the original share
             // one collection.
-            CaBinaryTransferResultDataReadTankTraces temp = new CaBinaryTransferResultDataReadTankTraces(this._TankTraces);
-            temp._Error = this.Error; 
-            return (temp);
+            CaBinaryTransferResultDataReadTankTraces copy = new CaBinaryTransferResultDataReadTankTraces(this._TankTraces);
+            copy._Error = this.Error; 
+            return (copy);
         }
 		#endregion
 	}

@@ -55,9 +55,9 @@ namespace PelnoLor.DataTypes.Implementations
 		/// </returns>
         public override object  Clone()
         {
-            CaBinaryTransferResultDataWrite temp = new CaBinaryTransferResultDataWrite();
-            temp._Error = this.Error; 
-            return (temp);
+            CaBinaryTransferResultDataWrite copy = new CaBinaryTransferResultDataWrite();
+            copy._Error = this.Error; 
+            return (copy);
         }
 		#endregion
 	}

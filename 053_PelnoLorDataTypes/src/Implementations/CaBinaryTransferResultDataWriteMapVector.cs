@@ -27,12 +27,12 @@ namespace PelnoLor.DataTypes.Implementations
 		{
             // The cast result is used only after the type check below, so it is never null when
             // read.
-            CaBinaryTransferResultDataWriteMapVector temp = obj as CaBinaryTransferResultDataWriteMapVector;
+            CaBinaryTransferResultDataWriteMapVector other = obj as CaBinaryTransferResultDataWriteMapVector;
 			if( (obj == null) || (GetType() != obj.GetType()) )
 				return(false);
             // Two results are equal only when both the error and the transaction tag match; two
             // null errors match.
-            if ((!object.Equals(this._Error, temp._Error)) || (!this._TransactionIdTag.Equals(temp._TransactionIdTag)))
+            if ((!object.Equals(this._Error, other._Error)) || (!this._TransactionIdTag.Equals(other._TransactionIdTag)))
 				return false;
 			return true;
 		}
@@ -58,9 +58,9 @@ namespace PelnoLor.DataTypes.Implementations
         {
             // The copy takes its transaction tag from the constructor and only the error is copied
             // over.
-            CaBinaryTransferResultDataWriteMapVector temp = new CaBinaryTransferResultDataWriteMapVector();
-            temp._Error = this.Error; 
-            return (temp);
+            CaBinaryTransferResultDataWriteMapVector copy = new CaBinaryTransferResultDataWriteMapVector();
+            copy._Error = this.Error; 
+            return (copy);
         }
 		#endregion
 	}

@@ -155,7 +155,7 @@ namespace PelnoLor.DataTypes.Implementations
             /// </summary>
             public override bool Equals(object obj)
             {
-                CaEventListData temp = obj as CaEventListData;
+                CaEventListData other = obj as CaEventListData;
 
                 if ((obj == null) || (this.GetType() != obj.GetType()))
                 {
@@ -163,16 +163,16 @@ namespace PelnoLor.DataTypes.Implementations
                 }
                 // Throws if any of the compared strings is null on this side, since they are
                 // compared by calling Equals on them.
-                if ((!this.errorMsg.Equals(temp.errorMsg)) || (!this._TimestampSinceDeviceReset.Equals(temp.TimestampSinceDeviceReset)) ||
-                    (!this.operationTimestamp.Equals(temp.operationTimestamp)) || (!this.operationDateTimestamp.Equals(temp.operationDateTimestamp)))
+                if ((!this.errorMsg.Equals(other.errorMsg)) || (!this._TimestampSinceDeviceReset.Equals(other.TimestampSinceDeviceReset)) ||
+                    (!this.operationTimestamp.Equals(other.operationTimestamp)) || (!this.operationDateTimestamp.Equals(other.operationDateTimestamp)))
                 {
                     return (false);
                 }
                 if (this.entries == null)
                 {
-                    return (temp.entries == null);
+                    return (other.entries == null);
                 }
-                if (temp.entries == null || temp.entries.Length != this.entries.Length)
+                if (other.entries == null || other.entries.Length != this.entries.Length)
                 {
                     return false;
                 }
@@ -181,7 +181,7 @@ namespace PelnoLor.DataTypes.Implementations
                 // compare unequal.
                 for (int i = 0; i < this.entries.Length; i++)
                 {
-                    if (!this.entries[i].Equals(temp.entries[i]))
+                    if (!this.entries[i].Equals(other.entries[i]))
                         return false;
                 }
         
@@ -291,19 +291,19 @@ namespace PelnoLor.DataTypes.Implementations
 
         public override bool Equals(object obj)
         {
-            CaEventListDataNode temp = obj as CaEventListDataNode;
+            CaEventListDataNode other = obj as CaEventListDataNode;
             if ((obj == null) || (GetType() != obj.GetType()))
             {
                 return (false);
             }
             // Throws when any string field of this node is null.
-            if (timeStamp.Equals(temp.timeStamp) &&
-                eventId.Equals(temp.eventId) &&
-                eventSpecificData.Equals(temp.eventSpecificData) &&
-                category.Equals(temp.category) &&
-                eventClass.Equals(temp.eventClass) &&
-                eventText.Equals(temp.eventText) &&
-                eventDescription.Equals(temp.eventDescription))
+            if (timeStamp.Equals(other.timeStamp) &&
+                eventId.Equals(other.eventId) &&
+                eventSpecificData.Equals(other.eventSpecificData) &&
+                category.Equals(other.category) &&
+                eventClass.Equals(other.eventClass) &&
+                eventText.Equals(other.eventText) &&
+                eventDescription.Equals(other.eventDescription))
                 return true;
             else
                 return false;

@@ -369,18 +369,18 @@ namespace PelnoLor.DataTypes.EC.Implementations
                     throw new Exception(string.Format("decode dataY count {0} isn't as expected {1}", decodedYvalues.Length, this._xDataPoints));
                 else
                 {
-                    float[] temp = new float[decodedYvalues.Length];
+                    float[] decodedDataY = new float[decodedYvalues.Length];
                     for (int j = 0; j < decodedYvalues.Length; j++)
                     {
                         // Decoded values are unsigned 16 bit and are widened to float without
                         // applying factor or offset.
-                        temp[j] = Convert.ToSingle(decodedYvalues[j]);
+                        decodedDataY[j] = Convert.ToSingle(decodedYvalues[j]);
                     }
 
                     // The curve is switched to float data and the raw bytes are released only
                     // after a successful decode.
                     this.dataType = CaCurveDataType.Float;
-                    this.DataY = temp;
+                    this.DataY = decodedDataY;
                     this.Rawdata = null;
                     this._dataTypePhysicalLength = (uint)lenReDecodedCurveData;
                 }
@@ -563,78 +563,78 @@ namespace PelnoLor.DataTypes.EC.Implementations
         {
             // The constructor leaves Rawdata and DataY null, so both arrays are deep copied below
             // only when present.
-            CaCurve temp = new CaCurve(this.dataType, this._unCompressed); 
-            temp._dataTypePhysicalLength = this._dataTypePhysicalLength;
-            temp._delta = this._delta;
-            temp._resolution = this._resolution; 
-            temp._xDataPoints = this._xDataPoints;
-            temp.compressionType = this.compressionType;
-            temp.corrXMax = this.corrXMax;
-            temp.corrXMin = this.corrXMin;
-            temp.dataType = this.dataType;
-            temp.quality = this.quality;
-            temp.xMax = this.xMax;
-            temp.xMin = this.xMin;
-            temp.xUnit = this.xUnit;
-            temp.yFactor = this.yFactor;
-            temp.yOffset = this.yOffset;
-            temp.yUnit = this.yUnit;
+            CaCurve copy = new CaCurve(this.dataType, this._unCompressed); 
+            copy._dataTypePhysicalLength = this._dataTypePhysicalLength;
+            copy._delta = this._delta;
+            copy._resolution = this._resolution; 
+            copy._xDataPoints = this._xDataPoints;
+            copy.compressionType = this.compressionType;
+            copy.corrXMax = this.corrXMax;
+            copy.corrXMin = this.corrXMin;
+            copy.dataType = this.dataType;
+            copy.quality = this.quality;
+            copy.xMax = this.xMax;
+            copy.xMin = this.xMin;
+            copy.xUnit = this.xUnit;
+            copy.yFactor = this.yFactor;
+            copy.yOffset = this.yOffset;
+            copy.yUnit = this.yUnit;
 
             if (this.DataY != null)
             {
-                temp.DataY = (float[]) this.DataY.Clone();
+                copy.DataY = (float[]) this.DataY.Clone();
             }
             if (this.Rawdata != null)
             {
-                temp.Rawdata = (byte[]) this.Rawdata.Clone();
+                copy.Rawdata = (byte[]) this.Rawdata.Clone();
             }
-            return temp;
+            return copy;
         }
         #endregion
 
         public override bool Equals(object obj)
         {
             // A null obj or an object that is not a CaCurve is never equal.
-            CaCurve temp = obj as CaCurve;
-            if (temp == null)
+            CaCurve other = obj as CaCurve;
+            if (other == null)
             {
                 return false;
             }
             bool result = true;
-            result &= temp._dataTypePhysicalLength == this._dataTypePhysicalLength;
-            result &= temp._delta == this._delta;
-            result &= temp._resolution == this._resolution; 
-            result &= temp._xDataPoints == this._xDataPoints;
-            result &= temp.compressionType == this.compressionType;
-            result &= temp.corrXMax == this.corrXMax;
-            result &= temp.corrXMin == this.corrXMin;
-            result &= temp.dataType == this.dataType;
-            result &= temp.quality == this.quality;
-            result &= temp.xMax == this.xMax;
-            result &= temp.xMin == this.xMin;
-            result &= temp.xUnit == this.xUnit;
-            result &= temp.yFactor == this.yFactor;
-            result &= temp.yOffset == this.yOffset;
-            result &= temp.yUnit == this.yUnit;
+            result &= other._dataTypePhysicalLength == this._dataTypePhysicalLength;
+            result &= other._delta == this._delta;
+            result &= other._resolution == this._resolution; 
+            result &= other._xDataPoints == this._xDataPoints;
+            result &= other.compressionType == this.compressionType;
+            result &= other.corrXMax == this.corrXMax;
+            result &= other.corrXMin == this.corrXMin;
+            result &= other.dataType == this.dataType;
+            result &= other.quality == this.quality;
+            result &= other.xMax == this.xMax;
+            result &= other.xMin == this.xMin;
+            result &= other.xUnit == this.xUnit;
+            result &= other.yFactor == this.yFactor;
+            result &= other.yOffset == this.yOffset;
+            result &= other.yUnit == this.yUnit;
             // The XOR is true only when both arrays are null or both are set.
-            result &= ((temp.DataY != null) ^ (this.DataY == null));
-            result &= ((temp.RawData != null) ^ (this.RawData == null));
+            result &= ((other.DataY != null) ^ (this.DataY == null));
+            result &= ((other.RawData != null) ^ (this.RawData == null));
             if (result && this.DataY != null)
             {
                 for (int i = 0; i < this.DataY.Length; i++)
                 {
                     // Indexes the other array by this length, so a shorter DataY in the other
                     // curve throws.
-                    result &= this.DataY[i] == temp.DataY[i];
+                    result &= this.DataY[i] == other.DataY[i];
                 }
             }
             // Raw bytes are compared whether or not DataY is set.
             if (result && this.RawData != null)
             {
-                result &= this.Rawdata.Length == temp.Rawdata.Length;
+                result &= this.Rawdata.Length == other.Rawdata.Length;
                 for (int i = 0; result && i < this.RawData.Length; i++)
                 {
-                    result &= this.Rawdata[i] == temp.Rawdata[i];
+                    result &= this.Rawdata[i] == other.Rawdata[i];
                 }
             }
 

@@ -125,59 +125,59 @@ namespace PelnoLor.DataTypes.EC.Implementations
         {
             // The parameterless constructor allocates nothing, so every array is copied below only
             // when present.
-            CaCurveXY temp = new CaCurveXY();
-            temp._dataTypePhysicalLength = this._dataTypePhysicalLength;
-            temp._xDataPoints = this._xDataPoints;
-            temp.compressionType = this.compressionType;
-            temp.corrXMax = this.corrXMax;
-            temp.corrXMin = this.corrXMin;
-            temp.dataType = this.dataType;
-            temp.quality = this.quality;
-            temp.xMax = this.xMax;
-            temp.xMin = this.xMin;
-            temp.xUnit = this.xUnit;
-            temp.yFactor = this.yFactor;
-            temp.yOffset = this.yOffset;
-            temp.yUnit = this.yUnit; 
-            temp.quality = this.quality;
-            temp.compressionType = this.compressionType;
+            CaCurveXY copy = new CaCurveXY();
+            copy._dataTypePhysicalLength = this._dataTypePhysicalLength;
+            copy._xDataPoints = this._xDataPoints;
+            copy.compressionType = this.compressionType;
+            copy.corrXMax = this.corrXMax;
+            copy.corrXMin = this.corrXMin;
+            copy.dataType = this.dataType;
+            copy.quality = this.quality;
+            copy.xMax = this.xMax;
+            copy.xMin = this.xMin;
+            copy.xUnit = this.xUnit;
+            copy.yFactor = this.yFactor;
+            copy.yOffset = this.yOffset;
+            copy.yUnit = this.yUnit; 
+            copy.quality = this.quality;
+            copy.compressionType = this.compressionType;
 
             if (this.DataY != null)
             {
-                temp.DataY = (float[])this.DataY.Clone();
+                copy.DataY = (float[])this.DataY.Clone();
             }
             if (this.DataX != null)
             {
-                temp.DataX = (float[])this.DataX.Clone();
+                copy.DataX = (float[])this.DataX.Clone();
             }
             if (this.Rawdata != null)
             {
-                temp.Rawdata = (byte[])this.Rawdata.Clone();
+                copy.Rawdata = (byte[])this.Rawdata.Clone();
             }
 
-            return temp;
+            return copy;
         }
 
         public override bool Equals(object obj)
         {
             // A null obj or an object that is not a CaCurveXY is never equal.
-            CaCurveXY temp = obj as CaCurveXY;
-            if (temp == null)
+            CaCurveXY other = obj as CaCurveXY;
+            if (other == null)
             {
                 return false;
             }
 
             bool result = base.Equals(obj);
 
-            result &= ((temp.DataY != null) ^ (this.DataY == null));
+            result &= ((other.DataY != null) ^ (this.DataY == null));
 
-            if (result && temp.DataY != null)
+            if (result && other.DataY != null)
             {
                 // The loop runs over DataX when DataY is set in both curves, so it needs DataX to
                 // be allocated whenever DataY is.
                 for (int i = 0; i < this.DataX.Length; i++)
                 {
-                    result &= this.DataX[i] == temp.DataX[i];
+                    result &= this.DataX[i] == other.DataX[i];
                 }
             }
             return result;
