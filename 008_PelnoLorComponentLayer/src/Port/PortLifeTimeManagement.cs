@@ -241,7 +241,7 @@ namespace PelnoLor.ComponentLayer.Port
         /// <param name="requestId">Identifier of the request to be deactivated.</param>
 		public void PortDeactivateRequestFunction(int requestId)
 		{
-			Log.Notice(this, "MethodEnter: " + ((object)correspondingPort).ToString() + ".PortDeactivateRequestFunction");
+			Log.Notice(this, "MethodEnter: " + correspondingPort.ToString() + ".PortDeactivateRequestFunction");
 			
 			//Will be needed if something goes wrong while deactivating and we need to deactivate again
 			portDeactivateRequestId = requestId;
@@ -258,7 +258,7 @@ namespace PelnoLor.ComponentLayer.Port
         /// <param name="requestId">Identifier of the request to be deactivated.</param>
 		public void PortStopRequest(int requestId)
 		{
-			Log.Notice(this, "MethodEnter: " + ((object)correspondingPort).ToString() + ".PortStopRequest");
+			Log.Notice(this, "MethodEnter: " + correspondingPort.ToString() + ".PortStopRequest");
 			AddPortRequestToQueue(stopRequest, requestId);
 			CheckPortRequestQueue();
 		}
@@ -454,7 +454,7 @@ namespace PelnoLor.ComponentLayer.Port
         /// <returns>True if there are requests.</returns>
 		public bool HasClientRequests()
 		{
-			Log.Notice(this, String.Format("{0}.ClientRequestQueue.Count = {1}", ((object)correspondingPort).ToString(), clientRequestQueue.Count));
+			Log.Notice(this, String.Format("{0}.ClientRequestQueue.Count = {1}", correspondingPort.ToString(), clientRequestQueue.Count));
 			return (clientRequestQueue.Count > 0);
 		}
         //--------------------------------------------------------------------------------
@@ -491,7 +491,7 @@ namespace PelnoLor.ComponentLayer.Port
         /// </summary>
         protected void TriggerShutdownEndEvent()
         {
-            Log.Notice(this, "MethodEnter: " + ((object)correspondingPort).ToString() + ".TriggerShutdownEndEvent");
+            Log.Notice(this, "MethodEnter: " + correspondingPort.ToString() + ".TriggerShutdownEndEvent");
             //fire shutdown end event
 			if (ShutdownEndEvent != null)
 				ShutdownEndEvent(this);
@@ -502,7 +502,7 @@ namespace PelnoLor.ComponentLayer.Port
         /// </summary>
         public void ShutdownAfterReleaseAllRequests()
 		{
-			Log.Notice(this, "MethodEnter: " + ((object)correspondingPort).ToString() + ".ShutdownAfterReleaseAllRequests");
+			Log.Notice(this, "MethodEnter: " + correspondingPort.ToString() + ".ShutdownAfterReleaseAllRequests");
 			
 			isShutdownAfterReleaseAllRequestsSet = true;
 			// With requests still open, the event fires later, when RemoveRequestFromQueue removes
@@ -532,7 +532,7 @@ namespace PelnoLor.ComponentLayer.Port
         //--------------------------------------------------------------------------------
         private void OnDeactivatingEnd(IPortLifeTimeManagement lifeTimeManager) 
 		{
-			Log.Notice(this, "MethodEnter: " + ((object)correspondingPort).ToString() + ".OnDeactivatingEnd");
+			Log.Notice(this, "MethodEnter: " + correspondingPort.ToString() + ".OnDeactivatingEnd");
 			// Unsubscribes itself so it runs only once per deactivation; removing a delegate works
 			// because equal target and method compare equal.
 			ShutdownEndEvent 	-= new ShutdownHandler(OnDeactivatingEnd);
@@ -541,7 +541,7 @@ namespace PelnoLor.ComponentLayer.Port
         //--------------------------------------------------------------------------------
         private void OnFinishDeactivating(IPortLifeTimeManagement lifeTimeManager)
 		{
-			Log.Notice(this, "MethodEnter: " + ((object)correspondingPort).ToString() + ".OnFinishDeactivating");
+			Log.Notice(this, "MethodEnter: " + correspondingPort.ToString() + ".OnFinishDeactivating");
 			ShutdownEndEvent-= new ShutdownHandler(OnFinishDeactivating);
 			FinishDeactivating(portDeactivateRequestId);
 		}
@@ -556,7 +556,7 @@ namespace PelnoLor.ComponentLayer.Port
         public bool AddRequestToQueue(string uniqueIdentifier) 
 		{
 			bool isSuccessful = false;
-			Log.Notice(this, String.Format("{0}.AddRequestToQueue( {1} )", ((object)correspondingPort).ToString(), uniqueIdentifier));
+			Log.Notice(this, String.Format("{0}.AddRequestToQueue( {1} )", correspondingPort.ToString(), uniqueIdentifier));
 			if(sendRequestAllowed)
 			{
 				try
@@ -568,7 +568,7 @@ namespace PelnoLor.ComponentLayer.Port
 						// Add can still throw on a duplicate; the catch reports that as false.
 						lock(clientRequestQueue)clientRequestQueue.Add(uniqueIdentifier,uniqueIdentifier.GetHashCode()); 
 					}
-					else Log.Warn(this, String.Format("{0}.AddRequestToQueue( {1} ) identifier does already exist", ((object)correspondingPort).ToString(),  uniqueIdentifier)); 
+					else Log.Warn(this, String.Format("{0}.AddRequestToQueue( {1} ) identifier does already exist", correspondingPort.ToString(),  uniqueIdentifier)); 
 				}
 				catch(System.Exception)
 				{
@@ -590,7 +590,7 @@ namespace PelnoLor.ComponentLayer.Port
         /// </summary>
         public void SynchronizedPortDeactivateFinished()
 		{
-			Log.Notice(this, "MethodEnter: " + ((object)correspondingPort).ToString() + ".SynchronizedPortDeactivateFinished");
+			Log.Notice(this, "MethodEnter: " + correspondingPort.ToString() + ".SynchronizedPortDeactivateFinished");
 			DbC.RequireMemberNotNull(this, correspondingPort);
 
 			// Resumes the deactivation with the saved request id after the port has synchronized.
@@ -667,7 +667,7 @@ namespace PelnoLor.ComponentLayer.Port
 							// port drains.
 							sendRequestAllowed = true;
 							//__Port->PortLifetimeManager
-							Log.Notice(this, ((object)correspondingPort).ToString()+" deactivates");
+							Log.Notice(this, correspondingPort.ToString()+" deactivates");
 							// OnDeactivatingEnd lets the port synchronize before Deactivating is
 							// called; FinalizeState then waits for the release again before going
 							// Inactive.

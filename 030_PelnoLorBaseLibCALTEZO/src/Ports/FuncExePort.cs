@@ -90,7 +90,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Ports
 				// never receives this notification.
 				_boInitializeServicesResponseSent = true;
 				if (null != PortInitializedEvent)
-					PortInitializedEvent((object) this, typeof (FuncExePort));
+					PortInitializedEvent(this, typeof (FuncExePort));
 			}
 		}
 

@@ -218,7 +218,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
                     // caller's arguments in SequenceParameters, which the proxy reads back.
                     if(context.WaitForResponse(1))
                     {
-                        context.PushObject((object)_response);
+                        context.PushObject(_response);
                         //save input parameters
                         context.SequenceParameters[0] = requestId;
                         context.SequenceParameters[1] = name;
@@ -391,7 +391,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
                     context.Yield(); // << First Yield Block >>
                     if(context.WaitForResponse(1))
                     {
-                        context.PushObject((object)_response);
+                        context.PushObject(_response);
                         //save input parameters
                         context.SequenceParameters[0] = requestId;
                         context.SequenceParameters[1] = handle;
@@ -545,7 +545,7 @@ namespace PelnoLor.BaseLib.CALTEZO.UserInteraction
                     context.Yield(); // << First Yield Block >>
                     if(context.WaitForResponse(1))
                     {
-                        context.PushObject((object)_response);
+                        context.PushObject(_response);
                         //save input parameters
                         context.SequenceParameters[0] = requestId;
                         context.SequenceParameters[1] = handle;
