@@ -551,9 +551,8 @@ namespace PelnoLor.ComponentLayer.Port
         }
         
         /// <summary>
-        /// Registered as the sequence function and passed to the diagnostic thread. It unpacks
-        /// SequenceParameters, which the public entry fills in and the Impl rewrites before
-        /// suspending. On an exception it closes a diagnostic thread started on the caller's side
+        /// Registered as the sequence function and passed to the diagnostic thread. On an
+        /// exception it closes a diagnostic thread started on the caller's side
         /// and rethrows. On a normal return it closes the thread only once ExecutionState is OK, so
         /// a sequence that is only suspended keeps its diagnostic thread until it finishes.
         /// </summary>
@@ -561,8 +560,6 @@ namespace PelnoLor.ComponentLayer.Port
         [SynchronousExecutionAllowed]
         private void Sequence_SwitchToCoDIAThread_Proxy (SequenceContext context)
         {
-            object[] sequenceParameters = context.SequenceParameters;
-
             try
             {
                 this.Sequence_SwitchToCoDIAThread_Impl (context);

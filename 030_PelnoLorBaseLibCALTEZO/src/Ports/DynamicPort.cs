@@ -658,7 +658,6 @@ namespace PelnoLor.BaseLib.CALTEZO.Ports
 		[SynchronousExecutionAllowed]
 		private void Sequence_SynchronizedPortDeactivate_Proxy(SequenceContext context)
 		{
-			object[] parameters = (object[])context.SequenceParameters;
 			try
 			{
 				Sequence_SynchronizedPortDeactivate_Impl(context);

@@ -160,8 +160,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Prinitng
 		{
 			// Derived jobs override this to supply a context with extra layout data;
 			// StartPrintPage calls it once per page.
-			IPrintContextBase context = new PrintContextBase(pad, area, landscape);
-			return context;
+			return new PrintContextBase(pad, area, landscape);
 		}
 
 		//*************************************************************************************

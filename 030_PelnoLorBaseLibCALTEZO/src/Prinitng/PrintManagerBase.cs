@@ -144,8 +144,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Prinitng
 		{
 			// Each call returns a new job from the derived class; the caller owns it and has to
 			// dispose it.
-			IPrintJobBase job = OnCreateJob(colored, landscape, parameter);
-			return job;
+			return OnCreateJob(colored, landscape, parameter);
 		}
 
 		//*************************************************************************

@@ -29,8 +29,6 @@ namespace PelnoLor.DataTypes.Implementations
         /// <returns></returns>
         public override bool Equals(object obj)
         {
-            CaBinaryTransferResultDataDEHDownload other = obj as CaBinaryTransferResultDataDEHDownload;
-
             if ((obj == null) || (GetType() != obj.GetType()))
             {
                 return false;

@@ -12,9 +12,7 @@ namespace PelnoLor.AssemblyInfo.PersistenceServer
         {
             string strVersion = Number.Replace(".", "");
 
-            string strPort = strVersion.Insert(strVersion.Length - 1, "0");
-
-            return strPort;
+            return strVersion.Insert(strVersion.Length - 1, "0");
         }
 	}
 }
