@@ -476,28 +476,28 @@ namespace PelnoLor.ComponentLayer.Presentation
                 {
                     byte role = (roleArgs.Data as U8Value).Value;
 
-                    UserRole tmp = userRole;
+                    UserRole newRole = userRole;
                     // Role codes from 0 to 3 are mapped to roles. Any other code leaves the
                     // current role in place, so no event is raised for it.
                     switch (role)
                     {
                         case 0:
-                            tmp = UserRole.Operator;
+                            newRole = UserRole.Operator;
                             break;
                         case 1:
-                            tmp = UserRole.Testfunction;
+                            newRole = UserRole.Testfunction;
                             break;
                         case 2:
-                            tmp = UserRole.ExperiencedUser;
+                            newRole = UserRole.ExperiencedUser;
                             break;
                         case 3:
-                            tmp = UserRole.Maintenance;
+                            newRole = UserRole.Maintenance;
                             break;
                     }
 
-                    if (userRole != tmp)
+                    if (userRole != newRole)
                     {
-                        userRole = tmp;
+                        userRole = newRole;
                         retval = new CoDIAResultEventArgs(args.ClientReferenceId, args.Result, userRole);
                     }
                 }
@@ -518,11 +518,11 @@ namespace PelnoLor.ComponentLayer.Presentation
                     // The device counts as locked when either bit 0x0100 or bit 0x0200 of the
                     // 16-bit state is set. For example, 0x0300 and 0x0200 both give true, and
                     // 0x00FF gives false. The other bits are ignored.
-                    Boolean tmp = (0x0100 == (state & 0x0100)) || (0x0200 == (state & 0x0200));
+                    Boolean locked = (0x0100 == (state & 0x0100)) || (0x0200 == (state & 0x0200));
 
-                    if (deviceLocked != tmp)
+                    if (deviceLocked != locked)
                     {
-                        deviceLocked = tmp;
+                        deviceLocked = locked;
                         retval = new CoDIAResultEventArgs(args.ClientReferenceId, args.Result, deviceLocked);
                     }
                 }
@@ -592,11 +592,11 @@ namespace PelnoLor.ComponentLayer.Presentation
                 if (modifyedArgs.Data is I32Value)
                 {
                     int state = (modifyedArgs.Data as I32Value).Value;
-                    DatasetState tmp = (DatasetState)state;
+                    DatasetState newDatasetState = (DatasetState)state;
 
-                    if (datasetState != tmp)
+                    if (datasetState != newDatasetState)
                     {
-                        datasetState = tmp;
+                        datasetState = newDatasetState;
                         // The raw integer is sent, not the enum value. Values outside the
                         // DatasetState enum are still stored and compared by their number.
                         retval = new CoDIAResultEventArgs(args.ClientReferenceId, args.Result, state);
@@ -636,11 +636,11 @@ namespace PelnoLor.ComponentLayer.Presentation
                 if (diagArgs.Data is I32Value)
                 {
                     int state = (diagArgs.Data as I32Value).Value;
-                    DeviceDiagnosisState tmp = (DeviceDiagnosisState)state;
+                    DeviceDiagnosisState newDiagnosisState = (DeviceDiagnosisState)state;
 
-                    if (deviceDiagnosisState != tmp)
+                    if (deviceDiagnosisState != newDiagnosisState)
                     {
-                        deviceDiagnosisState = tmp;
+                        deviceDiagnosisState = newDiagnosisState;
                         // As with the dataset state, the raw integer is sent. Any Int32 can be
                         // cast to the enum, including values that are not defined in it.
                         retval = new CoDIAResultEventArgs(args.ClientReferenceId, args.Result, state);
@@ -683,14 +683,14 @@ namespace PelnoLor.ComponentLayer.Presentation
                 ICoDIADataEventArgs langArgs = (args as ICoDIADataEventArgs);
                 if (langArgs.Data is ICultureInfoDataType)
                 {
-                    CultureInfo tmp = (langArgs.Data as ICultureInfoDataType).Value;
+                    CultureInfo newCulture = (langArgs.Data as ICultureInfoDataType).Value;
 
                     // This compares references, not culture names. A new CultureInfo object for
                     // the same culture counts as a change, so the help file is created again and
                     // an event is sent.
-                    if (cultureInfo != tmp)
+                    if (cultureInfo != newCulture)
                     {
-                        cultureInfo = tmp;
+                        cultureInfo = newCulture;
                         // The online help file is created for the new culture before the language
                         // event is raised.
                         OnCreateOnlineHelpfile(cultureInfo);

@@ -145,8 +145,8 @@ namespace PelnoLor.ComponentLayer.Data.Processors
                     {
                         // The tooltip key is the last dot-separated segment, e.g.
                         // "Form.Panel.Save" becomes "Save"; an Id without a dot is used whole.
-                        string[] temp = toolTip.Id.Split('.');
-                        string shortToolTipId = temp[temp.Length - 1];
+                        string[] idSegments = toolTip.Id.Split('.');
+                        string shortToolTipId = idSegments[idSegments.Length - 1];
 
                         // A label-seeded tooltip is overwritten only when its full Id equals this
                         // short segment.

@@ -299,7 +299,7 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 		/// <returns></returns>
 		private IDictionary CopyAreas( IDictionary old )
 		{
-			IDictionary temp = new Hashtable();
+			IDictionary copy = new Hashtable();
 
 			foreach ( DictionaryEntry kvp in old )
 			{
@@ -309,11 +309,11 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 					AreaContainer AC = kvp.Value as AreaContainer;
 					IAreaContainer newAC = new AreaContainer( AC );
 					// Copies are keyed by each area's ID, not by the original key.
-					temp.Add( newAC.ID, newAC );
+					copy.Add( newAC.ID, newAC );
 				}
 			}
 
-			return temp;
+			return copy;
 		}
 
 		#endregion Copying Operations
