@@ -163,7 +163,7 @@ namespace PelnoLor.ComponentLayer
         [SynchronousExecutionAllowed()]
         private void Sequence_Timer_Impl_501e262f(SequenceContext context)
         {
-            DateTime time6, time1 = default(DateTime), time3 = default(DateTime);
+            DateTime startTime, delayEndTime = default(DateTime), tickTime = default(DateTime);
             object[] localVarArgs;
 
 
@@ -180,10 +180,10 @@ namespace PelnoLor.ComponentLayer
                     {
                         // Locals are popped in the reverse of the order they were pushed below;
                         // these two lists must stay mirrored.
-                        time3 = (DateTime)context.PopObject();
-                        time1 = (DateTime)context.PopObject();
+                        tickTime = (DateTime)context.PopObject();
+                        delayEndTime = (DateTime)context.PopObject();
                         localVarArgs = (object[])context.PopObject();
-                        time6 = (DateTime)context.PopObject();
+                        startTime = (DateTime)context.PopObject();
                     }
                 }
 
@@ -207,8 +207,8 @@ namespace PelnoLor.ComponentLayer
                     if (CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context))
                         Debugger.Break();
 
-                    time6 = DateTime.Now;
-                    Log.Notice(this, String.Format("MethodEnter 1: {0}, {1}", MethodInfo.GetCurrentMethod().Name, time6.ToString("dd.MM.yyyy hh:mm:ss.fff tt")));
+                    startTime = DateTime.Now;
+                    Log.Notice(this, String.Format("MethodEnter 1: {0}, {1}", MethodInfo.GetCurrentMethod().Name, startTime.ToString("dd.MM.yyyy hh:mm:ss.fff tt")));
 
                     localVarArgs = new object[] { this.accessInfrastructure };
                     DbC.RequireMemberNotNull(this, localVarArgs);
@@ -224,10 +224,10 @@ namespace PelnoLor.ComponentLayer
                     // method returns, to be re-entered at position 1.
                     if (context.WaitForResponse(1))
                     {
-                        context.PushObject(time6);
+                        context.PushObject(startTime);
                         context.PushObject(localVarArgs);
-                        context.PushObject(time1);
-                        context.PushObject(time3);
+                        context.PushObject(delayEndTime);
+                        context.PushObject(tickTime);
 
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -246,10 +246,10 @@ namespace PelnoLor.ComponentLayer
                     break;
 
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                time6 = (DateTime)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
+                startTime = (DateTime)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
                 localVarArgs = (object[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                time1 = (DateTime)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                time3 = (DateTime)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                delayEndTime = (DateTime)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
+                tickTime = (DateTime)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -267,14 +267,14 @@ namespace PelnoLor.ComponentLayer
                 accessInfrastructure.RemoveRequestFromQueue("DelayRequest" + context.RequestIdentifier);
             this.isWaitingOnDelayResponse = false;
 
-            time1 = DateTime.Now;
-            Log.Notice(this, String.Format("MethodEnter 2: {0}, {1}", MethodInfo.GetCurrentMethod().Name, time1.ToString("dd.MM.yyyy hh:mm:ss.fff tt")));
+            delayEndTime = DateTime.Now;
+            Log.Notice(this, String.Format("MethodEnter 2: {0}, {1}", MethodInfo.GetCurrentMethod().Name, delayEndTime.ToString("dd.MM.yyyy hh:mm:ss.fff tt")));
 
             // only if no error occured we will throw the event tick
             if (context.ExecutionResult.IsSuccessful() && isRunning && tick != null)
             {
-                time3 = DateTime.Now;
-                Log.Notice(this, String.Format("MethodEnter 3: {0}, {1}", MethodInfo.GetCurrentMethod().Name, time3.ToString("dd.MM.yyyy hh:mm:ss.fff tt")));
+                tickTime = DateTime.Now;
+                Log.Notice(this, String.Format("MethodEnter 3: {0}, {1}", MethodInfo.GetCurrentMethod().Name, tickTime.ToString("dd.MM.yyyy hh:mm:ss.fff tt")));
 
                 tick(this, null);
             }
