@@ -697,7 +697,7 @@ namespace PelnoLor.ComponentLayer.Port
             {
                 // Index 0 holds the TimeSpan placed there by the public entry. The cast throws if
                 // the parameter array was built differently.
-                this.Sequence_DelayRequest_Impl((SequenceContext) context, (TimeSpan)(sequenceParameters[0]));
+                this.Sequence_DelayRequest_Impl(context, (TimeSpan)(sequenceParameters[0]));
             }
             catch
             {
@@ -1106,7 +1106,7 @@ namespace PelnoLor.ComponentLayer.Port
             {
                 Log.Warn (this, "Sequence_ReadMultiDataFromDM failed, requestId: " + requestId);
                 if (handler != null)
-                    handler (requestId, new CoDIAException ("Sequence_ReadDataAccessServiceData failed"), (ReadResponseData[])null, new string[0]);
+                    handler (requestId, new CoDIAException ("Sequence_ReadDataAccessServiceData failed"), null, new string[0]);
             }
 
             //End of sequence – signalling end of execution state. Sequence is ready to render results of execution (context.ExecutionResult)
@@ -1121,7 +1121,7 @@ namespace PelnoLor.ComponentLayer.Port
 
             try
             {
-                this.Sequence_ReadMultiDataFromDM_Impl ((SequenceContext) context, (int) (sequenceParameters[0]), (DataReference[]) (sequenceParameters[1]), (CoDIAReadMultiResultDataHandler) (sequenceParameters[2]));
+                this.Sequence_ReadMultiDataFromDM_Impl (context, (int) (sequenceParameters[0]), (DataReference[]) (sequenceParameters[1]), (CoDIAReadMultiResultDataHandler) (sequenceParameters[2]));
             }
             catch
             {
@@ -1272,7 +1272,7 @@ namespace PelnoLor.ComponentLayer.Port
             {
                 Log.Notice(this, "Sequence_WriteDataToDM failed, requestId: " + requestId);
                 if (handler != null)
-                    handler (requestId, new CoDIAException ("Sequence_WriteDataToDM failed"), (object[])null, new object[] { });
+                    handler (requestId, new CoDIAException ("Sequence_WriteDataToDM failed"), null, new object[] { });
             }
 
             //End of sequence – signalling end of execution state. Sequence is ready to render results of execution (context.ExecutionResult)
@@ -1416,7 +1416,7 @@ namespace PelnoLor.ComponentLayer.Port
             {
                 Log.Notice(this, "Sequence_WriteMultiDataToDM failed, requestId: " + requestId);
                 if (handler != null)
-                    handler (requestId, new CoDIAException ("Sequence_WriteMultiDataToDM failed"), (object[])null, new object[] { });
+                    handler (requestId, new CoDIAException ("Sequence_WriteMultiDataToDM failed"), null, new object[] { });
             }
 
             //End of sequence – signalling end of execution state. Sequence is ready to render results of execution (context.ExecutionResult)
@@ -1771,7 +1771,7 @@ namespace PelnoLor.ComponentLayer.Port
             {
                 Log.Warn (this, "Sequence_ReadMultiDataFromOfflineDM failed, requestId: " + requestId);
                 if (handler != null)
-                    handler (requestId, new CoDIAException ("Sequence_ReadMultiDataFromOfflineDM failed"), (ReadResponseData[])null, new string[0]);
+                    handler (requestId, new CoDIAException ("Sequence_ReadMultiDataFromOfflineDM failed"), null, new string[0]);
             }
 
             //End of sequence – signalling end of execution state. Sequence is ready to render results of execution (context.ExecutionResult)
@@ -1787,7 +1787,7 @@ namespace PelnoLor.ComponentLayer.Port
 
             try
             {
-                this.Sequence_ReadMultiDataFromOfflineDM_Impl ((SequenceContext) context, (int) (sequenceParameters[0]), (DataReference[]) (sequenceParameters[1]), (CoDIAReadMultiResultDataHandler) (sequenceParameters[2]));
+                this.Sequence_ReadMultiDataFromOfflineDM_Impl (context, (int) (sequenceParameters[0]), (DataReference[]) (sequenceParameters[1]), (CoDIAReadMultiResultDataHandler) (sequenceParameters[2]));
             }
             catch
             {
@@ -1935,7 +1935,7 @@ namespace PelnoLor.ComponentLayer.Port
             {
                 Log.Notice(this, "Sequence_WriteDataToOfflineDM failed, requestId: " + requestId);
                 if (handler != null)
-                    handler (requestId, new CoDIAException ("Sequence_WriteDataToOfflineDM failed"), (object[])null, new object[] { });
+                    handler (requestId, new CoDIAException ("Sequence_WriteDataToOfflineDM failed"), null, new object[] { });
             }
 
             //End of sequence – signalling end of execution state. Sequence is ready to render results of execution (context.ExecutionResult)
@@ -2072,7 +2072,7 @@ namespace PelnoLor.ComponentLayer.Port
             {
                 Log.Notice(this, "Sequence_WriteMultiDataToOfflineDM failed, requestId: " + requestId);
                 if (handler != null)
-                    handler (requestId, new CoDIAException ("Sequence_WriteMultiDataToOfflineDM failed"), (object[])null, new object[] { });
+                    handler (requestId, new CoDIAException ("Sequence_WriteMultiDataToOfflineDM failed"), null, new object[] { });
             }
 
             //End of sequence – signalling end of execution state. Sequence is ready to render results of execution (context.ExecutionResult)

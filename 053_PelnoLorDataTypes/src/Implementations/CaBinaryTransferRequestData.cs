@@ -94,7 +94,7 @@ namespace PelnoLor.DataTypes.Implementations
         {
             // The list is new but holds the same property-set objects, so a change to a set inside
             // the clone also changes the original.
-            _CaBinaryTransferPropertySets = new ArrayList((ICollection)data._CaBinaryTransferPropertySets);
+            _CaBinaryTransferPropertySets = new ArrayList(data._CaBinaryTransferPropertySets);
             _Arguments = new Hashtable(data._Arguments);
             _SnappedParameters = new Hashtable(data._SnappedParameters);
             _BlockInstance = data._BlockInstance;

@@ -60,7 +60,7 @@ namespace PelnoLor.DataTypes.Implementations
 
             _BlockInstance = other._BlockInstance;
             // The property sets themselves are shared with the source, not cloned.
-            _CaBinaryTransferPropertySets = new ArrayList((ICollection)other._CaBinaryTransferPropertySets);
+            _CaBinaryTransferPropertySets = new ArrayList(other._CaBinaryTransferPropertySets);
         }
 
 		#endregion Constructors, Destructors

@@ -114,7 +114,7 @@ namespace PelnoLor.DataTypes.Implementations
         #region ICloneable Members
         public object Clone()
         {
-            return (CaHistoRomData)new CaHistoRomData(this);
+            return new CaHistoRomData(this);
         }
 
         #endregion

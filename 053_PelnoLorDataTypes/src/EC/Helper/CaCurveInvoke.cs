@@ -182,7 +182,7 @@ namespace PelnoLor.DataTypes.EC.Helper
                 }
 
                 var struiSize = Marshal.SizeOf(typeof(byte));
-                var buffsize = struiSize * ((int)u8a_Data.Length);
+                var buffsize = struiSize * u8a_Data.Length;
 
                 intPdata = Marshal.AllocCoTaskMem(buffsize);
                 iReturn = ValidateIntPointer(intPdata);

@@ -26,7 +26,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		}
 
 		/// <param name="source"></param>
-		public BoCurveCycleEnqueuedInfo( BoCurveCycleEnqueuedInfo source ) : base( source as BoCurveCycleStateInfo )
+		public BoCurveCycleEnqueuedInfo( BoCurveCycleEnqueuedInfo source ) : base( source )
 		{
 			_InitialPosition = source._InitialPosition;
 			_CurrentPosition = source._CurrentPosition;

@@ -28,7 +28,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 
 		/// <param name="source"></param>
 	    public BoCurveCycleExecutingInfo( BoCurveCycleExecutingInfo source )
-	        : base( source as BoCurveCycleStateInfo )
+	        : base( source )
 		{
 			_CurrentProgress = source._CurrentProgress;
 			_FinalProgress = source._FinalProgress;

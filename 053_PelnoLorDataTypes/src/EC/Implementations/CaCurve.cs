@@ -305,7 +305,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
         public virtual void GetPoint(int index, out float x, out float y)
         {
             // X is derived from the start and step: with XMin 10, Delta 0.5 and index 4, x is 12.
-            x = (xMin + (float)index * _delta);
+            x = (xMin + index * _delta);
             y = this.DataY[index];
         }
 
@@ -317,7 +317,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
         /// <param name="y"></param>
         public virtual void GetPoint(int index, out double x, out double y)
         {
-            x = (xMin + (float)index * _delta);
+            x = (xMin + index * _delta);
             y = this.DataY[index];
         }
 

@@ -83,7 +83,7 @@ namespace PelnoLor.DataTypes.EL.Implementations
 			bool ok = false;
 		    // ok only reports whether index is in range. An index out of range returns false
 		    // without reading any entry.
-		    if((index >= 0) && (index < (int)this.eventListData.Entries.Length) )
+		    if((index >= 0) && (index < this.eventListData.Entries.Length) )
 		    {
 		        ok = true;
 		    }
