@@ -240,7 +240,7 @@ namespace PelnoLor.ComponentLayer.Data.Access
       // reverse of the pop order on resume.
       DataReference[] dataReferenceArray = null;
       int index = 0;
-      object[] objArray = null;
+      object[] logParts = null;
       while (true)
       {
         if (sequenceContext.ExecutionPosition < 0)
@@ -250,9 +250,9 @@ namespace PelnoLor.ComponentLayer.Data.Access
           sequenceContext.ExecutionState = SequenceContext.SequenceExecutionState.Running;
           if (sequenceContext.ExecutionPosition != 0)
           {
-            // Popped in reverse of the push order: objArray, index, dataReferenceArray,
+            // Popped in reverse of the push order: logParts, index, dataReferenceArray,
             // dataObjectsResponse, dataReference.
-            objArray = (object[]) sequenceContext.PopObject();
+            logParts = (object[]) sequenceContext.PopObject();
             index = (int) sequenceContext.PopObject();
             dataReferenceArray = (DataReference[]) sequenceContext.PopObject();
             dataObjectsResponse = (DataAccessClientData.ReadDataObjectsResponse) sequenceContext.PopObject();
@@ -295,8 +295,8 @@ namespace PelnoLor.ComponentLayer.Data.Access
             dataReference = dataReferenceArray[index];
             // For example, RequestIdentifier 7 yields "ProxyReadDataObjectsRequest7, " followed by
             // the reference text.
-            objArray = new object[] { "ProxyReadDataObjectsRequest", (object) sequenceContext.RequestIdentifier, ", ", dataReference.ToString() };
-            Log.Notice((object) this, string.Concat(objArray));
+            logParts = new object[] { "ProxyReadDataObjectsRequest", (object) sequenceContext.RequestIdentifier, ", ", dataReference.ToString() };
+            Log.Notice((object) this, string.Concat(logParts));
             ++index;
           }
           // The queue key must be built exactly as in RemoveRequestFromQueue, or the entry would
@@ -306,14 +306,14 @@ namespace PelnoLor.ComponentLayer.Data.Access
           sequenceContext.Yield();
           if (sequenceContext.WaitForResponse(1))
           {
-            // The push order is dataReference, response, array, index, objArray. It must stay the
+            // The push order is dataReference, response, array, index, logParts. It must stay the
             // mirror of the pops and match the PeekObjects indexes 0 to 4 used by the diagnostic
             // thread.
             sequenceContext.PushObject((object) dataReference);
             sequenceContext.PushObject((object) dataObjectsResponse);
             sequenceContext.PushObject((object) dataReferenceArray);
             sequenceContext.PushObject((object) index);
-            sequenceContext.PushObject((object) objArray);
+            sequenceContext.PushObject((object) logParts);
             ((object[]) sequenceContext.SequenceParameters)[0] = (object) requestId;
             ((object[]) sequenceContext.SequenceParameters)[1] = (object) dataReferences;
             if (sequenceContext.ContextInformation.DiagnosticThread != null)
@@ -330,7 +330,7 @@ namespace PelnoLor.ComponentLayer.Data.Access
         dataObjectsResponse = (DataAccessClientData.ReadDataObjectsResponse) ((object[]) sequenceContext.ContextInformation.DiagnosticThread.TempLocals)[1];
         dataReferenceArray = (DataReference[]) ((object[]) sequenceContext.ContextInformation.DiagnosticThread.TempLocals)[2];
         index = (int) ((object[]) sequenceContext.ContextInformation.DiagnosticThread.TempLocals)[3];
-        objArray = (object[]) ((object[]) sequenceContext.ContextInformation.DiagnosticThread.TempLocals)[4];
+        logParts = (object[]) ((object[]) sequenceContext.ContextInformation.DiagnosticThread.TempLocals)[4];
         sequenceContext.ContextInformation.DiagnosticThread.TempLocals = (object[]) null;
         sequenceContext.ContextInformation.DiagnosticThread.DiagThreadReady();
         sequenceContext.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -408,7 +408,7 @@ namespace PelnoLor.ComponentLayer.Data.Access
       WriteRequestData[] writeRequestDatas)
     {
       DataAccessClientData.WriteDataObjectsResponse dataObjectsResponse = null;
-      int[] numArray = null;
+      int[] clientRefIds = null;
       while (true)
       {
         if (sequenceContext.ExecutionPosition < 0)
@@ -418,8 +418,8 @@ namespace PelnoLor.ComponentLayer.Data.Access
           sequenceContext.ExecutionState = SequenceContext.SequenceExecutionState.Running;
           if (sequenceContext.ExecutionPosition != 0)
           {
-            // The pop order is the reverse of the push order: numArray was pushed last.
-            numArray = (int[]) sequenceContext.PopObject();
+            // The pop order is the reverse of the push order: clientRefIds was pushed last.
+            clientRefIds = (int[]) sequenceContext.PopObject();
             dataObjectsResponse = (DataAccessClientData.WriteDataObjectsResponse) sequenceContext.PopObject();
           }
         }
@@ -452,10 +452,10 @@ namespace PelnoLor.ComponentLayer.Data.Access
           sequenceContext.Yield();
           if (sequenceContext.WaitForResponse(1))
           {
-            // The push order is the response, then numArray. This matches PeekObjects indexes 0
+            // The push order is the response, then clientRefIds. This matches PeekObjects indexes 0
             // and 1.
             sequenceContext.PushObject((object) dataObjectsResponse);
-            sequenceContext.PushObject((object) numArray);
+            sequenceContext.PushObject((object) clientRefIds);
             ((object[]) sequenceContext.SequenceParameters)[0] = (object) requestId;
             ((object[]) sequenceContext.SequenceParameters)[1] = (object) writeRequestDatas;
             if (sequenceContext.ContextInformation.DiagnosticThread != null)
@@ -468,7 +468,7 @@ namespace PelnoLor.ComponentLayer.Data.Access
           break;
         sequenceContext.ContextInformation.DiagnosticThread.TempLocals = sequenceContext.PeekObjects();
         dataObjectsResponse = (DataAccessClientData.WriteDataObjectsResponse) ((object[]) sequenceContext.ContextInformation.DiagnosticThread.TempLocals)[0];
-        numArray = (int[]) ((object[]) sequenceContext.ContextInformation.DiagnosticThread.TempLocals)[1];
+        clientRefIds = (int[]) ((object[]) sequenceContext.ContextInformation.DiagnosticThread.TempLocals)[1];
         sequenceContext.ContextInformation.DiagnosticThread.TempLocals = (object[]) null;
         sequenceContext.ContextInformation.DiagnosticThread.DiagThreadReady();
         sequenceContext.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -480,11 +480,11 @@ namespace PelnoLor.ComponentLayer.Data.Access
       dataObjectsResponse = sequenceContext.ExecutionResult.Result as DataAccessClientData.WriteDataObjectsResponse;
       // The client receives its own copy of the reference ids, not the array held by the server
       // response. For example, ids {4, 9} become a new two-element array {4, 9}.
-      numArray = new int[dataObjectsResponse.ClientRefIds.Length];
-      Array.Copy((Array) dataObjectsResponse.ClientRefIds, (Array) numArray, dataObjectsResponse.ClientRefIds.Length);
+      clientRefIds = new int[dataObjectsResponse.ClientRefIds.Length];
+      Array.Copy((Array) dataObjectsResponse.ClientRefIds, (Array) clientRefIds, dataObjectsResponse.ClientRefIds.Length);
       if (!dataObjectsResponse.IsSuccessful())
         Log.Warn((object) this, "WriteDataObjectsRequest failed!");
-      this._client.WriteDataObjectsResponse(requestId, dataObjectsResponse.ResponseCode, numArray);
+      this._client.WriteDataObjectsResponse(requestId, dataObjectsResponse.ResponseCode, clientRefIds);
       sequenceContext.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
