@@ -197,8 +197,8 @@ namespace PelnoLor.DataTypes.EC.Helper
                 var decDataSize = GetTypeSize(en_sampleDataType);
                 // The output buffer size is cast to Int16, so with 2-byte samples the point count
                 // must stay at or below 16383. For example, 1000 points need 2000 bytes.
-                var bufSize2 = (Int16) (i16_DataPoints*decDataSize);
-                intPDecodeData = Marshal.AllocCoTaskMem(bufSize2); //=Int16
+                var decodeBufSize = (Int16) (i16_DataPoints*decDataSize);
+                intPDecodeData = Marshal.AllocCoTaskMem(decodeBufSize); //=Int16
                 iReturn = ValidateIntPointer(intPDecodeData);
                 if (iReturn != 0)
                 {
@@ -209,7 +209,7 @@ namespace PelnoLor.DataTypes.EC.Helper
                 // buffer size before the call.
                 intPDecodeDataLen_Bytes = Marshal.AllocCoTaskMem(2);
 
-                Marshal.WriteInt16(intPDecodeDataLen_Bytes, 0, bufSize2);
+                Marshal.WriteInt16(intPDecodeDataLen_Bytes, 0, decodeBufSize);
                 // 18 is the result left if the native call itself throws, so a failed call never
                 // reads as success.
                 iReturn = 18;
