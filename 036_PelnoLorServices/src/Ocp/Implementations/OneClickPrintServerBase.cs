@@ -261,14 +261,14 @@ namespace PelnoLor.Services.Ocp.Implementations
 				{
 					// Any non-CoDIA error is wrapped as CannotOpenCatalogException so the client
 					// always gets a CoDIA error type.
-					CoDIAException exc2 = new OneClickPrintCatalogService.CannotOpenCatalogException("Failed to open print catalog.", exc);
+					CoDIAException clientError = new OneClickPrintCatalogService.CannotOpenCatalogException("Failed to open print catalog.", exc);
 
 					if (callbackPending)
 						Log.Warn(this, "Exception after responding; no way to indicate that to our client", exc);
 					else
 					{
-						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), exc2);
-						_CatalogClient.OpenCatalogResponse(requestId, exc2, null);
+						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), clientError);
+						_CatalogClient.OpenCatalogResponse(requestId, clientError, null);
 					}
 				}
 
@@ -338,14 +338,14 @@ namespace PelnoLor.Services.Ocp.Implementations
 				// Respond to client
 				if (_CatalogClient != null)
 				{
-					CoDIAException exc2 = new CoDIAException("Failed to close print catalog.", exc);
+					CoDIAException clientError = new CoDIAException("Failed to close print catalog.", exc);
 
 					if (callbackPending)
 						Log.Warn(this, "Exception after responding; no way to indicate that to our client", exc);
 					else
 					{
-						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), exc2);
-						_CatalogClient.CloseCatalogResponse(requestId, exc2);
+						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), clientError);
+						_CatalogClient.CloseCatalogResponse(requestId, clientError);
 					}
 				}
 
@@ -414,14 +414,14 @@ namespace PelnoLor.Services.Ocp.Implementations
 				// Respond to client
 				if (_CatalogClient != null)
 				{
-					CoDIAException exc2 = new OneClickPrintCatalogService.InvalidConfigurationException("Failed to apply print item configuration.", exc);
+					CoDIAException clientError = new OneClickPrintCatalogService.InvalidConfigurationException("Failed to apply print item configuration.", exc);
 
 					if (callbackPending)
 						Log.Warn(this, "Exception after responding; no way to indicate that to our client", exc);
 					else
 					{
-						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), exc2);
-						_CatalogClient.ApplyConfigurationResponse(requestId, exc2);
+						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), clientError);
+						_CatalogClient.ApplyConfigurationResponse(requestId, clientError);
 					}
 				}
 
@@ -486,14 +486,14 @@ namespace PelnoLor.Services.Ocp.Implementations
 				// Respond to client
 				if (_CatalogClient != null)
 				{
-					CoDIAException exc2 = new CoDIAException("Failed to reset print item state.", exc);
+					CoDIAException clientError = new CoDIAException("Failed to reset print item state.", exc);
 
 					if (callbackPending)
 						Log.Warn(this, "Exception after responding; no way to indicate that to our client", exc);
 					else
 					{
-						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), exc2);
-						_CatalogClient.ResetStatusResponse(requestId, exc2);
+						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), clientError);
+						_CatalogClient.ResetStatusResponse(requestId, clientError);
 					}
 				}
 
@@ -561,14 +561,14 @@ namespace PelnoLor.Services.Ocp.Implementations
 				// Respond to client
 				if (_Client != null)
 				{
-					CoDIAException exc2 = new OneClickPrintService.PrintInitializationFailedException("Failed to prepare printing.", exc);
+					CoDIAException clientError = new OneClickPrintService.PrintInitializationFailedException("Failed to prepare printing.", exc);
 
-					Log.Debug(this, string.Format("Responding to client (id={0})", requestId), exc2);
+					Log.Debug(this, string.Format("Responding to client (id={0})", requestId), clientError);
 
 					if (callbackPending)
-						_Client.PrintPreparingFinishedNotification(item.Handle, exc2);
+						_Client.PrintPreparingFinishedNotification(item.Handle, clientError);
 					else
-						_Client.PreparePrintResponse(requestId, exc2, null);
+						_Client.PreparePrintResponse(requestId, clientError, null);
 				}
 
 				// Trace method
@@ -637,10 +637,10 @@ namespace PelnoLor.Services.Ocp.Implementations
 						Log.Warn(this, "Exception after responding; no way to indicate that to our client", exc);
 					else
 					{
-						CoDIAException exc2 = new CoDIAException("Failed to cancel printing.", exc);
+						CoDIAException clientError = new CoDIAException("Failed to cancel printing.", exc);
 
-						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), exc2);
-						_Client.CancelResponse(requestId, exc2);
+						Log.Debug(this, string.Format("Responding to client (id={0})", requestId), clientError);
+						_Client.CancelResponse(requestId, clientError);
 					}
 				}
 
@@ -711,14 +711,14 @@ namespace PelnoLor.Services.Ocp.Implementations
 				// Respond to client
 				if (_Client != null)
 				{
-					CoDIAException exc2 = new OneClickPrintService.CannotPrintPageException("Failed to print next page.", exc);
+					CoDIAException clientError = new OneClickPrintService.CannotPrintPageException("Failed to print next page.", exc);
 
-					Log.Debug(this, string.Format("Responding to client (id={0})", requestId), exc2);
+					Log.Debug(this, string.Format("Responding to client (id={0})", requestId), clientError);
 
 					if (callbackPending)
-						_Client.PrintFinishedNotification(item.Handle, exc2);
+						_Client.PrintFinishedNotification(item.Handle, clientError);
 					else
-						_Client.PrintNextPageResponse(requestId, exc2);
+						_Client.PrintNextPageResponse(requestId, clientError);
 				}
 
 				// Trace method
@@ -793,28 +793,28 @@ namespace PelnoLor.Services.Ocp.Implementations
 			}
 
 			// Notify print result
-			CoDIAException error2;
+			CoDIAException clientError;
 			if (error == null)
-				error2 = CoDIAException.Success;
+				clientError = CoDIAException.Success;
 			else if (error is CoDIAException)
 			{
 				// An error outranks cancellation, so a job that was canceled and also failed still
 				// reports its failure to the client.
 				canceled = false; // After all, there was an error
 
-				error2 = (CoDIAException)error;
+				clientError = (CoDIAException)error;
 			} 
 			else
 			{
 				canceled = false; // After all, there was an error
 
-				error2 = new CoDIAException("Printing failed.", error);
+				clientError = new CoDIAException("Printing failed.", error);
 			}
 
-			Log.Debug(this, "Indicating print finished in state: " + error2.Message);
+			Log.Debug(this, "Indicating print finished in state: " + clientError.Message);
 			// A canceled job without an error gets no finish notification from here.
 			if (!canceled)
-				_Client.PrintFinishedNotification(item.Handle, error2);
+				_Client.PrintFinishedNotification(item.Handle, clientError);
 		}
 
 
