@@ -345,10 +345,10 @@ namespace PelnoLor.BaseLib.CALTEZO.Ports
         private void Sequence_DelayRequest_Proxy_db4c22cc(SequenceContext context)
         {
             // Get context local variables
-            object[] seqp_local_vars = context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             try
             {
-                this.Sequence_DelayRequest_Impl_db4c22cc(context, ((TimeSpan) seqp_local_vars[0]));
+                this.Sequence_DelayRequest_Impl_db4c22cc(context, ((TimeSpan) sequenceParameters[0]));
             }
             catch 
             {
@@ -579,10 +579,10 @@ namespace PelnoLor.BaseLib.CALTEZO.Ports
         private void Sequence_SyncWithCodiaThread_Proxy_e62eb29b(SequenceContext context)
         {
             // Get context local variables
-            object[] seqp_local_vars = context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             try
             {
-                this.Sequence_SyncWithCodiaThread_Impl_e62eb29b(context, (SyncWithCodiaThreadHandler) seqp_local_vars[0]);
+                this.Sequence_SyncWithCodiaThread_Impl_e62eb29b(context, (SyncWithCodiaThreadHandler) sequenceParameters[0]);
             }
             catch 
             {
