@@ -177,8 +177,8 @@ public class BoParameter : IParameter
 	        {
 	        	// Splits at the first bar only, so an Id may itself contain bars; text without a
 	        	// bar leaves one element and indexing the second throws.
-	        	string[] TmpUuids = value.Split(new char[] { '|' }, 2);
-		    	Enumeration = new LocalizedStringValue("", TmpUuids[1], TmpUuids[0], "", "");
+	        	string[] uuidAndId = value.Split(new char[] { '|' }, 2);
+		    	Enumeration = new LocalizedStringValue("", uuidAndId[1], uuidAndId[0], "", "");
 	        }
 		} 
 	}
@@ -202,8 +202,8 @@ public class BoParameter : IParameter
 	        if (value == ""                 ) Label        = null;
 	        else
 	        {
-	        	string[] TmpUuids = value.Split(new char[] { '|' }, 2);
-		    	Label = new LocalizedStringValue("", TmpUuids[1], TmpUuids[0], "", "");
+	        	string[] uuidAndId = value.Split(new char[] { '|' }, 2);
+		    	Label = new LocalizedStringValue("", uuidAndId[1], uuidAndId[0], "", "");
 	        }
 		} 
 	}
