@@ -313,9 +313,9 @@ namespace PelnoLor.ComponentLayer.Data.Access
         {
             BaseSubscriptionClientData.SubscribeResponse result = null;
             string errorMessage = null;
-            Object[] __seq__tempLocal = null;
-            DataReference[] __seq__col1;
-            int __seq__col1Index;
+            Object[] logParts = null;
+            DataReference[] loggedObjects;
+            int loggedIndex;
             DataReference dataObject = null;
             while (true)
             {
@@ -327,9 +327,9 @@ namespace PelnoLor.ComponentLayer.Data.Access
                     {
                         // These are popped in the reverse of the order in which they were pushed
                         // below: the last one pushed is popped first.
-                        __seq__tempLocal = (Object[])context.PopObject();
-                        __seq__col1Index = (int)context.PopObject();
-                        __seq__col1 = (DataReference[])context.PopObject();
+                        logParts = (Object[])context.PopObject();
+                        loggedIndex = (int)context.PopObject();
+                        loggedObjects = (DataReference[])context.PopObject();
                         errorMessage = (string)context.PopObject();
                         result = (BaseSubscriptionClientData.SubscribeResponse)context.PopObject();
                         dataObject = (DataReference)context.PopObject();
@@ -360,14 +360,14 @@ namespace PelnoLor.ComponentLayer.Data.Access
                         Log.Notice(this, "MethodEnter: Sequence_SubscribeRequest");
                         if (_server != null)
                         {
-                            __seq__col1 = DataObjects;
+                            loggedObjects = DataObjects;
                             // A null DataObjects array throws here, and an empty array logs
                             // nothing but is still sent to the server.
-                            for (__seq__col1Index = 0; __seq__col1Index < __seq__col1.Length; __seq__col1Index++)
+                            for (loggedIndex = 0; loggedIndex < loggedObjects.Length; loggedIndex++)
                             {
-                                dataObject = __seq__col1[__seq__col1Index];
-                                __seq__tempLocal = new Object[] { "ProxySubscriptionSubscribeRequest", context.RequestIdentifier, ", ", dataObject.ToString() };
-                                Log.Notice(this, string.Concat(__seq__tempLocal));
+                                dataObject = loggedObjects[loggedIndex];
+                                logParts = new Object[] { "ProxySubscriptionSubscribeRequest", context.RequestIdentifier, ", ", dataObject.ToString() };
+                                Log.Notice(this, string.Concat(logParts));
                             }
                             // Keyed by the context's RequestIdentifier, unlike the publish
                             // sequence, which is keyed by the caller's requestId.
@@ -385,9 +385,9 @@ namespace PelnoLor.ComponentLayer.Data.Access
                                 context.PushObject(dataObject);
                                 context.PushObject(result);
                                 context.PushObject(errorMessage);
-                                context.PushObject(__seq__col1);
-                                context.PushObject(__seq__col1Index);
-                                context.PushObject(__seq__tempLocal);
+                                context.PushObject(loggedObjects);
+                                context.PushObject(loggedIndex);
+                                context.PushObject(logParts);
                                 context.SequenceParameters[0] = requestId;
                                 context.SequenceParameters[1] = DataObjects;
                                 if (context.ContextInformation.DiagnosticThread != null) context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -409,9 +409,9 @@ namespace PelnoLor.ComponentLayer.Data.Access
                     dataObject = (DataReference)((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
                     result = (BaseSubscriptionClientData.SubscribeResponse)((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
                     errorMessage = (string)((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                    __seq__col1 = (DataReference[])((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                    __seq__col1Index = (int)((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
-                    __seq__tempLocal = (Object[])((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[5];
+                    loggedObjects = (DataReference[])((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                    loggedIndex = (int)((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
+                    logParts = (Object[])((Object[])context.ContextInformation.DiagnosticThread.TempLocals)[5];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                     context.ContextInformation.DiagnosticThread.DiagThreadReady();
                     context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();

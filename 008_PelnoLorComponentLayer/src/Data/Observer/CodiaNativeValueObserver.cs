@@ -191,8 +191,8 @@ namespace PelnoLor.ComponentLayer.Data.Observer
             {
                 // Every handler is detached first because OnResubscriptionFinished attaches the
                 // whole list again. Without this, existing callbacks would fire twice.
-                foreach (ObserverEventHandler callback1 in _Observer._ObserverCallbacks)
-                    _Observer.ValueChanged -= callback1.Invoke;
+                foreach (ObserverEventHandler registeredCallback in _Observer._ObserverCallbacks)
+                    _Observer.ValueChanged -= registeredCallback.Invoke;
 
                 _Observer._ObserverCallbacks.Add(callback);
                 if (attributes != null)
