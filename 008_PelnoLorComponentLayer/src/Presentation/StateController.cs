@@ -1421,7 +1421,7 @@ namespace PelnoLor.ComponentLayer.Presentation
 						// The result is the role label, a space and the role title. A role outside
 						// the four cases leaves only the label and a trailing space.
 						userRole = string.Format("{0} {1}", userRole, localizedString);
-						IPCSWValue data1 = new PCSWValueStatusBarRepository
+						IPCSWValue statusBarValue = new PCSWValueStatusBarRepository
 							(BaseDataReferences.BuildStatusBarReferencePath(
 							"UpdateUserRole"),
 							new StatusBarRepository
@@ -1432,7 +1432,7 @@ namespace PelnoLor.ComponentLayer.Presentation
 							new int[0]
 							));
 						
-						SendNotification(this, new PCSWEventArgsNotification (args.Result, data1));
+						SendNotification(this, new PCSWEventArgsNotification (args.Result, statusBarValue));
 						break;
 					}
 				}
