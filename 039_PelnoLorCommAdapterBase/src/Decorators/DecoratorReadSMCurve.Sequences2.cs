@@ -1,6 +1,0 @@
-namespace PelnoLor.CommAdapter.Base.Decorators
-{
-	public partial class DecoratorReadSMCurve
-	{
-	}
-}
