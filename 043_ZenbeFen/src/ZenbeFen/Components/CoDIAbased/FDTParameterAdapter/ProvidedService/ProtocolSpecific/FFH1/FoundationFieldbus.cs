@@ -7,7 +7,7 @@ using CoDIA.Infrastructure.Exceptions;
 using CoDIA.Infrastructure.Logging;
 using CoDIA.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService;
 using CoDIA.Services.Extension.Fdt.Topology;
-// using ListOfH1NmaVfds = MODBus.XmlSchemaContainer.MODBusBusParameterSchema.ListOfH1NmaVfds; (the type is in this namespace: 5.Generated.cs)
+// using ListOfH1NmaVfds = MODBus.XmlSchemaContainer.MODBusBusParameterSchema.ListOfH1NmaVfds; (the type is in this namespace: NMIB.Generated.cs)
 // using Mapper = MODBus.XmlSchemaContainer.MODBusBusParameterSchema.Mapper; (the type is in this namespace: ListOfH1NmaVFDs.cs)
 
 
