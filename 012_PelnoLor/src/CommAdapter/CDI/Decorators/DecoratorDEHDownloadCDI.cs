@@ -529,10 +529,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 // Fetch the correct values returned by this CoRoutine
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] tl2 = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
-                responseData = (byte[])tl2[0];
-                result = (CaDeviceStatusCode)tl2[1];
-                statusByte = (byte)tl2[2];
+                object[] tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                responseData = (byte[])tempLocals[0];
+                result = (CaDeviceStatusCode)tempLocals[1];
+                statusByte = (byte)tempLocals[2];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -728,10 +728,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 // Fetch the correct values returned by this CoRoutine
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] tl2 = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
-                cfgWriteRequest = (byte[])tl2[0];
-                responseData = (byte[])tl2[1];
-                result = (CaDeviceStatusCode)tl2[2];
+                object[] tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                cfgWriteRequest = (byte[])tempLocals[0];
+                responseData = (byte[])tempLocals[1];
+                result = (CaDeviceStatusCode)tempLocals[2];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -886,10 +886,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 // Fetch the correct values returned by this CoRoutine
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] tl3 = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
-                responseData = (byte[])tl3[0];
-                result = (CaDeviceStatusCode)tl3[1];
-                statusByte = (byte)tl3[2];
+                object[] tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                responseData = (byte[])tempLocals[0];
+                result = (CaDeviceStatusCode)tempLocals[1];
+                statusByte = (byte)tempLocals[2];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -1080,11 +1080,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 // Fetch the correct values returned by this CoRoutine
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] tl4 = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
-                endOfTransfer = (byte[])tl4[0];
-                responseData = (byte[])tl4[1];
-                result = (CaDeviceStatusCode)tl4[2];
-                dataResult = (CaDeviceStatusCode)tl4[3];
+                object[] tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                endOfTransfer = (byte[])tempLocals[0];
+                responseData = (byte[])tempLocals[1];
+                result = (CaDeviceStatusCode)tempLocals[2];
+                dataResult = (CaDeviceStatusCode)tempLocals[3];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -1262,10 +1262,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 // Fetch the correct values returned by this CoRoutine
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] tl5 = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
-                responseData = (byte[])tl5[0];
-                result = (CaDeviceStatusCode)tl5[1];
-                statusByte = (byte)tl5[2];
+                object[] tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                responseData = (byte[])tempLocals[0];
+                result = (CaDeviceStatusCode)tempLocals[1];
+                statusByte = (byte)tempLocals[2];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -1462,11 +1462,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                 // Fetch the correct values returned by this CoRoutine
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] tl6 = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
-                transferCommandRequest = (byte[])tl6[0];
-                dataToWriteLength = (int)tl6[1];
-                responseData = (byte[])tl6[2];
-                result = (CaDeviceStatusCode)tl6[3];
+                object[] tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                transferCommandRequest = (byte[])tempLocals[0];
+                dataToWriteLength = (int)tempLocals[1];
+                responseData = (byte[])tempLocals[2];
+                result = (CaDeviceStatusCode)tempLocals[3];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
