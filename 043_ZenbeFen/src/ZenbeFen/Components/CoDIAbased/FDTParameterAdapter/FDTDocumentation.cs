@@ -956,7 +956,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 			global::CoDIA.Services.Application.DataAccess.DataAccessService.Utilities.ReadDataObjectsArray resolved = null;
 			global::CoDIA.Services.Application.DataAccess.DataAccessService.Utilities.ReadDataObjectsEnumerator responses = null;
 			VarAttributes[] vattr = null;
-			int p3pos = 0;
+			int varpos = 0;
 			global::System.Collections.ArrayList handlebles = null;
 			global::System.Collections.ArrayList declines = null;
 			global::CoDIA.Services.Application.DataAccess.DataAccessService.Utilities.ReadDataObjectsEnumerator items_iterator = null;
@@ -1013,7 +1013,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 				items_iterator = (global::CoDIA.Services.Application.DataAccess.DataAccessService.Utilities.ReadDataObjectsEnumerator)context.PopObject();
 				declines = (global::System.Collections.ArrayList)context.PopObject();
 				handlebles = (global::System.Collections.ArrayList)context.PopObject();
-				p3pos = (int)context.PopObject();
+				varpos = (int)context.PopObject();
 				vattr = (VarAttributes[])context.PopObject();
 				responses = (global::CoDIA.Services.Application.DataAccess.DataAccessService.Utilities.ReadDataObjectsEnumerator)context.PopObject();
 				resolved = (global::CoDIA.Services.Application.DataAccess.DataAccessService.Utilities.ReadDataObjectsArray)context.PopObject();
@@ -1122,18 +1122,18 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 				if (context.ExecutionResult.IsSuccessful())
 				{
 					vattr = new VarAttributes[parameters.Length];
-					for (p3pos = 0; p3pos < vars.Length; p3pos++)
+					for (varpos = 0; varpos < vars.Length; varpos++)
 					{
-						if (vars[p3pos] == null)
+						if (vars[varpos] == null)
 						{
 							// A variable that did not resolve still gets an entry, with Edd null.
 							// The documentation pass turns it into an error entry instead of
 							// dropping it, which keeps positions aligned.
-							vattr[p3pos] = new VarAttributes(((CoDIA.Extension.EDDDataTypes.ListItem.ComplexMenuListItem)parameters[p3pos]).Name, null, null);
+							vattr[varpos] = new VarAttributes(((CoDIA.Extension.EDDDataTypes.ListItem.ComplexMenuListItem)parameters[varpos]).Name, null, null);
 						}
 						else
 						{
-							vattr[p3pos] = new VarAttributes(((CoDIA.Extension.EDDDataTypes.ListItem.ComplexMenuListItem)parameters[p3pos]).Name, vars[p3pos], responses.Next() as CoDIA.Extension.EDDDataTypes.VariableType.EDDVariableType);
+							vattr[varpos] = new VarAttributes(((CoDIA.Extension.EDDDataTypes.ListItem.ComplexMenuListItem)parameters[varpos]).Name, vars[varpos], responses.Next() as CoDIA.Extension.EDDDataTypes.VariableType.EDDVariableType);
 						}
 					}
 					
@@ -1325,7 +1325,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 			context.PushObject(resolved);
 			context.PushObject(responses);
 			context.PushObject(vattr);
-			context.PushObject(p3pos);
+			context.PushObject(varpos);
 			context.PushObject(handlebles);
 			context.PushObject(declines);
 			context.PushObject(items_iterator);
@@ -1411,8 +1411,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 			global::System.Collections.ArrayList parameters = null;
 			global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem item = null;
 			global::System.Collections.ArrayList infos = null;
-			FDTMenuParameters[] mp = null;
-			VarAttributes[] va = null;
+			FDTMenuParameters[] menuparams = null;
+			VarAttributes[] vattr = null;
 			FDTMenuParameters parms = null;
 			VarAttributes att = null;
 			global::CoDIA.BasicDataTypes.LocalizedStringValue label = null;
@@ -1445,8 +1445,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 				label = (global::CoDIA.BasicDataTypes.LocalizedStringValue)context.PopObject();
 				att = (VarAttributes)context.PopObject();
 				parms = (FDTMenuParameters)context.PopObject();
-				va = (VarAttributes[])context.PopObject();
-				mp = (FDTMenuParameters[])context.PopObject();
+				vattr = (VarAttributes[])context.PopObject();
+				menuparams = (FDTMenuParameters[])context.PopObject();
 				infos = (global::System.Collections.ArrayList)context.PopObject();
 				item = (global::CoDIA.Extension.EDDDataTypes.ListItem.MenuListItem)context.PopObject();
 				parameters = (global::System.Collections.ArrayList)context.PopObject();
@@ -1586,8 +1586,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 				if (documented)
 				{
 					// The return of the sequence is [FDTMenuParameters[],VarAttributes[]] => with this one can proceed
-					mp = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as FDTMenuParameters[];
-					va = ((object[])context.ExecutionResult.Result.ResponseParameters)[1] as VarAttributes[];
+					menuparams = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as FDTMenuParameters[];
+					vattr = ((object[])context.ExecutionResult.Result.ResponseParameters)[1] as VarAttributes[];
 				}
 				else
 				{
@@ -1607,14 +1607,14 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 
 			if (documented)
 			{
-				menu_loop = mp;
+				menu_loop = menuparams;
 				for (loop = 0; loop < menu_loop.Length; loop++)
 				{
 					parms = menu_loop[loop];
 					infos.Add(builder.GetDocument("Menu.xml.host", parms));
 				}
 
-				var_loop = va;
+				var_loop = vattr;
 				for (loop = 0; loop < var_loop.Length; loop++)
 				{
 					att = var_loop[loop];
@@ -1647,8 +1647,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 			context.PushObject(parameters);
 			context.PushObject(item);
 			context.PushObject(infos);
-			context.PushObject(mp);
-			context.PushObject(va);
+			context.PushObject(menuparams);
+			context.PushObject(vattr);
 			context.PushObject(parms);
 			context.PushObject(att);
 			context.PushObject(label);
