@@ -83,8 +83,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // The transaction id goes into byte 0, followed by the caller's bytes. For example, id
             // 7 with data {2, 5} gives {7, 2, 5}. Null data gives the single byte {7}.
-            var l = specificTransitionData == null ? 0 : specificTransitionData.Length;
-            var transactionData = new byte[1 + l];
+            var dataLength = specificTransitionData == null ? 0 : specificTransitionData.Length;
+            var transactionData = new byte[1 + dataLength];
             transactionData[0] = transactionId;
             if (transactionData.Length > 1)
                 if (specificTransitionData != null)
@@ -99,8 +99,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         public override void GetStatus(byte transactionId, byte[] specificTransitionData)
         {
-            var l = specificTransitionData == null ? 0 : specificTransitionData.Length;
-            var transactionData = new byte[1 + l];
+            var dataLength = specificTransitionData == null ? 0 : specificTransitionData.Length;
+            var transactionData = new byte[1 + dataLength];
             transactionData[0] = transactionId;
             if (transactionData.Length > 1)
                 if (specificTransitionData != null)
@@ -157,17 +157,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 return 255;
             }
 
-            var t = responseParameters[0];
-            if (!t.CommunicationException.IsSuccess())
+            var response = responseParameters[0];
+            if (!response.CommunicationException.IsSuccess())
             {
-                var strError = string.Format("response of {0}: {1}", commandName, t.CommunicationException);
+                var strError = string.Format("response of {0}: {1}", commandName, response.CommunicationException);
                 Logger.WriteError(this, ResponseData, strError);
                 return 255;
             }
 
-            responseData = t.CommunicationData;
+            responseData = response.CommunicationData;
             Logger.WriteInfo(this, "Transaction Response: " + GetCommandString(commandName, responseData));
-            return t.Status;
+            return response.Status;
         }
 
         #region SEQUENCES
