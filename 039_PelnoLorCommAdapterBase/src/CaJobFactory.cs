@@ -57,7 +57,7 @@ namespace PelnoLor.CommAdapter.Base
 				// then a separate parameter read is added after the loop.
 				bool readOnlyParameterTask = false;
 
-				foreach (CaBinaryTransferPropertySet propSet in (CaBinaryTransferRequestData)requestData.RequestData)
+				foreach (CaBinaryTransferPropertySet propSet in requestData.RequestData)
 				{
 					if (propSet is CaBinaryTransferPropertySetReadSMData)
 					{

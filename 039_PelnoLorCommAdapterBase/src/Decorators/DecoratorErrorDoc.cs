@@ -20,7 +20,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 		/// <summary>The error documentation's property set.</summary>
 		public new CaBinaryTransferPropertySet RequestData
 		{
-			get { return (CaBinaryTransferPropertySet)((TransactionDecorator)this).RequestData; }
+			get { return ((TransactionDecorator)this).RequestData; }
 		}
 
 		public new CaBinaryTransferResultDataErrorDoc ResponseData

@@ -209,21 +209,21 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 					// the reply arrives.
 					if (context.WaitForResponse(1))
 					{
-						context.PushObject((System.Object)(readParamReferences));
-						context.PushObject((System.Object)(reqParameterIndex));
-						context.PushObject((System.Object)(reqParameterName));
-						context.PushObject((System.Object)(retVal_readParams));
-						context.PushObject((System.Object)(resStr_readParams));
-						context.PushObject((System.Object)(retVal_readParams_1));
-						context.PushObject((System.Object)(i));
-						context.PushObject((System.Object)(str_paramResult));
-						context.PushObject((System.Object)(str_paramName));
-						context.PushObject((System.Object)(paramString));
-						context.PushObject((System.Object)(sequenceInfos));
-						context.PushObject((System.Object)(dataAccessClientData_ReadDataObjectsResponseEnumerator));
-						context.PushObject((System.Object)(disposableEnumerator));
-						((object[])context.SequenceParameters)[0] = (object)(reqParameterNames);
-						((object[])context.SequenceParameters)[1] = (object)(resultParameters);
+						context.PushObject(readParamReferences);
+						context.PushObject(reqParameterIndex);
+						context.PushObject(reqParameterName);
+						context.PushObject(retVal_readParams);
+						context.PushObject(resStr_readParams);
+						context.PushObject(retVal_readParams_1);
+						context.PushObject(i);
+						context.PushObject(str_paramResult);
+						context.PushObject(str_paramName);
+						context.PushObject(paramString);
+						context.PushObject(sequenceInfos);
+						context.PushObject(dataAccessClientData_ReadDataObjectsResponseEnumerator);
+						context.PushObject(disposableEnumerator);
+						((object[])context.SequenceParameters)[0] = reqParameterNames;
+						((object[])context.SequenceParameters)[1] = resultParameters;
 
 						if ((context.ContextInformation.DiagnosticThread != null))
 						  context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -270,7 +270,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			retVal_readParams = context.ExecutionResult.Result as CoDIA.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
 			if (!((CoDIA.Infrastructure.AsynchronousExecution.AsyncResult)retVal_readParams).IsSuccessful())
 			{
-			    resStr_readParams = ((string)(context.ExecutionResult.Result.ToString()));
+			    resStr_readParams = context.ExecutionResult.Result.ToString();
 			    if ((resStr_readParams != String.Empty || !resStr_readParams.Equals(null)))
 			        Logger.WriteError(this, ResponseData, "Sequence_ReadParameter error: " + context.ExecutionResult.Result);
 			    dataAccessClientData_ReadDataObjectsResponseEnumerator = context.ExecutionResult.MultipleResults.GetEnumerator();

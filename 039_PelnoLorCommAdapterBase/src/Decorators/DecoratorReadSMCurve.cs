@@ -163,8 +163,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             // register to register block data events
             if (ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient != null)
             {
-                (ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient as CaParameterBlockDataTransferClient).BlockDataProgressNotificationEvent += new CaParameterBlockDataTransferClient.BlockDataProgressNotificationDelegate(DecoratorReadSMCurve_BlockDataProgressNotificationEvent);
-                (ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient as CaParameterBlockDataTransferClient).BlockDataAbortNotificationEvent+=new CaParameterBlockDataTransferClient.BlockDataAbortNotificationDelegate(DecoratorReadSMCurve_BlockDataAbortNotificationEvent);
+                ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient.BlockDataProgressNotificationEvent += new CaParameterBlockDataTransferClient.BlockDataProgressNotificationDelegate(DecoratorReadSMCurve_BlockDataProgressNotificationEvent);
+                ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient.BlockDataAbortNotificationEvent+=new CaParameterBlockDataTransferClient.BlockDataAbortNotificationDelegate(DecoratorReadSMCurve_BlockDataAbortNotificationEvent);
             }
 
             // Missing decoder libraries are only logged, and the transfer still goes on.
@@ -397,7 +397,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     }
 
                       // will not verify if curve data is read!
-                    else if ((uint)RequestData.ItemId != 1)
+                    else if (RequestData.ItemId != 1)
                     {
                         State = SMCurveState.END;
                         Execute(SMCurveStateResult.NONE);
@@ -755,8 +755,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             if (ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient != null)
             {
-                (ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient as CaParameterBlockDataTransferClient).BlockDataProgressNotificationEvent -= DecoratorReadSMCurve_BlockDataProgressNotificationEvent;
-                (ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient as CaParameterBlockDataTransferClient).BlockDataAbortNotificationEvent -= DecoratorReadSMCurve_BlockDataAbortNotificationEvent;
+                ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient.BlockDataProgressNotificationEvent -= DecoratorReadSMCurve_BlockDataProgressNotificationEvent;
+                ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient.BlockDataAbortNotificationEvent -= DecoratorReadSMCurve_BlockDataAbortNotificationEvent;
             }
 
             base.Dispose();

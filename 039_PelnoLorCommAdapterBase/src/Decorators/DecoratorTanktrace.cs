@@ -19,7 +19,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 		/// <summary>The tank trace's property set.</summary>
 		public new CaBinaryTransferPropertySet RequestData
 		{
-			get { return (CaBinaryTransferPropertySet)((TransactionDecorator)this).RequestData; }
+			get { return ((TransactionDecorator)this).RequestData; }
 		}
 
 		/// <summary>The read request the tank trace belongs to.</summary>
