@@ -322,10 +322,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             context.BreakAfterYield = true;
                         else
                         {
-                            context.PushObject((object)responseData);
-                            context.PushObject((object)status);
-                            context.PushObject((object)temp);
-                            context.PushObject((object)temp2);
+                            context.PushObject(responseData);
+                            context.PushObject(status);
+                            context.PushObject(temp);
+                            context.PushObject(temp2);
                             if(context.ContextInformation.DiagnosticThread != null)
                                 context.ContextInformation.DiagnosticThread.GotoNextYield();
                             return;
@@ -468,10 +468,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             context.BreakAfterYield = true;
                         else
                         {
-                            context.PushObject((object)transactionDataWrite);
-                            context.PushObject((object)responseData);
-                            context.PushObject((object)status);
-                            context.PushObject((object)temp);
+                            context.PushObject(transactionDataWrite);
+                            context.PushObject(responseData);
+                            context.PushObject(status);
+                            context.PushObject(temp);
                             if(context.ContextInformation.DiagnosticThread != null)
                                 context.ContextInformation.DiagnosticThread.GotoNextYield();
                             return;
@@ -593,10 +593,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             context.BreakAfterYield = true;
                         else
                         {
-                            context.PushObject((object)responseData);
-                            context.PushObject((object)status);
-                            context.PushObject((object)temp);
-                            context.PushObject((object)temp2);
+                            context.PushObject(responseData);
+                            context.PushObject(status);
+                            context.PushObject(temp);
+                            context.PushObject(temp2);
                             // The parameter is stored back so that the proxy passes it in again
                             // when execution resumes.
                             context.SequenceParameters[0] = transactionDataWrite;
@@ -767,11 +767,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                             context.BreakAfterYield = true;
                         else
                         {
-                            context.PushObject((object)responseData);
-                            context.PushObject((object)status);
-                            context.PushObject((object)PrepareWriteFinished);
-                            context.PushObject((object)temp);
-                            context.PushObject((object)temp2);
+                            context.PushObject(responseData);
+                            context.PushObject(status);
+                            context.PushObject(PrepareWriteFinished);
+                            context.PushObject(temp);
+                            context.PushObject(temp2);
                             context.SequenceParameters[0] = transactionData;
                             if(context.ContextInformation.DiagnosticThread != null)
                                 context.ContextInformation.DiagnosticThread.GotoNextYield();
