@@ -527,7 +527,7 @@ namespace PelnoLor.CommAdapter.EIP.Decorators
                     // The transaction ID goes in byte 0 and the device offset in bytes 1–2.
                     // "cfgReadWriteLength" must therefore be at least 3.
                     commParameters = new byte[CaArguments.GetCommand(ResponseData, Arguments, "cfgReadWriteLength")];
-                    commParameters[0] = (byte)CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
+                    commParameters[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                     BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(commParameters, 1);
 
                     ExecuteTransactionsRequest(context, commParameters, "cfgReadWrite");
