@@ -60,7 +60,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             // The five-byte request is the session transaction ID, the close function code and
             // three zero bytes. Byte 0 of the reply is compared with the transaction ID.
-            Byte[] arrTransaction = new Byte[] { CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadEventBuffer), (Byte)CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest"), 0, 0, 0 };
+            Byte[] arrTransaction = new Byte[] { CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadEventBuffer), CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest"), 0, 0, 0 };
 
             // request
             ExecuteTransactionsRequest(context, arrTransaction, "openCloseCommand");

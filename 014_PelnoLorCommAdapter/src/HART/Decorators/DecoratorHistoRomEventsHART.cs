@@ -579,7 +579,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 CaDevicePrepareCmdStatus status =
                     (CaDevicePrepareCmdStatus)responseData[3];
                 Logger.WriteInfo(this,
-                    "get status:         {0}", (CaDevicePrepareCmdStatus)(status));
+                    "get status:         {0}", status);
 
                 switch (status)
                 {

@@ -36,7 +36,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             Logger.WriteInfo(this, "Prepare");
 
             Logger.WriteInfo(this, "set Channel:        " + (byte)ParentCaJob.RequestData.RequestData.BlockInstance);
-            Logger.WriteInfo(this, "set ItemId:         {0} ({1})", (byte)CaDataIDNames.MappingCurve, (CaDataIDNames)CaDataIDNames.MappingCurve);
+            Logger.WriteInfo(this, "set ItemId:         {0} ({1})", (byte)CaDataIDNames.MappingCurve, CaDataIDNames.MappingCurve);
             Logger.WriteInfo(this, "set VersionInfo:    " + this.RequestData.Version);
             Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", (byte)EN_CompressionType.None, EN_CompressionType.None);
 
@@ -48,7 +48,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
              */
             byte[] commandRequest = new byte[4];
             commandRequest[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance;
-            commandRequest[1] = (byte) (CaDataIDNames) CaDataIDNames.MappingCurve;
+            commandRequest[1] = (byte) CaDataIDNames.MappingCurve;
             commandRequest[2] = this.RequestData.Version;
             commandRequest[3] = (byte) EN_CompressionType.None;
 

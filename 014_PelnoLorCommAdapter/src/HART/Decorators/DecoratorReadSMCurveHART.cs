@@ -631,9 +631,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
           // Byte 2 is the segment length. Bytes 3-4 and 5-6 are the big-endian master and device
           // offsets.
-          _totalActSegmentLength = (byte)responseData[2];
-          masterOffset = (ushort)BigBitConverter.ToUInt16( responseData, 3 );
-          deviceOffset = (ushort)BigBitConverter.ToUInt16( responseData, 5 );
+          _totalActSegmentLength = responseData[2];
+          masterOffset = BigBitConverter.ToUInt16( responseData, 3 );
+          deviceOffset = BigBitConverter.ToUInt16( responseData, 5 );
 
           Logger.WriteInfo( this, "get DataLength:    " + _totalActSegmentLength );
           Logger.WriteInfo( this, "get MasterOffset:  " + masterOffset );
