@@ -183,7 +183,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             Logger.WriteInfo(this, "get SampleDataType: {0}", sampleDataType);
                             // A new result object replaces ResponseData here, so any curve from
                             // earlier polling is dropped and later steps work on this fresh curve.
-                            ResponseData = new CaBinaryTransferResultDataReadMapVector((CaCurveXY)new CaCurveXY());
+                            ResponseData = new CaBinaryTransferResultDataReadMapVector(new CaCurveXY());
                             ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                             ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
                             ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = RequestData.XMin;
