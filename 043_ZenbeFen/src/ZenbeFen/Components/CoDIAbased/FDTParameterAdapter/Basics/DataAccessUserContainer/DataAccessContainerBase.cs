@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
         #region IEnumerable Members
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return (IEnumerator) _arrayOfAll.GetEnumerator();
+            return _arrayOfAll.GetEnumerator();
         }
         #endregion
 
