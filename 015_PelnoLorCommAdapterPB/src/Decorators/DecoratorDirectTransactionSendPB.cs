@@ -98,7 +98,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // The state is advanced before the request is sent, so the response callback
                     // lands in ReadSlotSel.
                     State = SMCurveState.ReadSlotSel;
-                    string transaction = (string)((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments["Transaction"];
+                    string transaction = (string)BinaryTransferRequestDataRead.Arguments["Transaction"];
 
                     string err;
 

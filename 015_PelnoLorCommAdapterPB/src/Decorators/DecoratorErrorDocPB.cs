@@ -83,7 +83,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         // Any missing argument throws here. It is caught below and turned into an
                         // Error result via Reset, so no bus request is sent.
-                        histoRomCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)base.RequestData).TransactionIdTag);
+                        histoRomCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, base.RequestData.TransactionIdTag);
                         histoRomCommData.Version = CaArguments.GetCommand(ResponseData, base.Arguments, "versionErrorDocData");
                         histoRomCommData.TrendPackageSize_req = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
                     }
@@ -201,7 +201,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (!IsDataReadComplete())
                     {
                         State = SMCurveState.READDATA;
-                        ReadData((ushort)histoRomCommData.ReadDataDeviceOffset);
+                        ReadData(histoRomCommData.ReadDataDeviceOffset);
                     }
                     else
                     {
@@ -373,10 +373,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // Compression type 0 is sent in both the prepare and the end-of-transfer request.
             histoRomCommData.CompressionTypeValue = 0;
-            histoRomCommData.XUnit = ((CaBinaryTransferPropertySet)base.RequestData).XUnit;
-            histoRomCommData.XMin = ((CaBinaryTransferPropertySet)base.RequestData).XMin;
-            histoRomCommData.XMax = ((CaBinaryTransferPropertySet)base.RequestData).XMax;
-            histoRomCommData.XDecimation = ((CaBinaryTransferPropertySet)base.RequestData).XMaxDecimation;
+            histoRomCommData.XUnit = base.RequestData.XUnit;
+            histoRomCommData.XMin = base.RequestData.XMin;
+            histoRomCommData.XMax = base.RequestData.XMax;
+            histoRomCommData.XDecimation = base.RequestData.XMaxDecimation;
             histoRomCommData.BitResolution = CaArguments.GetCommand(ResponseData, base.Arguments, "bitResolutionDefault");
             histoRomCommData.BlockInstance = (byte)base.ParentCaJob.RequestData.RequestData.BlockInstance;
 

@@ -203,7 +203,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Logger.WriteInfo(this, "EndOfTransferDecoratorReadRefCurvePB DataTransferred status: " + status);
 
             //I need to cast to ErrorCode1 because the GetValidateResponse returns an int with status SuccessNoSegLen or the ErrorCode1.
-            errorCode = (ErrorCode1)status;
+            errorCode = status;
 
             // Ok, BusyByService and DeviceFailureOrDllTimeout are handled explicitly; every other
             // code sets FailedInternal. An Ok reply without payload leaves the status Ok but marks

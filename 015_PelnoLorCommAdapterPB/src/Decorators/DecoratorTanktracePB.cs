@@ -426,10 +426,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Compression type 0 is always sent. The same value is reused by the end-of-transfer
             // command.
             histoRomCommData.CompressionTypeValue = 0;
-            histoRomCommData.XUnit = ((CaBinaryTransferPropertySet)RequestData).XUnit;
-            histoRomCommData.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
-            histoRomCommData.XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
-            histoRomCommData.XDecimation = ((CaBinaryTransferPropertySet)RequestData).XMaxDecimation;
+            histoRomCommData.XUnit = RequestData.XUnit;
+            histoRomCommData.XMin = RequestData.XMin;
+            histoRomCommData.XMax = RequestData.XMax;
+            histoRomCommData.XDecimation = RequestData.XMaxDecimation;
             // Bit resolution comes from configuration. GetStatus later compares it with what the
             // device reports, and only warns on a mismatch.
             histoRomCommData.BitResolution = CaArguments.GetCommand(ResponseData, Arguments,
