@@ -1109,8 +1109,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // A successful end-of-transfer write must come back with no payload before
                         // the device's completion status is polled. Any returned data is treated
                         // as an error.
-                        bool b = IsNullOrEmpty(responseData);
-                        if (b)
+                        if (IsNullOrEmpty(responseData))
                             Sequence_EndOfTransferR(null);
                         else
                             Execute(SMCurveStateResult.ERROR);
