@@ -43,8 +43,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter
          // Disposing the reader also closes the resource stream.
          using (StreamReader stream = new StreamReader(file))
          {
-            string retVal = stream.ReadToEnd();
-            return retVal;
+            return stream.ReadToEnd();
          }
       }
 		#endregion

@@ -233,8 +233,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
 				strDescriptor = BuildAttribute(AttributesSpecific.DESCRIPTOR, descriptor);
 			buffer.Replace("$(descriptor)", strDescriptor);
 
-			string retVal = buffer.ToString();
-			return retVal;
+			return buffer.ToString();
       }
       #endregion
 

@@ -57,8 +57,7 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Processors
 
 			string 					content				= buf.ToString();
 
-			FdtCloseRequestParameters	requestParams	= 	new FdtCloseRequestParameters(content);
-			return requestParams;
+			return new FdtCloseRequestParameters(content);
 		}
 		#endregion
 		#endregion
