@@ -822,8 +822,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         {
             // true once the configured seconds have passed since the last ping. For example, a
             // ping at 10:00:00 plus 5 s means a read at 10:00:06 pings first.
-            var result = (PingSaveLastPingTime.AddSeconds(_pingSaveTimeInSec)) < DateTime.Now;
-            return result;
+            return (PingSaveLastPingTime.AddSeconds(_pingSaveTimeInSec)) < DateTime.Now;
 
         }
 

@@ -597,8 +597,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         {
             // Example: with a 5 s interval and a last ping at 10:00:00, a ping is needed from
             // 10:00:05 on.
-            bool retVal = PingSaveLastPingTime.AddSeconds(_pingSaveTimeInSec) < DateTime.Now;
-            return retVal;
+            return PingSaveLastPingTime.AddSeconds(_pingSaveTimeInSec) < DateTime.Now;
         }
         private void ReadParameterEnumerationList()
         {
