@@ -58,14 +58,12 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
         /// </summary>
         public DataReference GetDataReference()
         {
-            var result = new CoDIA.Services.Application.DataAccess.DataReference(new DataObjectReferenceValue(Name), this.ClientReference);
-            return result;
+            return new CoDIA.Services.Application.DataAccess.DataReference(new DataObjectReferenceValue(Name), this.ClientReference);
         }
 
         public DataAccessService.WriteRequestData GetWriteRequestData()
         {
-            var result = new DataAccessService.WriteRequestData(new DataObjectReferenceValue(Name), this.ClientReference, this.BaseValue);
-            return result;
+            return new DataAccessService.WriteRequestData(new DataObjectReferenceValue(Name), this.ClientReference, this.BaseValue);
         }
         #endregion
 

@@ -71,8 +71,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 new XmlQualifiedName("", ffh1Mgmt),
                 new XmlQualifiedName("fdt", fdt),
                 new XmlQualifiedName("fftypes", fftypes)};
-            XmlSerializerNamespaces ns = new XmlSerializerNamespaces(qNameArr);
-            return ns;
+            return new XmlSerializerNamespaces(qNameArr);
         }
 
         public override System.Xml.Schema.XmlSchemaCollection GetSchemaCollection(string schemaDir)

@@ -27,8 +27,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		public override XmlSerializerNamespaces RequiredXmlNamespaceDeclarations() {
 			// Declaring the fdt prefix here makes data type elements come out with that prefix.
 			XmlQualifiedName[] ns = new XmlQualifiedName[]{new XmlQualifiedName("fdt", fdt)};
-			XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces(ns);
-			return namespaces;
+			return new XmlSerializerNamespaces(ns);
 		}
     
 		struct SchemaFileNames {
@@ -59,8 +58,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		///<returns>The generated XML string.</returns>
 		public string Serialize(FDT container) {
 			// Delegates to the base class with the typed container.
-			string xmlstr = base.Serialize (container);
-			return xmlstr;
+			return base.Serialize (container);
 		}
     
 		///<summary>Takes XML data from an XML telegram and creates an FDT container.</summary>
