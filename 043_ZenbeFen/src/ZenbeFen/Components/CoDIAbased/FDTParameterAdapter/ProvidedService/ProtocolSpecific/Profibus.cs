@@ -1200,16 +1200,16 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			public void WriteByteArray(byte[] v, WriteArrayMode mode)
 			{
 				byte[] vv;
-				int l, ll;
+				int arrayLength, lengthInfo;
 				byte[] bytes;
 				switch (mode)
 				{
 					// The first two bytes, read big-endian, must equal the total array length,
 					// which means the array needs at least two bytes.
 					case WriteArrayMode.checkLength:
-						l = v.Length;
-						ll = (v[0] << 8) + v[1];
-						DbC.Assert(this, l == ll, "The array does not start with correct length information");
+						arrayLength = v.Length;
+						lengthInfo = (v[0] << 8) + v[1];
+						DbC.Assert(this, arrayLength == lengthInfo, "The array does not start with correct length information");
 						vv = v;
 						break;
 
