@@ -586,9 +586,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
                  * so we need to copy the current list, clear it and work on 
                  * the copy...  
                  */
-                ArrayList l = (ArrayList)waits.Clone();
+                ArrayList waitsCopy = (ArrayList)waits.Clone();
                 waits.Clear();
-                foreach (int id in l)
+                foreach (int id in waitsCopy)
                 {
                     CoRoutine.ContinueSequence(id);
                 }
