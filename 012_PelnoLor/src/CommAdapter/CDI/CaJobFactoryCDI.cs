@@ -136,20 +136,19 @@ namespace PelnoLor.CommAdapter.CDI
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
 
-            ICaTaskBus _busDecorator = busDecorator;
             // The end task is chosen by the exact property-set type, compared with ==, so a
             // subclass of one of these types does not match and falls through to the exception.
             if (endOfTransferType == typeof(CaBinaryTransferPropertySetEventList))
-                job.SetEndTask(new DecoratorEventListEndOfTransferCDI(_busDecorator));
+                job.SetEndTask(new DecoratorEventListEndOfTransferCDI(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetHistoRom))
-                job.SetEndTask(new DecoratorHistoRomEndOfTransferCDI(_busDecorator));
+                job.SetEndTask(new DecoratorHistoRomEndOfTransferCDI(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetDEHDownload))
-                job.SetEndTask(new DecoratorDEHDownloadEndOfTransferCDI(_busDecorator));
+                job.SetEndTask(new DecoratorDEHDownloadEndOfTransferCDI(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetDEHUpload))
-                job.SetEndTask(new DecoratorDEHUploadEndOfTransferCDI(_busDecorator));
+                job.SetEndTask(new DecoratorDEHUploadEndOfTransferCDI(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetReadSMData) || endOfTransferType == typeof(CaBinaryTransferPropertySetReadMapVector)
                      || endOfTransferType == typeof(CaBinaryTransferPropertySetReadRefData) || endOfTransferType == typeof(CaBinaryTransferPropertySetWriteMapVector))
-                job.SetEndTask(new DecoratorCurveEndOfTransferCDI(_busDecorator));
+                job.SetEndTask(new DecoratorCurveEndOfTransferCDI(busDecorator));
             else
             {
                 // Any property-set type not listed here has no end-of-transfer step for this
