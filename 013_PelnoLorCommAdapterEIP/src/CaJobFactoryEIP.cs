@@ -120,12 +120,11 @@ namespace PelnoLor.CommAdapter.EIP
         protected override void SetReleatedEndOfTransferTask(Base.Decorators.ICaTaskBus busDecorator, Type endOfTransferType,ref CaJob job)
         {
             PelnoLor.CommAdapter.Base.Helper.Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
-            Base.Decorators.ICaTaskBus busDecoratorSet = busDecorator;
             //Depending of the type related to the transfer, set the type of task in the job
             if (endOfTransferType == typeof(CaBinaryTransferPropertySetEventList))
-                job.SetEndTask(new DecoratorEventListEndOfTransferEIP(busDecoratorSet));
+                job.SetEndTask(new DecoratorEventListEndOfTransferEIP(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetHistoRom))
-                job.SetEndTask(new DecoratorHistoRomEndOfTransferEIP(busDecoratorSet));
+                job.SetEndTask(new DecoratorHistoRomEndOfTransferEIP(busDecorator));
             else
                 throw new Exception("CaBinaryTransferPropertySet type of " + endOfTransferType + " is not implemented.");
         }
