@@ -38,21 +38,20 @@ namespace PelnoLor.CommAdapter.HART
        protected override void SetReleatedEndOfTransferTask(ICaTaskBus busDecorator, Type endOfTransferType, ref CaJob job)
         {
             Logger.MethodEnter(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-            ICaTaskBus bus = busDecorator;
             // A null type falls back to the measurement curve end step, so callers that pass no
             // type get that behaviour.
             if (endOfTransferType == null || endOfTransferType == typeof(CaBinaryTransferPropertySetReadSMData))
-                job.SetEndTask(new DecoratorReadSMCurveEndOfTransferHART(bus));
+                job.SetEndTask(new DecoratorReadSMCurveEndOfTransferHART(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetReadRefData))
-                job.SetEndTask(new DecoratorReadRefCurveEndOfTransferHART(bus));
+                job.SetEndTask(new DecoratorReadRefCurveEndOfTransferHART(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetReadMapVector))
-                job.SetEndTask(new DecoratorReadMapVectorEndOfTransferHART(bus));
+                job.SetEndTask(new DecoratorReadMapVectorEndOfTransferHART(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetWriteMapVector))
-                job.SetEndTask(new DecoratorWriteMapVectorEndOfTransferHART(bus));
+                job.SetEndTask(new DecoratorWriteMapVectorEndOfTransferHART(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetEventList))
-                job.SetEndTask(new DecoratorEventListEndOfTransferHART(bus));
+                job.SetEndTask(new DecoratorEventListEndOfTransferHART(busDecorator));
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetHistoRom))
-                job.SetEndTask(new DecoratorHistoRomEndOfTransferHART(bus));
+                job.SetEndTask(new DecoratorHistoRomEndOfTransferHART(busDecorator));
             else
                 throw new System.Exception("CaBinaryTransferPropertySet type of " + endOfTransferType + " is not implemented.");
         }
