@@ -190,7 +190,6 @@ namespace PelnoLor.CommAdapter.PB
         protected override void SetReleatedEndOfTransferTask(ICaTaskBus busDecorator, Type endOfTransferType, ref CaJob job)
         {
             Logger.MethodEnter(this, System.Reflection.MethodInfo.GetCurrentMethod().Name);
-            ICaTaskBus d = busDecorator;
             // A null type falls through to the SM-curve end step, as do tank trace and error doc,
             // so these transfers share one end-of-transfer sequence.
             if (endOfTransferType == null
@@ -198,31 +197,31 @@ namespace PelnoLor.CommAdapter.PB
                 || endOfTransferType == typeof(CaBinaryTransferPropertySetTanktrace)
                 || endOfTransferType == typeof(CaBinaryTransferPropertySetErrorDoc))
             {
-                job.SetEndTask(new DecoratorReadSMCurveEndOfTransferPB(d));
+                job.SetEndTask(new DecoratorReadSMCurveEndOfTransferPB(busDecorator));
             }
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetReadRefData))
             {
-                job.SetEndTask(new DecoratorReadRefCurveEndOfTransferPB(d));
+                job.SetEndTask(new DecoratorReadRefCurveEndOfTransferPB(busDecorator));
             }
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetReadMapVector))
             {
-                job.SetEndTask(new DecoratorReadMapVectorEndOfTransferPB(d));
+                job.SetEndTask(new DecoratorReadMapVectorEndOfTransferPB(busDecorator));
             }
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetWriteMapVector))
             {
-                job.SetEndTask(new DecoratorWriteMapVectorEndOfTransferPB(d));
+                job.SetEndTask(new DecoratorWriteMapVectorEndOfTransferPB(busDecorator));
             }
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetEventList))
             {
-                job.SetEndTask(new DecoratorEventListEndOfTransferPB(d));
+                job.SetEndTask(new DecoratorEventListEndOfTransferPB(busDecorator));
             }
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetHistoRom))
             {
-                job.SetEndTask(new DecoratorHistoRomEndOfTransferPB(d));
+                job.SetEndTask(new DecoratorHistoRomEndOfTransferPB(busDecorator));
             }
             else if (endOfTransferType == typeof(CaBinaryTransferPropertySetDirectTransaction))
             {
-                job.SetEndTask(new PelnoLor.CommAdapter.Base.Decorators.DecoratorDirectTransactionSendEndOfTransfer(d));
+                job.SetEndTask(new PelnoLor.CommAdapter.Base.Decorators.DecoratorDirectTransactionSendEndOfTransfer(busDecorator));
             }
             else
             {
