@@ -1,8 +1,0 @@
-using PelnoLor.Basics;
-
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.CALTEZO.DiagramBase.ViewModel;
-
-namespace PelnoLor.BaseLib.CALTEZO.Diagram.Cursors
-{
-}
