@@ -102,13 +102,8 @@ namespace SydeTor.GUI.Presentation.Dialogs
       _ReadNow = false;
       _InitControlCounter = 0;
       checkedCurveListControl.RecalcLayout();
-      IGUIUserInteractionProxy userInteractionProxy = base.Presentation.UserInteractionProxy;
-      IPresentationBase presentation = base.Presentation;
       // The reply arrives in OnUpdateUI under the same client id and is passed to OnInitialize.
-      int requestId = 1039;
-      CoDIAException result = CoDIAException.Success;
-      object[] args = new object[] { RequestActions.ReadReadSettings };
-      userInteractionProxy.SendMessage(presentation, requestId, result, args);
+      base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, 1039, CoDIAException.Success, RequestActions.ReadReadSettings);
     }
 
     protected override bool OnPressEnter(BaseButton button)
@@ -413,18 +408,11 @@ namespace SydeTor.GUI.Presentation.Dialogs
         // ReadNow is set before sending, so the caller can read it after the dialog closes with
         // OK.
         _ReadNow = readNow;
-        IGUIUserInteractionProxy userInteractionProxy = base.Presentation.UserInteractionProxy;
-        IPresentationBase presentation = base.Presentation;
-        int requestId = 1023;
-        CoDIAException result = CoDIAException.Success;
         // The callback and a wrapped copy of the settings are passed together. OnWriteReadSettings
         // handles the reply.
-        object[] args = new object[2]
-        {
+        base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, 1023, CoDIAException.Success,
           new ResultEventHandler(OnWriteReadSettings),
-          new BoReadSettingsValue(readSettings)
-        };
-        userInteractionProxy.SendMessage(presentation, requestId, result, args);
+          new BoReadSettingsValue(readSettings));
       }
       else
       {
@@ -483,15 +471,10 @@ namespace SydeTor.GUI.Presentation.Dialogs
       }
       else
       {
-        IGUIUserInteractionProxy userInteractionProxy = base.Presentation.UserInteractionProxy;
-        IPresentationBase presentation = base.Presentation;
-        int requestId2 = 22;
-        CoDIAException result2 = CoDIAException.Success;
         // The message box arguments are the callback, the id that OnError checks, a caption, the
         // text, an icon, the buttons and the default button. The failed result is carried in the
         // last slot.
-        object[] obj = new object[8]
-        {
+        base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, 22, CoDIAException.Success,
           new ResultEventHandler(OnError),
           5,
           EnvelopeCurveResources.Localization.MessageBoxes.Captions.ErrorCaption,
@@ -499,14 +482,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
           InputDialogIcon.None,
           InputDialogButtons.OK,
           InputDialogButton.OK,
-          null
-        };
-        object[] array = new object[1]
-        {
-          result
-        };
-        obj[7] = array;
-        userInteractionProxy.SendMessage(presentation, requestId2, result2, obj);
+          new object[] { result });
       }
     }
 
@@ -606,15 +582,8 @@ namespace SydeTor.GUI.Presentation.Dialogs
         // a CoDIAException.
         if (base.Presentation.UserInteractionProxy.MsgBoxArgs.Length > 0)
         {
-          IGUIUserInteractionProxy userInteractionProxy = base.Presentation.UserInteractionProxy;
-          IPresentationBase presentation = base.Presentation;
-          int requestId2 = 23;
-          CoDIAException result2 = CoDIAException.Success;
-          object[] args2 = new object[1]
-          {
-            (base.Presentation.UserInteractionProxy.MsgBoxArgs[0]) as CoDIAException
-          };
-          userInteractionProxy.SendMessage(presentation, requestId2, result2, args2);
+          base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, 23, CoDIAException.Success,
+            (base.Presentation.UserInteractionProxy.MsgBoxArgs[0]) as CoDIAException);
         }
         // Focus goes back to the begin field so the user can correct the range after the error.
         textEdit1.Focus();
