@@ -42,17 +42,17 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
 		/// </summary>
 		public override string GetTickText(int n)
 		{
-			if ((object)_Scale == (object)ScaleManager.EchoScale)
+			if (_Scale == ScaleManager.EchoScale)
 			{
 				float echo = GetTickPosition(n);
                 return string.Format("{0:0.00}", echo);
 			}
-			else if ((object)_Scale == (object)ScaleManager.AmplitudeScale)
+			else if (_Scale == ScaleManager.AmplitudeScale)
 			{
 				float amplitude = GetTickPosition(n);
                 return string.Format("{0:0.00}", amplitude);
 			}
-			else if ((object)_Scale == (object)ScaleManager.LevelScale)
+			else if (_Scale == ScaleManager.LevelScale)
 			{
 				float ttlevel = GetTickPosition(n);
                 return string.Format("{0:0.00}", ttlevel);

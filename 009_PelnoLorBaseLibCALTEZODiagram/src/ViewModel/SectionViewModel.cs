@@ -53,7 +53,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
 		{
 			if (disposing)
 			{
-				if	((object)_Content != null)
+				if	(_Content != null)
 				{
 					_Content.Dispose();
 				}

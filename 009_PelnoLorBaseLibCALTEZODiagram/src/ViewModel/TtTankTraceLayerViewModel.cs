@@ -44,7 +44,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel
 		{
 			if (disposing)
 			{
-				if	((object)Model != null)
+				if	(Model != null)
 				{
 					Model.Content.RecordSet.RecordAdded -= new RecordSetModelRecordAddedHandler(HandleRecordAdded);
 					Model.Content.RecordSet.RecordsCleared -= new RecordSetModelRecordsClearedHandler(HandleRecordsCleared);

@@ -32,7 +32,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.EnvCurve
 		}
 
 		public TtContentViewModel(TtSectionViewModel parent, TtContentViewModel source)
-			: base((SectionViewModel)parent, source)
+			: base(parent, source)
 		{
 			UpdateFillLevels();
 
@@ -43,7 +43,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.ViewModel.EnvCurve
 		{
 			if (disposing)
 			{
-				if	((object)Model != null)
+				if	(Model != null)
 				{
 					Model.Content.RecordSet.CurrentRecordChanged -= new RecordSetModelCurrentRecordChangedHandler(HandleCurrentRecordChanged);
 				}
