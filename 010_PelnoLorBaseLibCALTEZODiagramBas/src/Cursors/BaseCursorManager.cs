@@ -36,7 +36,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.Cursors
 			// Each cursor is cloned against the new model and scale manager and keeps its unique
 			// ID as the key, so lookups by ID work the same on the copy.
 			foreach (DictionaryEntry entry in source._Cursors) {
-				BaseCursor clone = (BaseCursor) ((BaseCursor) entry.Value).Clone (_Model, _ScaleManager);
+				BaseCursor clone = ((BaseCursor) entry.Value).Clone (_Model, _ScaleManager);
 				_Cursors.Add (entry.Key, clone);
 				clone.PositionChanged += new CursorPositionChangedHandler (OnCursorPositionChanged);
 			}

@@ -326,8 +326,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.PresentationLayer
             BaseScaleGroupView groupView;
 
             // First get the left scale-group view.
-            ViewBase child = (ViewBase)(
-                sectionView.GetChildView(sectionView.ViewModel.LeftScaleGroup));
+            ViewBase child = sectionView.GetChildView(sectionView.ViewModel.LeftScaleGroup);
             // A side without a group view adds nothing.
             if (child != null)
             {
@@ -347,8 +346,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.PresentationLayer
             }
 
             // Now for the right scale-group view.
-            child = (ViewBase)(
-                sectionView.GetChildView(sectionView.ViewModel.RightScaleGroup));
+            child = sectionView.GetChildView(sectionView.ViewModel.RightScaleGroup);
             if (child != null)
             {
                 groupView = (BaseScaleGroupView)child;
@@ -366,8 +364,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.PresentationLayer
             }
 
             // Now for the top scale-group view.
-            child = (ViewBase)(
-                sectionView.GetChildView(sectionView.ViewModel.TopScaleGroup));
+            child = sectionView.GetChildView(sectionView.ViewModel.TopScaleGroup);
             if (child != null)
             {
                 groupView = (BaseScaleGroupView)child;
@@ -385,8 +382,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.PresentationLayer
             }
 
             // Now for the bottom scale-group view.
-            child = (ViewBase)(
-                sectionView.GetChildView(sectionView.ViewModel.BottomScaleGroup));
+            child = sectionView.GetChildView(sectionView.ViewModel.BottomScaleGroup);
             if (child != null)
             {
                 groupView = (BaseScaleGroupView)child;

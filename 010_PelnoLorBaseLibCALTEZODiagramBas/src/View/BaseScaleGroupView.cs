@@ -395,7 +395,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View {
         x -= ViewModel.SeparatorLineWidth;
       x -= ssv.Size.Width;
       // Reference comparison so that only this exact view instance matches.
-      if ((object) ssv == (object) stripe)
+      if (ssv == stripe)
         return (new Rectangle(new Point(x, 0), stripe.Size));
       }
     // Reached only when stripe is not among the views of ViewModel.Stripes.
@@ -408,7 +408,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View {
     foreach (BaseScaleStripeView ssv in GetChildViews(ViewModel.Stripes)) {
       // Right and bottom areas start at the stripe's leading edge, so the check happens before
       // advancing past it.
-      if ((object) ssv == (object) stripe)
+      if (ssv == stripe)
         return (new Rectangle(new Point(Math.Min(x, this._Size.Width), 0), stripe.Size));
       if (first)
         first = false;
@@ -428,7 +428,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View {
       else
         y -= ViewModel.SeparatorLineHeight;
       y -= ssv.Size.Height;
-      if ((object) ssv == (object) stripe)
+      if (ssv == stripe)
         return (new Rectangle(new Point(0, Math.Max(y, 0)), stripe.Size));
       }
     throw (new ArgumentException("Scale stripe not contained in scale group.", "stripe"));
@@ -438,7 +438,7 @@ namespace PelnoLor.BaseLib.CALTEZO.DiagramBase.View {
     int y = 0;
     bool first = true;
     foreach (BaseScaleStripeView ssv in GetChildViews(ViewModel.Stripes)) {
-      if ((object) ssv == (object) stripe)
+      if (ssv == stripe)
         return (new Rectangle(new Point(0, Math.Min(y, this._Size.Height)), stripe.Size));
       if (first)
         first = false;
