@@ -294,7 +294,7 @@ namespace SydeTor.GUI.Presentation{
 					CoDIAException.Success,
 					new ResultEventHandler(this.StartCurveTransmittingProcedure),
 					id,
-					((BoItemDescData)ecProxy.GetRefCurveId()).UniqueId
+					ecProxy.GetRefCurveId().UniqueId
 				);
 			}
 		} // ReadReferenceCurve

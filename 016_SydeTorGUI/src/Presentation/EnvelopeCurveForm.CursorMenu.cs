@@ -394,7 +394,7 @@ namespace SydeTor.GUI.Presentation
                         IEcUserInteractionProxy userInteractionProxy = base.UserInteractionProxy as IEcUserInteractionProxy;
                         if (null != userInteractionProxy)
                             cursorPopup.Glyph = GUIHelper.CreateMemoryImage(
-                                (userInteractionProxy.GetCurveDescDataById(_DisplayData.Cursor1.CurveID) as BoItemDescData).Color,
+                                userInteractionProxy.GetCurveDescDataById(_DisplayData.Cursor1.CurveID).Color,
                             new Size(cursorPopup.Height - 2, cursorPopup.Height - 2));
                     }
                     (actionItem as BarCheckItem).Checked = true;
@@ -442,7 +442,7 @@ namespace SydeTor.GUI.Presentation
                         IEcUserInteractionProxy userInteractionProxy = base.UserInteractionProxy as IEcUserInteractionProxy;
                         if (null != userInteractionProxy)
                             cursorPopup.Glyph = GUIHelper.CreateMemoryImage(
-                                (userInteractionProxy.GetCurveDescDataById(_DisplayData.Cursor2.CurveID) as BoItemDescData).Color,
+                                userInteractionProxy.GetCurveDescDataById(_DisplayData.Cursor2.CurveID).Color,
                             new Size(cursorPopup.Height - 2, cursorPopup.Height - 2));
                     }
                     (actionItem as BarCheckItem).Checked = true;
@@ -507,11 +507,11 @@ namespace SydeTor.GUI.Presentation
             if (null == mapVectorCurveData)
                 return false;
 
-            IBoRecordValue recordValue = proxy.BoSpecialRecordValue((proxy.GetMapVectorCurveId() as BoItemDescData).UniqueId);
+            IBoRecordValue recordValue = proxy.BoSpecialRecordValue(proxy.GetMapVectorCurveId().UniqueId);
             if (null == recordValue)
                 return false;
             
-            return (recordValue.Value.SpecialId.Equals((proxy.GetMapVectorCurveId() as BoItemDescData).UniqueId));
+            return (recordValue.Value.SpecialId.Equals(proxy.GetMapVectorCurveId().UniqueId));
         }
 
         /// <summary>

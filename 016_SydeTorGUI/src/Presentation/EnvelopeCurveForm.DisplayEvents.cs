@@ -205,14 +205,14 @@ namespace SydeTor.GUI.Presentation
 						// Whether UpdateCurves accepted the map record decides the next step. If
 						// it did, the map is shown for editing. If it did not, the predefined edit
 						// mode is forced and the user is told to create the map first.
-						if (record.SpecialId.Equals((proxy.GetMapVectorCurveId() as BoItemDescData).UniqueId))
+						if (record.SpecialId.Equals(proxy.GetMapVectorCurveId().UniqueId))
 						{
 							if (curvesUpdated)
 							{
 								// disable create map
 								this.envelopeCurveDisplay.StartEditCurve();
-								this.envelopeCurveDisplay.SetCurveItemVisibility((proxy.GetMapVectorCurveId() as BoItemDescData).UniqueId, true);
-								this.envelopeCurveDisplay.AdaptDisplayCurves(true, (proxy.GetMapVectorCurveId() as BoItemDescData).UniqueId);
+								this.envelopeCurveDisplay.SetCurveItemVisibility(proxy.GetMapVectorCurveId().UniqueId, true);
+								this.envelopeCurveDisplay.AdaptDisplayCurves(true, proxy.GetMapVectorCurveId().UniqueId);
 							}
 							else
 							{
@@ -229,10 +229,10 @@ namespace SydeTor.GUI.Presentation
 								}
 							}
 						}
-						else if (record.SpecialId.Equals((proxy.GetIdealEchoCurveId() as PelnoLor.DataTypes.EC.Implementations.BoItemDescData).UniqueId))
+						else if (record.SpecialId.Equals(proxy.GetIdealEchoCurveId().UniqueId))
 						{
-							this.envelopeCurveDisplay.SetCurveItemVisibility((proxy.GetIdealEchoCurveId() as PelnoLor.DataTypes.EC.Implementations.BoItemDescData).UniqueId, true);
-							this.envelopeCurveDisplay.AdaptDisplayCurves(true, (proxy.GetIdealEchoCurveId() as PelnoLor.DataTypes.EC.Implementations.BoItemDescData).UniqueId);
+							this.envelopeCurveDisplay.SetCurveItemVisibility(proxy.GetIdealEchoCurveId().UniqueId, true);
+							this.envelopeCurveDisplay.AdaptDisplayCurves(true, proxy.GetIdealEchoCurveId().UniqueId);
 						}
 					}
 

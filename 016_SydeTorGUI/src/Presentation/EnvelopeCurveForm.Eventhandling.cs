@@ -231,7 +231,7 @@ namespace SydeTor.GUI.Presentation
                         // its first element is used, and it must be a string or null reaches
                         // ExecuteOpenDataSet.
                         if (args.Length > 0 && args[0].Equals(MessagingService.InputDialogButton.Yes.ToString(CultureInfo.InvariantCulture)))
-                            ExecuteOpenDataSet((proxy.MsgBoxArgs as object[])[0] as string);
+                            ExecuteOpenDataSet(proxy.MsgBoxArgs[0] as string);
                         else
                             EndUserOperation();
                         break;
@@ -267,12 +267,12 @@ namespace SydeTor.GUI.Presentation
                 {
                     case RequestId.RQID_DATASETDIALOG_SAVE:
                         UserInteractionProxy.ServiceEvents.RemoveResultEvent(requestId);
-                        // MsgBoxArgs is cast without a null check; when it is not an object array
-                        // the Length access throws. Its first element is taken as the target file
-                        // path of the save dialog.
-                        if (args.Length > 0 && (proxy.MsgBoxArgs as object[]).Length > 0)
+                        // MsgBoxArgs is not checked for null; when it is null the Length access
+                        // throws. Its first element is taken as the target file path of the save
+                        // dialog.
+                        if (args.Length > 0 && proxy.MsgBoxArgs.Length > 0)
                         {
-                            string tag = (proxy.MsgBoxArgs as object[])[0] as string;
+                            string tag = proxy.MsgBoxArgs[0] as string;
                             // Yes overwrites the file, and the existence check decides whether the
                             // save treats it as a replacement. No always writes a new file. Any
                             // other answer, such as cancel, leaves the save.

@@ -583,7 +583,7 @@ namespace SydeTor.GUI.Presentation
                   CoDIAException.Success,
                   new ResultEventHandler(this.StartCurveTransmittingProcedure),
                   userProxy.BoRecordValue.Value.SeqIndex,
-                  ((BoItemDescData)userProxy.GetMapVectorCurveId()).UniqueId);
+                  userProxy.GetMapVectorCurveId().UniqueId);
             }
          }
       }
@@ -678,7 +678,7 @@ namespace SydeTor.GUI.Presentation
                      CoDIAException.Success,
                      new ResultEventHandler(this.OnLoadIdealEchoCurve),
                      dlg.FileName,
-                     ((BoItemDescData)userProxy.GetIdealEchoCurveId()).UniqueId);
+                     userProxy.GetIdealEchoCurveId().UniqueId);
                }
             }
          }

@@ -2820,7 +2820,7 @@ namespace SydeTor.GUI.PresentationModel
         this.UpdateErrorLog(result);
         (this.ServiceEvents as IEnvelopeCurveServiceEvents).SequentialRecordsViewCountReaderEvent -= new SequentialRecordsCounterReaderEventHandler(OnSequentialRecordsViewCountReaderEvent);
         // Only a U32Value count is used. Data of any other type gets no answer.
-        if(result.IsSuccess() && data != (CoDIAValue)null)
+        if(result.IsSuccess() && data != null)
         {
           if(data is U32Value)
           {
@@ -2869,7 +2869,7 @@ namespace SydeTor.GUI.PresentationModel
       {
         (this.ServiceEvents as IEnvelopeCurveServiceEvents).SequentialRecordsTotalCountReaderEvent -= new SequentialRecordsCounterReaderEventHandler(OnSequentialRecordsTotalCountReaderEvent);
         this.UpdateErrorLog(result);
-        if(result.IsSuccess() && data != (CoDIAValue)null)
+        if(result.IsSuccess() && data != null)
         {
           if(data is U32Value)
           {

@@ -3371,7 +3371,7 @@ namespace SydeTor.GUI.PresentationModel
         /// </summary>
         private void EnqueuePortRequest(string sequenceName, SequenceContext context)
         {
-            ((DynamicPort)_Owner.ControlPort).AddRequestToQueue(sequenceName + context.RequestIdentifier);
+            _Owner.ControlPort.AddRequestToQueue(sequenceName + context.RequestIdentifier);
         }
 
         /// <summary>
@@ -3380,7 +3380,7 @@ namespace SydeTor.GUI.PresentationModel
         /// </summary>
         private void DequeuePortRequest(string sequenceName, SequenceContext context)
         {
-            ((DynamicPort)_Owner.ControlPort).RemoveRequestFromQueue(sequenceName + context.RequestIdentifier);
+            _Owner.ControlPort.RemoveRequestFromQueue(sequenceName + context.RequestIdentifier);
         }
 
         #endregion

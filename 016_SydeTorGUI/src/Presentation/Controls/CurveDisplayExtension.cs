@@ -1721,7 +1721,7 @@ namespace SydeTor.GUI.Presentation.Controls {
 						this.ResetCursors(); //do not remove this line, because of disable curve but not remove its cursor references.
 						// The map vector editor works through Cursor1.
 						_MapVectorEditor = new PelnoLor.BaseLib.CALTEZO.Diagram.Curve.MapVectorEditor(
-							((BoCurveDescData)boCurveDescData).UniqueId, "Cursor1", ht);
+							boCurveDescData.UniqueId, "Cursor1", ht);
 						_MapVectorEditor.IncidentOccured += new PelnoLor.BaseLib.CALTEZO.Diagram.Curve.MapVectorEditor.IncidentOccuredHandler(HandleEditIncidentOccured);
 						diagramControl.StartCurveEditing(_MapVectorEditor);
 					} //if

@@ -98,7 +98,7 @@ namespace SydeTor.GUI.Presentation.Controls
 								// exists, so Ctrl+U falls through otherwise.
 								result =  ((IDiagramControl) _Parent).CanUndoZoom;
 								if (result)
-									((IBarControl) ((_Parent as CurveDisplay).UserInterface as IPresentationBase).MenuBar).DelegateMenuClickById("idUndoZoom");
+									((_Parent as CurveDisplay).UserInterface as IPresentationBase).MenuBar.DelegateMenuClickById("idUndoZoom");
 								break;
 						}
 					}
@@ -119,7 +119,7 @@ namespace SydeTor.GUI.Presentation.Controls
 			// The popup opens at the current screen cursor position, and it opens after the base
 			// handler has run. The casts here are not guarded, unlike the key handler.
 			if (((int)MouseButtons.Right) == ((int)e.Button))
-				((IBarControl) ((_Parent as CurveDisplay).UserInterface as IPresentationBase).MenuBar).BarManager.GetPopupContextMenu(this).ShowPopup(Control.MousePosition);
+				((_Parent as CurveDisplay).UserInterface as IPresentationBase).MenuBar.BarManager.GetPopupContextMenu(this).ShowPopup(Control.MousePosition);
         }
 
 

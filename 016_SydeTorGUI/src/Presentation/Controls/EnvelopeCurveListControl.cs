@@ -44,7 +44,7 @@ namespace SydeTor.GUI.Presentation.Controls
 			foreach (TreeListNode node in Nodes)
 			{
 				if (node.Tag is BoCurveDescData && 
-					((BoItemDescData) (node.Tag as BoCurveDescData)).UniqueId.Equals(uniqueId))
+					(node.Tag as BoCurveDescData).UniqueId.Equals(uniqueId))
 				{
 					// The check mark and the node visibility are set together so the list and the
 					// shown state agree.
@@ -65,7 +65,7 @@ namespace SydeTor.GUI.Presentation.Controls
 			// Returns an empty string for nodes that do not carry curve data.
 			string uri = string.Empty;
 			if (node.Tag is BoCurveDescData)
-				uri = ((BoItemDescData) (node.Tag as BoCurveDescData)).UniqueId;
+				uri = (node.Tag as BoCurveDescData).UniqueId;
 			return uri;
 		}
 
@@ -80,7 +80,7 @@ namespace SydeTor.GUI.Presentation.Controls
 			if (e.Column.FieldName.Equals(colCurveIndicator.FieldName) &&
 				e.Node.Tag is BoCurveDescData)
 			{
-				Color color = ((BoItemDescData) (e.Node.Tag as BoCurveDescData)).Color;
+				Color color = (e.Node.Tag as BoCurveDescData).Color;
 				Image image;
 				// The marker is 4 pixels smaller than the row height, leaving a 2-pixel margin
 				// above and below. For example, a 20-pixel row gets a 16x16 swatch.

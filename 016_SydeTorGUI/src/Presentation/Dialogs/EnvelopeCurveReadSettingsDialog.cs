@@ -478,7 +478,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
           new ResultEventHandler(OnError),
           5,
           EnvelopeCurveResources.Localization.MessageBoxes.Captions.ErrorCaption,
-          new UnlocalizedString(((Exception)result).Message),
+          new UnlocalizedString(result.Message),
           InputDialogIcon.None,
           InputDialogButtons.OK,
           InputDialogButton.OK,

@@ -105,12 +105,12 @@ namespace SydeTor.GUI.Presentation.Dialogs
 			bool processed = base.OnPressEnter(button);
 
 			// Enter on Cancel cancels. Enter with no button, or on OK, counts as OK.
-			if(button != null && button.Handle == (IntPtr)cancelButton.Handle)
+			if(button != null && button.Handle == cancelButton.Handle)
 			{
 				processed = true;
 				CancelButton_Click(null, null);
 			}
-			else if(button == null || button.Handle == (IntPtr)OKButton.Handle)
+			else if(button == null || button.Handle == OKButton.Handle)
 			{
 				// OK is disabled while the input is invalid (see OnSetValidation), so this check
 				// keeps Enter from getting round validation.
@@ -245,7 +245,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
             // selection.
             if (System.Windows.Forms.DialogResult.OK == DialogResult)
             {
-                ((PelnoLor.BaseLib.GUI.Presentation.Interfaces.IPresentationBase)Presentation).UserInteractionProxy.SendMessage(Presentation,
+                Presentation.UserInteractionProxy.SendMessage(Presentation,
                     1021, CoDIA.Infrastructure.Exceptions.CoDIAException.Success,
                     _SelectCurveResultCallback, envelopeCurveReadSettings1.Expression, RecorderState.GUI);
                 Close();

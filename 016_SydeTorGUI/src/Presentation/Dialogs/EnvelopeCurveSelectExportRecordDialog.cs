@@ -93,12 +93,12 @@ namespace SydeTor.GUI.Presentation.Dialogs
 			bool processed = base.OnPressEnter (button);
 
 			// Enter on Cancel cancels; Enter with no button or on OK is treated as OK.
-			if(button != null && button.Handle == (IntPtr)cancelButton.Handle)
+			if(button != null && button.Handle == cancelButton.Handle)
 			{
 				processed = true;
 				cancelButton_Click(null, null);
 			}
-			else if(button == null || button.Handle == (IntPtr)OKButton.Handle)
+			else if(button == null || button.Handle == OKButton.Handle)
 			{
 				// Only an enabled, visible OK button is honoured. Validation disables it, so
 				// invalid input cannot be confirmed with Enter.
