@@ -18,7 +18,7 @@ namespace SydeTor.GUI.Core.Interfaces
 
         #region Constructors
         public CurveReadingCompletionInfoEventArgs(BoReadCurvesCompletionInfo info)
-            : base((int)EnvelopeCurveGUIActionIds.CurveReadingCompletionInfo, ((BoCurveCycleCompletionInfo)info).Error)
+            : base((int)EnvelopeCurveGUIActionIds.CurveReadingCompletionInfo, info.Error)
         {
             _CompletionInfo = info;
         }

@@ -18,7 +18,7 @@ namespace SydeTor.GUI.Core.Interfaces
 
         #region Constructors
         public CurveWritingCompletionInfoEventArgs(BoWriteCurvesCompletionInfo info)
-            : base((int)EnvelopeCurveGUIActionIds.CurveWritingCompletionInfo, ((BoCurveCycleCompletionInfo)info).Error)
+            : base((int)EnvelopeCurveGUIActionIds.CurveWritingCompletionInfo, info.Error)
         {
             _CompletionInfo = info;
         }
