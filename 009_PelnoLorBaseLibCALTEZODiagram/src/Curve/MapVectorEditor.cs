@@ -1131,8 +1131,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram.Curve
         {
             // The factor is 0 at point1.X and 1 at point2.X.
             float factor = (distance - point1.X) / (point2.X - point1.X);
-            float result = point1.Y + factor * (point2.Y - point1.Y);
-            return result;
+            return point1.Y + factor * (point2.Y - point1.Y);
         }
         /// <summary>
         /// This is an auxiliar method for the for the creation of the parabula range edition
