@@ -475,8 +475,7 @@ namespace SydeTor.GUI.Presentation
         {
             get
             {
-                bool retVal = ((SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)UserInteractionProxy).IsReadingWritingAvailable;
-                return retVal;
+                return ((SydeTor.GUI.PresentationModel.Interfaces.IEcUserInteractionProxy)UserInteractionProxy).IsReadingWritingAvailable;
             }
         }
 
@@ -486,8 +485,7 @@ namespace SydeTor.GUI.Presentation
         {
             get
             {
-                bool retVal = (_GUIAvailabilityMask & (uint)PelnoLor.DataTypes.EC.Enumerations.BoGUIAvailabilityMask.DirtyOff) != 0;
-                return retVal;
+                return (_GUIAvailabilityMask & (uint)PelnoLor.DataTypes.EC.Enumerations.BoGUIAvailabilityMask.DirtyOff) != 0;
             }
         }
         

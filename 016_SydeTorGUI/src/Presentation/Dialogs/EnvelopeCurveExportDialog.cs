@@ -120,8 +120,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
 
 		protected override LocalizedString OnGetTitle()
 		{
-			LocalizedString title = EnvelopeCurveResources.GUInterface.Dialogs.Title.Export;
-			return title;
+			return EnvelopeCurveResources.GUInterface.Dialogs.Title.Export;
 		}
 
 		protected override void OnSetValidation(bool valid)
