@@ -91,9 +91,9 @@ namespace SydeTor.GUI.Presentation
                 {
                     if (null != LinkPersistInfo.Item)
                     {
-                        BarItem item2 = MenuBar.GetItemsByIdFromManager(LinkPersistInfo.Item.Id);
-                        if (null != item2 && item2.Id != item.Id && item2 is BarCheckItem)
-                            (item2 as BarCheckItem).Checked = false;
+                        BarItem layoutItem = MenuBar.GetItemsByIdFromManager(LinkPersistInfo.Item.Id);
+                        if (null != layoutItem && layoutItem.Id != item.Id && layoutItem is BarCheckItem)
+                            (layoutItem as BarCheckItem).Checked = false;
                     }
                 }
             }

@@ -303,13 +303,13 @@ namespace SydeTor.GUI.Presentation.Controls {
 								case ParameterQuality.OtherQuality:
 									foreach (TreeListNode node in treeListParameterData.Nodes) {
 										if (node.Tag is IParameter) {
-											IParameter tmp = node.Tag as IParameter;
-											if (tmp != null && tmp.UniqueId.Equals(parameter.UniqueId)) {
+											IParameter nodeParameter = node.Tag as IParameter;
+											if (nodeParameter != null && nodeParameter.UniqueId.Equals(parameter.UniqueId)) {
 												// The node's tag becomes the parameter's id string
 												// so the loop below skips the node (it deletes only
 												// IParameter tags). The node can then be bound to
 												// the new record further down.
-												node.Tag = tmp.UniqueId;
+												node.Tag = nodeParameter.UniqueId;
 												break;
 											} //if
 										} //if
@@ -358,8 +358,8 @@ namespace SydeTor.GUI.Presentation.Controls {
 			bool isChecked = false;
 			try {
 				foreach (TreeListNode node in treeListCurveData.Nodes) {
-					BoCurveDescData tmp = node.Tag as BoCurveDescData;
-					if (tmp != null && tmp.UniqueId.Equals(curveId)) {
+					BoCurveDescData curveDescData = node.Tag as BoCurveDescData;
+					if (curveDescData != null && curveDescData.UniqueId.Equals(curveId)) {
 						isChecked = treeListCurveData.IsChecked(node);
 						break;
 					} //if
@@ -478,9 +478,9 @@ namespace SydeTor.GUI.Presentation.Controls {
 								idx++;
 								TreeListNode node = null;
 								//search the parameters
-								foreach (TreeListNode tmp in treeListParameterData.Nodes) {
-									if ((tmp.Tag is IParameter) && boParameter.UniqueId.Equals((tmp.Tag as IParameter).UniqueId)) {
-										node = tmp;
+								foreach (TreeListNode parameterNode in treeListParameterData.Nodes) {
+									if ((parameterNode.Tag is IParameter) && boParameter.UniqueId.Equals((parameterNode.Tag as IParameter).UniqueId)) {
+										node = parameterNode;
 										break;
 									} //if
 								} //foreach
@@ -780,8 +780,8 @@ namespace SydeTor.GUI.Presentation.Controls {
 		/// <param name="state"></param>
 		protected override void OnCheckCurve(string curveId, CheckState state) {
 			foreach (TreeListNode node in treeListCurveData.Nodes) {
-				BoCurveDescData tmp = node.Tag as BoCurveDescData;
-				if (tmp != null && tmp.UniqueId.Equals(curveId)) {
+				BoCurveDescData curveDescData = node.Tag as BoCurveDescData;
+				if (curveDescData != null && curveDescData.UniqueId.Equals(curveId)) {
 					treeListCurveData.CheckCurve(node, state);
 					diagramControl.ShowEcLayer(curveId, treeListCurveData.IsChecked(node));
 				} //if
