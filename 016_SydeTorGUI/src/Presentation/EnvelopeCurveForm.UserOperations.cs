@@ -771,8 +771,7 @@ namespace SydeTor.GUI.Presentation
             // Only one user operation can be active at a time. A second Begin call while one is
             // running is ignored, but commands are still refreshed so the UI reflects the current
             // state.
-            UserOperations op0 = _UserOperation;
-            if (op0 != UserOperations.None)
+            if (_UserOperation != UserOperations.None)
             {
                 UICommand.UpdateCommands();
                 return;
