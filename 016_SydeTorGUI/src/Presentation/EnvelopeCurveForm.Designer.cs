@@ -300,11 +300,11 @@ namespace SydeTor.GUI.Presentation
                     envelopeCurveDisplay.Size = new Size(this.Width, this.Height - (this.MenuBar.Height + this.ToolBar.Height + this.StatusBar.Height));
                     envelopeCurveDisplay.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 
-                    this.UserInteractionProxy.SendMessage(this, 1005, CoDIAException.Success);
-                    this.UserInteractionProxy.SendMessage(this, 1006, CoDIAException.Success);
-                    this.UserInteractionProxy.SendMessage(this, 1007, CoDIAException.Success);
-                    this.UserInteractionProxy.SendMessage(this, 1008, CoDIAException.Success);
-                    this.UserInteractionProxy.SendMessage(this, 1009, CoDIAException.Success);
+                    this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.OperationStateActivate, CoDIAException.Success);
+                    this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.ExportActivate, CoDIAException.Success);
+                    this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.ExtractActivate, CoDIAException.Success);
+                    this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.FilteringActivate, CoDIAException.Success);
+                    this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.PersistenceActivate, CoDIAException.Success);
 
                     this.SubscribeFocusControl(null);
                 }
@@ -396,17 +396,17 @@ namespace SydeTor.GUI.Presentation
             {
                 if (!_Initialized)
                 {
-                    this.UserInteractionProxy.SendMessage(this, 1002, CoDIAException.Success,
+                    this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.OperationStateGetter, CoDIAException.Success,
                         new PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.ResultEventHandler(OnGetOperationState));
 
-                    this.UserInteractionProxy.SendMessage(this, 1010, CoDIAException.Success, 
+                    this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.CurveReadWriteAvailableGetter, CoDIAException.Success, 
                         new PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.ResultEventHandler(OnGetCurveReadWriteAvailable), true);
 
-                    this.UserInteractionProxy.SendMessage(this, 1000, CoDIAException.Success, null);
+                    this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.OperationModeGetter, CoDIAException.Success, null);
                 }
 
                 // check to enable/disable the read/write options
-                this.UserInteractionProxy.SendMessage(this, 1010, CoDIAException.Success,
+                this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.CurveReadWriteAvailableGetter, CoDIAException.Success,
                    new PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.ResultEventHandler(OnGetCurveReadWriteAvailable), true);
             }
         }
@@ -597,13 +597,13 @@ namespace SydeTor.GUI.Presentation
                     }
                     else if (completionInfo.RecordCreated)
                     {
-                        this.UserInteractionProxy.SendMessage(this, 1014, completionInfo.Error, new PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.CoDIAValueReaderCallback(this.UpdateSequentialRecordCount), -1);
+                        this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.SeqRecordTotalCountGetter, completionInfo.Error, new PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.CoDIAValueReaderCallback(this.UpdateSequentialRecordCount), -1);
                     }
                     else if (completionInfo.AllGlobalCurves.Length > 0 && completionInfo.CopiedGlobalCurves.Length == 0)
                     {
                         foreach (string titleName in completionInfo.AllGlobalCurves)
                         {
-                            this.UserInteractionProxy.SendMessage(this, 1011, completionInfo.Error, titleName);
+                            this.UserInteractionProxy.SendMessage(this, SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.SpecialRecordGetter, completionInfo.Error, titleName);
                         }
                     }
                 }

@@ -147,11 +147,11 @@ namespace SydeTor.GUI.Presentation
                 if (proxy.IsReadingMode && (proxy.IsReadingWritingSequenceOk || proxy.IsReadWriteSequenceRunning))
                 {
                     // Stop is applied to all previous requests in reading mode
-                    UserInteractionProxy.SendMessage(this, 1016, CoDIAException.Success, new object[] { null, 9000 });
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.CancelReadCurves, CoDIAException.Success, new object[] { null, 9000 });
                 }
                 else if (proxy.IsWritingMode && (proxy.IsReadingWritingSequenceOk || proxy.IsReadWriteSequenceRunning))
                 {
-                    UserInteractionProxy.SendMessage(this, 1017, CoDIAException.Success, new object[] { null, 9000 });
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.CancelWriteCurve, CoDIAException.Success, new object[] { null, 9000 });
                 }
                 else
                 {
@@ -159,7 +159,7 @@ namespace SydeTor.GUI.Presentation
                     // through OnContinueAfterStop with 9000, which calls this method again. Only
                     // when nothing is left to stop is message 15 sent.
                     if (CanRecordStepped())
-                        UserInteractionProxy.SendMessage(this, 1035, CoDIAException.Success,
+                        UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.StopRecordStepping, CoDIAException.Success,
                                                          new object[] { new ResultEventHandler(OnContinueAfterStop), 9000 });
                     else
                         UserInteractionProxy.SendMessage(this, 15, CoDIAException.Success, new object[0]);
@@ -354,7 +354,7 @@ namespace SydeTor.GUI.Presentation
             {
                 IEcUserInteractionProxy proxy = UserInteractionProxy as IEcUserInteractionProxy;
                 if (null != proxy)
-                    UserInteractionProxy.SendMessage(this, 1011, CoDIAException.Success, new object[] { proxy.GetIdealEchoCurveId().UniqueId });
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.SpecialRecordGetter, CoDIAException.Success, new object[] { proxy.GetIdealEchoCurveId().UniqueId });
             }
             else
                 EndUserOperation();
@@ -372,7 +372,7 @@ namespace SydeTor.GUI.Presentation
                 {
                     BeginUserOperation(UserOperations.UserOperationEcIftWriteSpecialRecord);
                     // Download MapVectorCurve
-                    UserInteractionProxy.SendMessage(this, 1020, CoDIAException.Success,
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.WriteSpecialCurve, CoDIAException.Success,
                                                      new object[] { new ResultEventHandler(OnWriteSpecialRecord), proxy.GetMapVectorCurveId().UniqueId });
                 }
                 else if (!result.IsSuccess())
@@ -423,14 +423,14 @@ namespace SydeTor.GUI.Presentation
         {
             if (args.Result.IsSuccess() && null != args.Info)
             {
-                // Device fields are blanked before message 1015 requests fresh values, so stale
-                // data from an earlier device is not shown meanwhile.
+                // Device fields are blanked before CurveSetIdListGetter requests fresh values, so
+                // stale data from an earlier device is not shown meanwhile.
                 envelopeCurveDisplay.UpdateDeviceTag(                             0,string.Empty);
                 envelopeCurveDisplay.UpdateDeviceName(                            0,string.Empty);
                 envelopeCurveDisplay.UpdateDeviceState(                           0,string.Empty);
                 envelopeCurveDisplay.UpdateSerialNumber(                          0,string.Empty);
 
-                UserInteractionProxy.SendMessage(this, 1015, 
+                UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.CurveSetIdListGetter, 
                     CoDIAException.Success, new object[0]);
             }
         }
@@ -515,7 +515,7 @@ namespace SydeTor.GUI.Presentation
             // After a successful extraction, recording count mode is set back to 1. On failure
             // only the operation ends.
             if (error.IsSuccess())
-                UserInteractionProxy.SendMessage(this, 1014, error,
+                UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.SeqRecordTotalCountGetter, error,
                                                  new object[] { new CoDIAValueReaderCallback(UpdateSequentialRecordCount), 1 });
             else
                 EndUserOperation();
@@ -550,7 +550,7 @@ namespace SydeTor.GUI.Presentation
                 {
                     // The recorder is forced back to Idle before the error is shown, and the
                     // operation ends last, so no UI update sees a selected-but-failed recorder.
-                    UserInteractionProxy.SendMessage(this, 1021, CoDIAException.Success, new object[] { null, null, RecorderState.Idle });
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.FilteringByExpression, CoDIAException.Success, new object[] { null, null, RecorderState.Idle });
                     // Display Exception and return to idle state
                     UserInteractionProxy.SendMessage(this, 23, CoDIAException.Success, new object[] { result });
                     EndUserOperation();
@@ -574,7 +574,7 @@ namespace SydeTor.GUI.Presentation
                     EndUserOperation();
                     // Sequential stepping starts automatically at the normal delay once filtering
                     // is done.
-                    UserInteractionProxy.SendMessage(this, 1022, error,
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.StartRecordStepping, error,
                         new object[] { new CoDIAValueReaderCallback(UpdateSequentialRecord), true, proxy.NormalRecordSteppingDelay });
                 }
             }

@@ -805,15 +805,15 @@ namespace SydeTor.GUI.Presentation
         #region IEnvelopCurvePresentation methods
 
         /// <summary>
-        /// Only forwards message 1000 when the service is activated, the mode change succeeded and
-        /// a proxy exists. Otherwise the mode result is dropped silently.
+        /// Only asks for the operation mode (OperationModeGetter) when the service is activated, the
+        /// mode change succeeded and a proxy exists. Otherwise the mode result is dropped silently.
         /// </summary>
         void OnSetOperationMode(int requestId, CoDIAException result, params String[] args)
         {
             if (_ServivceAvtivated &&
                 result.IsSuccess() &&
                 UserInteractionProxy != null)
-                    UserInteractionProxy.SendMessage(this, 1000, CoDIAException.Success);
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.OperationModeGetter, CoDIAException.Success);
         }
 
         /// <summary>
@@ -852,7 +852,7 @@ namespace SydeTor.GUI.Presentation
                         // operation.
                         UserInteractionProxy.SendMessage(
                             this,
-                            1023,
+                            EnvelopeCurveActionIds.ReadSettingsValueSetter,
                             CoDIAException.Success,
                             new ResultEventHandler(OnWriteReadSettings),
                             new BoReadSettingsValue(reading.Value));

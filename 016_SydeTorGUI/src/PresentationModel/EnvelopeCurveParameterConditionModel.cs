@@ -406,7 +406,7 @@ namespace SydeTor.GUI.PresentationModel
 
                 _Proxy.SendMessage(
                     null,
-                    1041,
+                    EnvelopeCurveActionIds.CustomParametersGetter,
                     CoDIAException.Success);
             }
         }

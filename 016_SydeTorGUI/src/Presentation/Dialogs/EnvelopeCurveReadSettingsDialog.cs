@@ -103,7 +103,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
       _InitControlCounter = 0;
       checkedCurveListControl.RecalcLayout();
       // The reply arrives in OnUpdateUI under the same client id and is passed to OnInitialize.
-      base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, 1039, CoDIAException.Success, RequestActions.ReadReadSettings);
+      base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, EnvelopeCurveActionIds.ReadSettingsValueGetter, CoDIAException.Success, RequestActions.ReadReadSettings);
     }
 
     protected override bool OnPressEnter(BaseButton button)
@@ -410,7 +410,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
         _ReadNow = readNow;
         // The callback and a wrapped copy of the settings are passed together. OnWriteReadSettings
         // handles the reply.
-        base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, 1023, CoDIAException.Success,
+        base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, EnvelopeCurveActionIds.ReadSettingsValueSetter, CoDIAException.Success,
           new ResultEventHandler(OnWriteReadSettings),
           new BoReadSettingsValue(readSettings));
       }

@@ -20,7 +20,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
 {
 	/// <summary>
 	/// Dialog for choosing which envelope curves to read. On OK the chosen expression is passed on
-	/// as message 1021 together with the callback from the constructor.
+	/// as FilteringByExpression together with the callback from the constructor.
 	/// </summary>
 	public class EnvelopeCurveSelectCurveDialog : PelnoLorBaseDialog, IPresentationSelectCurveDialog
 	{
@@ -246,7 +246,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
             if (System.Windows.Forms.DialogResult.OK == DialogResult)
             {
                 Presentation.UserInteractionProxy.SendMessage(Presentation,
-                    1021, CoDIA.Infrastructure.Exceptions.CoDIAException.Success,
+                    EnvelopeCurveActionIds.FilteringByExpression, CoDIA.Infrastructure.Exceptions.CoDIAException.Success,
                     _SelectCurveResultCallback, envelopeCurveReadSettings1.Expression, RecorderState.GUI);
                 Close();
             }
