@@ -10,6 +10,7 @@ using PelnoLor.BaseLib.GUI.Core.Interfaces;
 
 using SydeTor.GUI.Core.Interfaces;
 using SydeTor.GUI.Presentation.Interfaces;
+using SydeTor.GUI.PresentationModel.Interfaces;
 using SydeTor.GUI.PresentationModel;
 
 using CoDIA.Infrastructure.Localization;
@@ -137,14 +138,14 @@ namespace SydeTor.GUI.Presentation.Dialogs
 
         protected override void OnUpdateUI(object sender, PelnoLor.BaseLib.GUI.Core.Interfaces.UpdateEventArgsBase args) {
 
-            // Client id 1046 carries the cycle settings read back, 1041 the custom parameters; all
-            // other ids go to the base dialog.
+            // Client id CyclicReadSettingsGetter carries the cycle settings read back,
+            // CustomParametersGetter the custom parameters; all other ids go to the base dialog.
             switch (args.ClientRefId) {
-                case 1046: {
+                case EnvelopeCurveActionIds.CyclicReadSettingsGetter: {
                         this._Data.InitializeModel((CyclicReadSettingsEventArgs)args);
                         break;
                     }
-                case 1041: {
+                case EnvelopeCurveActionIds.CustomParametersGetter: {
                         this.envelopeCurveParameterCondition1.Update((CustomParametersEventArgs)args);
                         break;
                     }

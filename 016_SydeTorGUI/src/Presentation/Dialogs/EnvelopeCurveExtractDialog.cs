@@ -12,6 +12,7 @@ using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using CoDIA.Infrastructure.Localization;
 using SydeTor.GUI.Core.Interfaces;
 using SydeTor.GUI.Presentation.Interfaces;
+using SydeTor.GUI.PresentationModel.Interfaces;
 using System.Globalization;
 using SydeTor.GUI.Presentation.Controls;
 using PelnoLor.DataTypes.EC.Implementations;
@@ -117,9 +118,9 @@ namespace SydeTor.GUI.Presentation.Dialogs
 			int refid = args.ClientRefId;
 			switch (refid)
 			{
-				// Refresh event 1041 carries CustomParametersEventArgs for the settings control;
-				// every other id goes to the base handling.
-				case 1041:
+				// Refresh event CustomParametersGetter carries CustomParametersEventArgs for the
+				// settings control; every other id goes to the base handling.
+				case EnvelopeCurveActionIds.CustomParametersGetter:
 					envelopeCurveReadSettings1.Update((CustomParametersEventArgs)args);
 					break;
 				default:

@@ -143,7 +143,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
       switch (args.ClientRefId)
       {
         // This id must match the request sent in OnLoad.
-        case 1039:
+        case EnvelopeCurveActionIds.ReadSettingsValueGetter:
           OnInitialize((ReadSettingsEventArgs)args);
           break;
         default:

@@ -142,9 +142,9 @@ namespace SydeTor.GUI.Presentation.Dialogs
 		{
 			switch(args.ClientRefId)
 			{
-				// Message 1041 carries custom parameters for the settings control. The cast goes
-				// through object, so a mismatched argument type fails at run time here.
-				case 1041 :
+				// Message CustomParametersGetter carries custom parameters for the settings control.
+				// The cast goes through object, so a mismatched argument type fails at run time here.
+				case EnvelopeCurveActionIds.CustomParametersGetter :
 				{
 					envelopeCurveReadSettings1.Update((CustomParametersEventArgs)(object)args);
 				}

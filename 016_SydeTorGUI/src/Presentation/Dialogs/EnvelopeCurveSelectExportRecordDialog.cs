@@ -9,6 +9,7 @@ using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using PelnoLor.BaseLib.GUI.Core.Interfaces;
 using PelnoLor.BaseLib.GUI.Dialogs;
 using SydeTor.GUI.Presentation.Interfaces;
+using SydeTor.GUI.PresentationModel.Interfaces;
 using SydeTor.GUI.Core.Interfaces;
 using SydeTor.GUI.Presentation.Controls;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
@@ -130,9 +131,9 @@ namespace SydeTor.GUI.Presentation.Dialogs
 		{
 			switch(args.ClientRefId)
 			{
-				// Message 1041 is forwarded to the settings control. The cast through object fails
-				// at run time if the argument type does not match.
-				case 1041 :
+				// Message CustomParametersGetter is forwarded to the settings control. The cast
+				// through object fails at run time if the argument type does not match.
+				case EnvelopeCurveActionIds.CustomParametersGetter :
 				{
 					envelopeCurveReadSettings1.Update((CustomParametersEventArgs)(object)args);
 				}
