@@ -463,7 +463,7 @@ namespace SydeTor.GUI.Presentation
 				// code and does not create a data set. The user has to run it again.
 				if (CanRecordStepped())
 				{
-					this.Stop(400);
+					this.Stop((int)SydeTor.GUI.PresentationModel.RequestActions.NewDataSet);
 				}
 				else
 				{
@@ -512,7 +512,7 @@ namespace SydeTor.GUI.Presentation
 			// file.
 			if (CanRecordStepped())
 			{
-				this.Stop(401);
+				this.Stop((int)SydeTor.GUI.PresentationModel.RequestActions.OpenDataSet);
 			}
 			else
 			{

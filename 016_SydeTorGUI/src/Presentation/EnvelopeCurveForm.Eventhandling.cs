@@ -69,63 +69,63 @@ namespace SydeTor.GUI.Presentation
             // operation needs its own case here.
             switch (requestId)
             {
-                case 303:
+                case (int)GuiMethod.OnTransmittCurveStepping:
                     ReadCurve();
                     break;
 
-                case 304:
+                case (int)GuiMethod.OnTransmittCurveCyclicStepping:
                     ReadCurveCyclic();
                     break;
 
-                case 107:
+                case (int)SydeTor.GUI.PresentationModel.RequestActions.EditMap:
                     EditMap();
                     break;
 
-                case 110:
+                case (int)SydeTor.GUI.PresentationModel.RequestActions.WriteRecordRemarks:
                     EditRemarks();
                     break;
 
-                case 400:
+                case (int)SydeTor.GUI.PresentationModel.RequestActions.NewDataSet:
                     NewDataSet();
                     break;
 
-                case 401:
+                case (int)SydeTor.GUI.PresentationModel.RequestActions.OpenDataSet:
                     OpenDataSet();
                     break;
 
-                case 402:
+                case (int)GuiMethod.OnSaveDataSetStepping:
                     SaveDataSet();
                     break;
 
-                case 403:
+                case (int)GuiMethod.OnSaveDataSetAsStepping:
                     SaveDataSetAs();
                     break;
 
-                case 602:
+                case (int)GuiMethod.OnCurveExportStepping:
                     Exporting(null);
                     break;
 
-                case 701:
+                case (int)GuiMethod.OnCurveExtraktStepping:
                     Extracting();
                     break;
 
-                case 1000:
+                case (int)SydeTor.GUI.PresentationModel.RequestActions.StepToFirstRecord:
                     ToggleToFirstCurves();
                     break;
 
-                case 1001:
+                case (int)SydeTor.GUI.PresentationModel.RequestActions.StepToNextRecord:
                     ToggleToNextCurves();
                     break;
 
-                case 1002:
+                case (int)SydeTor.GUI.PresentationModel.RequestActions.StepToPrevRecord:
                     ToggleToPreviousCurves();
                     break;
 
-                case 1003:
+                case (int)SydeTor.GUI.PresentationModel.RequestActions.StepToLastRecord:
                     ToggleToLastCurves();
                     break;
 
-                case 9000:
+                case (int)SydeTor.GUI.PresentationModel.RequestActions.ShutdownDTM:
                     ExecuteDeactivateServices();
                     break;
             }
@@ -142,25 +142,25 @@ namespace SydeTor.GUI.Presentation
                 if (proxy.IsEditingMode)
                     DiscardMapEditing();
                 // A running or still-valid read sequence must be stopped before services go down.
-                // The stop request carries 9000 so the stop can be traced back to this
+                // The stop request carries ShutdownDTM so the stop can be traced back to this
                 // deactivation.
                 if (proxy.IsReadingMode && (proxy.IsReadingWritingSequenceOk || proxy.IsReadWriteSequenceRunning))
                 {
                     // Stop is applied to all previous requests in reading mode
-                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.CancelReadCurves, CoDIAException.Success, new object[] { null, 9000 });
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.CancelReadCurves, CoDIAException.Success, new object[] { null, (int)SydeTor.GUI.PresentationModel.RequestActions.ShutdownDTM });
                 }
                 else if (proxy.IsWritingMode && (proxy.IsReadingWritingSequenceOk || proxy.IsReadWriteSequenceRunning))
                 {
-                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.CancelWriteCurve, CoDIAException.Success, new object[] { null, 9000 });
+                    UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.CancelWriteCurve, CoDIAException.Success, new object[] { null, (int)SydeTor.GUI.PresentationModel.RequestActions.ShutdownDTM });
                 }
                 else
                 {
                     // With no sequence to stop, stepped recording is stopped first and comes back
-                    // through OnContinueAfterStop with 9000, which calls this method again. Only
+                    // through OnContinueAfterStop with ShutdownDTM, which calls this method again. Only
                     // when nothing is left to stop is message 15 sent.
                     if (CanRecordStepped())
                         UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.StopRecordStepping, CoDIAException.Success,
-                                                         new object[] { new ResultEventHandler(OnContinueAfterStop), 9000 });
+                                                         new object[] { new ResultEventHandler(OnContinueAfterStop), (int)SydeTor.GUI.PresentationModel.RequestActions.ShutdownDTM });
                     else
                         UserInteractionProxy.SendMessage(this, 15, CoDIAException.Success, new object[0]);
                 }

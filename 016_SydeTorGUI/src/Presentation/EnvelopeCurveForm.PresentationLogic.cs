@@ -75,7 +75,7 @@ namespace SydeTor.GUI.Presentation
          if (userProxy != null)
          {
             // Remarks can only be edited while stepping is stopped. Otherwise Stop is called with
-            // request id 110 and the remarks dialog is not shown.
+            // request id WriteRecordRemarks and the remarks dialog is not shown.
             if (!this.CanRecordStepped())
             {
                if (userProxy.IsModalDialogPermit)
@@ -95,7 +95,7 @@ namespace SydeTor.GUI.Presentation
             }
             else
             {
-               this.Stop(110);
+               this.Stop((int)RequestActions.WriteRecordRemarks);
             }
          }
       }
@@ -428,7 +428,7 @@ namespace SydeTor.GUI.Presentation
             // When record stepping is running, the move is not started here; Stop halts stepping
             // and passes the request id on to OnContinueAfterStop, which resumes the requested
             // move once stepping has ended.
-            this.Stop(1000);
+            this.Stop((int)RequestActions.StepToFirstRecord);
          }
          else
          {
@@ -455,7 +455,7 @@ namespace SydeTor.GUI.Presentation
       {
          if (this.CanRecordStepped())
          {
-            this.Stop(1002);
+            this.Stop((int)RequestActions.StepToPrevRecord);
          }
          else
          {
@@ -481,7 +481,7 @@ namespace SydeTor.GUI.Presentation
       {
          if (this.CanRecordStepped())
          {
-            this.Stop(1001);
+            this.Stop((int)RequestActions.StepToNextRecord);
          }
          else
          {
@@ -507,7 +507,7 @@ namespace SydeTor.GUI.Presentation
       {
          if (this.CanRecordStepped())
          {
-            this.Stop(1001);
+            this.Stop((int)RequestActions.StepToNextRecord);
          }
          else
          {
@@ -533,7 +533,7 @@ namespace SydeTor.GUI.Presentation
       {
          if (this.CanRecordStepped())
          {
-            this.Stop(1003);
+            this.Stop((int)RequestActions.StepToLastRecord);
          }
          else
          {
@@ -562,10 +562,10 @@ namespace SydeTor.GUI.Presentation
       private void EditMap()
       {
          // The map can only be edited while stepping is stopped. Otherwise Stop is called with
-         // request id 107 instead of entering edit mode.
+         // request id EditMap instead of entering edit mode.
          if (this.CanRecordStepped())
          {
-            this.Stop(107);
+            this.Stop((int)RequestActions.EditMap);
          }
          else
          {
