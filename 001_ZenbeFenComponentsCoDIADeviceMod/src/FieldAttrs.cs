@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-    // From DatasetParameterContainer.104.cs.
+    // From DatasetParameterContainer.meas_ph06Container.ph_temperature_damped_unit-rh_meas_pv.cs.
     public partial class DatasetParameterContainer
     {
         public partial class meas_ph06Container
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using global::CoDIA.Extension.DataTypes.DataTypeValues;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
 
-    // From DatasetParameterContainer.375.cs.
+    // From DatasetParameterContainer.ioContainer.out_15_range_end_of_range-sp_04_unit.cs.
     public partial class DatasetParameterContainer
     {
         public partial class ioContainer
@@ -510,7 +510,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using global::CoDIA.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus;
     using global::CoDIA.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-    // From DatasetParameterContainer.63.cs.
+    // From DatasetParameterContainer.do08Container.alarm_sum_unreported-strategy.cs.
     public partial class DatasetParameterContainer
     {
         public partial class do08Container
@@ -773,7 +773,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using global::CoDIA.BasicDataTypes;
     using System.Diagnostics.CodeAnalysis;
 
-    // From DatasetParameterContainer.293.cs.
+    // From DatasetParameterContainer.mathematic04Container.math_degased_cond_range_begin_of_range-math_rh_calculation_record.cs.
     public partial class DatasetParameterContainer
     {
         public partial class mathematic04Container

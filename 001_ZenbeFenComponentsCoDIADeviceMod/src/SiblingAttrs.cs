@@ -15,7 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_alarm_hys (DatasetParameterContainer.329.cs), at slot 1.
+            // As ai02_alarm_hys (DatasetParameterContainer.ai02Container.out_scale_eu_at_100-alarm_hys.cs), at slot 1.
             private static DataObjectDecoratorAttributeBase[] ai01_alarm_hys_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_batch_phase (DatasetParameterContainer.4.Designer.cs), at slot 1.
+            // As ai02_batch_phase (DatasetParameterContainer.ai02Container.out_scale_record-batch_phase.cs), at slot 1.
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai01_batch_phase_Attrs () {
 				global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 				
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_channel (DatasetParameterContainer.329.cs), at slot 1.
+            // As ai02_channel (DatasetParameterContainer.ai02Container.out_scale_eu_at_100-alarm_hys.cs), at slot 1.
             private static DataObjectDecoratorAttributeBase[] ai01_channel_Attrs()
             {
                 // The array length must equal the number of attributes assigned. An extra slot
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_fsafe_value (DatasetParameterContainer.329.cs), at slot 1.
+            // As ai02_fsafe_value (DatasetParameterContainer.ai02Container.out_scale_eu_at_100-alarm_hys.cs), at slot 1.
             private static DataObjectDecoratorAttributeBase[] ai01_fsafe_value_Attrs()
             {
                 // Seven entries: the dependency attribute is the extra one compared with the plain
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_hi_hi_lim (DatasetParameterContainer.329.cs), at slot 1.
+            // As ai02_hi_hi_lim (DatasetParameterContainer.ai02Container.out_scale_eu_at_100-alarm_hys.cs), at slot 1.
             private static DataObjectDecoratorAttributeBase[] ai01_hi_hi_lim_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_lin_type (DatasetParameterContainer.329.cs), at slot 1.
+            // As ai02_lin_type (DatasetParameterContainer.ai02Container.out_scale_eu_at_100-alarm_hys.cs), at slot 1.
             private static DataObjectDecoratorAttributeBase[] ai01_lin_type_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_out_scale_decimal_point (DatasetParameterContainer.4.Designer.cs), at slot 1.
+            // As ai02_out_scale_decimal_point (DatasetParameterContainer.ai02Container.out_scale_record-batch_phase.cs), at slot 1.
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai01_out_scale_decimal_point_Attrs () {
 				global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 				
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_out_scale_eu_at_0 (DatasetParameterContainer.4.Designer.cs), at slot 1.
+            // As ai02_out_scale_eu_at_0 (DatasetParameterContainer.ai02Container.out_scale_record-batch_phase.cs), at slot 1.
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai01_out_scale_eu_at_0_Attrs () {
 				global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 				
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_out_scale_eu_at_100 (DatasetParameterContainer.329.cs), at slot 1.
+            // As ai02_out_scale_eu_at_100 (DatasetParameterContainer.ai02Container.out_scale_eu_at_100-alarm_hys.cs), at slot 1.
             private static DataObjectDecoratorAttributeBase[] ai01_out_scale_eu_at_100_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_out_scale_units_index (DatasetParameterContainer.4.Designer.cs), at slot 1.
+            // As ai02_out_scale_units_index (DatasetParameterContainer.ai02Container.out_scale_record-batch_phase.cs), at slot 1.
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai01_out_scale_units_index_Attrs () {
 				global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 				
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_out_status (DatasetParameterContainer.4.Designer.cs), at slot 1.
+            // As ai02_out_status (DatasetParameterContainer.ai02Container.out_scale_record-batch_phase.cs), at slot 1.
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai01_out_status_Attrs () {
 				global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[7];
 				
@@ -360,7 +360,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_pv_ftime (DatasetParameterContainer.4.Designer.cs), at slot 1.
+            // As ai02_pv_ftime (DatasetParameterContainer.ai02Container.out_scale_record-batch_phase.cs), at slot 1.
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai01_pv_ftime_Attrs () {
 				global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 				
@@ -391,7 +391,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_pv_scale_end_of_range (DatasetParameterContainer.329.cs), at slot 1.
+            // As ai02_pv_scale_end_of_range (DatasetParameterContainer.ai02Container.out_scale_eu_at_100-alarm_hys.cs), at slot 1.
             private static DataObjectDecoratorAttributeBase[] ai01_pv_scale_end_of_range_Attrs()
             {
                 DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[6];
@@ -422,7 +422,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_simulate_simulate_status (DatasetParameterContainer.4.Designer.cs), at slot 1.
+            // As ai02_simulate_simulate_status (DatasetParameterContainer.ai02Container.out_scale_record-batch_phase.cs), at slot 1.
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai01_simulate_simulate_status_Attrs () {
 				global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 				
@@ -450,7 +450,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As ai02_st_rev (DatasetParameterContainer.4.Designer.cs), at slot 1.
+            // As ai02_st_rev (DatasetParameterContainer.ai02Container.out_scale_record-batch_phase.cs), at slot 1.
 			private static global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] ai01_st_rev_Attrs () {
 				global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] attrs = new global::CoDIA.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[6];
 				
@@ -484,7 +484,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai01Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 1.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 1.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai01_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -521,7 +521,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai02Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 2.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 2.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai02_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -558,7 +558,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai03Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 3.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 3.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai03_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -595,7 +595,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai04Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 4.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 4.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai04_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -632,7 +632,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai05Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 5.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 5.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai05_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -669,7 +669,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai06Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 6.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 6.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai06_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -706,7 +706,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai07Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 7.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 7.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai07_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -743,7 +743,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai08Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 8.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 8.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai08_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -780,7 +780,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai09Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 9.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 9.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai09_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -817,7 +817,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai10Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 10.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 10.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai10_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -854,7 +854,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai11Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 11.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 11.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai11_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -891,7 +891,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai12Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 12.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 12.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai12_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -928,7 +928,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai13Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 13.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 13.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai13_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -965,7 +965,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai14Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 14.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 14.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai14_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1002,7 +1002,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai15Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 15.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 15.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai15_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1039,7 +1039,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ai16Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 16.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 16.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ai16_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1076,7 +1076,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ao01Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 25.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 25.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ao01_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1113,7 +1113,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ao02Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 26.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 26.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ao02_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1150,7 +1150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ao03Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 27.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 27.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ao03_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1187,7 +1187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class ao04Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 28.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 28.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] ao04_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1224,7 +1224,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class di01Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 17.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 17.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] di01_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1261,7 +1261,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class di02Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 18.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 18.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] di02_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1298,7 +1298,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class di03Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 19.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 19.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] di03_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1335,7 +1335,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class di04Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 20.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 20.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] di04_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1372,7 +1372,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class di05Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 21.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 21.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] di05_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1409,7 +1409,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class di06Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 22.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 22.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] di06_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1446,7 +1446,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class di07Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 23.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 23.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] di07_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1483,7 +1483,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class di08Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 24.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 24.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] di08_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1520,7 +1520,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class do01Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 29.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 29.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] do01_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1557,7 +1557,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class do02Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 30.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 30.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] do02_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1594,7 +1594,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class do03Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 31.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 31.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] do03_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1631,7 +1631,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class do04Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 32.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 32.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] do04_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1668,7 +1668,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class do05Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 33.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 33.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] do05_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1705,7 +1705,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class do06Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 34.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 34.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] do06_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1742,7 +1742,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class do07Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 35.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 35.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] do07_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1779,7 +1779,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class do08Container
         {
-            // As pb_tag_desc (DatasetParameterContainer.83.cs), at slot 36.
+            // As pb_tag_desc (DatasetParameterContainer.outputrelay08-pb.cs), at slot 36.
 			/// </summary>
 			static DataObjectDecoratorAttributeBase[] do08_tag_desc_Attrs() {
 				DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
@@ -1820,7 +1820,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class sensor05Container
         {
-            // As sensor02_connected_sensor_type (DatasetParameterContainer.278.cs), at slot 5.
+            // As sensor02_connected_sensor_type (DatasetParameterContainer.sensor02Container.sensor_hw_version-last_diag_ne107_status.cs), at slot 5.
             private static DataObjectDecoratorAttributeBase[] sensor05_connected_sensor_type_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
@@ -1857,7 +1857,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class sensor05Container
         {
-            // As sensor02_current_diag_modul (DatasetParameterContainer.278.cs), at slot 5.
+            // As sensor02_current_diag_modul (DatasetParameterContainer.sensor02Container.sensor_hw_version-last_diag_ne107_status.cs), at slot 5.
             private static DataObjectDecoratorAttributeBase[] sensor05_current_diag_modul_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
@@ -1894,7 +1894,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class sensor05Container
         {
-            // As sensor02_op_time_below_spec_temp (DatasetParameterContainer.278.cs), at slot 5.
+            // As sensor02_op_time_below_spec_temp (DatasetParameterContainer.sensor02Container.sensor_hw_version-last_diag_ne107_status.cs), at slot 5.
             private static DataObjectDecoratorAttributeBase[] sensor05_op_time_below_spec_temp_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
@@ -1930,7 +1930,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     {
         public partial class sensor05Container
         {
-            // As sensor02_sensor_sw_version (DatasetParameterContainer.278.cs), at slot 5.
+            // As sensor02_sensor_sw_version (DatasetParameterContainer.sensor02Container.sensor_hw_version-last_diag_ne107_status.cs), at slot 5.
             private static DataObjectDecoratorAttributeBase[] sensor05_sensor_sw_version_Attrs()
             {
                 return new DataObjectDecoratorAttributeBase[] {
