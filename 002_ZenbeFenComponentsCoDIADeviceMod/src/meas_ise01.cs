@@ -1,4 +1,4 @@
-// The members of DatasetParameterContainer.159.cs (meas_ise01), which is written against another framework and stays out of the
+// The members of DatasetParameterContainer.meas_ise01Container.ise_voltage_damped_unit_2-ise_temperature_damped_pv.cs (meas_ise01), which is written against another framework and stays out of the
 // build (see README), joined here: its _Attrs methods as they stand there, its dependencies in this model's form (each computes the
 // value of its data object from the electrode's measuring mode, the active sensor type of sensor01 and, for the measured values, the
 // unit, with the same conditions and results as there).
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.ZENVATRO
             }
 
             /// <summary>
-            /// Pattern of the meas_ise01 dependencies of DatasetParameterContainer.159.cs: the value of the data object, computed
+            /// Pattern of the meas_ise01 dependencies of DatasetParameterContainer.meas_ise01Container.ise_voltage_damped_unit_2-ise_temperature_damped_pv.cs: the value of the data object, computed
             /// from the arguments in the order of its DependencyAttribute.
             /// </summary>
             private abstract class Ise01Dependency : AttributeDependency
