@@ -24,14 +24,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local_MI;
 
-        // DatasetParameterContainer.2.cs
+        // DatasetParameterContainer.Check_DiagListItem2Union_Local-SPV_DiagItem4Timestamp_1.cs
         public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
         public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local;
         public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local_MI;
 
-        // DatasetParameterContainer.3.cs
+        // DatasetParameterContainer.SPV_DiagItem5Timestamp_1-Out_Of_Specification_DiagListItem5Union_Local.cs
         public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local;
         public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local_MI;
         public EDDEnumerated32DataObject Check_DiagListItem4Union_Local;
@@ -46,10 +46,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated32DataObject Check_DiagListItem5Union_Local_MI;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local;
 
-        // DatasetParameterContainer.3.2.cs
+        // DatasetParameterContainer.PFS_FrequencySimulationValue_1.cs
         public EDDFloatDataObject PFS_FrequencySimulationValue_1;
 
-        // DatasetParameterContainer.4.cs
+        // DatasetParameterContainer.Tag-Physical_ActInstance.cs
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
         public EDDEnumerated8DataObject DownloadMode;
         public EDDU16DataObject CountDownloadParameter;
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU32DataObject Totalizer_ActInstance;
         public EDDU32DataObject Physical_ActInstance;
 
-        // DatasetParameterContainer.5.cs
+        // DatasetParameterContainer.AnalogInput_ActInstance-AIPA_HiHiAlmState_1.cs
         public EDDU32DataObject AnalogInput_ActInstance;
         public EDDU32DataObject ManufacturerTrdHeader_ActInstance;
         public EDDU32DataObject ConstDigital_ActInstance;
@@ -81,10 +81,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU16DataObject AIPA_BatchOperation_1;
         public EDDEnumerated8DataObject AIPA_HiHiAlmState_1;
 
-        // DatasetParameterContainer.5.2.cs
+        // DatasetParameterContainer.PFS_StateSimulationMode_1.cs
         public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
 
-        // DatasetParameterContainer.6.cs
+        // DatasetParameterContainer.AIPA_HiHiAlmValue_1-AIPA_BatchPhase_1.cs
         public EDDFloatDataObject AIPA_HiHiAlmValue_1;
         public EDDEnumerated8DataObject AIPA_LoAlmState_1;
         public EDDEnumerated8DataObject AIPA_ActualMode_1;
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU8DataObject AIPA_PermittedMode_1;
         public EDDU16DataObject AIPA_BatchPhase_1;
 
-        // DatasetParameterContainer.7.cs
+        // DatasetParameterContainer.AIPA_TargetMode_1-AIPA_Strategy_1.cs
         public EDDEnumerated8DataObject AIPA_OutStatusEnumGoUnBa_1;
         public EDDEnumerated8DataObject AIPA_FailSafeType_1;
         public EDDU8DataObject AIPA_SimulateEnabled_1;
@@ -117,10 +117,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject AIPA_FailSafeValue_1;
         public EDDU16DataObject AIPA_Strategy_1;
 
-        // DatasetParameterContainer.7.2.cs
+        // DatasetParameterContainer.PFS_FrequencySimulationMode_1.cs
         public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
 
-        // DatasetParameterContainer.8.cs
+        // DatasetParameterContainer.AIPA_TargetMode_2-AIPA_StRev_2.cs
         public EDDBitEnumerated16DataObject AIPA_UnreportedStateAlarmSum_2;
         public EDDU8DataObject AIPA_PermittedMode_2;
         public EDDU16DataObject AIPA_BatchPhase_2;
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject AIPA_PVLowerRangeValue_2;
         public EDDU16DataObject AIPA_StRev_2;
 
-        // DatasetParameterContainer.9.cs
+        // DatasetParameterContainer.AIPA_FailSafeValue_2-AIPA_LoLoAlmValue_3.cs
         public EDDFloatDataObject AIPA_FailSafeValue_2;
         public EDDU16DataObject AIPA_Strategy_2;
         public EDDFloatDataObject AIPA_LoLoLim_2;
@@ -155,10 +155,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated8DataObject AIPA_LoLoAlmState_3;
         public EDDFloatDataObject AIPA_LoLoAlmValue_3;
 
-        // DatasetParameterContainer.9.2.cs
+        // DatasetParameterContainer.PFS_OutSignalInvert_1.cs
         public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
 
-        // DatasetParameterContainer.10.cs
+        // DatasetParameterContainer.AIPA_TargetMode_3-AIPA_Channel_3.cs
         public EDDBitEnumerated16DataObject AIPA_CurrentStateAlarmSum_3;
         public EDDStringASCIIDataObject AIPA_OutUnitText_3;
         public EDDBitEnumerated16DataObject AIPA_UnreportedStateAlarmSum_3;
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject AIPA_HiAlmValue_3;
         public EDDEnumerated16DataObject AIPA_Channel_3;
 
-        // DatasetParameterContainer.11.cs
+        // DatasetParameterContainer.AIPA_PVLowerRangeValue_3-AIPA_PVUpperRangeValue_3.cs
         public EDDFloatDataObject AIPA_PVLowerRangeValue_3;
         public EDDU16DataObject AIPA_StRev_3;
         public EDDFloatDataObject AIPA_AlarmHys_3;
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject AIPA_SimulateValue_3;
         public EDDFloatDataObject AIPA_PVUpperRangeValue_3;
 
-        // DatasetParameterContainer.12.cs
+        // DatasetParameterContainer.AIPA_OutStatus_3-AIPA_DisabledStateAlarmSum_4.cs
         public EDDU8DataObject AIPA_OutStatus_3;
         public EDDFloatDataObject AIPA_FailSafeValue_3;
         public EDDU16DataObject AIPA_Strategy_3;
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject AIPA_PVFTime_4;
         public EDDBitEnumerated16DataObject AIPA_DisabledStateAlarmSum_4;
 
-        // DatasetParameterContainer.13.cs
+        // DatasetParameterContainer.AIPA_HiAlmValue_4-AIPA_LoLim_4.cs
         public EDDFloatDataObject AIPA_HiAlmValue_4;
         public EDDEnumerated16DataObject AIPA_Channel_4;
         public EDDFloatDataObject AIPA_PVLowerRangeValue_4;
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated8DataObject AIPA_SimulateEnableEnum_4;
         public EDDFloatDataObject AIPA_LoLim_4;
 
-        // DatasetParameterContainer.14.cs
+        // DatasetParameterContainer.AIPA_TargetMode_4-AIPA_TagDesc_5.cs
         public EDDFloatDataObject AIPA_SimulateValue_4;
         public EDDFloatDataObject AIPA_PVUpperRangeValue_4;
         public EDDU8DataObject AIPA_OutStatus_4;
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject AIPA_OutUpperRangeValue_5;
         public EDDStringASCIIDataObject AIPA_TagDesc_5;
 
-        // DatasetParameterContainer.15.cs
+        // DatasetParameterContainer.AIPA_TargetMode_5-AIPA_OutDecimalPoint_5.cs
         public EDDFloatDataObject AIPA_PVFTime_5;
         public EDDU8DataObject AIPA_PermittedMode_5;
         public EDDEnumerated8DataObject AIPA_NormalMode_5;
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDStringASCIIDataObject AIPA_OutUnitText_5;
         public EDDU8DataObject AIPA_OutDecimalPoint_5;
 
-        // DatasetParameterContainer.16.cs
+        // DatasetParameterContainer.AIPA_HiHiLim_5-AIPA_SimulateStatus_5.cs
         public EDDFloatDataObject AIPA_HiHiLim_5;
         public EDDEnumerated8DataObject AIPA_HiAlmState_5;
         public EDDFloatDataObject AIPA_HiAlmValue_5;
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU16DataObject AIPA_OutUnit_5;
         public EDDU8DataObject AIPA_SimulateStatus_5;
 
-        // DatasetParameterContainer.17.cs
+        // DatasetParameterContainer.AIPA_SimulateEnableEnum_5-AIPA_TargetMode_6.cs
         public EDDEnumerated8DataObject AIPA_SimulateEnableEnum_5;
         public EDDFloatDataObject AIPA_LoLim_5;
         public EDDFloatDataObject AIPA_SimulateValue_5;
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated8DataObject AIPA_ActualMode_6;
         public EDDFloatDataObject AIPA_LoAlmValue_6;
 
-        // DatasetParameterContainer.18.cs
+        // DatasetParameterContainer.AIPA_TargetMode_6-AIPA_OutDecimalPoint_6.cs
         public EDDFloatDataObject AIPA_OutUpperRangeValue_6;
         public EDDStringASCIIDataObject AIPA_TagDesc_6;
         public EDDFloatDataObject AIPA_PVFTime_6;
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDBitEnumerated16DataObject AIPA_UnacknowledgedStateAlarmSum_6;
         public EDDU8DataObject AIPA_OutDecimalPoint_6;
 
-        // DatasetParameterContainer.19.cs
+        // DatasetParameterContainer.AIPA_HiLim_6-AIPA_BatchRUP_6.cs
         public EDDFloatDataObject AIPA_HiLim_6;
         public EDDEnumerated8DataObject AIPA_LinType_6;
         public EDDFloatDataObject AIPA_HiHiLim_6;
@@ -328,7 +328,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject AIPA_OutLowerRangeValue_6;
         public EDDU16DataObject AIPA_BatchRUP_6;
 
-        // DatasetParameterContainer.20.cs
+        // DatasetParameterContainer.AIPA_OutUnit_6-AOPA_AlertKey_1.cs
         public EDDU16DataObject AIPA_OutUnit_6;
         public EDDU8DataObject AIPA_SimulateStatus_6;
         public EDDEnumerated8DataObject AIPA_SimulateEnableEnum_6;
@@ -345,7 +345,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDBitEnumerated16DataObject AOPA_UnreportedStateAlarmSum_1;
         public EDDU8DataObject AOPA_AlertKey_1;
 
-        // DatasetParameterContainer.21.cs
+        // DatasetParameterContainer.AOPA_Strategy_1-AOPA_BatchRUP_1.cs
         public EDDU16DataObject AOPA_Strategy_1;
         public EDDU8DataObject AOPA_OutDecimalPoint_1;
         public EDDU16DataObject AOPA_PVUnit_1;
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject AOPA_SimulateValue_1;
         public EDDU16DataObject AOPA_BatchRUP_1;
 
-        // DatasetParameterContainer.22.cs
+        // DatasetParameterContainer.AOPA_TargetMode_1-BDT_Data_1.cs
         public EDDEnumerated8DataObject AOPA_FailSafeType_1;
         public EDDStringASCIIDataObject AOPA_CheckBack_1;
         public EDDEnumerated16DataObject AOPA_InChannel_1;
@@ -378,7 +378,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU16DataObject AOPA_BatchOperation_1;
         public EDDStringASCIIDataObject BDT_Data_1;
 
-        // DatasetParameterContainer.23.cs
+        // DatasetParameterContainer.BDT_DataTransferred_1-CFM_MaxZPComp_1.cs
         public EDDStringASCIIDataObject BDT_DataTransferred_1;
         public EDDStringASCIIDataObject BDT_Prepare_1;
         public EDDStringASCIIDataObject BDT_CfgReadWrite_1;
@@ -393,7 +393,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject CFM_Kra_1;
         public EDDFloatDataObject CFM_MaxZPComp_1;
 
-        // DatasetParameterContainer.24.cs
+        // DatasetParameterContainer.CFM_MeasCarrTubeTemp_1-CFM_kt_1.cs
         public EDDFloatDataObject CFM_ADCVAXCFactor_1;
         public EDDFloatDataObject CFM_TestSimVUVar_1;
         public EDDStringASCIIDataObject CFM_C5_1;
@@ -408,7 +408,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject CFM_TestSimVExcShunt_1;
         public EDDFloatDataObject CFM_kt_1;
 
-        // DatasetParameterContainer.25.cs
+        // DatasetParameterContainer.CFM_ElecTempMin_1-CFM_Amplitude_1.cs
         public EDDFloatDataObject CFM_ElecTempMin_1;
         public EDDFloatDataObject CFM_xLimit_1;
         public EDDFloatDataObject CFM_TestSimV33_1;
@@ -423,7 +423,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject CFM_fs_1;
         public EDDFloatDataObject CFM_Amplitude_1;
 
-        // DatasetParameterContainer.26.cs
+        // DatasetParameterContainer.CFM_EmergencyModeValidity_1-CFM_TempMOffserRes_1.cs
         public EDDFloatDataObject CFM_aTest_1;
         public EDDFloatDataObject CFM_DensityAdjustSetValue2_1;
         public EDDFloatDataObject CFM_TempCOffsetRes_1;
@@ -437,7 +437,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU8DataObject CFM_DOPortStatus_1;
         public EDDFloatDataObject CFM_TempMOffserRes_1;
 
-        // DatasetParameterContainer.27.cs
+        // DatasetParameterContainer.CFM_MinV55_1-CFM_MinCarrTemp_1.cs
         public EDDFloatDataObject CFM_MinV55_1;
         public EDDFloatDataObject CFM_OscDampingMax_1;
         public EDDU32DataObject CFM_TestSimFrequency_1;
@@ -452,7 +452,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU32DataObject CFM_TestSimPhaseDiff_1;
         public EDDFloatDataObject CFM_MinCarrTemp_1;
 
-        // DatasetParameterContainer.28.cs
+        // DatasetParameterContainer.CFM_wSet_1-CFM_CarrierPipeTemperature_1.cs
         public EDDFloatDataObject CFM_wSet_1;
         public EDDFloatDataObject CFM_MaxElectronicsTemp_1;
         public EDDFloatDataObject CFM_BoardZeroPoint_1;
@@ -464,7 +464,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject CFM_RawTemperature_1;
         public EDDFloatDataObject CFM_CarrierPipeTemperature_1;
 
-        // DatasetParameterContainer.29.cs
+        // DatasetParameterContainer.LocalUserLevel-CFM_MaxV24_1.cs
         public EDDFloatDataObject CFM_RawMassFlow_1;
         public EDDFloatDataObject CFM_MaxV12_1;
         public EDDFloatDataObject CFM_xMin_1;
@@ -475,7 +475,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject CFM_FrequencyMin_1;
         public EDDFloatDataObject CFM_MaxV24_1;
 
-        // DatasetParameterContainer.30.cs
+        // DatasetParameterContainer.CFM_GasType_1-CFM_MeasTempMax_1.cs
         public EDDFloatDataObject CFM_ReLow_1;
         public EDDFloatDataObject CFM_RefSoundVelocity_1;
         public EDDFloatDataObject CFM_fMax_1;
@@ -488,7 +488,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDStringASCIIDataObject CFM_C0_1;
         public EDDFloatDataObject CFM_MeasTempMax_1;
 
-        // DatasetParameterContainer.31.cs
+        // DatasetParameterContainer.CFM_PressureMode_1-CFM_kd_1.cs
         public EDDFloatDataObject CFM_ADCILeakFactor_1;
         public EDDFloatDataObject CFM_FixPressure_1;
         public EDDFloatDataObject CFM_ADCVRef_1;
@@ -498,7 +498,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject CFM_ExciterPhase_1;
         public EDDFloatDataObject CFM_kd_1;
 
-        // DatasetParameterContainer.32.cs
+        // DatasetParameterContainer.CFM_MaxV33_1-CFM_TestSimV16_1.cs
         public EDDFloatDataObject CFM_MaxV33_1;
         public EDDFloatDataObject CFM_TSInputGain_1;
         public EDDEnumerated16DataObject CFM_SuspendSignalProcessing_1;
@@ -510,7 +510,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject CFM_TestSimSimulate_1;
         public EDDFloatDataObject CFM_TestSimV16_1;
 
-        // DatasetParameterContainer.33.cs
+        // DatasetParameterContainer.CFM_TestSimAmp2_1-CFM_ZeroPointAdjustControl_1.cs
         public EDDU32DataObject CFM_TestSimAmp2_1;
         public EDDFloatDataObject CFM_fTest_1;
         public EDDFloatDataObject CFM_AmplitudeMin_1;
@@ -523,14 +523,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject CFM_DensityAdjustSetValue1_1;
         public EDDFloatDataObject CFM_V55_1;
 
-        // DatasetParameterContainer.34.cs
+        // DatasetParameterContainer.Dev_SelectedLogTimestamp_1-Dev_CalTimeYear_1.cs
         public EDDFloatDataObject Dev_MapCalFactor_1;
         public EDDU16DataObject Dev_LogEntryIndex_1;
         public EDDStringASCIIDataObject Dev_NominalDiameter_1;
         public EDDEnumerated16DataObject Dev_CalTimeAmPm_1;
         public EDDU8DataObject Dev_CalTimeYear_1;
 
-        // DatasetParameterContainer.35.cs
+        // DatasetParameterContainer.CFM_CalibrationFactor_1-DIPA_OutStatus_1.cs
         public EDDU8DataObject Dev_CalHistoryEntryNum_1;
         public EDDU32DataObject Dev_NumberOfMeasurements_1;
         public EDDFloatDataObject Dev_MinExecutionTime_1;
@@ -542,7 +542,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated8DataObject DIPA_SimulateEnableEnum_1;
         public EDDU8DataObject DIPA_OutStatus_1;
 
-        // DatasetParameterContainer.36.cs
+        // DatasetParameterContainer.DIPA_SimulateStatus_1-DIPA_TagDesc_1.cs
         public EDDU8DataObject DIPA_SimulateStatus_1;
         public EDDU16DataObject DIPA_BatchOperation_1;
         public EDDU16DataObject DIPA_StRev_1;
@@ -559,7 +559,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDBitEnumerated16DataObject DIPA_CurrentStateAlarmSum_1;
         public EDDStringASCIIDataObject DIPA_TagDesc_1;
 
-        // DatasetParameterContainer.37.cs
+        // DatasetParameterContainer.DIPA_TargetMode_2-DIPA_BatchOperation_2.cs
         public EDDU16DataObject DIPA_Strategy_1;
         public EDDU32DataObject DIPA_BatchID_1;
         public EDDEnumerated16DataObject DIPA_Channel_1;
@@ -575,7 +575,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU16DataObject DIPA_BatchRUP_2;
         public EDDU16DataObject DIPA_BatchOperation_2;
 
-        // DatasetParameterContainer.38.cs
+        // DatasetParameterContainer.DIPA_UnacknowledgedStateAlarmSum_2-DIPA_TargetMode_2.cs
         public EDDBitEnumerated16DataObject DIPA_UnacknowledgedStateAlarmSum_2;
         public EDDBitEnumerated16DataObject DIPA_UnreportedStateAlarmSum_2;
         public EDDU8DataObject DIPA_AlertKey_2;
@@ -591,7 +591,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU16DataObject DIPA_Strategy_2;
         public EDDU32DataObject DIPA_BatchID_2;
 
-        // DatasetParameterContainer.39.cs
+        // DatasetParameterContainer.DIPA_SimulateValueDigital_2-DOPA_UnacknowledgedStateAlarmSum_1.cs
         public EDDU8DataObject DIPA_SimulateValueDigital_2;
         public EDDEnumerated8DataObject DIPA_NormalMode_2;
         public EDDEnumerated16DataObject DIPA_Channel_2;
@@ -608,7 +608,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU8DataObject DOPA_SimulateValueDigital_1;
         public EDDBitEnumerated16DataObject DOPA_UnacknowledgedStateAlarmSum_1;
 
-        // DatasetParameterContainer.40.cs
+        // DatasetParameterContainer.PulseFrequencyState_ActInstance-DOPA_ActualMode_1.cs
         public EDDU8DataObject DOPA_SimulateEnabled_1;
         public EDDBitEnumerated16DataObject DOPA_CurrentStateAlarmSum_1;
         public EDDU8DataObject DOPA_SimulateStatus_1;
@@ -625,7 +625,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU8DataObject DOPA_RCASOutValueDigital_1;
         public EDDEnumerated8DataObject DOPA_ActualMode_1;
 
-        // DatasetParameterContainer.41.cs
+        // DatasetParameterContainer.DOPA_BatchPhase_1-DOPA_PermittedMode_2.cs
         public EDDU16DataObject DOPA_BatchPhase_1;
         public EDDU8DataObject DOPA_RCASInStatus_1;
         public EDDU8DataObject DOPA_SetPointStatus_1;
@@ -642,7 +642,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU8DataObject DOPA_RCASOutStatus_2;
         public EDDU8DataObject DOPA_PermittedMode_2;
 
-        // DatasetParameterContainer.42.cs
+        // DatasetParameterContainer.DOPA_TargetMode_2-DOPA_OutValueDigital_2.cs
         public EDDStringASCIIDataObject DOPA_TagDesc_2;
         public EDDFloatDataObject DOPA_FailSafeTime_2;
         public EDDU8DataObject DOPA_SetPointValueDigital_2;
@@ -659,7 +659,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDBitEnumerated16DataObject DOPA_UnreportedStateAlarmSum_2;
         public EDDU8DataObject DOPA_OutValueDigital_2;
 
-        // DatasetParameterContainer.43.cs
+        // DatasetParameterContainer.DOPA_TargetMode_2-DOPA_OutStatusEnumGoUnBa_2.cs
         public EDDU32DataObject DOPA_BatchID_2;
         public EDDU8DataObject DOPA_RCASInValueDigital_2;
         public EDDU16DataObject DOPA_BatchOperation_2;
@@ -676,7 +676,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU8DataObject DOPA_OutStatus_2;
         public EDDEnumerated8DataObject DOPA_OutStatusEnumGoUnBa_2;
 
-        // DatasetParameterContainer.44.cs
+        // DatasetParameterContainer.DOPA_StRev_2-DOPA_UnacknowledgedStateAlarmSum_3.cs
         public EDDU16DataObject DOPA_StRev_2;
         public EDDEnumerated16DataObject DOPA_InChannel_2;
         public EDDEnumerated8DataObject DOPA_Invert_2;
@@ -694,7 +694,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU8DataObject DOPA_SimulateValueDigital_3;
         public EDDBitEnumerated16DataObject DOPA_UnacknowledgedStateAlarmSum_3;
 
-        // DatasetParameterContainer.45.cs
+        // DatasetParameterContainer.DOPA_TargetMode_3-DOPA_ActualMode_3.cs
         public EDDU8DataObject DOPA_SimulateEnabled_3;
         public EDDBitEnumerated16DataObject DOPA_CurrentStateAlarmSum_3;
         public EDDU8DataObject DOPA_SimulateStatus_3;
@@ -711,7 +711,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU8DataObject DOPA_RCASOutValueDigital_3;
         public EDDEnumerated8DataObject DOPA_ActualMode_3;
 
-        // DatasetParameterContainer.46.cs
+        // DatasetParameterContainer.DOPA_BatchPhase_3-DISP_BackupStatus_1.cs
         public EDDU16DataObject DOPA_BatchPhase_3;
         public EDDU8DataObject DOPA_RCASInStatus_3;
         public EDDU8DataObject DOPA_SetPointStatus_3;
@@ -726,7 +726,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject DISP_InputSelector03_1;
         public EDDEnumerated16DataObject DISP_BackupStatus_1;
 
-        // DatasetParameterContainer.47.cs
+        // DatasetParameterContainer.DISP_Value03_100Percent_1-DISP_SeparationCharacter_1.cs
         public EDDEnumerated16DataObject DISP_DecimalPlaces03_1;
         public EDDEnumerated16DataObject DISP_Language_1;
         public EDDEnumerated16DataObject DISP_InputSelector04_1;
@@ -734,7 +734,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDStringASCIIDataObject DISP_FreeText_1;
         public EDDEnumerated16DataObject DISP_SeparationCharacter_1;
 
-        // DatasetParameterContainer.48.cs
+        // DatasetParameterContainer.DISP_AccessCode_1-DISP_MainMeasDesignation_1.cs
         public EDDU16DataObject DISP_AccessCode_1;
         public EDDEnumerated16DataObject DISP_VisuFormat_1;
         public EDDEnumerated16DataObject DISP_BackLight_1;
@@ -742,14 +742,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject DISP_FixDisplayedInput_1;
         public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
 
-        // DatasetParameterContainer.49.cs
+        // DatasetParameterContainer.DISP_Value01_0Percent_1-DISP_DeviceDateTimestamp_1.cs
         public EDDEnumerated16DataObject DISP_InputSelector01_1;
         public EDDFloatDataObject DISP_DampingTime_1;
         public EDDEnumerated16DataObject DISP_DecimalPlaces01_1;
         public EDDFloatDataObject DISP_AlternatingTime_1;
         public EDDEnumerated16DataObject DISP_MainMeasFormat_1;
 
-        // DatasetParameterContainer.50.cs
+        // DatasetParameterContainer.DISP_InputSelector02_1-FLOW_MaxDensityValue_1.cs
         public EDDEnumerated16DataObject DISP_DecimalPlaces02_1;
         public EDDEnumerated16DataObject FLOW_InputSelectorExtFlowMonitor_1;
         public EDDEnumerated16DataObject FLOW_InstallationDirection_1;
@@ -759,7 +759,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject FLOW_DensityMonitoringDelay_1;
         public EDDFloatDataObject FLOW_ForcedRefDensity_1;
 
-        // DatasetParameterContainer.51.cs
+        // DatasetParameterContainer.FLOW_FlowMonitoringSelector_1-FLOW_CorrVolumeFlowOffset_1.cs
         public EDDFloatDataObject FLOW_LowFlowHysteresis_1;
         public EDDFloatDataObject FLOW_Density_1;
         public EDDFloatDataObject FLOW_VolumeFlowScale_1;
@@ -771,7 +771,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject FLOW_PositivZeroReturn_1;
         public EDDFloatDataObject FLOW_CorrVolumeFlowOffset_1;
 
-        // DatasetParameterContainer.52.cs
+        // DatasetParameterContainer.FLOW_VolumeFlowOffset_1-FLOW_MassFlow_1.cs
         public EDDFloatDataObject FLOW_VolumeFlowOffset_1;
         public EDDFloatDataObject FLOW_TemperatureOffset_1;
         public EDDFloatDataObject FLOW_RefDensityScale_1;
@@ -783,7 +783,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject FLOW_PressureShockSuppression_1;
         public EDDFloatDataObject FLOW_MassFlow_1;
 
-        // DatasetParameterContainer.53.cs
+        // DatasetParameterContainer.FLOW_MaxDensityValue_1-FLOW_CorrVolumeFlow_1.cs
         public EDDFloatDataObject FLOW_MassFlowScale_1;
         public EDDFloatDataObject FLOW_RefDensity_1;
         public EDDEnumerated16DataObject FLOW_InputSelectorExtDensityMonitor_1;
@@ -795,7 +795,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject FLOW_MassFlowOffset_1;
         public EDDEnumerated16DataObject FLOW_TemperatureForcing_1;
 
-        // DatasetParameterContainer.54.cs
+        // DatasetParameterContainer.FLOW_LowFlowLimit_1-MDI_ModuleHardwareRevision_1.cs
         public EDDFloatDataObject IC_Value_1;
         public EDDFloatDataObject IC_Overflow_1;
         public EDDEnumerated16DataObject IC_Channel_1;
@@ -808,7 +808,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU32DataObject MDI_ModuleBootloaderRevision_1;
         public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_1;
 
-        // DatasetParameterContainer.55.cs
+        // DatasetParameterContainer.MDI_ModuleAvailable_3-MDI_ModuleFirmwareBuildNumber_4.cs
         public EDDU32DataObject MDI_ModuleBootloaderRevision_3;
         public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_3;
         public EDDStringASCIIDataObject MDI_ModuleName_3;
@@ -822,7 +822,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU16DataObject MDI_ModuleID_4;
         public EDDU16DataObject MDI_ModuleFirmwareBuildNumber_4;
 
-        // DatasetParameterContainer.56.cs
+        // DatasetParameterContainer.MDI_ModuleFirmwareRevision_4-STD_FactoryDataValid_1.cs
         public EDDU32DataObject MDI_ModuleFirmwareRevision_4;
         public EDDStringASCIIDataObject MDI_ModuleSerialNumber_4;
         public EDDEnumerated16DataObject PHYS_FactoryReset_1;
@@ -837,7 +837,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject PHYS_AdjustBaseCurrentIOModule_1;
         public EDDEnumerated8DataObject PHYS_PyTargetMode_1;
 
-        // DatasetParameterContainer.57.cs
+        // DatasetParameterContainer.STD_ENPDeviceTag_1-PHYS_AdjEventStsDensityMonitoring_1.cs
         public EDDStringASCIIDataObject PHYS_TagDesc_1;
         public EDDStringASCIIDataObject PHYS_ProfileRevision_1;
         public EDDEnumerated8DataObject PHYS_AdjEventStsFluidTempTooHigh_1;
@@ -855,7 +855,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDBitEnumerated16DataObject PHYS_UnreportedStateAlarmSum_1;
         public EDDEnumerated8DataObject PHYS_AdjEventStsDensityMonitoring_1;
 
-        // DatasetParameterContainer.58.cs
+        // DatasetParameterContainer.PHYS_IsStateWaitPrm_1-PHYS_DiagnosisMask_1.cs
         public EDDBitEnumerated16DataObject PHYS_DisabledStateAlarmSum_1;
         public EDDEnumerated8DataObject PHYS_AdjEventDiaDensityMonitoring_1;
         public EDDU16DataObject PHYS_StRev_1;
@@ -872,7 +872,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDStringASCIIDataObject PHYS_SoftwareRev_1;
         public EDDBitEnumerated32DataObject PHYS_DiagnosisMask_1;
 
-        // DatasetParameterContainer.59.cs
+        // DatasetParameterContainer.PHYS_HwSwBusAddressing_1-PHYS_AdjEventStsElDynSensor_1.cs
         public EDDEnumerated8DataObject PHYS_ActualMode_1;
         public EDDEnumerated8DataObject PHYS_AdjEventStsFluidTempTooLow_1;
         public EDDU16DataObject PHYS_IdentNumber_1;
@@ -888,7 +888,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDStringASCIIDataObject PHYS_Descriptor_1;
         public EDDEnumerated8DataObject PHYS_AdjEventStsElDynSensor_1;
 
-        // DatasetParameterContainer.60.cs
+        // DatasetParameterContainer.PHYS_IsStateWaitPrm_1-PHYS_FeatureSupported_1.cs
         public EDDEnumerated8DataObject PHYS_CheckConfiguration_1;
         public EDDEnumerated8DataObject PHYS_AdjEventDiaCarrTempLow_1;
         public EDDEnumerated8DataObject PHYS_PtaOperationCode_1;
@@ -904,7 +904,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated8DataObject PHYS_AdjEventStsOscAmpLimit_1;
         public EDDBitEnumerated32DataObject PHYS_FeatureSupported_1;
 
-        // DatasetParameterContainer.61.cs
+        // DatasetParameterContainer.PFS_StateMode_1-PFS_FrequencyMeasuringMode_1.cs
         public EDDEnumerated16DataObject PFS_StateMode_1;
         public EDDU16DataObject PFS_PulseSimulationValue_1;
         public EDDEnumerated16DataObject PFS_PulseFailsafeMode_1;
@@ -913,7 +913,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject PFS_FrequencyFailsafeMode_1;
         public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
 
-        // DatasetParameterContainer.62.cs
+        // DatasetParameterContainer.PFS_StateSwitchOnValue_1-PFS_PulsatingFlowTimeoutZeroflow_1.cs
         public EDDFloatDataObject PFS_PulseOutValue_1;
         public EDDFloatDataObject PFS_StateSwitchOnDelay_1;
         public EDDEnumerated16DataObject PFS_StateSimulationValue_1;
@@ -921,17 +921,17 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject PFS_StateOutValue_1;
         public EDDFloatDataObject PFS_PulseWidth_1;
 
-        // DatasetParameterContainer.63.cs
+        // DatasetParameterContainer.PFS_FrequencyOutValue_1.cs
         public EDDFloatDataObject PFS_FrequencyOutValue_1;
 
-        // DatasetParameterContainer.64.cs
+        // DatasetParameterContainer.PFS_OperatingMode_1-PFS_FrequencyFailsafeValue_1.cs
         public EDDEnumerated16DataObject PFS_StateFailsafeMode_1;
         public EDDEnumerated16DataObject PFS_MessageSelector_1;
         public EDDFloatDataObject PFS_FrequencyMinFrequency_1;
         public EDDEnumerated16DataObject PFS_StateValueSelector_1;
         public EDDFloatDataObject PFS_FrequencyFailsafeValue_1;
 
-        // DatasetParameterContainer.65.cs
+        // DatasetParameterContainer.PFS_PulsatingFlowMemory_1-STD_ENPDeviceFirmwareRevision_1.cs
         public EDDFloatDataObject PFS_PulseValue_1;
         public EDDFloatDataObject PFS_FrequencyMaxFrequency_1;
         public EDDEnumerated16DataObject PFS_PulsatingFlowMemoryReset_1;
@@ -941,7 +941,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDStringASCIIDataObject STD_ENPDeviceSerialNumber_1;
         public EDDStringASCIIDataObject STD_ENPDeviceFirmwareRevision_1;
 
-        // DatasetParameterContainer.66.cs
+        // DatasetParameterContainer.DISP_PrivateCode_1-STD_AccessCode_1.cs
         public EDDU32DataObject STD_GeniXMLBuildNumber_1;
         public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS3_1;
         public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS1_1;
@@ -951,13 +951,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDBitEnumerated16DataObject STD_UDLFeature_1;
         public EDDEnumerated16DataObject STD_UDLStatus_1;
 
-        // DatasetParameterContainer.67.cs
+        // DatasetParameterContainer.STD_CustomizedData_1-STD_UserLevel_1.cs
         public EDDEnumerated16DataObject STD_DeleteCustomizedData_1;
 
-        // DatasetParameterContainer.68.cs
+        // DatasetParameterContainer.STD_ResetLevel_1.cs
         public EDDEnumerated16DataObject STD_ResetLevel_1;
 
-        // DatasetParameterContainer.69.cs
+        // DatasetParameterContainer.STD_ENPDeviceName_1-SPV_PreviousSysConditionUnion_1.cs
         public EDDStringASCIIDataObject STD_ENPDeviceName_1;
         public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS2_1;
         public EDDStringASCIIDataObject STD_ENPDeviceOrderIdent_1;
@@ -968,7 +968,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
 
-        // DatasetParameterContainer.70.cs
+        // DatasetParameterContainer.SPV_AlarmDelay_1-SPV_EventClassRangeFrequencyOut_1.cs
         public EDDFloatDataObject SPV_AlarmDelay_1;
         public EDDFloatDataObject SPV_ClampingVoltagePointerMax_1;
         public EDDStringASCIIDataObject SPV_OperationHoursSinceReset_1;
@@ -980,7 +980,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU16DataObject SPV_NumEntriesEventList_1;
         public EDDEnumerated16DataObject SPV_EventClassRangeFrequencyOut_1;
 
-        // DatasetParameterContainer.71.cs
+        // DatasetParameterContainer.SPV_DiagItem3EventCategory_1-SPV_DiagItem2EventCategory_1.cs
         public EDDFloatDataObject SPV_ClampingVoltage_1;
         public EDDU32DataObject SPV_SimulationEvent_1;
         public EDDU32DataObject SPV_PowerOnCounter_1;
@@ -992,7 +992,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU32DataObject SPV_DiagnoseListeItemsNeedUpdate_1;
         public EDDEnumerated16DataObject SPV_ResetTrackingPointer_1;
 
-        // DatasetParameterContainer.72.cs
+        // DatasetParameterContainer.SPV_Version_1-SPV_CurrentEventCategory_1.cs
         public EDDU8DataObject SPV_Version_1;
         public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerDay_1;
@@ -1002,7 +1002,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
         public EDDFloatDataObject SU_UserVolumeFlowPerMinuteOffset_1;
 
-        // DatasetParameterContainer.73.cs
+        // DatasetParameterContainer.SU_VolumeFlow_1-SU_Mass_1.cs
         public EDDEnumerated16DataObject SU_VolumeFlow_1;
         public EDDEnumerated16DataObject SU_VolumeFlow_1_Local;
         public EDDEnumerated16DataObject SU_Temperature_1_Local;
@@ -1010,7 +1010,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject SU_CorrVolume_1_Local;
         public EDDStringASCIIDataObject SU_UserMassText_1;
 
-        // DatasetParameterContainer.74.cs
+        // DatasetParameterContainer.SU_Mass_1_Local-SU_UserMassFactor_1.cs
         public EDDEnumerated16DataObject SU_Mass_1_Local;
         public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerSecond_1;
@@ -1024,7 +1024,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject SU_MassFlow_1;
         public EDDEnumerated16DataObject SU_MassFlow_1_Local;
 
-        // DatasetParameterContainer.75.cs
+        // DatasetParameterContainer.SU_UserVolumeOffset_1-SU_Pressure_1_Local.cs
         public EDDStringASCIIDataObject SU_UserMassFlowPerHour_1;
         public EDDEnumerated16DataObject SU_Volume_1_Local;
         public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
@@ -1034,7 +1034,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDStringASCIIDataObject SU_UserVolumeFlowPerHourText_1;
         public EDDEnumerated16DataObject SU_Pressure_1_Local;
 
-        // DatasetParameterContainer.76.cs
+        // DatasetParameterContainer.SU_UserVolumeFactor_1-TOT_UnacknowledgedStateAlarmSum_1.cs
         public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
         public EDDFloatDataObject SU_UserVolumeFlowPerSecondOffset_1;
         public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
@@ -1047,7 +1047,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated8DataObject TOT_LoLoAlmState_1;
         public EDDBitEnumerated16DataObject TOT_UnacknowledgedStateAlarmSum_1;
 
-        // DatasetParameterContainer.77.cs
+        // DatasetParameterContainer.TOT_OutStatus_1-TOT_LoLoAlmValue_1.cs
         public EDDEnumerated8DataObject TOT_FailSafeMode_1;
         public EDDU16DataObject TOT_BatchOperation_1;
         public EDDFloatDataObject TOT_HiHiAlmValue_1;
@@ -1060,7 +1060,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject TOT_HiHiLim_1;
         public EDDFloatDataObject TOT_LoLoAlmValue_1;
 
-        // DatasetParameterContainer.78.cs
+        // DatasetParameterContainer.TOT_PresetQuantity_1-TOT_AlertKey_1.cs
         public EDDFloatDataObject TOT_PresetQuantity_1;
         public EDDU16DataObject TOT_Strategy_1;
         public EDDU16DataObject TOT_BatchPhase_1;
@@ -1074,7 +1074,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated8DataObject TOT_HiHiAlmState_1;
         public EDDU8DataObject TOT_AlertKey_1;
 
-        // DatasetParameterContainer.79.cs
+        // DatasetParameterContainer.TOT_Unit_1-TOT_HiHiAlmValue_2.cs
         public EDDEnumerated16DataObject TOT_Unit_1_Local;
         public EDDBitEnumerated16DataObject TOT_DisabledStateAlarmSum_1;
         public EDDU16DataObject TOT_BatchRUP_1;
@@ -1089,7 +1089,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU16DataObject TOT_BatchOperation_2;
         public EDDFloatDataObject TOT_HiHiAlmValue_2;
 
-        // DatasetParameterContainer.80.cs
+        // DatasetParameterContainer.TOT_OutStatus_2-TOT_LoLoAlmValue_2.cs
         public EDDU16DataObject TOT_Strategy_2;
         public EDDU16DataObject TOT_BatchPhase_2;
         public EDDFloatDataObject TOT_PresetQuantity_2;
@@ -1102,7 +1102,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDBitEnumerated16DataObject TOT_CurrentStateAlarmSum_2;
         public EDDFloatDataObject TOT_LoLoAlmValue_2;
 
-        // DatasetParameterContainer.81.cs
+        // DatasetParameterContainer.TOT_LoLoLim_2-TOT_Unit_2_Local.cs
         public EDDFloatDataObject TOT_LoLoLim_2;
         public EDDFloatDataObject TOT_LoLim_2;
         public EDDU8DataObject TOT_PermittedMode_2;
@@ -1114,7 +1114,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU8DataObject TOT_AlertKey_2;
         public EDDEnumerated16DataObject TOT_Unit_2_Local;
 
-        // DatasetParameterContainer.82.cs
+        // DatasetParameterContainer.TOT_TargetMode_3-TOT_HiAlmState_3.cs
         public EDDBitEnumerated16DataObject TOT_DisabledStateAlarmSum_2;
         public EDDU16DataObject TOT_BatchRUP_2;
         public EDDU32DataObject TOT_BatchID_2;
@@ -1130,7 +1130,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject TOT_AlarmHys_3;
         public EDDEnumerated8DataObject TOT_HiAlmState_3;
 
-        // DatasetParameterContainer.83.cs
+        // DatasetParameterContainer.TOT_OutStatus_3-TOT_TargetMode_3.cs
         public EDDEnumerated8DataObject TOT_ActualMode_3;
         public EDDFloatDataObject TOT_LoAlmValue_3;
         public EDDEnumerated16DataObject TOT_Channel_3;
@@ -1143,7 +1143,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDFloatDataObject TOT_LoLoLim_3;
         public EDDFloatDataObject TOT_LoLim_3;
 
-        // DatasetParameterContainer.84.cs
+        // DatasetParameterContainer.TOT_PermittedMode_3-TOT_TagDesc_3.cs
         public EDDU8DataObject TOT_PermittedMode_3;
         public EDDFloatDataObject TOT_HiAlmValue_3;
         public EDDEnumerated8DataObject TOT_Mode_3;
@@ -1157,7 +1157,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDU32DataObject TOT_BatchID_3;
         public EDDStringASCIIDataObject TOT_TagDesc_3;
 
-        // DatasetParameterContainer.85.cs
+        // DatasetParameterContainer.HB.cs
         public EDDEnumerated8DataObject TOT_LoAlmState_3;
         public EDDFloatDataObject TOT_HiLim_3;
         public EDDEnumerated16DataObject HB_InputSelector4_1;
@@ -1166,7 +1166,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155F_0101_8x2B
         public EDDEnumerated16DataObject HB_InputSelector1_1;
         public EDDFloatDataObject HB_TrendInterval_1;
 
-        // DatasetParameterContainer.86.cs
+        // DatasetParameterContainer.MaxCountPrintableMenuParameter-CFM_IntegerTestPoint_1.cs
         public EDDU16DataObject MaxCountPrintableMenuParameter;
 
         // DatasetParameterContainer.Designer.cs
