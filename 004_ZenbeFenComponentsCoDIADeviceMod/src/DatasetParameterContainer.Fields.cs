@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
     // string size or pattern), else its default.
     public partial class DatasetParameterContainer
     {
-        // DatasetParameterContainer.10.cs
+        // DatasetParameterContainer.AIPA_PVUpperRangeValue_2-AIPA_LoLoAlmState_2.cs
         public EDDFloatDataObject AIPA_PVUpperRangeValue_2;
         public EDDFloatDataObject AIPA_LoLoLim_2;
         public EDDFloatDataObject AIPA_OutLowerRangeValue_2;
@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated8DataObject AIPA_SimulateEnableEnum_2;
         public EDDEnumerated8DataObject AIPA_LoLoAlmState_2;
 
-        // DatasetParameterContainer.11.cs
+        // DatasetParameterContainer.AIPA_FailSafeType_2-BDT_CfgReadWrite_1.cs
         public EDDFloatDataObject AIPA_LoLoAlmValue_2;
         public EDDFloatDataObject AIPA_FailSafeValue_2;
         public EDDFloatDataObject AIPA_AlarmHys_2;
@@ -42,14 +42,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject BDT_Prepare_1;
         public EDDStringASCIIDataObject BDT_CfgReadWrite_1;
 
-        // DatasetParameterContainer.12.cs
+        // DatasetParameterContainer.Dev_CalFactorSelectedEntry_1-Dev_NumberOfMeasurements_1.cs
         public EDDFloatDataObject Dev_MaxExecutionTime_1;
         public EDDU16DataObject Dev_LogEntryIndex_1;
         public EDDStringASCIIDataObject Dev_CustomerName_1;
         public EDDU8DataObject Dev_CalHistoryEntryNum_1;
         public EDDU32DataObject Dev_NumberOfMeasurements_1;
 
-        // DatasetParameterContainer.13.cs
+        // DatasetParameterContainer.Dev_ResetAllTotalizers_1-DIPA_Channel_1.cs
         public EDDEnumerated16DataObject Dev_CalTimeMonth_1;
         public EDDStringASCIIDataObject Dev_NominalDiameter_1;
         public EDDFloatDataObject Dev_MapCalFactor_1;
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated8DataObject DIPA_Invert_1;
         public EDDEnumerated16DataObject DIPA_Channel_1;
 
-        // DatasetParameterContainer.14.cs
+        // DatasetParameterContainer.DIPA_TargetMode_1-DIPA_SimulateValueDigital_1.cs
         public EDDU8DataObject DIPA_SimulateEnabled_1;
         public EDDU8DataObject DIPA_OutValueDigital_1;
         public EDDU8DataObject DIPA_PermittedMode_1;
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject DIPA_OutStatus_1;
         public EDDU8DataObject DIPA_SimulateValueDigital_1;
 
-        // DatasetParameterContainer.15.cs
+        // DatasetParameterContainer.Tag-DIPA_SimulateEnabled_2.cs
         public EDDEnumerated8DataObject DIPA_OutStatusEnumGoUnBa_1;
         public EDDU16DataObject DIPA_Strategy_1;
         public EDDU16DataObject DIPA_BatchPhase_1;
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated16DataObject DIPA_Channel_2;
         public EDDU8DataObject DIPA_SimulateEnabled_2;
 
-        // DatasetParameterContainer.16.cs
+        // DatasetParameterContainer.DIPA_TargetMode_2-DIPA_OutStatusEnumGoUnBa_2.cs
         public EDDU8DataObject DIPA_OutValueDigital_2;
         public EDDU8DataObject DIPA_PermittedMode_2;
         public EDDU8DataObject DIPA_SimulateStatus_2;
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject DIPA_SimulateValueDigital_2;
         public EDDEnumerated8DataObject DIPA_OutStatusEnumGoUnBa_2;
 
-        // DatasetParameterContainer.17.cs
+        // DatasetParameterContainer.DIPA_TagDesc_2-DIPA_Strategy_2.cs
         public EDDStringASCIIDataObject DIPA_TagDesc_2;
         public EDDEnumerated16DataObject DOPA_OutChannel_1;
         public EDDU8DataObject DOPA_SimulateEnabled_1;
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated8DataObject DOPA_Invert_1;
         public EDDU16DataObject DIPA_Strategy_2;
 
-        // DatasetParameterContainer.18.cs
+        // DatasetParameterContainer.DOPA_TargetMode_1-DOPA_StRev_1.cs
         public EDDU8DataObject DOPA_SetPointStatus_1;
         public EDDU8DataObject DOPA_AlertKey_1;
         public EDDU8DataObject DOPA_OutStatus_1;
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU32DataObject DOPA_BatchID_1;
         public EDDU16DataObject DOPA_StRev_1;
 
-        // DatasetParameterContainer.19.cs
+        // DatasetParameterContainer.DOPA_FailSafeType_1-DOPA_FailSafeValue_1.cs
         public EDDU8DataObject DOPA_ReadbackStatus_1;
         public EDDU8DataObject DOPA_SimulateValueDigital_1;
         public EDDEnumerated8DataObject DOPA_OutStatusEnumGoUnBa_1;
@@ -150,12 +150,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject DOPA_ReadbackValueDigital_1;
         public EDDU8DataObject DOPA_FailSafeValue_1;
 
-        // DatasetParameterContainer.2.cs
+        // DatasetParameterContainer.SPV_DiagItem3Timestamp_1-Failure_DiagListItem4Union_Local.cs
         public EDDEnumerated32DataObject Check_DiagListItem2Union_Local_MI;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem2Union_Local_MI;
 
-        // DatasetParameterContainer.20.cs
+        // DatasetParameterContainer.DOPA_TargetMode_2-DOPA_SimulateEnableEnum_2.cs
         public EDDU8DataObject DOPA_RCASOutStatus_1;
         public EDDU8DataObject DOPA_PermittedMode_1;
         public EDDStringASCIIDataObject DOPA_TagDesc_1;
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject DOPA_OutValueDigital_2;
         public EDDEnumerated8DataObject DOPA_SimulateEnableEnum_2;
 
-        // DatasetParameterContainer.21.cs
+        // DatasetParameterContainer.DOPA_InChannel_2-DOPA_CurrentStateAlarmSum_2.cs
         public EDDEnumerated16DataObject DOPA_InChannel_2;
         public EDDEnumerated8DataObject DOPA_NormalMode_2;
         public EDDU8DataObject DOPA_RCASInStatus_2;
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU16DataObject DOPA_Strategy_2;
         public EDDBitEnumerated16DataObject DOPA_CurrentStateAlarmSum_2;
 
-        // DatasetParameterContainer.22.cs
+        // DatasetParameterContainer.DOPA_UnacknowledgedStateAlarmSum_2-DOPA_FailSafeType_2.cs
         public EDDBitEnumerated16DataObject DOPA_UnacknowledgedStateAlarmSum_2;
         public EDDFloatDataObject DOPA_FailSafeTime_2;
         public EDDBitEnumerated16DataObject DOPA_UnreportedStateAlarmSum_2;
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject DOPA_TagDesc_2;
         public EDDU16DataObject DOPA_BatchOperation_2;
 
-        // DatasetParameterContainer.23.cs
+        // DatasetParameterContainer.DOPA_OutChannel_3-DOPA_RCASInStatus_3.cs
         public EDDEnumerated16DataObject DOPA_OutChannel_3;
         public EDDU8DataObject DOPA_SimulateEnabled_3;
         public EDDEnumerated8DataObject DOPA_Invert_3;
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated8DataObject DOPA_NormalMode_3;
         public EDDU8DataObject DOPA_RCASInStatus_3;
 
-        // DatasetParameterContainer.24.cs
+        // DatasetParameterContainer.DOPA_ActualMode_3-DOPA_UnreportedStateAlarmSum_3.cs
         public EDDU8DataObject DOPA_ActualMode_3;
         public EDDU16DataObject DOPA_BatchPhase_3;
         public EDDStringASCIIDataObject DOPA_CheckBack_3;
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject DOPA_FailSafeTime_3;
         public EDDBitEnumerated16DataObject DOPA_UnreportedStateAlarmSum_3;
 
-        // DatasetParameterContainer.25.cs
+        // DatasetParameterContainer.DOPA_FailSafeType_3-DISP_InputSelector01_1.cs
         public EDDStringASCIIDataObject DOPA_CheckBackMask_3;
         public EDDBitEnumerated16DataObject DOPA_DisabledStateAlarmSum_3;
         public EDDU8DataObject DOPA_SimulateStatus_3;
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU16DataObject DISP_AccessCode_1;
         public EDDEnumerated16DataObject DISP_VisuFormat_1;
 
-        // DatasetParameterContainer.26.cs
+        // DatasetParameterContainer.DISP_InputSelector03_1-DISP_SeparationCharacter_1.cs
         public EDDEnumerated16DataObject DISP_BackupStatus_1;
         public EDDEnumerated16DataObject DISP_DecimalPlaces01_1;
         public EDDU16DataObject DISP_PrivateCode_1;
@@ -257,7 +257,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated16DataObject DISP_MainMeasFormat_1;
         public EDDEnumerated16DataObject DISP_SeparationCharacter_1;
 
-        // DatasetParameterContainer.27.cs
+        // DatasetParameterContainer.DISP_Value03_0Percent_1-DISP_DecimalPlaces04_1.cs
         public EDDEnumerated16DataObject DISP_DecimalPlaces02_1;
         public EDDEnumerated16DataObject DISP_Language_1;
         public EDDFloatDataObject DISP_DampingTime_1;
@@ -265,10 +265,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject DISP_FreeText_1;
         public EDDEnumerated16DataObject DISP_DecimalPlaces04_1;
 
-        // DatasetParameterContainer.28.cs
+        // DatasetParameterContainer.DISP_InputSelector01_1-DISP_BackupAction_1.cs
         public EDDFloatDataObject DISP_Contrast_1;
 
-        // DatasetParameterContainer.29.cs
+        // DatasetParameterContainer.FLOW_FlowMonitoringSelector_1-FLOW_InstallationDirection_1.cs
         public EDDEnumerated8DataObject DISP_Keylock_1;
         public EDDFloatDataObject FLOW_PressureShockSuppression_1;
         public EDDFloatDataObject FLOW_Out2Offset_1;
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject FLOW_Out1Scale_1;
         public EDDEnumerated16DataObject FLOW_InstallationDirection_1;
 
-        // DatasetParameterContainer.3.cs
+        // DatasetParameterContainer.UpDownloadDatasetParameter-Tag.cs
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
         public EDDEnumerated8DataObject DownloadMode;
         public EDDU16DataObject CountDownloadParameter;
@@ -294,13 +294,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU32DataObject DigitalInput_ActInstance;
         public EDDU32DataObject ManufacturerTrdHeader_ActInstance;
 
-        // DatasetParameterContainer.30.cs
+        // DatasetParameterContainer.FLOW_MinMeasVarValue_1-FLOW_MeasVarMonitoringSelector_1.cs
         public EDDFloatDataObject FLOW_LowFlowHysteresis_1;
         public EDDFloatDataObject FLOW_LowFlowLimit_1;
         public EDDEnumerated16DataObject FLOW_PositivZeroReturn_1;
         public EDDFloatDataObject FLOW_Out2Value_1;
 
-        // DatasetParameterContainer.31.cs
+        // DatasetParameterContainer.HBTR_InputOutputSlot2Type_1-HBTR_InputOutputSlot2Data1Result_6.cs
         public EDDFloatDataObject FLOW_Out1Value_1;
         public EDDEnumerated16DataObject HBTR_InputOutputSlot2Data1Result_1;
         public EDDEnumerated16DataObject HBTR_InputOutputSlot2Data1Result_2;
@@ -309,20 +309,20 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated16DataObject HBTR_InputOutputSlot2Data1Result_5;
         public EDDEnumerated16DataObject HBTR_InputOutputSlot2Data1Result_6;
 
-        // DatasetParameterContainer.32.cs
+        // DatasetParameterContainer.HBTR_InputOutputSlot2Type_7-HBT_VerificationCounter_1.cs
         public EDDEnumerated16DataObject HBTR_InputOutputSlot2Data1Result_7;
         public EDDEnumerated16DataObject HBTR_InputOutputSlot2Data1Result_8;
         public EDDFloatDataObject HBT_MeasuredValueOut_1;
         public EDDFloatDataObject HBT_SetValueOut_1;
 
-        // DatasetParameterContainer.33.cs
+        // DatasetParameterContainer.HBT_VerificationOverallResult_1-MTRDPA_Strategy_1.cs
         public EDDStringASCIIDataObject HBT_ExternalDeviceInfo_1;
         public EDDEnumerated16DataObject HBT_VerificationSystemCondResult_1;
         public EDDFloatDataObject IC_Overflow_1;
         public EDDEnumerated16DataObject IC_Channel_1;
         public EDDU16DataObject MTRDPA_Strategy_1;
 
-        // DatasetParameterContainer.34.cs
+        // DatasetParameterContainer.MTRDPA_TargetMode_1-MID_MinElectronicsTemp_1.cs
         public EDDEnumerated8DataObject MTRDPA_TargetMode_1;
         public EDDU8DataObject MTRDPA_AlertKey_1;
         public EDDStringASCIIDataObject MTRDPA_TagDesc_1;
@@ -336,7 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject MID_StdDevVoltageOffset_1;
         public EDDFloatDataObject MID_MinElectronicsTemp_1;
 
-        // DatasetParameterContainer.35.cs
+        // DatasetParameterContainer.MID_DebugFlags_1-MID_FastADC_1.cs
         public EDDU32DataObject MID_DebugFlags_1;
         public EDDFloatDataObject MID_MinV48_1;
         public EDDFloatDataObject MID_AdjustV55_1;
@@ -351,7 +351,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject MID_OffsetValue_1;
         public EDDEnumerated16DataObject MID_FastADC_1;
 
-        // DatasetParameterContainer.36.cs
+        // DatasetParameterContainer.MID_Offtime_1-MID_CurrentCoilMode_1.cs
         public EDDFloatDataObject MID_Offtime_1;
         public EDDI32DataObject MID_EOCABV_1;
         public EDDEnumerated16DataObject MID_SimulationValueEnable_1;
@@ -366,7 +366,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject MID_MaxV33_1;
         public EDDEnumerated16DataObject MID_CurrentCoilMode_1;
 
-        // DatasetParameterContainer.37.cs
+        // DatasetParameterContainer.MID_EPDAdjustState_1-MID_V48_1.cs
         public EDDFloatDataObject MID_MinV55_1;
         public EDDFloatDataObject MID_AdjustUHold_1;
         public EDDEnumerated16DataObject MID_CurrentCoilState_1;
@@ -377,7 +377,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject MID_CalibrationFactorCorrection_1;
         public EDDFloatDataObject MID_V48_1;
 
-        // DatasetParameterContainer.38.cs
+        // DatasetParameterContainer.MID_CurrentElectrode1Potential_1-MID_LimitFlowReferenceDeviation_1.cs
         public EDDFloatDataObject MID_CurrentElectrode1Potential_1;
         public EDDFloatDataObject MID_CurrentHoldVoltage_1;
         public EDDFloatDataObject MID_MeasuringPeriod_1;
@@ -392,7 +392,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject MID_AdjustV33_1;
         public EDDFloatDataObject MID_LimitFlowReferenceDeviation_1;
 
-        // DatasetParameterContainer.39.cs
+        // DatasetParameterContainer.LocalUserLevel-MID_DesiredCoilHigh_1.cs
         public EDDU16DataObject MID_SimulationValueSelector_1;
         public EDDFloatDataObject MID_IntegrationTime_1;
         public EDDFloatDataObject MID_LimitUHoldSymmetryDeviation_1;
@@ -404,7 +404,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU16DataObject MID_WindowPosHigh_1;
         public EDDU16DataObject MID_DesiredCoilHigh_1;
 
-        // DatasetParameterContainer.4.cs
+        // DatasetParameterContainer.InventoryCounter_ActInstance-AIPA_HiHiLim_1.cs
         public EDDU32DataObject InventoryCounter_ActInstance;
         public EDDU32DataObject ConstAnalog_ActInstance;
         public EDDU32DataObject SystemUnit_ActInstance;
@@ -422,7 +422,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU32DataObject BlockTransfer_ActInstance;
         public EDDFloatDataObject AIPA_HiHiLim_1;
 
-        // DatasetParameterContainer.40.cs
+        // DatasetParameterContainer.MID_LimitURefDeviation_1-MID_SelfcheckLow_1.cs
         public EDDFloatDataObject MID_LimitURefDeviation_1;
         public EDDFloatDataObject MID_InnerDiameter_1;
         public EDDFloatDataObject MID_VelocityValue_1;
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject MID_SPUConfigFloatValue_1;
         public EDDI32DataObject MID_SelfcheckLow_1;
 
-        // DatasetParameterContainer.41.cs
+        // DatasetParameterContainer.MID_EPDAdjustState_1-MID_CoilMode_1.cs
         public EDDFloatDataObject MID_MinV33_1;
         public EDDFloatDataObject MID_HoldVoltageOffset_1;
         public EDDFloatDataObject MID_ZeroPoint_1;
@@ -446,7 +446,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject MID_MaxV55_1;
         public EDDEnumerated16DataObject MID_CoilMode_1;
 
-        // DatasetParameterContainer.42.cs
+        // DatasetParameterContainer.MID_EmergencyModeValidity_1-MID_GainLowDifference_1.cs
         public EDDFloatDataObject MID_AdjustV48_1;
         public EDDFloatDataObject MID_LimitGainReferenceDeviation_1;
         public EDDEnumerated16DataObject MID_SensorEmergencyMode_1;
@@ -460,7 +460,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject MID_ElectronicsTemperature_1;
         public EDDFloatDataObject MID_GainLowDifference_1;
 
-        // DatasetParameterContainer.43.cs
+        // DatasetParameterContainer.MDI_ModuleAvailable_1-MDI_ModuleAvailable_2.cs
         public EDDU16DataObject MID_CommonModeAdjust_1;
         public EDDFloatDataObject MID_LimitFlowOffsetDeviation_1;
         public EDDFloatDataObject MID_LimitExciterShuntDeviation_1;
@@ -473,7 +473,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_1;
         public EDDU16DataObject MDI_ModuleFirmwareBuildNumber_1;
 
-        // DatasetParameterContainer.44.cs
+        // DatasetParameterContainer.MDI_ModuleID_2-MDI_ModuleAvailable_2.cs
         public EDDU16DataObject MDI_ModuleID_2;
         public EDDStringASCIIDataObject MDI_ModuleName_2;
         public EDDU32DataObject MDI_ModuleFirmwareRevision_2;
@@ -487,7 +487,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject MDI_ModuleSerialNumber_3;
         public EDDU32DataObject MDI_ModuleBootloaderRevision_3;
 
-        // DatasetParameterContainer.45.cs
+        // DatasetParameterContainer.MDI_ModuleAvailable_5-MDI_ModuleFirmwareRevision_5.cs
         public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_3;
         public EDDU16DataObject MDI_ModuleFirmwareBuildNumber_3;
         public EDDStringASCIIDataObject MDI_ModuleName_4;
@@ -500,7 +500,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject MDI_ModuleName_5;
         public EDDU32DataObject MDI_ModuleFirmwareRevision_5;
 
-        // DatasetParameterContainer.46.cs
+        // DatasetParameterContainer.PHYS_IsStateWaitPrm_1-PHYS_IdentNumberSelector_1.cs
         public EDDStringASCIIDataObject MDI_ModuleSerialNumber_5;
         public EDDU32DataObject MDI_ModuleBootloaderRevision_5;
         public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_5;
@@ -517,7 +517,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDBitEnumerated16DataObject PHYS_UnacknowledgedStateAlarmSum_1;
         public EDDEnumerated8DataObject PHYS_IdentNumberSelector_1;
 
-        // DatasetParameterContainer.47.cs
+        // DatasetParameterContainer.PHYS_HwSwBusAddressing_1-PHYS_InstallDate_1.cs
         public EDDBitEnumerated16DataObject PHYS_DisabledStateAlarmSum_1;
         public EDDU8DataObject PHYS_DeviceBusAddressConfig_1;
         public EDDStringASCIIDataObject PHYS_Descriptor_1;
@@ -532,7 +532,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject PHYS_LocalOperationEnableView3Dummy_1;
         public EDDStringASCIIDataObject PHYS_InstallDate_1;
 
-        // DatasetParameterContainer.48.cs
+        // DatasetParameterContainer.STD_FactoryDataValid_1-PHYS_Diagnosis_1.cs
         public EDDBitEnumerated16DataObject PHYS_UnreportedStateAlarmSum_1;
         public EDDEnumerated8DataObject PHYS_PtaOperationCode_1;
         public EDDStringASCIIDataObject PHYS_SoftwareRev_1;
@@ -548,14 +548,14 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject PHYS_Message_1;
         public EDDBitEnumerated32DataObject PHYS_Diagnosis_1;
 
-        // DatasetParameterContainer.49.cs
+        // DatasetParameterContainer.PFS_FrequencySimulationMode_1-PFS_StateSwitchOffDelay_1.cs
         public EDDBitEnumerated32DataObject PHYS_DiagnosisMask_1;
         public EDDFloatDataObject PFS_FrequencyFailsafeValue_1;
         public EDDEnumerated16DataObject PFS_StateFailsafeMode_1;
         public EDDEnumerated16DataObject PFS_StateOutValue_1;
         public EDDFloatDataObject PFS_StateSwitchOffDelay_1;
 
-        // DatasetParameterContainer.5.cs
+        // DatasetParameterContainer.AIPA_OutUnit_1-AIPA_ActualMode_1.cs
         public EDDU8DataObject AIPA_PermittedMode_1;
         public EDDEnumerated16DataObject AIPA_Channel_1;
         public EDDU16DataObject AIPA_Strategy_1;
@@ -569,25 +569,25 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated8DataObject AIPA_LoAlmState_1;
         public EDDEnumerated8DataObject AIPA_ActualMode_1;
 
-        // DatasetParameterContainer.50.cs
+        // DatasetParameterContainer.PFS_FrequencyMinFrequency_1-PFS_FrequencyFailsafeMode_1.cs
         public EDDFloatDataObject PFS_FrequencyMinFrequency_1;
         public EDDEnumerated16DataObject PFS_PulseFailsafeMode_1;
         public EDDFloatDataObject PFS_FrequencyMaxFrequency_1;
         public EDDFloatDataObject PFS_PulseWidth_1;
         public EDDEnumerated16DataObject PFS_StateValueSelector_1;
 
-        // DatasetParameterContainer.51.cs
+        // DatasetParameterContainer.PFS_FrequencyDamping_1-PFS_FrequencyOutValue_1.cs
         public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
         public EDDEnumerated16DataObject PFS_DirectionCheckSelector_1;
         public EDDEnumerated16DataObject PFS_MessageSelector_1;
         public EDDFloatDataObject PFS_StateSwitchOnValue_1;
         public EDDFloatDataObject PFS_FrequencyOutValue_1;
 
-        // DatasetParameterContainer.52.cs
+        // DatasetParameterContainer.PFS_PulseValue_1-PFS_FrequencySimulationValue_1.cs
         public EDDFloatDataObject PFS_StateSwitchOnDelay_1;
         public EDDEnumerated16DataObject PFS_StateSimulationValue_1;
 
-        // DatasetParameterContainer.53.cs
+        // DatasetParameterContainer.PFS_LimitCheckSelector_1-STD_ENPDeviceOrderIdent_1.cs
         public EDDFloatDataObject PFS_PulseOutValue_1;
         public EDDFloatDataObject PFS_StateSwitchOffValue_1;
         public EDDStringASCIIDataObject STD_ENPDeviceSerialNumber_1;
@@ -598,12 +598,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU16DataObject STD_UDLRevision_1;
         public EDDStringASCIIDataObject STD_ENPDeviceOrderIdent_1;
 
-        // DatasetParameterContainer.54.cs
+        // DatasetParameterContainer.STD_UDLStatus_1-STD_UserLevel_1.cs
         public EDDBitEnumerated16DataObject STD_UDLStatus_1;
         public EDDEnumerated16DataObject STD_ResetLevel_1;
         public EDDEnumerated8DataObject STD_FieldbusType_1;
 
-        // DatasetParameterContainer.55.cs
+        // DatasetParameterContainer.STD_CustomizedData_1-STD_ENPDeviceOrderCodeAPS1_1.cs
         public EDDEnumerated16DataObject STD_DeleteCustomizedData_1;
         public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS2_1;
         public EDDStringASCIIDataObject STD_ENPDeviceFirmwareRevision_1;
@@ -612,7 +612,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS3_1;
         public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS1_1;
 
-        // DatasetParameterContainer.56.cs
+        // DatasetParameterContainer.SPV_CurrentEventCategorySeparated_1-SPV_DiagListItem5Union_1.cs
         public EDDEnumerated8DataObject SPV_CurrentEventCategorySeparated_1;
         public EDDEnumerated16DataObject SPV_ResetTrackingPointer_1;
         public EDDEnumerated16DataObject SPV_EventClassElectrodeVoltage_1;
@@ -621,7 +621,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated16DataObject SPV_EventClassDensityMonitoring_1;
         public EDDEnumerated32DataObject SPV_SimulateDiagCode_1;
 
-        // DatasetParameterContainer.57.cs
+        // DatasetParameterContainer.SPV_DiagItem2Timestamp_1-SPV_PreviousSysConditionUnion_1.cs
         public EDDEnumerated8DataObject SPV_FilterOptions_1;
         public EDDU32DataObject SPV_DiagnoseListeItemsNeedUpdate_1;
         public EDDStringASCIIDataObject SPV_CurrentTimestamp_1;
@@ -631,7 +631,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated16DataObject SPV_EventClassCoilSymmetry_1;
         public EDDEnumerated32DataObject SPV_CurrentSysConditionUnion_1;
 
-        // DatasetParameterContainer.58.cs
+        // DatasetParameterContainer.Failure_DiagListItem4Union_Local-SPV_AlarmDelay_1.cs
         public EDDU8DataObject SPV_Version_1;
         public EDDFloatDataObject SPV_ClampingVoltage_1;
         public EDDU32DataObject SPV_SimulationEvent_1;
@@ -641,13 +641,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated16DataObject SPV_EventClassRangeFrequencyOut_1;
         public EDDFloatDataObject SPV_AlarmDelay_1;
 
-        // DatasetParameterContainer.59.cs
+        // DatasetParameterContainer.Failure_DiagListItem3Union_Local-SPV_DiagItem1Timestamp_1.cs
         public EDDEnumerated16DataObject SPV_SimulationFailsafeMode_1;
         public EDDEnumerated8DataObject SPV_DispFilterOption_1;
         public EDDEnumerated16DataObject SPV_EventClassTerminalVoltageLow_1;
         public EDDStringASCIIDataObject SPV_PreviousTimestamp_1;
 
-        // DatasetParameterContainer.60.cs
+        // DatasetParameterContainer.SPV_EventClassElecTempLow_1-SU_Temperature_1_Local.cs
         public EDDU16DataObject SPV_EventClassElecTempLow_1;
         public EDDU8DataObject SPV_CurrentEventCategory_1;
         public EDDU16DataObject SPV_EventClassRangePulseOut_1;
@@ -656,7 +656,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU16DataObject SU_Volume_1_Local;
         public EDDU16DataObject SU_Temperature_1_Local;
 
-        // DatasetParameterContainer.61.cs
+        // DatasetParameterContainer.FLOW_ForcedDensity_1-TOT_UnacknowledgedStateAlarmSum_1.cs
         public EDDFloatDataObject TOT_PresetQuantity_1;
         public EDDEnumerated8DataObject TOT_LoAlmState_1;
         public EDDFloatDataObject TOT_LoLim_1;
@@ -666,7 +666,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject TOT_HiHiLim_1;
         public EDDBitEnumerated16DataObject TOT_UnacknowledgedStateAlarmSum_1;
 
-        // DatasetParameterContainer.62.cs
+        // DatasetParameterContainer.TOT_CurrentStateAlarmSum_1-TOT_FailSafeMode_1.cs
         public EDDBitEnumerated16DataObject TOT_CurrentStateAlarmSum_1;
         public EDDEnumerated8DataObject TOT_Mode_1;
         public EDDFloatDataObject TOT_LoLoLim_1;
@@ -678,7 +678,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject TOT_AlertKey_1;
         public EDDEnumerated8DataObject TOT_FailSafeMode_1;
 
-        // DatasetParameterContainer.63.cs
+        // DatasetParameterContainer.TOT_OutStatusEnumGoUnBa_1-TOT_LoLoAlmValue_1.cs
         public EDDEnumerated8DataObject TOT_ActualMode_1;
         public EDDU16DataObject TOT_BatchRUP_1;
         public EDDBitEnumerated16DataObject TOT_UnreportedStateAlarmSum_1;
@@ -692,7 +692,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject TOT_HiAlmValue_1;
         public EDDFloatDataObject TOT_LoLoAlmValue_1;
 
-        // DatasetParameterContainer.64.cs
+        // DatasetParameterContainer.TOT_NormalMode_1-TOT_CurrentStateAlarmSum_2.cs
         public EDDEnumerated8DataObject TOT_NormalMode_1;
         public EDDFloatDataObject TOT_AlarmHys_1;
         public EDDU8DataObject TOT_PermittedMode_1;
@@ -706,7 +706,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDBitEnumerated16DataObject TOT_UnacknowledgedStateAlarmSum_2;
         public EDDBitEnumerated16DataObject TOT_CurrentStateAlarmSum_2;
 
-        // DatasetParameterContainer.65.cs
+        // DatasetParameterContainer.TOT_Mode_2-TOT_ActualMode_2.cs
         public EDDEnumerated8DataObject TOT_Mode_2;
         public EDDFloatDataObject TOT_LoLoLim_2;
         public EDDEnumerated8DataObject TOT_HiAlmState_2;
@@ -718,7 +718,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated8DataObject TOT_FailSafeMode_2;
         public EDDEnumerated8DataObject TOT_ActualMode_2;
 
-        // DatasetParameterContainer.66.cs
+        // DatasetParameterContainer.TOT_Set_2-TOT_OutValue_2.cs
         public EDDU32DataObject TOT_BatchID_2;
         public EDDU16DataObject TOT_BatchPhase_2;
         public EDDU16DataObject TOT_BatchOperation_2;
@@ -732,7 +732,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject TOT_LoLoAlmValue_2;
         public EDDBitEnumerated16DataObject TOT_UnreportedStateAlarmSum_2;
 
-        // DatasetParameterContainer.67.cs
+        // DatasetParameterContainer.TOT_AlarmHys_2-TOT_Mode_3.cs
         public EDDFloatDataObject TOT_AlarmHys_2;
         public EDDU8DataObject TOT_PermittedMode_2;
         public EDDFloatDataObject TOT_PresetQuantity_3;
@@ -746,7 +746,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDBitEnumerated16DataObject TOT_CurrentStateAlarmSum_3;
         public EDDEnumerated8DataObject TOT_Mode_3;
 
-        // DatasetParameterContainer.68.cs
+        // DatasetParameterContainer.TOT_LoLoLim_3-TOT_BatchRUP_3.cs
         public EDDFloatDataObject TOT_LoLoLim_3;
         public EDDEnumerated8DataObject TOT_HiAlmState_3;
         public EDDEnumerated8DataObject TOT_LoLoAlmState_3;
@@ -758,7 +758,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated8DataObject TOT_ActualMode_3;
         public EDDU16DataObject TOT_BatchRUP_3;
 
-        // DatasetParameterContainer.69.cs
+        // DatasetParameterContainer.TOT_OutStatusEnumGoUnBa_3-TOT_NormalMode_3.cs
         public EDDBitEnumerated16DataObject TOT_UnreportedStateAlarmSum_3;
         public EDDFloatDataObject TOT_LoAlmValue_3;
         public EDDU16DataObject TOT_StRev_3;
@@ -771,7 +771,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDFloatDataObject TOT_LoLoAlmValue_3;
         public EDDEnumerated8DataObject TOT_NormalMode_3;
 
-        // DatasetParameterContainer.7.cs
+        // DatasetParameterContainer.AIPA_FailSafeType_1-AIPA_HiAlmState_1.cs
         public EDDU8DataObject AIPA_SimulateEnabled_1;
         public EDDU16DataObject AIPA_BatchPhase_1;
         public EDDStringASCIIDataObject AIPA_TagDesc_1;
@@ -787,10 +787,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU8DataObject AIPA_OutStatus_1;
         public EDDEnumerated8DataObject AIPA_HiAlmState_1;
 
-        // DatasetParameterContainer.70.cs
+        // DatasetParameterContainer.MaxCountPrintableMenuParameter-MID_SelectTestPoint_1.cs
         public EDDU16DataObject MaxCountPrintableMenuParameter;
 
-        // DatasetParameterContainer.8.cs
+        // DatasetParameterContainer.AIPA_OutUnit_2-AIPA_FailSafeType_2.cs
         public EDDFloatDataObject AIPA_HiAlmValue_1;
         public EDDBitEnumerated16DataObject AIPA_DisabledStateAlarmSum_1;
         public EDDU16DataObject AIPA_BatchRUP_1;
@@ -805,7 +805,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDU32DataObject AIPA_BatchID_2;
         public EDDEnumerated8DataObject AIPA_OutStatusEnumGoUnBa_2;
 
-        // DatasetParameterContainer.9.cs
+        // DatasetParameterContainer.AIPA_TargetMode_2-AIPA_OutUnitText_2.cs
         public EDDU8DataObject AIPA_OutDecimalPoint_2;
         public EDDU8DataObject AIPA_SimulateStatus_2;
         public EDDU16DataObject AIPA_StRev_2;
@@ -854,7 +854,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated32DataObject Maintenance_DiagListItem2Union_Local_MI;
         public EDDEnumerated32DataObject Check_DiagListItem2Union_Local;
 
-        // DeviceModel.PA_11_1563_0101_5x2B.2.cs
+        // DatasetParameterContainer.SPV_DiagItem5Timestamp_1-Check_DiagListItem4Union_Local.cs
         public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local;
         public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local_MI;
         public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local;
@@ -863,7 +863,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_1563_0101_5x2B
         public EDDEnumerated32DataObject Check_DiagListItem5Union_Local_MI;
         public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local;
 
-        // datasetparametercontainer.6.cs
+        // DatasetParameterContainer.AIPA_TargetMode_1-AIPA_LoLim_1.cs
         public EDDFloatDataObject AIPA_LoAlmValue_1;
         public EDDBitEnumerated16DataObject AIPA_CurrentStateAlarmSum_1;
         public EDDFloatDataObject AIPA_OutValue_1;
