@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects;
     using global::CoDIA.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 
-    // The root diagnostic page the online menus name but lack, as in the PROFIBUS model 003 (src/Missing/MenuItemsLists.cs),
+    // The root diagnostic page the online menus name but lack, as in the PROFIBUS model 003 (src/MenuItemsLists.OnlineIdentificationArea-Online_TerminalVoltagePage.cs),
     // with this model's nine diagnosis items per class (DatasetParameterContainer's DiagnosisRootPage).
 
     internal class Root_DiagnosticPage_MenuItemsList : IEDDMenuItemsListProvider
