@@ -7,7 +7,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_1051_0201_8x1B;
 
 namespace DeviceModel006.Tests
 {
-	/// <summary>The dependencies and menu attributes written for the model (src/Missing), as the module builder wires them.</summary>
+	/// <summary>The dependencies and menu attributes written for the model, as the module builder wires them.</summary>
 	public class GeneratedMembersTests
 	{
 		private static DeviceApplicationModule CreateDtm()
