@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B
 {
     /// <summary>
     /// The one pattern shared by the generated global dependencies that the model names but does
-    /// not declare (see src/Missing/Dependencies.cs). Like the declared siblings it reads its
+    /// not declare (see src/Dependencies.CDIIP_AutoIPOnOff_1-STD_AccessCode_1_Refresh.cs). Like the declared siblings it reads its
     /// arguments, decides applicability, visibility (with printability), the unit and the
     /// writability of its data object and reports each attribute it may have changed. Which rule
     /// applies follows from the names of the arguments, the way the siblings use them:

@@ -7,7 +7,7 @@ using ZenbeFen.Components.CoDIA.DeviceModel.TCP_11_843A_0101_5x1B;
 
 namespace DeviceModel007.Tests
 {
-	/// <summary>The fields, dependencies, menu attributes and lists written for the model (src/Missing), as the module builder wires them.</summary>
+	/// <summary>The fields, dependencies, menu attributes and lists written for the model, as the module builder wires them.</summary>
 	public class GeneratedMembersTests
 	{
 		private static DeviceApplicationModule CreateDtm()
