@@ -1,8 +1,0 @@
-// Stand-in for the CoDIA namespace CoDIA.Extension.EDDDataTypes.VariableType (CoDIA framework): named by using directives of the parts.
-namespace CoDIA.Extension.EDDDataTypes.VariableType
-{
-	/// <summary>Documents the namespace (as the CoDIA assemblies do).</summary>
-	internal sealed class NamespaceDoc
-	{
-	}
-}

@@ -1,8 +1,0 @@
-// Stand-in for the CoDIA namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Constraints (CoDIA framework): named by using directives of the parts.
-namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes.Constraints
-{
-	/// <summary>Documents the namespace (as the CoDIA assemblies do).</summary>
-	internal sealed class NamespaceDoc
-	{
-	}
-}

@@ -1,8 +1,0 @@
-// Stand-in for the CoDIA namespace CoDIA.Extension.Interfaces.EDDDataObjects (CoDIA framework): named by using directives of the parts.
-namespace CoDIA.Extension.Interfaces.EDDDataObjects
-{
-	/// <summary>Documents the namespace (as the CoDIA assemblies do).</summary>
-	internal sealed class NamespaceDoc
-	{
-	}
-}

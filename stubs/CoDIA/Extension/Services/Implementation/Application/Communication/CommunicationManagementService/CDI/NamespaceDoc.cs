@@ -1,8 +1,0 @@
-// Stand-in for the CoDIA namespace CoDIA.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CDI (CoDIA framework): named by using directives of the parts.
-namespace CoDIA.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CDI
-{
-	/// <summary>Documents the namespace (as the CoDIA assemblies do).</summary>
-	internal sealed class NamespaceDoc
-	{
-	}
-}

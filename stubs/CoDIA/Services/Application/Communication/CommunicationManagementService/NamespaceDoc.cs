@@ -1,8 +1,0 @@
-// Stand-in for the CoDIA namespace CoDIA.Services.Application.Communication.CommunicationManagementService (CoDIA framework): named by using directives of the parts.
-namespace CoDIA.Services.Application.Communication.CommunicationManagementService
-{
-	/// <summary>Documents the namespace (as the CoDIA assemblies do).</summary>
-	internal sealed class NamespaceDoc
-	{
-	}
-}

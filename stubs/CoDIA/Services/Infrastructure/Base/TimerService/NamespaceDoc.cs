@@ -1,8 +1,0 @@
-// Stand-in for the CoDIA namespace CoDIA.Services.Infrastructure.Base.TimerService (CoDIA framework): named by using directives of the parts.
-namespace CoDIA.Services.Infrastructure.Base.TimerService
-{
-	/// <summary>Documents the namespace (as the CoDIA assemblies do).</summary>
-	internal sealed class NamespaceDoc
-	{
-	}
-}
