@@ -23,7 +23,7 @@ namespace CoDIA.Extension.EDDDataTypes.List
 		/// <summary>Adds an item at the end of the list.</summary>
 		public void Add(IEnumListItem item) { _items.Add(item); }
 
-		public EnumItemsList GetCompleteList() { return new EnumItemsList((IEnumerable<IEnumListItem>)_items); }
+		public EnumItemsList GetCompleteList() { return new EnumItemsList(_items); }
 
 		/// <summary>Sets the label of the item at a position; true when there is one.</summary>
 		public bool SetItemDescription(int position, global::CoDIA.Infrastructure.Localization.LocalizedString label)

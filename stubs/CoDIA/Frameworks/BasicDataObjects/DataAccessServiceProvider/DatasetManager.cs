@@ -169,7 +169,7 @@ namespace CoDIA.Frameworks.BasicDataObjects.DataAccessServiceProvider
 					foreach (DataReference reference in subscription.Value)
 						if (Convert.ToString(reference.DataObject) == path || _Treenode.FindDataObject(Convert.ToString(reference.DataObject)) == dataObject)
 						{
-							SubscriptionData data = new SubscriptionData(reference.ClientReference, (CoDIAValue)dataObject.VariantValue);
+							SubscriptionData data = new SubscriptionData(reference.ClientReference, dataObject.VariantValue);
 							data.ValueChanged = reason.ValueChanged;
 							data.FlagsChanged = reason.FlagsChanged;
 							_Client.PublishNotification(subscription.Key, new SubscriptionData[] { data });

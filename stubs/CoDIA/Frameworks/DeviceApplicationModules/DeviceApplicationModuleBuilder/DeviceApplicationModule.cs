@@ -443,7 +443,7 @@ namespace CoDIA.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuild
 		public IDataAccessServer OnlineDataAccess { get { return IsOnline ? GetService<IDataAccessServer>(true) : null; } }
 
 		/// <summary>The transaction service data is read and written through: the module's port that provides it, else the device.</summary>
-		internal ITransactionManagementServer Transactions { get { return GetService<ITransactionManagementServer>(true) ?? (ITransactionManagementServer)_device; } }
+		internal ITransactionManagementServer Transactions { get { return GetService<ITransactionManagementServer>(true) ?? _device; } }
 
 		/// <summary>The parameters the device holds beyond the model (read and written by path), where its transactions go through a communication module.</summary>
 		public IDataAccessServer DeviceParameters { get; set; }

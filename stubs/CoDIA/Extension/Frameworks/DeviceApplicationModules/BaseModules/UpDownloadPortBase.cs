@@ -222,7 +222,7 @@ namespace CoDIA.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
 		private static CoDIAException Failure(SequenceContext step, string message)
 		{
-			CoDIAException cause = step.ExecutionResult.Result == null ? null : step.ExecutionResult.Result.ResponseCode as CoDIAException;
+			CoDIAException cause = step.ExecutionResult.Result == null ? null : step.ExecutionResult.Result.ResponseCode;
 			return cause != null && !cause.IsSuccess() ? cause : new UploadDownloadFailedException(message);
 		}
 
