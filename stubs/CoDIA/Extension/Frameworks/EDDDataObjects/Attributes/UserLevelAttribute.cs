@@ -24,8 +24,8 @@ namespace CoDIA.Extension.Frameworks.EDDDataObjects.Attributes
 		public UserLevelAttribute(System.Array levels) : this(Lowest(levels), Highest(levels)) { }
 		public string UserLevelPath { get; private set; }
 
-		private static int Lowest(System.Array levels) { int l = int.MaxValue; foreach (object o in levels) l = System.Math.Min(l, System.Convert.ToInt32(o)); return l; }
-		private static int Highest(System.Array levels) { int l = int.MinValue; foreach (object o in levels) l = System.Math.Max(l, System.Convert.ToInt32(o)); return l; }
+		private static int Lowest(System.Array levels) { int lowest = int.MaxValue; foreach (object level in levels) lowest = System.Math.Min(lowest, System.Convert.ToInt32(level)); return lowest; }
+		private static int Highest(System.Array levels) { int highest = int.MinValue; foreach (object level in levels) highest = System.Math.Max(highest, System.Convert.ToInt32(level)); return highest; }
 
 		/// <summary>The user levels by name.</summary>
 		public enum UserLevels
