@@ -95,13 +95,13 @@ namespace SydeTor.GUI.Presentation
                     break;
                 }
                 
-                case 1004:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.GetGlobalInfo:
                 {
                     OnGetGlobalInfo((SydeTor.GUI.Core.Interfaces.GlobalInfoEventArgs)args);
                     break;
                 }
 
-                case 1045:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.UpdateDeviceState:
                 {
                     SydeTor.GUI.Core.Interfaces.UpdateDeviceStateEventArgs eventArgs = (SydeTor.GUI.Core.Interfaces.UpdateDeviceStateEventArgs)args;
 
@@ -116,140 +116,140 @@ namespace SydeTor.GUI.Presentation
                     break;
                 }
 
-                case 1050:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.ReadRangeChanged:
                 {
                     SydeTor.GUI.Core.Interfaces.ReadRangeChangedEventArgs eventArgs = (SydeTor.GUI.Core.Interfaces.ReadRangeChangedEventArgs)args;
                     OnReadRangeChanged(eventArgs.Valid, eventArgs.RangeLower, eventArgs.RangeUpper, eventArgs.RangeUnit);
                     break;
                 }
 
-                case 1061:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.ModifiedStateChanged:
                 {
                     OnSaveDataModifiedStateChangedEvent(((SydeTor.GUI.Core.Interfaces.ModifiedStateChangedEventArgs)args).Modified);
                     break;
                 }
 
-                case 1062:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.PersistenceFailed:
                 {
                     OnPersistenceFailedEvent(((SydeTor.GUI.Core.Interfaces.PersistenceFailedEventArgs)args).PersitanceFailed);
                     break;
                 }
 
-                case 1064:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.OperationStateChange:
                 {
                     OperationStateChangedEvent(((SydeTor.GUI.Core.Interfaces.OperationStateChangedEventArgs)args).OperationState);
                     break;
                 }
 
-                case 1063:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.ReferenceCurveChanged:
                 {
                     OnReferenceCurveChangedEvent(((SydeTor.GUI.Core.Interfaces.ReferenceCurveChangedEventArgs)args).IsAvailable, ((SydeTor.GUI.Core.Interfaces.ReferenceCurveChangedEventArgs)args).Reason);
                     break;
                 }
 
-                case 1065:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.ExportCompleted:
                 {
                     OnExportCompleted(args.Result);
                     break;
                 }
 
-                case 1066:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.ExportProgressChanged:
                 {
                     OnExportProgressChanged(((SydeTor.GUI.Core.Interfaces.ExportProgressChangedEventArgs)args).CurrentProgress, ((SydeTor.GUI.Core.Interfaces.ExportProgressChangedEventArgs)args).FinalProgress);
                     break;
                 }
 
-                case 1067:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.ExtractCompleted:
                 {
                     OnExtractCompleted(args.Result);
                     break;
                 }
 
-                case 1068:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.ExtractProgressChanged:
                 {
                     OnExtractProgressChanged(((SydeTor.GUI.Core.Interfaces.ExtractProgressChangedEventArgs)args).CurrentProgress, ((SydeTor.GUI.Core.Interfaces.ExtractProgressChangedEventArgs)args).FinalProgress);
                     break;
                 }
 
-                case 1069:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.FilteringCompleted:
                 {
                     OnFilteringCompleted(args.Result);
                     break;
                 }
 
-                case 1070:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.FilteringProgressChanged:
                 {
                     OnFilteringProgressChanged(((SydeTor.GUI.Core.Interfaces.FilteringProgressChangedEventArgs)args).CurrentProgress, ((SydeTor.GUI.Core.Interfaces.FilteringProgressChangedEventArgs)args).FinalProgress);
                     break;
                 }
 
-                case 1051:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveReading:
                 {
                     StartReadingSequence();
                     break;
                 }
                 
-                case 1052:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveCancelReading:
                 {
                     CancelReadingSequence(((SydeTor.GUI.Core.Interfaces.CurveCancelReadingEventArgs)args).CancelId, ((SydeTor.GUI.Core.Interfaces.CurveCancelReadingEventArgs)args).Cancel);
                     break;
                 }
                 
-                case 1055:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveReadingStateInfo:
                 {
                     ExecutingReadingSequence(((SydeTor.GUI.Core.Interfaces.CurveReadingStateInfoEventArgs)args).StateInfo);
                     break;
                 }
                 
-                case 1054:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveReadingCompletionInfo:
                 {
                     CompleteReadingSequence(((SydeTor.GUI.Core.Interfaces.CurveReadingCompletionInfoEventArgs)args).CompletionInfo);
                     break;
                 }
 
-                case 1053:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveReadingAvailableChanged:
                 {
                     OnReadingAvailableChanged(((SydeTor.GUI.Core.Interfaces.CurveReadingAvailableChangedEventArgs)args).Available);
                     break;
                 }
 
-                case 1056:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveWriting:
                 {
                     StartWritingSequence();
                     break;
                 }
 
-                case 1057:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveCancelWriting:
                 {
                     CancelWritingSequence(((SydeTor.GUI.Core.Interfaces.CurveCancelWritingEventArgs)args).CancelId, ((SydeTor.GUI.Core.Interfaces.CurveCancelWritingEventArgs)args).Cancel);
                     break;
                 }
 
-                case 1060:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveWritingStateInfo:
                 {
                     ExecutingWritingSequence(((SydeTor.GUI.Core.Interfaces.CurveWritingStateInfoEventArgs)args).StateInfo);
                     break;
                 }
 
-                case 1059:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveWritingCompletionInfo:
                 {
                     CompleteWritingSequence(((SydeTor.GUI.Core.Interfaces.CurveWritingCompletionInfoEventArgs)args).CompletionInfo);
                     break;
                 }
 
-                case 1058:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.CurveWritingAvailableChanged:
                 {
                     OnWritingAvailableChanged(((SydeTor.GUI.Core.Interfaces.CurveWritingAvailableChangedEventArgs)args).Available);
                     break;
                 }
 
-                case 1015:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.InitCurveSets:
                 {
                     OnBoCurveSetDescDataInitialization((SydeTor.GUI.Core.Interfaces.CurveDescDataEventArgs)args);
                     break;
                 }
 
-                case 1039:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.GetBoReadSettingsValue:
                 {
                     switch (((SydeTor.GUI.Core.Interfaces.ReadSettingsEventArgs)args).ActionId)
                     {
@@ -259,7 +259,7 @@ namespace SydeTor.GUI.Presentation
                             break;
                         }
 
-                        case 106:
+                        case (int)SydeTor.GUI.PresentationModel.RequestActions.ResetReadSettings:
                         {
                             OnResetReadRanges((SydeTor.GUI.Core.Interfaces.ReadSettingsEventArgs)args);
                             break;
@@ -268,7 +268,7 @@ namespace SydeTor.GUI.Presentation
                     break;
                 }
 
-                case 1011:
+                case (int)SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveGUIActionIds.GetSpecialBoRecordValue:
                 {
                     UpdateSpecialRecord(((SydeTor.GUI.Core.Interfaces.SpecialRecordEventArgs)args));
                     break;
