@@ -637,37 +637,37 @@ namespace SydeTor.GUI.Presentation
                 {
                     switch (actionId)
                     {
-                        case 400:
+                        case (int)SydeTor.GUI.PresentationModel.RequestActions.NewDataSet:
                         {
                             this.BeginUserOperation(UserOperations.ToPersistence);
                             this.ExecuteNewDataSet();
                             break;
                         }
-                        case 401:
+                        case (int)SydeTor.GUI.PresentationModel.RequestActions.OpenDataSet:
                         {
                             this.BeginUserOperation(UserOperations.ToPersistence);
                             this.ExecuteOpenDataSet(userIntProx.CurrentFilePath);
                             break;
                         }
-                        case 402:
+                        case (int)SydeTor.GUI.PresentationModel.RequestActions.SaveDataSet:
                         {
                             this.BeginUserOperation(UserOperations.ToPersistence);
                             this.ExecuteSaveDataSet();
                             break;
                         }
-                        case 403:
+                        case (int)SydeTor.GUI.PresentationModel.RequestActions.SaveAsDataSet:
                         {
                             this.BeginUserOperation(UserOperations.ToPersistence);
                             this.ExecuteSaveAsDataSet(userIntProx.CurrentFilePath, userIntProx.IsAppendToFile);
                             break;
                         }
-                        case 602:
+                        case (int)SydeTor.GUI.PresentationModel.Interfaces.InputDialogHintTextId.OnCurveExport:
                         {
                             this.BeginUserOperation(UserOperations.ToPersistence);
                             this.Exporting(null);
                             break;
                         }
-                        case 701:
+                        case (int)SydeTor.GUI.PresentationModel.Interfaces.InputDialogHintTextId.OnCurveExtract:
                         {
                             this.BeginUserOperation(UserOperations.ToPersistence);
                             this.Extracting();
@@ -679,13 +679,13 @@ namespace SydeTor.GUI.Presentation
                             this.EditMap();
                             break;
                         }
-                        case 9000:
+                        case (int)SydeTor.GUI.PresentationModel.RequestActions.ShutdownDTM:
                         {
                             this.BeginUserOperation(UserOperations.ToPersistence);
                             this.ExecuteDeactivateServices();
                             break;
                         }
-                        case 1028:
+                        case SydeTor.GUI.PresentationModel.Interfaces.EnvelopeCurveActionIds.SaveAsDataSetFallback:
                         {
                             this.SaveDataSetAs();
                             break;
