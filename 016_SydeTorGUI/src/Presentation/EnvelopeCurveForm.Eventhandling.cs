@@ -443,9 +443,9 @@ namespace SydeTor.GUI.Presentation
                 {
                     // Only these export ids switch the status bar into active progress mode. Other
                     // successful ids leave it unchanged.
-                    case 600:
-                    case 602:
-                    case 603:
+                    case (int)SydeTor.GUI.PresentationModel.RequestActions.ExportAll:
+                    case (int)SydeTor.GUI.PresentationModel.RequestActions.ExportRecords:
+                    case (int)SydeTor.GUI.PresentationModel.RequestActions.ExportByExpression:
                         {
                             StatusBar.UpdateOperationProgressBarItem(0);
                             StatusBar.UpdateCommunicationInProgressBarItem(true);
@@ -491,8 +491,8 @@ namespace SydeTor.GUI.Presentation
             {
                 switch (requestId)
                 {
-                    case 701:
-                    case 702:
+                    case (int)SydeTor.GUI.PresentationModel.RequestActions.ExtractRecords:
+                    case (int)SydeTor.GUI.PresentationModel.RequestActions.ExtractByExpression:
                         {
                             StatusBar.UpdateOperationProgressBarItem(0);
                             StatusBar.UpdateCommunicationInProgressBarItem(true);
@@ -538,7 +538,7 @@ namespace SydeTor.GUI.Presentation
                 {
                     switch (requestId)
                     {
-                        case 801:
+                        case (int)SydeTor.GUI.PresentationModel.RequestActions.FilteringByExpression:
                             {
                                 StatusBar.UpdateOperationProgressBarItem(0);
                                 StatusBar.UpdateCommunicationInProgressBarItem(true);
