@@ -157,16 +157,16 @@ namespace SydeTor.GUI.Presentation
                 {
                     // With no sequence to stop, stepped recording is stopped first and comes back
                     // through OnContinueAfterStop with ShutdownDTM, which calls this method again. Only
-                    // when nothing is left to stop is message 15 sent.
+                    // when nothing is left to stop is SHUTDOWN sent.
                     if (CanRecordStepped())
                         UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.StopRecordStepping, CoDIAException.Success,
                                                          new object[] { new ResultEventHandler(OnContinueAfterStop), (int)SydeTor.GUI.PresentationModel.RequestActions.ShutdownDTM });
                     else
-                        UserInteractionProxy.SendMessage(this, 15, CoDIAException.Success, new object[0]);
+                        UserInteractionProxy.SendMessage(this, (int)ControlPortMessage.SHUTDOWN, CoDIAException.Success, new object[0]);
                 }
             }
             else
-                UserInteractionProxy.SendMessage(this, 15, CoDIAException.Success, new object[0]);
+                UserInteractionProxy.SendMessage(this, (int)ControlPortMessage.SHUTDOWN, CoDIAException.Success, new object[0]);
         }
 
         void OnSaveDataModifiedStateChangedEvent(bool modified)
@@ -378,12 +378,12 @@ namespace SydeTor.GUI.Presentation
                 else if (!result.IsSuccess())
                 {
                     // On failure the progress indicators are cleared before the error is shown
-                    // through message 23, so the status bar never keeps showing activity behind
+                    // through ShowFdtErrorMessage, so the status bar never keeps showing activity behind
                     // the error.
                     EndUserOperation();
                     StatusBar.UpdateOperationProgressBarItem(-1);
                     StatusBar.UpdateCommunicationInProgressBarItem(false);
-                    UserInteractionProxy.SendMessage(this, 23, CoDIAException.Success, new object[] { result });
+                    UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtErrorMessage, CoDIAException.Success, new object[] { result });
                 }
             }
         }
@@ -457,7 +457,7 @@ namespace SydeTor.GUI.Presentation
             {
                 EndUserOperation();
                 // Display Exception and return to idle state
-                UserInteractionProxy.SendMessage(this, 23, CoDIAException.Success, new object[] { result });
+                UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtErrorMessage, CoDIAException.Success, new object[] { result });
             }
         }
 
@@ -504,7 +504,7 @@ namespace SydeTor.GUI.Presentation
             {
                 EndUserOperation();
                 // Display Exception and return to idle state
-                UserInteractionProxy.SendMessage(this, 23, CoDIAException.Success, new object[] { result });
+                UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtErrorMessage, CoDIAException.Success, new object[] { result });
             }
         }
 
@@ -552,7 +552,7 @@ namespace SydeTor.GUI.Presentation
                     // operation ends last, so no UI update sees a selected-but-failed recorder.
                     UserInteractionProxy.SendMessage(this, EnvelopeCurveActionIds.FilteringByExpression, CoDIAException.Success, new object[] { null, null, RecorderState.Idle });
                     // Display Exception and return to idle state
-                    UserInteractionProxy.SendMessage(this, 23, CoDIAException.Success, new object[] { result });
+                    UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ShowFdtErrorMessage, CoDIAException.Success, new object[] { result });
                     EndUserOperation();
                 }
             }

@@ -394,7 +394,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
 							{
 								// Request 2003 is answered in OnMessages, which clears the file
 								// name and returns focus to it.
-								this.Presentation.UserInteractionProxy.SendMessage(this.Presentation,22,CoDIA.Infrastructure.Exceptions.CoDIAException.Success,new ResultEventHandler(this.OnMessages),
+								this.Presentation.UserInteractionProxy.SendMessage(this.Presentation,(int)BaseGUIActionIds.ShowFdtMessageBox,CoDIA.Infrastructure.Exceptions.CoDIAException.Success,new ResultEventHandler(this.OnMessages),
 									2003,EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
 									EnvelopeCurveResources.Common.MsgBox.Descriptions.EnterFilename,
 									MessagingService.InputDialogIcon.Error,MessagingService.InputDialogButtons.OK,MessagingService.InputDialogButton.OK);
@@ -413,7 +413,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
 					{
 						// Any exception from the file dialog is shown as an unlocalized message.
 						// Request 2005 then clears the file name in OnMessages.
-						this.Presentation.UserInteractionProxy.SendMessage(this.Presentation,22,CoDIA.Infrastructure.Exceptions.CoDIAException.Success,new ResultEventHandler(this.OnMessages),
+						this.Presentation.UserInteractionProxy.SendMessage(this.Presentation,(int)BaseGUIActionIds.ShowFdtMessageBox,CoDIA.Infrastructure.Exceptions.CoDIAException.Success,new ResultEventHandler(this.OnMessages),
 							2005,EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
 							new UnlocalizedString(ex.Message),
 							MessagingService.InputDialogIcon.Error,MessagingService.InputDialogButtons.OK,MessagingService.InputDialogButton.OK);

@@ -474,7 +474,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
         // The message box arguments are the callback, the id that OnError checks, a caption, the
         // text, an icon, the buttons and the default button. The failed result is carried in the
         // last slot.
-        base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, 22, CoDIAException.Success,
+        base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, (int)BaseGUIActionIds.ShowFdtMessageBox, CoDIAException.Success,
           new ResultEventHandler(OnError),
           5,
           EnvelopeCurveResources.Localization.MessageBoxes.Captions.ErrorCaption,
@@ -582,7 +582,7 @@ namespace SydeTor.GUI.Presentation.Dialogs
         // a CoDIAException.
         if (base.Presentation.UserInteractionProxy.MsgBoxArgs.Length > 0)
         {
-          base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, 23, CoDIAException.Success,
+          base.Presentation.UserInteractionProxy.SendMessage(base.Presentation, (int)BaseGUIActionIds.ShowFdtErrorMessage, CoDIAException.Success,
             (base.Presentation.UserInteractionProxy.MsgBoxArgs[0]) as CoDIAException);
         }
         // Focus goes back to the begin field so the user can correct the range after the error.
