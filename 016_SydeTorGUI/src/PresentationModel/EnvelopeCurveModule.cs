@@ -2835,7 +2835,7 @@ namespace SydeTor.GUI.PresentationModel
               this.GetDisplayConfig(null);
               if(this._SequentialRecordCounterCallback != null)
               {
-                base.UserInteractionProxy.SendMessage(this, 28, 
+                base.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, 
                                                     CoDIAException.Success, 
                                                     this._SequentialRecordCounterCallback, requestId, result, data, args);
               }
@@ -2844,7 +2844,7 @@ namespace SydeTor.GUI.PresentationModel
             {
               if(this._SequentialRecordCounterCallback != null)
               {
-                base.UserInteractionProxy.SendMessage(this, 28, 
+                base.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, 
                                                     CoDIAException.Success, 
                                                     this._SequentialRecordCounterCallback, requestId, result, null);
               }
@@ -2855,7 +2855,7 @@ namespace SydeTor.GUI.PresentationModel
         {
           if(this._SequentialRecordCounterCallback != null)
           {
-            base.UserInteractionProxy.SendMessage(this, 28, 
+            base.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, 
                                                 CoDIAException.Success, 
                                                 this._SequentialRecordCounterCallback, requestId, result, null);
           }
@@ -2885,7 +2885,7 @@ namespace SydeTor.GUI.PresentationModel
             {
               if(this._SequentialRecordCounterCallback != null)
               {
-                base.UserInteractionProxy.SendMessage(this, 28, 
+                base.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, 
                                                   CoDIAException.Success, 
                                                   this._SequentialRecordCounterCallback, requestId, result, null);
               }
@@ -2896,7 +2896,7 @@ namespace SydeTor.GUI.PresentationModel
         {
           if(this._SequentialRecordCounterCallback != null)
           {
-            base.UserInteractionProxy.SendMessage(this, 28, 
+            base.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, 
                                                    CoDIAException.Success, 
                                                    this._SequentialRecordCounterCallback, requestId, result, null);
           }
@@ -2938,7 +2938,7 @@ namespace SydeTor.GUI.PresentationModel
           this.GetDisplayConfig(null);
           if(this._SequentialRecordCallback != null)
           {
-            base.UserInteractionProxy.SendMessage(this, 28, 
+            base.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, 
                                                 CoDIAException.Success, 
                                                 this._SequentialRecordCallback, requestId, result, data, args);
           }
@@ -2947,7 +2947,7 @@ namespace SydeTor.GUI.PresentationModel
         {
           if(this._SequentialRecordCallback != null)
           {
-            base.UserInteractionProxy.SendMessage(this, 28, 
+            base.UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.ACTION_RESULT_READCODIAVALUE, 
                                                 CoDIAException.Success, 
                                                 this._SequentialRecordCallback, requestId, result, null);
           }

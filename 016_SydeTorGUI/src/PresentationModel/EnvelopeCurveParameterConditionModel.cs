@@ -112,7 +112,7 @@ namespace SydeTor.GUI.PresentationModel
 
                         _Proxy.SendMessage(
                             null,
-                            20,
+                            (int)ControlPortMessage.GETDEVICEPARAM,
                             CoDIAException.Success,
                             // clientReference
                             key.GetHashCode(),
@@ -237,10 +237,10 @@ namespace SydeTor.GUI.PresentationModel
             _IsInitialized = complete;
             if( _IsInitialized )
             {
-                _Proxy.SendMessage(_Proxy, 25, CoDIAException.Success);
+                _Proxy.SendMessage(_Proxy, (int)GuiBaseMessages.DialogUnlock, CoDIAException.Success);
                 if( ParameterListFinishedEvent != null )
                     _Proxy.SendMessage(
-                        _Proxy, 26, CoDIAException.Success,
+                        _Proxy, (int)GuiBaseMessages.UpdateInterfaceCallBack, CoDIAException.Success,
                         // listener:
                         ParameterListFinishedEvent,
                         // sender:
@@ -294,7 +294,7 @@ namespace SydeTor.GUI.PresentationModel
                                         if( _Callback != null )
                                             _Proxy.SendMessage(
                                                 _Proxy,
-                                                26,
+                                                (int)GuiBaseMessages.UpdateInterfaceCallBack,
                                                 CoDIAException.Success,
                                                 _Callback,
                                                 this,
@@ -305,7 +305,7 @@ namespace SydeTor.GUI.PresentationModel
                                         // ValueType.
                                         _Proxy.SendMessage(
                                             null,
-                                            20,
+                                            (int)ControlPortMessage.GETDEVICEPARAM,
                                             CoDIAException.Success,
                                             // clientReference
                                             key.GetHashCode(),
@@ -370,7 +370,7 @@ namespace SydeTor.GUI.PresentationModel
                     
                     _Proxy.SendMessage(
                         null,
-                        20,
+                        (int)ControlPortMessage.GETDEVICEPARAM,
                         CoDIAException.Success,
                         // clientReference
                         this.GetHashCode(),
@@ -382,7 +382,7 @@ namespace SydeTor.GUI.PresentationModel
             {
                 // On failure or a missing id set the step is still reported as finished, so the
                 // caller is not left waiting.
-                _Proxy.SendMessage(_Proxy, 25, CoDIAException.Success);
+                _Proxy.SendMessage(_Proxy, (int)GuiBaseMessages.DialogUnlock, CoDIAException.Success);
             }
         }
         
@@ -399,7 +399,7 @@ namespace SydeTor.GUI.PresentationModel
                 if( _PresentationDialog != null )
                     _Proxy.SendMessage(
                         _Proxy,
-                        24,
+                        (int)GuiBaseMessages.DialogLock,
                         CoDIAException.Success,
                         60,
                         _Proxy.ResourceManager.GetString( EnvelopeCurveResources.Localization.MessageBoxes.Errors.ResponseError ));
@@ -426,7 +426,7 @@ namespace SydeTor.GUI.PresentationModel
                     if( ParameterTypeChangedEvent != null )
                         _Proxy.SendMessage(
                             _Proxy,
-                            26,
+                            (int)GuiBaseMessages.UpdateInterfaceCallBack,
                             CoDIAException.Success,
                             // listener:
                             ParameterTypeChangedEvent,
