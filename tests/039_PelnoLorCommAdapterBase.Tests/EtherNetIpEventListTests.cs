@@ -40,11 +40,11 @@ public class EtherNetIpEventListTests
 		CaBinaryTransferRequestDataRead request = new CaBinaryTransferRequestDataRead();
 		request.Arguments = new Hashtable
 		{
-			{ "sWOptionActivated", false }, { "nextJobDelayMS", 0u }, { "versionParameterRead", (byte)1 },
+			{ "sWOptionActivated", false }, { "nextJobDelayMS", 0u }, { "versionParameterRead", HistoRom.Version },
 			{ "cipClassId", HistoRom.CipClass }, { "cipInstanceId", (byte)HistoRom.CipInstance },
 			{ "cipServiceCodeRead", HistoRom.CipGetAttribute }, { "cipServiceCodeWrite", HistoRom.CipSetAttribute },
-			{ "prepareCommand", (byte)1 }, { "prepareCommandLength", (byte)4 }, { "statusCommand", (byte)2 }, { "cfgReadWrite", (byte)3 },
-			{ "cfgReadWriteLength", (byte)3 }, { "transferCommand", (byte)4 }, { "dataTransferred", (byte)5 }, { "dataTransferredLength", (byte)2 },
+			{ "prepareCommand", (byte)HistoRom.PrepareCommand }, { "prepareCommandLength", (byte)4 }, { "statusCommand", (byte)HistoRom.StatusCommand }, { "cfgReadWrite", (byte)HistoRom.OffsetCommand },
+			{ "cfgReadWriteLength", (byte)3 }, { "transferCommand", (byte)HistoRom.TransferCommand }, { "dataTransferred", (byte)HistoRom.EndOfTransferCommand }, { "dataTransferredLength", (byte)2 },
 			{ "maxFrameSize", (byte)38 }, { "defaultFrameSize", (byte)38 }, { "TransactionIdReadEventBuffer", (byte)5 }, { "TransactionIdEndOfTransfer", (byte)0 },
 		};
 		request.Parameters = new[] { "$.Parameters.SPV_FilterOptions_1", "$.Parameters.SPV_OperationHours_1", "$.Parameters.SPV_OperationHoursSinceReset_1" };
