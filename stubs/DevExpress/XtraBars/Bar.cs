@@ -67,7 +67,7 @@ namespace DevExpress.XtraBars
 		internal ToolStrip CreateStrip()
 		{
 			if (strip != null && !strip.IsDisposed) { return strip; }
-			strip = IsStatusBar ? new StatusStrip() : IsMainMenu ? (ToolStrip)new MenuStrip() : new ToolStrip();
+			strip = IsStatusBar ? new StatusStrip() : IsMainMenu ? new MenuStrip() : new ToolStrip();
 			strip.Text = text;
 			strip.GripStyle = optionsBar.DrawDragBorder ? ToolStripGripStyle.Visible : ToolStripGripStyle.Hidden;
 			strip.Visible = visible && !optionsBar.Hidden;
