@@ -20,7 +20,7 @@ namespace DortaVan.GUI.CodiaSDK.Tests
 					"<Parameter Name=\"1X\" TableID=\"0\"><ParameterAttribute Type=\"1\" Value=\"50\" /></Parameter><Parameter Name=\"1Y\" TableID=\"0\"><ParameterAttribute Type=\"1\" Value=\"40\" /></Parameter>" +
 					"</ParameterList></Telegram>";
 				Assert.True(control.SetXmlTelegram(RequestID.eInitParameter, string.Empty, telegram));
-				DataGridView grid = ((TableEditorAX)control.Controls.OfType<Control>().Single().Controls.OfType<TableEditorAX>().Single()).Grid;
+				DataGridView grid = control.Controls.OfType<Control>().Single().Controls.OfType<TableEditorAX>().Single().Grid;
 				Assert.Equal(2, grid.Rows.Count);
 				Assert.Equal("40", grid.Rows[1].Cells["Y"].Value);
 			}
