@@ -19,7 +19,6 @@ using CoDIA.Extension.DataTypes;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintService;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using ZenbeFen.Components.CoDIABased.EH.OneClickPrint.Services.Implementation.Clients.OneClickPrintCatalogService;
-using CoDIA.Services.Application.UserInteraction.FunctionExecutionService;
 using CoDIA.Services.AbstractService;
 using CoDIA.Services.Application.DataAccess.BaseSubscriptionService;
 using CoDIA.Services.Application.DataAccess.DataAccessService;
