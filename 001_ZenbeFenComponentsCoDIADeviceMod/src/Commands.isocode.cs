@@ -1557,8 +1557,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 #endregion
                 
                 #region Definition for Item with ID = 1013 (0x3F5) - Name = Millimeter
-                new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1012",
-                                                                "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm")),
+                new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1013",
+                                                                "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm")),
                 #endregion
                 
                 #region Definition for Item with ID = 1018 (0x3FA) - Name = Foot

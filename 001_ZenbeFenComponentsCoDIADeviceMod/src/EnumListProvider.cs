@@ -582,7 +582,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// <summary>
             /// cm
             /// </summary>
-            [LocalizedPropertyAttribute("DeviceModelResources", "PA_UNIT_1012","4c7076b4-4326-464b-96c8-9762814dedde", "cm",  "cm", new object[] { })]
+            [LocalizedPropertyAttribute("DeviceModelResources", "PA_UNIT_1013","566ca284-496b-4f9c-9ac3-29a0210390c8", "mm",  "mm", new object[] { })]
             E_PA_UNIT_1012_Millimeter = 1013,
             /// <summary>
             /// ft
@@ -877,7 +877,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                                                              //COMMENT: Create EnumList for E_PA_UNIT_1012_Centimeter
                                                             new EnumListItem(107, (UInt32)io_out_08_unit_Enumerated16_List.E_PA_UNIT_1012_Centimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012","4c7076b4-4326-464b-96c8-9762814dedde", "cm",  "cm", new object[] { })),//EnumDescriptionTranslations-End;
                                                              //COMMENT: Create EnumList for E_PA_UNIT_1012_Millimeter
-                                                            new EnumListItem(108, (UInt32)io_out_08_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012","4c7076b4-4326-464b-96c8-9762814dedde", "cm",  "cm", new object[] { })),//EnumDescriptionTranslations-End;
+                                                            new EnumListItem(108, (UInt32)io_out_08_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1013","566ca284-496b-4f9c-9ac3-29a0210390c8", "mm",  "mm", new object[] { })),//EnumDescriptionTranslations-End;
                                                              //COMMENT: Create EnumList for E_PA_UNIT_1018_Foot
                                                             new EnumListItem(109, (UInt32)io_out_08_unit_Enumerated16_List.E_PA_UNIT_1018_Foot, new LocalizedString("DeviceModelResources", "PA_UNIT_1018","56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft",  "ft", new object[] { })),//EnumDescriptionTranslations-End;
                                                              //COMMENT: Create EnumList for E_PA_UNIT_1019_Inch

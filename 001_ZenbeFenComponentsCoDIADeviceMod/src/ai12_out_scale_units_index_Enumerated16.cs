@@ -516,7 +516,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0])),
 
                 new EnumListItem(108, (uint)ai12_out_scale_units_index_Enumerated16_List.E_PA_UNIT_1012_Millimeter,
-                new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0])),
+                new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm", new object[0])),
 
                 new EnumListItem(109, (uint)ai12_out_scale_units_index_Enumerated16_List.E_PA_UNIT_1018_Foot,
                 new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft", new object[0])),

@@ -639,7 +639,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     new Extension.EDDDataTypes.ListItem.EnumListItem(
                             108,
                             (UInt32) inputanalog02_input_temperature_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter,
-                            new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm")),
+                            new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm")),
                     new Extension.EDDDataTypes.ListItem.EnumListItem(
                             109,
                             (UInt32) inputanalog02_input_temperature_unit_Enumerated16_List.E_PA_UNIT_1018_Foot,

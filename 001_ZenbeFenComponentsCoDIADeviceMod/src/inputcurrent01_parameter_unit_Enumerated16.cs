@@ -774,7 +774,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                     Resources.DeviceModelResources.PA_UNIT_1012),
                 new EnumListItem(108, (uint) inputcurrent01_parameter_unit_Enumerated16_List
                         .E_PA_UNIT_1012_Millimeter,
-                    Resources.DeviceModelResources.PA_UNIT_1012),
+                    Resources.DeviceModelResources.PA_UNIT_1013),
                 new EnumListItem(109, (uint) inputcurrent01_parameter_unit_Enumerated16_List
                         .E_PA_UNIT_1018_Foot,
                     Resources.DeviceModelResources.PA_UNIT_1018),

@@ -874,7 +874,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             // enumeration element for enumeration value 'E_PA_UNIT_1012_Centimeter'
             aEnumList[107] = new EnumListItem(107, (uint)mathematic01_math_degased_cond_unit_Enumerated16_List.E_PA_UNIT_1012_Centimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
             // enumeration element for enumeration value 'E_PA_UNIT_1012_Millimeter'
-            aEnumList[108] = new EnumListItem(108, (uint)mathematic01_math_degased_cond_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
+            aEnumList[108] = new EnumListItem(108, (uint)mathematic01_math_degased_cond_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm"));
             // enumeration element for enumeration value 'E_PA_UNIT_1018_Foot'
             aEnumList[109] = new EnumListItem(109, (uint)mathematic01_math_degased_cond_unit_Enumerated16_List.E_PA_UNIT_1018_Foot, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft"));
             // enumeration element for enumeration value 'E_PA_UNIT_1019_Inch'

@@ -1726,10 +1726,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                                     value: 1013,
                                     label: new LocalizedString(
                                         resourceSet: "DeviceModelResources",
-                                        key: "PA_UNIT_1012",
-                                        guid: "4c7076b4-4326-464b-96c8-9762814dedde",
-                                        defaultText: "cm",
-                                        comment: "cm")),
+                                        key: "PA_UNIT_1013",
+                                        guid: "566ca284-496b-4f9c-9ac3-29a0210390c8",
+                                        defaultText: "mm",
+                                        comment: "mm")),
 
                                 new EnumListItem(
                                     position: 109,

@@ -843,7 +843,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             //------------------------------------------------------------------
             // Eintrag 109
             uint value109 = (uint)mathematic05_math_degased_cond_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter;
-			LocalizedString content109 = new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[] { });
+			LocalizedString content109 = new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm", new object[] { });
 			IEnumListItem listItem109 = new EnumListItem(108, value109, content109);
         
             //------------------------------------------------------------------

@@ -608,7 +608,7 @@ new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-
 items[108] = new EnumListItem(
 108, // Index
 (uint) 1013, // Value
-new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm") /* Text */ 
+new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm") /* Text */ 
 );
 items[109] = new EnumListItem(
 109, // Index

@@ -468,7 +468,7 @@ using global::CoDIA.Extension.EDDDataTypes.List;
 
                 // 108 //
 
-                new EnumListItem(108, (uint)meas_ise07_ise_concentration_damped_unit_0_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", @"PA_UNIT_1012", @"4c7076b4-4326-464b-96c8-9762814dedde", @"cm", @"cm")),
+                new EnumListItem(108, (uint)meas_ise07_ise_concentration_damped_unit_0_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", @"PA_UNIT_1013", @"566ca284-496b-4f9c-9ac3-29a0210390c8", @"mm", @"mm")),
 
                 // 109 //
 

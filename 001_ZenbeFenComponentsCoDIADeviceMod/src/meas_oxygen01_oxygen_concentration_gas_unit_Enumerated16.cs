@@ -255,8 +255,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                         "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km", new object[0]));
             items[107] = new EnumListItem(107, 1012u, new LocalizedString("DeviceModelResources", "PA_UNIT_1012",
                         "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0]));
-            items[108] = new EnumListItem(108, 1013u, new LocalizedString("DeviceModelResources", "PA_UNIT_1012",
-                        "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0]));
+            items[108] = new EnumListItem(108, 1013u, new LocalizedString("DeviceModelResources", "PA_UNIT_1013",
+                        "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm", new object[0]));
             items[109] = new EnumListItem(109, 1018u, new LocalizedString("DeviceModelResources", "PA_UNIT_1018",
                         "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft", new object[0]));
             items[110] = new EnumListItem(110, 1019u, new LocalizedString("DeviceModelResources", "PA_UNIT_1019",

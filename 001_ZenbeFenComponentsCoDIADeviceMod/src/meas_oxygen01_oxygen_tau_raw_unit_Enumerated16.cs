@@ -410,8 +410,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                         "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm")),
                 new EnumListItem(
                     108, (uint) meas_oxygen01_oxygen_tau_raw_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter,
-                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1012",
-                        "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm")),
+                    new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1013",
+                        "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm")),
                 new EnumListItem(
                     109, (uint) meas_oxygen01_oxygen_tau_raw_unit_Enumerated16_List.E_PA_UNIT_1018_Foot,
                     new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1018",

@@ -356,7 +356,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				    new LocalizedString("DeviceModelResources","PA_UNIT_1012","4c7076b4-4326-464b-96c8-9762814dedde","cm", "cm")),
 				new EnumListItem(108,
 					(uint)meas_sac01_sac_absorption_damped_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter,
-				    new LocalizedString("DeviceModelResources","PA_UNIT_1012","4c7076b4-4326-464b-96c8-9762814dedde","cm", "cm")),
+				    new LocalizedString("DeviceModelResources","PA_UNIT_1013","566ca284-496b-4f9c-9ac3-29a0210390c8","mm", "mm")),
 				new EnumListItem(109,
 					(uint)meas_sac01_sac_absorption_damped_unit_Enumerated16_List.E_PA_UNIT_1018_Foot,
 				    new LocalizedString("DeviceModelResources","PA_UNIT_1018","56ece0ea-4a27-4079-ab05-2a878a5cfe8f","ft", "ft")),

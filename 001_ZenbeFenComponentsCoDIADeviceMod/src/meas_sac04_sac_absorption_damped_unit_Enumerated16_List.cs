@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				
 				new EnumListItem ((ushort) 106, (uint)meas_sac04_sac_absorption_damped_unit_Enumerated16_List.E_PA_UNIT_1011_Kilometer, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km")),
 					new EnumListItem ((ushort) 107, (uint)meas_sac04_sac_absorption_damped_unit_Enumerated16_List.E_PA_UNIT_1012_Centimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm")),
-					new EnumListItem ((ushort) 108, (uint)meas_sac04_sac_absorption_damped_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm")),
+					new EnumListItem ((ushort) 108, (uint)meas_sac04_sac_absorption_damped_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm")),
 					new EnumListItem ((ushort) 109, (uint)meas_sac04_sac_absorption_damped_unit_Enumerated16_List.E_PA_UNIT_1018_Foot, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft")),
 					new EnumListItem ((ushort) 110, (uint)meas_sac04_sac_absorption_damped_unit_Enumerated16_List.E_PA_UNIT_1019_Inch, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in")),
 					new EnumListItem ((ushort) 111, (uint)meas_sac04_sac_absorption_damped_unit_Enumerated16_List.E_PA_UNIT_1020_Yard, new LocalizedString("DeviceModelResources", "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887", "yd", "yd")),

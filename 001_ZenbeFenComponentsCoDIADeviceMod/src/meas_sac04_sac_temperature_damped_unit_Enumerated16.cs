@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 new EnumListItem(105, 1034,DeviceModelResources.PA_UNIT_1034),
                 new EnumListItem(106, 1011,DeviceModelResources.PA_UNIT_1011),
                 new EnumListItem(107, 1012,DeviceModelResources.PA_UNIT_1012),
-                new EnumListItem(108, 1013,DeviceModelResources.PA_UNIT_1012),
+                new EnumListItem(108, 1013,DeviceModelResources.PA_UNIT_1013),
                 new EnumListItem(109, 1018,DeviceModelResources.PA_UNIT_1018),
                 new EnumListItem(110, 1019,DeviceModelResources.PA_UNIT_1019),
                 new EnumListItem(111, 1020,DeviceModelResources.PA_UNIT_1020),

@@ -1543,13 +1543,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // Value1: ResourceManager
                 "DeviceModelResources",
                 // Value2: ResourceKey
-                "PA_UNIT_1012",
+                "PA_UNIT_1013",
                 // Value3: ID
-                "4c7076b4-4326-464b-96c8-9762814dedde",
+                "566ca284-496b-4f9c-9ac3-29a0210390c8",
                 // Value4: Default Text
-                "cm",
+                "mm",
                 // Value5: English Text
-                "cm"
+                "mm"
                 )),
             new EnumListItem(109, 1018,
                 new LocalizedString(

@@ -897,10 +897,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(108, 1013u, 
 							label: new global::CoDIA.Infrastructure.Localization.LocalizedString(resourceSet:"DeviceModelResources"
-                                                                                           , key:"PA_UNIT_1012" 
-                                                                                           , guid:"4c7076b4-4326-464b-96c8-9762814dedde" 
-                                                                                           , defaultText:"cm" 
-                                                                                           , comment:"cm", new object[] {
+                                                                                           , key:"PA_UNIT_1013" 
+                                                                                           , guid:"566ca284-496b-4f9c-9ac3-29a0210390c8" 
+                                                                                           , defaultText:"mm" 
+                                                                                           , comment:"mm", new object[] {
                                                                                             }))
                        ,
 					 	 new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(109, 1018u, 

@@ -512,8 +512,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 , "km", "km"));
             items[107] = new EnumListItem(107, ((uint)(meas_uis07_uis_turbidity_unit_Enumerated16_List.E_PA_UNIT_1012_Centimeter)), new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde" // GUID of E_PA_UNIT_1012_Centimeter
                 , "cm", "cm"));
-            items[108] = new EnumListItem(108, ((uint)(meas_uis07_uis_turbidity_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter)), new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde" // GUID of E_PA_UNIT_1012_Centimeter
-                , "cm", "cm"));
+            items[108] = new EnumListItem(108, ((uint)(meas_uis07_uis_turbidity_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter)), new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8" // GUID of E_PA_UNIT_1012_Centimeter
+                , "mm", "mm"));
             items[109] = new EnumListItem(109, ((uint)(meas_uis07_uis_turbidity_unit_Enumerated16_List.E_PA_UNIT_1018_Foot)), new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f" // GUID of E_PA_UNIT_1018_Foot
                 , "ft", "ft"));
             items[110] = new EnumListItem(110, ((uint)(meas_uis07_uis_turbidity_unit_Enumerated16_List.E_PA_UNIT_1019_Inch)), new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec" // GUID of E_PA_UNIT_1019_Inch

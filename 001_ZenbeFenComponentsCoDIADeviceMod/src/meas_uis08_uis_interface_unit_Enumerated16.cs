@@ -382,8 +382,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
                             "PA_UNIT_1012" /*resource key*/, "4c7076b4-4326-464b-96c8-9762814dedde" /*resource guid*/, 
                             "cm" /*default value*/, "cm" /*display value*/));
             enumlistitemarray[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources" /*ResourceManager name resource key*/, 
-                            "PA_UNIT_1012" /*resource key*/, "4c7076b4-4326-464b-96c8-9762814dedde" /*resource guid*/, 
-                            "cm" /*default value*/, "cm" /*display value*/));
+                            "PA_UNIT_1013" /*resource key*/, "566ca284-496b-4f9c-9ac3-29a0210390c8" /*resource guid*/, 
+                            "mm" /*default value*/, "mm" /*display value*/));
             enumlistitemarray[109] = new EnumListItem(109, 1018, new LocalizedString("DeviceModelResources" /*ResourceManager name resource key*/, 
                             "PA_UNIT_1018" /*resource key*/, "56ece0ea-4a27-4079-ab05-2a878a5cfe8f" /*resource guid*/, 
                             "ft" /*default value*/, "ft" /*display value*/));

@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
               // code is 1013 instead of 1012. Both slots therefore resolve to the same localized
               // text. The matching enumeration member is E_PA_UNIT_1012_Millimeter, whose value is
               // 1013.
-              Enumerator[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde","cm","cm"));
+              Enumerator[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8","mm","mm"));
               Enumerator[109] = new EnumListItem(109, 1018, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f","ft","ft"));
               Enumerator[110] = new EnumListItem(110, 1019, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec","in","in"));
               Enumerator[111] = new EnumListItem(111, 1020, new LocalizedString("DeviceModelResources", "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887","yd","yd"));

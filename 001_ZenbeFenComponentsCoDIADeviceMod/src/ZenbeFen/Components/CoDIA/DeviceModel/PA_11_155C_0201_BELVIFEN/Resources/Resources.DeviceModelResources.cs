@@ -15,6 +15,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN.Resourc
         internal static LocalizedString PA_UNIT_1010 { get { return new LocalizedString("DeviceModelResources", "PA_UNIT_1010", "13de9e4a-b3d1-438d-955d-68e72699850a", "m", "m"); } }
         internal static LocalizedString PA_UNIT_1011 { get { return new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km"); } }
         internal static LocalizedString PA_UNIT_1012 { get { return new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"); } }
+        internal static LocalizedString PA_UNIT_1013 { get { return new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm"); } }
         internal static LocalizedString PA_UNIT_1018 { get { return new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft"); } }
         internal static LocalizedString PA_UNIT_1019 { get { return new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in"); } }
         internal static LocalizedString PA_UNIT_1020 { get { return new LocalizedString("DeviceModelResources", "PA_UNIT_1020", "8f329f18-a7d6-4857-9ff9-43f9a4257887", "yd", "yd"); } }
