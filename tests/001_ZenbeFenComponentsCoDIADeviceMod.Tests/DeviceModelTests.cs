@@ -46,6 +46,8 @@ namespace DeviceModel001.Tests
 			Assert.Equal("Configured sensor", sensorType.Label);
 			Assert.NotNull(sensorType.ItemList);
 			Assert.Contains("pH Glass", sensorType.ItemList.Items.Select(i => i.Description.Text));
+			EDDEnumerated16DataObject scaleUnit = (EDDEnumerated16DataObject)dtm.OfflineData.Find("$.Parameters.ai01.ai01_out_scale_units_index");
+			Assert.Equal("mm", scaleUnit.ItemList.Items.Single(i => i.Value == 1013).Description.Text);
 		}
 
 		[Fact]
