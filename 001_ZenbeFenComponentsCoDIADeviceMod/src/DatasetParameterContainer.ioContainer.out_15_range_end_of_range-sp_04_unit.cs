@@ -140,8 +140,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/// Writable setpoint whose displayed unit follows io_sp_04_unit: the DynamicUnit key
 			/// "0f0422c1-..." is the same key as that field's label, and the Dependency path points
 			/// at it. Renaming or moving io_sp_04_unit breaks both links, so change them together.
-			/// It shares index 170 with io_sp_04_unit: the float sits at offset 0 and the unit at
-			/// offset 4, right after its four bytes.
+			/// The float sits at offset 0 of index 170; io_sp_04_unit is its own parameter at index 171.
 			/// </summary>
 			[CommunicationConfigPROFIBUSSlot(33, 170, false, 0)]
 			[DeviceReadableWritable(true, true)]
@@ -242,12 +241,12 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			public EDDStringASCIIDataObject io_out_d_03_descr;
 			
 			/// <summary>
-			/// Unit member of the index 170 record, at offset 4 after the 4-byte float at offset 0.
-			/// Its value list is fixed, unlike io_out_10_unit, whose list is built at run time.
+			/// Unit of setpoint 4, a parameter of its own at index 171 (the setpoint's record at 170 holds
+			/// the float and its status). Its value list is fixed, unlike io_out_10_unit, whose list is built at run time.
 			/// Writable, so a change here changes the unit shown for io_sp_04_value through the
 			/// dependency declared there.
 			/// </summary>
-			[CommunicationConfigPROFIBUSSlot(33, 170, false, 4)]
+			[CommunicationConfigPROFIBUSSlot(33, 171, false)]
 			[DeviceReadableWritable(true, true)]
 			[NoConstraints()]
 			[ConstantEDDEnumeratedList(typeof(io_sp_04_unit_Enumerated16))]
