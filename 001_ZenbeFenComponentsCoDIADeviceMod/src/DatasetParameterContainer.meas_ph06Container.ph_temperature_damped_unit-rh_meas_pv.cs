@@ -20,8 +20,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
         /// </summary>
         public partial class meas_ph06Container : DataObjectContainerBase {
             /// <summary>
-            /// This field carries no slot, label or access attributes here, unlike its neighbours.
-            /// It is still a dependency source: meas_ph06_ph_temperature_damped_pv lists
+            /// Label: meas_ph06_ph_temperature_damped_unit (Temperature.Unit).
+            /// It is also a dependency source: meas_ph06_ph_temperature_damped_pv lists
             /// "$.Parameters.meas_ph06.meas_ph06_ph_temperature_damped_unit" in its
             /// DependencyAttribute next to the active sensor type. That PV uses a
             /// DynamicUnitAttribute, so the unit it shows is expected to follow this value. The
@@ -29,6 +29,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             /// without changing that path silently cuts the link. The PV would then keep whatever
             /// unit it had last.
             /// </summary>
+            [DynamicEDDEnumeratedListAttribute(typeof(meas_ph06_ph_temperature_damped_unit_Enumerated16))]
+            [ConstantLabelAttribute("DeviceModelResources", "meas_ph06_ph_temperature_damped_unit", "0b376352-c2b3-11e2-9b2f-000c29ddfaa4", "Temperature.Unit", "Temperature.Unit")]
+            [CommunicationConfigPROFIBUSSlotAttribute(((byte)(14)), ((byte)(79)), false)]
+            [DeviceReadableWritableAttribute(true, true)]
+            [NoConstraintsAttribute()]
+            [DependencyAttribute(typeof(meas_ph06_ph_temperature_damped_unit_global_dep), new string[] {
+                    "$.Parameters.sensor06.sensor06_active_sensor_type"})]
             public EDDEnumerated16DataObject meas_ph06_ph_temperature_damped_unit;
             
             /// <summary>
@@ -41,6 +48,13 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             /// fields show the same pattern, with begin at offset 0 and end at offset 4 of one
             /// index.
             /// </summary>
+            [DynamicEDDEnumeratedListAttribute(typeof(meas_ph06_rh_meas_unit_Enumerated16))]
+            [ConstantLabelAttribute("DeviceModelResources", "meas_ph06_rh_meas_unit", "0b39ad42-c2b3-11e2-b077-000c29ddfaa4", "rH.Unit", "rH.Unit")]
+            [CommunicationConfigPROFIBUSSlotAttribute(((byte)(14)), ((byte)(88)), false)]
+            [DeviceReadableWritableAttribute(true, true)]
+            [NoConstraintsAttribute()]
+            [DependencyAttribute(typeof(meas_ph06_rh_meas_unit_global_dep), new string[] {
+                    "$.Parameters.sensor06.sensor06_active_sensor_type"})]
             public EDDEnumerated16DataObject meas_ph06_rh_meas_unit;
             
             /// <summary>
