@@ -156,8 +156,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             /// <summary>
             /// DataObject for DataObjectDecorator meas_chlor08_chlor_current_damped_record
             /// </summary>
-            [UniquePathIdentifierAttribute(@"meas_chlor08_chlor_current_damped_record", @"fa441815-c2b2-11e2-af67-000c29ddfaa4", @"Current.Value", @"Current.Value", "")]
-            [DataObjectDecorator(@"meas_chlor08_chlor_current_damped_record", @"fa441815-c2b2-11e2-af67-000c29ddfaa4", @"Current.Value", @"Current.Value", new Type[] {
+            [UniquePathIdentifierAttribute(@"meas_chlor08_chlor_current_damped_record", @"1de00c3b-697a-47a4-9d40-ab783e26c701", @"Current.Value", @"Current.Value", "")]
+            [DataObjectDecorator(@"meas_chlor08_chlor_current_damped_record", @"1de00c3b-697a-47a4-9d40-ab783e26c701", @"Current.Value", @"Current.Value", new Type[] {
                         typeof(EDDRecordMembersAttribute)
                     }, new object[] {
                         new object[] {
