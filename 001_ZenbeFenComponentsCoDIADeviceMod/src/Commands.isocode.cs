@@ -894,7 +894,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             
             ///<summary>
             ///Construction of list value: 	 
-            ///			 [LocalizedStringUrn] : 	 GUID-4c7076b4-4326-464b-96c8-9762814dedde
+            ///			 [LocalizedStringUrn] : 	 GUID-566ca284-496b-4f9c-9ac3-29a0210390c8
             ///	 [Instance] : 	 Distance & Area
             ///	 [Item] : 	 Millimeter
             ///</summary>

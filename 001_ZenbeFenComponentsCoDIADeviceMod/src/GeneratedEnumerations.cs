@@ -243,7 +243,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 E_PA_UNIT_1011_Kilometer = 1011,
             // @PA_UNIT_1012"cm"
                 E_PA_UNIT_1012_Centimeter = 1012,
-            // @PA_UNIT_1012"cm"
+            // @PA_UNIT_1013"mm"
                 E_PA_UNIT_1012_Millimeter = 1013,
             // @PA_UNIT_1018"ft"
                 E_PA_UNIT_1018_Foot = 1018,

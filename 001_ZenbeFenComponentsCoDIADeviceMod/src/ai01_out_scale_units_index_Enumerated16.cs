@@ -125,11 +125,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			 E_PA_UNIT_1366_MegaGallonsPerDay = 1366,
 			 E_PA_UNIT_1397_MolPerCubicMeter = 1397,
 			 E_PA_UNIT_1399_MolPerLiter = 1399,
-			 /// <summary>
-			 /// Entries 107 and 108 both use the resource key "PA_UNIT_1012" and the same
-			 /// identifier, so they display the same text even though they carry different unit
-			 /// codes (1012 and 1013).
-			 /// </summary>
 			 E_PA_UNIT_1422_pH = 1422,
 			 E_PA_UNIT_1551_SiemensPerCentimeter = 1551,
 			 E_PA_UNIT_1552_MicroSiemensPerCentimeter = 1552,

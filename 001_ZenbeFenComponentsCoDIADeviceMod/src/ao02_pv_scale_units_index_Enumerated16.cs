@@ -360,7 +360,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/*<summary>Key:"E_PA_UNIT_1012"</summary>*/
 			E_PA_UNIT_1012_Centimeter = 1012,
 
-			/*<summary>Key:"E_PA_UNIT_1012"</summary>*/
+			/*<summary>Key:"E_PA_UNIT_1013"</summary>*/
 			E_PA_UNIT_1012_Millimeter = 1013,
 
 			/*<summary>Key:"E_PA_UNIT_1018"</summary>*/

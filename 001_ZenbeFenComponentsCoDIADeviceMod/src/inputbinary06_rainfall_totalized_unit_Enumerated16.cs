@@ -311,8 +311,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             // a key, an identifier and two texts, given here as the same unit symbol. The key
             // normally follows "PA_UNIT_" plus the code, as with "PA_UNIT_1000" for 1000. Entries
             // that share a key and identifier show the same text. That holds for positions 14 and
-            // 113, which both carry code 1062 and both show "mm/s", and for positions 107 and 108,
-            // which both use key PA_UNIT_1012. Because two positions carry the same code 1062,
+            // 113, which both carry code 1062 and both show "mm/s". Because of that shared code,
             // looking up a position from a code is not unique there. A lookup that stops at the
             // first match returns position 14. Adding a unit means adding an enum member and an
             // entry here with the next free position, 121, plus its own key and identifier.

@@ -337,8 +337,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 E_PA_UNIT_1034_CubicMeter=1034,
                 
                 /// <summary>
-                /// The length units added here (km, cm, ft, in, yd, mile) sit next to meters (1010)
-                /// by code but come much later in the list.
+                /// The length units added here (km, cm, mm, ft, in, yd, mile) sit next to meters
+                /// (1010) by code but come much later in the list.
                 /// </summary>
                 E_PA_UNIT_1011_Kilometer=1011,
                 

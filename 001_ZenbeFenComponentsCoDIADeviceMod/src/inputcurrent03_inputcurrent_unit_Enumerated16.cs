@@ -406,8 +406,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             E_PA_UNIT_1012_Centimeter = 1012,
             
             /// <summary>
-            /// Value 1013 matches list index 108. That row reuses the resource key and texts of
-            /// code 1012, so it displays as "cm".
+            /// Value 1013 matches list index 108. That row uses its own key PA_UNIT_1013, so it
+            /// displays as "mm".
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
             

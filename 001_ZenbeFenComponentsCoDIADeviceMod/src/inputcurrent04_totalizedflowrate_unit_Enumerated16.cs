@@ -1785,8 +1785,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             E_PA_UNIT_1012_Centimeter = 1012,
             
             ///<summary>
-            ///cm
-            ///GUID: 4c7076b4-4326-464b-96c8-9762814dedde
+            ///mm
+            ///GUID: 566ca284-496b-4f9c-9ac3-29a0210390c8
             ///</summary>
             E_PA_UNIT_1012_Millimeter = 1013,
             

@@ -294,8 +294,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             enumListItems.Add(new EnumListItem((int)105, (uint)1034, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3")));
             enumListItems.Add(new EnumListItem((int)106, (uint)1011, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km")));
             enumListItems.Add(new EnumListItem((int)107, (uint)1012, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm")));
-            // This entry's code is 1013, but its key, identifier and texts are the ones used at
-            // position 107 for code 1012. Both positions therefore show the same text, cm.
             enumListItems.Add(new EnumListItem((int)108, (uint)1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm")));
             enumListItems.Add(new EnumListItem((int)109, (uint)1018, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft")));
             enumListItems.Add(new EnumListItem((int)110, (uint)1019, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in")));

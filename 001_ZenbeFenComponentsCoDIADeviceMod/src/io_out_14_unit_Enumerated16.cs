@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			E_PA_UNIT_1011_Kilometer  									=   1011,
 			E_PA_UNIT_1012_Centimeter  									=   1012,
 			/// <summary>
-			/// This member's value is 1013, and the list shows the "cm" label of code 1012 for it.
+			/// This member's value is 1013, and the list shows it as "mm".
 			/// </summary>
 			E_PA_UNIT_1012_Millimeter  									=   1013,
 			E_PA_UNIT_1018_Foot  										=   1018,

@@ -147,9 +147,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             _items[105] = new EnumListItem(105, (uint) io_sp_02_unit_Enumerated16_List.E_PA_UNIT_1034_CubicMeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3", new object[0]));
             _items[106] = new EnumListItem(106, (uint) io_sp_02_unit_Enumerated16_List.E_PA_UNIT_1011_Kilometer, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km", new object[0]));
             _items[107] = new EnumListItem(107, (uint) io_sp_02_unit_Enumerated16_List.E_PA_UNIT_1012_Centimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0]));
-            // This entry uses the same resource key, GUID and label as the entry above. The enum
-            // member behind it holds 1013, not 1012. The list therefore shows two entries with the
-            // same text and different codes.
+            // The enum member behind this entry holds 1013, not 1012.
             _items[108] = new EnumListItem(108, (uint) io_sp_02_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm", new object[0]));
             _items[109] = new EnumListItem(109, (uint) io_sp_02_unit_Enumerated16_List.E_PA_UNIT_1018_Foot, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft", new object[0]));
             _items[110] = new EnumListItem(110, (uint) io_sp_02_unit_Enumerated16_List.E_PA_UNIT_1019_Inch, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in", new object[0]));

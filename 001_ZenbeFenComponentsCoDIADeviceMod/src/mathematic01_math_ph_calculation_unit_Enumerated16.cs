@@ -560,7 +560,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             E_PA_UNIT_1012_Centimeter = 1012,
 
             /// <summary>
-            /// cm (1013)
+            /// mm (1013)
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
 

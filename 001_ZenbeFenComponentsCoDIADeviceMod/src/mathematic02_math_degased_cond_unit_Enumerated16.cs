@@ -177,8 +177,7 @@ public class mathematic02_math_degased_cond_unit_Enumerated16 : IEDDEnumerationL
     // LocalizedString, "DeviceModelResources" names the resource set and the "PA_UNIT_<code>" key
     // selects the translation. Next comes a fixed identifier string, and the last two arguments
     // are the same untranslated symbol. An entry whose key or identifier is reused shows the same
-    // text as the entry it repeats. For example, position 108 carries code 1013 but uses the
-    // PA_UNIT_1012 key and identifier, so it displays "cm".
+    // text as the entry it repeats.
     EnumItemsList retList = new EnumItemsList(new IEnumListItem[]
     {
       new EnumListItem(0, 1000U, new LocalizedString("DeviceModelResources", "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K")),

@@ -156,9 +156,7 @@ public class mathematic04_math_ph_calculation_unit_Enumerated16 : IEDDEnumeratio
       items[105] = new EnumListItem(105, (uint) mathematic04_math_ph_calculation_unit_Enumerated16_List.E_PA_UNIT_1034_CubicMeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3", new object[0]));
       items[106] = new EnumListItem(106, (uint) mathematic04_math_ph_calculation_unit_Enumerated16_List.E_PA_UNIT_1011_Kilometer, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km", new object[0]));
       items[107] = new EnumListItem(107, (uint) mathematic04_math_ph_calculation_unit_Enumerated16_List.E_PA_UNIT_1012_Centimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0]));
-      // Code 1012 is also used at position 107 with the same resource key and identifier, so two
-      // list entries share one localized label. The unit code cast here comes from a member whose
-      // value is 1013, so the two entries still carry different codes.
+      // The unit code cast here comes from a member whose value is 1013.
       items[108] = new EnumListItem(108, (uint) mathematic04_math_ph_calculation_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm", new object[0]));
       items[109] = new EnumListItem(109, (uint) mathematic04_math_ph_calculation_unit_Enumerated16_List.E_PA_UNIT_1018_Foot, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft", new object[0]));
       items[110] = new EnumListItem(110, (uint) mathematic04_math_ph_calculation_unit_Enumerated16_List.E_PA_UNIT_1019_Inch, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in", new object[0]));

@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             E_PA_UNIT_1034_CubicMeter = 1034, // 'PA_UNIT_1034'  'm3'  'm3' 
             E_PA_UNIT_1011_Kilometer = 1011, // 'PA_UNIT_1011'  'km'  'km' 
             E_PA_UNIT_1012_Centimeter = 1012, // 'PA_UNIT_1012'  'cm'  'cm' 
-            E_PA_UNIT_1012_Millimeter = 1013, // 'PA_UNIT_1012' 'cm' 
+            E_PA_UNIT_1012_Millimeter = 1013, // 'PA_UNIT_1013' 'mm' 
             E_PA_UNIT_1018_Foot = 1018, // 'PA_UNIT_1018'  'ft'  'ft' 
             E_PA_UNIT_1019_Inch = 1019, // 'PA_UNIT_1019'  'in'  'in' 
             E_PA_UNIT_1020_Yard = 1020, // 'PA_UNIT_1020'  'yd'  'yd' 

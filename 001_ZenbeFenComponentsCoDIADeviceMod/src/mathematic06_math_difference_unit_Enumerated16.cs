@@ -336,7 +336,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/// </summary>
 			E_PA_UNIT_1034_CubicMeter = 1034,
 			/// <summary>
-			/// Length codes 1011 to 1021 add km, cm and imperial lengths alongside 1010 (m), which
+			/// Length codes 1011 to 1021 add km, cm, mm and imperial lengths alongside 1010 (m), which
 			/// appears earlier.
 			/// </summary>
 			E_PA_UNIT_1011_Kilometer = 1011,

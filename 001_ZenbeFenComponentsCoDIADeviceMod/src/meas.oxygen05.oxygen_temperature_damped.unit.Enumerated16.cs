@@ -188,9 +188,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         {
             // Positions run from 0 to 120 without gaps, in the order the items are written. A new
             // unit must take the next free position at the end, because inserting one in the
-            // middle shifts the position of every later item. Several unit codes appear more than
-            // once in the list: 1062 at positions 14 and 113, and the resource key "PA_UNIT_1012"
-            // at 107 and 108. A lookup from unit code or resource key to a list item can therefore
+            // middle shifts the position of every later item. Unit code 1062 appears more than
+            // once in the list, at positions 14 and 113, each with resource key "PA_UNIT_1062".
+            // A lookup from unit code or resource key to a list item can therefore
             // match more than one entry. In most entries the resource key is "PA_UNIT_" followed
             // by the unit code, as in position 0 pairing 1000 with "PA_UNIT_1000". Position 120 is
             // an example of the key following the value rather than the member name: the value
