@@ -562,9 +562,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             E_PA_UNIT_1012_Centimeter = 1012u, //// PA_UNIT_1012
 
             /// <summary>
-            /// Localized String: cm
+            /// Localized String: mm
             /// </summary>
-            E_PA_UNIT_1012_Millimeter = 1013u, //// PA_UNIT_1012
+            E_PA_UNIT_1012_Millimeter = 1013u, //// PA_UNIT_1013
 
             /// <summary>
             /// Localized String: ft

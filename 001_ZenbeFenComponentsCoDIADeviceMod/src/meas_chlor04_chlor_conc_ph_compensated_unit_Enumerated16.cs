@@ -283,8 +283,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       EnumListItem enumListItem107 = new EnumListItem(105, 1034U, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3", new object[0]));
       EnumListItem enumListItem108 = new EnumListItem(106, 1011U, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km", new object[0]));
       EnumListItem enumListItem109 = new EnumListItem(107, 1012U, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0]));
-      // This entry's resource key, identifier and symbol match those at position 107, but its code
-      // is 1013.
+      // This entry has code 1013 and its own resource key, identifier and symbol ("mm").
       EnumListItem enumListItem110 = new EnumListItem(108, 1013U, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm", new object[0]));
       EnumListItem enumListItem111 = new EnumListItem(109, 1018U, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft", new object[0]));
       EnumListItem enumListItem112 = new EnumListItem(110, 1019U, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in", new object[0]));

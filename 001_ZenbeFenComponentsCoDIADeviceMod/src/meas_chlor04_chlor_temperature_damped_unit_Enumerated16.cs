@@ -152,8 +152,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             listItems1[105] = new EnumListItem(105, 1034, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3"));
             listItems1[106] = new EnumListItem(106, 1011, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km"));
             listItems1[107] = new EnumListItem(107, 1012, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
-            // This entry uses code 1013 but takes its resource key, identifier and text from the
-            // entry above. Both therefore display the same label.
+            // This entry uses code 1013 with its own resource key, identifier and text ("mm").
             listItems1[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm"));
             listItems1[109] = new EnumListItem(109, 1018, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft"));
             listItems1[110] = new EnumListItem(110, 1019, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in"));

@@ -577,7 +577,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 E_PA_UNIT_1012_Centimeter = 1012,
 
                 /// <summary>
-                ///PA_UNIT_1012 ("mm")
+                ///PA_UNIT_1013 ("mm")
                 /// </summary>
                 E_PA_UNIT_1012_Millimeter = 1013,
 

@@ -599,7 +599,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// </summary>
             E_PA_UNIT_1012_Centimeter = 1012,
             /// <summary>
-            /// "PA_UNIT_1012_Millimeter", attribute: 
+            /// "PA_UNIT_1013_Millimeter", attribute: 
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
             /// <summary>

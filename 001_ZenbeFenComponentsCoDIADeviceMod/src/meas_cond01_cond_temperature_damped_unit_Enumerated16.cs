@@ -452,7 +452,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// </summary>
             E_PA_UNIT_1012_Centimeter = 1012,
             /// <summary>
-            /// PA_UNIT_1012 -> mm
+            /// PA_UNIT_1013 -> mm
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
             /// <summary>
@@ -749,7 +749,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 new EnumListItem(106, (uint)meas_cond01_cond_temperature_damped_unit_Enumerated16_List.E_PA_UNIT_1011_Kilometer, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km")),
                 // PA_UNIT_1012 -> cm
                 new EnumListItem(107, (uint)meas_cond01_cond_temperature_damped_unit_Enumerated16_List.E_PA_UNIT_1012_Centimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm")),
-                // PA_UNIT_1012 -> mm
+                // PA_UNIT_1013 -> mm
                 new EnumListItem(108, (uint)meas_cond01_cond_temperature_damped_unit_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm")),
                 // PA_UNIT_1018 -> ft
                 new EnumListItem(109, (uint)meas_cond01_cond_temperature_damped_unit_Enumerated16_List.E_PA_UNIT_1018_Foot, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft")),

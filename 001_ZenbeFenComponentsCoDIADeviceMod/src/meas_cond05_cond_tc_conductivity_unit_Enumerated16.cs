@@ -229,9 +229,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             // always equals the item's position in this array. Inserting or removing an entry
             // means renumbering every item after it so that index and position stay equal. Indices
             // 0 to 104 follow the enum's first group, and indices 105 to 120 follow the appended
-            // group. Items 14 and 113 both carry code 1062 and key PA_UNIT_1062, and items 107 and
-            // 108 both use key PA_UNIT_1012 with the label "cm". Any change to a label must
-            // therefore go through the resource key, which several items may share.
+            // group. Items 14 and 113 both carry code 1062 and key PA_UNIT_1062. Any change to a
+            // label must therefore go through the resource key, which several items may share.
             IEnumListItem[] enumItems = new IEnumListItem[]
             {
                 new EnumListItem(0,

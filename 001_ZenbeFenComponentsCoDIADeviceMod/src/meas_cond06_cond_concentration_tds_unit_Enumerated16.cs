@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             // cm
             items[107] = new EnumListItem(107, 1012, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
 
-            // cm
+            // mm
             items[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm"));
 
             // ft
@@ -838,7 +838,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// </summary>
             E_PA_UNIT_1012_Centimeter = 1012,
             /// <summary>
-            /// cm
+            /// mm
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
             /// <summary>

@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 		{
 			// Each LocalizedString names the "DeviceModelResources" set, a resource key, an
 			// identifier and two texts, which are identical in every entry here. Some entries
-			// share a key and identifier. Code 1013 reuses the key for 1012. Code 1062 appears
+			// share a key and identifier. Code 1062 appears
 			// twice, at positions 14 and 113, with the same key. So the resources give those
 			// entries the same text, and the code is the only reliable way to tell them apart.
 			// Some codes also share display text, for example 1282 and 1291 both show "Ωm". A

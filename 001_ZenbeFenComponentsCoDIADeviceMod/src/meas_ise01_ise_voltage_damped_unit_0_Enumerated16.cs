@@ -318,9 +318,8 @@ EnumItemsList _enumList = new EnumItemsList(
 		E_PA_UNIT_1034_CubicMeter = 1034,
 		E_PA_UNIT_1011_Kilometer = 1011,
 		/// <summary>
-		/// 1012 and 1013 are separate codes, but in the list both entries use resource key
-		/// PA_UNIT_1012 with the same identifier and the text "cm". The text shown for either one
-		/// therefore comes from the same resource.
+		/// 1012 and 1013 are separate codes, each with its own resource key in the list:
+		/// PA_UNIT_1012 ("cm") and PA_UNIT_1013 ("mm").
 		/// </summary>
 		E_PA_UNIT_1012_Centimeter = 1012,
 		E_PA_UNIT_1012_Millimeter = 1013,

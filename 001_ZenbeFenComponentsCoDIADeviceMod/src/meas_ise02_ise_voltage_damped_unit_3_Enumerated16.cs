@@ -129,9 +129,6 @@ public partial class meas_ise02_ise_voltage_damped_unit_3_Enumerated16 : IEDDEnu
 		enumList[85] = new EnumListItem(85, 1997, new LocalizedString("DeviceModelResources", "PA_UNIT_1997", "bf1183d6-a349-4e1d-b45c-3cbf846b0cf0", "None", "None"));
 		enumList[86] = new EnumListItem(86, 1998, new LocalizedString("DeviceModelResources", "PA_UNIT_1998", "892b003c-08e1-4d0c-ae24-3266151d54e3", "Unknown (no value selected)", "Unknown (no value selected)"));
 		enumList[87] = new EnumListItem(87, 34000, new LocalizedString("DeviceModelResources", "PA_UNIT_34000", "41255483-bb6f-4824-8283-72575c8b842c", "K", "K"));
-		// This entry has code 1013, but its key, identifier and label are the same as those at
-		// index 107 (code 1012, "cm"). A user therefore sees "cm" twice, with only the code
-		// differing.
 		enumList[88] = new EnumListItem(88, 34001, new LocalizedString("DeviceModelResources", "PA_UNIT_34001", "da7a304a-8a56-431d-9562-59d0aa1f24c2", "°C", "°C"));
 		enumList[89] = new EnumListItem(89, 34002, new LocalizedString("DeviceModelResources", "PA_UNIT_34002", "61c73dd4-d571-4bcf-aefb-f1b7021ccdd0", "°F", "°F"));
 		enumList[90] = new EnumListItem(90, 34003, new LocalizedString("DeviceModelResources", "PA_UNIT_34003", "815db442-9c66-4b4c-897f-9599267fc905", "%/K", "%/K"));

@@ -211,9 +211,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             // and two display strings that are identical in every entry. Entries that share a code
             // also share the same key and identifier here, as positions 14 and 113 do. The key for
             // an entry follows the enum value, not the member name, as at positions 118 and 120.
-            // Positions 107 and 108 use the same key, identifier and text, "cm", while carrying
-            // different codes, 1012 and 1013. Any display or lookup keyed on the resource alone
-            // treats those two entries as one.
             EnumItemsList GeneratedList = new EnumItemsList(new IEnumListItem[]{
                 new EnumListItem(0, (UInt32)meas_ise03_ise_concentration_damped_unit_0_Enumerated16.meas_ise03_ise_concentration_damped_unit_0_Enumerated16_List.E_PA_UNIT_1000_Kelvins, new LocalizedString("DeviceModelResources", "PA_UNIT_1000", "3ac3969d-b7fd-49cd-bf1d-d48aa4e1b6bb", "K", "K")),
                 new EnumListItem(1, (UInt32)meas_ise03_ise_concentration_damped_unit_0_Enumerated16.meas_ise03_ise_concentration_damped_unit_0_Enumerated16_List.E_PA_UNIT_1001_Celsius, new LocalizedString("DeviceModelResources", "PA_UNIT_1001", "d0cb60b2-d2ad-4b7e-a839-8261d64243f7", "°C", "°C")),

@@ -557,7 +557,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             E_PA_UNIT_1012_Centimeter = 1012,
             
             /// <summary>
-            /// listItem for Item 5447c022-79cd-49d1-a17a-fc955bca9b98, int: 1013, string: PA_UNIT_1012
+            /// listItem for Item 5447c022-79cd-49d1-a17a-fc955bca9b98, int: 1013, string: PA_UNIT_1013
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
             

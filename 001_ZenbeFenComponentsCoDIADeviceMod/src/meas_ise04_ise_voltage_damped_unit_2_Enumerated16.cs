@@ -143,9 +143,9 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             enums[105] = new EnumListItem(105, (uint)meas_ise04_ise_voltage_damped_unit_2_Enumerated16_List.E_PA_UNIT_1034_CubicMeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3", new object[0]));
             enums[106] = new EnumListItem(106, (uint)meas_ise04_ise_voltage_damped_unit_2_Enumerated16_List.E_PA_UNIT_1011_Kilometer, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km", new object[0]));
             enums[107] = new EnumListItem(107, (uint)meas_ise04_ise_voltage_damped_unit_2_Enumerated16_List.E_PA_UNIT_1012_Centimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0]));
-            // Here the enum member resolves to 1013, but the resource key and label text are the
-            // same as at position 107. The item's code and its shown label come from separate
-            // arguments, so either can be changed alone.
+            // Here the enum member resolves to 1013, and the resource key PA_UNIT_1013 gives the
+            // label text "mm". The item's code and its shown label come from separate arguments,
+            // so either can be changed alone.
             enums[108] = new EnumListItem(108, (uint)meas_ise04_ise_voltage_damped_unit_2_Enumerated16_List.E_PA_UNIT_1012_Millimeter, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm", new object[0]));
             enums[109] = new EnumListItem(109, (uint)meas_ise04_ise_voltage_damped_unit_2_Enumerated16_List.E_PA_UNIT_1018_Foot, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft", new object[0]));
             enums[110] = new EnumListItem(110, (uint)meas_ise04_ise_voltage_damped_unit_2_Enumerated16_List.E_PA_UNIT_1019_Inch, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in", new object[0]));

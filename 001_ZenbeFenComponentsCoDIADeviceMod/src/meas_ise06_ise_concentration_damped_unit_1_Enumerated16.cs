@@ -617,7 +617,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/// <summary>the value was: 1012 - label: cm; abbr.: cm; short desc.: Centimeter; info: Centimeter</summary>
             E_PA_UNIT_1012_Centimeter = 1012,
 
-			/// <summary>the value was: 1013 - label: cm; abbr.: cm; short desc.: Millimeter; info: Millimeter</summary>
+			/// <summary>the value was: 1013 - label: mm; abbr.: mm; short desc.: Millimeter; info: Millimeter</summary>
             E_PA_UNIT_1012_Millimeter = 1013,
 
 			/// <summary>the value was: 1018 - label: ft; abbr.: ft; short desc.: Foot; info: Foot</summary>

@@ -534,9 +534,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 enumItems[107] = new EnumListItem(107, 1012, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0]));
             }
             {
-                // This entry passes code 1013 but reuses the resource key and identifier of the
-                // entry at position 107. Both positions therefore resolve to the same localized
-                // text.
+                // This entry passes code 1013 with its own resource key and identifier, so it
+                // resolves to its own localized text ("mm").
                 enumItems[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm", new object[0]));
             }
             {

@@ -773,8 +773,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 
 			/// <summary>
 			/// Entry: 1013.
-			/// Label: "cm".
-			/// Description: "cm".
+			/// Label: "mm".
+			/// Description: "mm".
 			/// </summary>
 			E_PA_UNIT_1012_Millimeter = 1013,
 
@@ -1011,7 +1011,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			Items[105] = new EnumListItem(105, 1034, new LocalizedString("DeviceModelResources","PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3"));
 			Items[106] = new EnumListItem(106, 1011, new LocalizedString("DeviceModelResources","PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km"));
 			Items[107] = new EnumListItem(107, 1012, new LocalizedString("DeviceModelResources","PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
-			// This entry passes the resource key and identifier "PA_UNIT_1012" together with the
+			// This entry passes the resource key and identifier "PA_UNIT_1013" together with the
 			// code 1013. The text it shows is resolved from that key and those fallback strings,
 			// not from the code.
 			Items[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources","PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm"));

@@ -718,7 +718,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             /// </summary>
             E_PA_UNIT_1012_Centimeter = 1012,
             /// <summary>
-            /// NMR-ID: 1012 EDD 3.2 language: "cm" EDD 3.3 language: "mm" [108]
+            /// NMR-ID: 1013 EDD 3.2 language: "mm" EDD 3.3 language: "mm" [108]
             /// Object identifier: 6fe97511-7ee8-464c-b9fc-aad65f102ed9
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
