@@ -350,7 +350,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// <summary>Enumeration item: Centimeter - PA_UNIT_1012 - SymbolString: cm</summary>
             E_PA_UNIT_1012_Centimeter = 1012,
 
-            /// <summary>Enumeration item: Millimeter - PA_UNIT_1012 - SymbolString: cm</summary>
+            /// <summary>Enumeration item: Millimeter - PA_UNIT_1013 - SymbolString: mm</summary>
             E_PA_UNIT_1012_Millimeter = 1013,
 
             /// <summary>Enumeration item: Foot - PA_UNIT_1018 - SymbolString: ft</summary>

@@ -439,8 +439,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             // Positions 0 to 104 cover codes 1000 up to 34017, and positions 105 to 120 cover 1034
             // through 34018. If an item is inserted or removed, the positions of every later item
             // must be renumbered so they stay consecutive. Two positions, 14 and 113, both carry
-            // code 1062 with the same key and label. Position 108 carries code 1013 together with
-            // the key and label of code 1012, and so it displays "cm".
+            // code 1062 with the same key and label.
             EnumItemsList enumItems1 = new EnumItemsList(new IEnumListItem[] {
                         new EnumListItem(
                                 0,

@@ -311,9 +311,6 @@
 			values[105] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(105, 1034u, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3", new object[0]));
 			values[106] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(106, 1011u, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km", new object[0]));
 			values[107] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(107, 1012u, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm", new object[0]));
-			// This entry sends code 1013 but reuses the resource key PA_UNIT_1012, the identifier
-			// and the "cm" text of index 107. It therefore shows the same label as 1012, and
-			// renaming that resource entry changes both items.
 			values[108] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(108, 1013u, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm", new object[0]));
 			values[109] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(109, 1018u, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft", new object[0]));
 			values[110] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(110, 1019u, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in", new object[0]));

@@ -425,8 +425,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             E_PA_UNIT_1012_Centimeter = 1012,
             
             /// <summary>
-            /// The member value is 1013. The list entry for 1013 uses the resource key PA_UNIT_1012
-            /// and the label cm.
+            /// The member value is 1013. The list entry for 1013 uses the resource key PA_UNIT_1013
+            /// and the label mm.
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
             

@@ -280,8 +280,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             enumItems[105] = new EnumListItem(105, 1034, new LocalizedString("DeviceModelResources", "PA_UNIT_1034","a6afabe3-5a4f-451f-b240-cd1d3251aaf5","m3","m3", new object[0]));
             enumItems[106] = new EnumListItem(106, 1011, new LocalizedString("DeviceModelResources", "PA_UNIT_1011","5c015e71-2857-4bbf-bbc5-a873deab36fd","km","km", new object[0]));
             enumItems[107] = new EnumListItem(107, 1012, new LocalizedString("DeviceModelResources", "PA_UNIT_1012","4c7076b4-4326-464b-96c8-9762814dedde","cm","cm", new object[0]));
-            // This entry's code is 1013, but it reuses the resource key, identifier and symbol of
-            // slot 107. Its shown text is therefore the same as that of code 1012.
             enumItems[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1013","566ca284-496b-4f9c-9ac3-29a0210390c8","mm","mm", new object[0]));
             enumItems[109] = new EnumListItem(109, 1018, new LocalizedString("DeviceModelResources", "PA_UNIT_1018","56ece0ea-4a27-4079-ab05-2a878a5cfe8f","ft","ft", new object[0]));
             enumItems[110] = new EnumListItem(110, 1019, new LocalizedString("DeviceModelResources", "PA_UNIT_1019","8a6b94e1-bb12-4c24-ac45-e85eba8302ec","in","in", new object[0]));

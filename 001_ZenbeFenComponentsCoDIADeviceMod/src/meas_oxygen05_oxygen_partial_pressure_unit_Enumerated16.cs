@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// <summary>cm</summary>
             /// <remarks>Centimeter</remarks>
             E_PA_UNIT_1012_Centimeter = 1012,
-            /// <summary>cm</summary>
+            /// <summary>mm</summary>
             /// <remarks>Millimeter</remarks>
             E_PA_UNIT_1012_Millimeter = 1013,
             /// <summary>ft</summary>

@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             E_PA_UNIT_1034_CubicMeter = (uint) 1034, /* m3 */
             E_PA_UNIT_1011_Kilometer = (uint) 1011, /* km */
             E_PA_UNIT_1012_Centimeter = (uint) 1012, /* cm */
-            E_PA_UNIT_1012_Millimeter = (uint) 1013, /* cm */
+            E_PA_UNIT_1012_Millimeter = (uint) 1013, /* mm */
             E_PA_UNIT_1018_Foot = (uint) 1018, /* ft */
             E_PA_UNIT_1019_Inch = (uint) 1019, /* in */
             E_PA_UNIT_1020_Yard = (uint) 1020, /* yd */

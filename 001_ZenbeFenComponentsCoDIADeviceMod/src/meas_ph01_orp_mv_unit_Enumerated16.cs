@@ -300,10 +300,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// </summary>
             E_PA_UNIT_1034_CubicMeter = 1034,
             E_PA_UNIT_1011_Kilometer = 1011,
-            /// <summary>
-            /// The list entries for this member and the next one use the same resource key and the
-            /// same label.
-            /// </summary>
             E_PA_UNIT_1012_Centimeter = 1012,
             E_PA_UNIT_1012_Millimeter = 1013,
             E_PA_UNIT_1018_Foot = 1018,

@@ -179,8 +179,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
  // entries are written, so inserting an entry shifts every later position. The codes are not
  // unique across entries: 1062 appears at both positions 14 and 113. A lookup by code can
  // therefore match more than one entry, while a lookup by position always matches exactly one.
- // Some entries reuse another entry's key and identifier, so they show the same label under a
- // different code. Changing one resource entry relabels every position that refers to it. Labels
+ // Changing one resource entry relabels every position that refers to it. Labels
  // such as "Textual unit definition" or "Unknown (no value selected)" are shown as they are, like
  // any unit symbol.
  var enumItemsLists = new EnumItemsList(

@@ -582,7 +582,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// </summary>
             E_PA_UNIT_1012_Centimeter = (uint)1012,
             /// <summary>
-            /// Select to set the value to cm.
+            /// Select to set the value to mm.
             /// </summary>
             E_PA_UNIT_1012_Millimeter = (uint)1013,
             /// <summary>

@@ -512,7 +512,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 //107: 1012 : Enum107 : [#PA_UNIT_1012:cm] :  
                 new EnumListItem(107, 1012,  new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde" ,@"cm",@"cm")),
 
-                //108: 1013 : Enum108 : [#PA_UNIT_1012:cm] :  
+                //108: 1013 : Enum108 : [#PA_UNIT_1013:mm] :  
                 new EnumListItem(108, 1013,  new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8" ,@"mm",@"mm")),
 
                 //109: 1018 : Enum109 : [#PA_UNIT_1018:ft] :  

@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 				new EnumListItem( 105, 1034 , new LocalizedString("DeviceModelResources","PA_UNIT_1034" , "a6afabe3-5a4f-451f-b240-cd1d3251aaf5"  , "m3", "m3")),
 				new EnumListItem( 106, 1011 , new LocalizedString("DeviceModelResources","PA_UNIT_1011" , "5c015e71-2857-4bbf-bbc5-a873deab36fd"  , "km", "km")),
 				new EnumListItem( 107, 1012 , new LocalizedString("DeviceModelResources","PA_UNIT_1012" , "4c7076b4-4326-464b-96c8-9762814dedde"  , "cm", "cm")),
-				new EnumListItem( 108, 1013 , new LocalizedString("DeviceModelResources","PA_UNIT_1013" , "566ca284-496b-4f9c-9ac3-29a0210390c8"  , "mm", "mm")),  //changed from Millimeter to cm
+				new EnumListItem( 108, 1013 , new LocalizedString("DeviceModelResources","PA_UNIT_1013" , "566ca284-496b-4f9c-9ac3-29a0210390c8"  , "mm", "mm")),
 				new EnumListItem( 109, 1018 , new LocalizedString("DeviceModelResources","PA_UNIT_1018" , "56ece0ea-4a27-4079-ab05-2a878a5cfe8f"  , "ft", "ft")),
 				new EnumListItem( 110, 1019 , new LocalizedString("DeviceModelResources","PA_UNIT_1019" , "8a6b94e1-bb12-4c24-ac45-e85eba8302ec"  , "in", "in")),
 				new EnumListItem( 111, 1020 , new LocalizedString("DeviceModelResources","PA_UNIT_1020" , "8f329f18-a7d6-4857-9ff9-43f9a4257887"  , "yd", "yd")),

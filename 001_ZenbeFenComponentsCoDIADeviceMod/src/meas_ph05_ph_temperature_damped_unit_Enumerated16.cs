@@ -671,9 +671,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             E_PA_UNIT_1012_Centimeter = 1012,
 
             /// <summary>
-            /// Index 108. The list item with code 1013 looks up resource key PA_UNIT_1012 and uses
-            /// the same resource id and "cm" text as index 107. The shown label therefore comes
-            /// from that key, not from a PA_UNIT_1013 key.
+            /// Index 108. Labelled "mm" under resource key PA_UNIT_1013.
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
 

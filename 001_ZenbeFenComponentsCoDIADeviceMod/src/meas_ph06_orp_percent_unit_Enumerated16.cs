@@ -152,8 +152,6 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             enumItemArray[105] = new EnumListItem(105, ((uint)(1034u)), new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3"));
             enumItemArray[106] = new EnumListItem(106, ((uint)(1011u)), new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km"));
             enumItemArray[107] = new EnumListItem(107, ((uint)(1012u)), new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
-            // This entry reuses the resource key, identifier and text of the entry above, but
-            // carries code 1013. Both positions show the same text.
             enumItemArray[108] = new EnumListItem(108, ((uint)(1013u)), new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm"));
             enumItemArray[109] = new EnumListItem(109, ((uint)(1018u)), new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft"));
             enumItemArray[110] = new EnumListItem(110, ((uint)(1019u)), new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in"));

@@ -184,7 +184,7 @@ E_PA_UNIT_340018_CondTDSppm = 34018
         {
             // Each LocalizedString gets the resource set name, a key made of "PA_UNIT_" plus a
             // unit code, an identifier, and the same text twice. Entries 14 and 113 pass identical
-            // arguments, as do entries 107 and 108. Each of these pairs therefore shows one label
+            // arguments. That pair therefore shows one label
             // for two list positions. Positions must stay unique and match the member order in the
             // enum, and a position has to stay with its code. If a code is paired with a different
             // position, the selection a user sees maps to another unit.
