@@ -436,7 +436,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
       listItems[107] = new EnumListItem(107, 1012,
         new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
       // This entry's position (108) and code (1013) differ from its neighbours in the usual way.
-      // Its label arguments are identical to those of position 107.
+      // It uses its own key PA_UNIT_1013 and shows mm.
       listItems[108] = new EnumListItem(108, 1013,
         new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm"));
       listItems[109] = new EnumListItem(109, 1018,

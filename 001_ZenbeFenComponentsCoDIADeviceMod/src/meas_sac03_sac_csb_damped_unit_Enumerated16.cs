@@ -202,11 +202,10 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         {
             // Each LocalizedString takes the resource set "DeviceModelResources", a key of the
             // form "PA_UNIT_" plus the code, a GUID, and then two identical fallback texts. Labels
-            // are not unique across codes. "K", "°C", "°F", "Ωm", "ppm", "mm/s" and "cm" each
+            // are not unique across codes. "K", "°C", "°F", "Ωm", "ppm" and "mm/s" each
             // appear for more than one entry, so the shown text cannot be mapped back to a code.
             // Use the item's value instead. The entry at position 113 repeats the key, GUID and
-            // label of position 14 and casts to the same code, 1062. Position 108 reuses the key,
-            // GUID and label of position 107 while casting to 1013. Any lookup keyed on the uint
+            // label of position 14 and casts to the same code, 1062. Any lookup keyed on the uint
             // value will therefore meet code 1062 twice. It must either tolerate that or pick one
             // entry deterministically, for example the lower position.
             var result = new EnumItemsList(

@@ -863,7 +863,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
                 // 1012 cm
                 gEnumItemList[107] = new EnumListItem(107, 1012, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
 
-                // 1012 cm
+                // 1013 mm
                 gEnumItemList[108] = new EnumListItem(108, 1013, new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm"));
 
                 // 1018 ft

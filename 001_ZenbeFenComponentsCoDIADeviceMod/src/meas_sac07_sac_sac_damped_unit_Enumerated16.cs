@@ -554,7 +554,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             E_PA_UNIT_1012_Centimeter = 1012,
             
             /// <summary>
-            /// Enumeration value "cm" (0x000003F5)
+            /// Enumeration value "mm" (0x000003F5)
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
             

@@ -465,7 +465,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			/// </summary>
 			E_PA_UNIT_1012_Centimeter = 1012,
 			/// <summary>
-			/// Label: cm, odd unit
+			/// Label: mm
 			/// </summary>
 			E_PA_UNIT_1012_Millimeter = 1013,
 			/// <summary>

@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			E_PA_UNIT_1011_Kilometer = 1011,
 			///<summary> cm </summary>
 			E_PA_UNIT_1012_Centimeter = 1012,
-			///<summary> cm </summary>
+			///<summary> mm </summary>
 			E_PA_UNIT_1012_Millimeter = 1013,
 			///<summary> ft </summary>
 			E_PA_UNIT_1018_Foot = 1018,

@@ -558,7 +558,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             E_PA_UNIT_1012_Centimeter = 1012,
 
             /// <summary>
-            /// Enumeration for PA_UNIT_1012: 1013
+            /// Enumeration for PA_UNIT_1013: 1013
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
 
@@ -769,8 +769,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             listItems[105] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(105, ((uint)(1034)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3"));
             listItems[106] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(106, ((uint)(1011)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km"));
             listItems[107] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(107, ((uint)(1012)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm"));
-            // Unit code 1013 is paired with the resource key PA_UNIT_1012 and its identifier, so
-            // it shows the same text as position 107.
+            // Unit code 1013 is paired with its own resource key PA_UNIT_1013, so it shows mm.
             listItems[108] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(108, ((uint)(1013)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm"));
             listItems[109] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(109, ((uint)(1018)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft"));
             listItems[110] = new global::CoDIA.Extension.EDDDataTypes.ListItem.EnumListItem(110, ((uint)(1019)), new global::CoDIA.Infrastructure.Localization.LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in"));

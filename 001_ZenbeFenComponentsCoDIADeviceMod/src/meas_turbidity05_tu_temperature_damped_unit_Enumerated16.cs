@@ -374,7 +374,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			E_PA_UNIT_1012_Centimeter = 1012, 
 			/// <summary>
 			/// The name carries 1012, but the value is 1013. In GetList this member uses the
-			/// resource key for 1012 and the label "cm".
+			/// resource key for 1013 and the label "mm".
 			/// </summary>
 			E_PA_UNIT_1012_Millimeter = 1013, 
 			E_PA_UNIT_1018_Foot = 1018, 

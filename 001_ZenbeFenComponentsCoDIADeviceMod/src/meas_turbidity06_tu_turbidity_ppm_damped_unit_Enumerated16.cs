@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             E_PA_UNIT_1034_CubicMeter = 1034,  // m3
             E_PA_UNIT_1011_Kilometer = 1011,  // km
             E_PA_UNIT_1012_Centimeter = 1012,  // cm
-            E_PA_UNIT_1012_Millimeter = 1013,  // cm
+            E_PA_UNIT_1012_Millimeter = 1013,  // mm
             E_PA_UNIT_1018_Foot = 1018,  // ft
             E_PA_UNIT_1019_Inch = 1019,  // in
             E_PA_UNIT_1020_Yard = 1020,  // yd

@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
 			E_PA_UNIT_1034_CubicMeter = 1034, //m3 ('1034') 
 			E_PA_UNIT_1011_Kilometer = 1011, //km ('1011') 
 			E_PA_UNIT_1012_Centimeter = 1012, //cm ('1012') 
-			E_PA_UNIT_1012_Millimeter = 1013, //cm ('1012') 
+			E_PA_UNIT_1012_Millimeter = 1013, //mm ('1013') 
 			E_PA_UNIT_1018_Foot = 1018, //ft ('1018') 
 			E_PA_UNIT_1019_Inch = 1019, //in ('1019') 
 			E_PA_UNIT_1020_Yard = 1020, //yd ('1020') 
@@ -305,8 +305,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             items_list.Add(new EnumListItem(105, 1034, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5", "m3", "m3")));
             items_list.Add(new EnumListItem(106, 1011, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd", "km", "km")));
             items_list.Add(new EnumListItem(107, 1012, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde", "cm", "cm")));
-            // Position 108 carries code 1013 but uses the same resource key, identifier and text
-            // as position 107.
+            // Position 108 carries code 1013 with its own resource key PA_UNIT_1013 and text mm.
             items_list.Add(new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8", "mm", "mm")));
             items_list.Add(new EnumListItem(109, 1018, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f", "ft", "ft")));
             items_list.Add(new EnumListItem(110, 1019, new LocalizedString("DeviceModelResources", "PA_UNIT_1019", "8a6b94e1-bb12-4c24-ac45-e85eba8302ec", "in", "in")));

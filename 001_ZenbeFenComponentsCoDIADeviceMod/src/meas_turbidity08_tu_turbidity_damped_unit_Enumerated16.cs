@@ -304,8 +304,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             // code, an identifier, and the same symbol twice as literal text. Entries that reuse a
             // key also reuse its identifier and symbol text, for example the two entries with key
             // PA_UNIT_1062. Several symbols appear more than once in the list: K, °C and °F for
-            // the absolute and delta codes, Ωm at positions 38 and 45, mm/s at 14 and 113, cm at
-            // 107 and 108, and ppm at 115 and 120. Because of this, a lookup by displayed text can
+            // the absolute and delta codes, Ωm at positions 38 and 45, mm/s at 14 and 113, and
+            // ppm at 115 and 120. Because of this, a lookup by displayed text can
             // return more than one entry. When adding an entry, give it the next free position and
             // keep the key consistent with its code.
             EnumItemsList to = new EnumItemsList(new IEnumListItem[] {

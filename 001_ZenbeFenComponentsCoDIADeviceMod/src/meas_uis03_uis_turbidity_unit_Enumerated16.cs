@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             // means renumbering every entry after it. The second argument is the unit code. Most
             // labels use the key PA_UNIT_ followed by the code, for example code 1000 with key
             // PA_UNIT_1000, but some entries share a key and identifier with another entry, such
-            // as positions 107 and 108 and positions 14 and 113. Those pairs show the same text,
+            // as positions 14 and 113. Such pairs show the same text,
             // so keep the keys in mind when editing either one.
             var u16List = new[]
             {

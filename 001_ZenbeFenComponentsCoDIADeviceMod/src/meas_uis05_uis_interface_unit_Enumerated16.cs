@@ -328,8 +328,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             E_PA_UNIT_1034_CubicMeter                    = 1034u,
             E_PA_UNIT_1011_Kilometer                     = 1011u,
             /// <summary>
-            /// The list entries for codes 1012 and 1013 both use resource key "PA_UNIT_1012" and
-            /// the label "cm".
+            /// The list entries for codes 1012 and 1013 use resource keys "PA_UNIT_1012" and
+            /// "PA_UNIT_1013", with the labels "cm" and "mm".
             /// </summary>
             E_PA_UNIT_1012_Centimeter                    = 1012u,
             E_PA_UNIT_1012_Millimeter                    = 1013u,

@@ -467,7 +467,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
             /// </summary>
 			E_PA_UNIT_1012_Centimeter = 1012,
             /// <summary>
-            /// (1013) cm
+            /// (1013) mm
             /// </summary>
 			E_PA_UNIT_1012_Millimeter = 1013,
             /// <summary>

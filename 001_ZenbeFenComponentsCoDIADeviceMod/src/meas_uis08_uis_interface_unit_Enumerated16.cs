@@ -980,7 +980,7 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN {
             E_PA_UNIT_1012_Centimeter = 1012,
             
             /// <summary>
-            /// cm
+            /// mm
             /// </summary>
             E_PA_UNIT_1012_Millimeter = 1013,
             

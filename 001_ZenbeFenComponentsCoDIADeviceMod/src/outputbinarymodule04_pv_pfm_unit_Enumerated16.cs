@@ -170,9 +170,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
               Enumerator[105] = new EnumListItem(105, 1034, new LocalizedString("DeviceModelResources", "PA_UNIT_1034", "a6afabe3-5a4f-451f-b240-cd1d3251aaf5","m3","m3"));
               Enumerator[106] = new EnumListItem(106, 1011, new LocalizedString("DeviceModelResources", "PA_UNIT_1011", "5c015e71-2857-4bbf-bbc5-a873deab36fd","km","km"));
               Enumerator[107] = new EnumListItem(107, 1012, new LocalizedString("DeviceModelResources", "PA_UNIT_1012", "4c7076b4-4326-464b-96c8-9762814dedde","cm","cm"));
-              // This entry reuses the resource key and identifier of the slot above, while its
-              // code is 1013 instead of 1012. Both slots therefore resolve to the same localized
-              // text. The matching enumeration member is E_PA_UNIT_1012_Millimeter, whose value is
+              // This entry has code 1013 and its own resource key PA_UNIT_1013, so it shows mm.
+              // The matching enumeration member is E_PA_UNIT_1012_Millimeter, whose value is
               // 1013.
               Enumerator[108] = new EnumListItem(108, 1013, new LocalizedString("DeviceModelResources", "PA_UNIT_1013", "566ca284-496b-4f9c-9ac3-29a0210390c8","mm","mm"));
               Enumerator[109] = new EnumListItem(109, 1018, new LocalizedString("DeviceModelResources", "PA_UNIT_1018", "56ece0ea-4a27-4079-ab05-2a878a5cfe8f","ft","ft"));

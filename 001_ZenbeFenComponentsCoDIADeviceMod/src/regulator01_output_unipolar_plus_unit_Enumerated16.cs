@@ -317,8 +317,8 @@ namespace ZenbeFen.Components.CoDIA.DeviceModel.PA_11_155C_0201_BELVIFEN
         E_PA_UNIT_1034_CubicMeter = 1034,
         E_PA_UNIT_1011_Kilometer = 1011,
         /// <summary>
-        /// In GetList, the entries for codes 1012 and 1013 use the same resource key and
-        /// identifier, so both show the text "cm". The value 1013 is what this member carries.
+        /// In GetList, the entries for codes 1012 and 1013 use their own resource keys and
+        /// identifiers, so they show "cm" and "mm". The value 1013 is what this member carries.
         /// </summary>
         E_PA_UNIT_1012_Centimeter = 1012,
         E_PA_UNIT_1012_Millimeter = 1013,
